@@ -1,0 +1,340 @@
+namespace QuaneTia.Main.Materials
+{
+    public partial class EditRepairable : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Finishes form setup; the EndInit and ResumeLayout calls must follow every property
+        /// assignment.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn1 = new Telerik.WinControls.UI.GridViewCommandColumn();
+            this.radGridView1.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+            gridViewTextBoxColumn1.FieldName = "JobID";
+            gridViewTextBoxColumn1.HeaderText = "Seq Id";
+            gridViewTextBoxColumn1.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn1.Name = "JobID";
+            gridViewTextBoxColumn1.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            gridViewTextBoxColumn1.Width = 73;
+            gridViewTextBoxColumn2.FieldName = "Description";
+            gridViewTextBoxColumn2.HeaderText = "Description";
+            gridViewTextBoxColumn2.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn2.Name = "Description";
+            gridViewTextBoxColumn2.Width = 847;
+            gridViewCommandColumn1.AllowReorder = false;
+            gridViewCommandColumn1.AllowResize = false;
+            gridViewCommandColumn1.HeaderText = "Delete";
+            gridViewCommandColumn1.Name = "Delete";
+            gridViewCommandColumn1.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewCommandColumn1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            gridViewCommandColumn1.Width = 60;
+            this.radGridView1.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewCommandColumn1});
+            this.radGridView1.MasterTemplate.EnableFiltering = true;
+            this.radGridView1.MasterTemplate.ShowHeaderCellButtons = true;
+            this.radGridView1.MasterTemplate.ShowRowHeaderColumn = false;
+            this.radGridView1.Name = "radGridView1";
+            this.radGridView1.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
+            this.radGridView1.ShowGroupPanel = false;
+            this.radGridView1.ShowHeaderCellButtons = true;
+            this.radGridView1.Size = new System.Drawing.Size(979, 262);
+            this.radGridView1.TabIndex = 18;
+
+            // 
+            // radPanel15
+            // 
+            this.radPanel15.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.radPanel15.BackColor = System.Drawing.Color.White;
+            this.radPanel15.Location = new System.Drawing.Point(0, 0);
+            this.radPanel15.Name = "radPanel15";
+            this.radPanel15.Size = new System.Drawing.Size(200, 100);
+            this.radPanel15.TabIndex = 0;
+            // 
+            // tableLayoutPanel12
+            // 
+            this.tableLayoutPanel12.ColumnCount = 2;
+            this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel12.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel12.Controls.Add(this.radMultiColumnComboBox19, 1, 0);
+            this.tableLayoutPanel12.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanel12.Name = "tableLayoutPanel12";
+            this.tableLayoutPanel12.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel12.Size = new System.Drawing.Size(200, 100);
+            this.tableLayoutPanel12.TabIndex = 0;
+            // 
+            // radMultiColumnComboBox19
+            // 
+            // 
+            // radMultiColumnComboBox19.EditorControl
+            // 
+            this.radMultiColumnComboBox19.EditorControl.BackColor = System.Drawing.SystemColors.Window;
+            this.radMultiColumnComboBox19.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radMultiColumnComboBox19.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.radMultiColumnComboBox19.EditorControl.Location = new System.Drawing.Point(0, 0);
+            this.radMultiColumnComboBox19.EditorControl.MasterTemplate.AllowAddNewRow = false;
+            this.radMultiColumnComboBox19.EditorControl.MasterTemplate.AllowCellContextMenu = false;
+            this.radMultiColumnComboBox19.EditorControl.MasterTemplate.AllowColumnChooser = false;
+            this.radMultiColumnComboBox19.EditorControl.MasterTemplate.EnableGrouping = false;
+            this.radMultiColumnComboBox19.EditorControl.MasterTemplate.ShowFilteringRow = false;
+            this.radMultiColumnComboBox19.EditorControl.Name = "NestedRadGridView";
+            this.radMultiColumnComboBox19.EditorControl.ReadOnly = true;
+            this.radMultiColumnComboBox19.EditorControl.ShowGroupPanel = false;
+            this.radMultiColumnComboBox19.EditorControl.Size = new System.Drawing.Size(240, 150);
+            this.radMultiColumnComboBox19.EditorControl.TabIndex = 0;
+            this.radMultiColumnComboBox19.Location = new System.Drawing.Point(3, 3);
+            this.radMultiColumnComboBox19.Name = "radMultiColumnComboBox19";
+            this.radMultiColumnComboBox19.Size = new System.Drawing.Size(192, 20);
+            this.radMultiColumnComboBox19.TabIndex = 10;
+            this.radMultiColumnComboBox19.TabStop = false;
+            this.radMultiColumnComboBox19.Text = "radMultiColumnComboBox19";
+            this.object_2153ff0f_e781_49d4_a478_ae782e5ca8c3.Name = "object_2153ff0f_e781_49d4_a478_ae782e5ca8c3";
+            this.object_2153ff0f_e781_49d4_a478_ae782e5ca8c3.StretchHorizontally = true;
+            this.object_2153ff0f_e781_49d4_a478_ae782e5ca8c3.StretchVertically = true;
+            this.object_2153ff0f_e781_49d4_a478_ae782e5ca8c3.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+            // 
+            // EditRepairable
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoSize = true;
+            this.BackColor = System.Drawing.Color.White;
+            this.ClientSize = new System.Drawing.Size(705, 755);
+            this.Controls.Add(this.Tabs);
+            this.Controls.Add(this.pnlTitle);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.MinimumSize = new System.Drawing.Size(500, 651);
+            this.Name = "EditRepairable";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "frmCurrRepairable";
+            this.Text = "            ";
+            this.Load += new System.EventHandler(this.EditRepairable_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTitle)).EndInit();
+            this.pnlTitle.ResumeLayout(false);
+            this.pnlTitle.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imgClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel6)).EndInit();
+            this.radPanel6.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox5.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox5.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Tabs)).EndInit();
+            this.Tabs.ResumeLayout(false);
+            this.tabBasicInfo.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel1)).EndInit();
+            this.radPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTool)).EndInit();
+            this.pnlTool.ResumeLayout(false);
+            this.pnlTool.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnViewAssetList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAddItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdRepairable.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdRepairable)).EndInit();
+            this.tblRepairable.ResumeLayout(false);
+            this.tblRepairable.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel2)).EndInit();
+            this.radPanel2.ResumeLayout(false);
+            this.radPanel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chkCritical)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBarcodeID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel8)).EndInit();
+            this.radPanel8.ResumeLayout(false);
+            this.radPanel8.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numMinLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLocation)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel10)).EndInit();
+            this.radPanel10.ResumeLayout(false);
+            this.radPanel10.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numReorderLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAttributePopup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpAttributeGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel11)).EndInit();
+            this.radPanel11.ResumeLayout(false);
+            this.radPanel11.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numMaxLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtUoM)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel12)).EndInit();
+            this.radPanel12.ResumeLayout(false);
+            this.radPanel12.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSapNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPartNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSpecifications)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Label21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPartDescription)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtNotes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLeadTime)).EndInit();
+            this.tabReceive.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel3)).EndInit();
+            this.radPanel3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel4)).EndInit();
+            this.radPanel4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btnReceiveAssetList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdReceiveList.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdReceiveList)).EndInit();
+            this.tabIssueVendor.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel5)).EndInit();
+            this.radPanel5.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel7)).EndInit();
+            this.radPanel7.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdIssueVendorList.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdIssueVendorList)).EndInit();
+            this.tblIssueVendor.ResumeLayout(false);
+            this.tblIssueVendor.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.datIssueVendor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel9)).EndInit();
+            this.radPanel9.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btnIssueVendorClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnIssueVendorSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIssueRemarks)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel13)).EndInit();
+            this.radPanel13.ResumeLayout(false);
+            this.radPanel13.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIssueVendorName)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radButton1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnSupplierList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel14)).EndInit();
+            this.radPanel14.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueVendorAssetNo.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueVendorAssetNo.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueVendorAssetNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnAssetList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel38)).EndInit();
+            this.tabReturnToVendor.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel16)).EndInit();
+            this.radPanel16.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdReturnVendorList.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdReturnVendorList)).EndInit();
+            this.tblReturnVendor.ResumeLayout(false);
+            this.tblReturnVendor.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReturnVendorSupplier)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReturnVendorSubStore)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReturnVendorDeptCode.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReturnVendorDeptCode.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReturnVendorDeptCode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel20)).EndInit();
+            this.radPanel20.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btnReturnVendorClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnReturnVendorSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReturnVendorRemarks)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datReturnVendor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel19)).EndInit();
+            this.radPanel19.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.drpReturnVendorAssetNo.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReturnVendorAssetNo.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReturnVendorAssetNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnReturnVendorAssetList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel16)).EndInit();
+            this.tabIssueAsset.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel17)).EndInit();
+            this.radPanel17.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.grdIssueAsset.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdIssueAsset)).EndInit();
+            this.tblIssueAsset.ResumeLayout(false);
+            this.tblIssueAsset.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetParentNo.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetParentNo.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetParentNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetDeptNo.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetDeptNo.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetDeptNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetLocationNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel18)).EndInit();
+            this.radPanel18.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.btnIssueAssetClose)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnIssueAssetSave)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIssueAssetRemarks)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datIssueAsset)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel21)).EndInit();
+            this.radPanel21.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetAssetNo.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetAssetNo.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpIssueAssetAssetNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnIssueAssetList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radGroupBox2)).EndInit();
+            this.radGroupBox2.ResumeLayout(false);
+            this.radGroupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radButton5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radButton6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel22)).EndInit();
+            this.tableLayoutPanel5.ResumeLayout(false);
+            this.tableLayoutPanel5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox21)).EndInit();
+            this.tableLayoutPanel6.ResumeLayout(false);
+            this.tableLayoutPanel6.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox7.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox7.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox8.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox8.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox9.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox9.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radButton8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radGridView1.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel15)).EndInit();
+            this.tableLayoutPanel12.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox19.EditorControl.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox19.EditorControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox19)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,611 @@
+using Telerik.WinControls.UI;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Telerik.WinControls;
+
+using QuaneTia.DataAccess.Constants;
+using QuaneTia.BusinessObject; 
+
+using QuaneTia.Common.Cache;
+using QuaneTia.Common.Library;
+using QuaneTia.Common;
+using System.Data.SqlClient;
+using QuaneTia.DataAccess.BusinessFacade;
+using QuaneTia.Common.Controls;
+using QuaneTia.Common.GlobalFunctions;
+using QuaneTia.DataAccess.DAO;
+using QuaneTia.Main.Common;
+using QuaneTia.Resources;
+using Telerik.WinControls.Data;
+using QuaneTia.DataAccess;
+using QuaneTia.Common.Charges;
+using Telerik.WinControls.Enumerations;
+
+namespace QuaneTia.Main.Preventive
+{
+    #region NewPMMeter Class
+
+    public partial class NewPMMeter : Form
+    {
+        /// <summary>
+        /// Lays out the metered-time fields and the Multiple tab. The field table starts disabled,
+        /// and the PM counter and initiate date start hidden until code shows them.
+        /// </summary>
+        private void InitializeComponentPart3()
+        {
+            this.radPanel28.Controls.Add(this.tableLayoutPanel3);
+            this.radPanel28.Location = new System.Drawing.Point(4, 43);
+            this.radPanel28.Name = "radPanel28";
+            this.radPanel28.Size = new System.Drawing.Size(655, 137);
+            this.radPanel28.TabIndex = 22;
+            // tableLayoutPanel3
+            this.tableLayoutPanel3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tableLayoutPanel3.BackColor = System.Drawing.Color.White;
+            this.tableLayoutPanel3.ColumnCount = 2;
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 120F));
+            this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.tableLayoutPanel3.Controls.Add(this.txtPMCounter, 1, 4);
+            this.tableLayoutPanel3.Controls.Add(this.radLabel42, 0, 4);
+            this.tableLayoutPanel3.Controls.Add(this.radPanel9, 1, 3);
+            this.tableLayoutPanel3.Controls.Add(this.radPanel19, 1, 2);
+            this.tableLayoutPanel3.Controls.Add(this.radLabel8, 0, 3);
+            this.tableLayoutPanel3.Controls.Add(this.radPanel10, 1, 0);
+            this.tableLayoutPanel3.Controls.Add(this.radPanel21, 1, 1);
+            this.tableLayoutPanel3.Controls.Add(this.radLabel33, 0, 2);
+            this.tableLayoutPanel3.Controls.Add(this.radLabel37, 0, 1);
+            this.tableLayoutPanel3.Controls.Add(this.radLabel39, 0, 0);
+            this.tableLayoutPanel3.Enabled = false;
+            this.tableLayoutPanel3.Location = new System.Drawing.Point(3, 3);
+            this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.RowCount = 5;
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanel3.Size = new System.Drawing.Size(650, 130);
+            this.tableLayoutPanel3.TabIndex = 21;
+            // txtPMCounter
+            this.txtPMCounter.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtPMCounter.Location = new System.Drawing.Point(123, 107);
+            this.txtPMCounter.Mask = "N2";
+            this.txtPMCounter.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtPMCounter.Name = "txtPMCounter";
+            this.txtPMCounter.Size = new System.Drawing.Size(100, 20);
+            this.txtPMCounter.TabIndex = 13;
+            this.txtPMCounter.TabStop = false;
+            this.txtPMCounter.Text = "0.00";
+            this.txtPMCounter.Visible = false;
+            this.txtPMCounter.GetChildAt(0).Text = "0.00";
+            this.txtPMCounter.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // radLabel42
+            this.radLabel42.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel42.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel42.Location = new System.Drawing.Point(3, 107);
+            this.radLabel42.Name = "radLabel42";
+            this.radLabel42.Size = new System.Drawing.Size(77, 17);
+            this.radLabel42.TabIndex = 24;
+            this.radLabel42.Tag = "Label85";
+            this.radLabel42.Text = "PM Counter";
+            this.radLabel42.Visible = false;
+            // radPanel9
+            this.radPanel9.Controls.Add(this.txtInitialDate);
+            this.radPanel9.Controls.Add(this.txtWorkingDays);
+            this.radPanel9.Controls.Add(this.radLabel12);
+            this.radPanel9.Location = new System.Drawing.Point(123, 81);
+            this.radPanel9.Name = "radPanel9";
+            this.radPanel9.Size = new System.Drawing.Size(518, 20);
+            this.radPanel9.TabIndex = 10;
+            this.radPanel9.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
+            // txtInitialDate
+            this.txtInitialDate.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtInitialDate.Location = new System.Drawing.Point(240, 0);
+            this.txtInitialDate.MaxLength = 50;
+            this.txtInitialDate.Name = "txtInitialDate";
+            this.txtInitialDate.Size = new System.Drawing.Size(197, 20);
+            this.txtInitialDate.TabIndex = 12;
+            this.txtInitialDate.Tag = "Please enter part number;MB794";
+            this.txtInitialDate.Visible = false;
+            this.txtInitialDate.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // txtWorkingDays
+            this.txtWorkingDays.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtWorkingDays.Location = new System.Drawing.Point(0, 0);
+            this.txtWorkingDays.Mask = "N0";
+            this.txtWorkingDays.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtWorkingDays.Name = "txtWorkingDays";
+            this.txtWorkingDays.Size = new System.Drawing.Size(100, 20);
+            this.txtWorkingDays.TabIndex = 11;
+            this.txtWorkingDays.TabStop = false;
+            this.txtWorkingDays.Text = "1";
+            this.txtWorkingDays.Leave += new System.EventHandler(this.txtWorkingDays_Leave);
+            this.txtWorkingDays.GetChildAt(0).Text = "1";
+            this.txtWorkingDays.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // radLabel12
+            this.radLabel12.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel12.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel12.Location = new System.Drawing.Point(106, 0);
+            this.radLabel12.Name = "radLabel12";
+            this.radLabel12.Size = new System.Drawing.Size(79, 17);
+            this.radLabel12.TabIndex = 2;
+            this.radLabel12.Tag = "Label11";
+            this.radLabel12.Text = "Initiate Date";
+            this.radLabel12.Visible = false;
+            // radPanel19
+            this.radPanel19.Controls.Add(this.txtNextStartDate);
+            this.radPanel19.Controls.Add(this.txtDays);
+            this.radPanel19.Controls.Add(this.radLabel40);
+            this.radPanel19.Location = new System.Drawing.Point(123, 55);
+            this.radPanel19.Name = "radPanel19";
+            this.radPanel19.Size = new System.Drawing.Size(518, 20);
+            this.radPanel19.TabIndex = 7;
+            this.radPanel19.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
+            // txtNextStartDate
+            this.txtNextStartDate.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtNextStartDate.Location = new System.Drawing.Point(240, 0);
+            this.txtNextStartDate.MaxLength = 50;
+            this.txtNextStartDate.Name = "txtNextStartDate";
+            this.txtNextStartDate.ReadOnly = true;
+            this.txtNextStartDate.Size = new System.Drawing.Size(197, 20);
+            this.txtNextStartDate.TabIndex = 9;
+            this.txtNextStartDate.Tag = "Please enter part number;MB794";
+            this.txtNextStartDate.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // txtDays
+            this.txtDays.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtDays.Location = new System.Drawing.Point(0, 0);
+            this.txtDays.Mask = "N0";
+            this.txtDays.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtDays.Name = "txtDays";
+            this.txtDays.ReadOnly = true;
+            this.txtDays.Size = new System.Drawing.Size(100, 20);
+            this.txtDays.TabIndex = 8;
+            this.txtDays.TabStop = false;
+            this.txtDays.Text = "0";
+            this.txtDays.GetChildAt(0).Text = "0";
+            this.txtDays.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // radLabel40
+            this.radLabel40.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel40.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel40.Location = new System.Drawing.Point(106, 0);
+            this.radLabel40.Name = "radLabel40";
+            this.radLabel40.Size = new System.Drawing.Size(98, 17);
+            this.radLabel40.TabIndex = 2;
+            this.radLabel40.Tag = "Label15";
+            this.radLabel40.Text = "Next Start Date";
+            this.radLabel40.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            // radLabel8
+            this.radLabel8.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel8.Location = new System.Drawing.Point(3, 81);
+            this.radLabel8.Name = "radLabel8";
+            this.radLabel8.Size = new System.Drawing.Size(114, 17);
+            this.radLabel8.TabIndex = 2;
+            this.radLabel8.Tag = "Label19";
+            this.radLabel8.Text = "Work Period Days";
+            // radPanel10
+            this.radPanel10.Controls.Add(this.datTargetStartDate);
+            this.radPanel10.Controls.Add(this.drpFrequencyUnit);
+            this.radPanel10.Controls.Add(this.radLabel9);
+            this.radPanel10.Location = new System.Drawing.Point(123, 3);
+            this.radPanel10.Name = "radPanel10";
+            this.radPanel10.Size = new System.Drawing.Size(518, 20);
+            this.radPanel10.TabIndex = 1;
+            this.radPanel10.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
+            // datTargetStartDate
+            this.datTargetStartDate.Cursor = System.Windows.Forms.Cursors.Default;
+            this.datTargetStartDate.Font = new System.Drawing.Font("Calibri", 9F);
+            this.datTargetStartDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.datTargetStartDate.Location = new System.Drawing.Point(240, 0);
+            this.datTargetStartDate.Margin = new System.Windows.Forms.Padding(3, 1, 3, 1);
+            this.datTargetStartDate.Name = "datTargetStartDate";
+            this.datTargetStartDate.Size = new System.Drawing.Size(197, 20);
+            this.datTargetStartDate.TabIndex = 3;
+            this.datTargetStartDate.TabStop = false;
+            this.datTargetStartDate.Value = new System.DateTime(0L);
+            this.datTargetStartDate.Opening += new System.ComponentModel.CancelEventHandler(this.datTargetStartDate_Opening);
+            this.datTargetStartDate.Leave += new System.EventHandler(this.datTargetStartDate_Leave);
+            this.datTargetStartDate.GetChildAt(0).Text = "";
+            this.datTargetStartDate.GetChildAt(0).GetChildAt(1).ForeColor = System.Drawing.Color.Gray;
+            // drpFrequencyUnit
+            this.drpFrequencyUnit.EditorControl.BackColor = System.Drawing.SystemColors.Window;
+            this.drpFrequencyUnit.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpFrequencyUnit.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.drpFrequencyUnit.EditorControl.Location = new System.Drawing.Point(0, 0);
+            this.drpFrequencyUnit.EditorControl.MasterTemplate.AllowAddNewRow = false;
+            this.drpFrequencyUnit.EditorControl.MasterTemplate.AllowCellContextMenu = false;
+            this.drpFrequencyUnit.EditorControl.MasterTemplate.AllowColumnChooser = false;
+            this.drpFrequencyUnit.EditorControl.MasterTemplate.EnableGrouping = false;
+            this.drpFrequencyUnit.EditorControl.MasterTemplate.ShowFilteringRow = false;
+            this.drpFrequencyUnit.EditorControl.Name = "NestedRadGridView";
+            this.drpFrequencyUnit.EditorControl.ReadOnly = true;
+            this.drpFrequencyUnit.EditorControl.RootElement.ControlBounds = new System.Drawing.Rectangle(0, 0, 240, 150);
+            this.drpFrequencyUnit.EditorControl.ShowGroupPanel = false;
+            this.drpFrequencyUnit.EditorControl.Size = new System.Drawing.Size(240, 150);
+            this.drpFrequencyUnit.EditorControl.TabIndex = 0;
+            this.drpFrequencyUnit.Font = new System.Drawing.Font("Calibri", 9F);
+            this.drpFrequencyUnit.Location = new System.Drawing.Point(0, 0);
+            this.drpFrequencyUnit.Name = "drpFrequencyUnit";
+            this.drpFrequencyUnit.Size = new System.Drawing.Size(100, 20);
+            this.drpFrequencyUnit.TabIndex = 2;
+            this.drpFrequencyUnit.TabStop = false;
+            this.drpFrequencyUnit.SelectedIndexChanged += new System.EventHandler(this.drpFrequencyUnit_SelectedIndexChanged);
+            this.drpFrequencyUnit.GetChildAt(0).GetChildAt(1).ForeColor = System.Drawing.Color.Gray;
+            // radLabel9
+            this.radLabel9.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel9.Location = new System.Drawing.Point(106, 2);
+            this.radLabel9.Name = "radLabel9";
+            this.radLabel9.Size = new System.Drawing.Size(111, 17);
+            this.radLabel9.TabIndex = 2;
+            this.radLabel9.Tag = "Label76";
+            this.radLabel9.Text = "Target Start Date";
+            // radPanel21
+            this.radPanel21.Controls.Add(this.txtTargetCompleteDate);
+            this.radPanel21.Controls.Add(this.txtFrequency);
+            this.radPanel21.Controls.Add(this.radLabel16);
+            this.radPanel21.Location = new System.Drawing.Point(123, 29);
+            this.radPanel21.Name = "radPanel21";
+            this.radPanel21.Size = new System.Drawing.Size(518, 20);
+            this.radPanel21.TabIndex = 4;
+            this.radPanel21.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
+            // txtTargetCompleteDate
+            this.txtTargetCompleteDate.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtTargetCompleteDate.Location = new System.Drawing.Point(240, 0);
+            this.txtTargetCompleteDate.MaxLength = 50;
+            this.txtTargetCompleteDate.Name = "txtTargetCompleteDate";
+            this.txtTargetCompleteDate.ReadOnly = true;
+            this.txtTargetCompleteDate.Size = new System.Drawing.Size(197, 20);
+            this.txtTargetCompleteDate.TabIndex = 6;
+            this.txtTargetCompleteDate.Tag = "Please enter part number;MB794";
+            this.txtTargetCompleteDate.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // txtFrequency
+            this.txtFrequency.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtFrequency.Location = new System.Drawing.Point(0, 0);
+            this.txtFrequency.Mask = "N0";
+            this.txtFrequency.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtFrequency.Name = "txtFrequency";
+            this.txtFrequency.Size = new System.Drawing.Size(100, 20);
+            this.txtFrequency.TabIndex = 5;
+            this.txtFrequency.TabStop = false;
+            this.txtFrequency.Text = "0";
+            this.txtFrequency.Leave += new System.EventHandler(this.txtFrequency_Leave);
+            this.txtFrequency.GetChildAt(0).Text = "0";
+            this.txtFrequency.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // radLabel16
+            this.radLabel16.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel16.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel16.Location = new System.Drawing.Point(106, 2);
+            this.radLabel16.Name = "radLabel16";
+            this.radLabel16.Size = new System.Drawing.Size(139, 17);
+            this.radLabel16.TabIndex = 2;
+            this.radLabel16.Tag = "Label78";
+            this.radLabel16.Text = "Target Complete Date";
+            // radLabel33
+            this.radLabel33.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel33.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel33.Location = new System.Drawing.Point(3, 55);
+            this.radLabel33.Name = "radLabel33";
+            this.radLabel33.Size = new System.Drawing.Size(36, 17);
+            this.radLabel33.TabIndex = 1;
+            this.radLabel33.Tag = "Label82";
+            this.radLabel33.Text = "Days";
+            // radLabel37
+            this.radLabel37.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel37.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel37.Location = new System.Drawing.Point(3, 29);
+            this.radLabel37.Name = "radLabel37";
+            this.radLabel37.Size = new System.Drawing.Size(71, 17);
+            this.radLabel37.TabIndex = 1;
+            this.radLabel37.Tag = "Label17";
+            this.radLabel37.Text = "Frequency";
+            // radLabel39
+            this.radLabel39.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel39.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel39.Location = new System.Drawing.Point(3, 3);
+            this.radLabel39.Name = "radLabel39";
+            this.radLabel39.Size = new System.Drawing.Size(97, 17);
+            this.radLabel39.TabIndex = 1;
+            this.radLabel39.Tag = "Label35";
+            this.radLabel39.Text = "Frequency unit";
+            // radLabel4
+            this.radLabel4.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.radLabel4.AutoSize = false;
+            this.radLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.radLabel4.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel4.Location = new System.Drawing.Point(9, 10);
+            this.radLabel4.Name = "radLabel4";
+            this.radLabel4.Size = new System.Drawing.Size(642, 29);
+            this.radLabel4.TabIndex = 20;
+            this.radLabel4.Tag = "Label105";
+            this.radLabel4.Text = "Metered-Time Based";
+            this.radLabel4.TextAlignment = System.Drawing.ContentAlignment.BottomLeft;
+            // tabMultiple
+            this.tabMultiple.Controls.Add(this.radPanel5);
+            this.tabMultiple.ItemSize = new System.Drawing.SizeF(64F, 27F);
+            this.tabMultiple.Location = new System.Drawing.Point(10, 36);
+            this.tabMultiple.Name = "tabMultiple";
+            this.tabMultiple.Size = new System.Drawing.Size(675, 526);
+            this.tabMultiple.Tag = "WOClose";
+            this.tabMultiple.Text = "Multiple";
+            // radPanel5
+            this.radPanel5.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.radPanel5.Controls.Add(this.radPanel7);
+            this.radPanel5.Location = new System.Drawing.Point(3, 3);
+            this.radPanel5.Name = "radPanel5";
+            this.radPanel5.Size = new System.Drawing.Size(669, 520);
+            this.radPanel5.TabIndex = 1;
+            this.radPanel5.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
+            // radPanel7
+            this.radPanel7.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.radPanel7.BackColor = System.Drawing.Color.White;
+            this.radPanel7.Controls.Add(this.radPanel29);
+            this.radPanel7.Controls.Add(this.radLabel43);
+            this.radPanel7.Controls.Add(this.drpDeptCode);
+            this.radPanel7.Controls.Add(this.btnDeleteMultiplePM);
+            this.radPanel7.Controls.Add(this.grdMultiple);
+            this.radPanel7.Location = new System.Drawing.Point(3, 3);
+            this.radPanel7.Name = "radPanel7";
+            this.radPanel7.Size = new System.Drawing.Size(663, 514);
+            this.radPanel7.TabIndex = 32;
+            // radPanel29
+            this.radPanel29.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.radPanel29.Controls.Add(this.txtTaskSequence);
+            this.radPanel29.Controls.Add(this.radLabel6);
+            this.radPanel29.Controls.Add(this.txtNextDate);
+            this.radPanel29.Controls.Add(this.txtMultipleMeterNo);
+            this.radPanel29.Controls.Add(this.txtMultipleMeterDescription);
+            this.radPanel29.Controls.Add(this.radLabel11);
+            this.radPanel29.Controls.Add(this.drpTaskNo);
+            this.radPanel29.Controls.Add(this.radLabel19);
+            this.radPanel29.Controls.Add(this.radLabel14);
+            this.radPanel29.Controls.Add(this.txtRemarks);
+            this.radPanel29.Controls.Add(this.btnSaveMultiple);
+            this.radPanel29.Controls.Add(this.radLabel10);
+            this.radPanel29.Controls.Add(this.txtMultipleTaskDesc);
+            this.radPanel29.Location = new System.Drawing.Point(6, 6);
+            this.radPanel29.Name = "radPanel29";
+            this.radPanel29.Size = new System.Drawing.Size(650, 92);
+            this.radPanel29.TabIndex = 1;
+            // txtTaskSequence
+            this.txtTaskSequence.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtTaskSequence.Location = new System.Drawing.Point(507, 33);
+            this.txtTaskSequence.Mask = "N0";
+            this.txtTaskSequence.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtTaskSequence.Name = "txtTaskSequence";
+            this.txtTaskSequence.Size = new System.Drawing.Size(60, 20);
+            this.txtTaskSequence.TabIndex = 17;
+            this.txtTaskSequence.TabStop = false;
+            this.txtTaskSequence.Text = "0";
+            this.txtTaskSequence.Leave += new System.EventHandler(this.txtTaskSequence_Leave);
+            this.txtTaskSequence.GetChildAt(0).Text = "0";
+            this.txtTaskSequence.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // radLabel6
+            this.radLabel6.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel6.Location = new System.Drawing.Point(5, 6);
+            this.radLabel6.Name = "radLabel6";
+            this.radLabel6.Size = new System.Drawing.Size(49, 17);
+            this.radLabel6.TabIndex = 23;
+            this.radLabel6.Tag = "Label87";
+            this.radLabel6.Text = "PM No.";
+            this.radLabel6.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            // txtNextDate
+            this.txtNextDate.Enabled = false;
+            this.txtNextDate.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtNextDate.Location = new System.Drawing.Point(507, 60);
+            this.txtNextDate.MaxLength = 50;
+            this.txtNextDate.Name = "txtNextDate";
+            this.txtNextDate.ReadOnly = true;
+            this.txtNextDate.Size = new System.Drawing.Size(60, 20);
+            this.txtNextDate.TabIndex = 19;
+            this.txtNextDate.Tag = "Please enter part number;MB794";
+            this.txtNextDate.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // txtMultipleMeterNo
+            this.txtMultipleMeterNo.Enabled = false;
+            this.txtMultipleMeterNo.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtMultipleMeterNo.ForeColor = System.Drawing.Color.Black;
+            this.txtMultipleMeterNo.Location = new System.Drawing.Point(70, 6);
+            this.txtMultipleMeterNo.MaxLength = 50;
+            this.txtMultipleMeterNo.Name = "txtMultipleMeterNo";
+            this.txtMultipleMeterNo.ReadOnly = true;
+            this.txtMultipleMeterNo.Size = new System.Drawing.Size(143, 20);
+            this.txtMultipleMeterNo.TabIndex = 12;
+            this.txtMultipleMeterNo.Tag = "Please enter part number;MB794";
+            this.txtMultipleMeterNo.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // txtMultipleMeterDescription
+            this.txtMultipleMeterDescription.Enabled = false;
+            this.txtMultipleMeterDescription.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtMultipleMeterDescription.ForeColor = System.Drawing.Color.Black;
+            this.txtMultipleMeterDescription.Location = new System.Drawing.Point(219, 6);
+            this.txtMultipleMeterDescription.MaxLength = 50;
+            this.txtMultipleMeterDescription.Name = "txtMultipleMeterDescription";
+            this.txtMultipleMeterDescription.ReadOnly = true;
+            this.txtMultipleMeterDescription.Size = new System.Drawing.Size(348, 20);
+            this.txtMultipleMeterDescription.TabIndex = 13;
+            this.txtMultipleMeterDescription.Tag = "Please enter part number;MB794";
+            this.txtMultipleMeterDescription.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // radLabel11
+            this.radLabel11.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel11.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel11.Location = new System.Drawing.Point(5, 33);
+            this.radLabel11.Name = "radLabel11";
+            this.radLabel11.Size = new System.Drawing.Size(59, 17);
+            this.radLabel11.TabIndex = 29;
+            this.radLabel11.Tag = "Label102";
+            this.radLabel11.Text = "Task No.";
+            this.radLabel11.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            // drpTaskNo
+            this.drpTaskNo.EditorControl.BackColor = System.Drawing.SystemColors.Window;
+            this.drpTaskNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpTaskNo.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.drpTaskNo.EditorControl.Location = new System.Drawing.Point(0, 0);
+            this.drpTaskNo.EditorControl.MasterTemplate.AllowAddNewRow = false;
+            this.drpTaskNo.EditorControl.MasterTemplate.AllowCellContextMenu = false;
+            this.drpTaskNo.EditorControl.MasterTemplate.AllowColumnChooser = false;
+            this.drpTaskNo.EditorControl.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            new Telerik.WinControls.UI.GridViewTextBoxColumn("CheckListNo", "CheckListNo", "CheckListNo"),
+            new Telerik.WinControls.UI.GridViewTextBoxColumn("CheckListName", "CheckListName", "CheckListName")});
+            this.drpTaskNo.EditorControl.MasterTemplate.EnableGrouping = false;
+            this.drpTaskNo.EditorControl.MasterTemplate.ShowFilteringRow = false;
+            this.drpTaskNo.EditorControl.Name = "NestedRadGridView";
+            this.drpTaskNo.EditorControl.ReadOnly = true;
+            this.drpTaskNo.EditorControl.RootElement.ControlBounds = new System.Drawing.Rectangle(0, 0, 240, 150);
+            this.drpTaskNo.EditorControl.ShowGroupPanel = false;
+            this.drpTaskNo.EditorControl.Size = new System.Drawing.Size(240, 150);
+            this.drpTaskNo.EditorControl.TabIndex = 0;
+            this.drpTaskNo.Font = new System.Drawing.Font("Calibri", 9F);
+            this.drpTaskNo.Location = new System.Drawing.Point(70, 33);
+            this.drpTaskNo.Name = "drpTaskNo";
+            this.drpTaskNo.Size = new System.Drawing.Size(143, 20);
+            this.drpTaskNo.TabIndex = 16;
+            this.drpTaskNo.TabStop = false;
+            this.drpTaskNo.SelectedIndexChanged += new System.EventHandler(this.drpTaskNo_SelectedIndexChanged);
+            this.drpTaskNo.GetChildAt(0).GetChildAt(1).ForeColor = System.Drawing.Color.Gray;
+            // radLabel19
+            this.radLabel19.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel19.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel19.Location = new System.Drawing.Point(408, 60);
+            this.radLabel19.Name = "radLabel19";
+            this.radLabel19.Size = new System.Drawing.Size(65, 17);
+            this.radLabel19.TabIndex = 54;
+            this.radLabel19.Tag = "Label86";
+            this.radLabel19.Text = "Next Date";
+            this.radLabel19.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            // radLabel14
+            this.radLabel14.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel14.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel14.Location = new System.Drawing.Point(5, 60);
+            this.radLabel14.Name = "radLabel14";
+            this.radLabel14.Size = new System.Drawing.Size(60, 17);
+            this.radLabel14.TabIndex = 31;
+            this.radLabel14.Tag = "Label106";
+            this.radLabel14.Text = "Remarks";
+            this.radLabel14.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            // txtRemarks
+            this.txtRemarks.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtRemarks.Location = new System.Drawing.Point(70, 60);
+            this.txtRemarks.MaxLength = 50;
+            this.txtRemarks.Name = "txtRemarks";
+            this.txtRemarks.Size = new System.Drawing.Size(332, 20);
+            this.txtRemarks.TabIndex = 18;
+            this.txtRemarks.Tag = "Please enter part number;MB794";
+            this.txtRemarks.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // btnSaveMultiple
+            this.btnSaveMultiple.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSaveMultiple.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnSaveMultiple.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.btnSaveMultiple.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnSaveMultiple.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnSaveMultiple.Location = new System.Drawing.Point(572, 31);
+            this.btnSaveMultiple.Name = "btnSaveMultiple";
+            this.btnSaveMultiple.Size = new System.Drawing.Size(72, 49);
+            this.btnSaveMultiple.TabIndex = 20;
+            this.btnSaveMultiple.Tag = "Command109";
+            this.btnSaveMultiple.Text = "Add";
+            this.btnSaveMultiple.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnSaveMultiple.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnSaveMultiple.Click += new System.EventHandler(this.btnSaveMultiple_Click);
+            // radLabel10
+            this.radLabel10.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel10.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel10.Location = new System.Drawing.Point(408, 33);
+            this.radLabel10.Name = "radLabel10";
+            this.radLabel10.Size = new System.Drawing.Size(99, 17);
+            this.radLabel10.TabIndex = 35;
+            this.radLabel10.Tag = "Label104";
+            this.radLabel10.Text = "Task Sequence";
+            this.radLabel10.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            // txtMultipleTaskDesc
+            this.txtMultipleTaskDesc.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtMultipleTaskDesc.Location = new System.Drawing.Point(219, 33);
+            this.txtMultipleTaskDesc.MaxLength = 50;
+            this.txtMultipleTaskDesc.Name = "txtMultipleTaskDesc";
+            this.txtMultipleTaskDesc.ReadOnly = true;
+            this.txtMultipleTaskDesc.Size = new System.Drawing.Size(183, 20);
+            this.txtMultipleTaskDesc.TabIndex = 999;
+            this.txtMultipleTaskDesc.Tag = "Please enter part number;MB794";
+            this.txtMultipleTaskDesc.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
+            // radLabel43
+            this.radLabel43.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel43.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel43.Location = new System.Drawing.Point(247, 415);
+            this.radLabel43.Name = "radLabel43";
+            this.radLabel43.Size = new System.Drawing.Size(70, 17);
+            this.radLabel43.TabIndex = 58;
+            this.radLabel43.Tag = "Label87";
+            this.radLabel43.Text = "Dept Code";
+            this.radLabel43.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.radLabel43.Visible = false;
+            // drpDeptCode
+            this.drpDeptCode.EditorControl.BackColor = System.Drawing.SystemColors.Window;
+            this.drpDeptCode.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpDeptCode.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.drpDeptCode.EditorControl.Location = new System.Drawing.Point(0, 0);
+            this.drpDeptCode.EditorControl.MasterTemplate.AllowAddNewRow = false;
+            this.drpDeptCode.EditorControl.MasterTemplate.AllowCellContextMenu = false;
+            this.drpDeptCode.EditorControl.MasterTemplate.AllowColumnChooser = false;
+            this.drpDeptCode.EditorControl.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            new Telerik.WinControls.UI.GridViewTextBoxColumn("SiteCode", "SiteCode", "SiteCode"),
+            new Telerik.WinControls.UI.GridViewTextBoxColumn("Sitename", "Sitename", "Sitename"),
+            new Telerik.WinControls.UI.GridViewTextBoxColumn("PlantNo", "PlantNo", "PlantNo")});
+            this.drpDeptCode.EditorControl.MasterTemplate.EnableGrouping = false;
+            this.drpDeptCode.EditorControl.MasterTemplate.ShowFilteringRow = false;
+            this.drpDeptCode.EditorControl.Name = "NestedRadGridView";
+            this.drpDeptCode.EditorControl.ReadOnly = true;
+            this.drpDeptCode.EditorControl.RootElement.ControlBounds = new System.Drawing.Rectangle(0, 0, 240, 150);
+            this.drpDeptCode.EditorControl.ShowGroupPanel = false;
+            this.drpDeptCode.EditorControl.Size = new System.Drawing.Size(240, 150);
+            this.drpDeptCode.EditorControl.TabIndex = 0;
+            this.drpDeptCode.Font = new System.Drawing.Font("Calibri", 9F);
+            this.drpDeptCode.Location = new System.Drawing.Point(324, 415);
+            this.drpDeptCode.Name = "drpDeptCode";
+            this.drpDeptCode.Size = new System.Drawing.Size(100, 20);
+            this.drpDeptCode.TabIndex = 57;
+            this.drpDeptCode.TabStop = false;
+            this.drpDeptCode.Visible = false;
+            this.drpDeptCode.GetChildAt(0).GetChildAt(1).ForeColor = System.Drawing.Color.Gray;
+            // btnDeleteMultiplePM
+            this.btnDeleteMultiplePM.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnDeleteMultiplePM.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.btnDeleteMultiplePM.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnDeleteMultiplePM.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnDeleteMultiplePM.Location = new System.Drawing.Point(6, 363);
+            this.btnDeleteMultiplePM.Name = "btnDeleteMultiplePM";
+            this.btnDeleteMultiplePM.Size = new System.Drawing.Size(174, 32);
+            this.btnDeleteMultiplePM.TabIndex = 21;
+            this.btnDeleteMultiplePM.Tag = "cmdDeleteMPM";
+            this.btnDeleteMultiplePM.Text = "Delete Multiple PM";
+            this.btnDeleteMultiplePM.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnDeleteMultiplePM.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnDeleteMultiplePM.Click += new System.EventHandler(this.btnDeleteMultiplePM_Click);
+            // grdMultiple
+            this.grdMultiple.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.grdMultiple.Font = new System.Drawing.Font("Calibri", 10F);
+            this.grdMultiple.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.grdMultiple.Location = new System.Drawing.Point(6, 112);
+            this.grdMultiple.MasterTemplate.AllowAddNewRow = false;
+            this.grdMultiple.MasterTemplate.AllowCellContextMenu = false;
+            this.grdMultiple.MasterTemplate.AllowColumnChooser = false;
+            this.grdMultiple.MasterTemplate.AllowDeleteRow = false;
+            this.grdMultiple.MasterTemplate.AllowDragToGroup = false;
+            this.grdMultiple.MasterTemplate.AllowEditRow = false;
+            this.grdMultiple.MasterTemplate.AllowRowResize = false;
+            this.grdMultiple.MasterTemplate.AutoGenerateColumns = false;
+            this.grdMultiple.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+        }
+    }
+
+    #endregion
+}

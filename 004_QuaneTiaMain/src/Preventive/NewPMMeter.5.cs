@@ -1,0 +1,23 @@
+using System.Windows.Forms;
+
+using QuaneTia.BusinessObject;
+using QuaneTia.CommonLib;
+using QuaneTia.DataAccess;
+using Telerik.WinControls.UI;
+using System.Resources;
+using QuaneTia.CommonLib.Clases;
+
+namespace QuaneTia.Main.Preventive
+{
+	public partial class NewPMMeter : System.Windows.Forms.Form
+	{
+
+        /// <summary>
+        /// Mutable box for one event sender; the field stays null until assigned.
+        /// </summary>
+        private sealed class SenderHolder
+        {
+            public object sender;
+        }
+    }
+ }
