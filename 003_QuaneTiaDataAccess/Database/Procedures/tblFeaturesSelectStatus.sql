@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[tblFeaturesSelectStatus]
+    @Featureid INT
+AS
+BEGIN
+    SET NOCOUNT ON
+    SELECT [status] FROM tblFeatures WITH (NOLOCK) WHERE featureid = @Featureid
+END
+GO
