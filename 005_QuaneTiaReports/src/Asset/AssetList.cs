@@ -21,7 +21,7 @@ namespace QuaneTia.Reports.Asset
         {
             // The flag is the negated query result, so each header/detail pair below is hidden
             // when the query for its feature id returns true.
-            Boolean flag = !InnerQuery.BooleanQuery(Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "66"));
+            Boolean flag = !InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "66"));
             if (flag == false)
             {
                 // The header caption and its detail field are hidden together so the caption never
@@ -30,21 +30,21 @@ namespace QuaneTia.Reports.Asset
                 this.textBox19.Visible = false;
             }
 
-            flag = !InnerQuery.BooleanQuery(Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "67"));
+            flag = !InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "67"));
             if (flag == false)
             {
                 this.textBoxSection.Visible = false;
                 this.textBox22.Visible = false;
             }
 
-            flag = !InnerQuery.BooleanQuery(Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "68"));
+            flag = !InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "68"));
             if (flag == false)
             {
                 this.textBoxAssetCategory.Visible = false;
                 this.textBox24.Visible = false;
             }
 
-            flag = !InnerQuery.BooleanQuery(Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "69"));
+            flag = !InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "69"));
             if (flag == false)
             {
                 this.textBoxPurchasePrice.Visible = false;
