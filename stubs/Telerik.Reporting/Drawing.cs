@@ -25,6 +25,7 @@ namespace Telerik.Reporting.Drawing
         public static Unit Cm(double v) => new Unit(v, UnitType.Cm);
         public static Unit Mm(double v) => new Unit(v, UnitType.Mm);
         public static Unit Pixel(double v) => new Unit(v, UnitType.Pixel);
+        public static Unit Pica(double v) => new Unit(v, UnitType.Pica);
 
         /// <summary>The value in inches (pixels at 96 per inch), used to order items for reading.</summary>
         public double ToInches()
@@ -48,6 +49,7 @@ namespace Telerik.Reporting.Drawing
                 case UnitType.Cm: return new Unit(inch * 2.54, type);
                 case UnitType.Mm: return new Unit(inch * 25.4, type);
                 case UnitType.Point: return new Unit(inch * 72, type);
+                case UnitType.Pica: return new Unit(inch * 6, type);
                 default: return new Unit(inch * 96, UnitType.Pixel);
             }
         }
@@ -81,6 +83,18 @@ namespace Telerik.Reporting.Drawing
 
     public class PageSettings
     {
+        public PageSettings() { }
+
+        /// <summary>Takes paper, orientation and margins (hundredths of an inch) from a printer's page settings.</summary>
+        public PageSettings(System.Drawing.Printing.PageSettings pageSettings, PrinterSettings printerSettings)
+        {
+            PaperKind = pageSettings.PaperSize.Kind;
+            PaperSize = new SizeU(Unit.Inch(pageSettings.PaperSize.Width / 100.0), Unit.Inch(pageSettings.PaperSize.Height / 100.0));
+            Landscape = pageSettings.Landscape;
+            System.Drawing.Printing.Margins m = pageSettings.Margins;
+            Margins = new MarginsU(Unit.Inch(m.Left / 100.0), Unit.Inch(m.Right / 100.0), Unit.Inch(m.Top / 100.0), Unit.Inch(m.Bottom / 100.0));
+        }
+
         public PaperKind PaperKind { get; set; } = PaperKind.Letter;
         public SizeU PaperSize { get; set; }
         public MarginsU Margins { get; set; }

@@ -23,7 +23,7 @@ namespace Telerik.Reporting
         public List<Sorting> Sortings { get; } = new List<Sorting>();
         public ReportParameterCollection ReportParameters { get; } = new ReportParameterCollection();
         public List<StyleRule> StyleSheet { get; } = new List<StyleRule>();
-        public PageSettings PageSettings { get; } = new PageSettings();
+        public PageSettings PageSettings { get; set; } = new PageSettings();
         public Unit UnitOfMeasure { get; set; } = Unit.Inch(1);
 
         /// <summary>Runs before the report takes its data; the sender is the Processing.Report, whose DataSource a handler may set.</summary>

@@ -9,6 +9,8 @@ using System.Windows.Forms;
 
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
+using Report = Telerik.Reporting.Report;
+using SubReport = Telerik.Reporting.SubReport;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;

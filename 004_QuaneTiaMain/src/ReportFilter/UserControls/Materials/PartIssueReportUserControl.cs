@@ -14,6 +14,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
     using QuaneTia.Reports.Materials;
     using QuaneTia.Resources.Resources;
     using Telerik.Reporting;
+    using TextBox = System.Windows.Forms.TextBox;
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
 

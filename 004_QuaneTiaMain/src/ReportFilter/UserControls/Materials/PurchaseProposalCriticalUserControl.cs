@@ -13,6 +13,7 @@ using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using QuaneTia.Reports;
 using Telerik.Reporting;
+using PictureBox = System.Windows.Forms.PictureBox;
 using System.Drawing.Drawing2D;
 
 namespace QuaneTia.Main.ReportFilter.UserControls.Materials

@@ -11,6 +11,7 @@ using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Reports;
 using Telerik.Reporting;
+using Report = Telerik.Reporting.Report;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using QuaneTia.Common;
