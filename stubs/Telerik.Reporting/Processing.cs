@@ -212,7 +212,7 @@ namespace Telerik.Reporting.Processing
                 if (text != null)
                 {
                     string s = Format(Evaluate(text.Value, row, proc.Parameters), text.Format);
-                    if (!string.IsNullOrWhiteSpace(s)) texts.Add(s.Trim());
+                    if (!string.IsNullOrWhiteSpace(s)) texts.Add(Regex.Replace(s.Trim(), @"\s*[\r\n]+\s*", " "));
                 }
                 else if (sub != null && sub.ReportSource != null)
                 {

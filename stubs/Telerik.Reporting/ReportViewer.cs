@@ -47,7 +47,7 @@ namespace Telerik.ReportViewer.WinForms
         public override string Text
         {
             get { return textView.Text; }
-            set { textView.Text = value; }
+            set { textView.Text = value; textView.Select(0, 0); }
         }
 
         public event Telerik.ReportViewer.Common.PrintEndEventHandler PrintEnd;
