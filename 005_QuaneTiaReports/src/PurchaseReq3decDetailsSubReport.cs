@@ -1,0 +1,14 @@
+namespace QuaneTia.Reports
+{
+    /// <summary>
+    /// Order lines of one purchase order with unit price and amount to 3 decimals.
+    /// </summary>
+    public class PurchaseReq3decDetailsSubReport : PurchaseReqDetailsSubReport
+    {
+        public PurchaseReq3decDetailsSubReport()
+        {
+            foreach (string name in new[] { "textBox5", "textBox6" })
+                ((Telerik.Reporting.TextBox)this.Items.Find(name, true)[0]).Format = "{0:N3}";
+        }
+    }
+}
