@@ -58,15 +58,15 @@ public class Engine : IDisposable
         Run(c, "CREATE TABLE IF NOT EXISTS __objects(name TEXT PRIMARY KEY COLLATE NOCASE, type TEXT, definition TEXT)");
         Functions.Register(c, this);
         Run(c, @"
-CREATE TEMP VIEW information_schema_tables AS SELECT '' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name COLLATE NOCASE AS TABLE_NAME,
+CREATE TEMP VIEW information_schema_tables AS SELECT '' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, CAST(name AS NVARCHAR(128)) COLLATE NOCASE AS TABLE_NAME,
   CASE type WHEN 'table' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__objects';
-CREATE TEMP VIEW information_schema_columns AS SELECT '' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name COLLATE NOCASE AS TABLE_NAME, p.name COLLATE NOCASE AS COLUMN_NAME,
+CREATE TEMP VIEW information_schema_columns AS SELECT '' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, CAST(m.name AS NVARCHAR(128)) COLLATE NOCASE AS TABLE_NAME, CAST(p.name AS NVARCHAR(128)) COLLATE NOCASE AS COLUMN_NAME,
   p.cid + 1 AS ORDINAL_POSITION, p.dflt_value AS COLUMN_DEFAULT, CASE p.""notnull"" WHEN 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE,
   lower(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END) AS DATA_TYPE,
   CASE WHEN instr(p.type, '(') > 0 AND lower(p.type) LIKE '%char%' THEN CAST(replace(substr(p.type, instr(p.type, '(') + 1), ')', '') AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH
   FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%' AND m.name <> '__objects';
-CREATE TEMP VIEW information_schema_routines AS SELECT 'dbo' AS ROUTINE_SCHEMA, name COLLATE NOCASE AS ROUTINE_NAME, CASE type WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE, definition AS ROUTINE_DEFINITION FROM main.__objects;
-CREATE TEMP VIEW sys_objects AS SELECT name COLLATE NOCASE AS name, rowid AS object_id, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS type, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS xtype, 1 AS schema_id
+CREATE TEMP VIEW information_schema_routines AS SELECT 'dbo' AS ROUTINE_SCHEMA, CAST(name AS NVARCHAR(128)) COLLATE NOCASE AS ROUTINE_NAME, CASE type WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE, definition AS ROUTINE_DEFINITION FROM main.__objects;
+CREATE TEMP VIEW sys_objects AS SELECT CAST(name AS NVARCHAR(128)) COLLATE NOCASE AS name, rowid AS object_id, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS type, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS xtype, 1 AS schema_id
   FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__objects'
   UNION ALL SELECT name COLLATE NOCASE, 1000000 + rowid, type, type, 1 FROM main.__objects;
 CREATE TEMP VIEW sys_tables AS SELECT name, object_id, 1 AS schema_id FROM sys_objects WHERE type = 'U';
@@ -133,7 +133,63 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         return id ?? DBNull.Value;
     }
 
-    public static string TableVarName(string v) => "@" + v.TrimStart('@').ToLowerInvariant();
+    /// <summary>A table variable is a temp table named after it and the depth of the frame that declares it.</summary>
+    public string TableVarName(string v) => "@" + v.TrimStart('@').ToLowerInvariant() + "_" + frames.Count;
+
+    readonly List<string> tvfTables = new();
+    /// <summary>Runs a table-valued function (inline, multi-statement, or STRING_SPLIT) into a temp table; returns its name.</summary>
+    public string TableFunction(string name, IList<ScalarExpression> args)
+    {
+        var values = args.Select(Eval).ToList();
+        string tmp = "__tvf_" + tvfTables.Count + "_" + frames.Count;
+        tvfTables.Add(tmp);
+        Run(conn, "DROP TABLE IF EXISTS temp." + Translator.Q(tmp));
+        if (name.Equals("string_split", StringComparison.OrdinalIgnoreCase))
+        {
+            Run(conn, "CREATE TEMP TABLE " + Translator.Q(tmp) + " (value NVARCHAR(4000) COLLATE NOCASE)");
+            var parts = (Values.Text(values[0]) ?? "").Split(Values.Text(values[1]) ?? ",");
+            InsertRows(tmp, new List<string> { "value" }, parts.Select(x => new object[] { x }).ToList());
+            return tmp;
+        }
+        var f = Definition(name, "FN") as FunctionStatementBody ?? throw new SqlError(208, $"Invalid object name '{name}'.");
+        var frame = new Frame { Proc = name };
+        for (int i = 0; i < f.Parameters.Count; i++)
+        {
+            var t = SqlType.Parse(Translator.TypeName(f.Parameters[i].DataType));
+            frame.Vars[f.Parameters[i].VariableName.Value] = new Var { Type = t, Value = i < values.Count ? Values.To(t, values[i]) : DBNull.Value };
+        }
+        frames.Push(frame);
+        try
+        {
+            if (f.ReturnType is SelectFunctionReturnType inline)
+            {
+                var tr = new Translator(this);
+                string sql = tr.Select(inline.SelectStatement);
+                using var cmd = Command("CREATE TEMP TABLE " + Translator.Q(tmp) + " AS " + sql, tr);
+                cmd.ExecuteNonQuery();
+            }
+            else if (f.ReturnType is TableValuedFunctionReturnType tv)
+            {
+                string var = TableVarName(tv.DeclareTableVariableBody.VariableName.Value);
+                Run(conn, "DROP TABLE IF EXISTS temp." + Translator.Q(var));
+                Run(conn, CreateTableSql(var, tv.DeclareTableVariableBody.Definition, true));
+                frame.TableVars.Add(var); columns.Remove(var);
+                ExecList(f.StatementList.Statements);
+                Run(conn, "ALTER TABLE temp." + Translator.Q(var) + " RENAME TO " + Translator.Q(tmp));
+                frame.TableVars.Remove(var);
+            }
+            else throw new SqlError(208, $"'{name}' is not a table-valued function.");
+        }
+        finally { frames.Pop(); DropTableVars(frame); }
+        columns.Remove(tmp);
+        return tmp;
+    }
+
+    void DropTableFunctionResults()
+    {
+        foreach (var t in tvfTables) try { Run(conn, "DROP TABLE IF EXISTS temp." + Translator.Q(t)); } catch (SqliteException) { }
+        tvfTables.Clear();
+    }
 
     public SqlType VarType(string name) => frames.Count > 0 && F.Vars.TryGetValue(name, out var v) ? v.Type : null;
 
@@ -152,7 +208,11 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     public void RegisterUserFunction(SqliteConnection c, string name)
     {
         udfs.Add(name);
-        c.CreateFunction<object>("udf_" + name.ToLowerInvariant(), args => Values.ToSqlite(CallFunction(name, args)), false);
+        c.CreateFunction<object>("udf_" + name.ToLowerInvariant(), args =>
+        {
+            try { return Values.ToSqlite(CallFunction(name, args)); }
+            catch (SqlError e) { throw new Exception($"[{e.Number}] {e.Message}"); }
+        }, false);
     }
 
     object CallFunction(string name, object[] args)
@@ -204,6 +264,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             return true;
         }
         catch (Exception ex) { Fail(ex, 0xFD); return false; }
+        finally { DropTableFunctionResults(); }
     }
 
     void Fail(Exception ex, int doneToken)
@@ -221,7 +282,9 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             case SqlError s: return s;
             case SqliteException q:
                 {
-                    string m = q.Message.Replace("SQLite Error " + q.SqliteErrorCode + ": ", "").Trim('\'', ' ', '.');
+                    string m = System.Text.RegularExpressions.Regex.Replace(q.Message, @"^SQLite Error \d+: '(.*)'\.?$", "$1", System.Text.RegularExpressions.RegexOptions.Singleline);
+                    var num = System.Text.RegularExpressions.Regex.Match(m, @"^\[(\d+)\] (.*)$", System.Text.RegularExpressions.RegexOptions.Singleline);
+                    if (num.Success) return new SqlError(int.Parse(num.Groups[1].Value), num.Groups[2].Value);
                     var mm = System.Text.RegularExpressions.Regex.Match(m, @"no such table: (?:\w+\.)?(.+)");
                     if (mm.Success) return new SqlError(208, $"Invalid object name '{mm.Groups[1].Value}'.");
                     mm = System.Text.RegularExpressions.Regex.Match(m, @"no such column: (.+)");
@@ -268,6 +331,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             w.Done(0, 0, 0xFE);
         }
         catch (Exception ex) { Fail(ex, 0xFE); }
+        finally { DropTableFunctionResults(); }
     }
 
     static SqlType ReturnType(SqlType t) => t.Kind == Kind.NVarChar || t.Kind == Kind.VarBinary ? new SqlType { Kind = t.Kind, Length = -2, Name = t.Name } : t;
@@ -732,13 +796,14 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         }
     }
 
-    static string FindAlias(IEnumerable<TableReference> refs, string alias)
+    string FindAlias(IEnumerable<TableReference> refs, string alias)
     {
+        int depth = frames.Count;
         foreach (var r in refs)
             switch (r)
             {
                 case NamedTableReference n when (n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value).Equals(alias, StringComparison.OrdinalIgnoreCase): return Translator.TableName(n.SchemaObject);
-                case VariableTableReference v when (v.Alias?.Value ?? v.Variable.Name).Equals(alias, StringComparison.OrdinalIgnoreCase): return TableVarName(v.Variable.Name);
+                case VariableTableReference v when (v.Alias?.Value ?? v.Variable.Name).Equals(alias, StringComparison.OrdinalIgnoreCase): return "@" + v.Variable.Name.TrimStart('@').ToLowerInvariant() + "_" + depth;
                 case JoinTableReference j: { var x = FindAlias(new[] { j.FirstTableReference, j.SecondTableReference }, alias); if (x != null) return x; break; }
                 case JoinParenthesisTableReference p: { var x = FindAlias(new[] { p.Join }, alias); if (x != null) return x; break; }
             }

@@ -138,9 +138,16 @@ public class Translator
                     return "(" + inner + ") AS " + Q(d.Alias.Value);
                 }
             case JoinParenthesisTableReference p: return "(" + Table(p.Join, scope) + ")";
+            case SchemaObjectFunctionTableReference f:
+                {   // a table-valued function runs first; its rows are read from a temp table
+                    string name = eng.TableFunction(f.SchemaObject.BaseIdentifier.Value, f.Parameters);
+                    string alias = f.Alias?.Value ?? f.SchemaObject.BaseIdentifier.Value;
+                    scope[alias] = name;
+                    return Q(name) + " AS " + Q(alias);
+                }
             case VariableTableReference v:
                 {
-                    string name = Engine.TableVarName(v.Variable.Name);
+                    string name = eng.TableVarName(v.Variable.Name);
                     scope[v.Alias?.Value ?? v.Variable.Name] = name;
                     return Q(name) + (v.Alias != null ? " AS " + Q(v.Alias.Value) : "");
                 }
@@ -210,7 +217,8 @@ public class Translator
             var el = (SelectScalarExpression)qs.SelectElements[0];
             var copy = new QuerySpecification { FromClause = qs.FromClause, WhereClause = qs.WhereClause, GroupByClause = qs.GroupByClause, HavingClause = qs.HavingClause, OrderByClause = qs.OrderByClause, TopRowFilter = qs.TopRowFilter, UniqueRowFilter = qs.UniqueRowFilter };
             copy.SelectElements.Add(new SelectScalarExpression { Expression = el.Expression, ColumnName = new IdentifierOrValueExpression { Identifier = new Identifier { Value = "__x" } } });
-            return "(SELECT coalesce(group_concat(tsql_xml_escape(\"__x\"), ''), '') FROM (" + Query(copy) + "))";
+            bool typed = ((XmlForClause)qs.ForClause).Options.Any(o => o.OptionKind == XmlForClauseOptions.Type);
+            return "(SELECT coalesce(group_concat(" + (typed ? "\"__x\"" : "tsql_xml_escape(\"__x\")") + ", ''), '') FROM (" + Query(copy) + "))";
         }
         return "(" + Query(sq.QueryExpression) + ")";
     }
@@ -241,7 +249,7 @@ public class Translator
                 return "(" + a + " - " + c + ")";
             case BinaryExpressionType.Multiply: return "(" + a + " * " + c + ")";
             case BinaryExpressionType.Divide:
-                return ta?.Kind is Kind.Decimal or Kind.Float || tc?.Kind is Kind.Decimal or Kind.Float ? "(CAST(" + a + " AS REAL) / " + c + ")" : "(" + a + " / " + c + ")";
+                return ta?.Kind is Kind.Decimal or Kind.Float || tc?.Kind is Kind.Decimal or Kind.Float ? "tsql_div(CAST(" + a + " AS REAL), " + c + ")" : "tsql_div(" + a + ", " + c + ")";
             case BinaryExpressionType.Modulo: return "(" + a + " % " + c + ")";
             case BinaryExpressionType.BitwiseAnd: return "(" + a + " & " + c + ")";
             case BinaryExpressionType.BitwiseOr: return "(" + a + " | " + c + ")";
@@ -249,7 +257,8 @@ public class Translator
         }
     }
 
-    static string DatePartArg(ScalarExpression e) => e is ColumnReferenceExpression c ? Lit(c.MultiPartIdentifier.Identifiers.Last().Value) : e is StringLiteral s ? Lit(s.Value) : null;
+    static string DatePartArg(ScalarExpression e) => e is StringLiteral s ? Lit(s.Value) :
+        Lit(string.Concat(Enumerable.Range(e.FirstTokenIndex, e.LastTokenIndex - e.FirstTokenIndex + 1).Select(i => e.ScriptTokenStream[i].Text)).Trim('[', ']'));
 
     string Function(FunctionCall f)
     {
@@ -259,6 +268,7 @@ public class Translator
         string over = f.OverClause == null ? "" : " OVER (" +
             (f.OverClause.Partitions.Count > 0 ? "PARTITION BY " + Args(f.OverClause.Partitions) + " " : "") +
             (f.OverClause.OrderByClause != null ? OrderBy(f.OverClause.OrderByClause, null) : "") + ")";
+        if (f.CallTarget is ExpressionCallTarget ect && name == "value") return Expr(ect.Expression);   // (... FOR XML PATH(''), TYPE).value(...)
         if (f.CallTarget is MultiPartIdentifierCallTarget && eng.IsUserFunction(name))
             return Q("udf_" + name) + "(" + Args(p) + ")";
         switch (name)
@@ -404,6 +414,7 @@ public class Translator
             case FunctionCall f:
                 switch (f.FunctionName.Value.ToLowerInvariant())
                 {
+                    case "error_number": case "error_severity": case "error_state": case "error_line": case "@@error":
                     case "count": case "len": case "charindex": case "datediff": case "datepart": case "year": case "month": case "day": case "isnumeric": case "isdate": case "patindex": case "datalength": case "object_id": case "db_id":
                         return SqlType.Int;
                     case "count_big": case "row_number": case "rank": case "dense_rank": return SqlType.BigInt;
@@ -431,7 +442,7 @@ public class Translator
             case NamedTableReference n: scope[n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value] = TableName(n.SchemaObject); break;
             case JoinTableReference j: Collect(j.FirstTableReference, scope); Collect(j.SecondTableReference, scope); break;
             case JoinParenthesisTableReference p: Collect(p.Join, scope); break;
-            case VariableTableReference v: scope[v.Alias?.Value ?? v.Variable.Name] = Engine.TableVarName(v.Variable.Name); break;
+            case VariableTableReference v: scope[v.Alias?.Value ?? v.Variable.Name] = eng.TableVarName(v.Variable.Name); break;
             case QueryDerivedTable d: scope[d.Alias.Value] = null; break;
         }
     }

@@ -258,8 +258,19 @@ public static class Functions
 
     public static void Register(SqliteConnection c, Engine e)
     {
-        void F(string name, Func<object[], object> f) => c.CreateFunction<object>(name, a => f(a) ?? DBNull.Value, false);
+        // An error inside a function reaches SQLite as text only: its number travels in front of the message.
+        void F(string name, Func<object[], object> f) => c.CreateFunction<object>(name, a =>
+        {
+            try { return f(a) ?? DBNull.Value; }
+            catch (SqlError e) { throw new Exception($"[{e.Number}] {e.Message}"); }
+        }, false);
         F("tsql_add", a => Values.Add(a[0], a[1]));
+        F("tsql_div", a =>
+        {
+            if (Null(a)) return null;
+            if (a[1] is long l1 && l1 == 0 || a[1] is double d1 && d1 == 0) throw new SqlError(8134, "Divide by zero error encountered.");
+            return a[0] is long x && a[1] is long y ? x / y : Convert.ToDouble(a[0], Inv) / Convert.ToDouble(a[1], Inv);
+        });
         F("tsql_getdate", a => DateTime.Now.ToString(Values.Canon, Inv));
         F("tsql_getutcdate", a => DateTime.UtcNow.ToString(Values.Canon, Inv));
         F("tsql_newid", a => Guid.NewGuid().ToString("D").ToUpperInvariant());
