@@ -374,9 +374,10 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             frame.Vars[decl.VariableName.Value] = new Var { Type = t, Value = DefaultOf(decl, t) };
         }
         frames.Push(frame);
+        bool savedNocount = nocount;   // SET options made inside a procedure end with it
         try { ExecList(p.StatementList?.Statements ?? new List<TSqlStatement>()); }
         catch (SqlError e) { if (e.Proc == "") e.Proc = pname; throw; }
-        finally { frames.Pop(); DropTableVars(frame); }
+        finally { frames.Pop(); DropTableVars(frame); nocount = savedNocount; }
         var outs = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         foreach (var decl in p.Parameters) if (decl.Modifier == ParameterModifier.Output) outs[decl.VariableName.Value] = frame.Vars[decl.VariableName.Value].Value;
         return (frame.Return == null || frame.Return is DBNull ? 0 : Convert.ToInt32(frame.Return), outs);
@@ -756,7 +757,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             Run(conn, "CREATE " + (temp ? "TEMP " : "") + "TABLE " + Translator.Q(name) + " (" + string.Join(", ", cols.Select(c => Translator.Q(c.Name) + " " + Decl(c.Type.Name) + (c.Type.Kind == Kind.NVarChar ? " COLLATE NOCASE" : ""))) + ")");
             InsertRows(name, cols.Select(c => c.Name).ToList(), rows);
             columns.Remove(name);
-            Count(rows.Count);
+            Count(rows.Count, 0xC3);
             return;
         }
         w.ResultSet(cols, rows.Select(r => r.Select((v, i) => Values.To(cols[i].Type, v)).ToArray()).ToList());
@@ -777,7 +778,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         }
     }
 
-    void Count(long n) { rowCount = n; if (!nocount) w.StatementDone(n, true); }
+    void Count(long n, int curCmd = 0xC5) { rowCount = n; if (!nocount) w.StatementDone(n, true, curCmd); }
 
     string TargetTable(TableReference t, FromClause from, out string alias)
     {
@@ -817,7 +818,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     void AfterWrite(string table, long changes, bool insert)
     {
         if (insert && changes > 0 && IdentityColumn(table) != null) lastIdentity = (long)Scalar("SELECT last_insert_rowid()");
-        Count(changes);
+        Count(changes, insert ? 0xC3 : 0xC5);
     }
 
     void DoInsert(InsertSpecification ins, WithCtesAndXmlNamespaces ctes)

@@ -95,9 +95,10 @@ public class TdsWriter
     public void Info(string msg, int number = 0) => Message(0xAB, number, 1, 0, msg, "", 1);
 
     public const int More = 1, Err = 2, Count = 0x10, Attn = 0x20;
-    public void Done(int status, long rows, int token = 0xFD) { B(token); U16(status); U16(0xC1); U64(rows); }
+    public void Done(int status, long rows, int token = 0xFD, int curCmd = 0xC1) { B(token); U16(status); U16(curCmd); U64(rows); }
     /// <summary>End of one statement: DONE in a batch, DONEINPROC inside a procedure call.</summary>
-    public void StatementDone(long rows, bool count) => Done(More | (count ? Count : 0), count ? rows : 0, InProc ? 0xFF : 0xFD);
+    /// <summary>curCmd: 0xC1 SELECT, 0xC3 INSERT, 0xC4 DELETE, 0xC5 UPDATE (SqlClient counts rows affected for all but SELECT).</summary>
+    public void StatementDone(long rows, bool count, int curCmd = 0xC1) => Done(More | (count ? Count : 0), count ? rows : 0, InProc ? 0xFF : 0xFD, curCmd);
     public void ReturnStatus(int value) { B(0x79); U32(value); }
 
     public void ReturnValue(int ordinal, string name, SqlType t, object value)
