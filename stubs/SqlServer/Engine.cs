@@ -46,6 +46,7 @@ public class Engine : IDisposable
         conn?.Dispose();
         conn = Open(PathOf(db));
         Database = db; columns.Clear();
+        if (login) loginDatabase = db;
         w?.EnvChange(1, db, login ? "master" : old);
         if (!login) w?.Info($"Changed database context to '{db}'.", 5701);
     }
@@ -69,12 +70,36 @@ CREATE TEMP VIEW information_schema_routines AS SELECT 'dbo' AS ROUTINE_SCHEMA, 
 CREATE TEMP VIEW sys_objects AS SELECT CAST(name AS NVARCHAR(128)) COLLATE NOCASE AS name, rowid AS object_id, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS type, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS xtype, 1 AS schema_id
   FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__objects'
   UNION ALL SELECT name COLLATE NOCASE, 1000000 + rowid, type, type, 1 FROM main.__objects;
+CREATE TEMP TABLE sys_databases (name NVARCHAR(128) COLLATE NOCASE, database_id INT);
 CREATE TEMP VIEW sys_tables AS SELECT name, object_id, 1 AS schema_id FROM sys_objects WHERE type = 'U';
 CREATE TEMP VIEW sys_views AS SELECT name, object_id, 1 AS schema_id FROM sys_objects WHERE type = 'V';
 CREATE TEMP VIEW sys_procedures AS SELECT name, object_id, 1 AS schema_id FROM sys_objects WHERE type = 'P';
 CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS object_id, c.ORDINAL_POSITION AS column_id FROM information_schema_columns c JOIN sys_objects o ON o.name = c.TABLE_NAME;");
+        using (var cmd = c.CreateCommand())
+        {
+            cmd.CommandText = "INSERT INTO sys_databases VALUES (@n, @i)";
+            var names = Directory.GetFiles(dataDir, "*.db").Select(f => Path.GetFileNameWithoutExtension(f)).Where(n => n != "master").Prepend("master").ToList();
+            for (int i = 0; i < names.Count; i++) { cmd.Parameters.Clear(); cmd.Parameters.AddWithValue("@n", names[i]); cmd.Parameters.AddWithValue("@i", i + 1); cmd.ExecuteNonQuery(); }
+        }
         return c;
     }
+
+    /// <summary>A pooled connection handed to a new user: temp tables go, SET options and (unless kept) the transaction end.</summary>
+    public void Reset(bool keepTransaction)
+    {
+        if (!keepTransaction && tranCount > 0) { tranCount = 0; try { Run(conn, "ROLLBACK"); } catch (SqliteException) { } }
+        nocount = false; lastError = null; lastIdentity = 0;
+        var temps = new List<string>();
+        using (var cmd = conn.CreateCommand())
+        {
+            cmd.CommandText = "SELECT name FROM sqlite_temp_master WHERE type = 'table' AND name <> 'sys_databases' AND name NOT LIKE 'sqlite%'";
+            using var r = cmd.ExecuteReader(); while (r.Read()) temps.Add(r.GetString(0));
+        }
+        foreach (var t in temps) Run(conn, "DROP TABLE IF EXISTS temp." + Translator.Q(t));
+        columns.Clear();
+        if (!Database.Equals(loginDatabase, StringComparison.OrdinalIgnoreCase)) Use(loginDatabase, null, login: true);
+    }
+    string loginDatabase = "master";
 
     static void Run(SqliteConnection c, string sql) { using var cmd = c.CreateCommand(); cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
 
@@ -645,7 +670,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     // ---------- evaluation ----------
     SqliteCommand Command(string sql, Translator tr)
     {
-        var cmd = conn.CreateCommand(); cmd.CommandText = sql; cmd.CommandTimeout = 0;
+        var cmd = conn.CreateCommand(); cmd.CommandText = sql; cmd.CommandTimeout = 30;
         foreach (var n in tr.Vars) cmd.Parameters.AddWithValue(n, Values.ToSqlite(VarValue(n)));
         return cmd;
     }

@@ -193,18 +193,18 @@ public class TdsSession
 
     (int type, int status, byte[] data) ReadMessage()
     {
-        var body = new MemoryStream(); int type = -1, status;
+        var body = new MemoryStream(); int type = -1, status, first = -1;
         var head = new byte[8];
         do
         {
             if (!ReadFull(head, 8)) return (-1, 0, null);
-            type = head[0]; status = head[1];
+            type = head[0]; status = head[1]; if (first < 0) first = status;
             int len = (head[2] << 8) | head[3];
             var part = new byte[len - 8];
             if (!ReadFull(part, part.Length)) return (-1, 0, null);
             body.Write(part);
         } while ((status & 1) == 0);
-        return (type, status, body.ToArray());
+        return (type, first, body.ToArray());
     }
 
     bool ReadFull(byte[] buf, int n)
@@ -235,9 +235,10 @@ public class TdsSession
         {
             while (true)
             {
-                var (type, _, data) = ReadMessage();
+                var (type, status, data) = ReadMessage();
                 if (data == null) return;
                 var w = new TdsWriter();
+                if ((status & 0x18) != 0 && type != 16 && type != 18) engine.Reset(keepTransaction: (status & 0x10) != 0);
                 switch (type)
                 {
                     case 18: PreLogin(w); break;

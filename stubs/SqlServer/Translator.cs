@@ -24,6 +24,7 @@ public class Translator
         if (s == "information_schema") return "information_schema_" + b.ToLowerInvariant();
         if (s == "sys") return "sys_" + b.ToLowerInvariant();
         if (b.Equals("sysobjects", StringComparison.OrdinalIgnoreCase)) return "sys_objects";
+        if (b.Equals("sysdatabases", StringComparison.OrdinalIgnoreCase)) return "sys_databases";
         return b;
     }
 
