@@ -88,7 +88,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     public void Reset(bool keepTransaction)
     {
         if (!keepTransaction && tranCount > 0) { tranCount = 0; try { Run(conn, "ROLLBACK"); } catch (SqliteException) { } }
-        nocount = false; lastError = null; lastIdentity = 0;
+        nocount = false; lastError = null; lastIdentity = 0; cursors.Clear();
         var temps = new List<string>();
         using (var cmd = conn.CreateCommand())
         {
@@ -522,6 +522,27 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
                 return Flow.Next;
             case SetTransactionIsolationLevelStatement or SetIdentityInsertStatement or SetRowCountStatement or SetOnOffStatement or SetCommandStatement:
                 return Flow.Next;
+            case DeclareCursorStatement dc: cursors[dc.Name.Value] = new Cursor { Query = dc.CursorDefinition.Select }; return Flow.Next;
+            case OpenCursorStatement oc:
+                {   // a cursor reads its rows when opened (STATIC)
+                    var cur = FindCursor(oc.Cursor);
+                    var tr = new Translator(this);
+                    cur.Rows = Read(tr.Select(cur.Query), tr, null).Item2; cur.Pos = 0;
+                    return Flow.Next;
+                }
+            case FetchCursorStatement fc:
+                {
+                    var cur = FindCursor(fc.Cursor);
+                    if (cur.Rows == null) throw new SqlError(16917, $"Cursor is not open.");
+                    var o = fc.FetchType?.Orientation ?? FetchOrientation.Next;
+                    int at = o switch { FetchOrientation.First => 0, FetchOrientation.Last => cur.Rows.Count - 1, FetchOrientation.Prior => cur.Pos - 2, _ => cur.Pos };
+                    if (at < 0 || at >= cur.Rows.Count) { fetchStatus = -1; cur.Pos = Math.Clamp(at, 0, cur.Rows.Count) + (at >= 0 ? 1 : 0); return Flow.Next; }
+                    fetchStatus = 0; cur.Pos = at + 1;
+                    for (int i = 0; i < fc.IntoVariables.Count; i++) { var v = GetVar(fc.IntoVariables[i].Name); v.Value = Values.To(v.Type, cur.Rows[at][i]); }
+                    return Flow.Next;
+                }
+            case CloseCursorStatement cc: FindCursor(cc.Cursor).Rows = null; return Flow.Next;
+            case DeallocateCursorStatement dc2: cursors.Remove(dc2.Cursor.Name.Value); return Flow.Next;
             case UseStatement u: Use(u.DatabaseName.Value, w); return Flow.Next;
             case CreateDatabaseStatement cd:
                 {
@@ -588,6 +609,10 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         }
     }
     readonly HashSet<string> savepoints = new(StringComparer.OrdinalIgnoreCase);
+    class Cursor { public SelectStatement Query; public List<object[]> Rows; public int Pos; }
+    readonly Dictionary<string, Cursor> cursors = new(StringComparer.OrdinalIgnoreCase);
+    int fetchStatus = -1;
+    Cursor FindCursor(CursorId id) => cursors.TryGetValue(id.Name.Value, out var c) ? c : throw new SqlError(16916, $"A cursor with the name '{id.Name.Value}' does not exist.");
 
     static object Compound(AssignmentKind k, object old, object val) => k switch
     {
@@ -685,7 +710,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             case "@__trancount": return tranCount;
             case "@__db_name": return Database;
             case "@__spid": return 51;
-            case "@__fetch_status": return -1;
+            case "@__fetch_status": return fetchStatus;
             case "@__version": return "Microsoft SQL Server 2019 (stand-in on SQLite)";
             case "@__servername": return "localhost";
             case "@__error_message": return lastError?.Message ?? (object)DBNull.Value;
