@@ -66,10 +66,10 @@ CREATE TEMP VIEW information_schema_columns AS SELECT '' AS TABLE_CATALOG, 'dbo'
   lower(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END) AS DATA_TYPE,
   CASE WHEN instr(p.type, '(') > 0 AND lower(p.type) LIKE '%char%' THEN CAST(replace(substr(p.type, instr(p.type, '(') + 1), ')', '') AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH
   FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%' AND m.name <> '__objects';
-CREATE TEMP VIEW information_schema_routines AS SELECT 'dbo' AS ROUTINE_SCHEMA, CAST(name AS NVARCHAR(128)) COLLATE NOCASE AS ROUTINE_NAME, CASE type WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE, definition AS ROUTINE_DEFINITION FROM main.__objects;
+CREATE TEMP VIEW information_schema_routines AS SELECT 'dbo' AS ROUTINE_SCHEMA, CAST(name AS NVARCHAR(128)) COLLATE NOCASE AS ROUTINE_NAME, CASE type WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE, definition AS ROUTINE_DEFINITION FROM main.__objects WHERE type <> 'V';
 CREATE TEMP VIEW sys_objects AS SELECT CAST(name AS NVARCHAR(128)) COLLATE NOCASE AS name, rowid AS object_id, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS type, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'IT' END AS xtype, 1 AS schema_id
   FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name <> '__objects'
-  UNION ALL SELECT name COLLATE NOCASE, 1000000 + rowid, type, type, 1 FROM main.__objects;
+  UNION ALL SELECT name COLLATE NOCASE, 1000000 + rowid, type, type, 1 FROM main.__objects WHERE type <> 'V';
 CREATE TEMP TABLE sys_databases (name NVARCHAR(128) COLLATE NOCASE, database_id INT);
 CREATE TEMP VIEW sys_tables AS SELECT name, object_id, 1 AS schema_id FROM sys_objects WHERE type = 'U';
 CREATE TEMP VIEW sys_views AS SELECT name, object_id, 1 AS schema_id FROM sys_objects WHERE type = 'V';
@@ -118,11 +118,31 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             using var cmd = conn.CreateCommand();
             cmd.CommandText = "SELECT name, type FROM pragma_table_info(@t)";
             cmd.Parameters.AddWithValue("@t", table);
-            using (var r = cmd.ExecuteReader()) while (r.Read()) cols[r.GetString(0)] = SqlType.Parse(r.IsDBNull(1) || r.GetString(1) == "" ? "nvarchar" : r.GetString(1));
+            using (var r = cmd.ExecuteReader())
+                while (r.Read())
+                {
+                    string d = r.IsDBNull(1) ? "" : r.GetString(1);
+                    cols[r.GetString(0)] = d == "" || d == "NUM" ? null : SqlType.Parse(d);   // "" and NUM: a view's computed column
+                }
             if (cols.Count == 0) return null;
+            if (Scalar("SELECT definition FROM __objects WHERE name = @n AND type = 'V'", ("@n", table)) is string viewTypes)
+                foreach (var line in viewTypes.Split('\n', StringSplitOptions.RemoveEmptyEntries)) { var kv = line.Split('\t'); cols[kv[0]] = SqlType.Parse(kv[1]); }
             columns[table] = cols;
         }
         return cols.TryGetValue(column, out var t) ? t : null;
+    }
+
+    /// <summary>The SQL Server types of a table's or view's columns in order (null where unknown), or null if there is no such table.</summary>
+    public List<SqlType> ColumnsOf(string table)
+    {
+        var names = new List<string>();
+        using (var cmd = conn.CreateCommand())
+        {
+            cmd.CommandText = "SELECT name FROM pragma_table_info(@t) ORDER BY cid";
+            cmd.Parameters.AddWithValue("@t", table);
+            using var r = cmd.ExecuteReader(); while (r.Read()) names.Add(r.GetString(0));
+        }
+        return names.Count == 0 ? null : names.Select(n => ColumnType(table, n)).ToList();
     }
 
     List<(string name, SqlType type)> TableColumns(string table)
@@ -154,7 +174,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     public object ObjectId(string name)
     {
         string n = BaseName(name);
-        object id = Scalar("SELECT rowid FROM sqlite_master WHERE name = @n COLLATE NOCASE AND type IN ('table','view') UNION ALL SELECT rowid + 500000 FROM sqlite_temp_master WHERE name = @n COLLATE NOCASE AND type = 'table' UNION ALL SELECT 1000000 + rowid FROM __objects WHERE name = @n", ("@n", n));
+        object id = Scalar("SELECT rowid FROM sqlite_master WHERE name = @n COLLATE NOCASE AND type IN ('table','view') UNION ALL SELECT rowid + 500000 FROM sqlite_temp_master WHERE name = @n COLLATE NOCASE AND type = 'table' UNION ALL SELECT 1000000 + rowid FROM __objects WHERE name = @n AND type <> 'V'", ("@n", n));
         return id ?? DBNull.Value;
     }
 
@@ -578,6 +598,21 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
                     var tr = new Translator(this);
                     string sql = tr.Select(v.SelectStatement);
                     Run(conn, "CREATE VIEW " + Translator.Q(name) + (v.Columns.Count > 0 ? "(" + string.Join(", ", v.Columns.Select(c => Translator.Q(c.Value))) + ")" : "") + " AS " + sql);
+                    // the SQL Server types of the view's computed columns, which SQLite does not keep
+                    var types = tr.ResultTypes(v.SelectStatement.QueryExpression);
+                    var spec = Spec(v.SelectStatement.QueryExpression);
+                    string decl = "";
+                    if (types != null && spec != null)
+                        for (int i = 0; i < types.Count && i < spec.SelectElements.Count; i++)
+                        {
+                            string col = i < v.Columns.Count ? v.Columns[i].Value : spec.SelectElements[i] is SelectScalarExpression se ? se.ColumnName?.Value ?? (se.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value : null;
+                            if (col != null && types[i] != null) decl += col + "\t" + types[i].Name + "\n";
+                        }
+                    using (var cmd = conn.CreateCommand())
+                    {
+                        cmd.CommandText = "INSERT OR REPLACE INTO __objects(name, type, definition) VALUES (@n, 'V', @d)";
+                        cmd.Parameters.AddWithValue("@n", name); cmd.Parameters.AddWithValue("@d", decl); cmd.ExecuteNonQuery();
+                    }
                     columns.Clear(); return Flow.Next;
                 }
             case ProcedureStatementBody p: StoreObject(p.ProcedureReference.Name.BaseIdentifier.Value, "P", p, p is CreateProcedureStatement); return Flow.Next;
@@ -599,6 +634,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
                         string kind = d is DropViewStatement ? "VIEW" : "TABLE";
                         exists = ObjectId(name) is not DBNull;
                         if (exists) Run(conn, "DROP " + kind + " " + (name.StartsWith("#") ? "temp." : "") + Translator.Q(name));
+                        if (kind == "VIEW") { using var cmd = conn.CreateCommand(); cmd.CommandText = "DELETE FROM __objects WHERE name = @n AND type = 'V'"; cmd.Parameters.AddWithValue("@n", name); cmd.ExecuteNonQuery(); }
                     }
                     if (!exists && !d.IsIfExists) throw new SqlError(3701, $"Cannot drop the object '{name}', because it does not exist or you do not have permission.", 11);
                 }
@@ -763,7 +799,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         var cols = new List<Column>();
         for (int i = 0; i < n; i++)
         {
-            var t = known != null && i < known.Count ? known[i] : null;
+            var t = known != null && known.Count == n ? known[i] : null;
             if (t == null)
             {
                 string d = (decl[i] ?? "").ToUpperInvariant();

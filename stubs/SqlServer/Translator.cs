@@ -462,7 +462,17 @@ public class Translator
             var list = new List<SqlType>();
             foreach (var el in qs.SelectElements)
             {
-                if (el is SelectStarExpression) return list.Count == 0 && qs.SelectElements.Count == 1 ? null : null;
+                if (el is SelectStarExpression st)
+                {   // * expands to the columns of the tables in FROM, in order
+                    var tables = st.Qualifier == null ? scope.Values.ToList() : new List<string> { scope.GetValueOrDefault(st.Qualifier.Identifiers.Last().Value) };
+                    foreach (var t in tables)
+                    {
+                        var cols = t == null ? null : eng.ColumnsOf(t);
+                        if (cols == null) return null;
+                        list.AddRange(cols);
+                    }
+                    continue;
+                }
                 list.Add(el is SelectScalarExpression s ? TypeOf(s.Expression) : el is SelectSetVariable v ? TypeOf(v.Expression) : null);
             }
             return list;
