@@ -449,12 +449,12 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     {
         if (tranCount == 0) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
         tranCount = all ? 0 : tranCount - 1;
-        if (tranCount == 0) { Run(conn, "COMMIT"); w.EnvChangeBytes(9, Array.Empty<byte>(), BitConverter.GetBytes(tranId)); }
+        if (tranCount == 0) { savepoints.Clear(); Run(conn, "COMMIT"); w.EnvChangeBytes(9, Array.Empty<byte>(), BitConverter.GetBytes(tranId)); }
     }
     public void RollbackTran(TdsWriter w)
     {
         if (tranCount == 0) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-        tranCount = 0; Run(conn, "ROLLBACK");
+        tranCount = 0; savepoints.Clear(); Run(conn, "ROLLBACK");
         w.EnvChangeBytes(10, Array.Empty<byte>(), BitConverter.GetBytes(tranId));
     }
 
@@ -534,9 +534,9 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             case BeginTransactionStatement: BeginTran(w); return Flow.Next;
             case CommitTransactionStatement: CommitTran(w, false); return Flow.Next;
             case RollbackTransactionStatement rb:
-                if (rb.Name != null && savepoints.Contains(rb.Name.Value)) { Run(conn, "ROLLBACK TO " + Translator.Q(rb.Name.Value)); return Flow.Next; }
+                if (rb.Name != null && IsSavepoint(rb.Name.Value)) { RollbackToSavepoint(rb.Name.Value); return Flow.Next; }
                 RollbackTran(w); return Flow.Next;
-            case SaveTransactionStatement sp: savepoints.Add(sp.Name.Value); Run(conn, "SAVEPOINT " + Translator.Q(sp.Name.Value)); return Flow.Next;
+            case SaveTransactionStatement sp: Savepoint(sp.Name.Value); return Flow.Next;
             case PredicateSetStatement ps:
                 if ((ps.Options & SetOptions.NoCount) != 0) nocount = ps.IsOn;
                 return Flow.Next;
@@ -645,6 +645,13 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         }
     }
     readonly HashSet<string> savepoints = new(StringComparer.OrdinalIgnoreCase);
+    public bool IsSavepoint(string name) => tranCount > 0 && savepoints.Contains(name);
+    public void RollbackToSavepoint(string name) => Run(conn, "ROLLBACK TO " + Translator.Q(name));
+    public void Savepoint(string name)
+    {
+        if (tranCount == 0) throw new SqlError(628, "Cannot issue SAVE TRANSACTION when there is no active transaction.");
+        savepoints.Add(name); Run(conn, "SAVEPOINT " + Translator.Q(name));
+    }
     class Cursor { public SelectStatement Query; public List<object[]> Rows; public int Pos; }
     readonly Dictionary<string, Cursor> cursors = new(StringComparer.OrdinalIgnoreCase);
     int fetchStatus = -1;

@@ -239,15 +239,16 @@ public class TdsSession
                 if (data == null) return;
                 var w = new TdsWriter();
                 if ((status & 0x18) != 0 && type != 16 && type != 18) engine.Reset(keepTransaction: (status & 0x10) != 0);
-                switch (type)
+                try
                 {
-                    case 18: PreLogin(w); break;
-                    case 16: Login(w, data); break;
-                    case 1: Batch(w, data); break;
-                    case 3: Rpc(w, data); break;
-                    case 14: TransactionManager(w, data); break;
-                    case 6: w.Done(TdsWriter.Attn, 0); break;
-                    default: w.Error(new SqlError(102, "Unsupported TDS message type " + type)); w.Done(TdsWriter.Err, 0); break;
+                    Dispatch(type, data, w);
+                }
+                catch (Exception e) when (e is not IOException)
+                {   // a fault in this server answers as an error; the connection stays
+                    Console.Error.WriteLine("request: " + e);
+                    w = new TdsWriter();
+                    w.Error(new SqlError(50000, "Internal error in the SQL Server stand-in: " + e.Message));
+                    w.Done(TdsWriter.Err, 0);
                 }
                 Send(w.ToArray());
             }
@@ -255,6 +256,20 @@ public class TdsSession
         catch (IOException) { }
         catch (ObjectDisposedException) { }
         finally { engine.Dispose(); net.Dispose(); }
+    }
+
+    void Dispatch(int type, byte[] data, TdsWriter w)
+    {
+        switch (type)
+        {
+            case 18: PreLogin(w); break;
+            case 16: Login(w, data); break;
+            case 1: Batch(w, data); break;
+            case 3: Rpc(w, data); break;
+            case 14: TransactionManager(w, data); break;
+            case 6: w.Done(TdsWriter.Attn, 0); break;
+            default: w.Error(new SqlError(102, "Unsupported TDS message type " + type)); w.Done(TdsWriter.Err, 0); break;
+        }
     }
 
     void PreLogin(TdsWriter w)
@@ -315,12 +330,14 @@ public class TdsSession
                 case 5: engine.BeginTran(w); break;
                 case 7: case 8:
                     {
-                        if (req == 7) engine.CommitTran(w, all: true); else engine.RollbackTran(w);
-                        int p = off + 2; int nameLen = d[p]; p += 1 + nameLen * 2;
+                        int p = off + 2; int nameLen = d[p]; string name = Encoding.Unicode.GetString(d, p + 1, nameLen); p += 1 + nameLen;   // length in bytes
+                        if (req == 7) engine.CommitTran(w, all: true);
+                        else if (name != "" && engine.IsSavepoint(name)) { engine.RollbackToSavepoint(name); break; }
+                        else engine.RollbackTran(w);
                         if (p < d.Length && (d[p] & 1) != 0) engine.BeginTran(w);
                         break;
                     }
-                case 9: break;
+                case 9: engine.Savepoint(Encoding.Unicode.GetString(d, off + 3, d[off + 2])); break;
                 default: throw new SqlError(8509, "Distributed transactions are not supported by this server.");
             }
             w.Done(0, 0);
