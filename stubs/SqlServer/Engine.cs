@@ -293,7 +293,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     {
         var parser = new TSql160Parser(true);
         var script = (TSqlScript)parser.Parse(new StringReader(sql), out IList<ParseError> errors);
-        if (errors.Count > 0) { var e = errors[0]; throw new SqlError(102, $"Incorrect syntax near line {e.Line}: {e.Message}", 15) { Line = e.Line }; }
+        if (errors.Count > 0) { var e = errors[0]; throw new SqlError(102, e.Message, 15) { Line = e.Line }; }
         return script;
     }
 

@@ -355,8 +355,11 @@ public class Translator
     /// <summary>A string literal compared with a datetime becomes the stored date form.</summary>
     string Side(ScalarExpression e, ScalarExpression other)
     {
-        if (e is StringLiteral s && TypeOf(other)?.Kind == Kind.DateTime && Values.ParseDate(s.Value, 0) is DateTime d)
+        var ot = TypeOf(other);
+        if (e is StringLiteral s && ot?.Kind == Kind.DateTime && Values.ParseDate(s.Value, 0) is DateTime d)
             return Lit(d.ToString(Values.Canon, System.Globalization.CultureInfo.InvariantCulture));
+        if (ot != null && ot.Kind is Kind.DateTime or Kind.Bit or Kind.Guid && TypeOf(e)?.Kind == Kind.NVarChar)
+            return "tsql_convert(" + Lit(ot.Name) + ", " + Expr(e) + ", NULL, NULL)";   // compared as the other side's type
         return Expr(e);
     }
 
