@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
 {
     internal enum RangeKind { Cells, Rows, Columns }
 
-    public class Range : IEnumerable
+    public class Range : RangeBase, IEnumerable
     {
         private readonly Worksheet sheet;
         private readonly int r1, c1, r2, c2;
@@ -169,7 +169,7 @@ namespace Microsoft.Office.Interop.Excel
             string[] parts = address.Split(':');
             var first = Cell(parts[0]);
             var last = parts.Length > 1 ? Cell(parts[1]) : first;
-            return new Range(sheet, first.Item1, first.Item2, last.Item1, last.Item2);
+            return new Range(sheet, r1 + first.Item1 - 1, c1 + first.Item2 - 1, r1 + last.Item1 - 1, c1 + last.Item2 - 1);
         }
 
         private static (int, int) Cell(string address)
@@ -186,6 +186,13 @@ namespace Microsoft.Office.Interop.Excel
             foreach (char ch in letters.ToUpperInvariant()) n = n * 26 + (ch - 'A' + 1);
             return n;
         }
+    }
+
+    /// <summary>Holds Range.Range, since a class cannot declare a member named as itself.</summary>
+    public abstract class RangeBase
+    {
+        /// <summary>The range itself, read through its address indexer (addresses count from its top-left cell).</summary>
+        public Range Range => (Range)this;
     }
 
     public class Font

@@ -20,6 +20,7 @@ namespace Microsoft.Office.Interop.Excel
         Charts Charts { get; }
         dynamic ActiveSheet { get; }
         bool CheckCompatibility { get; set; }
+        bool DoNotPromptForConvert { get; set; }
         void Save();
         void Close(object SaveChanges = null, object Filename = null, object RouteWorkbook = null);
         void RefreshAll();
@@ -43,6 +44,7 @@ namespace Microsoft.Office.Interop.Excel
         public Charts Charts { get; }
         public dynamic ActiveSheet => Worksheets.Active;
         public bool CheckCompatibility { get; set; } = true;
+        public bool DoNotPromptForConvert { get; set; }
 
         /// <summary>Nothing to refresh: the stand-in keeps no external data connections.</summary>
         public void RefreshAll() { }
@@ -122,6 +124,8 @@ namespace Microsoft.Office.Interop.Excel
                 return list[Convert.ToInt32(Index) - 1];
             }
         }
+
+        public dynamic get_Item(object Index) => this[Index];
 
         internal Worksheet AddSheet(string name)
         {
