@@ -111,6 +111,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public int Count => list.Count;
 
+        [System.Runtime.CompilerServices.IndexerName("_Default")]
         public dynamic this[object Index]
         {
             get
