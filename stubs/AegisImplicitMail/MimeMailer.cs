@@ -84,7 +84,7 @@ namespace AegisImplicitMail
                 {
                     client.Send(message);
                 }
-                catch (SmtpException ex)
+                catch (Exception ex) when (ex is SmtpException || ex is InvalidOperationException || ex is IOException)
                 {
                     error = ex;
                 }
@@ -106,10 +106,10 @@ namespace AegisImplicitMail
         private SmtpClient CreateClient()
         {
             var client = new SmtpClient(Host, Port) { EnableSsl = SslType != SslMode.None };
+            // Base64 logs in with Credentials; otherwise no login is sent (Mono's SmtpClient has no
+            // default credentials of the Windows user).
             if (AuthenticationMode == AuthenticationType.Base64)
                 client.Credentials = Credentials;
-            else
-                client.UseDefaultCredentials = true;
             return client;
         }
     }

@@ -67,7 +67,7 @@ namespace Microsoft.Office.Interop.Outlook
         public Attachment Add(object Source, object Type = null, object Position = null, object DisplayName = null)
         {
             var a = new Attachment { PathName = Convert.ToString(Source) };
-            Add(a);
+            base.Add(a);
             return a;
         }
     }
@@ -82,7 +82,7 @@ namespace Microsoft.Office.Interop.Outlook
         public Recipient Add(string Name)
         {
             var r = new Recipient { Name = Name, Type = (int)OlMailRecipientType.olTo };
-            Add(r);
+            base.Add(r);
             return r;
         }
 
