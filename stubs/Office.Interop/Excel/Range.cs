@@ -167,12 +167,12 @@ namespace Microsoft.Office.Interop.Excel
             if (cell is Range r) return r;
             string address = System.Convert.ToString(cell, CultureInfo.InvariantCulture).Replace("$", "").ToUpperInvariant();
             string[] parts = address.Split(':');
-            var first = Cell(parts[0]);
-            var last = parts.Length > 1 ? Cell(parts[1]) : first;
+            var first = CellAddress(parts[0]);
+            var last = parts.Length > 1 ? CellAddress(parts[1]) : first;
             return new Range(sheet, r1 + first.Item1 - 1, c1 + first.Item2 - 1, r1 + last.Item1 - 1, c1 + last.Item2 - 1);
         }
 
-        private static (int, int) Cell(string address)
+        internal static (int, int) CellAddress(string address)
         {
             int i = 0;
             while (i < address.Length && char.IsLetter(address[i])) i++;

@@ -1,6 +1,7 @@
 // Stand-in for Microsoft.Office.Interop.Excel workbooks (plain stand-in for the Excel host program).
 // A workbook file here is tab-separated text: each sheet starts with a line "[SheetName]" followed by
-// one line per row, cells separated by tabs. Open reads that text; Save and Close(true) write it.
+// one line per row, cells separated by tabs. Open reads that text (or an .xlsx file, see
+// OpenXmlReader); Save and Close(true) write the text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -74,6 +75,11 @@ namespace Microsoft.Office.Interop.Excel
 
         internal void Load()
         {
+            if (OpenXmlReader.IsOpenXml(FullName))
+            {
+                OpenXmlReader.Read(FullName, this);
+                return;
+            }
             Worksheet sheet = null;
             int row = 0;
             foreach (string line in File.ReadAllLines(FullName))
