@@ -65,7 +65,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public Range get_Range(object Cell1, object Cell2 = null) => this[Cell1, Cell2];
 
-        /// <summary>The value of the top-left cell, or an object[,] (1-based) of the area's values.</summary>
+        /// <summary>The value of a single cell, or an object[,] (1-based) of the values of a larger area.</summary>
         public dynamic Value
         {
             get { return Read(false); }
