@@ -141,10 +141,11 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
-        public void MissingProcedureIsReported()
+        public void DepartmentWithoutNumberIsRefused()
         {
-            var ex = Assert.Throws<SqlException>(() => Site.SectionBySiteCode("S1"));
-            Assert.Equal(2812, ex.Number);
+            var ex = Assert.Throws<SqlException>(() => new Department { DepartmentNo = null, DepartmentDescription = "no key" }.Insert());
+            Assert.Equal(515, ex.Number);
+            Assert.Contains("Cannot insert the value NULL into column 'DepartmentNo'", ex.Message);
         }
     }
 }
