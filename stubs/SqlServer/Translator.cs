@@ -103,7 +103,7 @@ public class Translator
     string SelectElement(SelectElement e) => e switch
     {
         SelectStarExpression s => s.Qualifier == null ? "*" : Q(s.Qualifier.Identifiers.Last().Value) + ".*",
-        SelectScalarExpression s => Expr(s.Expression) + (s.ColumnName != null ? " AS " + Q(s.ColumnName.Value) : s.Expression is ColumnReferenceExpression c && c.MultiPartIdentifier != null ? " AS " + Q(c.MultiPartIdentifier.Identifiers.Last().Value) : ""),
+        SelectScalarExpression s => Expr(s.Expression) + (s.ColumnName != null ? " AS " + Q(s.ColumnName.Value) : s.Expression is ColumnReferenceExpression c && c.MultiPartIdentifier != null ? " AS " + Q(c.MultiPartIdentifier.Identifiers.Last().Value) : " AS \"\""),   // no name, as SQL Server
         SelectSetVariable v => Expr(v.Expression) + " AS " + Q(v.Variable.Name),
         _ => throw Unsupported(e)
     };
