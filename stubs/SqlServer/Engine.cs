@@ -724,11 +724,14 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         if (t.Kind == Kind.NVarChar) sql += " COLLATE NOCASE";
         if (c.DefaultConstraint != null)
         {
-            var tr = new Translator(this);
-            string d = tr.Expr(c.DefaultConstraint.Expression);
-            if (c.DefaultConstraint.Expression is not Literal || t.Kind is Kind.Bit or Kind.DateTime or Kind.Guid)
-                d = "tsql_convert(" + Translator.Lit(type) + ", " + d + ", NULL, NULL)";
-            sql += " DEFAULT (" + d + ")";
+            var e = c.DefaultConstraint.Expression;
+            while (e is ParenthesisExpression pe) e = pe.Expression;
+            if (e is Literal || e is UnaryExpression { Expression: Literal })
+            {   // a constant default is stored as a constant (ALTER TABLE ADD COLUMN takes no other)
+                object v = Values.ToSqlite(Values.To(t, Eval(e)));
+                sql += " DEFAULT " + (v is DBNull ? "NULL" : v is string str ? Translator.Lit(str) : Convert.ToString(v, CultureInfo.InvariantCulture));
+            }
+            else sql += " DEFAULT (tsql_convert(" + Translator.Lit(type) + ", " + new Translator(this).Expr(e) + ", NULL, NULL))";
         }
         foreach (var fk in c.Constraints.OfType<ForeignKeyConstraintDefinition>())
             sql += " REFERENCES " + Translator.Q(Translator.TableName(fk.ReferenceTableName)) + (fk.ReferencedTableColumns.Count > 0 ? "(" + Translator.Q(fk.ReferencedTableColumns[0].Value) + ")" : "");
