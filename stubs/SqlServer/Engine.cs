@@ -300,13 +300,13 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     // ---------- requests ----------
     public bool RunBatch(string sql, List<RpcParam> ps, TdsWriter writer)
     {
-        w = writer; w.InProc = false;
+        w = writer; w.InProc = false; hadError = false; tryDepth = 0;
         try
         {
             var script = Parse(sql);
             foreach (var b in script.Batches) ExecList(b.Statements, b);
-            w.Done(0, 0);
-            return true;
+            w.Done(hadError ? TdsWriter.Err : 0, 0);
+            return !hadError;
         }
         catch (Exception ex) { Fail(ex, 0xFD); return false; }
         finally { DropTableFunctionResults(); }
@@ -349,7 +349,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
 
     public void RunRpc(string proc, List<RpcParam> ps, TdsWriter writer)
     {
-        w = writer; w.InProc = true;
+        w = writer; w.InProc = true; hadError = false; tryDepth = 0;
         try
         {
             int status = 0;
@@ -373,7 +373,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             }
             w.ReturnStatus(status);
             foreach (var (i, p) in outputs) w.ReturnValue(i, p.Name, ReturnType(p.Type), p.Value);
-            w.Done(0, 0, 0xFE);
+            w.Done(hadError ? TdsWriter.Err : 0, 0, 0xFE);
         }
         catch (Exception ex) { Fail(ex, 0xFE); }
         finally { DropTableFunctionResults(); }
@@ -459,9 +459,26 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     }
 
     // ---------- statements ----------
+    // Errors that end only their statement (outside TRY): constraint violations and RAISERROR; the rest end the batch.
+    static readonly HashSet<int> StatementErrors = new() { 2627, 2601, 515, 547, 50000 };
+    int tryDepth, errorNumber; bool hadError;
+
     Flow ExecList(IList<TSqlStatement> list, TSqlBatch batch = null)
     {
-        foreach (var s in list) { var f = Exec(s); if (f != Flow.Next) return f; }
+        foreach (var s in list)
+        {
+            Flow f;
+            try { f = Exec(s); errorNumber = 0; }
+            catch (Exception ex) when (tryDepth == 0 && ex is SqlError or SqliteException && StatementErrors.Contains(ToSqlError(ex).Number) && !(s is ThrowStatement))
+            {
+                var e = ToSqlError(ex);
+                if (e.Proc == "") e.Proc = F.Proc;
+                if (Echo) Console.Error.WriteLine($"Msg {e.Number}, Level {e.Class}: {e.Message}");
+                w.Error(e); hadError = true; errorNumber = e.Number; lastError = e;
+                continue;
+            }
+            if (f != Flow.Next) return f;
+        }
         return Flow.Next;
     }
 
@@ -485,12 +502,15 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             case ContinueStatement: return Flow.Continue;
             case ReturnStatement r: F.Return = r.Expression != null ? Eval(r.Expression) : 0; return Flow.Return;
             case TryCatchStatement tc:
+                tryDepth++;
                 try { return ExecList(tc.TryStatements.Statements); }
                 catch (Exception ex) when (ex is SqlError or SqliteException)
                 {
-                    lastError = ToSqlError(ex);
-                    return ExecList(tc.CatchStatements.Statements);
+                    lastError = ToSqlError(ex); errorNumber = lastError.Number;
+                    tryDepth--;
+                    try { return ExecList(tc.CatchStatements.Statements); } finally { tryDepth++; }
                 }
+                finally { tryDepth--; }
             case DeclareVariableStatement d:
                 foreach (var el in d.Declarations)
                 {
@@ -640,7 +660,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
                 }
                 columns.Clear(); return Flow.Next;
             case TruncateTableStatement tt: Run(conn, "DELETE FROM " + Translator.Q(Translator.TableName(tt.TableName))); return Flow.Next;
-            case LabelStatement or GoToStatement or WaitForStatement: return Flow.Next;
+            case LabelStatement or WaitForStatement: return Flow.Next;
             default: throw new SqlError(102, $"This server does not support the statement '{s.GetType().Name}' (line {s.StartLine}).", 15);
         }
     }
@@ -752,7 +772,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         {
             case "@__identity": return lastIdentity == 0 ? DBNull.Value : lastIdentity;
             case "@__rowcount": return rowCount;
-            case "@__error": return lastError?.Number ?? 0;
+            case "@__error": return errorNumber;
             case "@__trancount": return tranCount;
             case "@__db_name": return Database;
             case "@__spid": return 51;

@@ -125,7 +125,7 @@ public static class Values
 
     static readonly string[] Loose = { Canon, "yyyy-MM-dd HH:mm:ss", "yyyy-MM-dd HH:mm", "yyyy-MM-dd", "yyyy-MM-ddTHH:mm:ss", "yyyy-MM-ddTHH:mm:ss.fff", "yyyy-MM-ddTHH:mm:ss.FFFFFFF",
         "yyyy-MM-dd HH:mm:ss.FFFFFFF", "yyyyMMdd", "yyyyMMdd HH:mm:ss", "MM/dd/yyyy", "MM/dd/yyyy HH:mm:ss", "MM/dd/yyyy hh:mm:ss tt", "M/d/yyyy", "M/d/yyyy h:mm:ss tt", "M/d/yyyy H:mm:ss",
-        "dd MMM yyyy", "d MMM yyyy", "dd-MMM-yyyy", "MMM d yyyy", "MMM d yyyy h:mmtt", "MMM dd yyyy", "dd MMM yyyy HH:mm:ss", "yyyy/MM/dd", "yyyy/MM/dd HH:mm:ss", "HH:mm:ss", "HH:mm" };
+        "dd MMM yyyy", "d MMM yyyy", "dd-MMM-yyyy", "MMM/dd/yyyy", "dd-MMM-yyyy HH:mm:ss", "MMM d yyyy", "MMM d yyyy h:mmtt", "MMM dd yyyy", "dd MMM yyyy HH:mm:ss", "yyyy/MM/dd", "yyyy/MM/dd HH:mm:ss", "HH:mm:ss", "HH:mm" };
 
     /// <summary>Reads a date as SQL Server would for CONVERT(datetime, s, style); style 0 accepts the common forms.</summary>
     public static DateTime? ParseDate(string s, int style)
