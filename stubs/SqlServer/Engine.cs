@@ -304,7 +304,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         try
         {
             var script = Parse(sql);
-            foreach (var b in script.Batches) ExecList(b.Statements, b);
+            foreach (var b in script.Batches) ExecList(b.Statements);
             w.Done(hadError ? TdsWriter.Err : 0, 0);
             return !hadError;
         }
@@ -320,7 +320,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         while (frames.Count > 1) frames.Pop();
     }
 
-    static SqlError ToSqlError(Exception ex)
+    SqlError ToSqlError(Exception ex)
     {
         switch (ex)
         {
@@ -337,7 +337,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
                     mm = System.Text.RegularExpressions.Regex.Match(m, @"UNIQUE constraint failed: (\w+)\.(.+)");
                     if (mm.Success) return new SqlError(2627, $"Violation of PRIMARY KEY constraint 'PK_{mm.Groups[1].Value}'. Cannot insert duplicate key in object 'dbo.{mm.Groups[1].Value}'.", 14);
                     mm = System.Text.RegularExpressions.Regex.Match(m, @"NOT NULL constraint failed: (\w+)\.(\w+)");
-                    if (mm.Success) return new SqlError(515, $"Cannot insert the value NULL into column '{mm.Groups[2].Value}', table '{mm.Groups[1].Value}'; column does not allow nulls. INSERT fails.");
+                    if (mm.Success) return new SqlError(515, $"Cannot insert the value NULL into column '{mm.Groups[2].Value}', table '{Database}.dbo.{mm.Groups[1].Value}'; column does not allow nulls. INSERT fails.");
                     if (m.Contains("FOREIGN KEY constraint failed")) return new SqlError(547, "The statement conflicted with a FOREIGN KEY constraint.");
                     if (m.Contains("already exists")) return new SqlError(2714, $"There is already an object named {m.Replace("table ", "").Replace(" already exists", "")} in the database.");
                     return new SqlError(50000, m);
@@ -463,7 +463,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     static readonly HashSet<int> StatementErrors = new() { 2627, 2601, 515, 547, 50000 };
     int tryDepth, errorNumber; bool hadError;
 
-    Flow ExecList(IList<TSqlStatement> list, TSqlBatch batch = null)
+    Flow ExecList(IList<TSqlStatement> list)
     {
         foreach (var s in list)
         {
@@ -907,10 +907,24 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
                     string name = n.SchemaObject.BaseIdentifier.Value;
                     alias = n.Alias?.Value ?? name;
                     if (from != null && FindAlias(from.TableReferences, name) is string real) { alias = name; return real; }
+                    if (from != null && AliasOfTable(from.TableReferences, name) is string a) { alias = a; return Translator.TableName(n.SchemaObject); }
                     return Translator.TableName(n.SchemaObject);
                 }
             default: throw new SqlError(102, "Unsupported target of UPDATE/DELETE.");
         }
+    }
+
+    /// <summary>The alias under which FROM names a table (UPDATE t ... FROM t AS x).</summary>
+    static string AliasOfTable(IEnumerable<TableReference> refs, string table)
+    {
+        foreach (var r in refs)
+            switch (r)
+            {
+                case NamedTableReference n when n.SchemaObject.BaseIdentifier.Value.Equals(table, StringComparison.OrdinalIgnoreCase): return n.Alias?.Value ?? table;
+                case JoinTableReference j: { var x = AliasOfTable(new[] { j.FirstTableReference, j.SecondTableReference }, table); if (x != null) return x; break; }
+                case JoinParenthesisTableReference p: { var x = AliasOfTable(new[] { p.Join }, table); if (x != null) return x; break; }
+            }
+        return null;
     }
 
     string FindAlias(IEnumerable<TableReference> refs, string alias)

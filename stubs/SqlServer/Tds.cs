@@ -303,7 +303,7 @@ public class TdsSession
             w.EnvChange(4, packetSize.ToString(), "4096");
             w.Done(0, 0);
         }
-        catch (SqlError e)
+        catch (SqlError)
         {
             w.Error(new SqlError(4060, $"Cannot open database \"{db}\" requested by the login. The login failed.", 11));
             w.Done(TdsWriter.Err, 0);

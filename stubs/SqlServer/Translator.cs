@@ -53,7 +53,7 @@ public class Translator
         string sql = q switch
         {
             QuerySpecification qs => Spec(qs),
-            QueryParenthesisExpression p => q.OrderByClause == null && q.OffsetClause == null ? "SELECT * FROM (" + Query(p.QueryExpression) + ")" : "SELECT * FROM (" + Query(p.QueryExpression) + ")",
+            QueryParenthesisExpression p => "SELECT * FROM (" + Query(p.QueryExpression) + ")",
             BinaryQueryExpression b => Query(b.FirstQueryExpression) + b.BinaryQueryExpressionType switch
             {
                 BinaryQueryExpressionType.Union => b.All ? " UNION ALL " : " UNION ",
