@@ -1,6 +1,7 @@
 // Stand-in for SQL Server: a program that listens on 127.0.0.1 and answers SqlClient over TDS, running
 // T-SQL on SQLite. Usage: SqlServer [--port 1433] [--data DIR] [--script FILE|DIR]... (scripts run first,
-// split on GO, as sqlcmd -i would).
+// split on GO, as sqlcmd -i would) [--watch-stdin] (stop when standard input closes, i.e. when the
+// program that started it ends).
 using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
@@ -14,7 +15,8 @@ for (int i = 0; i < args.Length; i++)
         case "--port": port = int.Parse(args[++i]); break;
         case "--data": data = args[++i]; break;
         case "--script": scripts.Add(args[++i]); break;
-        default: Console.Error.WriteLine("usage: SqlServer [--port N] [--data DIR] [--script FILE|DIR]..."); return 2;
+        case "--watch-stdin": new Thread(() => { while (Console.In.Read() >= 0) { } Environment.Exit(0); }) { IsBackground = true }.Start(); break;
+        default: Console.Error.WriteLine("usage: SqlServer [--port N] [--data DIR] [--script FILE|DIR]... [--watch-stdin]"); return 2;
     }
 }
 Directory.CreateDirectory(data);

@@ -34,9 +34,10 @@ namespace QuaneTia.Tests
 
             dataDir = Path.Combine(Path.GetTempPath(), "quanetia-sql-" + Guid.NewGuid().ToString("N"));
             var start = new ProcessStartInfo("dotnet",
-                $"\"{dll}\" --port {port} --data \"{dataDir}\" --script \"{Path.Combine(root, "003_QuaneTiaDataAccess", "Database")}\"")
+                $"\"{dll}\" --port {port} --data \"{dataDir}\" --script \"{Path.Combine(root, "003_QuaneTiaDataAccess", "Database")}\" --watch-stdin")
             {
                 UseShellExecute = false,
+                RedirectStandardInput = true,   // the server stops when this test run ends, even if Dispose never runs
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
