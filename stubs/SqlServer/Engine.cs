@@ -876,7 +876,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             Count(rows.Count, 0xC3);
             return;
         }
-        w.ResultSet(cols, rows.Select(r => r.Select((v, i) => Values.To(cols[i].Type, v)).ToArray()).ToList());
+        w.ResultSet(cols, rows.Select(r => r.Select((v, i) => Values.Out(cols[i].Type, v)).ToArray()).ToList());
         w.StatementDone(rows.Count, !nocount);
     }
 

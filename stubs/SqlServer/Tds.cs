@@ -148,7 +148,7 @@ public class TdsWriter
             else B(0);
             return;
         }
-        v = Values.To(t, v);
+        v = Values.Out(t, v);
         switch (t.Kind)
         {
             case Kind.Int: B(4); U32(Convert.ToInt32(v)); break;

@@ -90,6 +90,9 @@ public static class Values
         catch (Exception) { throw ConvFail(v, t); }
     }
 
+    /// <summary>A stored value as a result column carries it: strings as stored (SQLite keeps no length limit).</summary>
+    public static object Out(SqlType t, object v) => t.Kind == Kind.NVarChar && v is not DBNull && v != null ? Text(v) : To(t, v);
+
     public static string Text(object v) => v switch
     {
         null or DBNull => null,
