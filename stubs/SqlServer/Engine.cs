@@ -1017,9 +1017,9 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         if (up.FromClause == null)
         {
             var scope = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { [alias ?? table] = table };
-            string sql = tr.Ctes(ctes) + "UPDATE " + Translator.Q(table) + " SET " + string.Join(", ", sets.Select(s => Translator.Q(Col(s)) + " = " + WithScope(tr, scope, () => Val(s)))) +
-                         (up.WhereClause != null ? " WHERE " + WithScope(tr, scope, () => tr.Bool(up.WhereClause.SearchCondition)) : "");
-            if (up.TopRowFilter != null) sql += " AND rowid IN (SELECT rowid FROM " + Translator.Q(table) + " LIMIT " + tr.Expr(up.TopRowFilter.Expression) + ")";
+            string where = up.WhereClause != null ? WithScope(tr, scope, () => tr.Bool(up.WhereClause.SearchCondition)) : "1";
+            if (up.TopRowFilter != null) where = "rowid IN (SELECT rowid FROM " + Translator.Q(table) + " WHERE " + where + " LIMIT " + tr.Expr(up.TopRowFilter.Expression) + ")";
+            string sql = tr.Ctes(ctes) + "UPDATE " + Translator.Q(table) + " SET " + string.Join(", ", sets.Select(s => Translator.Q(Col(s)) + " = " + WithScope(tr, scope, () => Val(s)))) + " WHERE " + where;
             using var cmd = Command(sql, tr);
             AfterWrite(table, cmd.ExecuteNonQuery(), false);
             return;
@@ -1058,7 +1058,9 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         if (del.FromClause == null)
         {
             var scope = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { [alias ?? table] = table };
-            sql = tr.Ctes(ctes) + "DELETE FROM " + Translator.Q(table) + (del.WhereClause != null ? " WHERE " + tr.WithScope(scope, () => tr.Bool(del.WhereClause.SearchCondition)) : "");
+            string where = del.WhereClause != null ? tr.WithScope(scope, () => tr.Bool(del.WhereClause.SearchCondition)) : "1";
+            if (del.TopRowFilter != null) where = "rowid IN (SELECT rowid FROM " + Translator.Q(table) + " WHERE " + where + " LIMIT " + tr.Expr(del.TopRowFilter.Expression) + ")";
+            sql = tr.Ctes(ctes) + "DELETE FROM " + Translator.Q(table) + " WHERE " + where;
         }
         else
         {
