@@ -133,7 +133,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
     }
 
     /// <summary>The SQL Server types of a table's or view's columns in order (null where unknown), or null if there is no such table.</summary>
-    public List<SqlType> ColumnsOf(string table)
+    public List<(string name, SqlType type)> ColumnsOf(string table)
     {
         var names = new List<string>();
         using (var cmd = conn.CreateCommand())
@@ -142,7 +142,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             cmd.Parameters.AddWithValue("@t", table);
             using var r = cmd.ExecuteReader(); while (r.Read()) names.Add(r.GetString(0));
         }
-        return names.Count == 0 ? null : names.Select(n => ColumnType(table, n)).ToList();
+        return names.Count == 0 ? null : names.Select(n => (n, ColumnType(table, n))).ToList();
     }
 
     List<(string name, SqlType type)> TableColumns(string table)
@@ -834,12 +834,16 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             {
                 string d = (decl[i] ?? "").ToUpperInvariant();
                 int k = i;
-                t = d switch
-                {
-                    "INTEGER" => rows.Any(x => x[k] is long l && (l > int.MaxValue || l < int.MinValue)) ? SqlType.BigInt : SqlType.Int,
-                    "REAL" => SqlType.Float, "TEXT" or "" => SqlType.NVarChar, "BLOB" => SqlType.VarBinary,
-                    _ => SqlType.Parse(decl[i])
-                };
+                if (d is "" or "INTEGER" or "REAL" or "TEXT" or "BLOB" or "NUM")
+                {   // no declared type: the values tell (a NULL in the first row tells nothing)
+                    var vals = rows.Select(x => x[k]).Where(x => x is not DBNull && x != null).ToList();
+                    t = vals.Count == 0 ? (d == "INTEGER" ? SqlType.Int : SqlType.NVarChar)
+                      : vals.Any(x => x is string) ? SqlType.NVarChar
+                      : vals.Any(x => x is byte[]) ? SqlType.VarBinary
+                      : vals.Any(x => x is double) ? SqlType.Float
+                      : vals.Any(x => x is long l && (l > int.MaxValue || l < int.MinValue)) ? SqlType.BigInt : SqlType.Int;
+                }
+                else t = SqlType.Parse(decl[i]);
                 if (t.Kind == Kind.Decimal && !decl[i].Contains('('))
                     t = SqlType.Parse($"decimal(38,{Math.Min(10, rows.Select(x => x[k] is double dd ? Scale(dd) : 0).DefaultIfEmpty(0).Max())})");
             }

@@ -12,6 +12,28 @@ public class Translator
     readonly List<Dictionary<string, string>> scopes = new(); // alias -> table, innermost last
     public Translator(Engine e) { eng = e; }
 
+    // CTEs and derived tables: their column names and SQL Server types, under a key that scopes point to
+    readonly Dictionary<string, List<(string name, SqlType type)>> virt = new(StringComparer.OrdinalIgnoreCase);
+    const string V = "\u0001";
+    int derivedCount;
+
+    string Virtual(string key, QueryExpression q, IList<Identifier> names)
+    {
+        var shape = Shape(q);
+        if (shape != null && names != null && names.Count == shape.Count) shape = shape.Select((c, i) => (names[i].Value, c.type)).ToList();
+        virt[key] = shape;
+        return V + key;
+    }
+
+    List<(string name, SqlType type)> Columns(string table) => table == null ? null : table.StartsWith(V) ? virt.GetValueOrDefault(table.Substring(1)) : eng.ColumnsOf(table);
+
+    SqlType ColumnType(string table, string col)
+    {
+        if (table == null) return null;
+        if (!table.StartsWith(V)) return eng.ColumnType(table, col);
+        return virt.GetValueOrDefault(table.Substring(1))?.FirstOrDefault(c => c.name.Equals(col, StringComparison.OrdinalIgnoreCase)).type;
+    }
+
     public static string Q(string id) => "\"" + id.Replace("\"", "\"\"") + "\"";
     public static string Lit(string s) => s == null ? "NULL" : "'" + s.Replace("'", "''") + "'";
     public static string VarName(string name) => "@" + name.TrimStart('@').ToLowerInvariant();
@@ -44,8 +66,12 @@ public class Translator
     {
         if (w == null || w.CommonTableExpressions.Count == 0) return "";
         return "WITH " + string.Join(", ", w.CommonTableExpressions.Select(c =>
-            Q(c.ExpressionName.Value) + (c.Columns.Count > 0 ? "(" + string.Join(", ", c.Columns.Select(x => Q(x.Value))) + ")" : "") +
-            " AS (" + Query(c.QueryExpression) + ")")) + " ";
+        {
+            string sql = Q(c.ExpressionName.Value) + (c.Columns.Count > 0 ? "(" + string.Join(", ", c.Columns.Select(x => Q(x.Value))) + ")" : "") +
+                         " AS (" + Query(c.QueryExpression) + ")";
+            Virtual(c.ExpressionName.Value, c.QueryExpression, c.Columns);
+            return sql;
+        })) + " ";
     }
 
     public string Query(QueryExpression q)
@@ -116,7 +142,7 @@ public class Translator
                 {
                     string name = TableName(n.SchemaObject);
                     string alias = n.Alias?.Value;
-                    scope[alias ?? n.SchemaObject.BaseIdentifier.Value] = name;
+                    scope[alias ?? n.SchemaObject.BaseIdentifier.Value] = virt.ContainsKey(name) && n.SchemaObject.SchemaIdentifier == null ? V + name : name;
                     return Q(name) + (alias != null ? " AS " + Q(alias) : "");
                 }
             case QualifiedJoin j:
@@ -135,7 +161,7 @@ public class Translator
                         inner = "SELECT " + string.Join(", ", d.Columns.Select((c, i) => "column" + (i + 1) + " AS " + Q(c.Value))) +
                                 " FROM (VALUES(" + string.Join(", ", d.Columns.Select(_ => "NULL")) + ")) WHERE 0 UNION ALL SELECT * FROM (" + inner + ")";
                     }
-                    scope[d.Alias.Value] = null;
+                    scope[d.Alias.Value] = Virtual("derived" + derivedCount++, d.QueryExpression, d.Columns);
                     return "(" + inner + ") AS " + Q(d.Alias.Value);
                 }
             case JoinParenthesisTableReference p: return "(" + Table(p.Join, scope) + ")";
@@ -170,7 +196,7 @@ public class Translator
             case null: return "NULL";
             case ColumnReferenceExpression c:
                 {
-                    if (c.ColumnType == ColumnType.Wildcard) return "*";
+                    if (c.ColumnType == Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.Wildcard) return "*";
                     var ids = c.MultiPartIdentifier.Identifiers;
                     if (ids.Count == 1) return Q(ids[0].Value);
                     return Q(ids[ids.Count - 2].Value) + "." + Q(ids[ids.Count - 1].Value);
@@ -293,7 +319,7 @@ public class Translator
             case "error_message": case "error_number": case "error_severity": case "error_state": case "error_line": case "error_procedure":
                 Vars.Add("@__" + name); return "@__" + name;
             case "count": case "count_big":
-                return "count(" + (f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + (p.Count == 0 || p[0] is ColumnReferenceExpression { ColumnType: ColumnType.Wildcard } ? "*" : A(0)) + ")" + over;
+                return "count(" + (f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + (p.Count == 0 || p[0] is ColumnReferenceExpression { ColumnType: Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.Wildcard } ? "*" : A(0)) + ")" + over;
             case "sum": case "min": case "max": case "avg":
                 return name + "(" + (f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "") + A(0) + ")" + over;
             case "row_number": case "rank": case "dense_rank": case "ntile": case "lag": case "lead": case "first_value": case "last_value":
@@ -410,8 +436,8 @@ public class Translator
                     string col = ids.Last().Value;
                     for (int i = scopes.Count - 1; i >= 0; i--)
                     {
-                        if (ids.Count > 1) { if (scopes[i].TryGetValue(ids[ids.Count - 2].Value, out var tn)) return tn == null ? null : eng.ColumnType(tn, col); continue; }
-                        foreach (var tn in scopes[i].Values) if (tn != null && eng.ColumnType(tn, col) is SqlType t) return t;
+                        if (ids.Count > 1) { if (scopes[i].TryGetValue(ids[ids.Count - 2].Value, out var tn)) return ColumnType(tn, col); continue; }
+                        foreach (var tn in scopes[i].Values) if (ColumnType(tn, col) is SqlType t) return t;
                     }
                     return null;
                 }
@@ -443,16 +469,19 @@ public class Translator
     {
         switch (t)
         {
-            case NamedTableReference n: scope[n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value] = TableName(n.SchemaObject); break;
+            case NamedTableReference n: { string name = TableName(n.SchemaObject); scope[n.Alias?.Value ?? n.SchemaObject.BaseIdentifier.Value] = virt.ContainsKey(name) && n.SchemaObject.SchemaIdentifier == null ? V + name : name; break; }
             case JoinTableReference j: Collect(j.FirstTableReference, scope); Collect(j.SecondTableReference, scope); break;
             case JoinParenthesisTableReference p: Collect(p.Join, scope); break;
             case VariableTableReference v: scope[v.Alias?.Value ?? v.Variable.Name] = eng.TableVarName(v.Variable.Name); break;
-            case QueryDerivedTable d: scope[d.Alias.Value] = null; break;
+            case QueryDerivedTable d: scope[d.Alias.Value] = Virtual("derived" + derivedCount++, d.QueryExpression, d.Columns); break;
         }
     }
 
     /// <summary>Result column types known from the query text (null where only the data can tell).</summary>
-    public List<SqlType> ResultTypes(QueryExpression q)
+    public List<SqlType> ResultTypes(QueryExpression q) => Shape(q)?.Select(c => c.type).ToList();
+
+    /// <summary>The names and SQL Server types of a query's columns, from its first SELECT.</summary>
+    List<(string name, SqlType type)> Shape(QueryExpression q)
     {
         while (q is BinaryQueryExpression b) q = b.FirstQueryExpression;
         while (q is QueryParenthesisExpression p) q = p.QueryExpression;
@@ -462,21 +491,27 @@ public class Translator
         scopes.Add(scope);
         try
         {
-            var list = new List<SqlType>();
+            var list = new List<(string, SqlType)>();
             foreach (var el in qs.SelectElements)
             {
-                if (el is SelectStarExpression st)
-                {   // * expands to the columns of the tables in FROM, in order
-                    var tables = st.Qualifier == null ? scope.Values.ToList() : new List<string> { scope.GetValueOrDefault(st.Qualifier.Identifiers.Last().Value) };
-                    foreach (var t in tables)
-                    {
-                        var cols = t == null ? null : eng.ColumnsOf(t);
-                        if (cols == null) return null;
-                        list.AddRange(cols);
-                    }
-                    continue;
+                switch (el)
+                {
+                    case SelectStarExpression st:
+                        {   // * expands to the columns of the tables in FROM, in order
+                            var tables = st.Qualifier == null ? scope.Values.ToList() : new List<string> { scope.GetValueOrDefault(st.Qualifier.Identifiers.Last().Value) };
+                            foreach (var t in tables)
+                            {
+                                var cols = Columns(t);
+                                if (cols == null) return null;
+                                list.AddRange(cols);
+                            }
+                            break;
+                        }
+                    case SelectScalarExpression se:
+                        list.Add((se.ColumnName?.Value ?? (se.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers.Last().Value ?? "", TypeOf(se.Expression)));
+                        break;
+                    case SelectSetVariable sv: list.Add((sv.Variable.Name, TypeOf(sv.Expression))); break;
                 }
-                list.Add(el is SelectScalarExpression s ? TypeOf(s.Expression) : el is SelectSetVariable v ? TypeOf(v.Expression) : null);
             }
             return list;
         }
