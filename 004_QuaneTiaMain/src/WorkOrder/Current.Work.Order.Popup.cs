@@ -597,10 +597,7 @@ namespace QuaneTia.Main.WorkOrder
         /// O'Neil becomes O''Neil. Null is returned as null. This only holds where the placeholder
         /// sits inside single quotes.
         /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
+
         #endregion
     }
 }

@@ -150,69 +150,6 @@ namespace QuaneTia.Main.WorkOrder
 
         #region LABOUR EVENTS
 
-        private void txtNormalHours_Leave(object sender, EventArgs e)
-        {
-            try
-            {
-                if (!String.IsNullOrEmpty(strEmployee))
-                {
-                    txtNormalCost.Text = Convert.ToString(General.RemoveCommaFromNumeric(CalculateLabourCost(strEmployee, Convert.ToString(txtNormalHours.Text), "Normal")));
-                CalculateLabourTotal();
-            }
-            }
-            catch
-            {
-
-            }
-        }
-
-        private void txtOT1Hours_Leave(object sender, EventArgs e)
-        {
-            try
-            {
-                if (!String.IsNullOrEmpty(strEmployee))
-                {
-                    txtOT1Cost.Text = Convert.ToString(General.RemoveCommaFromNumeric(CalculateLabourCost(strEmployee, Convert.ToString(txtOT1Hours.Text), "OT1")));
-                CalculateLabourTotal();
-            }
-            }
-            catch
-            {
-
-            }
-        }
-
-        private void txtOT2Hours_Leave(object sender, EventArgs e)
-        {
-            try
-            {
-                if (!String.IsNullOrEmpty(strEmployee))
-                {
-                    txtOT2Cost.Text = Convert.ToString(General.RemoveCommaFromNumeric(CalculateLabourCost(strEmployee, Convert.ToString(txtOT2Hours.Text), "OT2")));
-                    CalculateLabourTotal();
-                }
-            }
-            catch
-            {
-
-            }
-        }
-
-        private void txtOT3Hours_Leave(object sender, EventArgs e)
-        {
-            try
-            {
-                if (!String.IsNullOrEmpty(strEmployee))
-                {
-                    txtOT3Cost.Text = Convert.ToString(General.RemoveCommaFromNumeric(CalculateLabourCost(strEmployee, Convert.ToString(txtOT3Hours.Text), "OT3")));
-                    CalculateLabourTotal();
-                }
-            }
-            catch
-            {
-
-            }
-        }
 
         private void grdLabour_CellDoubleClick(object sender, GridViewCellEventArgs e)
         {

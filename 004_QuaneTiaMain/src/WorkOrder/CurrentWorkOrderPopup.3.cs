@@ -431,10 +431,7 @@ namespace QuaneTia.Main.WorkOrder
 
         #region helper
 
-        private static string EscapeSqlValue(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
+
 
         private void ClearAllControls()
         {

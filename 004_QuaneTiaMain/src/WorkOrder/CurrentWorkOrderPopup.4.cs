@@ -18,10 +18,7 @@ namespace QuaneTia.Main.WorkOrder
     {
         #region --- PopulateForms
 
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
+
 
         private void PopulateForms()
         {
