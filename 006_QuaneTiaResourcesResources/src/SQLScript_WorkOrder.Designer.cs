@@ -1768,5 +1768,17 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("YesNoSearch", resourceCulture);
             }
         }
+        
+        public static string NewWoAssetMasterSelectByUsedByNo {
+            get {
+                return ResourceManager.GetString("NewWoAssetMasterSelectByUsedByNo", resourceCulture);
+            }
+        }
+        
+        public static string NewWoIssueMaterialsStockMasterSelectByPartNo {
+            get {
+                return ResourceManager.GetString("NewWoIssueMaterialsStockMasterSelectByPartNo", resourceCulture);
+            }
+        }
     }
 }
