@@ -1780,5 +1780,53 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("NewWoIssueMaterialsStockMasterSelectByPartNo", resourceCulture);
             }
         }
+        
+        public static string EmployeeListSelectPopupSelectEmployees {
+            get {
+                return ResourceManager.GetString("EmployeeListSelectPopupSelectEmployees", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeNotAssignedPopupSelectBySiteCode {
+            get {
+                return ResourceManager.GetString("EmployeeNotAssignedPopupSelectBySiteCode", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderStatusSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WorkOrderStatusSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderPrintingSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WorkOrderPrintingSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string LoneWorkingLogSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("LoneWorkingLogSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string LoneWorkingMgmtWOLogSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("LoneWorkingMgmtWOLogSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderDupLocationPopupSelectByLocationNo {
+            get {
+                return ResourceManager.GetString("WorkOrderDupLocationPopupSelectByLocationNo", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderDupAssetPopupSelectByAssetNo {
+            get {
+                return ResourceManager.GetString("WorkOrderDupAssetPopupSelectByAssetNo", resourceCulture);
+            }
+        }
     }
 }

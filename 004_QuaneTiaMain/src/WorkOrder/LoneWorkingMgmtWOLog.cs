@@ -1,0 +1,17 @@
+using QuaneTia.Resources.Resources;
+
+namespace QuaneTia.Main.WorkOrder
+{
+    /// <summary>
+    /// The audit trail of lone working management events (prompts, escalations, answers) of a
+    /// work order.
+    /// </summary>
+    public class LoneWorkingMgmtWOLog : WorkOrderGridPopup
+    {
+        public LoneWorkingMgmtWOLog(string strWorkOrder)
+        {
+            this.Tag = "LoneWorkingMgmtWOLog";
+            ShowRows("Lone Working Audit Trail : " + strWorkOrder, WorkOrderQuery.Select(SQLScript_WorkOrder.LoneWorkingMgmtWOLogSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
+        }
+    }
+}
