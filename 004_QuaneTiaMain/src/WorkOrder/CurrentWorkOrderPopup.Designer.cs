@@ -828,6 +828,8 @@ namespace QuaneTia.Main.WorkOrder
             this.object_160be756_d14e_4c9b_b36a_7d6a2675c3c8.Name = "object_160be756_d14e_4c9b_b36a_7d6a2675c3c8";
             this.object_3f8be407_9c4a_4086_869f_ac97aaeb86be.Name = "object_3f8be407_9c4a_4086_869f_ac97aaeb86be";
             this.pnlTitle.Name = "pnlTitle";
+            this.pnlTitle.Controls.Add(this.imgClose);
+            this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
             this.pnlTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTitle.Size = new System.Drawing.Size(1100, 30);
@@ -842,7 +844,7 @@ namespace QuaneTia.Main.WorkOrder
             this.lblTitle.Location = new System.Drawing.Point(18, 5);
             this.lblTitle.Text = "Work Order";
             this.radPanel6.Name = "radPanel6";
-            this.radPanel6.Location = new System.Drawing.Point(200, 40);
+            this.radPanel6.Location = new System.Drawing.Point(10, 40);
             this.radPanel6.Size = new System.Drawing.Size(180, 22);
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "Save";
@@ -4310,8 +4312,6 @@ namespace QuaneTia.Main.WorkOrder
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1100, 740);
             this.Controls.Add(this.pnlTitle);
-            this.Controls.Add(this.imgClose);
-            this.Controls.Add(this.lblTitle);
             this.Controls.Add(this.radPanel6);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnClose);

@@ -32,6 +32,8 @@ namespace QuaneTia.Main.WorkOrder
             this.object_160be756_d14e_4c9b_b36a_7d6a2675c3c8.Name = "object_160be756_d14e_4c9b_b36a_7d6a2675c3c8";
             this.object_3f8be407_9c4a_4086_869f_ac97aaeb86be.Name = "object_3f8be407_9c4a_4086_869f_ac97aaeb86be";
             this.pnlTitle.Name = "pnlTitle";
+            this.pnlTitle.Controls.Add(this.imgClose);
+            this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
             this.pnlTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTitle.Size = new System.Drawing.Size(760, 30);
@@ -109,8 +111,6 @@ namespace QuaneTia.Main.WorkOrder
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(760, 420);
             this.Controls.Add(this.pnlTitle);
-            this.Controls.Add(this.imgClose);
-            this.Controls.Add(this.lblTitle);
             this.Controls.Add(this.lblAssetNo);
             this.Controls.Add(this.radlabel10);
             this.Controls.Add(this.txtDeptCode);

@@ -85,10 +85,18 @@ namespace QuaneTia.Main.WorkOrder
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
+            DragByTitle(this, e);
+        }
+
+        /// <summary>
+        /// Lets a borderless popup's title panel drag the window like a title bar.
+        /// </summary>
+        public static void DragByTitle(Form form, MouseEventArgs e)
+        {
             if (e.Button == MouseButtons.Left)
             {
                 ReleaseCapture();
-                SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                SendMessage(form.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
     }

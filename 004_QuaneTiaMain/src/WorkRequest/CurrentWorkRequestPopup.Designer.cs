@@ -585,6 +585,8 @@ namespace QuaneTia.Main.WorkRequest
             this.SuspendLayout();
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.pnlTitle.Name = "pnlTitle";
+            this.pnlTitle.Controls.Add(this.imgClose);
+            this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
             this.pnlTitle.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTitle.Size = new System.Drawing.Size(1000, 30);
@@ -1200,8 +1202,6 @@ namespace QuaneTia.Main.WorkRequest
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Controls.Add(this.pnlTitle);
-            this.Controls.Add(this.imgClose);
-            this.Controls.Add(this.lblTitle);
             this.Controls.Add(this.txtProblemDesc);
             this.Controls.Add(this.radLabel10);
             this.Controls.Add(this.radLabel9);
