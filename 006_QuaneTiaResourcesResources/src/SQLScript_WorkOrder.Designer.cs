@@ -1828,5 +1828,53 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("WorkOrderDupAssetPopupSelectByAssetNo", resourceCulture);
             }
         }
+        
+        public static string WorkPriorityProgressDialogUpdateWorkPriority {
+            get {
+                return ResourceManager.GetString("WorkPriorityProgressDialogUpdateWorkPriority", resourceCulture);
+            }
+        }
+        
+        public static string WorkCloseCancelProgressDialogCloseWorkOrder {
+            get {
+                return ResourceManager.GetString("WorkCloseCancelProgressDialogCloseWorkOrder", resourceCulture);
+            }
+        }
+        
+        public static string WorkCloseCancelProgressDialogCancelWorkOrder {
+            get {
+                return ResourceManager.GetString("WorkCloseCancelProgressDialogCancelWorkOrder", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectSections {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectSections", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectAreas {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectAreas", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectLocations {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectLocations", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectAssets {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectAssets", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectDetailedAreas {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectDetailedAreas", resourceCulture);
+            }
+        }
     }
 }
