@@ -1876,5 +1876,17 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("FaultReportPopupSelectDetailedAreas", resourceCulture);
             }
         }
+        
+        public static string WOUpdateCommentsPopupSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WOUpdateCommentsPopupSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string WOUpdateCommentsPopupUpdateByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WOUpdateCommentsPopupUpdateByWorkOrderNo", resourceCulture);
+            }
+        }
     }
 }
