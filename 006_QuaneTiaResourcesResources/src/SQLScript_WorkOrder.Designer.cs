@@ -1888,5 +1888,17 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("WOUpdateCommentsPopupUpdateByWorkOrderNo", resourceCulture);
             }
         }
+        
+        public static string UtilityTypeSelectByName {
+            get {
+                return ResourceManager.GetString("UtilityTypeSelectByName", resourceCulture);
+            }
+        }
+        
+        public static string UtilityTypeDelete {
+            get {
+                return ResourceManager.GetString("UtilityTypeDelete", resourceCulture);
+            }
+        }
     }
 }
