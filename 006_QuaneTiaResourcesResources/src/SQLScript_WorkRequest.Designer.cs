@@ -58,5 +58,11 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("NewWorkRequestSelectEmployeeByEmpNo", resourceCulture);
             }
         }
+        
+        public static string WorkRequestListSelect {
+            get {
+                return ResourceManager.GetString("WorkRequestListSelect", resourceCulture);
+            }
+        }
     }
 }
