@@ -1900,5 +1900,29 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("UtilityTypeDelete", resourceCulture);
             }
         }
+        
+        public static string NewWorkOrderPopupSelectSites {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupSelectSites", resourceCulture);
+            }
+        }
+        
+        public static string NewWorkOrderPopupSelectLocations {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupSelectLocations", resourceCulture);
+            }
+        }
+        
+        public static string NewWorkOrderPopupSelectAssets {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupSelectAssets", resourceCulture);
+            }
+        }
+        
+        public static string NewWorkOrderPopupInsert {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupInsert", resourceCulture);
+            }
+        }
     }
 }
