@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using System.IO;
-using Resources = QuaneTia.Resources.Resources;
 using Microsoft.Office.Interop.Excel;
 using System.Reflection;
 using System.Diagnostics;
@@ -12,6 +11,8 @@ using System.Runtime.InteropServices;
 using Telerik.WinControls;
 namespace QuaneTia.Main.WorkOrder
 {
+    using Resources = QuaneTia.Resources.Resources;
+
     #region Current Work Order Creation
     public partial class CurrentWorkOrderPopup : Form
     {

@@ -12,7 +12,6 @@ using QuaneTia.Resources;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Microsoft.Office.Interop.Excel;
-using QuaneTia.Common.Classes.Enums;
 using System.Data.Common;
 using QuaneTia.Reports;
 

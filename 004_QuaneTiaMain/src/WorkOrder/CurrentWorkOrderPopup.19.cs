@@ -9,7 +9,6 @@ using QuaneTia.BusinessObject;
 using QuaneTia.DataAccess;
 using QuaneTia.Images.Properties;
 using QuaneTia.Resources;
-using QuaneTia.Common.BusinessTier;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Diagnostics;

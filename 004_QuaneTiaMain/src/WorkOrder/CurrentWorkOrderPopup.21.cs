@@ -8,15 +8,11 @@ using System.Windows.Forms;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.DataAccess.Text;
-using QuaneTia.Main.GridLibrary;
-using QuaneTia.Main.MasterFile;
 using QuaneTia.Resources;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 
-using Constant = QuaneTia.DataAccess.Classes.Constant;
 #endregion
 
 namespace QuaneTia.Main.WorkOrder

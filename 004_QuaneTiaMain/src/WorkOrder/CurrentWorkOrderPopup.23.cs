@@ -1,11 +1,8 @@
 using QuaneTia.BusinessObject;
-using QuaneTia.BusinessObject.Common;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.Assets;
-using QuaneTia.Main.Common;
 using QuaneTia.Reports;
-using QuaneTia.Reports.WorkOrder;
 using QuaneTia.Resources;
 using QuaneTia.Resources.Resources;
 using System;

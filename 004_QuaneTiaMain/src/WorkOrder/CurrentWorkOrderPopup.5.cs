@@ -12,7 +12,6 @@ using QuaneTia.Common.Classes;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using QuaneTia.Images;
-using QuaneTia.Reports.Report;
 using System.Globalization;
 using Telerik.ReportViewer.WinForms;
 using Telerik.WinControls.Data;

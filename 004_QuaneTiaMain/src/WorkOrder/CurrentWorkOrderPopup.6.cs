@@ -9,13 +9,14 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Binder = QuaneTia.Common.Classes.Binder;
 using General = QuaneTia.Common.Classes.General;
-using Resources = QuaneTia.Resources.Resources;
 
 
 #endregion
 
 namespace QuaneTia.Main.WorkOrder
 {
+    using Resources = QuaneTia.Resources.Resources;
+
     public partial class CurrentWorkOrderPopup : Form
     {
         #region WorkFlow Popup

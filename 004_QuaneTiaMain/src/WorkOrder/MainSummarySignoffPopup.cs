@@ -8,7 +8,6 @@ using Telerik.WinControls.UI.XmlSerialization;
 using System.Runtime.InteropServices;
 using QuaneTia.Common;
 using QuaneTia.Common.Classes;
-using QuaneTia.Functions;
 using QuaneTia.DataAccess;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;

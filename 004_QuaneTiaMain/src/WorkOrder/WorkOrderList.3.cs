@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Classes.Enums;
 using QuaneTia.DataAccess;
 using QuaneTia.Reports;
 using Telerik.Reporting;
@@ -14,7 +13,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using QuaneTia.Resources;
 using System.Linq;
-using QuaneTia.Common.DateTimeService;
 using QuaneTia.Common.Controls;
 using Microsoft.VisualBasic.PowerPacks;
 

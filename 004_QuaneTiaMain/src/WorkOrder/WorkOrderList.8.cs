@@ -10,8 +10,6 @@ using Common = QuaneTia.Common;
 using Reports = QuaneTia.Reports;
 using Images = QuaneTia.Images;
 using BO = QuaneTia.BusinessObject;
-using WOPortal = QuaneTia.Main.WOPortal;
-using QuaneTia.Main.WorkHistory;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Export;
 using Telerik.WinControls.UI.Docking;

@@ -11,22 +11,15 @@ using System.Runtime.InteropServices;
 using QuaneTia.BusinessObject;
 using QuaneTia.DataAccess;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.ObjectDisposer;
-using QuaneTia.Main.MaterialControl;
 using System.Drawing.Imaging;
 using System.Data.OleDb;
 using QuaneTia.Reports;
-using QuaneTia.Main.PlannedMaintenanceRouting;
-using QuaneTia.Common.Repositories.Asset;
 using System.Linq;
 using System.Transactions;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Repositories.WorkOrder;
-using QuaneTia.BusinessObject.UI;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
-using QuaneTia.Common.Classes.FormLogicHelpersAndExtensions.WorkOrders;
 
 namespace QuaneTia.Main.WorkOrder
 {

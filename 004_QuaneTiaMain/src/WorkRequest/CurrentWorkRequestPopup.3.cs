@@ -10,9 +10,7 @@ using Microsoft.Office.Core;
 using Telerik.WinControls.UI;
 
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Session;
 using QuaneTia.DataAccess;
-using QuaneTia.Main.Vendor;
 using QuaneTia.Resources;
 using QuaneTia.BusinessObject;
 using Telerik.WinControls;
