@@ -1924,5 +1924,53 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("NewWorkOrderPopupInsert", resourceCulture);
             }
         }
+        
+        public static string CurrWoSelectEmployeeRatesByEmpNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectEmployeeRatesByEmpNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectClosedAuditByWoNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectClosedAuditByWoNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectRequesterEmailByWoNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectRequesterEmailByWoNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectAssetCategoryOwnerEmails {
+            get {
+                return ResourceManager.GetString("CurrWoSelectAssetCategoryOwnerEmails", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectAssigneeEmailsByWoNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectAssigneeEmailsByWoNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectOwners {
+            get {
+                return ResourceManager.GetString("CurrWoSelectOwners", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectReadOnlyTypeIDsByEmpNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectReadOnlyTypeIDsByEmpNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectSecurityClearanceByAssetNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectSecurityClearanceByAssetNo", resourceCulture);
+            }
+        }
     }
 }

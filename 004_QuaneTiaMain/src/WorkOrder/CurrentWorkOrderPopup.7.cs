@@ -208,7 +208,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private void BindExternalDocument()
         {
-            DataSet ds = Asset.SelectExtDocsBySourceID(General.GetTextForSP(strWorkOrder), (int)MainCode.Source.WorkOrder);
+            DataSet ds = Asset.SelectExtDocsBySourceID(General.GetTextForSP(strWorkOrder), (int)Enums.AttachmentType.WorkOrders);
             if (ds.Tables.Count > 0)
             {
                 Binder.BindDataGridView(ref this.grdExternalDoc, ds.Tables[0], true);

@@ -3597,7 +3597,6 @@ namespace QuaneTia.Main.WorkOrder
             this.drpDeptCode.Location = new System.Drawing.Point(390, 444);
             this.drpDeptCode.Size = new System.Drawing.Size(180, 22);
             this.drpDeptCode.SelectedIndexChanged += new System.EventHandler(this.drpDeptCode_SelectedIndexChanged);
-            this.drpDeptCode.SelectedIndexChanged += this.drpDeptCode_SelectedIndexChanged;
             this.drpSubStore.Name = "drpSubStore";
             this.drpSubStore.Location = new System.Drawing.Point(360, 686);
             this.drpSubStore.Size = new System.Drawing.Size(180, 22);
@@ -3736,6 +3735,7 @@ namespace QuaneTia.Main.WorkOrder
             this.drpOwner.Name = "drpOwner";
             this.drpOwner.Location = new System.Drawing.Point(360, 568);
             this.drpOwner.Size = new System.Drawing.Size(180, 22);
+            this.drpOwner.SelectedIndexChanged += new System.EventHandler(this.drpOwner_SelectedIndexChanged);
             this.txtOwnerDesc.Name = "txtOwnerDesc";
             this.txtOwnerDesc.Location = new System.Drawing.Point(550, 568);
             this.txtOwnerDesc.Size = new System.Drawing.Size(180, 22);
@@ -4254,7 +4254,6 @@ namespace QuaneTia.Main.WorkOrder
             this.mccbPartNo.Location = new System.Drawing.Point(710, 714);
             this.mccbPartNo.Size = new System.Drawing.Size(180, 22);
             this.mccbPartNo.SelectedIndexChanged += this.mccbPartNo_SelectedIndexChanged;
-            this.mccbPartNo.SelectedIndexChanged += new System.EventHandler(this.mccbPartNo_SelectedIndexChanged);
             this.txtUsedByNo.Name = "txtUsedByNo";
             this.txtUsedByNo.Location = new System.Drawing.Point(10, 450);
             this.txtUsedByNo.Size = new System.Drawing.Size(180, 22);
