@@ -64,5 +64,53 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("WorkRequestListSelect", resourceCulture);
             }
         }
+        
+        public static string CurrentWorkRequestSelectRequesters {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestSelectRequesters", resourceCulture);
+            }
+        }
+        
+        public static string CurrentWorkRequestSelectSections {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestSelectSections", resourceCulture);
+            }
+        }
+        
+        public static string CurrentWorkRequestSelectLocations {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestSelectLocations", resourceCulture);
+            }
+        }
+        
+        public static string CurrentWorkRequestSelectAssetsByLocationNo {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestSelectAssetsByLocationNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrentWorkRequestSelectRequesterByEmpNo {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestSelectRequesterByEmpNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrentWorkRequestSelectIncidentByRequestNo {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestSelectIncidentByRequestNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrentWorkRequestUpdateFaultReport {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestUpdateFaultReport", resourceCulture);
+            }
+        }
+        
+        public static string CurrentWorkRequestSelectLocationOwnerEmails {
+            get {
+                return ResourceManager.GetString("CurrentWorkRequestSelectLocationOwnerEmails", resourceCulture);
+            }
+        }
     }
 }

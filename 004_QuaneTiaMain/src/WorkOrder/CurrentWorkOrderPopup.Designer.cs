@@ -2,6 +2,8 @@ namespace QuaneTia.Main.WorkOrder
 {
     partial class CurrentWorkOrderPopup
     {
+        private System.ComponentModel.IContainer components = null;
+
         #region Windows Form Designer generated code
 
         private void InitializeComponent()

@@ -197,6 +197,18 @@ namespace QuaneTia.Main.WorkOrder
         {
             e.Cancel = string.IsNullOrEmpty(drpDeptCode.Text) && ((RadButtonItem)drpDeptCode.MultiColumnComboBoxElement.ArrowButton).IsPressed;
         }
+        private void drpLocationNo_EditorControl_ViewCellFormatting(object sender, CellFormattingEventArgs e)
+        {
+            drpLocationNo.MultiColumnComboBoxElement.DropDownWidth = General.MultiColumComboWidth(drpLocationNo);
+            General.MultiColumnCellFormat(e);
+        }
+
+        private void drpSection_EditorControl_ViewCellFormatting(object sender, CellFormattingEventArgs e)
+        {
+            drpSection.MultiColumnComboBoxElement.DropDownWidth = General.MultiColumComboWidth(drpSection);
+            General.MultiColumnCellFormat(e);
+        }
+
         private void drpOwner_SelectedIndexChanged(object sender, EventArgs e)
         {
             TrackChanges.IsChanged = true;

@@ -23,6 +23,14 @@ namespace QuaneTia.Main.WorkRequest
         public bool Cancelled;
         private readonly string strSiteCode;
 
+        /// <summary>
+        /// The site whose sections, locations and assets the popup offered.
+        /// </summary>
+        public string WOWRSiteCode
+        {
+            get { return strSiteCode; }
+        }
+
         public FaultReportPopup(string SiteCode, FaultReport faultReport)
         {
             InitializeComponent();

@@ -7,7 +7,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 namespace QuaneTia.DataAccess
 {
     /// <summary>
-    /// A work request row (table WorkRequest) and the stored procedures that read and write it,
+    /// A work request row (table WORequest) and the stored procedures that read and write it,
     /// in the manner of Workorder: WorkRequestbyRequestNo, WorkRequestByWorkorderNo,
     /// UpdateGenWorkRequest and WorkRequestUpdate.
     /// </summary>
@@ -102,9 +102,9 @@ namespace QuaneTia.DataAccess
             {
                 faultReport = new FaultReport();
                 string SelQry = "SELECT RequestNo, PressNumber, TotalImpressions, FaultDescription, Area.AreaID, Area.AreaDescription, DetailedArea.DAreaID, DetailedArea.DetailedArea, RepeatEffort "
-                              + " FROM WorkRequest(NOLOCK) "
-                              + " LEFT JOIN Area ON WorkRequest.AreaID = Area.AreaID "
-                              + " LEFT JOIN DetailedArea ON WorkRequest.DAreaID = DetailedArea.DAreaID "
+                              + " FROM WORequest(NOLOCK) "
+                              + " LEFT JOIN Area ON WORequest.AreaID = Area.AreaID "
+                              + " LEFT JOIN DetailedArea ON WORequest.DAreaID = DetailedArea.DAreaID "
                               + " WHERE RequestNo = @RequestNo";
                 DataTable dt = Select(SelQry, CommandType.Text, "RequestNo", WRNo).Tables[0];
                 if (dt.Rows.Count > 0)
