@@ -7,6 +7,7 @@ using System.Net;
 using System.Windows.Forms;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
+using static QuaneTia.Common.Classes.Enums;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using Telerik.WinControls;

@@ -6,6 +6,7 @@ using Telerik.WinControls;
 using QuaneTia.DataAccess;
 using QuaneTia.Common;
 using QuaneTia.Common.Classes;
+using Classes = QuaneTia.Common.Classes;
 using System.Globalization;
 using System.Text;
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
+using static QuaneTia.Common.Classes.Enums;
 using QuaneTia.DataAccess;
 using QuaneTia.Reports;
 using Telerik.Reporting;
