@@ -84,7 +84,7 @@ namespace QuaneTia.Main.WorkOrder
         {
             try
             {
-                DataSet c = Location.SelectBySiteCode(General.GetTextForSP(strDeptCode));
+                DataSet c = QuaneTia.DataAccess.Location.SelectBySiteCode(General.GetTextForSP(strDeptCode));
                 if (c.Tables.Count > 0)
                 {
                     this.drpLocationNo.SelectedIndexChanged -= new EventHandler(this.drpLocationNo_SelectedIndexChanged);

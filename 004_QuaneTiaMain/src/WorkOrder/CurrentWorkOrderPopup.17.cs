@@ -503,7 +503,7 @@ namespace QuaneTia.Main.WorkOrder
                     }
                     else
                     {
-                        RadMessageBox.Show(General.GetCaptionForMsgBox("3rd column must be Remarks column"), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("3rd column must be Remarks column", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                         xlApp.Quit();
                         return;
                     }
@@ -522,7 +522,7 @@ namespace QuaneTia.Main.WorkOrder
             }
             catch
             {
-                RadMessageBox.Show(General.GetCaptionForMsgBox("File is being used by another process"), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                RadMessageBox.Show(General.GetCaptionForMsgBox("File is being used by another process", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
         }
 

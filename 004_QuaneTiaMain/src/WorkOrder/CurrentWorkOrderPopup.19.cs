@@ -63,7 +63,7 @@ namespace QuaneTia.Main.WorkOrder
                 }
                 else
                 {
-                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 }
             }
             else
@@ -113,7 +113,7 @@ namespace QuaneTia.Main.WorkOrder
                 }
                 else
                 {
-                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace QuaneTia.Main.WorkOrder
             // Printing reads attachments for this work order from the database, not from
             // dtPrintingAsset, so unsaved edits to the print list are not printed; hence the
             // prompt to save first.
-            if (RadMessageBox.Show(General.GetCaptionForMsgBox("Please save changes before printing. Do you wish to continue?"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == YES)
+            if (RadMessageBox.Show(General.GetCaptionForMsgBox("Please save changes before printing. Do you wish to continue?", ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == YES)
             {
                 // Apostrophes are doubled because the work-order number is pasted straight into
                 // the SQL text.
@@ -238,7 +238,7 @@ namespace QuaneTia.Main.WorkOrder
         }
         private void btnPrintWOPrintingAsset_Click(object sender, EventArgs e)
         {
-            if (RadMessageBox.Show(General.GetCaptionForMsgBox("Please save changes before printing. Do you wish to continue?"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == YES)
+            if (RadMessageBox.Show(General.GetCaptionForMsgBox("Please save changes before printing. Do you wish to continue?", ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == YES)
             {
                 DataSet dsFetures;
 

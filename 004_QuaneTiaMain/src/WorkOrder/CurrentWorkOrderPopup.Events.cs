@@ -572,9 +572,12 @@ namespace QuaneTia.Main.WorkOrder
             DataTable to = WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectAssigneeEmailsByWoNo, "@WorkOrderNo", strWorkOrder);
             Outlook.Application outlook = new Outlook.Application();
             Outlook.MailItem mail = (Outlook.MailItem)outlook.CreateItem(Outlook.OlItemType.olMailItem);
-            mail.To = string.Join(";", to.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Email"])).Where(m => m.Length > 0).ToArray());
+            foreach (string address in to.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Email"])).Where(m => m.Length > 0))
+            {
+                mail.Recipients.Add(address);
+            }
             mail.Subject = "Work Order " + strWorkOrder;
-            mail.Body = txtProblemDesc.Text;
+            mail.HTMLBody = txtProblemDesc.Text;
             string printed = GetWOPrintedFile(strWorkOrder);
             if (File.Exists(printed))
             {

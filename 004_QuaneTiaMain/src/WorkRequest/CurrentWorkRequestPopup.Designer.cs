@@ -1,10 +1,7 @@
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.UI;
 using QuaneTia.DataAccess;
 using QuaneTia.Images.Properties;
-using QuaneTia.Reports.WorkRequest;
-using QuaneTia.Reports.WorkRequest.CurrentWorkRequest;
 using QuaneTia.Resources;
 using System;
 using System.ComponentModel;
