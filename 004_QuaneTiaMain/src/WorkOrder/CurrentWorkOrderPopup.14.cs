@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 
 using QuaneTia.Common.Classes;
 

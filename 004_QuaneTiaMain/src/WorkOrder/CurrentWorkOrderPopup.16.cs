@@ -7,15 +7,12 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Controls;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using QuaneTia.Reports;
 using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using QuaneTia.Common.Controls.GridControl;
-using QuaneTia.Common.Controls.ComboBoxControl;
 
 #endregion
 

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Controls;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using Telerik.WinControls.Data;

@@ -180,7 +180,7 @@ namespace QuaneTia.Main.WorkOrder
                                 // One assignment sets both the combo and LocationSelectedValue.
                                 // The handler stays detached, so the location's own change logic
                                 // does not run.
-                                LocationSelectedValue = drpLocationNo.SelectedValue = Convert.ToString(dtLocSection.Rows[0]["LocationNo"]);
+                                drpLocationNo.SelectedValue = LocationSelectedValue = Convert.ToString(dtLocSection.Rows[0]["LocationNo"]);
                                 drpLocationNo.SelectedIndexChanged += new EventHandler(drpLocationNo_SelectedIndexChanged);
                                 drpLocationNo.Text = LocationSelectedValue;
                                 txtLocationNo.Text = BusinessLib.InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.NewWoGetLocDescByLocNo.Replace("@LocNo", LocationSelectedValue.Replace("'", "''")));

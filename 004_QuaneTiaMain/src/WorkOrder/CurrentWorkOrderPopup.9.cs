@@ -307,7 +307,7 @@ namespace QuaneTia.Main.WorkOrder
         {
             //Bind Account Code dropdown based on CostCenter 
             //To get all the Account code details from table tbl_CheckCostCentreCode
-            DataSet ds = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.NewWoAccountCodeSelectAll.Replace("@CostCenterNo", Convert.ToString(drpCostCenter.SelectedValue).GetText()));
+            DataSet ds = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.NewWoAccountCodeSelectAll.Replace("@CostCenterNo", General.GetText(Convert.ToString(drpCostCenter.SelectedValue))));
 
             if (ds.Tables.Count > 0)
             {

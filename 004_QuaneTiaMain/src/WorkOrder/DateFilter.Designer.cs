@@ -43,7 +43,7 @@ namespace QuaneTia.Main.WorkOrder
             this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.imgClose.Location = new System.Drawing.Point(350, 5);
             this.imgClose.Size = new System.Drawing.Size(20, 20);
-            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            this.imgClose.Click += this.imgClose_Click;
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Location = new System.Drawing.Point(10, 40);
             this.radLabel1.Size = new System.Drawing.Size(150, 18);
@@ -63,10 +63,10 @@ namespace QuaneTia.Main.WorkOrder
             this.btnExport.Location = new System.Drawing.Point(130, 124);
             this.btnExport.Size = new System.Drawing.Size(110, 26);
             this.btnExport.Text = "Export";
-            this.btnExport.Click += new System.EventHandler(this.btnExport_Click);
+            this.btnExport.Click += this.btnExport_Click;
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "Close";
-            this.btnClose.Click += new System.EventHandler(this.imgClose_Click);
+            this.btnClose.Click += this.imgClose_Click;
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnClose.Location = new System.Drawing.Point(10, 124);
             this.btnClose.Size = new System.Drawing.Size(110, 26);

@@ -42,7 +42,7 @@ namespace QuaneTia.Main.WorkOrder
             this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.imgClose.Location = new System.Drawing.Point(730, 5);
             this.imgClose.Size = new System.Drawing.Size(20, 20);
-            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            this.imgClose.Click += this.imgClose_Click;
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTitle.ForeColor = System.Drawing.Color.White;
@@ -63,7 +63,7 @@ namespace QuaneTia.Main.WorkOrder
             this.txtDeptCode.Text = "Dept Code";
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "Close";
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            this.btnClose.Click += this.btnClose_Click;
             this.drpDeptCode.Name = "drpDeptCode";
             this.drpDeptCode.Location = new System.Drawing.Point(490, 40);
             this.drpDeptCode.Size = new System.Drawing.Size(180, 22);
@@ -71,7 +71,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnDisplay.Location = new System.Drawing.Point(10, 68);
             this.btnDisplay.Size = new System.Drawing.Size(110, 26);
             this.btnDisplay.Text = "Display";
-            this.btnDisplay.Click += new System.EventHandler(this.btnDisplay_Click);
+            this.btnDisplay.Click += this.btnDisplay_Click;
             this.lstWorkStatus.Name = "lstWorkStatus";
             this.lstWorkStatus.Location = new System.Drawing.Point(290, 68);
             this.lstWorkStatus.Size = new System.Drawing.Size(180, 22);

@@ -44,7 +44,7 @@ namespace QuaneTia.Main.WorkOrder
             this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.imgClose.Location = new System.Drawing.Point(390, 5);
             this.imgClose.Size = new System.Drawing.Size(20, 20);
-            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            this.imgClose.Click += this.imgClose_Click;
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Text = "Utility Type";
             this.txtUtilityType.Name = "txtUtilityType";
@@ -56,7 +56,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnAdd.Location = new System.Drawing.Point(300, 38);
             this.btnAdd.Size = new System.Drawing.Size(110, 26);
             this.btnAdd.Text = "Add";
-            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnAdd.Click += this.btnAdd_Click;
             this.grdUtilityType.Name = "grdUtilityType";
             this.grdUtilityType.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.grdUtilityType.Location = new System.Drawing.Point(10, 70);
@@ -71,10 +71,10 @@ namespace QuaneTia.Main.WorkOrder
             this.btnDelete.Location = new System.Drawing.Point(130, 384);
             this.btnDelete.Size = new System.Drawing.Size(110, 26);
             this.btnDelete.Text = "Delete";
-            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            this.btnDelete.Click += this.btnDelete_Click;
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "Close";
-            this.btnClose.Click += new System.EventHandler(this.imgClose_Click);
+            this.btnClose.Click += this.imgClose_Click;
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnClose.Location = new System.Drawing.Point(10, 384);
             this.btnClose.Size = new System.Drawing.Size(110, 26);

@@ -45,7 +45,7 @@ namespace QuaneTia.Main.WorkOrder
             this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.imgClose.Location = new System.Drawing.Point(530, 5);
             this.imgClose.Size = new System.Drawing.Size(20, 20);
-            this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
+            this.imgClose.Click += this.imgClose_Click;
             this.lblActionTaken.Name = "lblActionTaken";
             this.lblActionTaken.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.lblActionTaken.Location = new System.Drawing.Point(10, 40);
@@ -75,10 +75,10 @@ namespace QuaneTia.Main.WorkOrder
             this.txtPreventionTaken.Size = new System.Drawing.Size(530, 80);
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "Save";
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnSave.Click += this.btnSave_Click;
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "Close";
-            this.btnClose.Click += new System.EventHandler(this.imgClose_Click);
+            this.btnClose.Click += this.imgClose_Click;
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnSave.Location = new System.Drawing.Point(10, 384);
             this.btnSave.Size = new System.Drawing.Size(110, 26);

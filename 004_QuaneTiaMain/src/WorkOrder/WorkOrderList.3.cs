@@ -14,7 +14,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using QuaneTia.Resources;
 using System.Linq;
-using QuaneTia.Common.Controls;
 using Microsoft.VisualBasic.PowerPacks;
 
 namespace QuaneTia.Main.WorkOrder

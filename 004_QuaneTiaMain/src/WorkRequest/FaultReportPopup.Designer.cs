@@ -118,10 +118,10 @@ namespace QuaneTia.Main.WorkRequest
             this.chkRepeatEffort.Text = "Repeat Effort";
             this.btnOk.Name = "btnOk";
             this.btnOk.Text = "OK";
-            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+            this.btnOk.Click += this.btnOk_Click;
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Text = "Cancel";
-            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            this.btnCancel.Click += this.btnCancel_Click;
             this.btnOk.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnOk.Location = new System.Drawing.Point(10, 384);
             this.btnOk.Size = new System.Drawing.Size(110, 26);
