@@ -853,6 +853,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnSave.Click += this.btnSave_Click;
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "Close";
+            this.btnClose.Click += this.imgClose_Click;
             this.Tabs.Controls.Add(this.tabBasicInfo);
             this.Tabs.Controls.Add(this.tabAssignTo);
             this.Tabs.Controls.Add(this.tabWorkOrderClosing);

@@ -592,6 +592,7 @@ namespace QuaneTia.Main.WorkRequest
             this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.imgClose.Location = new System.Drawing.Point(970, 5);
             this.imgClose.Size = new System.Drawing.Size(20, 20);
+            this.imgClose.Click += this.imgClose_Click;
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTitle.ForeColor = System.Drawing.Color.White;
@@ -744,6 +745,7 @@ namespace QuaneTia.Main.WorkRequest
             this.btnView.Location = new System.Drawing.Point(550, 190);
             this.btnView.Size = new System.Drawing.Size(110, 26);
             this.btnView.Text = "View";
+            this.btnView.Click += this.btnView_Click;
             this.lblCancelledBy.Name = "lblCancelledBy";
             this.lblCancelledBy.Location = new System.Drawing.Point(670, 190);
             this.lblCancelledBy.Size = new System.Drawing.Size(150, 18);
@@ -1148,12 +1150,14 @@ namespace QuaneTia.Main.WorkRequest
             this.txtSectionDescription.Size = new System.Drawing.Size(180, 22);
             this.btnClose.Name = "btnClose";
             this.btnClose.Text = "Close";
+            this.btnClose.Click += this.imgClose_Click;
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Location = new System.Drawing.Point(200, 298);
             this.btnPrint.Size = new System.Drawing.Size(110, 26);
             this.btnPrint.Text = "Print";
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "Save";
+            this.btnSave.Click += this.btnSave_Click;
             this.radPanel15.Name = "radPanel15";
             this.btnSubmitReport.Name = "btnSubmitReport";
             this.btnSubmitReport.Location = new System.Drawing.Point(320, 298);

@@ -386,5 +386,44 @@ namespace QuaneTia.Main.WorkRequest
         }
 
         #endregion
+        #region Buttons
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            this.drpWorkType.Tag = string.Empty;
+            this.drpSelvaRen.Tag = string.Empty;
+            this.txtRemark.Tag = string.Empty;
+            if (!Validator.ValidateControl(pnNewlWoRequest, null, true) || !PrepareFaultReport())
+            {
+                return;
+            }
+            SaveRecord();
+            RadMessageBox.Show(General.GetCaptionForMsgBox("Request has been updated", "MB730"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+        }
+
+        /// <summary>
+        /// Opens the work order generated from the request.
+        /// </summary>
+        private void btnView_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtWorkOrderNo.Text))
+            {
+                return;
+            }
+            CurrentWorkOrderPopup popup = new CurrentWorkOrderPopup(txtWorkOrderNo.Text);
+            PopupOverLay overlay = new PopupOverLay();
+            if (popup.ShowDialog(overlay) == DialogResult.OK)
+            {
+                overlay.Close();
+                popup.Dispose();
+            }
+        }
+
+        private void imgClose_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.OK;
+        }
+
+        #endregion
     }
 }
