@@ -593,11 +593,6 @@ namespace QuaneTia.Main.WorkOrder
             updatePrintStatus();
         }
 
-        /// <summary>
-        /// Doubles single quotes so that a value stays inside a quoted SQL literal. For example,
-        /// O'Neil becomes O''Neil. Null is returned as null. This only holds where the placeholder
-        /// sits inside single quotes.
-        /// </summary>
 
         #endregion
     }

@@ -26,10 +26,6 @@ namespace QuaneTia.Main.WorkOrder
 
 		#region Methods and Events
 
-		private static string EscapeSql(string value)
-		{
-			return (value ?? string.Empty).Replace("'", "''");
-		}
 
 		private void btnCloseWo_Click(object sender, EventArgs e)
 		{

@@ -16,7 +16,10 @@ namespace QuaneTia.Main.WorkOrder
         /// Doubles each single quote so the value can sit inside a quoted SQL literal, and turns
         /// null into an empty string. For example, O'Brien becomes O''Brien.
         /// </summary>
-
+        private static string EscapeSql(string value)
+        {
+            return (value ?? string.Empty).Replace("'", "''");
+        }
 
         /// <summary>
         /// Picks one source for the failure codes, in this order. With feature 215 on, it uses
