@@ -846,8 +846,6 @@ namespace QuaneTia.Main.WorkOrder
             this.lblTitle.Location = new System.Drawing.Point(18, 5);
             this.lblTitle.Text = "Work Order";
             this.radPanel6.Name = "radPanel6";
-            this.radPanel6.Location = new System.Drawing.Point(10, 40);
-            this.radPanel6.Size = new System.Drawing.Size(180, 22);
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "Save";
             this.btnSave.Click += this.btnSave_Click;
@@ -4314,7 +4312,6 @@ namespace QuaneTia.Main.WorkOrder
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1100, 740);
             this.Controls.Add(this.pnlTitle);
-            this.Controls.Add(this.radPanel6);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.Tabs);

@@ -199,7 +199,7 @@ namespace QuaneTia.Main.WorkOrder
             this.radLabel12.Text = "Label12";
             this.grdLocationList.Name = "grdLocationList";
             this.grdLocationList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.grdLocationList.Location = new System.Drawing.Point(10, 250);
+            this.grdLocationList.Location = new System.Drawing.Point(10, 290);
             this.grdLocationList.Size = new System.Drawing.Size(720, 120);
             gridViewTextBoxColumn1.FieldName = "locationno";
             gridViewTextBoxColumn1.HeaderText = "locationno";
@@ -208,7 +208,7 @@ namespace QuaneTia.Main.WorkOrder
             gridViewTextBoxColumn1});
             this.grdLocationList.CellDoubleClick += this.grdLocationList_CellDoubleClick;
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnClose.Location = new System.Drawing.Point(10, 384);
+            this.btnClose.Location = new System.Drawing.Point(10, 424);
             this.btnClose.Size = new System.Drawing.Size(110, 26);
             // 
             // MainSummaryReportPopup
@@ -216,7 +216,7 @@ namespace QuaneTia.Main.WorkOrder
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(760, 420);
+            this.ClientSize = new System.Drawing.Size(760, 460);
             this.Controls.Add(this.pnlTitle);
             this.Controls.Add(this.lblAssetNo);
             this.Controls.Add(this.radlabel10);
