@@ -2787,10 +2787,12 @@ namespace QuaneTia.Main.WorkOrder
             this.btnCancelPMChk.Location = new System.Drawing.Point(10, 538);
             this.btnCancelPMChk.Size = new System.Drawing.Size(110, 26);
             this.btnCancelPMChk.Text = "Cancel PM Chk";
+            this.btnCancelPMChk.Click += this.btnCancelPMChk_Click;
             this.btnUpdatPMChk.Name = "btnUpdatPMChk";
             this.btnUpdatPMChk.Location = new System.Drawing.Point(130, 538);
             this.btnUpdatPMChk.Size = new System.Drawing.Size(110, 26);
             this.btnUpdatPMChk.Text = "Updat PM Chk";
+            this.btnUpdatPMChk.Click += this.btnUpdatPMChk_Click;
             this.txtNotes.Name = "txtNotes";
             this.txtNotes.Location = new System.Drawing.Point(680, 42);
             this.txtNotes.Size = new System.Drawing.Size(180, 22);
@@ -3694,6 +3696,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnLabourCancel.Location = new System.Drawing.Point(900, 364);
             this.btnLabourCancel.Size = new System.Drawing.Size(110, 26);
             this.btnLabourCancel.Text = "Labour Cancel";
+            this.btnLabourCancel.Click += this.btnLabourCancel_Click;
             this.txtTotalDirectIssue.Name = "txtTotalDirectIssue";
             this.txtTotalDirectIssue.Location = new System.Drawing.Point(710, 356);
             this.txtTotalDirectIssue.Size = new System.Drawing.Size(180, 22);

@@ -246,6 +246,11 @@ namespace QuaneTia.Main.WorkOrder
             txtCostTotal.Text = Convert.ToString(Math.Round(cost, 2));
         }
 
+        private void btnLabourCancel_Click(object sender, EventArgs e)
+        {
+            ClearLabour();
+        }
+
         private void ClearLabour()
         {
             drpEmployee.SelectedIndexChanged -= drpEmployee_SelectedIndexChanged;
@@ -433,6 +438,34 @@ namespace QuaneTia.Main.WorkOrder
         #endregion
 
         #region PM checklist
+
+        private void btnCancelPMChk_Click(object sender, EventArgs e)
+        {
+            ClearPMCheckList();
+        }
+
+        /// <summary>
+        /// Writes the checklist line being edited back into the checklist, marked as changed
+        /// ("M") for the next save, as an edit in the grid does.
+        /// </summary>
+        private void btnUpdatPMChk_Click(object sender, EventArgs e)
+        {
+            int seqNo;
+            DataRow row = dtPMCheckList != null && int.TryParse(txtSeqNoPMChk.Text.Trim(), out seqNo) ? dtPMCheckList.Select("SeqNo=" + seqNo).FirstOrDefault() : null;
+            if (row == null)
+            {
+                return;
+            }
+            row["remarks"] = txtRemarkPMChk.Text;
+            row["readings"] = txtReadingPMChk.Text;
+            row["findings"] = Convert.ToString(drpFinding.SelectedValue);
+            row["strTaskStatus"] = drpJobDone.Text;
+            row["Tag"] = "M";
+            dtPMCheckList.AcceptChanges();
+            isChecklistChanged = true;
+            Binder.BindDataGridView(ref grdBatchUpdatePMchk, dtPMCheckList, true);
+            ClearPMCheckList();
+        }
 
         private void ClearPMCheckList()
         {

@@ -80,6 +80,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnClearDeleteStatus.Location = new System.Drawing.Point(480, 68);
             this.btnClearDeleteStatus.Size = new System.Drawing.Size(110, 26);
             this.btnClearDeleteStatus.Text = "Clear Delete Status";
+            this.btnClearDeleteStatus.Click += this.btnClearFileLink_Click;
             this.datFromDate.Name = "datFromDate";
             this.datFromDate.Location = new System.Drawing.Point(170, 100);
             this.datFromDate.Size = new System.Drawing.Size(180, 22);

@@ -386,6 +386,57 @@ namespace QuaneTia.Main.WorkRequest
         }
 
         #endregion
+        #region Attachments
+
+        private void btnBrowse_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            General.UploadMultipleFile(dlg, "WorkRequests", strDeptNo, txtRequestNo.Text.Trim(), ref txtExternalFilePath, ref btnViewFile);
+        }
+
+        private void btnViewFile_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtExternalFilePath.Text))
+            {
+                return;
+            }
+            if (File.Exists(txtExternalFilePath.Text))
+            {
+                System.Diagnostics.Process.Start(txtExternalFilePath.Text);
+            }
+            else
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+            }
+        }
+
+        private void btnClearFileLink_Click(object sender, EventArgs e)
+        {
+            txtExternalFilePath.Text = string.Empty;
+            txtExternalDocDesc.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// Stores the files picked (separated by '|') against the request, with the description
+        /// given.
+        /// </summary>
+        private void btnSaveAttachment_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrWhiteSpace(txtExternalFilePath.Text))
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please select a file", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
+            foreach (string file in txtExternalFilePath.Text.Split('|').Where(f => f.Trim().Length > 0))
+            {
+                Asset.AddExtFiles(General.GetTextForSP(txtRequestNo.Text.Trim()), WorkRequestAttachmentSource, General.GetTextForSP(file), General.GetTextForSP(txtExternalDocDesc.Text));
+            }
+            BindExternalDocument();
+            btnClearFileLink_Click(sender, e);
+        }
+
+        #endregion
+
         #region Buttons
 
         private void btnSave_Click(object sender, EventArgs e)
