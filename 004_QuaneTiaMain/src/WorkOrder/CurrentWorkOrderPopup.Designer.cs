@@ -1821,6 +1821,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnNewWo.Location = new System.Drawing.Point(560, 574);
             this.btnNewWo.Size = new System.Drawing.Size(110, 26);
             this.btnNewWo.Text = "New Wo";
+            this.btnNewWo.Click += this.btnNewWo_Click;
             this.btnCloseWo.Name = "btnCloseWo";
             this.btnCloseWo.Location = new System.Drawing.Point(10, 66);
             this.btnCloseWo.Size = new System.Drawing.Size(110, 26);

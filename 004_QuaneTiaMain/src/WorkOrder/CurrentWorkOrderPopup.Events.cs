@@ -648,6 +648,25 @@ namespace QuaneTia.Main.WorkOrder
 
         #endregion
 
+        /// <summary>
+        /// Raises another work order, as the work order list's New button does.
+        /// </summary>
+        private void btnNewWo_Click(object sender, EventArgs e)
+        {
+            if (!AppValues.LoginOpenWo)
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("You are not authorised to open workorders", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
+            NewWorkOrderPopup popup = new NewWorkOrderPopup(string.Empty, string.Empty, false, false);
+            PopupOverLay overlay = new PopupOverLay();
+            if (popup.ShowDialog(overlay) == DialogResult.OK)
+            {
+                overlay.Close();
+                popup.Dispose();
+            }
+        }
+
         #region Form state
 
         /// <summary>

@@ -105,7 +105,8 @@ namespace QuaneTia.Main.WorkOrder
 
         private void imgClose_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.Cancel;
+            // Like the other popups, closing ends with OK: the caller then closes its overlay.
+            DialogResult = DialogResult.OK;
         }
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)

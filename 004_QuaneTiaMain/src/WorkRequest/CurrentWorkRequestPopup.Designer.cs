@@ -679,10 +679,12 @@ namespace QuaneTia.Main.WorkRequest
             this.btnLocationNoBrowse.Location = new System.Drawing.Point(10, 94);
             this.btnLocationNoBrowse.Size = new System.Drawing.Size(110, 26);
             this.btnLocationNoBrowse.Text = "Location No Browse";
+            this.btnLocationNoBrowse.Click += this.btnLocationNoBrowse_Click;
             this.btnAssetNoBrowse.Name = "btnAssetNoBrowse";
             this.btnAssetNoBrowse.Location = new System.Drawing.Point(130, 94);
             this.btnAssetNoBrowse.Size = new System.Drawing.Size(110, 26);
             this.btnAssetNoBrowse.Text = "Asset No Browse";
+            this.btnAssetNoBrowse.Click += this.btnAssetNoBrowse_Click;
             this.txtAssetNo.Name = "txtAssetNo";
             this.txtAssetNo.Location = new System.Drawing.Point(410, 94);
             this.txtAssetNo.Size = new System.Drawing.Size(180, 22);

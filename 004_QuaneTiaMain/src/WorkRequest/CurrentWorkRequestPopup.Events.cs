@@ -437,6 +437,62 @@ namespace QuaneTia.Main.WorkRequest
 
         #endregion
 
+        #region Location and asset look-ups
+
+        /// <summary>
+        /// Picks the request's location from the location list of its site.
+        /// </summary>
+        private void btnLocationNoBrowse_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(strDeptNo))
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please select a department code", "MB737", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
+            QuaneTia.Main.Locations.LocationList list = new QuaneTia.Main.Locations.LocationList(false);
+            list.DisableButtons();
+            list.ApplyDeptCodeFilter(strDeptNo);
+            list.IsOpenFromAnotherForm = true;
+            PopupOverLay overlay = new PopupOverLay();
+            if (list.ShowDialog(overlay) == DialogResult.OK)
+            {
+                overlay.Close();
+                if (!string.IsNullOrEmpty(list.StrLocationNo))
+                {
+                    drpLocationNo.SelectedValue = list.StrLocationNo;
+                }
+                list.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Picks the request's asset from the asset list of its site.
+        /// </summary>
+        private void btnAssetNoBrowse_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(strDeptNo))
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please select a department code", "MB737", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
+            QuaneTia.Main.Assets.AssetList list = new QuaneTia.Main.Assets.AssetList(false);
+            list.DisableButtons();
+            list.ApplyDeptCodeFilter(strDeptNo);
+            list.IsOpenFromAnotherForm = true;
+            PopupOverLay overlay = new PopupOverLay();
+            if (list.ShowDialog(overlay) == DialogResult.OK)
+            {
+                overlay.Close();
+                if (!string.IsNullOrEmpty(list.StrAssetNo))
+                {
+                    drpAssetNo.SelectedValue = list.StrAssetNo;
+                }
+                list.Dispose();
+            }
+        }
+
+        #endregion
+
         #region Buttons
 
         private void btnSave_Click(object sender, EventArgs e)
