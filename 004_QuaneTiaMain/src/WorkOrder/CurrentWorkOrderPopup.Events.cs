@@ -660,11 +660,9 @@ namespace QuaneTia.Main.WorkOrder
             }
             NewWorkOrderPopup popup = new NewWorkOrderPopup(string.Empty, string.Empty, false, false);
             PopupOverLay overlay = new PopupOverLay();
-            if (popup.ShowDialog(overlay) == DialogResult.OK)
-            {
-                overlay.Close();
-                popup.Dispose();
-            }
+            popup.ShowDialog(overlay);
+            overlay.Close();
+            popup.Dispose();
         }
 
         #region Form state

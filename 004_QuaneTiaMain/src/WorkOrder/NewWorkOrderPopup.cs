@@ -105,8 +105,9 @@ namespace QuaneTia.Main.WorkOrder
 
         private void imgClose_Click(object sender, EventArgs e)
         {
-            // Like the other popups, closing ends with OK: the caller then closes its overlay.
-            DialogResult = DialogResult.OK;
+            // Closing without saving ends with Cancel; the work order list closes its overlay on
+            // either result.
+            DialogResult = DialogResult.Cancel;
         }
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
