@@ -9,7 +9,8 @@ namespace QuaneTia.DataAccess
     /// <summary>
     /// A work request row (table WORequest) and the stored procedures that read and write it,
     /// in the manner of Workorder: WorkRequestbyRequestNo, WorkRequestByWorkorderNo,
-    /// UpdateGenWorkRequest and WorkRequestUpdate.
+    /// UpdateGenWorkRequest and WorkRequestUpdate. Common's General.getRequestNo calls it too, so
+    /// it belongs with the data access classes (003).
     /// </summary>
     public class Worequest
     {
@@ -127,6 +128,20 @@ namespace QuaneTia.DataAccess
             faultReport.Location = string.IsNullOrEmpty(locationNo) ? null : new LocationObject { LocationNo = locationNo };
             faultReport.WRNo = WRNo;
             return faultReport;
+        }
+
+        /// <summary>
+        /// The highest request number of a site (its last six digits are the running number
+        /// General.getRequestNo counts on from), or an empty string when it has none.
+        /// </summary>
+        public static string GetLastRequestNo(string SiteCode)
+        {
+            Database database = DatabaseFactory.CreateDatabase();
+            using (DbCommand dbCommand = database.GetSqlStringCommand("SELECT MAX(RequestNo) FROM WORequest WHERE SiteCode = @SiteCode"))
+            {
+                database.AddInParameter(dbCommand, "SiteCode", DbType.String, SiteCode);
+                return Convert.ToString(database.ExecuteScalar(dbCommand));
+            }
         }
 
         private static DataSet Select(string procedure, string name, string value)
