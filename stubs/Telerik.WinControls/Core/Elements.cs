@@ -17,7 +17,7 @@ namespace Telerik.WinControls
     public enum DisplayStyle { None, Text, Image, ImageAndText }
     public enum RadDropDownStyle { DropDown, DropDownList }
     [Flags] public enum ValueResetFlags { None = 0, Local = 1, DefaultValueOverride = 2, Animation = 4, Style = 8, Inherited = 16, Binding = 32, TwoWayBindingLocal = 64, All = 127 }
-    public enum ElementState { Constructed, Loading, Loaded, Disposing, Disposed }
+    public enum ElementState { Constructed, Loading, Loaded, Disposing, Disposed, Normal }
     public enum GradientStyles { Solid, Linear, Radial, Glass, OfficeGlass, OfficeGlassRect, Gel, Vista, Lighter }
     public enum BorderBoxStyle { SingleBorder, FourBorders, OuterInnerBorders }
 
@@ -59,6 +59,10 @@ namespace Telerik.WinControls
         public static readonly RadProperty EnabledProperty = new RadProperty("Enabled");
         public static readonly RadProperty PaddingProperty = new RadProperty("Padding");
         public static readonly RadProperty MarginProperty = new RadProperty("Margin");
+        public static readonly RadProperty AlignmentProperty = new RadProperty("Alignment");
+        public static readonly RadProperty SmoothingModeProperty = new RadProperty("SmoothingMode");
+        public static readonly RadProperty GradientStyleProperty = new RadProperty("GradientStyle");
+        public static readonly RadProperty ImageProperty = new RadProperty("Image");
 
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
         /// <summary>Set by the owning control: passes a property's new value on to the real control.</summary>
@@ -70,17 +74,22 @@ namespace Telerik.WinControls
         public RadElementCollection Children { get; }
         public RadElement Parent { get; internal set; }
         public event PropertyChangedEventHandler PropertyChanged;
+        public event EventHandler EnabledChanged;
+        /// <summary>A theme default: taken as the value where none is set.</summary>
+        public void SetDefaultValueOverride(RadProperty property, object value) { if (!values.ContainsKey(property.Name)) values[property.Name] = value; }
 
         protected T Get<T>(string name, T def = default(T))
         {
             if (Read != null) { var v = Read(name); if (v is T t) return t; }
             return values.TryGetValue(name, out var o) && o is T r ? r : def;
         }
+        internal bool IsSet(string name) => values.ContainsKey(name);
         protected void Set(string name, object value)
         {
             values[name] = value;
             Apply?.Invoke(name, value);
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
+            if (name == "Enabled") EnabledChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public RadElement GetChildAt(int index)
@@ -214,12 +223,16 @@ namespace Telerik.WinControls
     public class VisualElement : RadElement { }
     public class RadItem : VisualElement
     {
+        public bool IsPressed { get; set; }
         public Keys Shortcut { get; set; }
         public bool ShowBorder { get; set; } = true;
     }
     public class RadComponentElement : RadItem { }
 
-    public class RootRadElement : VisualElement { }
+    public class RootRadElement : VisualElement
+    {
+        public string StringId { get; set; }
+    }
 
     public class RadElementTree
     {

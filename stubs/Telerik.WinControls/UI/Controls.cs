@@ -15,7 +15,17 @@ namespace Telerik.WinControls.UI
     public enum HeaderPosition { Top, Right, Bottom, Left }
     public enum HeaderAlignment { Near, Center, Far }
 
-    public class LightVisualElement : RadItem { }
+    public class LightVisualElement : RadItem
+    {
+        public BorderBoxStyle BorderBoxStyle { get; set; }
+        public Color BorderLeftColor { get; set; }
+        public Color BorderTopColor { get; set; }
+        public Color BorderRightColor { get; set; }
+        public Color BorderBottomColor { get; set; }
+        public float BorderLeftWidth { get; set; }
+        public float BorderTopWidthF { get; set; }
+        public GradientStyles BorderGradientStyle { get; set; }
+    }
     public class UIItemBase : RadItem { }
     public class RadLabelElement : LightVisualElement { }
     public class RadButtonItem : LightVisualElement
@@ -49,8 +59,12 @@ namespace Telerik.WinControls.UI
         public RadGroupBoxStyle GroupBoxStyle { get; set; }
         public HeaderPosition HeaderPosition { get; set; }
         public HeaderAlignment HeaderAlignment { get; set; }
+        public Padding HeaderMargin { get; set; }
     }
-    public class GroupBoxVisualElement : LightVisualElement { }
+    public class GroupBoxVisualElement : LightVisualElement
+    {
+        public FillPrimitive Fill => FindDescendant<FillPrimitive>() ?? (FillPrimitive)GetChildAt(0);
+    }
     public class GroupBoxHeader : GroupBoxVisualElement
     {
         public RadGroupBoxStyle GroupBoxStyle { get; set; }
@@ -189,12 +203,6 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class RadToggleButton : RadButton
-    {
-        public ToggleState ToggleState { get; set; }
-        public bool IsChecked { get => ToggleState == ToggleState.On; set => ToggleState = value ? ToggleState.On : ToggleState.Off; }
-    }
-
     public class RadPanel : RadControl
     {
         public RadPanelElement PanelElement { get; }
@@ -303,12 +311,14 @@ namespace Telerik.WinControls.UI
     public delegate void StateChangingEventHandler(object sender, StateChangingEventArgs args);
 
     /// <summary>Base of the check box and radio button: a hosted CheckBox or RadioButton.</summary>
-    public class RadToggleControl : RadControl
+    public class RadToggleButton : RadControl
     {
         protected readonly ButtonBase box;
         private bool changing;
 
-        protected RadToggleControl(ButtonBase box)
+        public RadToggleButton() : this(new CheckBox { Appearance = Appearance.Button, TextAlign = ContentAlignment.MiddleCenter }) { ((CheckBox)box).CheckStateChanged += (s, e) => Changed(); }
+
+        protected RadToggleButton(ButtonBase box)
         {
             this.box = box;
             var element = new RadToggleButtonElement();
@@ -344,7 +354,11 @@ namespace Telerik.WinControls.UI
             finally { changing = false; }
         }
 
-        public virtual ToggleState ToggleState { get; set; }
+        public virtual ToggleState ToggleState
+        {
+            get => box is CheckBox cb ? (cb.CheckState == CheckState.Checked ? ToggleState.On : cb.CheckState == CheckState.Indeterminate ? ToggleState.Indeterminate : ToggleState.Off) : ToggleState.Off;
+            set { if (box is CheckBox cb && AskChanging(value)) cb.CheckState = value == ToggleState.On ? CheckState.Checked : value == ToggleState.Indeterminate ? CheckState.Indeterminate : CheckState.Unchecked; }
+        }
         public bool IsChecked { get => ToggleState == ToggleState.On; set => ToggleState = value ? ToggleState.On : ToggleState.Off; }
         public CheckState CheckState
         {
@@ -360,7 +374,7 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class RadCheckBox : RadToggleControl
+    public class RadCheckBox : RadToggleButton
     {
         private CheckBox Box => (CheckBox)box;
         public RadCheckBox() : base(new CheckBox { ThreeState = false })
@@ -379,7 +393,7 @@ namespace Telerik.WinControls.UI
         public bool IsThreeState { get => Box.ThreeState; set => Box.ThreeState = value; }
     }
 
-    public class RadRadioButton : RadToggleControl
+    public class RadRadioButton : RadToggleButton
     {
         private RadioButton Box => (RadioButton)box;
         public RadRadioButton() : base(new RadioButton { AutoCheck = false })
@@ -419,7 +433,8 @@ namespace Telerik.WinControls.UI
     public class RadProgressBar : RadControl
     {
         private readonly ProgressBar bar = new ProgressBar();
-        public RadProgressBar() { RootElement.Children.Add(new RadProgressBarElement()); Host(bar); }
+        public RadProgressBar() { ProgressBarElement = new RadProgressBarElement { Bar = bar }; RootElement.Children.Add(ProgressBarElement); Host(bar); }
+        public RadProgressBarElement ProgressBarElement { get; }
         public int Value1 { get => bar.Value; set => bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, value)); }
         public int Value2 { get; set; }
         public int Maximum { get => bar.Maximum; set => bar.Maximum = value; }
@@ -428,7 +443,13 @@ namespace Telerik.WinControls.UI
         public void PerformStepValue1() => bar.PerformStep();
         public ProgressBarStyle ProgressBarStyle { get => bar.Style; set => bar.Style = value; }
     }
-    public class RadProgressBarElement : LightVisualElement { }
+    public class RadProgressBarElement : LightVisualElement
+    {
+        internal ProgressBar Bar;
+        public int Value1 { get => Bar.Value; set => Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, value)); }
+        public int Step { get => Bar.Step; set => Bar.Step = value; }
+        public void PerformStepValue1() => Bar.PerformStep();
+    }
 
     public class SplitPanel : RadControl
     {
@@ -488,15 +509,22 @@ namespace Telerik.WinControls.UI
         public Size FixedSize { get; set; } = new Size(330, 110);
         public string ThemeName { get; set; }
         public bool PopupAnimation { get; set; }
-        private Form shown;
+        private DesktopAlertPopup shown;
+        public AlertScreenPosition ScreenPosition { get; set; } = AlertScreenPosition.BottomRight;
+        /// <summary>The alert's window, made on first use and again after it closes.</summary>
+        public DesktopAlertPopup Popup => shown == null || shown.IsDisposed ? (shown = new DesktopAlertPopup()) : shown;
         public void Show()
         {
-            Hide();
-            var f = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, Text = CaptionText ?? "", ShowInTaskbar = false, TopMost = true, StartPosition = FormStartPosition.Manual, Size = FixedSize };
+            var f = Popup;
+            f.Controls.Clear();
+            f.Text = CaptionText ?? ""; f.Size = FixedSize;
             var area = Screen.PrimaryScreen.WorkingArea;
-            f.Location = new Point(area.Right - f.Width - 8, area.Bottom - f.Height - 8);
-            f.Controls.Add(new Label { Dock = DockStyle.Fill, Text = ContentText ?? "", Padding = new Padding(8) });
-            shown = f;
+            int x = ScreenPosition == AlertScreenPosition.TopLeft || ScreenPosition == AlertScreenPosition.BottomLeft ? area.Left + 8 : ScreenPosition == AlertScreenPosition.TopCenter || ScreenPosition == AlertScreenPosition.BottomCenter || ScreenPosition == AlertScreenPosition.Center ? area.Left + (area.Width - f.Width) / 2 : area.Right - f.Width - 8;
+            int y = ScreenPosition == AlertScreenPosition.TopLeft || ScreenPosition == AlertScreenPosition.TopCenter || ScreenPosition == AlertScreenPosition.TopRight ? area.Top + 8 : ScreenPosition == AlertScreenPosition.Center ? area.Top + (area.Height - f.Height) / 2 : area.Bottom - f.Height - 8;
+            f.Location = new Point(x, y);
+            var content = new Label { Dock = DockStyle.Fill, Text = ContentText ?? "", Padding = new Padding(8) };
+            content.MouseDown += (s, e) => f.RaiseMouseDown(e);
+            f.Controls.Add(content);
             if (AutoClose)
             {
                 var t = new Timer { Interval = Math.Max(1, AutoCloseDelay) * 1000 };
@@ -505,6 +533,12 @@ namespace Telerik.WinControls.UI
             }
             f.Show();
         }
-        public void Hide() { if (shown != null && !shown.IsDisposed) shown.Close(); shown = null; }
+        public void Hide() { if (shown != null && !shown.IsDisposed) shown.Close(); }
+    }
+    public enum AlertScreenPosition { TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight, Center, Manual }
+    public class DesktopAlertPopup : RadPopupControlBase
+    {
+        public DesktopAlertPopup() { TopMost = true; keepOpen = true; }
+        internal void RaiseMouseDown(MouseEventArgs e) => OnMouseDown(e);
     }
 }

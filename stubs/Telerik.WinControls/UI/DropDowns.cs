@@ -238,6 +238,8 @@ namespace Telerik.WinControls.UI
         public AutoCompleteAppendHelper AutoCompleteAppend { get; } = new AutoCompleteAppendHelper();
         public AutoCompleteSuggestHelper AutoCompleteSuggest { get; } = new AutoCompleteSuggestHelper();
         public bool SyncSelectionWithText { get; set; }
+        public System.Windows.Forms.AutoCompleteMode AutoCompleteMode { get => Owner?.AutoCompleteMode ?? System.Windows.Forms.AutoCompleteMode.None; set { if (Owner != null) Owner.AutoCompleteMode = value; } }
+        public Telerik.WinControls.RadDropDownStyle DropDownStyle { get => Owner?.DropDownStyle ?? Telerik.WinControls.RadDropDownStyle.DropDown; set { if (Owner != null) Owner.DropDownStyle = value; } }
         public int DropDownHeight { get; set; }
         public int DropDownWidth { get; set; }
         public Size DropDownMinSize { get; set; }
@@ -373,6 +375,9 @@ namespace Telerik.WinControls.UI
         public bool FitItemsToSize { get; set; }
         public bool ShowImageInEditorArea { get; set; }
         public bool IsPopupOpen => combo.DroppedDown;
+        private DropDownPopupForm popup;
+        /// <summary>The drop-down window's stand-in; the list itself drops from the hosted ComboBox.</summary>
+        public DropDownPopupForm Popup => popup ?? (popup = new DropDownPopupForm());
         public void ShowDropDown() => combo.DroppedDown = true;
         public void CloseDropDown() => combo.DroppedDown = false;
         public int FindStringExact(string s) => DropDownListElement.FindStringExact(s);
@@ -421,6 +426,8 @@ namespace Telerik.WinControls.UI
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
+
+    public class DropDownPopupForm : RadPopupControlBase { }
 
     public class ListItemDataBoundEventArgs : EventArgs
     {

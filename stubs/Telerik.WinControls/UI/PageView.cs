@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
@@ -17,6 +18,8 @@ namespace Telerik.WinControls.UI
     public class RadPageViewElement : LightVisualElement
     {
         internal RadPageView Owner;
+        public IReadOnlyList<RadPageViewItem> Items => Owner == null ? new List<RadPageViewItem>() : Owner.Pages.Select(p => p.Item).ToList();
+        public LightVisualElement ItemContainer { get; } = new LightVisualElement();
         public Padding ItemContentOrientation { get; set; }
     }
     public class RadPageViewStripElement : RadPageViewElement
