@@ -239,7 +239,8 @@ namespace Telerik.WinControls
         public RadElementTree(Control control) { Control = control; }
         public Control Control { get; }
         public RootRadElement RootElement { get; internal set; }
-        public RadElement GetElementAtPoint(Point p) => RootElement;
+        internal Func<Point, RadElement> HitTest;
+        public RadElement GetElementAtPoint(Point p) => HitTest?.Invoke(p) ?? RootElement;
     }
 
     public class ThemeResolutionService

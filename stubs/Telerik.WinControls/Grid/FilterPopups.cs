@@ -168,6 +168,7 @@ namespace Telerik.WinControls.UI
     {
         public RadPopupControlBase()
         {
+            ElementTree = new RadElementTree(this) { RootElement = new RootRadElement() };
             FormBorderStyle = FormBorderStyle.FixedToolWindow;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
@@ -176,7 +177,8 @@ namespace Telerik.WinControls.UI
             Deactivate += (s, e) => { if (!keepOpen) BeginInvoke((Action)Close); };
         }
         internal bool keepOpen;
-        public RootRadElement RootElement { get; } = new RootRadElement();
+        public RootRadElement RootElement => ElementTree.RootElement;
+        public RadElementTree ElementTree { get; }
         public string ThemeName { get; set; }
         public event RadPopupOpeningEventHandler PopupOpening;
         public event RadPopupOpenedEventHandler PopupOpened;

@@ -449,6 +449,7 @@ namespace Telerik.WinControls.UI
         public int Value1 { get => Bar.Value; set => Bar.Value = Math.Max(Bar.Minimum, Math.Min(Bar.Maximum, value)); }
         public int Step { get => Bar.Step; set => Bar.Step = value; }
         public void PerformStepValue1() => Bar.PerformStep();
+        public bool ShowProgressIndicators { get; set; }
     }
 
     public class SplitPanel : RadControl
@@ -516,15 +517,11 @@ namespace Telerik.WinControls.UI
         public void Show()
         {
             var f = Popup;
-            f.Controls.Clear();
-            f.Text = CaptionText ?? ""; f.Size = FixedSize;
+            f.Fill(CaptionText, ContentText, FixedSize, ShowCloseButton);
             var area = Screen.PrimaryScreen.WorkingArea;
             int x = ScreenPosition == AlertScreenPosition.TopLeft || ScreenPosition == AlertScreenPosition.BottomLeft ? area.Left + 8 : ScreenPosition == AlertScreenPosition.TopCenter || ScreenPosition == AlertScreenPosition.BottomCenter || ScreenPosition == AlertScreenPosition.Center ? area.Left + (area.Width - f.Width) / 2 : area.Right - f.Width - 8;
             int y = ScreenPosition == AlertScreenPosition.TopLeft || ScreenPosition == AlertScreenPosition.TopCenter || ScreenPosition == AlertScreenPosition.TopRight ? area.Top + 8 : ScreenPosition == AlertScreenPosition.Center ? area.Top + (area.Height - f.Height) / 2 : area.Bottom - f.Height - 8;
             f.Location = new Point(x, y);
-            var content = new Label { Dock = DockStyle.Fill, Text = ContentText ?? "", Padding = new Padding(8) };
-            content.MouseDown += (s, e) => f.RaiseMouseDown(e);
-            f.Controls.Add(content);
             if (AutoClose)
             {
                 var t = new Timer { Interval = Math.Max(1, AutoCloseDelay) * 1000 };
@@ -536,9 +533,56 @@ namespace Telerik.WinControls.UI
         public void Hide() { if (shown != null && !shown.IsDisposed) shown.Close(); }
     }
     public enum AlertScreenPosition { TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight, Center, Manual }
+    public class AlertWindowTextAndSystemButtonsElement : LightVisualElement
+    {
+        public LightVisualElement TextElement { get; } = new LightVisualElement();
+        public RadButtonElement CloseButton { get; } = new RadButtonElement("\u00D7");
+    }
+    public class AlertWindowCaptionElement : LightVisualElement
+    {
+        public LightVisualElement CaptionGrip { get; } = new LightVisualElement();
+        public AlertWindowTextAndSystemButtonsElement TextAndButtonsElement { get; } = new AlertWindowTextAndSystemButtonsElement();
+    }
+    public class RadDesktopAlertElement : LightVisualElement
+    {
+        public AlertWindowCaptionElement CaptionElement { get; } = new AlertWindowCaptionElement();
+    }
+
+    /// <summary>The alert's window: a caption strip with a close button above the content text.</summary>
     public class DesktopAlertPopup : RadPopupControlBase
     {
-        public DesktopAlertPopup() { TopMost = true; keepOpen = true; }
-        internal void RaiseMouseDown(MouseEventArgs e) => OnMouseDown(e);
+        private readonly Label caption = new Label { Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.FromArgb(241, 90, 35), ForeColor = Color.White, Padding = new Padding(4, 0, 0, 0) };
+        private readonly Button close = new Button { Dock = DockStyle.Right, Width = 22, FlatStyle = FlatStyle.Flat, Text = "\u00D7" };
+        private readonly Label content = new Label { Dock = DockStyle.Fill, Padding = new Padding(8) };
+
+        public DesktopAlertPopup()
+        {
+            TopMost = true; keepOpen = true;
+            FormBorderStyle = FormBorderStyle.None;
+            BackColor = Color.White;
+            close.FlatAppearance.BorderSize = 0;
+            caption.Controls.Add(close);
+            Controls.Add(content);
+            Controls.Add(caption);
+            var c = AlertElement.CaptionElement;
+            c.CaptionGrip.Apply = (n, v) => { if (n == "BackColor" && (Color)v != Color.Empty) caption.BackColor = (Color)v; };
+            c.TextAndButtonsElement.TextElement.Apply = (n, v) => { if (n == "ForeColor" && (Color)v != Color.Empty) caption.ForeColor = (Color)v; };
+            AlertElement.Apply = (n, v) => { if (n == "BackColor" && (Color)v != Color.Empty) BackColor = (Color)v; };
+            close.Click += (s, e) => { c.TextAndButtonsElement.CloseButton.PerformClick(); Close(); };
+            MouseEventHandler down = (s, e) => { hitButton = false; OnMouseDown(e); };
+            content.MouseDown += down;
+            caption.MouseDown += down;
+            ElementTree.HitTest = p => hitButton ? (RadElement)c.TextAndButtonsElement.CloseButton : AlertElement;
+            Paint += (s, e) => ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Gray, ButtonBorderStyle.Solid);
+        }
+        private bool hitButton;
+        public RadDesktopAlertElement AlertElement { get; } = new RadDesktopAlertElement();
+        internal void Fill(string captionText, string contentText, Size size, bool showClose)
+        {
+            caption.Text = captionText ?? "";
+            content.Text = contentText ?? "";
+            close.Visible = showClose;
+            Size = size;
+        }
     }
 }

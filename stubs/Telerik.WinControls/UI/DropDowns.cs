@@ -342,7 +342,7 @@ namespace Telerik.WinControls.UI
             combo.TextChanged += (s, e) => { DropDownListElement.ComboTextTyped(); OnTextChanged(e); };
             combo.Leave += (s, e) => DropDownListElement.ComboLeft();
             combo.DropDown += (s, e) => { var a = new CancelEventArgs(); PopupOpening?.Invoke(this, a); PopupOpened?.Invoke(this, EventArgs.Empty); };
-            combo.DropDownClosed += (s, e) => PopupClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.CloseCalled));
+            combo.DropDownClosed += (s, e) => { PopupClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.CloseCalled)); if (popup != null && SelectedItem != null) popup.ItemPicked(SelectedItem); };
             combo.KeyPress += (s, e) => { if (readOnly) e.Handled = true; };
         }
 
@@ -427,7 +427,22 @@ namespace Telerik.WinControls.UI
         }
     }
 
-    public class DropDownPopupForm : RadPopupControlBase { }
+    public class RadListVisualItem : LightVisualElement
+    {
+        public RadListDataItem Data { get; internal set; }
+    }
+
+    /// <summary>
+    /// The drop-down window of a RadDropDownList. The list drops from the hosted ComboBox; when the
+    /// user closes it on an item, MouseDown is raised here and ElementTree.GetElementAtPoint gives
+    /// that item's RadListVisualItem.
+    /// </summary>
+    public class DropDownPopupForm : RadPopupControlBase
+    {
+        private RadListDataItem picked;
+        public DropDownPopupForm() { ElementTree.HitTest = p => picked == null ? null : new RadListVisualItem { Data = picked, Text = picked.Text }; }
+        internal void ItemPicked(RadListDataItem item) { picked = item; OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)); picked = null; }
+    }
 
     public class ListItemDataBoundEventArgs : EventArgs
     {

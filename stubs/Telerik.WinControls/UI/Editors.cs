@@ -18,19 +18,8 @@ namespace Telerik.WinControls
     public delegate void TextChangingEventHandler(object sender, TextChangingEventArgs e);
 }
 
-namespace Telerik.WinControls.UI
+namespace Telerik.WinControls
 {
-    public enum MaskType { None, Standard, Numeric, DateTime, IP, EMail, Regex, TimeSpan }
-
-    public class ValueChangingEventArgs : CancelEventArgs
-    {
-        public ValueChangingEventArgs(object newValue) { NewValue = newValue; }
-        public ValueChangingEventArgs(object newValue, object oldValue) { NewValue = newValue; OldValue = oldValue; }
-        public object NewValue { get; set; }
-        public object OldValue { get; }
-    }
-    public delegate void ValueChangingEventHandler(object sender, ValueChangingEventArgs e);
-
     /// <summary>The element that stands for a hosted Windows Forms control: its colours, font and text act on it.</summary>
     public class RadHostItem : RadItem
     {
@@ -52,6 +41,21 @@ namespace Telerik.WinControls.UI
         }
         public Control HostedControl { get; }
     }
+
+}
+
+namespace Telerik.WinControls.UI
+{
+    public enum MaskType { None, Standard, Numeric, DateTime, IP, EMail, Regex, TimeSpan }
+
+    public class ValueChangingEventArgs : CancelEventArgs
+    {
+        public ValueChangingEventArgs(object newValue) { NewValue = newValue; }
+        public ValueChangingEventArgs(object newValue, object oldValue) { NewValue = newValue; OldValue = oldValue; }
+        public object NewValue { get; set; }
+        public object OldValue { get; }
+    }
+    public delegate void ValueChangingEventHandler(object sender, ValueChangingEventArgs e);
 
     public class RadTextBoxItem : RadHostItem
     {
@@ -283,6 +287,7 @@ namespace Telerik.WinControls.UI
         public object CurrentBehavior { get; } = new RadDateTimePickerCalendar();
         public bool ShowTimePicker { get => ((RadDateTimePickerCalendar)CurrentBehavior).ShowTimePicker; set => ((RadDateTimePickerCalendar)CurrentBehavior).ShowTimePicker = value; }
         public Size CalendarSize { get; set; }
+        public string DisplayFormat { get => Owner.CustomFormat; set { Owner.Format = DateTimePickerFormat.Custom; Owner.CustomFormat = value; } }
         public void SetToNullValue() => Owner.SetToNullValue();
         public DateTime? NullableValue { get => Owner.NullableValue; set => Owner.NullableValue = value; }
         public DateTime Value { get => Owner.Value; set => Owner.Value = value; }

@@ -45,7 +45,7 @@ namespace Telerik.WinControls.UI
             Apply = TextBoxElement.Apply;
         }
 
-        public RadGridView EditorControl => Owner?.EditorControl;
+        public MultiColumnComboGridView EditorControl => Owner?.EditorControl;
         public RadArrowButtonElement ArrowButton { get; private set; }
         public GridViewRowCollection Rows => EditorControl.Rows;
         public object DataSource { get => Owner.DataSource; set => Owner.DataSource = value; }
@@ -95,6 +95,9 @@ namespace Telerik.WinControls.UI
     }
     public class RadMultiColumnComboBoxElement : MultiColumnComboBoxElement { }
 
+    /// <summary>The grid a multi-column combo drops down.</summary>
+    public class MultiColumnComboGridView : RadGridView { }
+
     public class RadMultiColumnComboBox : RadControl
     {
         private readonly RadTextBox text = new RadTextBox();
@@ -107,7 +110,7 @@ namespace Telerik.WinControls.UI
 
         public RadMultiColumnComboBox()
         {
-            EditorControl = new RadGridView { ReadOnly = true, ShowGroupPanel = false, AutoGenerateColumns = true };
+            EditorControl = new MultiColumnComboGridView { ReadOnly = true, ShowGroupPanel = false, AutoGenerateColumns = true };
             EditorControl.MasterTemplate.AllowAddNewRow = false;
             EditorControl.MasterTemplate.ShowRowHeaderColumn = false;
             MultiColumnComboBoxElement = CreateMultiColumnComboBoxElement();
@@ -134,8 +137,8 @@ namespace Telerik.WinControls.UI
         protected virtual RadMultiColumnComboBoxElement CreateMultiColumnComboBoxElement() => new RadMultiColumnComboBoxElement();
 
         public RadMultiColumnComboBoxElement MultiColumnComboBoxElement { get; }
-        public RadGridView EditorControl { get; }
-        public RadGridView NestedRadGridView => EditorControl;
+        public MultiColumnComboGridView EditorControl { get; }
+        public MultiColumnComboGridView NestedRadGridView => EditorControl;
         public object DataSource { get => EditorControl.DataSource; set { EditorControl.DataSource = value; RowChanged(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; RowChanged(); } }
         public string ValueMember { get => valueMember; set => valueMember = value ?? ""; }
