@@ -23,7 +23,7 @@ namespace Telerik.WinControls
             tree.RootElement = new RootRadElement();
             tree.RootElement.tree = tree;
             tree.RootElement.Apply = ApplyRoot;
-            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.ResizeRedraw, true);
         }
 
         public RootRadElement RootElement => tree.RootElement;

@@ -633,7 +633,7 @@ namespace Telerik.WinControls.UI
 
         private void SyncCurrentCell()
         {
-            if (syncing) return;
+            if (syncing || !view.IsHandleCreated) return;
             var rows = master.ChildRows;
             int r = current == null ? -1 : rows.IndexOf(current);
             int c = currentColumn is GridViewDataColumn dc ? shown.IndexOf(dc) : -1;
@@ -645,12 +645,13 @@ namespace Telerik.WinControls.UI
                 else if (view.CurrentCell == null || view.CurrentCell.RowIndex != r || view.CurrentCell.ColumnIndex != c) view.CurrentCell = view[c, r];
             }
             catch (InvalidOperationException) { }
+            catch (ArgumentOutOfRangeException) { }
             finally { syncing = false; }
         }
 
         private void SyncSelectionToView()
         {
-            if (syncing) return;
+            if (syncing || !view.IsHandleCreated) return;
             syncing = true;
             try
             {
@@ -721,8 +722,11 @@ namespace Telerik.WinControls.UI
             return cell;
         }
 
+        private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
+
         private void WireView()
         {
+            view.HandleCreated += (s, e) => Later(() => { SyncCurrentCell(); SyncSelectionToView(); });
             view.CellValueNeeded += (s, e) =>
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
@@ -792,6 +796,9 @@ namespace Telerik.WinControls.UI
             view.CurrentCellChanged += (s, e) =>
             {
                 if (syncing || view.CurrentCell == null) return;
+                // The view also moves its current cell by itself (on binding, layout); only a
+                // move the user makes (focus in the grid or a mouse button down) changes the row.
+                if (!view.ContainsFocus && Control.MouseButtons == MouseButtons.None) { Later(() => { SyncCurrentCell(); SyncSelectionToView(); }); return; }
                 var row = RowAt(view.CurrentCell.RowIndex);
                 var col = ColumnAt(view.CurrentCell.ColumnIndex);
                 if (col != null && col != currentColumn) { var old = currentColumn; currentColumn = col; CurrentColumnChanged?.Invoke(this, new CurrentColumnChangedEventArgs(old, col)); }
@@ -800,6 +807,7 @@ namespace Telerik.WinControls.UI
             view.SelectionChanged += (s, e) =>
             {
                 if (syncing) return;
+                if (!view.ContainsFocus && Control.MouseButtons == MouseButtons.None) { Later(SyncSelectionToView); return; }
                 var rows = master.ChildRows;
                 for (int i = 0; i < view.RowCount && i < rows.Count; i++) rows[i].SetSelectedQuiet(view.Rows[i].Selected);
                 SelectionChanged?.Invoke(this, EventArgs.Empty);

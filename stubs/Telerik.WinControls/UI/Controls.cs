@@ -282,12 +282,13 @@ namespace Telerik.WinControls.UI
             var font = Font;
             int h = TextRenderer.MeasureText("Ag", font).Height + 4;
             var hr = new Rectangle(0, 0, Width - 1, h);
+            bool showHeader = header.Visibility == ElementVisibility.Visible;
+            using (var p = new Pen(Color.FromArgb(170, 170, 170))) e.Graphics.DrawRectangle(p, 0, showHeader ? h / 2 : 0, Width - 1, Height - 1 - (showHeader ? h / 2 : 0));
             var back = !fill.BackColor.IsEmpty ? fill.BackColor : !header.BackColor.IsEmpty ? header.BackColor : Color.Empty;
             if (!back.IsEmpty && header.Visibility == ElementVisibility.Visible) using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, hr);
             var fore = !text.ForeColor.IsEmpty ? text.ForeColor : !header.ForeColor.IsEmpty ? header.ForeColor : ForeColor;
             if (header.Visibility == ElementVisibility.Visible)
                 TextRenderer.DrawText(e.Graphics, Text, font, new Rectangle(6, 0, Width - 12, h), fore, TextFormat.Of(ContentAlignment.MiddleLeft));
-            using (var p = new Pen(Color.FromArgb(170, 170, 170))) e.Graphics.DrawRectangle(p, 0, header.Visibility == ElementVisibility.Visible ? h / 2 : 0, Width - 1, Height - 1 - (header.Visibility == ElementVisibility.Visible ? h / 2 : 0));
         }
     }
 

@@ -232,9 +232,11 @@ namespace Telerik.WinControls.UI
             if (host == null) { host = new ToolStripControlHost(EditorControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false }; drop.Items.Add(host); }
             EditorControl.Dock = DockStyle.None;
             var size = MultiColumnComboBoxElement.PopupSize();
+            drop.AutoSize = false;
             host.Size = size;
-            EditorControl.Size = size;
+            drop.Size = new Size(size.Width + 2, size.Height + 2);
             drop.Show(this, new Point(0, Height));
+            EditorControl.Bounds = new Rectangle(0, 0, size.Width, size.Height);
             MultiColumnComboBoxElement.ArrowButton.IsPressed = true;
             if (EditorControl.CurrentRow != null) EditorControl.CurrentRow.EnsureVisible();
             DropDownOpened?.Invoke(this, EventArgs.Empty);
