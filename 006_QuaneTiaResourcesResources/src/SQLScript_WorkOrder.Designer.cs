@@ -1768,5 +1768,209 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("YesNoSearch", resourceCulture);
             }
         }
+        
+        public static string NewWoAssetMasterSelectByUsedByNo {
+            get {
+                return ResourceManager.GetString("NewWoAssetMasterSelectByUsedByNo", resourceCulture);
+            }
+        }
+        
+        public static string NewWoIssueMaterialsStockMasterSelectByPartNo {
+            get {
+                return ResourceManager.GetString("NewWoIssueMaterialsStockMasterSelectByPartNo", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeListSelectPopupSelectEmployees {
+            get {
+                return ResourceManager.GetString("EmployeeListSelectPopupSelectEmployees", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeNotAssignedPopupSelectBySiteCode {
+            get {
+                return ResourceManager.GetString("EmployeeNotAssignedPopupSelectBySiteCode", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderStatusSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WorkOrderStatusSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderPrintingSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WorkOrderPrintingSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string LoneWorkingLogSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("LoneWorkingLogSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string LoneWorkingMgmtWOLogSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("LoneWorkingMgmtWOLogSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderDupLocationPopupSelectByLocationNo {
+            get {
+                return ResourceManager.GetString("WorkOrderDupLocationPopupSelectByLocationNo", resourceCulture);
+            }
+        }
+        
+        public static string WorkOrderDupAssetPopupSelectByAssetNo {
+            get {
+                return ResourceManager.GetString("WorkOrderDupAssetPopupSelectByAssetNo", resourceCulture);
+            }
+        }
+        
+        public static string WorkPriorityProgressDialogUpdateWorkPriority {
+            get {
+                return ResourceManager.GetString("WorkPriorityProgressDialogUpdateWorkPriority", resourceCulture);
+            }
+        }
+        
+        public static string WorkCloseCancelProgressDialogCloseWorkOrder {
+            get {
+                return ResourceManager.GetString("WorkCloseCancelProgressDialogCloseWorkOrder", resourceCulture);
+            }
+        }
+        
+        public static string WorkCloseCancelProgressDialogCancelWorkOrder {
+            get {
+                return ResourceManager.GetString("WorkCloseCancelProgressDialogCancelWorkOrder", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectSections {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectSections", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectAreas {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectAreas", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectLocations {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectLocations", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectAssets {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectAssets", resourceCulture);
+            }
+        }
+        
+        public static string FaultReportPopupSelectDetailedAreas {
+            get {
+                return ResourceManager.GetString("FaultReportPopupSelectDetailedAreas", resourceCulture);
+            }
+        }
+        
+        public static string WOUpdateCommentsPopupSelectByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WOUpdateCommentsPopupSelectByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string WOUpdateCommentsPopupUpdateByWorkOrderNo {
+            get {
+                return ResourceManager.GetString("WOUpdateCommentsPopupUpdateByWorkOrderNo", resourceCulture);
+            }
+        }
+        
+        public static string UtilityTypeSelectByName {
+            get {
+                return ResourceManager.GetString("UtilityTypeSelectByName", resourceCulture);
+            }
+        }
+        
+        public static string UtilityTypeDelete {
+            get {
+                return ResourceManager.GetString("UtilityTypeDelete", resourceCulture);
+            }
+        }
+        
+        public static string NewWorkOrderPopupSelectSites {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupSelectSites", resourceCulture);
+            }
+        }
+        
+        public static string NewWorkOrderPopupSelectLocations {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupSelectLocations", resourceCulture);
+            }
+        }
+        
+        public static string NewWorkOrderPopupSelectAssets {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupSelectAssets", resourceCulture);
+            }
+        }
+        
+        public static string NewWorkOrderPopupInsert {
+            get {
+                return ResourceManager.GetString("NewWorkOrderPopupInsert", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectEmployeeRatesByEmpNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectEmployeeRatesByEmpNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectClosedAuditByWoNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectClosedAuditByWoNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectRequesterEmailByWoNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectRequesterEmailByWoNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectAssetCategoryOwnerEmails {
+            get {
+                return ResourceManager.GetString("CurrWoSelectAssetCategoryOwnerEmails", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectAssigneeEmailsByWoNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectAssigneeEmailsByWoNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectOwners {
+            get {
+                return ResourceManager.GetString("CurrWoSelectOwners", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectReadOnlyTypeIDsByEmpNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectReadOnlyTypeIDsByEmpNo", resourceCulture);
+            }
+        }
+        
+        public static string CurrWoSelectSecurityClearanceByAssetNo {
+            get {
+                return ResourceManager.GetString("CurrWoSelectSecurityClearanceByAssetNo", resourceCulture);
+            }
+        }
     }
 }
