@@ -997,7 +997,30 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             default: throw new SqlError(102, "Unsupported INSERT source.");
         }
         using var cmd = Command(sql, tr);
-        AfterWrite(table, cmd.ExecuteNonQuery(), true);
+        long n = cmd.ExecuteNonQuery();
+        long last = (long)Scalar("SELECT last_insert_rowid()");
+        AfterWrite(table, n, true);
+        if (ins.OutputClause != null || ins.OutputIntoClause != null)
+        {   // OUTPUT INSERTED...: the rows just added are the last n rowids
+            var sel = new QuerySpecification();
+            foreach (var c in (IEnumerable<SelectElement>)ins.OutputClause?.SelectColumns ?? ins.OutputIntoClause.SelectColumns) sel.SelectElements.Add(c);
+            var otr = new Translator(this);
+            string q = "SELECT " + string.Join(", ", sel.SelectElements.Select(e => otr.WithScope(new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { ["inserted"] = table },
+                () => e is SelectStarExpression ? "\"inserted\".*" : otr.Expr(((SelectScalarExpression)e).Expression) + (((SelectScalarExpression)e).ColumnName != null ? " AS " + Translator.Q(((SelectScalarExpression)e).ColumnName.Value) : ""))))
+                + " FROM " + Translator.Q(table) + " AS \"inserted\" WHERE \"inserted\".rowid > " + (last - n) + " AND \"inserted\".rowid <= " + last + " ORDER BY \"inserted\".rowid";
+            var (ocols, orows) = Read(q, otr, sel.SelectElements.Select(e => e is SelectScalarExpression se && se.Expression is ColumnReferenceExpression cr ? ColumnType(table, cr.MultiPartIdentifier.Identifiers.Last().Value) : null).ToList());
+            if (ins.OutputIntoClause != null)
+            {
+                string into = TargetTable(ins.OutputIntoClause.IntoTable, null, out _);
+                var intoCols = ins.OutputIntoClause.IntoTableColumns.Count > 0 ? ins.OutputIntoClause.IntoTableColumns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value).ToList() : TableColumns(into).Select(c => c.name).ToList();
+                InsertRows(into, intoCols, orows);
+            }
+            else
+            {
+                w.ResultSet(ocols, orows.Select(r => r.Select((v, i) => Values.Out(ocols[i].Type, v)).ToArray()).ToList());
+                w.StatementDone(orows.Count, !nocount);
+            }
+        }
     }
     List<object[]> capture;
 
