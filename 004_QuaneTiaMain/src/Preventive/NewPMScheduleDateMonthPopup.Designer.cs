@@ -1796,5 +1796,8 @@ namespace QuaneTia.Main.Preventive
 
         }
 
+
+        private Telerik.WinControls.RootRadElement backButton;
+        private Telerik.WinControls.RootRadElement RadFormShape1;
     }
 }

@@ -38,7 +38,6 @@ namespace QuaneTia.Main.Preventive
 		public string strSupplierNo = string.Empty;
 		public string strSupplierName = string.Empty;
 		bool fromCurrent = false;
-		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// Calling ReleaseCapture and then sending WM_NCLBUTTONDOWN with HT_CAPTION makes Windows
 		/// move the window as if its caption were being dragged. This form has no system caption of
