@@ -2057,5 +2057,9 @@ namespace QuaneTia.Main.Preventive
         private Telerik.WinControls.UI.RadCheckBox chkAsset;
         private QuaneTia.Common.Classes.MCCB drpLocationNoPhysical;
         private QuaneTia.Common.Classes.MCCB drpTaskNoMultiple;
+
+        private QuaneTia.Common.Classes.MCCB drpSection;
+        private QuaneTia.Common.Classes.MCCB drpAssetNo;
+        private QuaneTia.Common.Classes.MCCB drpTaskNo;
     }
 }
