@@ -856,5 +856,11 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("Updatemultiplepmtemp", resourceCulture);
             }
         }
+
+        public static string SupplierListSelect {
+            get {
+                return ResourceManager.GetString("SupplierListSelect", resourceCulture);
+            }
+        }
     }
 }
