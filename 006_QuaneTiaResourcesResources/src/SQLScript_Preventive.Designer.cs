@@ -862,5 +862,23 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("SupplierListSelect", resourceCulture);
             }
         }
+
+        public static string PMTaskListSelect {
+            get {
+                return ResourceManager.GetString("PMTaskListSelect", resourceCulture);
+            }
+        }
+
+        public static string PMMeterListSelect {
+            get {
+                return ResourceManager.GetString("PMMeterListSelect", resourceCulture);
+            }
+        }
+
+        public static string PMScheduleListSelect {
+            get {
+                return ResourceManager.GetString("PMScheduleListSelect", resourceCulture);
+            }
+        }
     }
 }
