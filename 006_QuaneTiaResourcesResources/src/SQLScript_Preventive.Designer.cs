@@ -880,5 +880,35 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("PMScheduleListSelect", resourceCulture);
             }
         }
+
+        public static string EmailWOSelectPMGenerated {
+            get {
+                return ResourceManager.GetString("EmailWOSelectPMGenerated", resourceCulture);
+            }
+        }
+
+        public static string EmailWOSelectByQuery {
+            get {
+                return ResourceManager.GetString("EmailWOSelectByQuery", resourceCulture);
+            }
+        }
+
+        public static string ViewPMWoClearGenList {
+            get {
+                return ResourceManager.GetString("ViewPMWoClearGenList", resourceCulture);
+            }
+        }
+
+        public static string ViewPMWoSelectDuePMs {
+            get {
+                return ResourceManager.GetString("ViewPMWoSelectDuePMs", resourceCulture);
+            }
+        }
+
+        public static string ViewPMWoInsertGenList {
+            get {
+                return ResourceManager.GetString("ViewPMWoInsertGenList", resourceCulture);
+            }
+        }
     }
 }

@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using QuaneTia.Main.WorkOrder;
+using QuaneTia.Resources.Resources;
+using Telerik.WinControls.UI;
+
+namespace QuaneTia.Main.Preventive
+{
+    /// <summary>
+    /// Builds the list of PM work orders a PM generation would raise between the from date and
+    /// the generate-until date, for the chosen site (or all sites) and trade: each active PM of
+    /// those sites falls due at its target start date and again every Frequency x FreqUnits
+    /// days; each fall within the range is written to the generation list that the
+    /// generation window's schedule and actual grids then read. False when nothing falls due.
+    /// </summary>
+    public class ViewPMWo
+    {
+        public bool ViewPM(RadTextBox txtFromDate, RadDateTimePicker datUntil, RadCheckBox chkAll, MCCB drpDeptCode,
+            RadDropDownList drpSelvaRen, RadGridView grdActualList, RadGridView grdScheduleList)
+        {
+            grdActualList.DataSource = null;
+            grdScheduleList.DataSource = null;
+            DateTime fromDate = Convert.ToDateTime(txtFromDate.Text).Date;
+            DateTime untilDate = datUntil.Value.Date;
+            string trade = drpSelvaRen.SelectedIndex < 0 ? "0" : Convert.ToString(drpSelvaRen.SelectedValue);
+
+            List<string> sites = new List<string>();
+            if (chkAll.Checked)
+            {
+                foreach (DataRow site in InnerQuery.SelectQuery(SQLScript_Preventive.SelectAllDept).Tables[0].Rows)
+                    sites.Add(Convert.ToString(site["SiteCode"]));
+            }
+            else
+            {
+                sites.Add(Convert.ToString(drpDeptCode.SelectedValue));
+            }
+
+            int count = 0;
+            foreach (string site in sites)
+            {
+                WorkOrderQuery.Execute(SQLScript_Preventive.ViewPMWoClearGenList, "@SiteCode", site);
+                DataTable pms = WorkOrderQuery.Select(SQLScript_Preventive.ViewPMWoSelectDuePMs, "@SiteCode", site, "@PMWOTrade", trade, "@ToDate", untilDate);
+                foreach (DataRow pm in pms.Rows)
+                {
+                    if (pm["TargetStartDate"] == DBNull.Value) continue;
+                    DateTime start = Convert.ToDateTime(pm["TargetStartDate"]).Date;
+                    int everyDays = Number(pm["Frequency"]) * Number(pm["FreqUnits"]);
+                    int periodDays = Math.Max(1, Number(pm["PeriodDays"]));
+                    while (start <= untilDate)
+                    {
+                        if (start >= fromDate)
+                        {
+                            WorkOrderQuery.Execute(SQLScript_Preventive.ViewPMWoInsertGenList, "@PMNo", Convert.ToString(pm["PMNo"]), "@SiteCode", site,
+                                "@TargetStartDate", start, "@TargetCompDate", start.AddDays(periodDays - 1), "@NextDate", start.AddDays(everyDays));
+                            count++;
+                        }
+                        if (everyDays <= 0) break;
+                        start = start.AddDays(everyDays);
+                    }
+                }
+            }
+            return count > 0;
+        }
+
+        private static int Number(object value)
+        {
+            return value == DBNull.Value ? 0 : Convert.ToInt32(value);
+        }
+    }
+}
