@@ -19,8 +19,7 @@ namespace Telerik.WinControls.UI
     public enum GridViewAutoSizeColumnsMode { None, Fill }
     public enum SystemRowPosition { Top, Bottom }
     public enum PinnedColumnPosition { None, Left, Right }
-    public enum GridViewNewRowEnterKeyMode { None, EnterMovesToNextCell, EnterMovesToNextRow, EnterMovesToLastAddedRow }
-    public enum GridViewEnterKeyMode { None, EnterMovesToNextCell, EnterMovesToNextRow, EnterMovesToLastAddedRow }
+    public enum RadGridViewNewRowEnterKeyMode { None, EnterMovesToNextCell, EnterMovesToNextRow, EnterMovesToLastAddedRow }
     public enum BestFitColumnMode { None, AllCells, DisplayedCells, DisplayedDataCells, HeaderCells, FilterCells, SummaryRowCells, SystemCells }
     public enum GridViewSelectionMode { FullRowSelect, CellSelect }
     public enum DisplayFormatType { None, Standard, ShortDate, LongDate, ShortTime, LongTime, GeneralDate, FullDateTime, MediumDate, MediumTime, Custom }

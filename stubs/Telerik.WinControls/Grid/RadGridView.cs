@@ -348,7 +348,6 @@ namespace Telerik.WinControls.UI
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing,
                 ColumnHeadersHeight = 26,
-                StandardTab = true,
             };
             view.RowTemplate.Height = 22;
             view.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 209, 109);
@@ -412,7 +411,7 @@ namespace Telerik.WinControls.UI
         public bool VirtualMode { get; set; }
         public bool IsInEditMode => view.IsCurrentCellInEditMode;
         public bool ReadOnly { get => readOnly; set { readOnly = value; SyncOptions(); } }
-        public GridViewNewRowEnterKeyMode NewRowEnterKeyMode { get; set; }
+        public RadGridViewNewRowEnterKeyMode NewRowEnterKeyMode { get; set; }
         public RadGridViewEnterKeyMode EnterKeyMode { get; set; }
         public GridViewSelectionMode SelectionMode { get => view.SelectionMode == DataGridViewSelectionMode.CellSelect ? GridViewSelectionMode.CellSelect : GridViewSelectionMode.FullRowSelect; set => view.SelectionMode = value == GridViewSelectionMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect; }
         public GridViewAutoSizeColumnsMode AutoSizeColumnsMode { get => master.AutoSizeColumnsMode; set => master.AutoSizeColumnsMode = value; }
@@ -589,15 +588,15 @@ namespace Telerik.WinControls.UI
                 syncing = true;
                 try
                 {
-                    if (view.RowCount != rows.Count)
+                    if (view.RowCount != ViewRowCount)
                     {
                         if (view.IsCurrentCellInEditMode) view.CancelEdit();
-                        view.RowCount = rows.Count;
+                        view.RowCount = ViewRowCount;
                     }
                     view.Invalidate();
                 }
                 finally { syncing = false; }
-                if (current != null && !rows.Contains(current)) SetCurrentRow(rows.Count > 0 ? rows[0] : null, false);
+                if (current != null && current != newRow && !rows.Contains(current)) SetCurrentRow(rows.Count > 0 ? rows[0] : null, false);
                 else if (current == null && rows.Count > 0 && initDepth == 0) SetCurrentRow(rows[0], false);
                 SyncCurrentCell();
                 SyncSelectionToView();
@@ -629,13 +628,13 @@ namespace Telerik.WinControls.UI
             SyncSelectionToView();
             CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(old, row));
             SelectionChanged?.Invoke(this, EventArgs.Empty);
+            if (old != null && old == newRow) Later(CommitNewRow);
         }
 
         private void SyncCurrentCell()
         {
             if (syncing || !view.IsHandleCreated) return;
-            var rows = master.ChildRows;
-            int r = current == null ? -1 : rows.IndexOf(current);
+            int r = ViewIndexOf(current);
             int c = currentColumn is GridViewDataColumn dc ? shown.IndexOf(dc) : -1;
             if (c < 0 || !view.Columns[c].Visible) c = shown.FindIndex(x => x.IsVisible);
             syncing = true;
@@ -655,10 +654,10 @@ namespace Telerik.WinControls.UI
             syncing = true;
             try
             {
-                var rows = master.ChildRows;
-                for (int i = 0; i < view.RowCount && i < rows.Count; i++)
+                for (int i = 0; i < view.RowCount; i++)
                 {
-                    bool s = rows[i].IsSelected;
+                    var row = RowAt(i);
+                    bool s = row != null && row.IsSelected;
                     if (view.Rows[i].Selected != s) view.Rows[i].Selected = s;
                 }
             }
@@ -674,7 +673,7 @@ namespace Telerik.WinControls.UI
 
         internal void EnsureRowVisible(GridViewRowInfo row)
         {
-            int i = master.ChildRows.IndexOf(row);
+            int i = ViewIndexOf(row);
             if (i >= 0 && i < view.RowCount) { try { view.FirstDisplayedScrollingRowIndex = i; } catch (InvalidOperationException) { } }
         }
         internal void ScrollToColumn(GridViewColumn column)
@@ -707,7 +706,49 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        private GridViewRowInfo RowAt(int index) { var rows = master.ChildRows; return index >= 0 && index < rows.Count ? rows[index] : null; }
+        // ---- the new row ("click here to add a new row") ----
+        private GridViewNewRowInfo newRow;
+        private bool ShowNewRow => master.AllowAddNewRow && master.AllowEditRow && !readOnly && !master.ReadOnly && shown.Count > 0;
+        private bool NewRowOnTop => master.AddNewRowPosition == SystemRowPosition.Top;
+        private int Offset => ShowNewRow && NewRowOnTop ? 1 : 0;
+        private int NewRowViewIndex => !ShowNewRow ? -1 : NewRowOnTop ? 0 : master.ChildRows.Count;
+        private int ViewRowCount => master.ChildRows.Count + (ShowNewRow ? 1 : 0);
+        /// <summary>The row being typed into the new-row line (Telerik's GridViewNewRowInfo).</summary>
+        public GridViewNewRowInfo NewRowInfo => newRow ?? (newRow = new GridViewNewRowInfo(new GridViewInfo(master)));
+
+        private GridViewRowInfo RowAt(int index)
+        {
+            if (index < 0) return null;
+            if (index == NewRowViewIndex) return NewRowInfo;
+            var rows = master.ChildRows;
+            index -= Offset;
+            return index >= 0 && index < rows.Count ? rows[index] : null;
+        }
+        private int ViewIndexOf(GridViewRowInfo row)
+        {
+            if (row == null) return -1;
+            if (row == newRow) return NewRowViewIndex;
+            int i = master.ChildRows.IndexOf(row);
+            return i < 0 ? -1 : i + Offset;
+        }
+        private static bool IsEmpty(object v) => v == null || v == DBNull.Value || (v is string s && s.Length == 0);
+
+        /// <summary>Adds the typed new row: UserAddingRow may cancel; else it joins Rows (and the bound table) and UserAddedRow follows.</summary>
+        private void CommitNewRow()
+        {
+            if (newRow == null || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
+            var a = new GridViewRowCancelEventArgs(newRow);
+            UserAddingRow?.Invoke(this, a);
+            if (a.Cancel) { InvalidateView(); return; }
+            var typed = newRow;
+            newRow = null;
+            var row = master.NewRow();
+            foreach (var c in master.Columns) { var v = typed.GetValue(c); if (!IsEmpty(v)) row.Cells[c].Value = v; }
+            master.CommitNewRow(row);
+            var added = master.Rows.FirstOrDefault(r => r == row) ?? master.Rows.LastOrDefault();
+            UserAddedRow?.Invoke(this, new GridViewRowEventArgs(added));
+            InvalidateView();
+        }
         private GridViewDataColumn ColumnAt(int index) => index >= 0 && index < shown.Count ? shown[index] : null;
 
         private GridDataCellElement MakeCell(GridViewRowInfo row, GridViewDataColumn col, int rowIndex)
@@ -731,6 +772,7 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
+                if (row == newRow && col is GridViewCommandColumn) return;
                 var v = row.GetValue(col);
                 if (col is GridViewCheckBoxColumn) e.Value = v == null || v == DBNull.Value ? false : (object)Convert.ToBoolean(v);
                 else if (col is GridViewCommandColumn cc) e.Value = cc.UseDefaultText ? cc.DefaultText : Convert.ToString(v);
@@ -759,6 +801,13 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
+                if (row == newRow && e.RowIndex == NewRowViewIndex)
+                {
+                    e.CellStyle.BackColor = Color.FromArgb(248, 248, 248);
+                    if (col == shown.FirstOrDefault(x => x.IsVisible) && shown.All(x => IsEmpty(newRow.GetValue(x))) && view.CurrentCell?.RowIndex != e.RowIndex)
+                    { e.Value = "Click here to add a new row"; e.CellStyle.ForeColor = Color.Gray; e.FormattingApplied = true; }
+                    return;
+                }
                 var rowElement = new GridDataRowElement { RowInfo = row, TableElement = TableElement };
                 RowFormatting?.Invoke(this, new RowFormattingEventArgs(rowElement));
                 ViewRowFormatting?.Invoke(this, new RowFormattingEventArgs(rowElement));
@@ -776,6 +825,7 @@ namespace Telerik.WinControls.UI
             view.CellPainting += (s, e) =>
             {
                 if (e.RowIndex < 0 || !(ColumnAt(e.ColumnIndex) is GridViewCommandColumn cc)) return;
+                if (e.RowIndex == NewRowViewIndex) { e.PaintBackground(e.CellBounds, false); e.Handled = true; return; }
                 if (!commandStates.TryGetValue((e.RowIndex, e.ColumnIndex), out var button)) return;
                 if (button.Visibility != ElementVisibility.Visible)
                 {
@@ -808,8 +858,7 @@ namespace Telerik.WinControls.UI
             {
                 if (syncing) return;
                 if (!view.ContainsFocus && Control.MouseButtons == MouseButtons.None) { Later(SyncSelectionToView); return; }
-                var rows = master.ChildRows;
-                for (int i = 0; i < view.RowCount && i < rows.Count; i++) rows[i].SetSelectedQuiet(view.Rows[i].Selected);
+                for (int i = 0; i < view.RowCount; i++) RowAt(i)?.SetSelectedQuiet(view.Rows[i].Selected);
                 SelectionChanged?.Invoke(this, EventArgs.Empty);
             };
             view.CellClick += (s, e) =>
@@ -821,7 +870,7 @@ namespace Telerik.WinControls.UI
             view.CellContentClick += (s, e) =>
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
-                if (row == null || !(col is GridViewCommandColumn)) return;
+                if (row == null || row == newRow || !(col is GridViewCommandColumn)) return;
                 if (commandStates.TryGetValue((e.RowIndex, e.ColumnIndex), out var button) && (button.Visibility != ElementVisibility.Visible || !button.Enabled)) return;
                 var cell = (GridCommandCellElement)MakeCell(row, col, e.RowIndex);
                 CommandCellClick?.Invoke(cell, new GridViewCellEventArgs(row, col, null));
@@ -871,6 +920,9 @@ namespace Telerik.WinControls.UI
                 CellValidated?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
                 CellEndEdit?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
             };
+            view.RowValidated += (s, e) => { if (!syncing && e.RowIndex == NewRowViewIndex) Later(CommitNewRow); };
+            view.Leave += (s, e) => { if (newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); Later(CommitNewRow); } };
+            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); CommitNewRow(); e.Handled = true; } };
             view.DataError += (s, e) => { e.ThrowException = false; DataError?.Invoke(this, EventArgs.Empty); };
             view.ColumnHeaderMouseClick += (s, e) =>
             {
