@@ -9,6 +9,8 @@ using System.Windows.Forms;
 
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
+using Report = Telerik.Reporting.Report;
+using SubReport = Telerik.Reporting.SubReport;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
@@ -431,10 +433,7 @@ namespace QuaneTia.Main.WorkOrder
 
         #region helper
 
-        private static string EscapeSqlValue(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
+
 
         private void ClearAllControls()
         {
