@@ -444,6 +444,13 @@ namespace Telerik.WinControls.UI
         internal void ItemPicked(RadListDataItem item) { picked = item; OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)); picked = null; }
     }
 
+    public class VisualItemFormattingEventArgs : EventArgs
+    {
+        public VisualItemFormattingEventArgs(RadListVisualItem item) { VisualItem = item; }
+        public RadListVisualItem VisualItem { get; }
+    }
+    public delegate void VisualListItemFormattingEventHandler(object sender, VisualItemFormattingEventArgs args);
+
     public class ListItemDataBoundEventArgs : EventArgs
     {
         public ListItemDataBoundEventArgs(RadListDataItem item) { NewItem = item; }
@@ -502,6 +509,29 @@ namespace Telerik.WinControls.UI
             RootElement.Children.Add(ListElement);
             Host(list);
             list.SelectedIndexChanged += (s, e) => ListElement.ListSelected();
+            list.DrawItem += DrawItem;
+        }
+
+        private VisualListItemFormattingEventHandler formatting;
+        /// <summary>Raised for each item as it is drawn; the item's colours and font are used.</summary>
+        public event VisualListItemFormattingEventHandler VisualItemFormatting
+        {
+            add { formatting += value; list.DrawMode = DrawMode.OwnerDrawFixed; }
+            remove { formatting -= value; }
+        }
+
+        private void DrawItem(object sender, DrawItemEventArgs e)
+        {
+            if (e.Index < 0 || e.Index >= Items.Count) return;
+            var item = Items[e.Index];
+            var visual = new RadListVisualItem { Data = item, Text = item.Text };
+            formatting?.Invoke(this, new VisualItemFormattingEventArgs(visual));
+            bool selected = (e.State & DrawItemState.Selected) != 0;
+            var back = selected ? SystemColors.Highlight : !visual.BackColor.IsEmpty ? visual.BackColor : list.BackColor;
+            using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, e.Bounds);
+            var fore = selected ? SystemColors.HighlightText : !visual.ForeColor.IsEmpty ? visual.ForeColor : list.ForeColor;
+            var font = visual.IsSet("Font") && visual.Font != null ? visual.Font : list.Font;
+            TextRenderer.DrawText(e.Graphics, visual.Text, font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
         }
         public RadListElement ListElement { get; }
         public RadListDataItemCollection Items => ListElement.Items;

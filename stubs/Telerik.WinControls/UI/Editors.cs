@@ -128,7 +128,18 @@ namespace Telerik.WinControls.UI
                 OnTextChanged(e);
             };
             box.Leave += (s, e) => OnBoxLeave();
+            box.MouseEnter += (s, e) =>
+            {
+                if (ToolTipTextNeeded == null) return;
+                var a = new ToolTipTextNeededEventArgs("");
+                ToolTipTextNeeded(Element, a);
+                if (tip == null) tip = new ToolTip();
+                tip.SetToolTip(box, string.IsNullOrEmpty(a.ToolTipText) ? null : a.ToolTipText);
+            };
         }
+
+        private ToolTip tip;
+        public event ToolTipTextNeededEventHandler ToolTipTextNeeded;
 
         internal RadTextBoxElement Element { get; }
         public event TextChangingEventHandler TextChanging;

@@ -164,7 +164,7 @@ namespace Telerik.WinControls.UI
     public class RadRibbonBar : RadControl
     {
         private readonly FlowLayoutPanel tabStrip = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 28, WrapContents = false, BackColor = Color.FromArgb(241, 90, 35), Padding = new Padding(2, 2, 0, 0) };
-        private readonly FlowLayoutPanel body = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true, BackColor = Color.FromArgb(245, 247, 250) };
+        private readonly Panel body = new Panel { Dock = DockStyle.Fill, BackColor = Color.FromArgb(245, 247, 250) };
         private readonly Label caption = new Label { Dock = DockStyle.Top, Height = 22, TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.White, BackColor = Color.FromArgb(241, 90, 35) };
         private RibbonTab selected;
         private bool pending;
@@ -243,36 +243,42 @@ namespace Telerik.WinControls.UI
                 b.Click += (s, e) => { SelectedTab = tab; tab.PerformClick(); };
                 tabStrip.Controls.Add(b);
             }
+            int x = 3;
             if (selected != null)
                 foreach (var g in selected.Items)
                 {
                     Watch(g);
                     if (g.Visibility != ElementVisibility.Visible) continue;
-                    var box = new GroupBox { Text = g.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Enabled = g.Enabled, Padding = new Padding(3, 3, 3, 3), Margin = new Padding(3), MinimumSize = new Size(40, 100) };
-                    var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = FlowDirection.LeftToRight, WrapContents = false };
+                    var box = new Panel { Enabled = g.Enabled, Location = new Point(x, 3), Height = body.ClientSize.Height - 6 };
+                    box.Paint += (s, e) => { using (var pen = new Pen(Color.FromArgb(200, 205, 215))) e.Graphics.DrawLine(pen, box.Width - 1, 4, box.Width - 1, box.Height - 4); };
+                    var caption = new Label { Text = g.Text, Dock = DockStyle.Bottom, Height = 16, TextAlign = ContentAlignment.MiddleCenter, ForeColor = Color.DimGray };
                     var items = g is RadRibbonBarGroup rg ? rg.Items : g is RadRibbonBarButtonGroup bg ? bg.Items : new RadItemOwnerCollection();
-                    AddItems(flow, items);
-                    box.Controls.Add(flow);
+                    int w = AddItems(box, items, 4, 2, box.Height - 20, false);
+                    box.Width = Math.Max(w + 6, TextRenderer.MeasureText(g.Text ?? "", caption.Font).Width + 12);
+                    box.Controls.Add(caption);
                     body.Controls.Add(box);
+                    x += box.Width + 2;
                 }
             tabStrip.ResumeLayout(); body.ResumeLayout();
         }
 
-        private void AddItems(Control target, IEnumerable<RadItem> items)
+        /// <summary>Places the items from (x, y), left to right (or top down when vertical); returns the right edge used.</summary>
+        private int AddItems(Control target, IEnumerable<RadItem> items, int x, int y, int height, bool vertical)
         {
+            int right = x, top = y;
             foreach (var item in items)
             {
                 Watch(item);
                 if (item.Visibility != ElementVisibility.Visible) continue;
                 if (item is RadRibbonBarButtonGroup bg)
                 {
-                    var inner = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, FlowDirection = bg.Orientation == System.Windows.Forms.Orientation.Vertical ? FlowDirection.TopDown : FlowDirection.LeftToRight, WrapContents = false, Margin = new Padding(0), Enabled = bg.Enabled };
-                    AddItems(inner, bg.Items);
-                    target.Controls.Add(inner);
+                    int r = AddItems(target, bg.Items, x, y, height, bg.Orientation == System.Windows.Forms.Orientation.Vertical);
+                    x = r + 2; right = Math.Max(right, r);
                     continue;
                 }
                 var el = item;
-                var b = new Button { Text = item.Text, Image = item.Image, AutoSize = true, Enabled = item.Enabled, FlatStyle = FlatStyle.Flat, TextImageRelation = item.Image != null && item.Image.Height > 20 ? System.Windows.Forms.TextImageRelation.ImageAboveText : System.Windows.Forms.TextImageRelation.ImageBeforeText, MinimumSize = new Size(0, 26), Margin = new Padding(1) };
+                bool large = !vertical && item.Image != null && item.Image.Height > 20;
+                var b = new Button { Text = item.Text, Image = item.Image, Enabled = item.Enabled, FlatStyle = FlatStyle.Flat, TextImageRelation = large ? System.Windows.Forms.TextImageRelation.ImageAboveText : System.Windows.Forms.TextImageRelation.ImageBeforeText, Margin = new Padding(0) };
                 b.FlatAppearance.BorderSize = 0;
                 if (!item.BackColor.IsEmpty) b.BackColor = item.BackColor;
                 if (item is RadDropDownButtonElement dd)
@@ -281,14 +287,18 @@ namespace Telerik.WinControls.UI
                     b.Text += " \u25BE";
                     b.Click += (s, e) => { if (dd.Items.Count == 0 || dd is RadSplitButtonElement) el.PerformClick(); if (dd.Items.Count > 0) MenuBuilder.Build(dd.Items).Show(b, new Point(0, b.Height)); };
                 }
-                else
-                {
-                    b.Click += (s, e) => el.PerformClick();
-                }
+                else b.Click += (s, e) => el.PerformClick();
                 b.MouseEnter += (s, e) => el.RaiseMouseEnter();
                 b.MouseLeave += (s, e) => el.RaiseMouseLeave();
+                var size = b.GetPreferredSize(Size.Empty);
+                size = new Size(size.Width + 6, large ? Math.Max(size.Height, height - 4) : 24);
+                if (vertical && y + size.Height > top + height) { y = top; x = right + 2; }
+                b.Bounds = new Rectangle(x, y, size.Width, size.Height);
                 target.Controls.Add(b);
+                right = Math.Max(right, x + size.Width);
+                if (vertical) y += size.Height + 1; else x += size.Width + 2;
             }
+            return right;
         }
     }
 }
