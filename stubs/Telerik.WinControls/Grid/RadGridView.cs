@@ -360,7 +360,59 @@ namespace Telerik.WinControls.UI
             TableElement.VScrollBar.SetV = v => { if (v >= 0 && v < view.RowCount) view.FirstDisplayedScrollingRowIndex = v; };
             TableElement.VScrollBar.Max = () => view.RowCount;
             Host(view);
+            Controls.Add(filterBar);
             WireView();
+            view.Scroll += (s, e) => PlaceFilterBoxes();
+            view.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            view.Resize += (s, e) => PlaceFilterBoxes();
+        }
+
+        // ---- the filtering row: a text box over each column; typing filters that column ----
+        private readonly Panel filterBar = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false, BackColor = Color.FromArgb(240, 243, 248) };
+        private readonly Dictionary<GridViewDataColumn, TextBox> filterBoxes = new Dictionary<GridViewDataColumn, TextBox>();
+
+        private void BuildFilterBar()
+        {
+            bool show = master.EnableFiltering && master.ShowFilteringRow && shown.Count > 0;
+            filterBar.Visible = show;
+            foreach (var b in filterBoxes.Values) b.Dispose();
+            filterBoxes.Clear();
+            if (!show) return;
+            foreach (var c in shown)
+            {
+                if (!c.AllowFiltering || c is GridViewCommandColumn || c is GridViewImageColumn) continue;
+                var col = c;
+                var box = new TextBox { BorderStyle = BorderStyle.FixedSingle, Height = 20 };
+                var existing = master.FilterDescriptors.FirstOrDefault(f => f.PropertyName == col.Name && !(f is CompositeFilterDescriptor));
+                if (existing != null) box.Text = Convert.ToString(existing.Value);
+                box.TextChanged += (s, e) => FilterTyped(col, box.Text);
+                filterBoxes[c] = box;
+                filterBar.Controls.Add(box);
+            }
+            PlaceFilterBoxes();
+        }
+
+        private void PlaceFilterBoxes()
+        {
+            if (!filterBar.Visible) return;
+            for (int i = 0; i < shown.Count && i < view.Columns.Count; i++)
+            {
+                if (!filterBoxes.TryGetValue(shown[i], out var box)) continue;
+                var r = view.Columns[i].Visible ? view.GetColumnDisplayRectangle(i, false) : Rectangle.Empty;
+                box.Visible = r.Width > 4;
+                if (box.Visible) box.Bounds = new Rectangle(view.Left + r.X, 1, r.Width, 20);
+            }
+        }
+
+        /// <summary>Text columns keep rows containing the text; other columns rows equal to it.</summary>
+        private void FilterTyped(GridViewDataColumn col, string text)
+        {
+            foreach (var f in master.FilterDescriptors.Where(f => f.PropertyName == col.Name && !(f is CompositeFilterDescriptor)).ToList()) master.FilterDescriptors.Remove(f);
+            if (string.IsNullOrEmpty(text)) return;
+            bool isText = col.DataType == null || col.DataType == typeof(string) || col is GridViewComboBoxColumn;
+            object value = text;
+            if (!isText) { try { value = Convert.ChangeType(text, Nullable.GetUnderlyingType(col.DataType) ?? col.DataType, System.Globalization.CultureInfo.CurrentCulture); } catch { isText = true; } }
+            master.FilterDescriptors.Add(new FilterDescriptor(col.Name, isText ? FilterOperator.Contains : FilterOperator.IsEqualTo, value));
         }
 
         // ---- the Telerik surface ----
@@ -509,6 +561,7 @@ namespace Telerik.WinControls.UI
             view.RowHeadersVisible = master.ShowRowHeaderColumn;
             view.AutoSizeColumnsMode = master.AutoSizeColumnsMode == GridViewAutoSizeColumnsMode.Fill ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             view.AllowUserToOrderColumns = master.AllowColumnReorder;
+            if (filterBar.Visible != (master.EnableFiltering && master.ShowFilteringRow && shown.Count > 0)) BuildFilterBar();
             for (int i = 0; i < shown.Count && i < view.Columns.Count; i++)
                 view.Columns[i].ReadOnly = shown[i].ReadOnly || shown[i] is GridViewCommandColumn;
             InvalidateView();
@@ -528,6 +581,17 @@ namespace Telerik.WinControls.UI
                     if (c is GridViewCheckBoxColumn) dc = new DataGridViewCheckBoxColumn { ThreeState = ((GridViewCheckBoxColumn)c).ThreeState };
                     else if (c is GridViewCommandColumn cc) dc = new DataGridViewButtonColumn { Text = cc.DefaultText, UseColumnTextForButtonValue = cc.UseDefaultText };
                     else if (c is GridViewImageColumn) dc = new DataGridViewImageColumn();
+                    else if (c is GridViewComboBoxColumn combo)
+                    {
+                        var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.DropDownButton, FlatStyle = FlatStyle.Flat };
+                        cb.Items.Add("");
+                        foreach (var row in RadListElementBase.Rows(combo.DataSource))
+                        {
+                            var text = Convert.ToString(RadListElementBase.Member(row, combo.DisplayMember));
+                            if (!cb.Items.Contains(text)) cb.Items.Add(text);
+                        }
+                        dc = cb;
+                    }
                     else dc = new DataGridViewTextBoxColumn { MaxInputLength = c is GridViewTextBoxColumn t && t.MaxLength > 0 ? t.MaxLength : 32767 };
                     dc.Name = c.Name;
                     dc.HeaderText = c.HeaderText;
@@ -546,13 +610,14 @@ namespace Telerik.WinControls.UI
             }
             finally { syncing = false; }
             SyncOptions();
+            BuildFilterBar();
             RowsReset();
         }
 
         internal void ColumnChanged(GridViewColumn c, string property)
         {
             int i = shown.IndexOf(c as GridViewDataColumn);
-            if (i < 0 || i >= view.Columns.Count) { if (property == "Name" || property == "FieldName") ColumnsReset(); return; }
+            if (i < 0 || i >= view.Columns.Count || property == "DataSource") { if (property == "Name" || property == "FieldName" || property == "DataSource") ColumnsReset(); return; }
             var dc = view.Columns[i];
             syncing = true;
             switch (property)
@@ -777,6 +842,7 @@ namespace Telerik.WinControls.UI
                 if (col is GridViewCheckBoxColumn) e.Value = v == null || v == DBNull.Value ? false : (object)Convert.ToBoolean(v);
                 else if (col is GridViewCommandColumn cc) e.Value = cc.UseDefaultText ? cc.DefaultText : Convert.ToString(v);
                 else if (col is GridViewImageColumn) e.Value = v as Image;
+                else if (col is GridViewComboBoxColumn cbc) e.Value = Convert.ToString(cbc.GetLookupValue(v));
                 else e.Value = col.FormatValue(v);
             };
             view.CellValuePushed += (s, e) =>
@@ -784,7 +850,14 @@ namespace Telerik.WinControls.UI
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
                 object v = e.Value;
-                if (v is string str && col.DataType != typeof(string) && col.DataType != null)
+                if (col is GridViewComboBoxColumn cbc && cbc.DataSource != null)
+                {
+                    var text = Convert.ToString(v);
+                    v = null;
+                    foreach (var item in RadListElementBase.Rows(cbc.DataSource))
+                        if (Convert.ToString(RadListElementBase.Member(item, cbc.DisplayMember)) == text) { v = RadListElementBase.Member(item, string.IsNullOrEmpty(cbc.ValueMember) ? cbc.DisplayMember : cbc.ValueMember); break; }
+                }
+                else if (v is string str && col.DataType != typeof(string) && col.DataType != null)
                 {
                     if (str.Length == 0) v = null;
                     else { try { v = Convert.ChangeType(str, Nullable.GetUnderlyingType(col.DataType) ?? col.DataType, System.Globalization.CultureInfo.CurrentCulture); } catch { } }
