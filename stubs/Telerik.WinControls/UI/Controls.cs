@@ -39,8 +39,18 @@ namespace Telerik.WinControls.UI
         public TextPrimitive TextElement => FindDescendant<TextPrimitive>();
         public bool ShowBorder { get; set; } = true;
         public bool UseDefaultDisabledPaint { get; set; }
-        public RadButtonElement() { }
-        public RadButtonElement(string text) { Text = text; }
+        /// <summary>Children: fill, image-and-text layout (image, text), border, focus.</summary>
+        public RadButtonElement()
+        {
+            Children.Add(new FillPrimitive());
+            var layout = new ImageAndTextLayoutPanel();
+            layout.Children.Add(new ImagePrimitive());
+            layout.Children.Add(new TextPrimitive());
+            Children.Add(layout);
+            Children.Add(new BorderPrimitive());
+            Children.Add(new FocusPrimitive());
+        }
+        public RadButtonElement(string text) : this() { Text = text; }
     }
     public class RadImageButtonElement : RadButtonElement { }
     public class RadToggleButtonElement : RadButtonElement
@@ -169,15 +179,8 @@ namespace Telerik.WinControls.UI
         {
             ButtonElement = CreateButtonElement();
             RootElement.Children.Add(ButtonElement);
-            var fill = new FillPrimitive();
-            var layout = new ImageAndTextLayoutPanel();
-            layout.Children.Add(new ImagePrimitive());
-            var text = new TextPrimitive();
-            layout.Children.Add(text);
-            ButtonElement.Children.Add(fill);
-            ButtonElement.Children.Add(layout);
-            ButtonElement.Children.Add(new BorderPrimitive());
-            ButtonElement.Children.Add(new FocusPrimitive());
+            var fill = (FillPrimitive)ButtonElement.GetChildAt(0);
+            var text = (TextPrimitive)ButtonElement.GetChildAt(1).GetChildAt(1);
             Bind(ButtonElement); Bind(text); Bind(fill, text: false);
             ButtonElement.Read = n => n == "Text" ? Text : null;
             Host(button);
@@ -324,10 +327,7 @@ namespace Telerik.WinControls.UI
             this.box = box;
             var element = new RadToggleButtonElement();
             RootElement.Children.Add(element);
-            element.Children.Add(new FillPrimitive());
-            element.Children.Add(new TextPart(this, true));
-            element.Children.Add(new BorderPrimitive());
-            Bind(element);
+            Bind(element); Bind(element.GetChildAt(1).GetChildAt(1));
             Host(box);
         }
 
