@@ -105,7 +105,6 @@ namespace Telerik.WinControls
         public RadElementTree ElementTree => Parent?.ElementTree ?? tree;
         internal RadElementTree tree;
         public ElementState ElementState => ElementState.Loaded;
-        public bool IsInValidState(bool checkElementTree) => true;
 
         public void SetValue(RadProperty property, object value)
         {
@@ -206,18 +205,10 @@ namespace Telerik.WinControls
         internal void RaiseMouseHover() => MouseHover?.Invoke(this, EventArgs.Empty);
 
         public void UpdateLayout() { }
-        public void InvalidateMeasure() { }
-        public void InvalidateMeasure(bool recursive) { }
-        public void InvalidateArrange() { }
         public void Invalidate() { }
         public void SuspendLayout() { }
         public void ResumeLayout(bool perform) { }
         public virtual void Focus() { }
-        public void BringIntoView() { }
-        public Point PointToScreen(Point p) => p;
-        public Point PointFromControl(Point p) => p;
-        public void SuspendThemeRefresh() { }
-        public void ResumeThemeRefresh() { }
     }
 
     public class VisualElement : RadElement { }
@@ -247,16 +238,11 @@ namespace Telerik.WinControls
     {
         public static string ApplicationThemeName { get; set; }
         public static bool AllowAnimations { get; set; }
-        public static void LoadPackageResource(string name) { }
-        public static bool LoadPackageFile(string name) => true;
     }
 
     public class RadThemeComponentBase : Component
     {
         public virtual string ThemeName => GetType().Name.Replace("Theme", "");
-        public virtual void Load() { ThemeResolutionService.ApplicationThemeName = ApplicationThemeNameFor(); }
-        internal string ApplicationThemeNameFor() => ThemeName;
-        public void DeserializeTheme() { }
     }
 }
 

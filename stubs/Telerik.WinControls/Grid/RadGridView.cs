@@ -545,10 +545,6 @@ namespace Telerik.WinControls.UI
         public void CloseEditor() => view.EndEdit();
         public void Refresh(bool full) => InvalidateView();
         public override void Refresh() { InvalidateView(); base.Refresh(); }
-        public void SaveLayout(string file) { }
-        public void LoadLayout(string file) { }
-        public void Print() { }
-        public void PrintPreview() { }
 
         // ---- internals: keeping the DataGridView in step ----
 

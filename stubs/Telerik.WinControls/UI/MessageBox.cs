@@ -96,14 +96,21 @@ namespace Telerik.WinControls
 
                 Icon ic = icon == RadMessageIcon.Info ? SystemIcons.Information : icon == RadMessageIcon.Question ? SystemIcons.Question
                     : icon == RadMessageIcon.Exclamation ? SystemIcons.Warning : icon == RadMessageIcon.Error ? SystemIcons.Error : null;
+                // The caption strip in the colours the program gives RadMessageBox.Instance's title bar.
+                var bar = Instance.FormElement.TitleBar;
+                var strip = new Label { Text = caption ?? "", Dock = DockStyle.Top, Height = 24, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(6, 0, 0, 0),
+                    BackColor = bar.TitleBarFill.BackColor.IsEmpty ? Color.FromArgb(241, 90, 35) : bar.TitleBarFill.BackColor,
+                    ForeColor = bar.ForeColor.IsEmpty ? Color.White : bar.ForeColor };
+                if (bar.IsSet("Font")) strip.Font = bar.Font;
+                f.Controls.Add(strip);
                 int left = 16;
                 if (ic != null)
                 {
-                    f.Controls.Add(new PictureBox { Image = ic.ToBitmap(), Location = new Point(16, 18), Size = new Size(32, 32), SizeMode = PictureBoxSizeMode.CenterImage });
+                    f.Controls.Add(new PictureBox { Image = ic.ToBitmap(), Location = new Point(16, 42), Size = new Size(32, 32), SizeMode = PictureBoxSizeMode.CenterImage });
                     left = 60;
                 }
                 var size = TextRenderer.MeasureText(text ?? "", f.Font, new Size(420, 0), TextFormatFlags.WordBreak);
-                var label = new Label { Text = text ?? "", Location = new Point(left, 20), Size = new Size(Math.Max(size.Width + 8, 180), Math.Max(size.Height + 4, 30)), Name = "lblMessage" };
+                var label = new Label { Text = text ?? "", Location = new Point(left, 44), Size = new Size(Math.Max(size.Width + 8, 180), Math.Max(size.Height + 4, 30)), Name = "lblMessage" };
                 f.Controls.Add(label);
 
                 DialogResult[] results;
@@ -120,7 +127,7 @@ namespace Telerik.WinControls
 
                 int bw = 90, gap = 8;
                 int width = Math.Max(label.Right + 20, results.Length * (bw + gap) + 30);
-                int top = Math.Max(label.Bottom, 56) + 16;
+                int top = Math.Max(label.Bottom, 80) + 16;
                 f.ClientSize = new Size(width, top + 40);
                 int x = width - results.Length * (bw + gap) - 8;
                 var made = new Button[results.Length];

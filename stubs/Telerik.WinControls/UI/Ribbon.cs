@@ -103,7 +103,6 @@ namespace Telerik.WinControls.UI
         public ArrowPrimitive ArrowPrimitive { get; } = new ArrowPrimitive();
         public bool ShowArrow { get; set; } = true;
         public Size ExpandArrowButton { get; set; }
-        public void ShowDropDown() { }
     }
     public class RadSplitButtonElement : RadDropDownButtonElement
     {
