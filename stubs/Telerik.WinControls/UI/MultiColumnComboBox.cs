@@ -69,8 +69,8 @@ namespace Telerik.WinControls.UI
         protected virtual Size GetPopupSize(RadPopupControlBase popup, bool measure)
         {
             int w = DropDownWidth > 0 ? DropDownWidth : Math.Max(Owner.Width, 200);
-            int rows = Math.Min(Math.Max(EditorControl.ChildRows.Count, 1), 10);
-            int h = DropDownHeight > 0 ? DropDownHeight : 28 + rows * 22 + 4;
+            int rows = Math.Min(Math.Max(EditorControl.ChildRows.Count, 3), 10);
+            int h = DropDownHeight > 0 ? DropDownHeight : 28 + rows * 22 + 22;
             return new Size(Math.Max(w, DropDownMinSize.Width), Math.Max(h, DropDownMinSize.Height));
         }
         internal Size PopupSize() => GetPopupSize(PopupForm, true);
@@ -102,8 +102,17 @@ namespace Telerik.WinControls.UI
     {
         private readonly RadTextBox text = new RadTextBox();
         private readonly Button arrow = new Button { Text = "\u25BE", Dock = DockStyle.Right, Width = 18, FlatStyle = FlatStyle.Flat, TabStop = false };
-        private readonly ToolStripDropDown drop = new ToolStripDropDown { AutoClose = true, Padding = Padding.Empty, DropShadowEnabled = false };
-        private ToolStripControlHost host;
+        private readonly DropWindow drop = new DropWindow();
+
+        /// <summary>The drop-down window: borderless, shown without taking the keyboard from the text box.</summary>
+        private sealed class DropWindow : Form
+        {
+            public DropWindow() { FormBorderStyle = FormBorderStyle.None; ShowInTaskbar = false; StartPosition = FormStartPosition.Manual; TopMost = true; }
+            protected override bool ShowWithoutActivation => true;
+            public event EventHandler Closed2;
+            public void Hide2() { if (Visible) { Hide(); Closed2?.Invoke(this, EventArgs.Empty); } }
+            protected override void OnFormClosing(FormClosingEventArgs e) { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; Hide2(); } base.OnFormClosing(e); }
+        }
         private string displayMember = "", valueMember = "";
         private bool settingText, typing;
         private GridViewRowInfo lastRow;
@@ -129,12 +138,20 @@ namespace Telerik.WinControls.UI
             text.KeyUp += (s, e) => OnKeyUp(e);
             text.TextChanged += OnTextTyped;
             text.Leave += (s, e) => { OnTypedLeave(); };
-            drop.Closed += (s, e) => { MultiColumnComboBoxElement.ArrowButton.IsPressed = false; DropDownClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.CloseCalled)); };
+            text.Leave += (s, e) => BeginInvoke((Action)(() => { if (!text.ContainsFocus && !drop.ContainsFocus) ClosePopupNow(); }));
+            EditorControl.Leave += (s, e) => BeginInvoke((Action)(() => { if (!text.ContainsFocus && !drop.ContainsFocus) ClosePopupNow(); }));
+            drop.Closed2 += (s, e) => { MultiColumnComboBoxElement.ArrowButton.IsPressed = false; if (AutoFilter) ClearAutoFilter(); DropDownClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.CloseCalled)); };
             EditorControl.CurrentRowChanged += (s, e) => RowChanged();
             EditorControl.CellClick += (s, e) => { if (e.Row != null && drop.Visible) { SelectRow(e.Row); ClosePopupNow(); } };
         }
 
         protected virtual RadMultiColumnComboBoxElement CreateMultiColumnComboBoxElement() => new RadMultiColumnComboBoxElement();
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { if (!drop.IsDisposed) drop.Dispose(); if (!EditorControl.IsDisposed) EditorControl.Dispose(); }
+            base.Dispose(disposing);
+        }
 
         public RadMultiColumnComboBoxElement MultiColumnComboBoxElement { get; }
         public MultiColumnComboGridView EditorControl { get; }
@@ -202,9 +219,18 @@ namespace Telerik.WinControls.UI
 
         internal void SelectRow(GridViewRowInfo row)
         {
-            if (row != null && !EditorControl.ChildRows.Contains(row)) EditorControl.FilterDescriptors.Clear();
+            if (row != null && !EditorControl.ChildRows.Contains(row)) ClearAutoFilter();
             EditorControl.CurrentRow = row;
             RowChanged();
+        }
+
+        /// <summary>Empties the typed-text filter (AutoFilter) so every row is there again.</summary>
+        private void ClearAutoFilter()
+        {
+            bool any = false;
+            foreach (var f in EditorControl.FilterDescriptors.Where(x => x.PropertyName == displayMember && !(x is CompositeFilterDescriptor)))
+                if (!string.IsNullOrEmpty(Convert.ToString(f.Value))) { f.Value = ""; any = true; }
+            if (any) EditorControl.MasterTemplate.Refresh();
         }
 
         private void SetText(string s)
@@ -229,21 +255,20 @@ namespace Telerik.WinControls.UI
             var a = new CancelEventArgs();
             DropDownOpening?.Invoke(this, a);
             if (a.Cancel) return;
-            if (host == null) { host = new ToolStripControlHost(EditorControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false }; drop.Items.Add(host); }
-            EditorControl.Dock = DockStyle.None;
+            if (EditorControl.Parent != drop) { EditorControl.Dock = DockStyle.Fill; drop.Controls.Add(EditorControl); }
             var size = MultiColumnComboBoxElement.PopupSize();
-            drop.AutoSize = false;
-            host.Size = size;
-            drop.Size = new Size(size.Width + 2, size.Height + 2);
-            drop.Show(this, new Point(0, Height));
-            EditorControl.Bounds = new Rectangle(0, 0, size.Width, size.Height);
+            drop.Size = size;
+            drop.Location = PointToScreen(new Point(0, Height));
+            var top = FindForm();
+            if (top != null && drop.Owner != top) drop.Owner = top;
+            drop.Show();
             MultiColumnComboBoxElement.ArrowButton.IsPressed = true;
             if (EditorControl.CurrentRow != null) EditorControl.CurrentRow.EnsureVisible();
             DropDownOpened?.Invoke(this, EventArgs.Empty);
             text.Focus();
         }
 
-        internal void ClosePopupNow() { if (drop.Visible) drop.Close(); }
+        internal void ClosePopupNow() => drop.Hide2();
 
         private void OnTextKeyDown(object sender, KeyEventArgs e)
         {
