@@ -641,7 +641,7 @@ namespace Telerik.WinControls.UI
         internal void InvalidateView()
         {
             if (pending || syncing) return;
-            if (IsHandleCreated && InvokeRequired) return;
+            if (IsHandleCreated && InvokeRequired) { BeginInvoke((Action)InvalidateView); return; }
             pending = true;
             try
             {

@@ -131,7 +131,8 @@ namespace Telerik.WinControls.UI
     public class RibbonTab : RadItem
     {
         public RadItemOwnerCollection Items { get; } = new RadItemOwnerCollection();
-        public bool IsSelected { get => Owner?.SelectedTab == this; set { if (value && Owner != null) Owner.SelectedTab = this; } }
+        internal bool WantSelected;
+        public bool IsSelected { get => Owner?.SelectedTab == this; set { WantSelected = value; if (value && Owner != null) Owner.SelectedTab = this; } }
         internal RadRibbonBar Owner;
         public ContextualTabGroup ContextualTabGroup { get; set; }
     }
@@ -232,7 +233,8 @@ namespace Telerik.WinControls.UI
             foreach (Control c in body.Controls.Cast<Control>().ToList()) c.Dispose();
             var tabs = CommandTabs.OfType<RibbonTab>().ToList();
             foreach (var t in tabs) Watch(t);
-            if (selected == null || selected.Visibility != ElementVisibility.Visible || !tabs.Contains(selected)) selected = tabs.FirstOrDefault(t => t.Visibility == ElementVisibility.Visible);
+            if (selected == null || selected.Visibility != ElementVisibility.Visible || !tabs.Contains(selected))
+                selected = tabs.FirstOrDefault(t => t.WantSelected && t.Visibility == ElementVisibility.Visible) ?? tabs.FirstOrDefault(t => t.Visibility == ElementVisibility.Visible);
             foreach (var t in tabs)
             {
                 if (t.Visibility != ElementVisibility.Visible) continue;
