@@ -365,6 +365,8 @@ namespace Telerik.WinControls.UI
             view.Scroll += (s, e) => PlaceFilterBoxes();
             view.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
             view.Resize += (s, e) => PlaceFilterBoxes();
+            view.Layout += (s, e) => PlaceFilterBoxes();
+            view.HandleCreated += (s, e) => Later(PlaceFilterBoxes);
         }
 
         // ---- the filtering row: a text box over each column; typing filters that column ----
@@ -550,8 +552,7 @@ namespace Telerik.WinControls.UI
 
         internal void SyncOptions()
         {
-            bool ro = readOnly || master.ReadOnly || !master.AllowEditRow;
-            view.ReadOnly = ro;
+            view.ReadOnly = !EditRows && !ShowNewRow;
             view.MultiSelect = master.MultiSelect;
             view.AllowUserToAddRows = false;
             view.RowHeadersVisible = master.ShowRowHeaderColumn;
@@ -769,7 +770,8 @@ namespace Telerik.WinControls.UI
 
         // ---- the new row ("click here to add a new row") ----
         private GridViewNewRowInfo newRow;
-        private bool ShowNewRow => master.AllowAddNewRow && master.AllowEditRow && !readOnly && !master.ReadOnly && shown.Count > 0;
+        private bool ShowNewRow => master.AllowAddNewRow && !readOnly && !master.ReadOnly && shown.Count > 0;
+        private bool EditRows => master.AllowEditRow && !readOnly && !master.ReadOnly;
         private bool NewRowOnTop => master.AddNewRowPosition == SystemRowPosition.Top;
         private int Offset => ShowNewRow && NewRowOnTop ? 1 : 0;
         private int NewRowViewIndex => !ShowNewRow ? -1 : NewRowOnTop ? 0 : master.ChildRows.Count;
@@ -958,6 +960,7 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
+                if (row != newRow && !EditRows) { e.Cancel = true; return; }
                 var a = new GridViewCellCancelEventArgs(row, col, null);
                 CellBeginEdit?.Invoke(this, a);
                 e.Cancel = a.Cancel;
