@@ -650,10 +650,11 @@ namespace Telerik.WinControls.UI
                 syncing = true;
                 try
                 {
-                    if (view.RowCount != ViewRowCount)
+                    int want = view.Columns.Count == 0 ? 0 : ViewRowCount;
+                    if (view.RowCount != want)
                     {
                         if (view.IsCurrentCellInEditMode) view.CancelEdit();
-                        view.RowCount = ViewRowCount;
+                        view.RowCount = want;
                     }
                     view.Invalidate();
                 }
