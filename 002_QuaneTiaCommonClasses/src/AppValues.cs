@@ -294,14 +294,14 @@ namespace QuaneTia.Common.Classes
             }
         }
 
-        private static QuaneTia.Common.Enums.Module _SelectedModule;
-        public static QuaneTia.Common.Enums.Module SelectedModule { get { return _SelectedModule; } set { _SelectedModule = value; } }
+        private static Enums.Module _SelectedModule;
+        public static Enums.Module SelectedModule { get { return _SelectedModule; } set { _SelectedModule = value; } }
 
         private static bool _IsExemptFromSessionTimeout;
         public static bool IsExemptFromSessionTimeout { get { return _IsExemptFromSessionTimeout; } set { _IsExemptFromSessionTimeout = value; } }
 
-        private static QuaneTia.Common.Enums.Brand _BrandName;
-        public static QuaneTia.Common.Enums.Brand BrandName { get { return _BrandName; } set { _BrandName = value; } }
+        private static Enums.Brand _BrandName;
+        public static Enums.Brand BrandName { get { return _BrandName; } set { _BrandName = value; } }
 
         /// <summary>
         /// The explicit false matches the default value for a bool field.

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using QuaneTia.BusinessObject.BusinessObject;
 using QuaneTia.DataAccess;
 using Telerik.Reporting;
 using Telerik.WinControls;

@@ -77,6 +77,30 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string EmployeeCategoryByEmpNo {
+            get {
+                return ResourceManager.GetString("EmployeeCategoryByEmpNo", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeMissingTrainingsForPMTask {
+            get {
+                return ResourceManager.GetString("EmployeeMissingTrainingsForPMTask", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeMobileAppLoggedInBySiteCode {
+            get {
+                return ResourceManager.GetString("EmployeeMobileAppLoggedInBySiteCode", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeNameByEmpNo {
+            get {
+                return ResourceManager.GetString("EmployeeNameByEmpNo", resourceCulture);
+            }
+        }
+        
         public static string EmployeeNameSearch {
             get {
                 return ResourceManager.GetString("EmployeeNameSearch", resourceCulture);
@@ -92,6 +116,12 @@ namespace QuaneTia.Resources.Resources {
         public static string EmployeeSiteForCenter {
             get {
                 return ResourceManager.GetString("EmployeeSiteForCenter", resourceCulture);
+            }
+        }
+        
+        public static string EmployeeSitesByEmpNo {
+            get {
+                return ResourceManager.GetString("EmployeeSitesByEmpNo", resourceCulture);
             }
         }
         
