@@ -178,6 +178,8 @@ namespace QuaneTia.Common.Classes
         public static string noTransIndicator { get { return _noTransIndicator; } set { _noTransIndicator = value; } } //no revision indicator for update tables, add checking for this value whenever an insert is made to the _his tables
 
         public static string FontName { get { return fontname; } set { fontname = value; } }
+        public static float FontSize { get; set; } = 9F;
+        public static System.Drawing.GraphicsUnit FontUnit { get; set; } = System.Drawing.GraphicsUnit.Point;
 
         /// <summary>
         /// Gives the folder that contains the running executable, with no trailing backslash.
