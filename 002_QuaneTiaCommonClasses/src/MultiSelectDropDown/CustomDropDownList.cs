@@ -17,7 +17,7 @@ namespace MultiSelectDropDown
     /// A RadDropDownList that uses CustomEditorElement as its element while styling itself as a
     /// standard RadDropDownList.
     /// </summary>
-    public class CustomDropDownList : RadDropDownList
+    public partial class CustomDropDownList : RadDropDownList
     {
         /// <summary>
         /// Overrides ThemeClassName in the custom control

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -5,33 +6,45 @@ using Telerik.WinControls.UI;
 namespace MultiSelectDropDown
 {
     /// <summary>
-    /// The element of CustomDropDownList: several items can be selected at once (each click on an
-    /// item checks or unchecks it), every data-bound item is a CustomListDataItem, and the text
-    /// shows the selected items.
+    /// The element of CustomDropDownList: its items are CustomListDataItems, several of which can
+    /// be checked at once, and its text shows the checked items.
     /// </summary>
     public class CustomEditorElement : RadDropDownListElement
     {
-        public CustomEditorElement()
+        /// <summary>Set while the element itself changes the selection or the text.</summary>
+        internal bool Syncing;
+
+        protected override RadListDataItem CreateItem()
         {
-            this.SelectionMode = SelectionMode.MultiSimple;
-            this.ListElement.ItemDataBinding += delegate (object sender, ListItemDataBindingEventArgs e) { e.NewItem = new CustomListDataItem(); };
-            this.SelectedIndexChanged += delegate { this.SynchronizeText(); };
+            return new CustomListDataItem();
         }
 
-        /// <summary>Shows the texts of the selected items, separated by semicolons.</summary>
-        public void SynchronizeText()
+        /// <summary>The checked items, in list order.</summary>
+        public IEnumerable<RadListDataItem> CheckedItems
         {
-            this.Text = string.Join("; ", this.ListElement.SelectedItems.Select(item => item.Text).ToArray());
+            get { return this.Items.Where(item => item is CustomListDataItem && ((CustomListDataItem)item).Checked); }
+        }
+
+        /// <summary>Shows the texts of the checked items, separated by semicolons.</summary>
+        public override void SynchronizeText()
+        {
+            Control list = this.ElementTree == null ? null : this.ElementTree.Control;
+            if (list == null) return;
+            this.Syncing = true;
+            try
+            {
+                list.Text = string.Join("; ", this.CheckedItems.Select(item => item.Text).ToArray());
+            }
+            finally
+            {
+                this.Syncing = false;
+            }
         }
     }
 
-    /// <summary>An item of CustomDropDownList; it is checked while it is selected.</summary>
+    /// <summary>An item of CustomDropDownList that can be checked.</summary>
     public class CustomListDataItem : RadListDataItem
     {
-        public bool Checked
-        {
-            get { return this.Selected; }
-            set { this.Selected = value; }
-        }
+        public bool Checked { get; set; }
     }
 }
