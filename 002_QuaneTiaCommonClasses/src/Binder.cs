@@ -24,7 +24,7 @@ namespace QuaneTia.Common.Classes
         /// <param name="DisplayMember">Displaymember</param>
         /// <param name="ValueMember">Valuemember</param>
         /// <param name="DefaultSelectedValue">Default selected value</param>
-        public static void FillMultiColumnCombo(ref RadMultiColumnComboBox cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue)
+        public static void FillMultiColumnCombo(ref RadMultiColumnComboBox cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue = null)
         {
             try
             {
@@ -80,7 +80,7 @@ namespace QuaneTia.Common.Classes
         /// <param name="DisplayMember">Displaymember</param>
         /// <param name="ValueMember">Valuemember</param>
         /// <param name="DefaultSelectedValue">Default selected value</param>
-        public static void FillMultiColumnComboMCCB(ref MCCB cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue, bool SelectDefaultSize = true, bool setDefaultValue = true)
+        public static void FillMultiColumnComboMCCB(ref MCCB cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue = null, bool SelectDefaultSize = true, bool setDefaultValue = true)
         {
             try
             {
@@ -186,7 +186,7 @@ namespace QuaneTia.Common.Classes
         /// <param name="ValueMember">Valuemember</param>
         /// <param name="DefaultSelectedValue">Default selected value</param>
 
-        public static void FillCombo(ref Telerik.WinControls.UI.RadDropDownList cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue)
+        public static void FillCombo(ref Telerik.WinControls.UI.RadDropDownList cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue = null)
         {
 
             try
@@ -215,7 +215,7 @@ namespace QuaneTia.Common.Classes
         /// <param name="DisplayMember">Displaymember</param>
         /// <param name="ValueMember">Valuemember</param>
         /// <param name="DefaultSelectedValue">Default selected value</param>
-        public static void FillListBox(ref RadListControl lstControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue)
+        public static void FillListBox(ref RadListControl lstControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue = null)
         {
 
             try
@@ -283,7 +283,7 @@ namespace QuaneTia.Common.Classes
         /// Binds with columns defined in the designer and makes row focusIndex current. focusIndex
         /// must be below the row count, or the indexer throws and the error box is shown.
         /// </summary>
-        public static void BindDataGridViewWithFocus(ref Telerik.WinControls.UI.RadGridView dgvControl, DataTable dtSource, int focusIndex)
+        public static void BindDataGridViewWithFocus(ref Telerik.WinControls.UI.RadGridView dgvControl, DataTable dtSource, int focusIndex = 0)
         {
             try
             {

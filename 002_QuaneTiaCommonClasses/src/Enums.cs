@@ -14,7 +14,7 @@ namespace QuaneTia.Common.Classes
             F, Filter, Form, FormCaption, FormCtl, FormHeader, Forms, FromControl, General, GeneralForm, GeneralModule,
             Header, L, LABELS, LOAD, Label, List, M, MASTER, Main, MainyMainy, Master, MasterForm, MasterList, MessageBox,
             ModuleChild, Name, Popup, R, RadForm, Radlabel, Read, Report, ReportFilter, ReportPage, Search, SimpleFormClip,
-            Standard, Standart, Static, Text, Title, Transaction, UserControl, Window, pop, winForm
+            Standard, Standart, Static, Text, Title, Transaction, UserControl, Window, pop, winForm, UserReq, CommonTrans
         }
 
         public enum ControlType { FormCaption }

@@ -252,6 +252,17 @@ namespace QuaneTia.Common.Classes
         }
 
 
+        /// <summary>True when no part (StockCode row) has this part number.</summary>
+        public static bool CheckPartIsNew(string PartNo)
+        {
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = DatabaseFactory.CreateDatabase();
+            using (System.Data.Common.DbCommand dbCommand = db.GetSqlStringCommand(Resources.Resources.SQLScript_General.StockCodeCountByStockNo))
+            {
+                db.AddInParameter(dbCommand, "StockNo", DbType.String, PartNo ?? string.Empty);
+                return Convert.ToInt32(db.ExecuteScalar(dbCommand)) == 0;
+            }
+        }
+
         // get auto generated work request number
         public static string getRequestNo(string DeptCode)
         {
@@ -1031,7 +1042,7 @@ namespace QuaneTia.Common.Classes
 
 
         // can use throughout the editable message boxes to display message which has to be edited
-        public static string GetCaptionForMsgBox(string refText, string elementCode, bool IsFirstTime = true)
+        public static string GetCaptionForMsgBox(string refText, string elementCode = "", bool IsFirstTime = true)
         {
             string strMsg;
             if (IsFirstTime)
@@ -1167,7 +1178,7 @@ namespace QuaneTia.Common.Classes
         /// <summary>
         /// for a group box with child controls
         /// </summary>
-        public static void GetCaptionForTitle(ref RadGroupBox grpBox, string formName, string formType, string objectType)
+        public static void GetCaptionForTitle(ref RadGroupBox grpBox, string formName, string formType, string objectType = "Label")
         {
             if (AppValues.disableML)
             {
@@ -1243,7 +1254,7 @@ namespace QuaneTia.Common.Classes
 
 
 
-        public static void TranslateFromControls(Control objControls, DataTable dt)
+        public static void TranslateFromControls(Control objControls, DataTable dt = null)
         {
             foreach (Control cont in objControls.Controls)
             {

@@ -395,6 +395,12 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string StockCodeCountByStockNo {
+            get {
+                return ResourceManager.GetString("StockCodeCountByStockNo", resourceCulture);
+            }
+        }
+        
         public static string tbl_fontSelectSelectedCharSet {
             get {
                 return ResourceManager.GetString("tbl_fontSelectSelectedCharSet", resourceCulture);
