@@ -7,6 +7,8 @@ namespace QuaneTia.Common.Classes
     {
         public static void Register()
         {
+            // ole32 exists only on Windows; elsewhere (Mono on Linux) there is no COM server to retry.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
             IOleMessageFilter newFilter = new MessageFilter();
             IOleMessageFilter oldFilter = null;
             CoRegisterMessageFilter(newFilter, out oldFilter);
@@ -14,6 +16,7 @@ namespace QuaneTia.Common.Classes
 
         public static void Revoke()
         {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
             IOleMessageFilter oldFilter = null;
             CoRegisterMessageFilter(null, out oldFilter);
         }
