@@ -330,11 +330,8 @@ namespace QuaneTia.Common.Classes
             Enums.OfficeVersion version = Enums.OfficeVersion.TooOld;
             string strVersion = string.Empty;
 
-            //Get type of object (using its CLSID)
-            System.Type officeAppType = System.Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046"));
-
-            //Create instance of the object
-            Microsoft.Office.Interop.Word.Application officeApp = (Microsoft.Office.Interop.Word.Application)Activator.CreateInstance(officeAppType);
+            //Create an instance of Word (creating it from its CLSID aborted the Mono runtime)
+            Microsoft.Office.Interop.Word.Application officeApp = new Microsoft.Office.Interop.Word.Application();
 
             //Make the window invisible
             officeApp.Visible = false;
@@ -369,7 +366,7 @@ namespace QuaneTia.Common.Classes
             ((Microsoft.Office.Interop.Word._Application)officeApp).Quit(Type.Missing, Type.Missing, Type.Missing);
             // Without the release, the hidden Word process can stay alive after Quit, because the
             // runtime wrapper still holds a reference to it.
-            Marshal.ReleaseComObject(officeApp); //Release myself from the Lifetime Manager
+            if (Marshal.IsComObject(officeApp)) Marshal.ReleaseComObject(officeApp); //Release myself from the Lifetime Manager (the Office stand-in is no COM object)
 
             return version;
         }
