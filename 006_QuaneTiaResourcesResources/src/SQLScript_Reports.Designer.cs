@@ -45,6 +45,7 @@ namespace QuaneTia.Resources.Resources {
             set {
                 resourceCulture = value;
             }
+        }
         
         public static string ListOfDormantPartsScript {
             get {

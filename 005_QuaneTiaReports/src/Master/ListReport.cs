@@ -65,6 +65,7 @@ namespace QuaneTia.Reports
 
             double top = 0.35D, left = 0D;
             List<string> filters = new List<string>(this.filterFields);
+            filters.AddRange(new string[] { "Site", "Section", "SubStore", "DateFrom", "DateTo", "AttributeGroup", "SiteFilter", "SectionFilter" });
             foreach (DataColumn column in table.Columns)
             {
                 if (filters.Exists(f => string.Equals(f, column.ColumnName, StringComparison.OrdinalIgnoreCase)))

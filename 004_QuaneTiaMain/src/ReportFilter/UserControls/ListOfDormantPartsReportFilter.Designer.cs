@@ -266,7 +266,6 @@ namespace QuaneTia.Main.ReportFilter.UserControls
             this.radButtonExportToExcel.Tag = "radButtonExportToExcel";
             this.radButtonExportToExcel.Text = "Export To Excel";
             this.radButtonExportToExcel.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            this.siteSectionFilter1.SiteComboSelectionChanged += new System.EventHandler(this.siteSectionFilter1_SiteComboSelectionChanged);
             this.radButtonPreview.Click += new System.EventHandler(this.radButtonPreview_Click);
             this.radButtonExportToExcel.Click += new System.EventHandler(this.radButtonExportToExcel_Click);
             this.imgInfo.Click += new System.EventHandler(this.imgInfo_Click);

@@ -8,6 +8,7 @@ using QuaneTia.DataAccess;
 using Telerik.WinControls.UI;
 using QuaneTia.BusinessObject;
 using QuaneTia.Resources;
+using Binder = QuaneTia.Common.Classes.Binder;
 
 namespace QuaneTia.Main.ReportFilter.UserControls
 {

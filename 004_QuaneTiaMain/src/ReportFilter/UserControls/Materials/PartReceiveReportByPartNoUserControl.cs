@@ -9,17 +9,8 @@ using Telerik.WinControls.UI;
 using Telerik.Reporting;
 
 using QuaneTia.Common.Classes;
-using QuaneTia.BusinessObject.AppSetting;
 using QuaneTia.DataAccess;
-using QuaneTia.Inventory.Transactions.Remote.Requisition;
-using QuaneTia.Remote;
-using QuaneTia.Inventory.Transactions.Remote;
 using QuaneTia.Resources;
-using QuaneTia.Common.Classes.Security;
-using QuaneTia.Common.UserControls.Popup;
-using QuaneTia.Common.UserControls.Popup.BrandMaintenance;
-using QuaneTia.Main.Transactions.Reception;
-using QuaneTia.Main.Transactions;
 using QuaneTia.Reports.Materials;
 
 
@@ -35,7 +26,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
 
         private Telerik.WinControls.UI.RadGroupBox radGroupBox1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
-        private QuaneTia.Main.UserControls.SiteSectionFilter siteSectionFilter1;
+        private QuaneTia.Main.ReportFilter.UserControls.SiteSectionFilter siteSectionFilter1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
         private Telerik.WinControls.UI.RadLabel radLabelSubStore;
         private Telerik.WinControls.UI.RadLabel radLabelPartNo;
@@ -82,7 +73,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
             radButtonPreview.Image = QuaneTia.Images.Properties.Resources.Print2;
             radButtonExportToExcel.Image = QuaneTia.Images.Properties.Resources.excel2;
            
-            this.siteSectionFilter1.SiteComboSelectionChanged += new QuaneTia.Main.UserControls.SiteSectionFilter.DropDownSelectionChangeHandler(siteSectionFilter1_SiteComboSelectionChanged);
+            this.siteSectionFilter1.SiteComboSelectionChanged += new QuaneTia.Main.ReportFilter.UserControls.SiteSectionFilter.DropDownSelectionChangeHandler(siteSectionFilter1_SiteComboSelectionChanged);
 
             LimitToList();
         }

@@ -254,7 +254,6 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
             this.radButtonExportToExcel.Tag = "radButtonExportToExcel";
             this.radButtonExportToExcel.Text = "Export To Excel";
             this.radButtonExportToExcel.TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            this.siteSectionFilter1.SiteComboSelectionChanged += new System.EventHandler(this.siteSectionFilter1_SiteComboSelectionChanged);
             this.TextBoxDateFrom.Opening += new System.ComponentModel.CancelEventHandler(this.TextBoxDateFrom_Opening);
             this.TextBoxDateFrom.KeyUp += new System.Windows.Forms.KeyEventHandler(this.TextBoxDateFrom_KeyUp);
             this.TextBoxDateTo.Opening += new System.ComponentModel.CancelEventHandler(this.TextBoxDateTo_Opening);

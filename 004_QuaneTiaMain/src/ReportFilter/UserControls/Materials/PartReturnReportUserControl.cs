@@ -1,6 +1,5 @@
 using QuaneTia.Common.Classes;
 using QuaneTia.Images.Properties;
-using QuaneTia.Main.DataAccessLayer.Transactions.Indent;
 using QuaneTia.DataAccess;
 using QuaneTia.Reports.Materials;
 using QuaneTia.Resources;
@@ -68,7 +67,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
             this.imgReportsLogo.Image = img;
             this.radButtonPreview.Image = Images.Properties.Resources.Print2;
             this.radButtonExportToExcel.Image = Images.Properties.Resources.excel2;
-            siteSectionFilter1.SiteComboSelectionChanged += new QuaneTia.Common.Classes.SiteSectionFilter.DropDownSelectionChangeHandler(siteSectionFilter1_SiteComboSelectionChanged);
+            siteSectionFilter1.SiteComboSelectionChanged += new SiteSectionFilter.DropDownSelectionChangeHandler(siteSectionFilter1_SiteComboSelectionChanged);
             LimitToList();
         }
         #endregion

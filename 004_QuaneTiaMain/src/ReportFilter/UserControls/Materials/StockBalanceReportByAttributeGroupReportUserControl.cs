@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.Reporting;
-using QuaneTia.Main.Main_App;
 using QuaneTia.Reports.Materials;
 using QuaneTia.Main;
 
@@ -122,7 +121,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
             dtr.Columns.Add("AttributeGroup");
             dtr.Rows[0]["AttributeGroup"] = Convert.ToString(drpAttributeGroup.SelectedValue).Equals(string.Empty) ? "ALL" : Convert.ToString(drpAttributeGroup.SelectedValue);
             var objReport = new StockBalanceByAttributeGroupReport();
-            var ReportFormPop = new Main_App.ReportViewerPopup("StockBalanceByAttrGroupReport", "Stock Balance Report By Attribute Group", dtr, objReport, "", "", true);
+            var ReportFormPop = new ReportViewerPopup("StockBalanceByAttrGroupReport", "Stock Balance Report By Attribute Group", dtr, objReport, "", "", true);
 
             //translate report and report controls
             if (QuaneTia.Common.Classes.AppValues.disableML)
@@ -248,7 +247,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
 
             if (!Features.IsFeatureEnabled("230")) { dt.Columns.Remove(General.GetCaptionForColumn("Store Avg Price")); dt.Columns.Remove(General.GetCaptionForColumn("Store Price Total Value")); }
 
-            QuaneTia.Main.ReportFilter.UserControls.Materials.ExportToExcelForMaterials Excel = new QuaneTia.Main.ReportFilter.UserControls.Materials.ExportToExcelForMaterials();
+            QuaneTia.Main.ReportFilter.ExportToExcelForMaterials Excel = new QuaneTia.Main.ReportFilter.ExportToExcelForMaterials();
 
             string file = "rawdata.xls";
             string filePath = Utility.GetExcelFilePathInAppData(file);

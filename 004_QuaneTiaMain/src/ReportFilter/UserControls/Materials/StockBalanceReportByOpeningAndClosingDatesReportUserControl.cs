@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using QuaneTia.Common.Classes;
 using QuaneTia.BusinessObject;
-using QuaneTia.Controls;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using System.Data;

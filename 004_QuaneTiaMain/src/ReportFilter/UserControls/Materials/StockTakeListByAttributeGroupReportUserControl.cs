@@ -148,7 +148,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                     dtSTListByAttrGroup.Columns.Add("AttributeGroup", typeof(string));
                     dtSTListByAttrGroup.Rows[0]["AttributeGroup"] = drpAttributeGroup.Text;
 
-                    Telerik.Reporting.Report StockTakeListByAttributeGroupReport = new StockTakeListByAttributeGroupReport(); //Passing reporting name
+                    Telerik.Reporting.Report StockTakeListByAttributeGroupReport = new QuaneTia.Reports.Materials.StockTakeListByAttributeGroupReport(); //Passing reporting name
 
                     ReportViewerPopup reportViewer = new ReportViewerPopup("StockTakeListByAttributeGroupReport", "Stock Take List By Attribute Group", dtSTListByAttrGroup, StockTakeListByAttributeGroupReport, "", "", true);
                     // When disableML is set, one translation routine runs; otherwise the other one
