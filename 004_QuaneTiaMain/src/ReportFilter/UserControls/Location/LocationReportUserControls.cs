@@ -1,0 +1,27 @@
+namespace QuaneTia.Main.ReportFilter.UserControls.Location
+{
+    public class LocationWorkOrderHistoryReportUserControl : ReportFilterUserControl
+    {
+        public LocationWorkOrderHistoryReportUserControl(int repNo)
+            : base(repNo, "Location Work Order History", true)
+        {
+            SetCriteria("Location", "SELECT LocationNo, LocationDescription FROM Location WHERE SiteCode = @SiteCode ORDER BY LocationNo", "LocationNo");
+            Query = "SELECT w.LocationNo, l.LocationDescription, w.WorkOrderNo, w.AssetNo, w.WorkType, w.WorkStatus, w.DateReceived, w.ActDateStart, w.ActDateEnd,"
+                + " w.ProblemDescription, w.ActionTaken FROM WorkOrders w LEFT JOIN Location l ON l.LocationNo = w.LocationNo"
+                + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo) AND w.DateReceived BETWEEN @DateFrom AND @DateTo"
+                + " AND (@Criteria IS NULL OR w.LocationNo = @Criteria) ORDER BY w.LocationNo, w.DateReceived";
+            CreateReport = () => new QuaneTia.Reports.Location.LocationWorkOrderHistoryReport();
+        }
+    }
+
+    public class PhysicalLocationListReportUserControl : ReportFilterUserControl
+    {
+        public PhysicalLocationListReportUserControl(int repNo)
+            : base(repNo, "Physical Location List", false)
+        {
+            Query = "SELECT LocationNo, LocationDescription, SiteCode, DepartmentNo FROM Location"
+                + " WHERE SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR DepartmentNo = @DepartmentNo) ORDER BY LocationNo";
+            CreateReport = () => new QuaneTia.Reports.Location.PhysicalLocationListReport();
+        }
+    }
+}

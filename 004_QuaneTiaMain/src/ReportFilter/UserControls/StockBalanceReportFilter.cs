@@ -1,0 +1,16 @@
+namespace QuaneTia.Main.ReportFilter.UserControls
+{
+    /// <summary>The balance and value of each part in the sub-stores of the site.</summary>
+    public class StockBalanceReportFilter : ReportFilterUserControl
+    {
+        public StockBalanceReportFilter(int repNo)
+            : base(repNo, "Stock Balance Report", false)
+        {
+            SetCriteria("Sub Store", "SELECT SubStoreCode FROM SubStore WHERE SiteCode = @SiteCode ORDER BY SubStoreCode", "SubStoreCode");
+            Query = "SELECT l.stock_no AS StockNo, s.StockDescription, s.UOM, ss.SiteCode, l.sub_store_code, ss.SubStoreDesc, l.Balance, l.StoreLevelAvgPrice,"
+                + " l.Balance * l.StoreLevelAvgPrice AS TotalValuess"
+                + Materials.MaterialsReportSql.Levels + " AND (@Criteria IS NULL OR l.sub_store_code = @Criteria) ORDER BY l.sub_store_code, l.stock_no";
+            CreateReport = () => new QuaneTia.Reports.Materials.StockBalanceReport();
+        }
+    }
+}
