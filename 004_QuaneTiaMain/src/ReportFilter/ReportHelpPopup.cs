@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using QuaneTia.DataAccess;
 
 namespace QuaneTia.Main
 {

@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Practices.EnterpriseLibrary.Data;
+using QuaneTia.DataAccess;
 using QuaneTia.Common.Classes;
 using Telerik.WinControls;
 

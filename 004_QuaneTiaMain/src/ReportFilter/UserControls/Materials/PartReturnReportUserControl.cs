@@ -371,7 +371,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
 
         private void imgInfo_Click(object sender, EventArgs e)
         {
-            QuaneTia.Common.Classes.ReportHelpPopup popup = new QuaneTia.Common.Classes.ReportHelpPopup(reportNo);
+            ReportHelpPopup popup = new ReportHelpPopup(reportNo);
 
             PopupOverLay pv = new PopupOverLay();
 
