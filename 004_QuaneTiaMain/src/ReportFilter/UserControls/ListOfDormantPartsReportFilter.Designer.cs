@@ -150,17 +150,16 @@ namespace QuaneTia.Main.ReportFilter.UserControls
             // tableLayoutPanel3
             // 
             this.tableLayoutPanel3.Controls.Add(this.radLabelNoOfMonths, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.radTextBoxNoOfMoths, 1, 0);
             this.tableLayoutPanel3.Controls.Add(this.radLabelPartStatus, 0, 1);
+            this.tableLayoutPanel3.Controls.Add(this.mccbPartStatus, 1, 1);
             this.tableLayoutPanel3.Controls.Add(this.radLabelSubStore, 0, 2);
             this.tableLayoutPanel3.Controls.Add(this.mccbSubStore, 1, 2);
-            this.tableLayoutPanel3.Controls.Add(this.mccbPartStatus, 1, 3);
-            this.tableLayoutPanel3.Controls.Add(this.radLabelNumbersOnly, 0, 4);
-            this.tableLayoutPanel3.Controls.Add(this.radTextBoxNoOfMoths, 1, 4);
+            this.tableLayoutPanel3.Controls.Add(this.radLabelNumbersOnly, 0, 3);
             this.tableLayoutPanel3.ColumnCount = 2;
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 70F));
-            this.tableLayoutPanel3.RowCount = 6;
-            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowCount = 5;
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));

@@ -144,15 +144,14 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
             // 
             // tableLayoutPanel3
             // 
-            this.tableLayoutPanel3.Controls.Add(this.TextBoxDate, 1, 0);
-            this.tableLayoutPanel3.Controls.Add(this.radLabelSubStore, 0, 1);
-            this.tableLayoutPanel3.Controls.Add(this.radLabelDateTo, 0, 2);
-            this.tableLayoutPanel3.Controls.Add(this.mccbSubStore, 1, 2);
+            this.tableLayoutPanel3.Controls.Add(this.radLabelSubStore, 0, 0);
+            this.tableLayoutPanel3.Controls.Add(this.mccbSubStore, 1, 0);
+            this.tableLayoutPanel3.Controls.Add(this.radLabelDateTo, 0, 1);
+            this.tableLayoutPanel3.Controls.Add(this.TextBoxDate, 1, 1);
             this.tableLayoutPanel3.ColumnCount = 2;
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 70F));
-            this.tableLayoutPanel3.RowCount = 4;
-            this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
+            this.tableLayoutPanel3.RowCount = 3;
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 28F));
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
