@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using QuaneTia.BusinessLayer;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using QuaneTia.Resources.Resources;
@@ -13,7 +12,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI.GridView;
-using QuaneTia.Common.Forms;
 using System.Data.Sql;
 #endregion
 

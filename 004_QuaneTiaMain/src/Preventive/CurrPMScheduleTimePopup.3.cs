@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Classes.ToolBarmanager;
 using QuaneTia.DataAccess;
 using QuaneTia.Reports;
 using QuaneTia.Resources;

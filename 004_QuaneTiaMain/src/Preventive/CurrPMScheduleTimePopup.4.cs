@@ -6,8 +6,6 @@ using System.Reflection;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using QuaneTia.BusinessObject;
-using QuaneTia.BusinessObject.Classes;
-using QuaneTia.BusinessObject.Schemas;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 

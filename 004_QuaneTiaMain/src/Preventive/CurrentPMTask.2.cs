@@ -1,8 +1,5 @@
 using QuaneTia.BusinessObject;
-using QuaneTia.BusinessObject.PreventiveMaintenance;
 using QuaneTia.Common;
-using QuaneTia.Common.LanguageSettings;
-using QuaneTia.Common.MessageSettings;
 using QuaneTia.DataAccess;
 using Microsoft.VisualBasic;
 using System;

@@ -9,6 +9,7 @@ namespace QuaneTia.Main.Preventive
     using QuaneTia.Common.Classes;
     using QuaneTia.DataAccess;
     using QuaneTia.Resources;
+    using Preventive = QuaneTia.DataAccess.Preventive;
     using Telerik.WinControls.UI;
 
     public partial class CurrentPMTaskMalta : Form

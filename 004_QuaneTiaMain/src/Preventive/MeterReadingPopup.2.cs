@@ -10,7 +10,6 @@ using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using QuaneTia.Common.Controls;
 using Telerik.WinControls.UI.Docking;
 
 namespace QuaneTia.Main.Preventive

@@ -7,22 +7,13 @@ using System.Windows.Forms;
 
 using Telerik.WinControls;
 
-using QuaneTia.DataAccess.Constants;
 using QuaneTia.BusinessObject; 
 
-using QuaneTia.Common.Cache;
-using QuaneTia.Common.Library;
 using QuaneTia.Common;
 using System.Data.SqlClient;
-using QuaneTia.DataAccess.BusinessFacade;
-using QuaneTia.Common.Controls;
-using QuaneTia.Common.GlobalFunctions;
-using QuaneTia.DataAccess.DAO;
-using QuaneTia.Main.Common;
 using QuaneTia.Resources;
 using Telerik.WinControls.Data;
 using QuaneTia.DataAccess;
-using QuaneTia.Common.Charges;
 using Telerik.WinControls.Enumerations;
 
 namespace QuaneTia.Main.Preventive

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 
 using QuaneTia.BusinessObject;
-using QuaneTia.CommonLib;
 using QuaneTia.DataAccess;
 using Telerik.WinControls.UI;
 using System.Resources;
-using QuaneTia.CommonLib.Clases;
 
 namespace QuaneTia.Main.Preventive
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection.Emit;
 using System.Windows.Forms;
-using QuaneTia.Resources.Classes;
-using QuaneTia.Resources.Resource;
 using Telerik.WinControls;
 using Telerik.WinControls.Layouts;
 using Telerik.WinControls.UI;

@@ -3,7 +3,8 @@ namespace QuaneTia.Main.Preventive
     using QuaneTia.BusinessObject;
     using QuaneTia.Common.Classes;
     using QuaneTia.DataAccess;
-    using QuaneTia.Resources;
+    using Resources = QuaneTia.Resources.Resources;
+    using Preventive = QuaneTia.DataAccess.Preventive;
     using System;
     using System.Data;
     using System.Windows.Forms;

@@ -15,10 +15,6 @@ using System.Globalization;
 using System.Data;
 using Telerik.WinControls;
 using Telerik.WinControls.Elements;
-using QuaneTia.Schedule.Views;
-using QuaneTia.Schedule.Services;
-using QuaneTia.Main.Utilities;
-using QuaneTia.Main.Communication;
 using QuaneTia.Resources;
 
 #endregion

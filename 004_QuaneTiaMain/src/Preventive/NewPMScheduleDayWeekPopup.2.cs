@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.Main.Properties;
 using QuaneTia.Resources;
 using QuaneTia.Resources.Resources;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using QuaneTia.Common.Files;
 
 namespace QuaneTia.Main.Preventive
 {

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using QuaneTia.DataAccess;
 using QuaneTia.Common.Classes;
 using Telerik.WinControls.UI;
-using QuaneTia.Common.MessageBox;
-using QuaneTia.Common.Enum;
 
 namespace QuaneTia.Main.Preventive
 {

@@ -2,7 +2,6 @@ namespace QuaneTia.Main.Preventive
 {
     using QuaneTia.BusinessObject;
     using QuaneTia.Common.Classes;
-    using QuaneTia.Common.StandardColors;
     using QuaneTia.DataAccess;
     using System;
     using System.Data.SqlClient;

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using QuaneTia.Main.Mastering;
-using QuaneTia.DataAccess.MB.EntityClasses;
-using QuaneTia.DataAccess.MB.DatasetClasses;
 using Microsoft.VisualBasic;
 using Telerik.WinControls.UI.Docking;
 

@@ -12,6 +12,7 @@ namespace QuaneTia.Main.Preventive
     using QuaneTia.DataAccess;
     using QuaneTia.Main.Assets;
     using QuaneTia.Resources;
+    using Preventive = QuaneTia.DataAccess.Preventive;
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
     using Common = QuaneTia.Common.Classes;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common;
-using QuaneTia.Common.Validation;
 using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.VisualBasic;
 using Telerik.WinControls.UI;

@@ -2,7 +2,6 @@
 
 using QuaneTia.Common.Classes;
 
-using QuaneTia.Operation;
 
 using QuaneTia.Reports;
 
