@@ -910,5 +910,41 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("ViewPMWoInsertGenList", resourceCulture);
             }
         }
+
+        public static string SelectDateGenerateFromPmgendates {
+            get {
+                return ResourceManager.GetString("SelectDateGenerateFromPmgendates", resourceCulture);
+            }
+        }
+
+        public static string SelectToDateFrompmgendates {
+            get {
+                return ResourceManager.GetString("SelectToDateFrompmgendates", resourceCulture);
+            }
+        }
+
+        public static string PMTaskSelectLocations {
+            get {
+                return ResourceManager.GetString("PMTaskSelectLocations", resourceCulture);
+            }
+        }
+
+        public static string PMTaskSelectSafetyInstructions {
+            get {
+                return ResourceManager.GetString("PMTaskSelectSafetyInstructions", resourceCulture);
+            }
+        }
+
+        public static string PMTaskSelectParts {
+            get {
+                return ResourceManager.GetString("PMTaskSelectParts", resourceCulture);
+            }
+        }
+
+        public static string PMTaskSelectAssetsByLocation {
+            get {
+                return ResourceManager.GetString("PMTaskSelectAssetsByLocation", resourceCulture);
+            }
+        }
     }
 }

@@ -240,7 +240,7 @@ namespace QuaneTia.Main.Preventive
                         }
                     }
 
-                    bool blnUpdateMaxDailyReading = InnerQuery.VoidQuery(SQLScript_Preventive.UpdateDailyReadinginPMMeters.Replace("@max_daily_reading", General.GetText(Convert.ToString(General.RemoveCommaFromNumeric(txtMaxDailyInc.Text))))
+                    bool blnUpdateMaxDailyReading = InnerQuery.BooleanQuery(SQLScript_Preventive.UpdateDailyReadinginPMMeters.Replace("@max_daily_reading", General.GetText(Convert.ToString(General.RemoveCommaFromNumeric(txtMaxDailyInc.Text))))
                                                                                                                             .Replace("@meterno", General.GetText(txtMeterNo.Text)));
 
                     

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using System.Reflection;
+using Binder = QuaneTia.Common.Classes.Binder;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using QuaneTia.BusinessObject;

@@ -26,6 +26,7 @@ namespace QuaneTia.Main.Preventive
         /// </summary>
         string sysFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
         DateTime dateval;
+        int NoofPMs = 0;
 
 
         /// <summary>

@@ -296,7 +296,7 @@ namespace QuaneTia.Main.Preventive
                 TaskSeqNo = Convert.ToInt32(strMulTaskSeqNo);
                 StoreTask(dtList);
             }
-            General.BindDataGridView(ref grdForecastList, dtList);
+            Binder.BindDataGridView(ref grdForecastList, dtList);
         }
 
         private void getPmDate(int NoOfWeeks)
