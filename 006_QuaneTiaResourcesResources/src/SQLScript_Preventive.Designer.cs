@@ -946,5 +946,41 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("PMTaskSelectAssetsByLocation", resourceCulture);
             }
         }
+
+        public static string PMTaskSelectElements {
+            get {
+                return ResourceManager.GetString("PMTaskSelectElements", resourceCulture);
+            }
+        }
+
+        public static string PMTaskSelectAssignTo {
+            get {
+                return ResourceManager.GetString("PMTaskSelectAssignTo", resourceCulture);
+            }
+        }
+
+        public static string PMTaskSelectMaterials {
+            get {
+                return ResourceManager.GetString("PMTaskSelectMaterials", resourceCulture);
+            }
+        }
+
+        public static string PMTaskSelectHeader {
+            get {
+                return ResourceManager.GetString("PMTaskSelectHeader", resourceCulture);
+            }
+        }
+
+        public static string PMTaskIsActive {
+            get {
+                return ResourceManager.GetString("PMTaskIsActive", resourceCulture);
+            }
+        }
+
+        public static string PMTaskIsInUse {
+            get {
+                return ResourceManager.GetString("PMTaskIsInUse", resourceCulture);
+            }
+        }
     }
 }

@@ -121,5 +121,52 @@ namespace QuaneTia.Main.Preventive
                 NewPMTask.SendMessage(form.Handle, NewPMTask.WM_NCLBUTTONDOWN, NewPMTask.HT_CAPTION, 0);
             }
         }
+
+        /// <summary>
+        /// Loads a PM task: its steps, assignees and materials into the window's tables (by the
+        /// tables' own column names) and returns its header row, or null when no such task.
+        /// </summary>
+        public static DataRow LoadTask(string checklistNo, DataTable dtSeqList, DataTable dtAssignToList, DataTable dtMaterialList)
+        {
+            Fill(dtSeqList, SQLScript_Preventive.PMTaskSelectElements, checklistNo);
+            Fill(dtAssignToList, SQLScript_Preventive.PMTaskSelectAssignTo, checklistNo);
+            Fill(dtMaterialList, SQLScript_Preventive.PMTaskSelectMaterials, checklistNo);
+            DataTable header = WorkOrderQuery.Select(SQLScript_Preventive.PMTaskSelectHeader, "@ChecklistNo", checklistNo);
+            return header.Rows.Count > 0 ? header.Rows[0] : null;
+        }
+
+        private static void Fill(DataTable target, string script, string checklistNo)
+        {
+            target.Rows.Clear();
+            foreach (DataRow source in WorkOrderQuery.Select(script, "@ChecklistNo", checklistNo).Rows)
+            {
+                DataRow row = target.NewRow();
+                foreach (DataColumn column in target.Columns)
+                {
+                    if (source.Table.Columns.Contains(column.ColumnName) && source[column.ColumnName] != DBNull.Value)
+                        row[column] = source[column.ColumnName];
+                }
+                target.Rows.Add(row);
+            }
+        }
+
+        /// <summary>Whether the task is active; the argument is the task number as General.GetText escapes it.</summary>
+        public static bool IsActive(string escapedChecklistNo)
+        {
+            DataTable dt = WorkOrderQuery.Select(SQLScript_Preventive.PMTaskIsActive, "@ChecklistNo", escapedChecklistNo.Replace("''", "'"));
+            return dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value && Convert.ToInt32(dt.Rows[0][0]) != 0;
+        }
+
+        /// <summary>Whether a PM schedule or PM meter uses the task; the argument is escaped as for IsActive.</summary>
+        public static bool IsInUse(string escapedChecklistNo)
+        {
+            DataTable dt = WorkOrderQuery.Select(SQLScript_Preventive.PMTaskIsInUse, "@ChecklistNo", escapedChecklistNo.Replace("''", "'"));
+            return dt.Rows.Count > 0 && Convert.ToInt32(dt.Rows[0][0]) > 0;
+        }
+
+        public static void SetActive(RadCheckBox chkActive, object active)
+        {
+            chkActive.Checked = active != DBNull.Value && Convert.ToInt32(active) != 0;
+        }
     }
 }
