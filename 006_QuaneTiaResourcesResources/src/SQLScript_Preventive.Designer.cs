@@ -982,5 +982,11 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("PMTaskIsInUse", resourceCulture);
             }
         }
+
+        public static string PMTaskSelectRequiredCourses {
+            get {
+                return ResourceManager.GetString("PMTaskSelectRequiredCourses", resourceCulture);
+            }
+        }
     }
 }
