@@ -392,7 +392,7 @@ namespace QuaneTia.Main.Preventive
 
         private void BindSectionDropdown()
         {
-            DataSet sections = Site.SectionBySiteCode(General.GetTextForSP(strDeptNo));
+            DataSet sections = QuaneTia.DataAccess.Site.SectionBySiteCode(General.GetTextForSP(strDeptNo));
             if (sections.Tables.Count > 0)
             {
                 drpSection.SelectedIndexChanged -= drpSection_SelectedIndexChanged;

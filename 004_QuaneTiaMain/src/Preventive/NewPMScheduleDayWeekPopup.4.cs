@@ -49,7 +49,7 @@ namespace QuaneTia.Main.Preventive
 
         private void BindSectionDropdown()
         {
-            DataSet ds = Site.SectionBySiteCode(QuaneTia.Common.Classes.General.GetTextForSP(this.strDeptNo));
+            DataSet ds = QuaneTia.DataAccess.Site.SectionBySiteCode(QuaneTia.Common.Classes.General.GetTextForSP(this.strDeptNo));
             // If no table comes back, the dropdown and its handlers are left as they were.
             if (ds.Tables.Count > 0)
             {

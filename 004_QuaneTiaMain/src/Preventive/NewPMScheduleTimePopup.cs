@@ -5,6 +5,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using QuaneTia.Resources;
+using QuaneTia.Resources.Resources;
 using System.Runtime.InteropServices;
 using Telerik.WinControls.UI;
 using System.Drawing;
