@@ -988,5 +988,17 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("PMTaskSelectRequiredCourses", resourceCulture);
             }
         }
+
+        public static string PMScheduleSiteCodeByPMNo {
+            get {
+                return ResourceManager.GetString("PMScheduleSiteCodeByPMNo", resourceCulture);
+            }
+        }
+
+        public static string AssetSiteCodeByAssetNo {
+            get {
+                return ResourceManager.GetString("AssetSiteCodeByAssetNo", resourceCulture);
+            }
+        }
     }
 }
