@@ -1000,5 +1000,17 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("AssetSiteCodeByAssetNo", resourceCulture);
             }
         }
+
+        public static string PMMeterSelectMultiple {
+            get {
+                return ResourceManager.GetString("PMMeterSelectMultiple", resourceCulture);
+            }
+        }
+
+        public static string PMMeterDeleteMultiple {
+            get {
+                return ResourceManager.GetString("PMMeterDeleteMultiple", resourceCulture);
+            }
+        }
     }
 }
