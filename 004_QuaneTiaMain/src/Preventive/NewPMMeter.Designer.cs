@@ -16,7 +16,7 @@ namespace QuaneTia.Main.Preventive
         private void grdMultiple_CommandCellClick(object sender, EventArgs e)
         {
               DialogResult DeleteDecision = RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg,
-                    "MB2139", Program.usrCulture), string.Empty, MessageBoxButtons.YesNo, RadMessageIcon.Question);
+                    "MB2139", true), string.Empty, MessageBoxButtons.YesNo, RadMessageIcon.Question);
               if (DeleteDecision.ToString() == "Yes")
               {
                 try
@@ -27,7 +27,7 @@ namespace QuaneTia.Main.Preventive
                 }
                 catch
                 {
-                    RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteProblem, "MB2133",Program.usrCulture),
+                    RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteProblem, "MB2133",true),
                         string.Empty, MessageBoxButtons.OK, RadMessageIcon.Exclamation);
                 }
                 
