@@ -7,19 +7,6 @@ namespace QuaneTia.Main.Purchasing
 {
     public partial class GRNDetailPopup : Form
     {
-        private Telerik.WinControls.UI.RadGridView grdPartList;
-        private Telerik.WinControls.UI.RadMaskedEditBox txtRate;
-        private MCCB drpSupplier;
-        private Telerik.WinControls.UI.RadMaskedEditBox txtItemBalance;
-        private Telerik.WinControls.UI.RadMaskedEditBox txtReceiveAllPrice;
-        private Telerik.WinControls.UI.RadDateTimePicker datReceiveAllRecvDate;
-        private Telerik.WinControls.UI.RadTextBox txtReceiveAllInvNo;
-        private Telerik.WinControls.UI.RadMaskedEditBox txtReceiveItemQty;
-        private Telerik.WinControls.UI.RadDateTimePicker datReceiveItemRecvDate;
-        private Telerik.WinControls.UI.RadTextBox txtReceiveItemInvNo;
-        private Telerik.WinControls.UI.RadMaskedEditBox txtReceiveItemPrice;
-        private Telerik.WinControls.UI.RadTextBox txtGRNNo;
-        private Telerik.WinControls.UI.RadTextBox txtPurchaseOrderNo;
 
 
         private void AddWODirect()
