@@ -1,11 +1,7 @@
 using System;
 using QuaneTia.Common.Classes;
 using QuaneTia.BusinessObject;
-using QuaneTia.Common.UILogic.UI.Interface;
 using Telerik.WinControls.UI;
-using QuaneTia.Common.UILogic.UI;
-using QuaneTia.Common.Forms;
-using QuaneTia.MasterPopup;
 using QuaneTia.DataAccess;
 using System.Data;
 using Telerik.WinControls.UI.Data;

@@ -6,7 +6,6 @@ using System.Data;
 using Telerik.WinControls.UI;
 
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Validations;
 
 using QuaneTia.DataAccess;
 using QuaneTia.Resources.Resources;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Reflection;
 using System.Data;
 using System.Transactions;
 
@@ -10,8 +9,6 @@ using Telerik.ReportViewer.WinForms;
 
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.Reports.ReportService;
-using QuaneTia.Reports.RptForms;
 using QuaneTia.BusinessObject;
 using QuaneTia.Resources;
 using System.Globalization;

@@ -9,12 +9,15 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.Reporting;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 
 namespace QuaneTia.Main.Materials
 {
     public partial class MaterialList : Form
     {
+        private const string PleaseTakeActionString = "Please Take Action";
+
         #region " Sub Store Events "
 
         private void btnSubStoreTransferSave_Click(object sender, EventArgs e)
@@ -347,7 +350,7 @@ namespace QuaneTia.Main.Materials
                 return;
             }
 
-            QuaneTia.Main.Assets.StockMasterPopup voPopup = new QuaneTia.Main.Assets.StockMasterPopup(nStockNo, true);
+            StockMasterPopup voPopup = new StockMasterPopup(nStockNo, true);
             QuaneTia.Main.PopupOverLay voOverlay = new QuaneTia.Main.PopupOverLay();
 
             if (voPopup.ShowDialog(voOverlay) == System.Windows.Forms.DialogResult.OK)

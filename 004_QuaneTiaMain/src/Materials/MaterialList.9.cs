@@ -1,4 +1,3 @@
-using QuaneTia.BusinessObject.Classes;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.Masters;

@@ -8,13 +8,11 @@ using Telerik.WinControls.UI;
 using Telerik.Reporting;
 using Telerik.ReportViewer.WinForms;
 using Telerik.Reporting.Processing;
-using QuaneTia.Reports.Analysis;
 using QuaneTia.BusinessObject;
 using QuaneTia.Resources;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.Common.Classes.Enums;
-using Project.UserControls;
+using static QuaneTia.Common.Classes.Enums;
 
 namespace QuaneTia.Main.Materials
 {

@@ -5,15 +5,12 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 
-using QuaneTia.Common.ClassesFrm;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using QuaneTia.Common.Classes;
 using QuaneTia.BusinessObject;
-using QuaneTia.Common.ClassesFrm.ReportsFrm;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using System.Reflection;
 using System.Drawing.Drawing2D;
 
 #endregion
@@ -311,7 +308,7 @@ namespace QuaneTia.Main.Materials
         {
             try
             {
-                DataSet ds = Location.SelectBySiteCode(DeptCode);
+                DataSet ds = QuaneTia.DataAccess.Location.SelectBySiteCode(DeptCode);
                 if (ds.Tables.Count > 0)
                 {
                     Binder.FillCombo(ref drpReturnLocation, ds.Tables[0], "LocationNo", "LocationNo", -1);

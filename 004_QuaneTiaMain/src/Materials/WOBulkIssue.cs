@@ -12,7 +12,6 @@ using QuaneTia.Resources;
 using QuaneTia.DataAccess;
 using QuaneTia.Common.Classes;
 using QuaneTia.Main.Masters;
-using System.Reflection;
 using Telerik.WinControls.Themes;
 using System.Drawing;
 

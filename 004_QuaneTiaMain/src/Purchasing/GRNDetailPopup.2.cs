@@ -20,11 +20,6 @@ namespace QuaneTia.Main.Purchasing
 {
     public partial class GRNDetailPopup : Form
     {
-        #region Fields
-
-        private Telerik.WinControls.UI.RadGridView grdPartList;
-
-        #endregion
 
         #region Events
 

@@ -12,7 +12,6 @@ using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using System.Runtime.InteropServices;
 using Telerik.WinControls;
-using QuaneTia.Common.Forms;
 using Telerik.WinControls.Enumerations;
 
 namespace QuaneTia.Main.Purchasing

@@ -7,7 +7,6 @@ using Telerik.WinControls;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Localization;
 using QuaneTia.DataAccess;
-using QuaneTia.Common.Controls;
 using QuaneTia.Common.Classes;
 using QuaneTia.Resources;
 using Telerik.Reporting;

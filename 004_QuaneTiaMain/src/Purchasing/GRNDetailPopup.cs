@@ -7,9 +7,8 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Classes.Enums;
+using static QuaneTia.Common.Classes.Enums;
 using QuaneTia.DataAccess;
-using QuaneTia.Main.Receipts;
 
 namespace QuaneTia.Main.Purchasing
 {

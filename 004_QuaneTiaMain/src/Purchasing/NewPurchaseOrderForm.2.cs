@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DataAccess;
 using QuaneTia.Common;
 using Telerik.WinControls.UI;
-using BusinessObject;
 using Telerik.WinControls.UI.Docking;
 
 namespace QuaneTia.Main.Purchasing
