@@ -1,3 +1,4 @@
+using QuaneTia.Main.Assets;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.Masters;

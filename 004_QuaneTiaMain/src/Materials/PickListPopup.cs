@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
 using Telerik.WinControls.UI;
 using Binder = QuaneTia.Common.Classes.Binder;
 

@@ -1,5 +1,6 @@
 #region Namespaces
 
+using QuaneTia.Main.Assets;
 using System;
 using System.Collections.Generic;
 using Telerik.WinControls.UI;

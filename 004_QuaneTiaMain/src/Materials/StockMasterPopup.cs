@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using Telerik.WinControls;
+using Binder = QuaneTia.Common.Classes.Binder;
+
+namespace QuaneTia.Main.Materials
+{
+    /// <summary>
+    /// A part's master record (StockCode): shown, and saved when the caller allows editing.
+    /// With no part number it adds a new part. Closes with OK, which is what its callers wait for.
+    /// </summary>
+    public partial class StockMasterPopup : Form
+    {
+        private const string Columns = "StockNo, StockDescription, Specification, Manufacturer, UOM, AttrGroup, Location, Status, LeadTime, Price2, SapNo, Criticality, ShelfItem, allow_negative_value";
+        private readonly bool isNew;
+
+        public StockMasterPopup(string stockNo, bool allowEdit)
+        {
+            InitializeComponent();
+            imgClose.Image = QuaneTia.Images.Properties.Resources.Close;
+            btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
+            btnClose.Image = QuaneTia.Images.Properties.Resources.ic_close_blue;
+            Binder.FillCombo(ref drpAttrGroup, Stockcode.Select("SELECT Attr FROM AttributeGroup ORDER BY Attr"), "Attr", "Attr", -1);
+            Binder.FillCombo(ref drpLocation, Stockcode.Select("SELECT PartLocation FROM PartLocation ORDER BY PartLocation"), "PartLocation", "PartLocation", -1);
+            isNew = string.IsNullOrEmpty(stockNo);
+            txtStockNo.ReadOnly = !isNew;
+            btnSave.Enabled = allowEdit && !UserAccessLevel.MTReadOnly;
+            if (!isNew)
+                Fill(stockNo);
+        }
+
+        private void Fill(string stockNo)
+        {
+            DataTable dt = Stockcode.Select("SELECT " + Columns + " FROM StockCode WHERE StockNo = @StockNo", "@StockNo", stockNo);
+            if (dt.Rows.Count == 0)
+                return;
+            DataRow r = dt.Rows[0];
+            txtStockNo.Text = Convert.ToString(r["StockNo"]);
+            txtStockDescription.Text = Convert.ToString(r["StockDescription"]);
+            txtSpecification.Text = Convert.ToString(r["Specification"]);
+            txtManufacturer.Text = Convert.ToString(r["Manufacturer"]);
+            txtUOM.Text = Convert.ToString(r["UOM"]);
+            drpAttrGroup.Text = Convert.ToString(r["AttrGroup"]);
+            drpLocation.Text = Convert.ToString(r["Location"]);
+            txtStatus.Text = Convert.ToString(r["Status"]);
+            txtLeadTime.Text = Convert.ToString(r["LeadTime"]);
+            txtPrice2.Text = Convert.ToString(r["Price2"]);
+            txtSapNo.Text = Convert.ToString(r["SapNo"]);
+            chkCriticality.Checked = Convert.ToString(r["Criticality"]) == "-1" || Convert.ToString(r["Criticality"]) == "1";
+            chkShelfItem.Checked = Convert.ToString(r["ShelfItem"]) == "-1" || Convert.ToString(r["ShelfItem"]) == "1";
+            chkAllowNegative.Checked = Convert.ToString(r["allow_negative_value"]) == "-1" || Convert.ToString(r["allow_negative_value"]) == "1";
+        }
+
+        private static object Number(string text)
+        {
+            double d;
+            return double.TryParse(General.RemoveCommaFromNumeric(text), out d) ? (object)d : null;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            string stockNo = txtStockNo.Text.Trim();
+            if (stockNo.Length == 0 || txtStockDescription.Text.Trim().Length == 0)
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please enter the part no and description", "MB1205", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
+            if (isNew && Stockcode.Select("SELECT StockNo FROM StockCode WHERE StockNo = @StockNo", "@StockNo", stockNo).Rows.Count > 0)
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("This part no already exists", "MB1205", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                return;
+            }
+            object[] values = { "@StockNo", stockNo, "@StockDescription", txtStockDescription.Text, "@Specification", txtSpecification.Text,
+                "@Manufacturer", txtManufacturer.Text, "@UOM", txtUOM.Text, "@AttrGroup", drpAttrGroup.Text, "@Location", drpLocation.Text,
+                "@Status", txtStatus.Text, "@LeadTime", Number(txtLeadTime.Text), "@Price2", Number(txtPrice2.Text), "@SapNo", txtSapNo.Text,
+                "@Criticality", chkCriticality.Checked ? "-1" : "0", "@ShelfItem", chkShelfItem.Checked ? "-1" : "0",
+                "@AllowNegative", chkAllowNegative.Checked ? "-1" : "0" };
+            if (isNew)
+                Stockcode.Select("INSERT INTO StockCode (" + Columns + ") VALUES (@StockNo, @StockDescription, @Specification, @Manufacturer, @UOM, @AttrGroup, @Location, @Status, @LeadTime, @Price2, @SapNo, @Criticality, @ShelfItem, @AllowNegative)", values);
+            else
+                Stockcode.Select("UPDATE StockCode SET StockDescription = @StockDescription, Specification = @Specification, Manufacturer = @Manufacturer, UOM = @UOM, AttrGroup = @AttrGroup, Location = @Location, Status = @Status, " +
+                    "LeadTime = @LeadTime, Price2 = @Price2, SapNo = @SapNo, Criticality = @Criticality, ShelfItem = @ShelfItem, allow_negative_value = @AllowNegative WHERE StockNo = @StockNo", values);
+            DialogResult = DialogResult.OK;
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+        }
+
+        private void imgClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+        }
+    }
+}
