@@ -21,10 +21,10 @@ namespace QuaneTia.Main.Materials
         [DllImportAttribute("user32.dll")]
         public static extern bool ReleaseCapture();
 
-        frmRepairable ObjRepairable;
+        EditRepairable ObjRepairable;
         EditRepairable ObjEditRepairable;
         public string strPartNo = string.Empty;
-        public AddAssetPopup(String txtPartNo, frmRepairable objRepairable,EditRepairable objEditRepairable)
+        public AddAssetPopup(String txtPartNo, EditRepairable objRepairable,EditRepairable objEditRepairable)
         {
             InitializeComponent();
             strPartNo = txtPartNo;

@@ -198,6 +198,22 @@ namespace QuaneTia.Main.Materials
             }
         }
 
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            Import_Receive_Data();
+        }
+
+        private void btnViewFile_Click(object sender, EventArgs e)
+        {
+            if (File.Exists(txtFilePath.Text))
+                System.Diagnostics.Process.Start(txtFilePath.Text);
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+        }
+
         #endregion Events
     }
 }

@@ -56,7 +56,7 @@ namespace QuaneTia.Main.Materials
             this.btnPrintLabel = new Telerik.WinControls.UI.RadButton();
             this.btnSupplierContractorsList = new Telerik.WinControls.UI.RadButton();
             this.btnBulkWOIssue = new Telerik.WinControls.UI.RadButton();
-            this.pnlPart = new Telerik.WinControls.UI.RadPanel();
+            this.grpBoxMaterialList = new Telerik.WinControls.UI.RadGroupBox();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             this.mccbPartNo = new QuaneTia.Common.Classes.MCCB();
             this.btnPartNoBrowse = new Telerik.WinControls.UI.RadButton();
@@ -281,8 +281,8 @@ namespace QuaneTia.Main.Materials
             ((System.ComponentModel.ISupportInitialize)(this.btnPrintLabel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSupplierContractorsList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnBulkWOIssue)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlPart)).BeginInit();
-            this.pnlPart.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grpBoxMaterialList)).BeginInit();
+            this.grpBoxMaterialList.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mccbPartNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnPartNoBrowse)).BeginInit();
@@ -719,63 +719,66 @@ namespace QuaneTia.Main.Materials
             this.btnBulkWOIssue.Tag = "btnBulkWOIssue";
             this.btnBulkWOIssue.Click += new System.EventHandler(this.btnBulkWOIssue_Click);
             // 
-            // pnlPart
+            // grpBoxMaterialList
             // 
-            this.pnlPart.Controls.Add(this.radLabel1);
-            this.pnlPart.Controls.Add(this.mccbPartNo);
-            this.pnlPart.Controls.Add(this.btnPartNoBrowse);
-            this.pnlPart.Controls.Add(this.radLabel2);
-            this.pnlPart.Controls.Add(this.txtPartDescription);
-            this.pnlPart.Controls.Add(this.radLabel90);
-            this.pnlPart.Controls.Add(this.txtSapNo);
-            this.pnlPart.Controls.Add(this.radLabel3);
-            this.pnlPart.Controls.Add(this.txtDescription);
-            this.pnlPart.Controls.Add(this.radLabel4);
-            this.pnlPart.Controls.Add(this.txtSpecification);
-            this.pnlPart.Controls.Add(this.radLabel5);
-            this.pnlPart.Controls.Add(this.txtManufacturer);
-            this.pnlPart.Controls.Add(this.radLabel6);
-            this.pnlPart.Controls.Add(this.txtUOM);
-            this.pnlPart.Controls.Add(this.radLabel7);
-            this.pnlPart.Controls.Add(this.txtAttributeGroup);
-            this.pnlPart.Controls.Add(this.radLabel8);
-            this.pnlPart.Controls.Add(this.txtStatus);
-            this.pnlPart.Controls.Add(this.radLabel9);
-            this.pnlPart.Controls.Add(this.txtPartLocation);
-            this.pnlPart.Controls.Add(this.radLabel10);
-            this.pnlPart.Controls.Add(this.txtLocationNo);
-            this.pnlPart.Controls.Add(this.radLabel11);
-            this.pnlPart.Controls.Add(this.txtStandardPrice);
-            this.pnlPart.Controls.Add(this.radLabel12);
-            this.pnlPart.Controls.Add(this.txtAveragePrice);
-            this.pnlPart.Controls.Add(this.lblStoreLevelAvgPrice);
-            this.pnlPart.Controls.Add(this.txtStoreLevelAvgPrice);
-            this.pnlPart.Controls.Add(this.radLabel16);
-            this.pnlPart.Controls.Add(this.txtLeadTime);
-            this.pnlPart.Controls.Add(this.radLabel13);
-            this.pnlPart.Controls.Add(this.txtReorderLevel);
-            this.pnlPart.Controls.Add(this.radLabel14);
-            this.pnlPart.Controls.Add(this.txtReorderQty);
-            this.pnlPart.Controls.Add(this.radLabel15);
-            this.pnlPart.Controls.Add(this.txtMinLevel);
-            this.pnlPart.Controls.Add(this.radLabel17);
-            this.pnlPart.Controls.Add(this.txtMaxLevel);
-            this.pnlPart.Controls.Add(this.radLabel18);
-            this.pnlPart.Controls.Add(this.txtNote);
-            this.pnlPart.Controls.Add(this.chkCritical);
-            this.pnlPart.Controls.Add(this.chkShelfItem);
-            this.pnlPart.Controls.Add(this.chkAllowNegativeBalance);
-            this.pnlPart.Controls.Add(this.TextAvgUnitPriceRec);
-            this.pnlPart.Location = new System.Drawing.Point(10, 88);
-            this.pnlPart.Name = "pnlPart";
-            this.pnlPart.Size = new System.Drawing.Size(1160, 268);
-            this.pnlPart.TabIndex = 17;
+            this.grpBoxMaterialList.Controls.Add(this.radLabel1);
+            this.grpBoxMaterialList.Controls.Add(this.mccbPartNo);
+            this.grpBoxMaterialList.Controls.Add(this.btnPartNoBrowse);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel2);
+            this.grpBoxMaterialList.Controls.Add(this.txtPartDescription);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel90);
+            this.grpBoxMaterialList.Controls.Add(this.txtSapNo);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel3);
+            this.grpBoxMaterialList.Controls.Add(this.txtDescription);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel4);
+            this.grpBoxMaterialList.Controls.Add(this.txtSpecification);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel5);
+            this.grpBoxMaterialList.Controls.Add(this.txtManufacturer);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel6);
+            this.grpBoxMaterialList.Controls.Add(this.txtUOM);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel7);
+            this.grpBoxMaterialList.Controls.Add(this.txtAttributeGroup);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel8);
+            this.grpBoxMaterialList.Controls.Add(this.txtStatus);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel9);
+            this.grpBoxMaterialList.Controls.Add(this.txtPartLocation);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel10);
+            this.grpBoxMaterialList.Controls.Add(this.txtLocationNo);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel11);
+            this.grpBoxMaterialList.Controls.Add(this.txtStandardPrice);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel12);
+            this.grpBoxMaterialList.Controls.Add(this.txtAveragePrice);
+            this.grpBoxMaterialList.Controls.Add(this.lblStoreLevelAvgPrice);
+            this.grpBoxMaterialList.Controls.Add(this.txtStoreLevelAvgPrice);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel16);
+            this.grpBoxMaterialList.Controls.Add(this.txtLeadTime);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel13);
+            this.grpBoxMaterialList.Controls.Add(this.txtReorderLevel);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel14);
+            this.grpBoxMaterialList.Controls.Add(this.txtReorderQty);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel15);
+            this.grpBoxMaterialList.Controls.Add(this.txtMinLevel);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel17);
+            this.grpBoxMaterialList.Controls.Add(this.txtMaxLevel);
+            this.grpBoxMaterialList.Controls.Add(this.radLabel18);
+            this.grpBoxMaterialList.Controls.Add(this.txtNote);
+            this.grpBoxMaterialList.Controls.Add(this.chkCritical);
+            this.grpBoxMaterialList.Controls.Add(this.chkShelfItem);
+            this.grpBoxMaterialList.Controls.Add(this.chkAllowNegativeBalance);
+            this.grpBoxMaterialList.Controls.Add(this.TextAvgUnitPriceRec);
+            this.grpBoxMaterialList.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.grpBoxMaterialList.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.grpBoxMaterialList.Location = new System.Drawing.Point(10, 88);
+            this.grpBoxMaterialList.Name = "grpBoxMaterialList";
+            this.grpBoxMaterialList.Size = new System.Drawing.Size(1160, 284);
+            this.grpBoxMaterialList.TabIndex = 17;
+            this.grpBoxMaterialList.Text = "Materials";
             // 
             // radLabel1
             // 
             this.radLabel1.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel1.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel1.Location = new System.Drawing.Point(8, 8);
+            this.radLabel1.Location = new System.Drawing.Point(8, 24);
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Size = new System.Drawing.Size(118, 18);
             this.radLabel1.TabIndex = 18;
@@ -786,7 +789,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.mccbPartNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.mccbPartNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.mccbPartNo.Location = new System.Drawing.Point(130, 6);
+            this.mccbPartNo.Location = new System.Drawing.Point(130, 22);
             this.mccbPartNo.Name = "mccbPartNo";
             this.mccbPartNo.Size = new System.Drawing.Size(230, 24);
             this.mccbPartNo.TabIndex = 19;
@@ -801,7 +804,7 @@ namespace QuaneTia.Main.Materials
             this.btnPartNoBrowse.BackColor = System.Drawing.Color.FromArgb(232, 241, 252);
             this.btnPartNoBrowse.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPartNoBrowse.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.btnPartNoBrowse.Location = new System.Drawing.Point(380, 6);
+            this.btnPartNoBrowse.Location = new System.Drawing.Point(380, 22);
             this.btnPartNoBrowse.Name = "btnPartNoBrowse";
             this.btnPartNoBrowse.Size = new System.Drawing.Size(26, 24);
             this.btnPartNoBrowse.TabIndex = 20;
@@ -811,7 +814,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel2.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel2.Location = new System.Drawing.Point(416, 8);
+            this.radLabel2.Location = new System.Drawing.Point(416, 24);
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Size = new System.Drawing.Size(118, 18);
             this.radLabel2.TabIndex = 21;
@@ -822,7 +825,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtPartDescription.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPartDescription.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtPartDescription.Location = new System.Drawing.Point(538, 6);
+            this.txtPartDescription.Location = new System.Drawing.Point(538, 22);
             this.txtPartDescription.Name = "txtPartDescription";
             this.txtPartDescription.Size = new System.Drawing.Size(300, 24);
             this.txtPartDescription.TabIndex = 22;
@@ -832,7 +835,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel90.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel90.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel90.Location = new System.Drawing.Point(8, 40);
+            this.radLabel90.Location = new System.Drawing.Point(8, 56);
             this.radLabel90.Name = "radLabel90";
             this.radLabel90.Size = new System.Drawing.Size(118, 18);
             this.radLabel90.TabIndex = 23;
@@ -843,7 +846,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtSapNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSapNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtSapNo.Location = new System.Drawing.Point(130, 38);
+            this.txtSapNo.Location = new System.Drawing.Point(130, 54);
             this.txtSapNo.Name = "txtSapNo";
             this.txtSapNo.Size = new System.Drawing.Size(200, 24);
             this.txtSapNo.TabIndex = 24;
@@ -853,7 +856,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel3.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel3.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel3.Location = new System.Drawing.Point(350, 40);
+            this.radLabel3.Location = new System.Drawing.Point(350, 56);
             this.radLabel3.Name = "radLabel3";
             this.radLabel3.Size = new System.Drawing.Size(118, 18);
             this.radLabel3.TabIndex = 25;
@@ -864,7 +867,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtDescription.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDescription.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtDescription.Location = new System.Drawing.Point(472, 38);
+            this.txtDescription.Location = new System.Drawing.Point(472, 54);
             this.txtDescription.Name = "txtDescription";
             this.txtDescription.Size = new System.Drawing.Size(200, 24);
             this.txtDescription.TabIndex = 26;
@@ -874,7 +877,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel4.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel4.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel4.Location = new System.Drawing.Point(692, 40);
+            this.radLabel4.Location = new System.Drawing.Point(692, 56);
             this.radLabel4.Name = "radLabel4";
             this.radLabel4.Size = new System.Drawing.Size(118, 18);
             this.radLabel4.TabIndex = 27;
@@ -885,7 +888,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtSpecification.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSpecification.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtSpecification.Location = new System.Drawing.Point(814, 38);
+            this.txtSpecification.Location = new System.Drawing.Point(814, 54);
             this.txtSpecification.Name = "txtSpecification";
             this.txtSpecification.Size = new System.Drawing.Size(200, 24);
             this.txtSpecification.TabIndex = 28;
@@ -895,7 +898,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel5.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel5.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel5.Location = new System.Drawing.Point(8, 72);
+            this.radLabel5.Location = new System.Drawing.Point(8, 88);
             this.radLabel5.Name = "radLabel5";
             this.radLabel5.Size = new System.Drawing.Size(118, 18);
             this.radLabel5.TabIndex = 29;
@@ -906,7 +909,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtManufacturer.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtManufacturer.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtManufacturer.Location = new System.Drawing.Point(130, 70);
+            this.txtManufacturer.Location = new System.Drawing.Point(130, 86);
             this.txtManufacturer.Name = "txtManufacturer";
             this.txtManufacturer.Size = new System.Drawing.Size(200, 24);
             this.txtManufacturer.TabIndex = 30;
@@ -916,7 +919,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel6.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel6.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel6.Location = new System.Drawing.Point(350, 72);
+            this.radLabel6.Location = new System.Drawing.Point(350, 88);
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.Size = new System.Drawing.Size(118, 18);
             this.radLabel6.TabIndex = 31;
@@ -927,7 +930,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtUOM.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtUOM.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtUOM.Location = new System.Drawing.Point(472, 70);
+            this.txtUOM.Location = new System.Drawing.Point(472, 86);
             this.txtUOM.Name = "txtUOM";
             this.txtUOM.Size = new System.Drawing.Size(200, 24);
             this.txtUOM.TabIndex = 32;
@@ -937,7 +940,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel7.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel7.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel7.Location = new System.Drawing.Point(692, 72);
+            this.radLabel7.Location = new System.Drawing.Point(692, 88);
             this.radLabel7.Name = "radLabel7";
             this.radLabel7.Size = new System.Drawing.Size(118, 18);
             this.radLabel7.TabIndex = 33;
@@ -948,7 +951,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtAttributeGroup.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAttributeGroup.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtAttributeGroup.Location = new System.Drawing.Point(814, 70);
+            this.txtAttributeGroup.Location = new System.Drawing.Point(814, 86);
             this.txtAttributeGroup.Name = "txtAttributeGroup";
             this.txtAttributeGroup.Size = new System.Drawing.Size(200, 24);
             this.txtAttributeGroup.TabIndex = 34;
@@ -958,7 +961,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel8.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel8.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel8.Location = new System.Drawing.Point(8, 104);
+            this.radLabel8.Location = new System.Drawing.Point(8, 120);
             this.radLabel8.Name = "radLabel8";
             this.radLabel8.Size = new System.Drawing.Size(118, 18);
             this.radLabel8.TabIndex = 35;
@@ -969,7 +972,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtStatus.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtStatus.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtStatus.Location = new System.Drawing.Point(130, 102);
+            this.txtStatus.Location = new System.Drawing.Point(130, 118);
             this.txtStatus.Name = "txtStatus";
             this.txtStatus.Size = new System.Drawing.Size(200, 24);
             this.txtStatus.TabIndex = 36;
@@ -979,7 +982,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel9.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel9.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel9.Location = new System.Drawing.Point(350, 104);
+            this.radLabel9.Location = new System.Drawing.Point(350, 120);
             this.radLabel9.Name = "radLabel9";
             this.radLabel9.Size = new System.Drawing.Size(118, 18);
             this.radLabel9.TabIndex = 37;
@@ -990,7 +993,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtPartLocation.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPartLocation.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtPartLocation.Location = new System.Drawing.Point(472, 102);
+            this.txtPartLocation.Location = new System.Drawing.Point(472, 118);
             this.txtPartLocation.Name = "txtPartLocation";
             this.txtPartLocation.Size = new System.Drawing.Size(200, 24);
             this.txtPartLocation.TabIndex = 38;
@@ -1000,7 +1003,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel10.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel10.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel10.Location = new System.Drawing.Point(692, 104);
+            this.radLabel10.Location = new System.Drawing.Point(692, 120);
             this.radLabel10.Name = "radLabel10";
             this.radLabel10.Size = new System.Drawing.Size(118, 18);
             this.radLabel10.TabIndex = 39;
@@ -1011,7 +1014,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtLocationNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtLocationNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtLocationNo.Location = new System.Drawing.Point(814, 102);
+            this.txtLocationNo.Location = new System.Drawing.Point(814, 118);
             this.txtLocationNo.Name = "txtLocationNo";
             this.txtLocationNo.Size = new System.Drawing.Size(200, 24);
             this.txtLocationNo.TabIndex = 40;
@@ -1021,7 +1024,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel11.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel11.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel11.Location = new System.Drawing.Point(8, 136);
+            this.radLabel11.Location = new System.Drawing.Point(8, 152);
             this.radLabel11.Name = "radLabel11";
             this.radLabel11.Size = new System.Drawing.Size(118, 18);
             this.radLabel11.TabIndex = 41;
@@ -1032,7 +1035,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtStandardPrice.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtStandardPrice.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtStandardPrice.Location = new System.Drawing.Point(130, 134);
+            this.txtStandardPrice.Location = new System.Drawing.Point(130, 150);
             this.txtStandardPrice.Name = "txtStandardPrice";
             this.txtStandardPrice.Size = new System.Drawing.Size(200, 24);
             this.txtStandardPrice.TabIndex = 42;
@@ -1044,7 +1047,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel12.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel12.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel12.Location = new System.Drawing.Point(350, 136);
+            this.radLabel12.Location = new System.Drawing.Point(350, 152);
             this.radLabel12.Name = "radLabel12";
             this.radLabel12.Size = new System.Drawing.Size(118, 18);
             this.radLabel12.TabIndex = 43;
@@ -1055,7 +1058,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtAveragePrice.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAveragePrice.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtAveragePrice.Location = new System.Drawing.Point(472, 134);
+            this.txtAveragePrice.Location = new System.Drawing.Point(472, 150);
             this.txtAveragePrice.Name = "txtAveragePrice";
             this.txtAveragePrice.Size = new System.Drawing.Size(200, 24);
             this.txtAveragePrice.TabIndex = 44;
@@ -1065,7 +1068,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.lblStoreLevelAvgPrice.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblStoreLevelAvgPrice.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.lblStoreLevelAvgPrice.Location = new System.Drawing.Point(692, 136);
+            this.lblStoreLevelAvgPrice.Location = new System.Drawing.Point(692, 152);
             this.lblStoreLevelAvgPrice.Name = "lblStoreLevelAvgPrice";
             this.lblStoreLevelAvgPrice.Size = new System.Drawing.Size(118, 18);
             this.lblStoreLevelAvgPrice.TabIndex = 45;
@@ -1076,7 +1079,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtStoreLevelAvgPrice.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtStoreLevelAvgPrice.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtStoreLevelAvgPrice.Location = new System.Drawing.Point(814, 134);
+            this.txtStoreLevelAvgPrice.Location = new System.Drawing.Point(814, 150);
             this.txtStoreLevelAvgPrice.Name = "txtStoreLevelAvgPrice";
             this.txtStoreLevelAvgPrice.Size = new System.Drawing.Size(200, 24);
             this.txtStoreLevelAvgPrice.TabIndex = 46;
@@ -1086,7 +1089,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel16.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel16.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel16.Location = new System.Drawing.Point(8, 168);
+            this.radLabel16.Location = new System.Drawing.Point(8, 184);
             this.radLabel16.Name = "radLabel16";
             this.radLabel16.Size = new System.Drawing.Size(118, 18);
             this.radLabel16.TabIndex = 47;
@@ -1097,7 +1100,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtLeadTime.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtLeadTime.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtLeadTime.Location = new System.Drawing.Point(130, 166);
+            this.txtLeadTime.Location = new System.Drawing.Point(130, 182);
             this.txtLeadTime.Name = "txtLeadTime";
             this.txtLeadTime.Size = new System.Drawing.Size(200, 24);
             this.txtLeadTime.TabIndex = 48;
@@ -1107,7 +1110,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel13.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel13.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel13.Location = new System.Drawing.Point(350, 168);
+            this.radLabel13.Location = new System.Drawing.Point(350, 184);
             this.radLabel13.Name = "radLabel13";
             this.radLabel13.Size = new System.Drawing.Size(118, 18);
             this.radLabel13.TabIndex = 49;
@@ -1118,7 +1121,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtReorderLevel.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtReorderLevel.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReorderLevel.Location = new System.Drawing.Point(472, 166);
+            this.txtReorderLevel.Location = new System.Drawing.Point(472, 182);
             this.txtReorderLevel.Name = "txtReorderLevel";
             this.txtReorderLevel.Size = new System.Drawing.Size(200, 24);
             this.txtReorderLevel.TabIndex = 50;
@@ -1130,7 +1133,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel14.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel14.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel14.Location = new System.Drawing.Point(692, 168);
+            this.radLabel14.Location = new System.Drawing.Point(692, 184);
             this.radLabel14.Name = "radLabel14";
             this.radLabel14.Size = new System.Drawing.Size(118, 18);
             this.radLabel14.TabIndex = 51;
@@ -1141,7 +1144,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtReorderQty.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtReorderQty.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReorderQty.Location = new System.Drawing.Point(814, 166);
+            this.txtReorderQty.Location = new System.Drawing.Point(814, 182);
             this.txtReorderQty.Name = "txtReorderQty";
             this.txtReorderQty.Size = new System.Drawing.Size(200, 24);
             this.txtReorderQty.TabIndex = 52;
@@ -1153,7 +1156,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel15.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel15.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel15.Location = new System.Drawing.Point(8, 200);
+            this.radLabel15.Location = new System.Drawing.Point(8, 216);
             this.radLabel15.Name = "radLabel15";
             this.radLabel15.Size = new System.Drawing.Size(118, 18);
             this.radLabel15.TabIndex = 53;
@@ -1164,7 +1167,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtMinLevel.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMinLevel.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtMinLevel.Location = new System.Drawing.Point(130, 198);
+            this.txtMinLevel.Location = new System.Drawing.Point(130, 214);
             this.txtMinLevel.Name = "txtMinLevel";
             this.txtMinLevel.Size = new System.Drawing.Size(200, 24);
             this.txtMinLevel.TabIndex = 54;
@@ -1176,7 +1179,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel17.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel17.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel17.Location = new System.Drawing.Point(350, 200);
+            this.radLabel17.Location = new System.Drawing.Point(350, 216);
             this.radLabel17.Name = "radLabel17";
             this.radLabel17.Size = new System.Drawing.Size(118, 18);
             this.radLabel17.TabIndex = 55;
@@ -1187,7 +1190,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtMaxLevel.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMaxLevel.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtMaxLevel.Location = new System.Drawing.Point(472, 198);
+            this.txtMaxLevel.Location = new System.Drawing.Point(472, 214);
             this.txtMaxLevel.Name = "txtMaxLevel";
             this.txtMaxLevel.Size = new System.Drawing.Size(200, 24);
             this.txtMaxLevel.TabIndex = 56;
@@ -1199,7 +1202,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.radLabel18.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel18.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel18.Location = new System.Drawing.Point(692, 200);
+            this.radLabel18.Location = new System.Drawing.Point(692, 216);
             this.radLabel18.Name = "radLabel18";
             this.radLabel18.Size = new System.Drawing.Size(118, 18);
             this.radLabel18.TabIndex = 57;
@@ -1210,7 +1213,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.txtNote.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtNote.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtNote.Location = new System.Drawing.Point(814, 198);
+            this.txtNote.Location = new System.Drawing.Point(814, 214);
             this.txtNote.Name = "txtNote";
             this.txtNote.Size = new System.Drawing.Size(200, 24);
             this.txtNote.TabIndex = 58;
@@ -1220,7 +1223,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.chkCritical.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.chkCritical.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.chkCritical.Location = new System.Drawing.Point(8, 230);
+            this.chkCritical.Location = new System.Drawing.Point(8, 246);
             this.chkCritical.Name = "chkCritical";
             this.chkCritical.Size = new System.Drawing.Size(180, 20);
             this.chkCritical.TabIndex = 59;
@@ -1231,7 +1234,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.chkShelfItem.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.chkShelfItem.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.chkShelfItem.Location = new System.Drawing.Point(198, 230);
+            this.chkShelfItem.Location = new System.Drawing.Point(198, 246);
             this.chkShelfItem.Name = "chkShelfItem";
             this.chkShelfItem.Size = new System.Drawing.Size(180, 20);
             this.chkShelfItem.TabIndex = 60;
@@ -1242,7 +1245,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.chkAllowNegativeBalance.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.chkAllowNegativeBalance.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.chkAllowNegativeBalance.Location = new System.Drawing.Point(388, 230);
+            this.chkAllowNegativeBalance.Location = new System.Drawing.Point(388, 246);
             this.chkAllowNegativeBalance.Name = "chkAllowNegativeBalance";
             this.chkAllowNegativeBalance.Size = new System.Drawing.Size(200, 20);
             this.chkAllowNegativeBalance.TabIndex = 61;
@@ -1253,7 +1256,7 @@ namespace QuaneTia.Main.Materials
             // 
             this.TextAvgUnitPriceRec.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.TextAvgUnitPriceRec.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.TextAvgUnitPriceRec.Location = new System.Drawing.Point(598, 230);
+            this.TextAvgUnitPriceRec.Location = new System.Drawing.Point(598, 246);
             this.TextAvgUnitPriceRec.Name = "TextAvgUnitPriceRec";
             this.TextAvgUnitPriceRec.Size = new System.Drawing.Size(200, 24);
             this.TextAvgUnitPriceRec.TabIndex = 62;
@@ -1275,7 +1278,7 @@ namespace QuaneTia.Main.Materials
             this.pnlDepartment.Controls.Add(this.txtDeptTotalAdjustment);
             this.pnlDepartment.Controls.Add(this.radLabel25);
             this.pnlDepartment.Controls.Add(this.txtDeptTotalBalance);
-            this.pnlDepartment.Location = new System.Drawing.Point(10, 362);
+            this.pnlDepartment.Location = new System.Drawing.Point(10, 378);
             this.pnlDepartment.Name = "pnlDepartment";
             this.pnlDepartment.Size = new System.Drawing.Size(1160, 108);
             this.pnlDepartment.TabIndex = 63;
@@ -1454,7 +1457,7 @@ namespace QuaneTia.Main.Materials
             this.pnlSubStore.Controls.Add(this.txtSubTotalAdjustment);
             this.pnlSubStore.Controls.Add(this.radLabel31);
             this.pnlSubStore.Controls.Add(this.txtSubTotalBalance);
-            this.pnlSubStore.Location = new System.Drawing.Point(10, 476);
+            this.pnlSubStore.Location = new System.Drawing.Point(10, 492);
             this.pnlSubStore.Name = "pnlSubStore";
             this.pnlSubStore.Size = new System.Drawing.Size(1160, 76);
             this.pnlSubStore.TabIndex = 78;
@@ -1606,7 +1609,7 @@ namespace QuaneTia.Main.Materials
             this.Tabs.Controls.Add(this.tabAdjustment);
             this.Tabs.Controls.Add(this.tabSubStoreTransfer);
             this.Tabs.Controls.Add(this.tabPurchaseProposal);
-            this.Tabs.Location = new System.Drawing.Point(10, 558);
+            this.Tabs.Location = new System.Drawing.Point(10, 574);
             this.Tabs.Name = "Tabs";
             this.Tabs.SelectedPage = this.tabReceive;
             this.Tabs.Size = new System.Drawing.Size(1160, 448);
@@ -3388,10 +3391,11 @@ namespace QuaneTia.Main.Materials
             this.Controls.Add(this.Tabs);
             this.Controls.Add(this.pnlSubStore);
             this.Controls.Add(this.pnlDepartment);
-            this.Controls.Add(this.pnlPart);
+            this.Controls.Add(this.grpBoxMaterialList);
             this.Controls.Add(this.pnlTool);
             this.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "MaterialList";
+            this.Tag = "MaterialList";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Materials";
             this.Load += new System.EventHandler(this.MaterialList_Load);
@@ -3603,7 +3607,7 @@ namespace QuaneTia.Main.Materials
             ((System.ComponentModel.ISupportInitialize)(this.btnPartNoBrowse)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.mccbPartNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlPart)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grpBoxMaterialList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnBulkWOIssue)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSupplierContractorsList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnPrintLabel)).EndInit();
@@ -3622,8 +3626,8 @@ namespace QuaneTia.Main.Materials
             ((System.ComponentModel.ISupportInitialize)(this.pnlTool)).EndInit();
             this.pnlTool.ResumeLayout(false);
             this.pnlTool.PerformLayout();
-            this.pnlPart.ResumeLayout(false);
-            this.pnlPart.PerformLayout();
+            this.grpBoxMaterialList.ResumeLayout(false);
+            this.grpBoxMaterialList.PerformLayout();
             this.pnlDepartment.ResumeLayout(false);
             this.pnlDepartment.PerformLayout();
             this.pnlSubStore.ResumeLayout(false);
@@ -3663,7 +3667,7 @@ namespace QuaneTia.Main.Materials
         private Telerik.WinControls.UI.RadButton btnPrintLabel;
         private Telerik.WinControls.UI.RadButton btnSupplierContractorsList;
         private Telerik.WinControls.UI.RadButton btnBulkWOIssue;
-        private Telerik.WinControls.UI.RadPanel pnlPart;
+        private Telerik.WinControls.UI.RadGroupBox grpBoxMaterialList;
         private Telerik.WinControls.UI.RadLabel radLabel1;
         private Telerik.WinControls.UI.RadButton btnPartNoBrowse;
         private Telerik.WinControls.UI.RadLabel radLabel2;

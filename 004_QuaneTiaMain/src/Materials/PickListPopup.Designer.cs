@@ -219,6 +219,7 @@ namespace QuaneTia.Main.Materials
             this.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "PickListPopup";
+            this.Tag = "PickListPopup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "List";
             this.Load += new System.EventHandler(this.PickListPopup_Load);

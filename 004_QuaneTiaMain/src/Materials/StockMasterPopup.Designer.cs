@@ -453,6 +453,7 @@ namespace QuaneTia.Main.Materials
             this.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "StockMasterPopup";
+            this.Tag = "StockMasterPopup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Stock Master";
             ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
