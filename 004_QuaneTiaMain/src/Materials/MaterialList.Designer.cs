@@ -1937,7 +1937,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn5,
             gridViewTextBoxColumn6});
             this.grdReceive.MasterTemplate.EnableFiltering = true;
-            this.grdReceive.MasterTemplate.ShowGroupPanel = false;
+            this.grdReceive.ShowGroupPanel = false;
             this.grdReceive.Name = "grdReceive";
             this.grdReceive.Size = new System.Drawing.Size(1140, 200);
             this.grdReceive.TabIndex = 115;
@@ -2323,7 +2323,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn12,
             gridViewTextBoxColumn13});
             this.grdIssue.MasterTemplate.EnableFiltering = true;
-            this.grdIssue.MasterTemplate.ShowGroupPanel = false;
+            this.grdIssue.ShowGroupPanel = false;
             this.grdIssue.Name = "grdIssue";
             this.grdIssue.Size = new System.Drawing.Size(1140, 200);
             this.grdIssue.TabIndex = 143;
@@ -2649,7 +2649,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn17,
             gridViewTextBoxColumn18});
             this.grdReturn.MasterTemplate.EnableFiltering = true;
-            this.grdReturn.MasterTemplate.ShowGroupPanel = false;
+            this.grdReturn.ShowGroupPanel = false;
             this.grdReturn.Name = "grdReturn";
             this.grdReturn.Size = new System.Drawing.Size(1140, 200);
             this.grdReturn.TabIndex = 167;
@@ -2926,7 +2926,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn21,
             gridViewTextBoxColumn22});
             this.grdAdjust.MasterTemplate.EnableFiltering = true;
-            this.grdAdjust.MasterTemplate.ShowGroupPanel = false;
+            this.grdAdjust.ShowGroupPanel = false;
             this.grdAdjust.Name = "grdAdjust";
             this.grdAdjust.Size = new System.Drawing.Size(1140, 200);
             this.grdAdjust.TabIndex = 188;
@@ -3225,7 +3225,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn27,
             gridViewTextBoxColumn28});
             this.grdSubStoreTransfer.MasterTemplate.EnableFiltering = true;
-            this.grdSubStoreTransfer.MasterTemplate.ShowGroupPanel = false;
+            this.grdSubStoreTransfer.ShowGroupPanel = false;
             this.grdSubStoreTransfer.Name = "grdSubStoreTransfer";
             this.grdSubStoreTransfer.Size = new System.Drawing.Size(1140, 200);
             this.grdSubStoreTransfer.TabIndex = 209;
@@ -3326,7 +3326,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn29,
             gridViewTextBoxColumn30});
             this.grdPurchaseNormal.MasterTemplate.EnableFiltering = true;
-            this.grdPurchaseNormal.MasterTemplate.ShowGroupPanel = false;
+            this.grdPurchaseNormal.ShowGroupPanel = false;
             this.grdPurchaseNormal.Name = "grdPurchaseNormal";
             this.grdPurchaseNormal.Size = new System.Drawing.Size(1140, 160);
             this.grdPurchaseNormal.TabIndex = 215;
@@ -3375,7 +3375,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn31,
             gridViewTextBoxColumn32});
             this.grdPurchaseCriticality.MasterTemplate.EnableFiltering = true;
-            this.grdPurchaseCriticality.MasterTemplate.ShowGroupPanel = false;
+            this.grdPurchaseCriticality.ShowGroupPanel = false;
             this.grdPurchaseCriticality.Name = "grdPurchaseCriticality";
             this.grdPurchaseCriticality.Size = new System.Drawing.Size(1140, 160);
             this.grdPurchaseCriticality.TabIndex = 218;

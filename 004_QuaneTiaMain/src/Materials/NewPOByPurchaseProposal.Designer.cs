@@ -339,7 +339,7 @@ namespace QuaneTia.Main.Materials
             gridViewTextBoxColumn5,
             gridViewTextBoxColumn6});
             this.grdPOByPP.MasterTemplate.EnableFiltering = true;
-            this.grdPOByPP.MasterTemplate.ShowGroupPanel = false;
+            this.grdPOByPP.ShowGroupPanel = false;
             this.grdPOByPP.Name = "grdPOByPP";
             this.grdPOByPP.Size = new System.Drawing.Size(980, 400);
             this.grdPOByPP.TabIndex = 18;

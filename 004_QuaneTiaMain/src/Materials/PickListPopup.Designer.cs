@@ -164,7 +164,7 @@ namespace QuaneTia.Main.Materials
             this.grdList.MasterTemplate.AllowAddNewRow = false;
             this.grdList.MasterTemplate.ReadOnly = true;
             this.grdList.MasterTemplate.EnableFiltering = true;
-            this.grdList.MasterTemplate.ShowGroupPanel = false;
+            this.grdList.ShowGroupPanel = false;
             this.grdList.Name = "grdList";
             this.grdList.Size = new System.Drawing.Size(800, 380);
             this.grdList.TabIndex = 9;

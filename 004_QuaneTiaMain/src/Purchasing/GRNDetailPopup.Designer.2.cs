@@ -1030,7 +1030,7 @@ namespace QuaneTia.Main.Purchasing
             gridViewTextBoxColumn2,
             gridViewTextBoxColumn3});
             this.grdAttachment.MasterTemplate.EnableFiltering = true;
-            this.grdAttachment.MasterTemplate.ShowGroupPanel = false;
+            this.grdAttachment.ShowGroupPanel = false;
             this.grdAttachment.Name = "grdAttachment";
             this.grdAttachment.Size = new System.Drawing.Size(1020, 120);
             this.grdAttachment.TabIndex = 56;
@@ -1105,7 +1105,7 @@ namespace QuaneTia.Main.Purchasing
             gridViewTextBoxColumn14,
             gridViewTextBoxColumn15});
             this.grdPartList.MasterTemplate.EnableFiltering = true;
-            this.grdPartList.MasterTemplate.ShowGroupPanel = false;
+            this.grdPartList.ShowGroupPanel = false;
             this.grdPartList.Name = "grdPartList";
             this.grdPartList.Size = new System.Drawing.Size(1040, 170);
             this.grdPartList.TabIndex = 57;
