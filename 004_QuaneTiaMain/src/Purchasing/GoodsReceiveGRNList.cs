@@ -1,0 +1,22 @@
+namespace QuaneTia.Main.Purchasing
+{
+    /// <summary>
+    /// The goods-receipt list window: the purchase orders still open for delivery (pending or
+    /// partly delivered); Open receives against the order picked.
+    /// </summary>
+    public class GoodsReceiveGRNList : PurchaseOrderList
+    {
+        public GoodsReceiveGRNList()
+        {
+            Text = grpBoxList.Text = "Goods Receipt";
+            Tag = "GoodsReceiveGRNList";
+            chkOpenOnly.Visible = false;
+            btnNew.Visible = false;
+        }
+
+        protected override string ListQuery()
+        {
+            return Query + OpenOnly + "ORDER BY m.order_date DESC";
+        }
+    }
+}
