@@ -7,8 +7,8 @@ namespace QuaneTia.Main.Materials
 
         public OnOrderPopup(string stockCode)
             : base("On Order",
-                  "SELECT d.pr_no AS PONo, m.order_date AS OrderDate, m.sitecode AS SiteCode, d.part_no AS PartNo, d.qty AS OrderedQty, " + Done + " AS ReceivedOrCancelled, d.qty - " + Done + " AS OnOrder " +
-                  "FROM purchase_req_details d INNER JOIN purchase_req_master m ON m.pr_no = d.pr_no WHERE d.part_no = @StockNo AND d.qty > " + Done + " ORDER BY m.order_date",
+                  "SELECT d.po_req_no AS PONo, m.order_date AS OrderDate, m.sitecode AS SiteCode, d.part_no AS PartNo, d.qty AS OrderedQty, " + Done + " AS ReceivedOrCancelled, d.qty - " + Done + " AS OnOrder " +
+                  "FROM purchase_req_details d INNER JOIN purchase_req_master m ON m.pr_no = d.po_req_no WHERE d.part_no = @StockNo AND d.qty > " + Done + " ORDER BY m.order_date",
                   "@StockNo", stockCode)
         {
         }

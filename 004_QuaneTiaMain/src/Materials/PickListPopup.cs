@@ -22,6 +22,9 @@ namespace QuaneTia.Main.Materials
         private DataTable rows;
         private string editTable, editKey;
 
+        /// <summary>Set by a list whose pick opens another window and stays open.</summary>
+        protected bool StayOpen;
+
         /// <summary>The row the user picked, or null.</summary>
         public DataRow PickedRow { get; private set; }
 
@@ -81,7 +84,8 @@ namespace QuaneTia.Main.Materials
                 PickedRow = view.Row;
                 OnPicked(PickedRow);
             }
-            DialogResult = DialogResult.OK;
+            if (!StayOpen)
+                DialogResult = DialogResult.OK;
         }
 
         private void grdList_CellDoubleClick(object sender, GridViewCellEventArgs e)

@@ -6,17 +6,8 @@ namespace QuaneTia.Main.Purchasing
     /// </summary>
     public class GoodsReceiveGRNList : PurchaseOrderList
     {
-        public GoodsReceiveGRNList()
+        public GoodsReceiveGRNList() : base(true)
         {
-            Text = grpBoxList.Text = "Goods Receipt";
-            Tag = "GoodsReceiveGRNList";
-            chkOpenOnly.Visible = false;
-            btnNew.Visible = false;
-        }
-
-        protected override string ListQuery()
-        {
-            return Query + OpenOnly + "ORDER BY m.order_date DESC";
         }
     }
 }

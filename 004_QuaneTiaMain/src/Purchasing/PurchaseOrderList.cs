@@ -17,25 +17,39 @@ namespace QuaneTia.Main.Purchasing
     /// </summary>
     public partial class PurchaseOrderList : Form
     {
-        protected const string Query =
+        private const string Query =
             "SELECT m.pr_no, m.order_date, m.sitecode, s.SupplierName AS supplier_name, m.order_amount, " +
             "CASE m.status_id WHEN 2 THEN 'Partial Delivery' WHEN 3 THEN 'Full Delivery' WHEN 4 THEN 'Cancelled' ELSE 'Pending' END AS DeliveryStatus " +
             "FROM purchase_req_master m LEFT JOIN Suppliers s ON s.SupplierNo = m.supplier_no ";
-        protected const string OpenOnly = "WHERE ISNULL(m.status_id, 1) NOT IN (3, 4) ";
+        private const string OpenOnly = "WHERE ISNULL(m.status_id, 1) NOT IN (3, 4) ";
 
         private DataTable rows;
+        private readonly bool goodsReceipt;
 
-        public PurchaseOrderList()
+        public PurchaseOrderList() : this(false)
+        {
+        }
+
+        /// <summary>goodsReceipt: list only the orders still open for delivery, to receive against (the goods-receipt window).</summary>
+        protected PurchaseOrderList(bool goodsReceipt)
         {
             InitializeComponent();
+            this.goodsReceipt = goodsReceipt;
             AppValues.SelectedModule = Enums.Module.Purchasing;
             btnRefresh.Image = QuaneTia.Images.Properties.Resources.View;
             btnNew.Enabled = !UserAccessLevel.POReadOnly;
+            if (goodsReceipt)
+            {
+                Text = grpBoxList.Text = "Goods Receipt";
+                Tag = "GoodsReceiveGRNList";
+                chkOpenOnly.Visible = false;
+                btnNew.Visible = false;
+            }
         }
 
-        protected virtual string ListQuery()
+        private string ListQuery()
         {
-            return Query + (chkOpenOnly.Checked ? OpenOnly : string.Empty) + "ORDER BY m.order_date DESC";
+            return Query + (goodsReceipt || chkOpenOnly.Checked ? OpenOnly : string.Empty) + "ORDER BY m.order_date DESC";
         }
 
         private void BindList()

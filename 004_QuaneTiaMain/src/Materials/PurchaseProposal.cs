@@ -1,0 +1,66 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+
+namespace QuaneTia.Main.Materials
+{
+    /// <summary>
+    /// What creating purchase orders from the purchase proposal needs besides the order rows:
+    /// the next order-line id, the order's report saved in the designated folder (KeyValue
+    /// PO_REPORT_FOLDER) and that report e-mailed to the supplier when PO e-mail is configured.
+    /// </summary>
+    public class PurchaseProposal
+    {
+        private readonly Enums.POFormat format;
+
+        public PurchaseProposal(Enums.POFormat format)
+        {
+            this.format = format;
+        }
+
+        /// <summary>The next free order-line id (pr_id).</summary>
+        public string GetPRAutoNo()
+        {
+            DataTable dt = Stockcode.Select("SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details");
+            return Convert.ToString(dt.Rows[0][0]);
+        }
+
+        private static string ReportPath(string prNo)
+        {
+            DataTable dt = Stockcode.Select("SELECT [Value] FROM KeyValue WHERE [Key] = 'PO_REPORT_FOLDER'");
+            string folder = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : string.Empty;
+            return string.IsNullOrWhiteSpace(folder) || !Directory.Exists(folder) ? null : Path.Combine(folder, prNo + ".pdf");
+        }
+
+        /// <summary>Renders the order's report into the designated folder; nothing happens when no folder is set.</summary>
+        public void SavePOReportWithAttachmentInDesignatedFolder(string prNo)
+        {
+            string path = ReportPath(prNo);
+            if (path == null)
+                return;
+            Telerik.Reporting.Report report = new QuaneTia.Reports.PurchaseReq();
+            report.DataSource = Stockcode.Select("SELECT m.*, d.* FROM purchase_req_master m INNER JOIN purchase_req_details d ON d.po_req_no = m.pr_no WHERE m.pr_no = @PRNo", "@PRNo", prNo);
+            Telerik.Reporting.InstanceReportSource source = new Telerik.Reporting.InstanceReportSource { ReportDocument = report };
+            Telerik.Reporting.Processing.RenderingResult result = new Telerik.Reporting.Processing.ReportProcessor().RenderReport("PDF", source, new Hashtable());
+            File.WriteAllBytes(path, result.DocumentBytes);
+        }
+
+        /// <summary>Sends the saved order report to the supplier's e-mail address when PO e-mail is configured.</summary>
+        public void EmailPOSupplierUsingSMTP(string prNo)
+        {
+            if (!EmailNotification.IsValidPOAutoEmailConfiguration())
+                return;
+            DataTable dt = Stockcode.Select("SELECT s.Email FROM purchase_req_master m INNER JOIN Suppliers s ON s.SupplierNo = m.supplier_no WHERE m.pr_no = @PRNo", "@PRNo", prNo);
+            string email = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : string.Empty;
+            if (string.IsNullOrWhiteSpace(email))
+                return;
+            string path = ReportPath(prNo);
+            string[] attachments = path != null && File.Exists(path) ? new[] { path } : new string[0];
+            EmailNotification.SendEmail(new[] { email }, new string[0], attachments, "Purchase Order " + prNo,
+                "Please find attached our purchase order " + prNo + ".");
+        }
+    }
+}

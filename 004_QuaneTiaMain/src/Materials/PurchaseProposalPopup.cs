@@ -1,0 +1,16 @@
+namespace QuaneTia.Main.Materials
+{
+    /// <summary>The purchase proposal of a department and sub-store: the parts at or below their reorder level, with the quantity to order.</summary>
+    public class PurchaseProposalPopup : PickListPopup
+    {
+        public PurchaseProposalPopup(string deptCode, string subStoreCode)
+            : base("Purchase Proposal",
+                  "SELECT l.stock_no AS StockNo, s.StockDescription, s.UOM, l.SiteCode, l.sub_store_code AS SubStoreCode, l.BalanceStock, l.min_level, l.re_order_level, l.reorder_qty " +
+                  "FROM stockcode_levels l INNER JOIN StockCode s ON s.StockNo = l.stock_no " +
+                  "WHERE (@SiteCode = '' OR l.SiteCode = @SiteCode) AND (@SubStoreCode = '' OR l.sub_store_code = @SubStoreCode) AND ISNULL(l.BalanceStock, 0) <= ISNULL(l.re_order_level, 0) " +
+                  "ORDER BY l.stock_no",
+                  "@SiteCode", deptCode ?? string.Empty, "@SubStoreCode", subStoreCode ?? string.Empty)
+        {
+        }
+    }
+}
