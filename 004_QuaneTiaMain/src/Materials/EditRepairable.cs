@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
+using static QuaneTia.Common.Classes.Enums;
 using QuaneTia.DataAccess;
 using QuaneTia.Images;
 using QuaneTia.Main.Assets;
