@@ -67,9 +67,9 @@ namespace QuaneTia.Main.Purchasing
             
             if (drpDeptCode.SelectedIndex > -1)
             {
-                string deptCode = drpDeptCode.SelectedValue.ToString().GetText();
-                string supcode = drpSupplier.SelectedValue.ToString().GetText();
-                string stockCode = txtStockCode.Text.GetText();
+                string deptCode = General.GetText(drpDeptCode.SelectedValue.ToString());
+                string supcode = General.GetText(drpSupplier.SelectedValue.ToString());
+                string stockCode = General.GetText(txtStockCode.Text);
                 string PONo = txtPurchaseOrderNo.Text;
                 Double rate = Convert.ToDouble(txtRate.Text);
 
