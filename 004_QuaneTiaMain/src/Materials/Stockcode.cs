@@ -9,7 +9,7 @@ namespace QuaneTia.DataAccess
     /// Stock figures of a part: average prices (part and sub-store level) and the issued and
     /// returned totals that a return is checked against. Values go in as parameters.
     /// </summary>
-    public static class Stockcode
+    public partial class Stockcode
     {
         internal static DataTable Select(string sql, params object[] nameValues)
         {
