@@ -142,6 +142,7 @@ namespace QuaneTia.Main.Materials
             this.drpDeptCode.EditorControl.MasterTemplate.EnableGrouping = false;
             this.drpDeptCode.EditorControl.ReadOnly = true;
             this.drpDeptCode.AutoFilter = true;
+            this.drpDeptCode.EditorControl.CurrentRowChanging += new Telerik.WinControls.UI.CurrentRowChangingEventHandler(this.drpDeptCode_EditorControl_CurrentRowChanging);
             // 
             // radLabel2
             // 

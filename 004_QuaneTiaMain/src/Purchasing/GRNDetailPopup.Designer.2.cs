@@ -543,6 +543,7 @@ namespace QuaneTia.Main.Purchasing
             this.drpDeptCode.EditorControl.MasterTemplate.EnableGrouping = false;
             this.drpDeptCode.EditorControl.ReadOnly = true;
             this.drpDeptCode.AutoFilter = true;
+            this.drpDeptCode.EditorControl.CurrentRowChanging += new Telerik.WinControls.UI.CurrentRowChangingEventHandler(this.drpDeptCode_EditorControl_CurrentRowChanging);
             this.drpDeptCode.SelectedIndexChanged += new System.EventHandler(this.drpDeptCode_SelectedIndexChanged);
             // 
             // radLabel5
@@ -568,6 +569,7 @@ namespace QuaneTia.Main.Purchasing
             this.drpSupplier.EditorControl.MasterTemplate.EnableGrouping = false;
             this.drpSupplier.EditorControl.ReadOnly = true;
             this.drpSupplier.AutoFilter = true;
+            this.drpSupplier.EditorControl.CurrentRowChanging += new Telerik.WinControls.UI.CurrentRowChangingEventHandler(this.drpSupplier_EditorControl_CurrentRowChanging);
             // 
             // radLabel6
             // 
@@ -592,6 +594,7 @@ namespace QuaneTia.Main.Purchasing
             this.drpCostCenter.EditorControl.MasterTemplate.EnableGrouping = false;
             this.drpCostCenter.EditorControl.ReadOnly = true;
             this.drpCostCenter.AutoFilter = true;
+            this.drpCostCenter.EditorControl.CurrentRowChanging += new Telerik.WinControls.UI.CurrentRowChangingEventHandler(this.drpCostCenter_EditorControl_CurrentRowChanging);
             // 
             // radLabel7
             // 
@@ -616,6 +619,8 @@ namespace QuaneTia.Main.Purchasing
             this.drpCurrency.EditorControl.MasterTemplate.EnableGrouping = false;
             this.drpCurrency.EditorControl.ReadOnly = true;
             this.drpCurrency.AutoFilter = true;
+            this.drpCurrency.EditorControl.CurrentRowChanging += new Telerik.WinControls.UI.CurrentRowChangingEventHandler(this.drpCurrency_EditorControl_CurrentRowChanging);
+            this.drpCurrency.EditorControl.ViewCellFormatting += new Telerik.WinControls.UI.CellFormattingEventHandler(this.drpCurrency_EditorControl_ViewCellFormatting);
             // 
             // radLabel8
             // 
