@@ -174,6 +174,7 @@ namespace QuaneTia.Main.Purchasing
             this.grdList.Name = "grdList";
             this.grdList.Size = new System.Drawing.Size(1080, 520);
             this.grdList.TabIndex = 8;
+            this.grdList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.grdList.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.grdList_CellDoubleClick);
             // 
             // PurchaseOrderList
