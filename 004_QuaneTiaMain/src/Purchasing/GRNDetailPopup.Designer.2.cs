@@ -85,55 +85,58 @@ namespace QuaneTia.Main.Purchasing
             this.TabItemDetail = new Telerik.WinControls.UI.RadPageView();
             this.tabRecvGoods = new Telerik.WinControls.UI.RadPageViewPage();
             this.radLabel20 = new Telerik.WinControls.UI.RadLabel();
-            this.txtGoodsOrderedQty = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.radTextBox10 = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel21 = new Telerik.WinControls.UI.RadLabel();
-            this.txtGoodsReceived = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtGoodsOrderedQty = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel22 = new Telerik.WinControls.UI.RadLabel();
-            this.txtGoodsCancelled = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtGoodsReceived = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel23 = new Telerik.WinControls.UI.RadLabel();
-            this.txtGoodsBalance = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtGoodsCancelled = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel24 = new Telerik.WinControls.UI.RadLabel();
+            this.txtGoodsBalance = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.radLabel25 = new Telerik.WinControls.UI.RadLabel();
             this.txtGoodsLastRecvDate = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.tabItemSummary = new Telerik.WinControls.UI.RadPageViewPage();
-            this.radLabel25 = new Telerik.WinControls.UI.RadLabel();
-            this.txtItemPartSummary = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel26 = new Telerik.WinControls.UI.RadLabel();
-            this.txtItemOrderedQty = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtItemPartSummary = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel27 = new Telerik.WinControls.UI.RadLabel();
-            this.txtItemReceived = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtItemOrderedQty = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel28 = new Telerik.WinControls.UI.RadLabel();
-            this.txtItemCancelled = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtItemReceived = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel29 = new Telerik.WinControls.UI.RadLabel();
-            this.txtItemBalance = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtItemCancelled = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel30 = new Telerik.WinControls.UI.RadLabel();
-            this.txtItemLatRecvDate = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtItemBalance = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel31 = new Telerik.WinControls.UI.RadLabel();
+            this.txtItemLatRecvDate = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.radLabel32 = new Telerik.WinControls.UI.RadLabel();
             this.txtItemStatus = new Telerik.WinControls.UI.RadTextBox();
             this.tabItemOperations = new Telerik.WinControls.UI.RadPageView();
             this.tabReceiveItem = new Telerik.WinControls.UI.RadPageViewPage();
-            this.radLabel32 = new Telerik.WinControls.UI.RadLabel();
-            this.txtReceiveItemPart = new Telerik.WinControls.UI.RadTextBox();
+            this.radPanel8 = new Telerik.WinControls.UI.RadPanel();
             this.radLabel33 = new Telerik.WinControls.UI.RadLabel();
+            this.txtReceiveItemPart = new Telerik.WinControls.UI.RadTextBox();
+            this.radLabel34 = new Telerik.WinControls.UI.RadLabel();
             this.txtReceiveItemQty = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel48 = new Telerik.WinControls.UI.RadLabel();
             this.txtReceiveItemDollarPrice = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel43 = new Telerik.WinControls.UI.RadLabel();
             this.txtReceiveItemPrice = new Telerik.WinControls.UI.RadMaskedEditBox();
-            this.radLabel34 = new Telerik.WinControls.UI.RadLabel();
-            this.datReceiveItemRecvDate = new Telerik.WinControls.UI.RadDateTimePicker();
             this.radLabel35 = new Telerik.WinControls.UI.RadLabel();
-            this.txtReceiveItemInvNo = new Telerik.WinControls.UI.RadTextBox();
+            this.datReceiveItemRecvDate = new Telerik.WinControls.UI.RadDateTimePicker();
             this.radLabel36 = new Telerik.WinControls.UI.RadLabel();
-            this.datReceiveItemInvoiceDate = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.txtReceiveItemInvNo = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel37 = new Telerik.WinControls.UI.RadLabel();
-            this.txtReceiveItemDoNo = new Telerik.WinControls.UI.RadTextBox();
+            this.datReceiveItemInvoiceDate = new Telerik.WinControls.UI.RadDateTimePicker();
             this.radLabel38 = new Telerik.WinControls.UI.RadLabel();
-            this.drpReceiveItemSubStore = new QuaneTia.Common.Classes.MCCB();
+            this.txtReceiveItemDoNo = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel39 = new Telerik.WinControls.UI.RadLabel();
-            this.txtBatchNo = new Telerik.WinControls.UI.RadTextBox();
+            this.drpReceiveItemSubStore = new QuaneTia.Common.Classes.MCCB();
             this.radLabel40 = new Telerik.WinControls.UI.RadLabel();
-            this.datBatchExpiry = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.txtBatchNo = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel41 = new Telerik.WinControls.UI.RadLabel();
+            this.datBatchExpiry = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.radLabel42 = new Telerik.WinControls.UI.RadLabel();
             this.txtReceiveItemRemarks = new Telerik.WinControls.UI.RadTextBox();
             this.btnUpdateReceive = new Telerik.WinControls.UI.RadButton();
             this.btnReceiveMultipleItem = new Telerik.WinControls.UI.RadButton();
@@ -141,29 +144,29 @@ namespace QuaneTia.Main.Purchasing
             this.txtPOItemID = new Telerik.WinControls.UI.RadTextBox();
             this.txtStockCode = new Telerik.WinControls.UI.RadTextBox();
             this.tabReceiveAllItem = new Telerik.WinControls.UI.RadPageViewPage();
-            this.radLabel42 = new Telerik.WinControls.UI.RadLabel();
-            this.txtReceiveAllPrice = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel44 = new Telerik.WinControls.UI.RadLabel();
-            this.datReceiveAllRecvDate = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.txtReceiveAllPrice = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel45 = new Telerik.WinControls.UI.RadLabel();
-            this.txtReceiveAllInvNo = new Telerik.WinControls.UI.RadTextBox();
+            this.datReceiveAllRecvDate = new Telerik.WinControls.UI.RadDateTimePicker();
             this.radLabel46 = new Telerik.WinControls.UI.RadLabel();
-            this.datReceiveAllInvDate = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.txtReceiveAllInvNo = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel47 = new Telerik.WinControls.UI.RadLabel();
-            this.txtReceiveAllDoNo = new Telerik.WinControls.UI.RadTextBox();
+            this.datReceiveAllInvDate = new Telerik.WinControls.UI.RadDateTimePicker();
             this.radLabel49 = new Telerik.WinControls.UI.RadLabel();
-            this.drpReceiveAllSubStore = new QuaneTia.Common.Classes.MCCB();
+            this.txtReceiveAllDoNo = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel50 = new Telerik.WinControls.UI.RadLabel();
+            this.drpReceiveAllSubStore = new QuaneTia.Common.Classes.MCCB();
+            this.radLabel51 = new Telerik.WinControls.UI.RadLabel();
             this.txtReceiveAllRemarks = new Telerik.WinControls.UI.RadTextBox();
             this.btnReceiveAll = new Telerik.WinControls.UI.RadButton();
             this.tabCancelItem = new Telerik.WinControls.UI.RadPageViewPage();
-            this.radLabel51 = new Telerik.WinControls.UI.RadLabel();
-            this.txtCancelItemPart = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel52 = new Telerik.WinControls.UI.RadLabel();
-            this.txtCancelItemCancelQty = new Telerik.WinControls.UI.RadMaskedEditBox();
+            this.txtCancelItemPart = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel53 = new Telerik.WinControls.UI.RadLabel();
-            this.datCancelDate = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.txtCancelItemCancelQty = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.radLabel54 = new Telerik.WinControls.UI.RadLabel();
+            this.datCancelDate = new Telerik.WinControls.UI.RadDateTimePicker();
+            this.radLabel55 = new Telerik.WinControls.UI.RadLabel();
             this.txtCancelReason = new Telerik.WinControls.UI.RadTextBox();
             this.btnCancelItem = new Telerik.WinControls.UI.RadButton();
             this.pnlButtons = new Telerik.WinControls.UI.RadPanel();
@@ -238,56 +241,60 @@ namespace QuaneTia.Main.Purchasing
             this.TabItemDetail.SuspendLayout();
             this.tabRecvGoods.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel20)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsOrderedQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox10)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel21)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsReceived)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsOrderedQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel22)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsCancelled)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsReceived)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel23)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsBalance)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsCancelled)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel24)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGoodsBalance)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel25)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGoodsLastRecvDate)).BeginInit();
             this.tabItemSummary.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel25)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtItemPartSummary)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel26)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtItemOrderedQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemPartSummary)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel27)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtItemReceived)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemOrderedQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel28)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtItemCancelled)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemReceived)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel29)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtItemBalance)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemCancelled)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel30)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtItemLatRecvDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemBalance)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemLatRecvDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemStatus)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabItemOperations)).BeginInit();
             this.tabItemOperations.SuspendLayout();
             this.tabReceiveItem.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel32)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemPart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel8)).BeginInit();
+            this.radPanel8.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemPart)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel34)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel48)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemDollarPrice)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel43)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemPrice)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel34)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.datReceiveItemRecvDate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel35)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemInvNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datReceiveItemRecvDate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel36)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.datReceiveItemInvoiceDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemInvNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel37)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemDoNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datReceiveItemInvoiceDate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel38)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.drpReceiveItemSubStore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemDoNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel39)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtBatchNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReceiveItemSubStore)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel40)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.datBatchExpiry)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBatchNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel41)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datBatchExpiry)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel42)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemRemarks)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnUpdateReceive)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnReceiveMultipleItem)).BeginInit();
@@ -295,29 +302,29 @@ namespace QuaneTia.Main.Purchasing
             ((System.ComponentModel.ISupportInitialize)(this.txtPOItemID)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtStockCode)).BeginInit();
             this.tabReceiveAllItem.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel42)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllPrice)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel44)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.datReceiveAllRecvDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllPrice)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel45)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllInvNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datReceiveAllRecvDate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel46)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.datReceiveAllInvDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllInvNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel47)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllDoNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datReceiveAllInvDate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel49)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.drpReceiveAllSubStore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllDoNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel50)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpReceiveAllSubStore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel51)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllRemarks)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnReceiveAll)).BeginInit();
             this.tabCancelItem.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel51)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCancelItemPart)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel52)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtCancelItemCancelQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCancelItemPart)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel53)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.datCancelDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtCancelItemCancelQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel54)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.datCancelDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel55)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCancelReason)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancelItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).BeginInit();
@@ -1129,14 +1136,16 @@ namespace QuaneTia.Main.Purchasing
             // tabRecvGoods
             // 
             this.tabRecvGoods.Controls.Add(this.radLabel20);
-            this.tabRecvGoods.Controls.Add(this.txtGoodsOrderedQty);
+            this.tabRecvGoods.Controls.Add(this.radTextBox10);
             this.tabRecvGoods.Controls.Add(this.radLabel21);
-            this.tabRecvGoods.Controls.Add(this.txtGoodsReceived);
+            this.tabRecvGoods.Controls.Add(this.txtGoodsOrderedQty);
             this.tabRecvGoods.Controls.Add(this.radLabel22);
-            this.tabRecvGoods.Controls.Add(this.txtGoodsCancelled);
+            this.tabRecvGoods.Controls.Add(this.txtGoodsReceived);
             this.tabRecvGoods.Controls.Add(this.radLabel23);
-            this.tabRecvGoods.Controls.Add(this.txtGoodsBalance);
+            this.tabRecvGoods.Controls.Add(this.txtGoodsCancelled);
             this.tabRecvGoods.Controls.Add(this.radLabel24);
+            this.tabRecvGoods.Controls.Add(this.txtGoodsBalance);
+            this.tabRecvGoods.Controls.Add(this.radLabel25);
             this.tabRecvGoods.Controls.Add(this.txtGoodsLastRecvDate);
             this.tabRecvGoods.Name = "tabRecvGoods";
             this.tabRecvGoods.Text = "Goods Summary";
@@ -1149,20 +1158,18 @@ namespace QuaneTia.Main.Purchasing
             this.radLabel20.Name = "radLabel20";
             this.radLabel20.Size = new System.Drawing.Size(118, 18);
             this.radLabel20.TabIndex = 59;
-            this.radLabel20.Text = "Ordered Qty";
+            this.radLabel20.Text = "Part";
             this.radLabel20.Tag = "radLabel20";
             // 
-            // txtGoodsOrderedQty
+            // radTextBox10
             // 
-            this.txtGoodsOrderedQty.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtGoodsOrderedQty.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtGoodsOrderedQty.Location = new System.Drawing.Point(130, 8);
-            this.txtGoodsOrderedQty.Name = "txtGoodsOrderedQty";
-            this.txtGoodsOrderedQty.Size = new System.Drawing.Size(200, 24);
-            this.txtGoodsOrderedQty.TabIndex = 60;
-            this.txtGoodsOrderedQty.ReadOnly = true;
-            this.txtGoodsOrderedQty.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
-            this.txtGoodsOrderedQty.Mask = "n2";
+            this.radTextBox10.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radTextBox10.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radTextBox10.Location = new System.Drawing.Point(130, 8);
+            this.radTextBox10.Name = "radTextBox10";
+            this.radTextBox10.Size = new System.Drawing.Size(200, 24);
+            this.radTextBox10.TabIndex = 60;
+            this.radTextBox10.ReadOnly = true;
             // 
             // radLabel21
             // 
@@ -1172,20 +1179,20 @@ namespace QuaneTia.Main.Purchasing
             this.radLabel21.Name = "radLabel21";
             this.radLabel21.Size = new System.Drawing.Size(118, 18);
             this.radLabel21.TabIndex = 61;
-            this.radLabel21.Text = "Received";
+            this.radLabel21.Text = "Ordered Qty";
             this.radLabel21.Tag = "radLabel21";
             // 
-            // txtGoodsReceived
+            // txtGoodsOrderedQty
             // 
-            this.txtGoodsReceived.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtGoodsReceived.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtGoodsReceived.Location = new System.Drawing.Point(472, 8);
-            this.txtGoodsReceived.Name = "txtGoodsReceived";
-            this.txtGoodsReceived.Size = new System.Drawing.Size(200, 24);
-            this.txtGoodsReceived.TabIndex = 62;
-            this.txtGoodsReceived.ReadOnly = true;
-            this.txtGoodsReceived.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
-            this.txtGoodsReceived.Mask = "n2";
+            this.txtGoodsOrderedQty.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtGoodsOrderedQty.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtGoodsOrderedQty.Location = new System.Drawing.Point(472, 8);
+            this.txtGoodsOrderedQty.Name = "txtGoodsOrderedQty";
+            this.txtGoodsOrderedQty.Size = new System.Drawing.Size(200, 24);
+            this.txtGoodsOrderedQty.TabIndex = 62;
+            this.txtGoodsOrderedQty.ReadOnly = true;
+            this.txtGoodsOrderedQty.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtGoodsOrderedQty.Mask = "n2";
             // 
             // radLabel22
             // 
@@ -1195,20 +1202,20 @@ namespace QuaneTia.Main.Purchasing
             this.radLabel22.Name = "radLabel22";
             this.radLabel22.Size = new System.Drawing.Size(118, 18);
             this.radLabel22.TabIndex = 63;
-            this.radLabel22.Text = "Cancelled";
+            this.radLabel22.Text = "Received";
             this.radLabel22.Tag = "radLabel22";
             // 
-            // txtGoodsCancelled
+            // txtGoodsReceived
             // 
-            this.txtGoodsCancelled.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtGoodsCancelled.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtGoodsCancelled.Location = new System.Drawing.Point(130, 40);
-            this.txtGoodsCancelled.Name = "txtGoodsCancelled";
-            this.txtGoodsCancelled.Size = new System.Drawing.Size(200, 24);
-            this.txtGoodsCancelled.TabIndex = 64;
-            this.txtGoodsCancelled.ReadOnly = true;
-            this.txtGoodsCancelled.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
-            this.txtGoodsCancelled.Mask = "n2";
+            this.txtGoodsReceived.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtGoodsReceived.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtGoodsReceived.Location = new System.Drawing.Point(130, 40);
+            this.txtGoodsReceived.Name = "txtGoodsReceived";
+            this.txtGoodsReceived.Size = new System.Drawing.Size(200, 24);
+            this.txtGoodsReceived.TabIndex = 64;
+            this.txtGoodsReceived.ReadOnly = true;
+            this.txtGoodsReceived.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtGoodsReceived.Mask = "n2";
             // 
             // radLabel23
             // 
@@ -1218,21 +1225,20 @@ namespace QuaneTia.Main.Purchasing
             this.radLabel23.Name = "radLabel23";
             this.radLabel23.Size = new System.Drawing.Size(118, 18);
             this.radLabel23.TabIndex = 65;
-            this.radLabel23.Text = "Balance";
+            this.radLabel23.Text = "Cancelled";
             this.radLabel23.Tag = "radLabel23";
             // 
-            // txtGoodsBalance
+            // txtGoodsCancelled
             // 
-            this.txtGoodsBalance.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtGoodsBalance.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtGoodsBalance.Location = new System.Drawing.Point(472, 40);
-            this.txtGoodsBalance.Name = "txtGoodsBalance";
-            this.txtGoodsBalance.Size = new System.Drawing.Size(200, 24);
-            this.txtGoodsBalance.TabIndex = 66;
-            this.txtGoodsBalance.ReadOnly = true;
-            this.txtGoodsBalance.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
-            this.txtGoodsBalance.Mask = "n2";
-            this.txtGoodsBalance.TextChanged += new System.EventHandler(this.txtGoodsBalance_TextChanged);
+            this.txtGoodsCancelled.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtGoodsCancelled.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtGoodsCancelled.Location = new System.Drawing.Point(472, 40);
+            this.txtGoodsCancelled.Name = "txtGoodsCancelled";
+            this.txtGoodsCancelled.Size = new System.Drawing.Size(200, 24);
+            this.txtGoodsCancelled.TabIndex = 66;
+            this.txtGoodsCancelled.ReadOnly = true;
+            this.txtGoodsCancelled.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtGoodsCancelled.Mask = "n2";
             // 
             // radLabel24
             // 
@@ -1242,50 +1248,74 @@ namespace QuaneTia.Main.Purchasing
             this.radLabel24.Name = "radLabel24";
             this.radLabel24.Size = new System.Drawing.Size(118, 18);
             this.radLabel24.TabIndex = 67;
-            this.radLabel24.Text = "Last Received";
+            this.radLabel24.Text = "Balance";
             this.radLabel24.Tag = "radLabel24";
+            // 
+            // txtGoodsBalance
+            // 
+            this.txtGoodsBalance.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtGoodsBalance.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtGoodsBalance.Location = new System.Drawing.Point(130, 72);
+            this.txtGoodsBalance.Name = "txtGoodsBalance";
+            this.txtGoodsBalance.Size = new System.Drawing.Size(200, 24);
+            this.txtGoodsBalance.TabIndex = 68;
+            this.txtGoodsBalance.ReadOnly = true;
+            this.txtGoodsBalance.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtGoodsBalance.Mask = "n2";
+            this.txtGoodsBalance.TextChanged += new System.EventHandler(this.txtGoodsBalance_TextChanged);
+            // 
+            // radLabel25
+            // 
+            this.radLabel25.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel25.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel25.Location = new System.Drawing.Point(350, 74);
+            this.radLabel25.Name = "radLabel25";
+            this.radLabel25.Size = new System.Drawing.Size(118, 18);
+            this.radLabel25.TabIndex = 69;
+            this.radLabel25.Text = "Last Received";
+            this.radLabel25.Tag = "radLabel25";
             // 
             // txtGoodsLastRecvDate
             // 
             this.txtGoodsLastRecvDate.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGoodsLastRecvDate.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtGoodsLastRecvDate.Location = new System.Drawing.Point(130, 72);
+            this.txtGoodsLastRecvDate.Location = new System.Drawing.Point(472, 72);
             this.txtGoodsLastRecvDate.Name = "txtGoodsLastRecvDate";
             this.txtGoodsLastRecvDate.Size = new System.Drawing.Size(200, 24);
-            this.txtGoodsLastRecvDate.TabIndex = 68;
+            this.txtGoodsLastRecvDate.TabIndex = 70;
             this.txtGoodsLastRecvDate.ReadOnly = true;
             this.txtGoodsLastRecvDate.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtGoodsLastRecvDate.Mask = "n2";
             // 
             // tabItemSummary
             // 
-            this.tabItemSummary.Controls.Add(this.radLabel25);
-            this.tabItemSummary.Controls.Add(this.txtItemPartSummary);
             this.tabItemSummary.Controls.Add(this.radLabel26);
-            this.tabItemSummary.Controls.Add(this.txtItemOrderedQty);
+            this.tabItemSummary.Controls.Add(this.txtItemPartSummary);
             this.tabItemSummary.Controls.Add(this.radLabel27);
-            this.tabItemSummary.Controls.Add(this.txtItemReceived);
+            this.tabItemSummary.Controls.Add(this.txtItemOrderedQty);
             this.tabItemSummary.Controls.Add(this.radLabel28);
-            this.tabItemSummary.Controls.Add(this.txtItemCancelled);
+            this.tabItemSummary.Controls.Add(this.txtItemReceived);
             this.tabItemSummary.Controls.Add(this.radLabel29);
-            this.tabItemSummary.Controls.Add(this.txtItemBalance);
+            this.tabItemSummary.Controls.Add(this.txtItemCancelled);
             this.tabItemSummary.Controls.Add(this.radLabel30);
-            this.tabItemSummary.Controls.Add(this.txtItemLatRecvDate);
+            this.tabItemSummary.Controls.Add(this.txtItemBalance);
             this.tabItemSummary.Controls.Add(this.radLabel31);
+            this.tabItemSummary.Controls.Add(this.txtItemLatRecvDate);
+            this.tabItemSummary.Controls.Add(this.radLabel32);
             this.tabItemSummary.Controls.Add(this.txtItemStatus);
             this.tabItemSummary.Name = "tabItemSummary";
             this.tabItemSummary.Text = "Item Summary";
             // 
-            // radLabel25
+            // radLabel26
             // 
-            this.radLabel25.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel25.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel25.Location = new System.Drawing.Point(8, 10);
-            this.radLabel25.Name = "radLabel25";
-            this.radLabel25.Size = new System.Drawing.Size(118, 18);
-            this.radLabel25.TabIndex = 69;
-            this.radLabel25.Text = "Part";
-            this.radLabel25.Tag = "radLabel25";
+            this.radLabel26.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel26.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel26.Location = new System.Drawing.Point(8, 10);
+            this.radLabel26.Name = "radLabel26";
+            this.radLabel26.Size = new System.Drawing.Size(118, 18);
+            this.radLabel26.TabIndex = 71;
+            this.radLabel26.Text = "Part";
+            this.radLabel26.Tag = "radLabel26";
             // 
             // txtItemPartSummary
             // 
@@ -1294,19 +1324,19 @@ namespace QuaneTia.Main.Purchasing
             this.txtItemPartSummary.Location = new System.Drawing.Point(130, 8);
             this.txtItemPartSummary.Name = "txtItemPartSummary";
             this.txtItemPartSummary.Size = new System.Drawing.Size(200, 24);
-            this.txtItemPartSummary.TabIndex = 70;
+            this.txtItemPartSummary.TabIndex = 72;
             this.txtItemPartSummary.ReadOnly = true;
             // 
-            // radLabel26
+            // radLabel27
             // 
-            this.radLabel26.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel26.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel26.Location = new System.Drawing.Point(350, 10);
-            this.radLabel26.Name = "radLabel26";
-            this.radLabel26.Size = new System.Drawing.Size(118, 18);
-            this.radLabel26.TabIndex = 71;
-            this.radLabel26.Text = "Ordered Qty";
-            this.radLabel26.Tag = "radLabel26";
+            this.radLabel27.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel27.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel27.Location = new System.Drawing.Point(350, 10);
+            this.radLabel27.Name = "radLabel27";
+            this.radLabel27.Size = new System.Drawing.Size(118, 18);
+            this.radLabel27.TabIndex = 73;
+            this.radLabel27.Text = "Ordered Qty";
+            this.radLabel27.Tag = "radLabel27";
             // 
             // txtItemOrderedQty
             // 
@@ -1315,21 +1345,21 @@ namespace QuaneTia.Main.Purchasing
             this.txtItemOrderedQty.Location = new System.Drawing.Point(472, 8);
             this.txtItemOrderedQty.Name = "txtItemOrderedQty";
             this.txtItemOrderedQty.Size = new System.Drawing.Size(200, 24);
-            this.txtItemOrderedQty.TabIndex = 72;
+            this.txtItemOrderedQty.TabIndex = 74;
             this.txtItemOrderedQty.ReadOnly = true;
             this.txtItemOrderedQty.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtItemOrderedQty.Mask = "n2";
             // 
-            // radLabel27
+            // radLabel28
             // 
-            this.radLabel27.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel27.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel27.Location = new System.Drawing.Point(8, 42);
-            this.radLabel27.Name = "radLabel27";
-            this.radLabel27.Size = new System.Drawing.Size(118, 18);
-            this.radLabel27.TabIndex = 73;
-            this.radLabel27.Text = "Received";
-            this.radLabel27.Tag = "radLabel27";
+            this.radLabel28.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel28.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel28.Location = new System.Drawing.Point(8, 42);
+            this.radLabel28.Name = "radLabel28";
+            this.radLabel28.Size = new System.Drawing.Size(118, 18);
+            this.radLabel28.TabIndex = 75;
+            this.radLabel28.Text = "Received";
+            this.radLabel28.Tag = "radLabel28";
             // 
             // txtItemReceived
             // 
@@ -1338,21 +1368,21 @@ namespace QuaneTia.Main.Purchasing
             this.txtItemReceived.Location = new System.Drawing.Point(130, 40);
             this.txtItemReceived.Name = "txtItemReceived";
             this.txtItemReceived.Size = new System.Drawing.Size(200, 24);
-            this.txtItemReceived.TabIndex = 74;
+            this.txtItemReceived.TabIndex = 76;
             this.txtItemReceived.ReadOnly = true;
             this.txtItemReceived.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtItemReceived.Mask = "n2";
             // 
-            // radLabel28
+            // radLabel29
             // 
-            this.radLabel28.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel28.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel28.Location = new System.Drawing.Point(350, 42);
-            this.radLabel28.Name = "radLabel28";
-            this.radLabel28.Size = new System.Drawing.Size(118, 18);
-            this.radLabel28.TabIndex = 75;
-            this.radLabel28.Text = "Cancelled";
-            this.radLabel28.Tag = "radLabel28";
+            this.radLabel29.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel29.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel29.Location = new System.Drawing.Point(350, 42);
+            this.radLabel29.Name = "radLabel29";
+            this.radLabel29.Size = new System.Drawing.Size(118, 18);
+            this.radLabel29.TabIndex = 77;
+            this.radLabel29.Text = "Cancelled";
+            this.radLabel29.Tag = "radLabel29";
             // 
             // txtItemCancelled
             // 
@@ -1361,21 +1391,21 @@ namespace QuaneTia.Main.Purchasing
             this.txtItemCancelled.Location = new System.Drawing.Point(472, 40);
             this.txtItemCancelled.Name = "txtItemCancelled";
             this.txtItemCancelled.Size = new System.Drawing.Size(200, 24);
-            this.txtItemCancelled.TabIndex = 76;
+            this.txtItemCancelled.TabIndex = 78;
             this.txtItemCancelled.ReadOnly = true;
             this.txtItemCancelled.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtItemCancelled.Mask = "n2";
             // 
-            // radLabel29
+            // radLabel30
             // 
-            this.radLabel29.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel29.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel29.Location = new System.Drawing.Point(8, 74);
-            this.radLabel29.Name = "radLabel29";
-            this.radLabel29.Size = new System.Drawing.Size(118, 18);
-            this.radLabel29.TabIndex = 77;
-            this.radLabel29.Text = "Balance";
-            this.radLabel29.Tag = "radLabel29";
+            this.radLabel30.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel30.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel30.Location = new System.Drawing.Point(8, 74);
+            this.radLabel30.Name = "radLabel30";
+            this.radLabel30.Size = new System.Drawing.Size(118, 18);
+            this.radLabel30.TabIndex = 79;
+            this.radLabel30.Text = "Balance";
+            this.radLabel30.Tag = "radLabel30";
             // 
             // txtItemBalance
             // 
@@ -1384,22 +1414,22 @@ namespace QuaneTia.Main.Purchasing
             this.txtItemBalance.Location = new System.Drawing.Point(130, 72);
             this.txtItemBalance.Name = "txtItemBalance";
             this.txtItemBalance.Size = new System.Drawing.Size(200, 24);
-            this.txtItemBalance.TabIndex = 78;
+            this.txtItemBalance.TabIndex = 80;
             this.txtItemBalance.ReadOnly = true;
             this.txtItemBalance.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtItemBalance.Mask = "n2";
             this.txtItemBalance.TextChanged += new System.EventHandler(this.txtItemBalance_TextChanged);
             // 
-            // radLabel30
+            // radLabel31
             // 
-            this.radLabel30.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel30.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel30.Location = new System.Drawing.Point(350, 74);
-            this.radLabel30.Name = "radLabel30";
-            this.radLabel30.Size = new System.Drawing.Size(118, 18);
-            this.radLabel30.TabIndex = 79;
-            this.radLabel30.Text = "Last Received";
-            this.radLabel30.Tag = "radLabel30";
+            this.radLabel31.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel31.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel31.Location = new System.Drawing.Point(350, 74);
+            this.radLabel31.Name = "radLabel31";
+            this.radLabel31.Size = new System.Drawing.Size(118, 18);
+            this.radLabel31.TabIndex = 81;
+            this.radLabel31.Text = "Last Received";
+            this.radLabel31.Tag = "radLabel31";
             // 
             // txtItemLatRecvDate
             // 
@@ -1408,21 +1438,21 @@ namespace QuaneTia.Main.Purchasing
             this.txtItemLatRecvDate.Location = new System.Drawing.Point(472, 72);
             this.txtItemLatRecvDate.Name = "txtItemLatRecvDate";
             this.txtItemLatRecvDate.Size = new System.Drawing.Size(200, 24);
-            this.txtItemLatRecvDate.TabIndex = 80;
+            this.txtItemLatRecvDate.TabIndex = 82;
             this.txtItemLatRecvDate.ReadOnly = true;
             this.txtItemLatRecvDate.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtItemLatRecvDate.Mask = "n2";
             // 
-            // radLabel31
+            // radLabel32
             // 
-            this.radLabel31.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel31.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel31.Location = new System.Drawing.Point(8, 106);
-            this.radLabel31.Name = "radLabel31";
-            this.radLabel31.Size = new System.Drawing.Size(118, 18);
-            this.radLabel31.TabIndex = 81;
-            this.radLabel31.Text = "Status";
-            this.radLabel31.Tag = "radLabel31";
+            this.radLabel32.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel32.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel32.Location = new System.Drawing.Point(8, 106);
+            this.radLabel32.Name = "radLabel32";
+            this.radLabel32.Size = new System.Drawing.Size(118, 18);
+            this.radLabel32.TabIndex = 83;
+            this.radLabel32.Text = "Status";
+            this.radLabel32.Tag = "radLabel32";
             // 
             // txtItemStatus
             // 
@@ -1431,7 +1461,7 @@ namespace QuaneTia.Main.Purchasing
             this.txtItemStatus.Location = new System.Drawing.Point(130, 104);
             this.txtItemStatus.Name = "txtItemStatus";
             this.txtItemStatus.Size = new System.Drawing.Size(200, 24);
-            this.txtItemStatus.TabIndex = 82;
+            this.txtItemStatus.TabIndex = 84;
             this.txtItemStatus.ReadOnly = true;
             // 
             // tabItemOperations
@@ -1442,83 +1472,91 @@ namespace QuaneTia.Main.Purchasing
             this.tabItemOperations.Location = new System.Drawing.Point(10, 758);
             this.tabItemOperations.Name = "tabItemOperations";
             this.tabItemOperations.SelectedPage = this.tabReceiveItem;
-            this.tabItemOperations.Size = new System.Drawing.Size(1040, 306);
-            this.tabItemOperations.TabIndex = 83;
+            this.tabItemOperations.Size = new System.Drawing.Size(1040, 324);
+            this.tabItemOperations.TabIndex = 85;
             // 
             // tabReceiveItem
             // 
-            this.tabReceiveItem.Controls.Add(this.radLabel32);
-            this.tabReceiveItem.Controls.Add(this.txtReceiveItemPart);
-            this.tabReceiveItem.Controls.Add(this.radLabel33);
-            this.tabReceiveItem.Controls.Add(this.txtReceiveItemQty);
-            this.tabReceiveItem.Controls.Add(this.radLabel48);
-            this.tabReceiveItem.Controls.Add(this.txtReceiveItemDollarPrice);
-            this.tabReceiveItem.Controls.Add(this.radLabel43);
-            this.tabReceiveItem.Controls.Add(this.txtReceiveItemPrice);
-            this.tabReceiveItem.Controls.Add(this.radLabel34);
-            this.tabReceiveItem.Controls.Add(this.datReceiveItemRecvDate);
-            this.tabReceiveItem.Controls.Add(this.radLabel35);
-            this.tabReceiveItem.Controls.Add(this.txtReceiveItemInvNo);
-            this.tabReceiveItem.Controls.Add(this.radLabel36);
-            this.tabReceiveItem.Controls.Add(this.datReceiveItemInvoiceDate);
-            this.tabReceiveItem.Controls.Add(this.radLabel37);
-            this.tabReceiveItem.Controls.Add(this.txtReceiveItemDoNo);
-            this.tabReceiveItem.Controls.Add(this.radLabel38);
-            this.tabReceiveItem.Controls.Add(this.drpReceiveItemSubStore);
-            this.tabReceiveItem.Controls.Add(this.radLabel39);
-            this.tabReceiveItem.Controls.Add(this.txtBatchNo);
-            this.tabReceiveItem.Controls.Add(this.radLabel40);
-            this.tabReceiveItem.Controls.Add(this.datBatchExpiry);
-            this.tabReceiveItem.Controls.Add(this.radLabel41);
-            this.tabReceiveItem.Controls.Add(this.txtReceiveItemRemarks);
-            this.tabReceiveItem.Controls.Add(this.btnUpdateReceive);
-            this.tabReceiveItem.Controls.Add(this.btnReceiveMultipleItem);
-            this.tabReceiveItem.Controls.Add(this.txtPD);
-            this.tabReceiveItem.Controls.Add(this.txtPOItemID);
-            this.tabReceiveItem.Controls.Add(this.txtStockCode);
+            this.tabReceiveItem.Controls.Add(this.radPanel8);
             this.tabReceiveItem.Name = "tabReceiveItem";
             this.tabReceiveItem.Text = "Receive Item";
             // 
-            // radLabel32
+            // radPanel8
             // 
-            this.radLabel32.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel32.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel32.Location = new System.Drawing.Point(8, 10);
-            this.radLabel32.Name = "radLabel32";
-            this.radLabel32.Size = new System.Drawing.Size(118, 18);
-            this.radLabel32.TabIndex = 84;
-            this.radLabel32.Text = "Part";
-            this.radLabel32.Tag = "radLabel32";
-            // 
-            // txtReceiveItemPart
-            // 
-            this.txtReceiveItemPart.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtReceiveItemPart.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReceiveItemPart.Location = new System.Drawing.Point(130, 8);
-            this.txtReceiveItemPart.Name = "txtReceiveItemPart";
-            this.txtReceiveItemPart.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveItemPart.TabIndex = 85;
-            this.txtReceiveItemPart.ReadOnly = true;
+            this.radPanel8.Controls.Add(this.radLabel33);
+            this.radPanel8.Controls.Add(this.txtReceiveItemPart);
+            this.radPanel8.Controls.Add(this.radLabel34);
+            this.radPanel8.Controls.Add(this.txtReceiveItemQty);
+            this.radPanel8.Controls.Add(this.radLabel48);
+            this.radPanel8.Controls.Add(this.txtReceiveItemDollarPrice);
+            this.radPanel8.Controls.Add(this.radLabel43);
+            this.radPanel8.Controls.Add(this.txtReceiveItemPrice);
+            this.radPanel8.Controls.Add(this.radLabel35);
+            this.radPanel8.Controls.Add(this.datReceiveItemRecvDate);
+            this.radPanel8.Controls.Add(this.radLabel36);
+            this.radPanel8.Controls.Add(this.txtReceiveItemInvNo);
+            this.radPanel8.Controls.Add(this.radLabel37);
+            this.radPanel8.Controls.Add(this.datReceiveItemInvoiceDate);
+            this.radPanel8.Controls.Add(this.radLabel38);
+            this.radPanel8.Controls.Add(this.txtReceiveItemDoNo);
+            this.radPanel8.Controls.Add(this.radLabel39);
+            this.radPanel8.Controls.Add(this.drpReceiveItemSubStore);
+            this.radPanel8.Controls.Add(this.radLabel40);
+            this.radPanel8.Controls.Add(this.txtBatchNo);
+            this.radPanel8.Controls.Add(this.radLabel41);
+            this.radPanel8.Controls.Add(this.datBatchExpiry);
+            this.radPanel8.Controls.Add(this.radLabel42);
+            this.radPanel8.Controls.Add(this.txtReceiveItemRemarks);
+            this.radPanel8.Controls.Add(this.btnUpdateReceive);
+            this.radPanel8.Controls.Add(this.btnReceiveMultipleItem);
+            this.radPanel8.Controls.Add(this.txtPD);
+            this.radPanel8.Controls.Add(this.txtPOItemID);
+            this.radPanel8.Controls.Add(this.txtStockCode);
+            this.radPanel8.Location = new System.Drawing.Point(8, 8);
+            this.radPanel8.Name = "radPanel8";
+            this.radPanel8.Size = new System.Drawing.Size(1020, 268);
+            this.radPanel8.TabIndex = 86;
             // 
             // radLabel33
             // 
             this.radLabel33.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel33.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel33.Location = new System.Drawing.Point(350, 10);
+            this.radLabel33.Location = new System.Drawing.Point(8, 8);
             this.radLabel33.Name = "radLabel33";
             this.radLabel33.Size = new System.Drawing.Size(118, 18);
-            this.radLabel33.TabIndex = 86;
-            this.radLabel33.Text = "Quantity";
+            this.radLabel33.TabIndex = 87;
+            this.radLabel33.Text = "Part";
             this.radLabel33.Tag = "radLabel33";
+            // 
+            // txtReceiveItemPart
+            // 
+            this.txtReceiveItemPart.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtReceiveItemPart.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtReceiveItemPart.Location = new System.Drawing.Point(130, 6);
+            this.txtReceiveItemPart.Name = "txtReceiveItemPart";
+            this.txtReceiveItemPart.Size = new System.Drawing.Size(200, 24);
+            this.txtReceiveItemPart.TabIndex = 88;
+            this.txtReceiveItemPart.ReadOnly = true;
+            // 
+            // radLabel34
+            // 
+            this.radLabel34.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel34.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel34.Location = new System.Drawing.Point(350, 8);
+            this.radLabel34.Name = "radLabel34";
+            this.radLabel34.Size = new System.Drawing.Size(118, 18);
+            this.radLabel34.TabIndex = 89;
+            this.radLabel34.Text = "Quantity";
+            this.radLabel34.Tag = "radLabel34";
             // 
             // txtReceiveItemQty
             // 
             this.txtReceiveItemQty.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtReceiveItemQty.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReceiveItemQty.Location = new System.Drawing.Point(472, 8);
+            this.txtReceiveItemQty.Location = new System.Drawing.Point(472, 6);
             this.txtReceiveItemQty.Name = "txtReceiveItemQty";
             this.txtReceiveItemQty.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveItemQty.TabIndex = 87;
+            this.txtReceiveItemQty.TabIndex = 90;
             this.txtReceiveItemQty.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtReceiveItemQty.Mask = "n2";
             // 
@@ -1526,10 +1564,10 @@ namespace QuaneTia.Main.Purchasing
             // 
             this.radLabel48.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel48.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel48.Location = new System.Drawing.Point(8, 42);
+            this.radLabel48.Location = new System.Drawing.Point(8, 40);
             this.radLabel48.Name = "radLabel48";
             this.radLabel48.Size = new System.Drawing.Size(118, 18);
-            this.radLabel48.TabIndex = 88;
+            this.radLabel48.TabIndex = 91;
             this.radLabel48.Text = "Price";
             this.radLabel48.Tag = "radLabel48";
             // 
@@ -1537,10 +1575,10 @@ namespace QuaneTia.Main.Purchasing
             // 
             this.txtReceiveItemDollarPrice.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtReceiveItemDollarPrice.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReceiveItemDollarPrice.Location = new System.Drawing.Point(130, 40);
+            this.txtReceiveItemDollarPrice.Location = new System.Drawing.Point(130, 38);
             this.txtReceiveItemDollarPrice.Name = "txtReceiveItemDollarPrice";
             this.txtReceiveItemDollarPrice.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveItemDollarPrice.TabIndex = 89;
+            this.txtReceiveItemDollarPrice.TabIndex = 92;
             this.txtReceiveItemDollarPrice.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtReceiveItemDollarPrice.Mask = "n2";
             // 
@@ -1548,10 +1586,10 @@ namespace QuaneTia.Main.Purchasing
             // 
             this.radLabel43.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel43.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel43.Location = new System.Drawing.Point(350, 42);
+            this.radLabel43.Location = new System.Drawing.Point(350, 40);
             this.radLabel43.Name = "radLabel43";
             this.radLabel43.Size = new System.Drawing.Size(118, 18);
-            this.radLabel43.TabIndex = 90;
+            this.radLabel43.TabIndex = 93;
             this.radLabel43.Text = "Price";
             this.radLabel43.Tag = "radLabel43";
             // 
@@ -1559,196 +1597,196 @@ namespace QuaneTia.Main.Purchasing
             // 
             this.txtReceiveItemPrice.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtReceiveItemPrice.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReceiveItemPrice.Location = new System.Drawing.Point(472, 40);
+            this.txtReceiveItemPrice.Location = new System.Drawing.Point(472, 38);
             this.txtReceiveItemPrice.Name = "txtReceiveItemPrice";
             this.txtReceiveItemPrice.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveItemPrice.TabIndex = 91;
+            this.txtReceiveItemPrice.TabIndex = 94;
             this.txtReceiveItemPrice.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtReceiveItemPrice.Mask = "n2";
-            // 
-            // radLabel34
-            // 
-            this.radLabel34.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel34.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel34.Location = new System.Drawing.Point(8, 74);
-            this.radLabel34.Name = "radLabel34";
-            this.radLabel34.Size = new System.Drawing.Size(118, 18);
-            this.radLabel34.TabIndex = 92;
-            this.radLabel34.Text = "Received Date";
-            this.radLabel34.Tag = "radLabel34";
-            // 
-            // datReceiveItemRecvDate
-            // 
-            this.datReceiveItemRecvDate.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.datReceiveItemRecvDate.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.datReceiveItemRecvDate.Location = new System.Drawing.Point(130, 72);
-            this.datReceiveItemRecvDate.Name = "datReceiveItemRecvDate";
-            this.datReceiveItemRecvDate.Size = new System.Drawing.Size(200, 24);
-            this.datReceiveItemRecvDate.TabIndex = 93;
-            this.datReceiveItemRecvDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.datReceiveItemRecvDate.CustomFormat = "dd/MM/yyyy";
-            this.datReceiveItemRecvDate.Leave += new System.EventHandler(this.datReceiveItemRecvDate_Leave);
-            this.datReceiveItemRecvDate.Opening += new System.ComponentModel.CancelEventHandler(this.datReceiveItemRecvDate_Opening);
             // 
             // radLabel35
             // 
             this.radLabel35.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel35.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel35.Location = new System.Drawing.Point(350, 74);
+            this.radLabel35.Location = new System.Drawing.Point(8, 72);
             this.radLabel35.Name = "radLabel35";
             this.radLabel35.Size = new System.Drawing.Size(118, 18);
-            this.radLabel35.TabIndex = 94;
-            this.radLabel35.Text = "Invoice No";
+            this.radLabel35.TabIndex = 95;
+            this.radLabel35.Text = "Received Date";
             this.radLabel35.Tag = "radLabel35";
             // 
-            // txtReceiveItemInvNo
+            // datReceiveItemRecvDate
             // 
-            this.txtReceiveItemInvNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtReceiveItemInvNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReceiveItemInvNo.Location = new System.Drawing.Point(472, 72);
-            this.txtReceiveItemInvNo.Name = "txtReceiveItemInvNo";
-            this.txtReceiveItemInvNo.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveItemInvNo.TabIndex = 95;
+            this.datReceiveItemRecvDate.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.datReceiveItemRecvDate.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.datReceiveItemRecvDate.Location = new System.Drawing.Point(130, 70);
+            this.datReceiveItemRecvDate.Name = "datReceiveItemRecvDate";
+            this.datReceiveItemRecvDate.Size = new System.Drawing.Size(200, 24);
+            this.datReceiveItemRecvDate.TabIndex = 96;
+            this.datReceiveItemRecvDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.datReceiveItemRecvDate.CustomFormat = "dd/MM/yyyy";
+            this.datReceiveItemRecvDate.Leave += new System.EventHandler(this.datReceiveItemRecvDate_Leave);
+            this.datReceiveItemRecvDate.Opening += new System.ComponentModel.CancelEventHandler(this.datReceiveItemRecvDate_Opening);
             // 
             // radLabel36
             // 
             this.radLabel36.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel36.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel36.Location = new System.Drawing.Point(8, 106);
+            this.radLabel36.Location = new System.Drawing.Point(350, 72);
             this.radLabel36.Name = "radLabel36";
             this.radLabel36.Size = new System.Drawing.Size(118, 18);
-            this.radLabel36.TabIndex = 96;
-            this.radLabel36.Text = "Invoice Date";
+            this.radLabel36.TabIndex = 97;
+            this.radLabel36.Text = "Invoice No";
             this.radLabel36.Tag = "radLabel36";
             // 
-            // datReceiveItemInvoiceDate
+            // txtReceiveItemInvNo
             // 
-            this.datReceiveItemInvoiceDate.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.datReceiveItemInvoiceDate.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.datReceiveItemInvoiceDate.Location = new System.Drawing.Point(130, 104);
-            this.datReceiveItemInvoiceDate.Name = "datReceiveItemInvoiceDate";
-            this.datReceiveItemInvoiceDate.Size = new System.Drawing.Size(200, 24);
-            this.datReceiveItemInvoiceDate.TabIndex = 97;
-            this.datReceiveItemInvoiceDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.datReceiveItemInvoiceDate.CustomFormat = "dd/MM/yyyy";
-            this.datReceiveItemInvoiceDate.Leave += new System.EventHandler(this.datReceiveItemInvoiceDate_Leave);
+            this.txtReceiveItemInvNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtReceiveItemInvNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtReceiveItemInvNo.Location = new System.Drawing.Point(472, 70);
+            this.txtReceiveItemInvNo.Name = "txtReceiveItemInvNo";
+            this.txtReceiveItemInvNo.Size = new System.Drawing.Size(200, 24);
+            this.txtReceiveItemInvNo.TabIndex = 98;
             // 
             // radLabel37
             // 
             this.radLabel37.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel37.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel37.Location = new System.Drawing.Point(350, 106);
+            this.radLabel37.Location = new System.Drawing.Point(8, 104);
             this.radLabel37.Name = "radLabel37";
             this.radLabel37.Size = new System.Drawing.Size(118, 18);
-            this.radLabel37.TabIndex = 98;
-            this.radLabel37.Text = "DO No";
+            this.radLabel37.TabIndex = 99;
+            this.radLabel37.Text = "Invoice Date";
             this.radLabel37.Tag = "radLabel37";
             // 
-            // txtReceiveItemDoNo
+            // datReceiveItemInvoiceDate
             // 
-            this.txtReceiveItemDoNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtReceiveItemDoNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReceiveItemDoNo.Location = new System.Drawing.Point(472, 104);
-            this.txtReceiveItemDoNo.Name = "txtReceiveItemDoNo";
-            this.txtReceiveItemDoNo.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveItemDoNo.TabIndex = 99;
+            this.datReceiveItemInvoiceDate.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.datReceiveItemInvoiceDate.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.datReceiveItemInvoiceDate.Location = new System.Drawing.Point(130, 102);
+            this.datReceiveItemInvoiceDate.Name = "datReceiveItemInvoiceDate";
+            this.datReceiveItemInvoiceDate.Size = new System.Drawing.Size(200, 24);
+            this.datReceiveItemInvoiceDate.TabIndex = 100;
+            this.datReceiveItemInvoiceDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.datReceiveItemInvoiceDate.CustomFormat = "dd/MM/yyyy";
+            this.datReceiveItemInvoiceDate.Leave += new System.EventHandler(this.datReceiveItemInvoiceDate_Leave);
             // 
             // radLabel38
             // 
             this.radLabel38.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel38.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel38.Location = new System.Drawing.Point(8, 138);
+            this.radLabel38.Location = new System.Drawing.Point(350, 104);
             this.radLabel38.Name = "radLabel38";
             this.radLabel38.Size = new System.Drawing.Size(118, 18);
-            this.radLabel38.TabIndex = 100;
-            this.radLabel38.Text = "Sub Store";
+            this.radLabel38.TabIndex = 101;
+            this.radLabel38.Text = "DO No";
             this.radLabel38.Tag = "radLabel38";
             // 
-            // drpReceiveItemSubStore
+            // txtReceiveItemDoNo
             // 
-            this.drpReceiveItemSubStore.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.drpReceiveItemSubStore.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.drpReceiveItemSubStore.Location = new System.Drawing.Point(130, 136);
-            this.drpReceiveItemSubStore.Name = "drpReceiveItemSubStore";
-            this.drpReceiveItemSubStore.Size = new System.Drawing.Size(200, 24);
-            this.drpReceiveItemSubStore.TabIndex = 101;
-            this.drpReceiveItemSubStore.EditorControl.MasterTemplate.AllowAddNewRow = false;
-            this.drpReceiveItemSubStore.EditorControl.MasterTemplate.EnableGrouping = false;
-            this.drpReceiveItemSubStore.EditorControl.ReadOnly = true;
-            this.drpReceiveItemSubStore.AutoFilter = true;
+            this.txtReceiveItemDoNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtReceiveItemDoNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtReceiveItemDoNo.Location = new System.Drawing.Point(472, 102);
+            this.txtReceiveItemDoNo.Name = "txtReceiveItemDoNo";
+            this.txtReceiveItemDoNo.Size = new System.Drawing.Size(200, 24);
+            this.txtReceiveItemDoNo.TabIndex = 102;
             // 
             // radLabel39
             // 
             this.radLabel39.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel39.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel39.Location = new System.Drawing.Point(350, 138);
+            this.radLabel39.Location = new System.Drawing.Point(8, 136);
             this.radLabel39.Name = "radLabel39";
             this.radLabel39.Size = new System.Drawing.Size(118, 18);
-            this.radLabel39.TabIndex = 102;
-            this.radLabel39.Text = "Batch No";
+            this.radLabel39.TabIndex = 103;
+            this.radLabel39.Text = "Sub Store";
             this.radLabel39.Tag = "radLabel39";
             // 
-            // txtBatchNo
+            // drpReceiveItemSubStore
             // 
-            this.txtBatchNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtBatchNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtBatchNo.Location = new System.Drawing.Point(472, 136);
-            this.txtBatchNo.Name = "txtBatchNo";
-            this.txtBatchNo.Size = new System.Drawing.Size(200, 24);
-            this.txtBatchNo.TabIndex = 103;
+            this.drpReceiveItemSubStore.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpReceiveItemSubStore.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.drpReceiveItemSubStore.Location = new System.Drawing.Point(130, 134);
+            this.drpReceiveItemSubStore.Name = "drpReceiveItemSubStore";
+            this.drpReceiveItemSubStore.Size = new System.Drawing.Size(200, 24);
+            this.drpReceiveItemSubStore.TabIndex = 104;
+            this.drpReceiveItemSubStore.EditorControl.MasterTemplate.AllowAddNewRow = false;
+            this.drpReceiveItemSubStore.EditorControl.MasterTemplate.EnableGrouping = false;
+            this.drpReceiveItemSubStore.EditorControl.ReadOnly = true;
+            this.drpReceiveItemSubStore.AutoFilter = true;
             // 
             // radLabel40
             // 
             this.radLabel40.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel40.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel40.Location = new System.Drawing.Point(8, 170);
+            this.radLabel40.Location = new System.Drawing.Point(350, 136);
             this.radLabel40.Name = "radLabel40";
             this.radLabel40.Size = new System.Drawing.Size(118, 18);
-            this.radLabel40.TabIndex = 104;
-            this.radLabel40.Text = "Batch Expiry";
+            this.radLabel40.TabIndex = 105;
+            this.radLabel40.Text = "Batch No";
             this.radLabel40.Tag = "radLabel40";
             // 
-            // datBatchExpiry
+            // txtBatchNo
             // 
-            this.datBatchExpiry.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.datBatchExpiry.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.datBatchExpiry.Location = new System.Drawing.Point(130, 168);
-            this.datBatchExpiry.Name = "datBatchExpiry";
-            this.datBatchExpiry.Size = new System.Drawing.Size(200, 24);
-            this.datBatchExpiry.TabIndex = 105;
-            this.datBatchExpiry.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.datBatchExpiry.CustomFormat = "dd/MM/yyyy";
-            this.datBatchExpiry.Leave += new System.EventHandler(this.datBatchExpiry_Leave);
+            this.txtBatchNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBatchNo.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtBatchNo.Location = new System.Drawing.Point(472, 134);
+            this.txtBatchNo.Name = "txtBatchNo";
+            this.txtBatchNo.Size = new System.Drawing.Size(200, 24);
+            this.txtBatchNo.TabIndex = 106;
             // 
             // radLabel41
             // 
             this.radLabel41.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel41.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel41.Location = new System.Drawing.Point(8, 202);
+            this.radLabel41.Location = new System.Drawing.Point(8, 168);
             this.radLabel41.Name = "radLabel41";
             this.radLabel41.Size = new System.Drawing.Size(118, 18);
-            this.radLabel41.TabIndex = 106;
-            this.radLabel41.Text = "Remarks";
+            this.radLabel41.TabIndex = 107;
+            this.radLabel41.Text = "Batch Expiry";
             this.radLabel41.Tag = "radLabel41";
+            // 
+            // datBatchExpiry
+            // 
+            this.datBatchExpiry.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.datBatchExpiry.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.datBatchExpiry.Location = new System.Drawing.Point(130, 166);
+            this.datBatchExpiry.Name = "datBatchExpiry";
+            this.datBatchExpiry.Size = new System.Drawing.Size(200, 24);
+            this.datBatchExpiry.TabIndex = 108;
+            this.datBatchExpiry.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.datBatchExpiry.CustomFormat = "dd/MM/yyyy";
+            this.datBatchExpiry.Leave += new System.EventHandler(this.datBatchExpiry_Leave);
+            // 
+            // radLabel42
+            // 
+            this.radLabel42.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel42.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel42.Location = new System.Drawing.Point(8, 200);
+            this.radLabel42.Name = "radLabel42";
+            this.radLabel42.Size = new System.Drawing.Size(118, 18);
+            this.radLabel42.TabIndex = 109;
+            this.radLabel42.Text = "Remarks";
+            this.radLabel42.Tag = "radLabel42";
             // 
             // txtReceiveItemRemarks
             // 
             this.txtReceiveItemRemarks.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtReceiveItemRemarks.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtReceiveItemRemarks.Location = new System.Drawing.Point(130, 200);
+            this.txtReceiveItemRemarks.Location = new System.Drawing.Point(130, 198);
             this.txtReceiveItemRemarks.Name = "txtReceiveItemRemarks";
             this.txtReceiveItemRemarks.Size = new System.Drawing.Size(540, 24);
-            this.txtReceiveItemRemarks.TabIndex = 107;
+            this.txtReceiveItemRemarks.TabIndex = 110;
             // 
             // btnUpdateReceive
             // 
             this.btnUpdateReceive.BackColor = System.Drawing.Color.FromArgb(232, 241, 252);
             this.btnUpdateReceive.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnUpdateReceive.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.btnUpdateReceive.Location = new System.Drawing.Point(690, 200);
+            this.btnUpdateReceive.Location = new System.Drawing.Point(690, 198);
             this.btnUpdateReceive.Name = "btnUpdateReceive";
             this.btnUpdateReceive.Size = new System.Drawing.Size(130, 26);
-            this.btnUpdateReceive.TabIndex = 108;
+            this.btnUpdateReceive.TabIndex = 111;
             this.btnUpdateReceive.Text = "Receive";
             this.btnUpdateReceive.Tag = "btnUpdateReceive";
             this.btnUpdateReceive.Click += new System.EventHandler(this.btnUpdateReceive_Click);
@@ -1758,10 +1796,10 @@ namespace QuaneTia.Main.Purchasing
             this.btnReceiveMultipleItem.BackColor = System.Drawing.Color.FromArgb(232, 241, 252);
             this.btnReceiveMultipleItem.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnReceiveMultipleItem.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.btnReceiveMultipleItem.Location = new System.Drawing.Point(830, 200);
+            this.btnReceiveMultipleItem.Location = new System.Drawing.Point(830, 198);
             this.btnReceiveMultipleItem.Name = "btnReceiveMultipleItem";
             this.btnReceiveMultipleItem.Size = new System.Drawing.Size(150, 26);
-            this.btnReceiveMultipleItem.TabIndex = 109;
+            this.btnReceiveMultipleItem.TabIndex = 112;
             this.btnReceiveMultipleItem.Text = "Receive Multiple";
             this.btnReceiveMultipleItem.Tag = "btnReceiveMultipleItem";
             this.btnReceiveMultipleItem.Click += new System.EventHandler(this.btnReceiveMultipleItem_Click);
@@ -1770,62 +1808,62 @@ namespace QuaneTia.Main.Purchasing
             // 
             this.txtPD.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPD.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtPD.Location = new System.Drawing.Point(8, 232);
+            this.txtPD.Location = new System.Drawing.Point(8, 230);
             this.txtPD.Name = "txtPD";
             this.txtPD.Size = new System.Drawing.Size(200, 24);
-            this.txtPD.TabIndex = 110;
+            this.txtPD.TabIndex = 113;
             this.txtPD.Visible = false;
             // 
             // txtPOItemID
             // 
             this.txtPOItemID.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPOItemID.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtPOItemID.Location = new System.Drawing.Point(228, 232);
+            this.txtPOItemID.Location = new System.Drawing.Point(228, 230);
             this.txtPOItemID.Name = "txtPOItemID";
             this.txtPOItemID.Size = new System.Drawing.Size(200, 24);
-            this.txtPOItemID.TabIndex = 111;
+            this.txtPOItemID.TabIndex = 114;
             this.txtPOItemID.Visible = false;
             // 
             // txtStockCode
             // 
             this.txtStockCode.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtStockCode.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.txtStockCode.Location = new System.Drawing.Point(448, 232);
+            this.txtStockCode.Location = new System.Drawing.Point(448, 230);
             this.txtStockCode.Name = "txtStockCode";
             this.txtStockCode.Size = new System.Drawing.Size(200, 24);
-            this.txtStockCode.TabIndex = 112;
+            this.txtStockCode.TabIndex = 115;
             this.txtStockCode.Visible = false;
             // 
             // tabReceiveAllItem
             // 
-            this.tabReceiveAllItem.Controls.Add(this.radLabel42);
-            this.tabReceiveAllItem.Controls.Add(this.txtReceiveAllPrice);
             this.tabReceiveAllItem.Controls.Add(this.radLabel44);
-            this.tabReceiveAllItem.Controls.Add(this.datReceiveAllRecvDate);
+            this.tabReceiveAllItem.Controls.Add(this.txtReceiveAllPrice);
             this.tabReceiveAllItem.Controls.Add(this.radLabel45);
-            this.tabReceiveAllItem.Controls.Add(this.txtReceiveAllInvNo);
+            this.tabReceiveAllItem.Controls.Add(this.datReceiveAllRecvDate);
             this.tabReceiveAllItem.Controls.Add(this.radLabel46);
-            this.tabReceiveAllItem.Controls.Add(this.datReceiveAllInvDate);
+            this.tabReceiveAllItem.Controls.Add(this.txtReceiveAllInvNo);
             this.tabReceiveAllItem.Controls.Add(this.radLabel47);
-            this.tabReceiveAllItem.Controls.Add(this.txtReceiveAllDoNo);
+            this.tabReceiveAllItem.Controls.Add(this.datReceiveAllInvDate);
             this.tabReceiveAllItem.Controls.Add(this.radLabel49);
-            this.tabReceiveAllItem.Controls.Add(this.drpReceiveAllSubStore);
+            this.tabReceiveAllItem.Controls.Add(this.txtReceiveAllDoNo);
             this.tabReceiveAllItem.Controls.Add(this.radLabel50);
+            this.tabReceiveAllItem.Controls.Add(this.drpReceiveAllSubStore);
+            this.tabReceiveAllItem.Controls.Add(this.radLabel51);
             this.tabReceiveAllItem.Controls.Add(this.txtReceiveAllRemarks);
             this.tabReceiveAllItem.Controls.Add(this.btnReceiveAll);
             this.tabReceiveAllItem.Name = "tabReceiveAllItem";
             this.tabReceiveAllItem.Text = "Receive All";
             // 
-            // radLabel42
+            // radLabel44
             // 
-            this.radLabel42.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel42.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel42.Location = new System.Drawing.Point(8, 10);
-            this.radLabel42.Name = "radLabel42";
-            this.radLabel42.Size = new System.Drawing.Size(118, 18);
-            this.radLabel42.TabIndex = 113;
-            this.radLabel42.Text = "Price";
-            this.radLabel42.Tag = "radLabel42";
+            this.radLabel44.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel44.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel44.Location = new System.Drawing.Point(8, 10);
+            this.radLabel44.Name = "radLabel44";
+            this.radLabel44.Size = new System.Drawing.Size(118, 18);
+            this.radLabel44.TabIndex = 116;
+            this.radLabel44.Text = "Price";
+            this.radLabel44.Tag = "radLabel44";
             // 
             // txtReceiveAllPrice
             // 
@@ -1834,20 +1872,20 @@ namespace QuaneTia.Main.Purchasing
             this.txtReceiveAllPrice.Location = new System.Drawing.Point(130, 8);
             this.txtReceiveAllPrice.Name = "txtReceiveAllPrice";
             this.txtReceiveAllPrice.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveAllPrice.TabIndex = 114;
+            this.txtReceiveAllPrice.TabIndex = 117;
             this.txtReceiveAllPrice.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtReceiveAllPrice.Mask = "n2";
             // 
-            // radLabel44
+            // radLabel45
             // 
-            this.radLabel44.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel44.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel44.Location = new System.Drawing.Point(350, 10);
-            this.radLabel44.Name = "radLabel44";
-            this.radLabel44.Size = new System.Drawing.Size(118, 18);
-            this.radLabel44.TabIndex = 115;
-            this.radLabel44.Text = "Received Date";
-            this.radLabel44.Tag = "radLabel44";
+            this.radLabel45.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel45.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel45.Location = new System.Drawing.Point(350, 10);
+            this.radLabel45.Name = "radLabel45";
+            this.radLabel45.Size = new System.Drawing.Size(118, 18);
+            this.radLabel45.TabIndex = 118;
+            this.radLabel45.Text = "Received Date";
+            this.radLabel45.Tag = "radLabel45";
             // 
             // datReceiveAllRecvDate
             // 
@@ -1856,21 +1894,21 @@ namespace QuaneTia.Main.Purchasing
             this.datReceiveAllRecvDate.Location = new System.Drawing.Point(472, 8);
             this.datReceiveAllRecvDate.Name = "datReceiveAllRecvDate";
             this.datReceiveAllRecvDate.Size = new System.Drawing.Size(200, 24);
-            this.datReceiveAllRecvDate.TabIndex = 116;
+            this.datReceiveAllRecvDate.TabIndex = 119;
             this.datReceiveAllRecvDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.datReceiveAllRecvDate.CustomFormat = "dd/MM/yyyy";
             this.datReceiveAllRecvDate.Leave += new System.EventHandler(this.datReceiveAllRecvDate_Leave);
             // 
-            // radLabel45
+            // radLabel46
             // 
-            this.radLabel45.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel45.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel45.Location = new System.Drawing.Point(8, 42);
-            this.radLabel45.Name = "radLabel45";
-            this.radLabel45.Size = new System.Drawing.Size(118, 18);
-            this.radLabel45.TabIndex = 117;
-            this.radLabel45.Text = "Invoice No";
-            this.radLabel45.Tag = "radLabel45";
+            this.radLabel46.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel46.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel46.Location = new System.Drawing.Point(8, 42);
+            this.radLabel46.Name = "radLabel46";
+            this.radLabel46.Size = new System.Drawing.Size(118, 18);
+            this.radLabel46.TabIndex = 120;
+            this.radLabel46.Text = "Invoice No";
+            this.radLabel46.Tag = "radLabel46";
             // 
             // txtReceiveAllInvNo
             // 
@@ -1879,18 +1917,18 @@ namespace QuaneTia.Main.Purchasing
             this.txtReceiveAllInvNo.Location = new System.Drawing.Point(130, 40);
             this.txtReceiveAllInvNo.Name = "txtReceiveAllInvNo";
             this.txtReceiveAllInvNo.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveAllInvNo.TabIndex = 118;
+            this.txtReceiveAllInvNo.TabIndex = 121;
             // 
-            // radLabel46
+            // radLabel47
             // 
-            this.radLabel46.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel46.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel46.Location = new System.Drawing.Point(350, 42);
-            this.radLabel46.Name = "radLabel46";
-            this.radLabel46.Size = new System.Drawing.Size(118, 18);
-            this.radLabel46.TabIndex = 119;
-            this.radLabel46.Text = "Invoice Date";
-            this.radLabel46.Tag = "radLabel46";
+            this.radLabel47.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel47.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel47.Location = new System.Drawing.Point(350, 42);
+            this.radLabel47.Name = "radLabel47";
+            this.radLabel47.Size = new System.Drawing.Size(118, 18);
+            this.radLabel47.TabIndex = 122;
+            this.radLabel47.Text = "Invoice Date";
+            this.radLabel47.Tag = "radLabel47";
             // 
             // datReceiveAllInvDate
             // 
@@ -1899,21 +1937,21 @@ namespace QuaneTia.Main.Purchasing
             this.datReceiveAllInvDate.Location = new System.Drawing.Point(472, 40);
             this.datReceiveAllInvDate.Name = "datReceiveAllInvDate";
             this.datReceiveAllInvDate.Size = new System.Drawing.Size(200, 24);
-            this.datReceiveAllInvDate.TabIndex = 120;
+            this.datReceiveAllInvDate.TabIndex = 123;
             this.datReceiveAllInvDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.datReceiveAllInvDate.CustomFormat = "dd/MM/yyyy";
             this.datReceiveAllInvDate.Leave += new System.EventHandler(this.datReceiveAllInvDate_Leave);
             // 
-            // radLabel47
+            // radLabel49
             // 
-            this.radLabel47.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel47.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel47.Location = new System.Drawing.Point(8, 74);
-            this.radLabel47.Name = "radLabel47";
-            this.radLabel47.Size = new System.Drawing.Size(118, 18);
-            this.radLabel47.TabIndex = 121;
-            this.radLabel47.Text = "DO No";
-            this.radLabel47.Tag = "radLabel47";
+            this.radLabel49.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel49.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel49.Location = new System.Drawing.Point(8, 74);
+            this.radLabel49.Name = "radLabel49";
+            this.radLabel49.Size = new System.Drawing.Size(118, 18);
+            this.radLabel49.TabIndex = 124;
+            this.radLabel49.Text = "DO No";
+            this.radLabel49.Tag = "radLabel49";
             // 
             // txtReceiveAllDoNo
             // 
@@ -1922,18 +1960,18 @@ namespace QuaneTia.Main.Purchasing
             this.txtReceiveAllDoNo.Location = new System.Drawing.Point(130, 72);
             this.txtReceiveAllDoNo.Name = "txtReceiveAllDoNo";
             this.txtReceiveAllDoNo.Size = new System.Drawing.Size(200, 24);
-            this.txtReceiveAllDoNo.TabIndex = 122;
+            this.txtReceiveAllDoNo.TabIndex = 125;
             // 
-            // radLabel49
+            // radLabel50
             // 
-            this.radLabel49.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel49.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel49.Location = new System.Drawing.Point(350, 74);
-            this.radLabel49.Name = "radLabel49";
-            this.radLabel49.Size = new System.Drawing.Size(118, 18);
-            this.radLabel49.TabIndex = 123;
-            this.radLabel49.Text = "Sub Store";
-            this.radLabel49.Tag = "radLabel49";
+            this.radLabel50.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel50.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel50.Location = new System.Drawing.Point(350, 74);
+            this.radLabel50.Name = "radLabel50";
+            this.radLabel50.Size = new System.Drawing.Size(118, 18);
+            this.radLabel50.TabIndex = 126;
+            this.radLabel50.Text = "Sub Store";
+            this.radLabel50.Tag = "radLabel50";
             // 
             // drpReceiveAllSubStore
             // 
@@ -1942,22 +1980,22 @@ namespace QuaneTia.Main.Purchasing
             this.drpReceiveAllSubStore.Location = new System.Drawing.Point(472, 72);
             this.drpReceiveAllSubStore.Name = "drpReceiveAllSubStore";
             this.drpReceiveAllSubStore.Size = new System.Drawing.Size(200, 24);
-            this.drpReceiveAllSubStore.TabIndex = 124;
+            this.drpReceiveAllSubStore.TabIndex = 127;
             this.drpReceiveAllSubStore.EditorControl.MasterTemplate.AllowAddNewRow = false;
             this.drpReceiveAllSubStore.EditorControl.MasterTemplate.EnableGrouping = false;
             this.drpReceiveAllSubStore.EditorControl.ReadOnly = true;
             this.drpReceiveAllSubStore.AutoFilter = true;
             // 
-            // radLabel50
+            // radLabel51
             // 
-            this.radLabel50.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel50.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel50.Location = new System.Drawing.Point(8, 106);
-            this.radLabel50.Name = "radLabel50";
-            this.radLabel50.Size = new System.Drawing.Size(118, 18);
-            this.radLabel50.TabIndex = 125;
-            this.radLabel50.Text = "Remarks";
-            this.radLabel50.Tag = "radLabel50";
+            this.radLabel51.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel51.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel51.Location = new System.Drawing.Point(8, 106);
+            this.radLabel51.Name = "radLabel51";
+            this.radLabel51.Size = new System.Drawing.Size(118, 18);
+            this.radLabel51.TabIndex = 128;
+            this.radLabel51.Text = "Remarks";
+            this.radLabel51.Tag = "radLabel51";
             // 
             // txtReceiveAllRemarks
             // 
@@ -1966,7 +2004,7 @@ namespace QuaneTia.Main.Purchasing
             this.txtReceiveAllRemarks.Location = new System.Drawing.Point(130, 104);
             this.txtReceiveAllRemarks.Name = "txtReceiveAllRemarks";
             this.txtReceiveAllRemarks.Size = new System.Drawing.Size(540, 24);
-            this.txtReceiveAllRemarks.TabIndex = 126;
+            this.txtReceiveAllRemarks.TabIndex = 129;
             // 
             // btnReceiveAll
             // 
@@ -1976,35 +2014,35 @@ namespace QuaneTia.Main.Purchasing
             this.btnReceiveAll.Location = new System.Drawing.Point(690, 104);
             this.btnReceiveAll.Name = "btnReceiveAll";
             this.btnReceiveAll.Size = new System.Drawing.Size(130, 26);
-            this.btnReceiveAll.TabIndex = 127;
+            this.btnReceiveAll.TabIndex = 130;
             this.btnReceiveAll.Text = "Receive All";
             this.btnReceiveAll.Tag = "btnReceiveAll";
             this.btnReceiveAll.Click += new System.EventHandler(this.btnReceiveAll_Click);
             // 
             // tabCancelItem
             // 
-            this.tabCancelItem.Controls.Add(this.radLabel51);
-            this.tabCancelItem.Controls.Add(this.txtCancelItemPart);
             this.tabCancelItem.Controls.Add(this.radLabel52);
-            this.tabCancelItem.Controls.Add(this.txtCancelItemCancelQty);
+            this.tabCancelItem.Controls.Add(this.txtCancelItemPart);
             this.tabCancelItem.Controls.Add(this.radLabel53);
-            this.tabCancelItem.Controls.Add(this.datCancelDate);
+            this.tabCancelItem.Controls.Add(this.txtCancelItemCancelQty);
             this.tabCancelItem.Controls.Add(this.radLabel54);
+            this.tabCancelItem.Controls.Add(this.datCancelDate);
+            this.tabCancelItem.Controls.Add(this.radLabel55);
             this.tabCancelItem.Controls.Add(this.txtCancelReason);
             this.tabCancelItem.Controls.Add(this.btnCancelItem);
             this.tabCancelItem.Name = "tabCancelItem";
             this.tabCancelItem.Text = "Cancel Item";
             // 
-            // radLabel51
+            // radLabel52
             // 
-            this.radLabel51.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel51.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel51.Location = new System.Drawing.Point(8, 10);
-            this.radLabel51.Name = "radLabel51";
-            this.radLabel51.Size = new System.Drawing.Size(118, 18);
-            this.radLabel51.TabIndex = 128;
-            this.radLabel51.Text = "Part";
-            this.radLabel51.Tag = "radLabel51";
+            this.radLabel52.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel52.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel52.Location = new System.Drawing.Point(8, 10);
+            this.radLabel52.Name = "radLabel52";
+            this.radLabel52.Size = new System.Drawing.Size(118, 18);
+            this.radLabel52.TabIndex = 131;
+            this.radLabel52.Text = "Part";
+            this.radLabel52.Tag = "radLabel52";
             // 
             // txtCancelItemPart
             // 
@@ -2013,19 +2051,19 @@ namespace QuaneTia.Main.Purchasing
             this.txtCancelItemPart.Location = new System.Drawing.Point(130, 8);
             this.txtCancelItemPart.Name = "txtCancelItemPart";
             this.txtCancelItemPart.Size = new System.Drawing.Size(200, 24);
-            this.txtCancelItemPart.TabIndex = 129;
+            this.txtCancelItemPart.TabIndex = 132;
             this.txtCancelItemPart.ReadOnly = true;
             // 
-            // radLabel52
+            // radLabel53
             // 
-            this.radLabel52.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel52.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel52.Location = new System.Drawing.Point(350, 10);
-            this.radLabel52.Name = "radLabel52";
-            this.radLabel52.Size = new System.Drawing.Size(118, 18);
-            this.radLabel52.TabIndex = 130;
-            this.radLabel52.Text = "Cancel Qty";
-            this.radLabel52.Tag = "radLabel52";
+            this.radLabel53.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel53.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel53.Location = new System.Drawing.Point(350, 10);
+            this.radLabel53.Name = "radLabel53";
+            this.radLabel53.Size = new System.Drawing.Size(118, 18);
+            this.radLabel53.TabIndex = 133;
+            this.radLabel53.Text = "Cancel Qty";
+            this.radLabel53.Tag = "radLabel53";
             // 
             // txtCancelItemCancelQty
             // 
@@ -2034,20 +2072,20 @@ namespace QuaneTia.Main.Purchasing
             this.txtCancelItemCancelQty.Location = new System.Drawing.Point(472, 8);
             this.txtCancelItemCancelQty.Name = "txtCancelItemCancelQty";
             this.txtCancelItemCancelQty.Size = new System.Drawing.Size(200, 24);
-            this.txtCancelItemCancelQty.TabIndex = 131;
+            this.txtCancelItemCancelQty.TabIndex = 134;
             this.txtCancelItemCancelQty.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtCancelItemCancelQty.Mask = "n2";
             // 
-            // radLabel53
+            // radLabel54
             // 
-            this.radLabel53.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel53.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel53.Location = new System.Drawing.Point(8, 42);
-            this.radLabel53.Name = "radLabel53";
-            this.radLabel53.Size = new System.Drawing.Size(118, 18);
-            this.radLabel53.TabIndex = 132;
-            this.radLabel53.Text = "Cancel Date";
-            this.radLabel53.Tag = "radLabel53";
+            this.radLabel54.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel54.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel54.Location = new System.Drawing.Point(8, 42);
+            this.radLabel54.Name = "radLabel54";
+            this.radLabel54.Size = new System.Drawing.Size(118, 18);
+            this.radLabel54.TabIndex = 135;
+            this.radLabel54.Text = "Cancel Date";
+            this.radLabel54.Tag = "radLabel54";
             // 
             // datCancelDate
             // 
@@ -2056,21 +2094,21 @@ namespace QuaneTia.Main.Purchasing
             this.datCancelDate.Location = new System.Drawing.Point(130, 40);
             this.datCancelDate.Name = "datCancelDate";
             this.datCancelDate.Size = new System.Drawing.Size(200, 24);
-            this.datCancelDate.TabIndex = 133;
+            this.datCancelDate.TabIndex = 136;
             this.datCancelDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.datCancelDate.CustomFormat = "dd/MM/yyyy";
             this.datCancelDate.Leave += new System.EventHandler(this.datCancelDate_Leave);
             // 
-            // radLabel54
+            // radLabel55
             // 
-            this.radLabel54.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.radLabel54.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
-            this.radLabel54.Location = new System.Drawing.Point(8, 74);
-            this.radLabel54.Name = "radLabel54";
-            this.radLabel54.Size = new System.Drawing.Size(118, 18);
-            this.radLabel54.TabIndex = 134;
-            this.radLabel54.Text = "Reason";
-            this.radLabel54.Tag = "radLabel54";
+            this.radLabel55.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel55.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel55.Location = new System.Drawing.Point(8, 74);
+            this.radLabel55.Name = "radLabel55";
+            this.radLabel55.Size = new System.Drawing.Size(118, 18);
+            this.radLabel55.TabIndex = 137;
+            this.radLabel55.Text = "Reason";
+            this.radLabel55.Tag = "radLabel55";
             // 
             // txtCancelReason
             // 
@@ -2079,7 +2117,7 @@ namespace QuaneTia.Main.Purchasing
             this.txtCancelReason.Location = new System.Drawing.Point(130, 72);
             this.txtCancelReason.Name = "txtCancelReason";
             this.txtCancelReason.Size = new System.Drawing.Size(540, 24);
-            this.txtCancelReason.TabIndex = 135;
+            this.txtCancelReason.TabIndex = 138;
             // 
             // btnCancelItem
             // 
@@ -2089,7 +2127,7 @@ namespace QuaneTia.Main.Purchasing
             this.btnCancelItem.Location = new System.Drawing.Point(690, 72);
             this.btnCancelItem.Name = "btnCancelItem";
             this.btnCancelItem.Size = new System.Drawing.Size(130, 26);
-            this.btnCancelItem.TabIndex = 136;
+            this.btnCancelItem.TabIndex = 139;
             this.btnCancelItem.Text = "Cancel Item";
             this.btnCancelItem.Tag = "btnCancelItem";
             this.btnCancelItem.Click += new System.EventHandler(this.btnCancelItem_Click);
@@ -2097,10 +2135,10 @@ namespace QuaneTia.Main.Purchasing
             // pnlButtons
             // 
             this.pnlButtons.Controls.Add(this.btnclose);
-            this.pnlButtons.Location = new System.Drawing.Point(10, 1070);
+            this.pnlButtons.Location = new System.Drawing.Point(10, 1088);
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(1040, 44);
-            this.pnlButtons.TabIndex = 137;
+            this.pnlButtons.TabIndex = 140;
             // 
             // btnclose
             // 
@@ -2110,7 +2148,7 @@ namespace QuaneTia.Main.Purchasing
             this.btnclose.Location = new System.Drawing.Point(8, 6);
             this.btnclose.Name = "btnclose";
             this.btnclose.Size = new System.Drawing.Size(130, 26);
-            this.btnclose.TabIndex = 138;
+            this.btnclose.TabIndex = 141;
             this.btnclose.Text = "Close";
             this.btnclose.Tag = "btnclose";
             this.btnclose.Click += new System.EventHandler(this.btnclose_Click);
@@ -2140,81 +2178,84 @@ namespace QuaneTia.Main.Purchasing
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnCancelItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCancelReason)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel54)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel55)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datCancelDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel53)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel54)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCancelItemCancelQty)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel52)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel53)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCancelItemPart)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel51)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel52)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnReceiveAll)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllRemarks)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel50)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel51)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpReceiveAllSubStore)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel49)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel50)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllDoNo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel47)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel49)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datReceiveAllInvDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel46)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel47)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllInvNo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel45)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel46)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datReceiveAllRecvDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel44)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel45)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveAllPrice)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel42)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel44)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtStockCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPOItemID)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPD)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnReceiveMultipleItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnUpdateReceive)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemRemarks)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel41)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel42)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datBatchExpiry)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel40)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel41)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBatchNo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel39)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel40)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpReceiveItemSubStore)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel38)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel39)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemDoNo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel37)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel38)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datReceiveItemInvoiceDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel36)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel37)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemInvNo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel36)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.datReceiveItemRecvDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel34)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel35)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemPrice)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel43)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemDollarPrice)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel48)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemQty)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel34)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtReceiveItemPart)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel33)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radPanel8)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tabItemOperations)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemStatus)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel32)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemLatRecvDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel31)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemBalance)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel30)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemCancelled)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel28)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel29)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemReceived)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel27)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel28)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemOrderedQty)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel27)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtItemPartSummary)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel26)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGoodsLastRecvDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel24)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel25)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGoodsBalance)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel23)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel24)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGoodsCancelled)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel22)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel23)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGoodsReceived)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel22)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtGoodsOrderedQty)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel21)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radTextBox10)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel20)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TabItemDetail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdPartList.MasterTemplate)).EndInit();
@@ -2296,6 +2337,8 @@ namespace QuaneTia.Main.Purchasing
             this.tabItemOperations.ResumeLayout(false);
             this.tabReceiveItem.ResumeLayout(false);
             this.tabReceiveItem.PerformLayout();
+            this.radPanel8.ResumeLayout(false);
+            this.radPanel8.PerformLayout();
             this.tabReceiveAllItem.ResumeLayout(false);
             this.tabReceiveAllItem.PerformLayout();
             this.tabCancelItem.ResumeLayout(false);
