@@ -11,7 +11,7 @@ using Binder = QuaneTia.Common.Classes.Binder;
 namespace QuaneTia.Main.WorkOrder
 {
     /// <summary>
-    /// Receives several open lines of a purchase order at once under one GRN number: the user
+    /// Receives several open lines of a purchase order at once under its GRN number: the user
     /// enters a quantity per line (the part the caller had picked is filled with its balance);
     /// each quantity is recorded as a receipt of the order and taken into the chosen sub-store at
     /// the line's price times the order's rate. GrnNo is the number given.
@@ -67,8 +67,7 @@ namespace QuaneTia.Main.WorkOrder
                     return;
                 }
             }
-            int count = Convert.ToInt32(Stockcode.Select("SELECT COUNT(DISTINCT GRNNo) FROM Trans WHERE PONO = @PONo", "@PONo", poNo).Rows[0][0]);
-            string grn = poNo + "-" + (count + 1).ToString("000");
+            string grn = GrnOfOrder();
             string date = datRecvDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             string subStore = Convert.ToString(drpSubStore.SelectedValue);
             bool any = false;
@@ -80,10 +79,10 @@ namespace QuaneTia.Main.WorkOrder
                 any = true;
                 string partNo = Convert.ToString(r["part_no"]);
                 double price = (r["unit_price"] == DBNull.Value ? 0 : Convert.ToDouble(r["unit_price"])) * rate;
-                Stockcode.Select("INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, RecTime, DoNo, DirectOrPart, InvoiceNo, InvoiceDate, Remark, GRNNo) " +
-                    "VALUES (@PONo, @POItemId, 'Received', @Qty, @Price, @Date, @Time, @DoNo, '0', @InvoiceNo, @Date, @Remark, @GRNNo)",
+                Stockcode.Select("INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, RecTime, DoNo, DirectOrPart, InvoiceNo, InvoiceDate, Remark) " +
+                    "VALUES (@PONo, @POItemId, 'Received', @Qty, @Price, @Date, @Time, @DoNo, '0', @InvoiceNo, @Date, @Remark)",
                     "@PONo", poNo, "@POItemId", Convert.ToString(r["pr_id"]), "@Qty", q, "@Price", price, "@Date", date, "@Time", DateTime.Now.ToString("HH:mm:ss"),
-                    "@DoNo", txtDoNo.Text, "@InvoiceNo", txtInvoiceNo.Text, "@Remark", txtRemarks.Text, "@GRNNo", grn);
+                    "@DoNo", txtDoNo.Text, "@InvoiceNo", txtInvoiceNo.Text, "@Remark", txtRemarks.Text);
                 double site = Stockcode.GetNewAvgPrice(partNo, q, price);
                 double store = Stockcode.GetNewAvgPriceStoreLevel(partNo, subStore, q, price);
                 Stockcode.Select("INSERT INTO Receive (StockNo, Date, QtyRec, Price1, SiteCode, Sub_store_code, Supplier, PRPO, DOGRN, Transfer) " +
@@ -97,6 +96,21 @@ namespace QuaneTia.Main.WorkOrder
                 return;
             GrnNo = grn;
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>The order's GRN number; an order without one gets the next after the highest given (ten digits), as a single receipt does.</summary>
+        private string GrnOfOrder()
+        {
+            DataTable dt = Stockcode.Select("SELECT grn_no FROM purchase_req_master WHERE pr_no = @PONo", "@PONo", poNo);
+            string grn = dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : string.Empty;
+            if (!string.IsNullOrWhiteSpace(grn))
+                return grn;
+            string max = Convert.ToString(Stockcode.Select("SELECT MAX(grn_no) FROM purchase_req_master").Rows[0][0]);
+            long last;
+            long.TryParse(max.Length > 10 ? max.Substring(max.Length - 10) : max, out last);
+            grn = (last + 1).ToString("0000000000");
+            Stockcode.Select("UPDATE purchase_req_master SET grn_no = @GRNNo WHERE pr_no = @PONo", "@GRNNo", grn, "@PONo", poNo);
+            return grn;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

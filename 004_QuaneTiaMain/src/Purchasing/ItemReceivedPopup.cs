@@ -7,7 +7,7 @@ namespace QuaneTia.Main.Purchasing
     {
         public ItemReceivedPopup(string purchaseOrderNo)
             : base("Items Received",
-                  "SELECT t.GRNNo, d.part_no, d.part_desc, t.Qty, t.UnitPrice, t.RecDate, t.DoNo, t.InvoiceNo, t.InvoiceDate, t.Remark " +
+                  "SELECT d.part_no, d.part_desc, t.Qty, t.UnitPrice, t.RecDate, t.DoNo, t.InvoiceNo, t.InvoiceDate, t.Remark " +
                   "FROM Trans t LEFT JOIN purchase_req_details d ON d.pr_id = t.POItemId WHERE t.PONO = @PONo AND t.Status = 'Received' ORDER BY t.RecDate",
                   "@PONo", purchaseOrderNo)
         {
