@@ -67,16 +67,16 @@ namespace QuaneTia.Main.WorkOrder
                     return;
                 }
             }
+            if (lines.Select("ReceiveQty > 0").Length == 0)
+                return;
             string grn = GrnOfOrder();
             string date = datRecvDate.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             string subStore = Convert.ToString(drpSubStore.SelectedValue);
-            bool any = false;
             foreach (DataRow r in lines.Rows)
             {
                 double q = r["ReceiveQty"] == DBNull.Value ? 0 : Convert.ToDouble(r["ReceiveQty"]);
                 if (q <= 0)
                     continue;
-                any = true;
                 string partNo = Convert.ToString(r["part_no"]);
                 double price = (r["unit_price"] == DBNull.Value ? 0 : Convert.ToDouble(r["unit_price"])) * rate;
                 Stockcode.Select("INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, RecTime, DoNo, DirectOrPart, InvoiceNo, InvoiceDate, Remark) " +
@@ -92,8 +92,6 @@ namespace QuaneTia.Main.WorkOrder
                 Stockcode.UpdateAvgPrice(partNo, site);
                 Stockcode.UpdateAvgPriceAtStoreLevel(partNo, subStore, store);
             }
-            if (!any)
-                return;
             GrnNo = grn;
             DialogResult = DialogResult.OK;
         }
