@@ -303,6 +303,9 @@ namespace QuaneTia.Main.Materials
             this.txtNotes.TabIndex = 12;
             this.txtNotes.Multiline = true;
             this.tabReceive.Controls.Add(this.radPanel3);
+            this.tabReceive.ItemSize = new System.Drawing.SizeF(100F, 27F);
+            this.tabReceive.Name = "tabReceive";
+            this.tabReceive.Text = "Receive";
             // 
             // radPanel3
             // 
@@ -346,6 +349,9 @@ namespace QuaneTia.Main.Materials
             this.grdReceiveList.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
             this.grdReceiveList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.tabIssueVendor.Controls.Add(this.radPanel5);
+            this.tabIssueVendor.ItemSize = new System.Drawing.SizeF(120F, 27F);
+            this.tabIssueVendor.Name = "tabIssueVendor";
+            this.tabIssueVendor.Text = "Issue to Vendor";
             // 
             // radPanel5
             // 

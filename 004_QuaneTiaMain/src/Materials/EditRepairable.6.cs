@@ -17,7 +17,7 @@ namespace QuaneTia.Main.Materials
     /// </summary>
     public partial class EditRepairable
     {
-        private const string AssetColumns = "r.AssetNo AS [Asset NO], r.AssetDescription AS [Description], r.LocationNo AS [Present Location], ISNULL(r.SubStore, r.LocationNo) AS [Location/Sub store], r.SiteCode AS [Site Code]";
+        private const string AssetColumns = "r.AssetNo AS AssetNumber, r.AssetDescription, CASE WHEN r.AtVendor = 1 THEN 'Vendor' ELSE 'Store' END AS LocationType, ISNULL(r.SubStore, r.LocationNo) AS [Location/SubStore], r.SiteCode";
 
         private DataTable Part(string sql, params object[] args)
         {
@@ -49,42 +49,42 @@ namespace QuaneTia.Main.Materials
             Binder.BindDataGridView(ref grdReceiveList, Part("SELECT " + AssetColumns + " FROM Repairable r WHERE r.PartNo = @PartNo AND ISNULL(r.AtVendor, 0) = 0 ORDER BY r.AssetNo"), true);
         }
 
-        private DataTable Transfers(string transType)
+        private DataTable Transfers(string transType, string columns)
         {
-            return Part("SELECT AssetNo AS [Asset NO], AssetDescription AS [Description], TransDate AS [Date], SupplierNo AS [Supplier], SiteCode AS [Site Code], SubStore AS [Sub Store], LocationNo AS [Location], Remarks " +
-                "FROM RepairableTransfer WHERE PartNo = @PartNo AND TransType = @TransType ORDER BY TransDate DESC", "@TransType", transType);
+            return Part("SELECT " + columns + " FROM RepairableTransfer t LEFT JOIN Repairable r ON r.AssetNo = t.AssetNo WHERE t.PartNo = @PartNo AND t.TransType = @TransType ORDER BY t.TransDate DESC",
+                "@TransType", transType);
         }
 
         private void BindIssueVendorList()
         {
-            Binder.BindDataGridView(ref grdIssueVendorList, Transfers("IssueVendor"), true);
+            Binder.BindDataGridView(ref grdIssueVendorList, Transfers("IssueVendor", "t.TransDate AS DateIssued, t.AssetNo, r.AssetDescription, t.SupplierNo, t.SiteCode, t.SubStore, t.Remarks"), true);
         }
 
         private void BindReturnVendorList()
         {
-            Binder.BindDataGridView(ref grdReturnVendorList, Transfers("ReturnVendor"), true);
+            Binder.BindDataGridView(ref grdReturnVendorList, Transfers("ReturnVendor", "t.TransDate AS DateReturned, t.AssetNo, r.AssetDescription, t.SubStore, t.SupplierNo AS SupplierName, t.Remarks"), true);
         }
 
         private void BindIssueAssetList()
         {
-            Binder.BindDataGridView(ref grdIssueAsset, Transfers("IssueAsset"), true);
+            Binder.BindDataGridView(ref grdIssueAsset, Transfers("IssueAsset", "t.TransDate AS DateIssued, t.AssetNo, r.AssetDescription, t.LocationNo, t.ParentDesc, t.Remarks"), true);
         }
 
         /// <summary>The part's assets in store, with the department and sub-store the issue reads.</summary>
         private DataTable AssetsInStore()
         {
-            return Part("SELECT AssetNo, AssetDescription, SiteCode, SubStore, SubStore AS [Sub Store] FROM Repairable WHERE PartNo = @PartNo AND ISNULL(AtVendor, 0) = 0 ORDER BY AssetNo");
+            return Part("SELECT AssetNo AS AssetNumber, AssetDescription, SubStore, SiteCode FROM Repairable WHERE PartNo = @PartNo AND ISNULL(AtVendor, 0) = 0 ORDER BY AssetNo");
         }
 
         private void BindIssueVendorAssetDropdown()
         {
-            Binder.FillMultiColumnComboMCCB(ref drpIssueVendorAssetNo, AssetsInStore(), "AssetNo", "AssetNo", -1);
+            Binder.FillMultiColumnComboMCCB(ref drpIssueVendorAssetNo, AssetsInStore(), "AssetNumber", "AssetNumber", -1);
             drpIssueVendorAssetNo.SelectedIndex = -1;
         }
 
         private void BindIssueAssetAsset()
         {
-            Binder.FillMultiColumnComboMCCB(ref drpIssueAssetAssetNo, AssetsInStore(), "AssetNo", "AssetNo", -1);
+            Binder.FillMultiColumnComboMCCB(ref drpIssueAssetAssetNo, AssetsInStore(), "AssetNumber", "AssetNumber", -1);
             drpIssueAssetAssetNo.SelectedIndex = -1;
         }
 
@@ -98,7 +98,7 @@ namespace QuaneTia.Main.Materials
 
         private DataTable Sites()
         {
-            return Stockcode.Select("SELECT SiteCode, SiteName FROM Site ORDER BY SiteCode");
+            return Stockcode.Select("SELECT SiteCode, SiteName AS Sitename FROM Site ORDER BY SiteCode");
         }
 
         private void BindReturnVendorDept()
@@ -129,8 +129,8 @@ namespace QuaneTia.Main.Materials
         /// <summary>The assets at the chosen location, one of which the issued asset goes under.</summary>
         private void BindAssetParentCombo()
         {
-            Binder.FillMultiColumnComboMCCB(ref drpIssueAssetParentNo, Stockcode.Select("SELECT AssetNo, AssetDescription FROM Assets WHERE SiteCode = @SiteCode AND LocationNo = @LocationNo ORDER BY AssetNo",
-                "@SiteCode", Convert.ToString(drpIssueAssetDeptNo.SelectedValue), "@LocationNo", Convert.ToString(drpIssueAssetLocationNo.SelectedValue)), "AssetNo", "AssetNo", -1);
+            Binder.FillMultiColumnComboMCCB(ref drpIssueAssetParentNo, Stockcode.Select("SELECT AssetNo AS AssetNumber, AssetDescription FROM Assets WHERE SiteCode = @SiteCode AND LocationNo = @LocationNo ORDER BY AssetNo",
+                "@SiteCode", Convert.ToString(drpIssueAssetDeptNo.SelectedValue), "@LocationNo", Convert.ToString(drpIssueAssetLocationNo.SelectedValue)), "AssetNumber", "AssetNumber", -1);
             drpIssueAssetParentNo.SelectedIndex = -1;
         }
 

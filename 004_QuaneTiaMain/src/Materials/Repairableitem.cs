@@ -50,17 +50,20 @@ namespace QuaneTia.Main.Materials
             return AsDataSet(Stockcode.Select("SELECT StockNo FROM StockCode WHERE BarcodeId = @BarcodeId AND ISNULL(Repairable, 0) <> 0", "@BarcodeId", barcodeId));
         }
 
-        /// <summary>Records an asset of the part going out: to a vendor (supplierNo given) or to an asset location.</summary>
+        /// <summary>
+        /// Records an asset of the part going out: to a vendor (supplierNo given) or to an asset
+        /// location, under a parent asset whose description is parentDescription.
+        /// </summary>
         public static void AddIssueRepairable(string partNo, string assetNo, string supplierNo, DateTime date, string remarks,
-            string locationNo, string siteCode, string subStore, string assetDescription)
+            string locationNo, string siteCode, string subStore, string parentDescription)
         {
-            Stockcode.Select("INSERT INTO RepairableTransfer (PartNo, AssetNo, TransType, SupplierNo, TransDate, Remarks, LocationNo, SiteCode, SubStore, AssetDescription) " +
-                "VALUES (@PartNo, @AssetNo, @TransType, @SupplierNo, @TransDate, @Remarks, @LocationNo, @SiteCode, @SubStore, @AssetDescription)",
+            Stockcode.Select("INSERT INTO RepairableTransfer (PartNo, AssetNo, TransType, SupplierNo, TransDate, Remarks, LocationNo, SiteCode, SubStore, ParentDesc) " +
+                "VALUES (@PartNo, @AssetNo, @TransType, @SupplierNo, @TransDate, @Remarks, @LocationNo, @SiteCode, @SubStore, @ParentDesc)",
                 "@PartNo", partNo, "@AssetNo", assetNo, "@TransType", string.IsNullOrEmpty(supplierNo) ? "IssueAsset" : "IssueVendor",
                 "@SupplierNo", supplierNo, "@TransDate", date.ToString("yyyy-MM-dd HH:mm:ss"), "@Remarks", remarks,
-                "@LocationNo", locationNo, "@SiteCode", siteCode, "@SubStore", subStore, "@AssetDescription", assetDescription);
-            Stockcode.Select("UPDATE Repairable SET AtVendor = @AtVendor WHERE AssetNo = @AssetNo",
-                "@AtVendor", string.IsNullOrEmpty(supplierNo) ? "0" : "1", "@AssetNo", assetNo);
+                "@LocationNo", locationNo, "@SiteCode", siteCode, "@SubStore", subStore, "@ParentDesc", parentDescription);
+            Stockcode.Select("UPDATE Repairable SET AtVendor = @AtVendor, SupplierName = @SupplierNo, SiteCode = ISNULL(@SiteCode, SiteCode), LocationNo = ISNULL(@LocationNo, LocationNo) WHERE AssetNo = @AssetNo",
+                "@AtVendor", string.IsNullOrEmpty(supplierNo) ? "0" : "1", "@SupplierNo", supplierNo, "@SiteCode", siteCode, "@LocationNo", locationNo, "@AssetNo", assetNo);
         }
 
         /// <summary>Records an asset coming back from its vendor into a department's sub-store.</summary>
