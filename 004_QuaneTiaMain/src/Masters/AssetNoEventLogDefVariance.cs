@@ -1,6 +1,5 @@
 #region Using
 
-using QuaneTia.BusinessObject.DataTransferObjects;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;

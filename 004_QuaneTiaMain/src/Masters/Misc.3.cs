@@ -321,6 +321,109 @@ namespace QuaneTia.Main.Masters
         }
 
         /// <summary>
+        /// The Delete button of a list: asks, deletes the row by the key in idColumn (the script
+        /// takes it as the parameter of the same name) and tells whether the list is to be reloaded.
+        /// </summary>
+        private bool DeleteRow(string script, string idColumn, GridViewCellEventArgs e)
+        {
+            if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
+                return false;
+            try
+            {
+                Microsoft.Practices.EnterpriseLibrary.Data.Database db = DatabaseFactory.CreateDatabase();
+                using (System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(script))
+                {
+                    db.AddInParameter(cmd, idColumn, System.Data.DbType.String, Convert.ToString(e.Row.Cells[idColumn].Value));
+                    db.ExecuteNonQuery(cmd);
+                }
+                return true;
+            }
+            catch
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteProblem, ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                return false;
+            }
+        }
+
+        private void grdPartLocation_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscPartLocationDelete, "ID", e))
+                BindPartLocation("");
+        }
+
+        private void grdGSTPercentage_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscPurchase_GSTDelete, "AutoId", e))
+                BindGSTPercentage("");
+        }
+
+        private void grdPaymentTerms_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscPayment_TermDelete, "pay_term_id", e))
+                BindPaymentTerms("");
+        }
+
+        private void grdShippedViaList_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscShip_ViaDelete, "ship_id", e))
+                BindShippedViaList("");
+        }
+
+        private void grdTermOfSale_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscTerm_Of_SaleDelete, "term_id", e))
+                BindTerm_Of_SaleSelect("");
+        }
+
+        private void grdTaxPercentage_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscTblTaxRateDelete, "AutoId", e))
+                BindTaxPercentage("");
+        }
+
+        private void grdAssetStatus_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscAssetStatusDelete, "AssetStatusID", e))
+                BindAssetStatus("");
+        }
+
+        private void grdWarrantyList_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscWarrantyContractDelete, "Warranty_contractID", e))
+                BindWarrantyList("");
+        }
+
+        private void grdAssetCriticality_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscCriticalityDelete, "Criticality", e))
+                BindAssetCriticality("");
+        }
+
+        private void grdSelvaRen_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscSelvaRenDelete, "SelvaRenID", e))
+                BindSelvaRen("");
+        }
+
+        private void grdWorkStatus_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscWorkStatusDelete, "WorkStatusID", e))
+                BindWorkStatus("");
+        }
+
+        private void grdWorkPriority_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscWorkPriorityDelete, "WorkPriorityID", e))
+                BindWorkPriority("");
+        }
+
+        private void grdWorkType_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (DeleteRow(Resources.Resources.SQLScript_Master.MiscWorkTypeDelete, "WorkTypeID", e))
+                BindWorkType("");
+        }
+
+        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>

@@ -12,67 +12,9 @@ namespace QuaneTia.Main.Masters
 {
     public partial class Misc : Form
     {
-        private Telerik.WinControls.OldShapeEditor.CustomShape customShape1;
-        private RadPanel radPanel2;
-        private RadGroupBox grpBoxPlantCode;
-        private Telerik.WinControls.RootRadElement object_160be756_d14e_4c9b_b36a_7d6a2675c3c8;
-        private Telerik.WinControls.RootRadElement object_3f8be407_9c4a_4086_869f_ac97aaeb86be;
-        private TableLayoutPanel tableLayoutPanel1;
-        private RadGridView grdWorkPriority;
-        private RadLabel radLabel5;
-        private RadLabel radLabel1;
-        private RadGridView grdWorkStatus;
-        private RadLabel radLabel2;
-        private RadGridView grdWorkType;
-        private RadLabel radLabel3;
-        private RadGridView grdAssetStatus;
-        private RadLabel radLabel4;
-        private RadGridView grdSelvaRen;
-        private RadLabel radLabel6;
-        private RadGridView grdAssetCriticality;
-        private RadLabel radLabel7;
-        private RadGridView grdShippedViaList;
-        private RadLabel radLabel8;
-        private RadGridView grdTermOfSale;
-        private RadLabel radLabel9;
-        private RadGridView grdWarrantyList;
-        private RadLabel radLabel10;
-        private RadGridView grdTaxPercentage;
-        private RadLabel radLabel11;
-        private RadGridView grdGSTPercentage;
-        private RadLabel radLabel12;
-        private RadGridView grdPaymentTerms;
-        private RadLabel radLabel13;
-        private RadDropDownList drpPurchaseModuleTitle;
-        private RadLabel radLabel14;
-        private RadGridView grdPartLocation;
-        private RadDropDownList drpSelvaRen;
-        private RadLabel radLabel16;
-        private RadDropDownList drpTermsOfSale;
-        private RadLabel radLabel17;
-        private RadDropDownList drpShippedVia;
-        private RadLabel radLabel18;
-        private RadDropDownList drpPaymentTerms;
-        private RadLabel radLabel19;
-        private TableLayoutPanel tableLayoutPanel2;
-        private RadPanel radPanel6;
-        private RadPanel radPanel5;
-        private TableLayoutPanel tableLayoutPanel3;
-        private TableLayoutPanel tableLayoutPanel4;
-        private RadPanel radPanel7;
-        private TableLayoutPanel tableLayoutPanel5;
-        private RadPanel radPanel9;
-        private TableLayoutPanel tableLayoutPanel6;
-        private RadLabel radLabel15;
-        private RadLabel radLabel20;
-        private RadLabel radLabel22;
-        private RadLabel radLabel21;
-
         private string OldPartLocation = string.Empty;
         private string OldShipName = string.Empty;
         private string OldTermName = string.Empty;
-
-        private System.ComponentModel.IContainer components = null;
 
         public Misc()
         {

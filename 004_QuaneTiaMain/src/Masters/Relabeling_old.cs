@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using QuaneTia.BusinessObject;
-using QuaneTia.BusinessObject.Masters;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using Telerik.WinControls;

@@ -1,6 +1,5 @@
 #region INCLUDES
 using System;
-using QuaneTia.BusinessObject.Masters;
 using QuaneTia.Common.Classes;
 using System.Data;
 using QuaneTia.DataAccess;

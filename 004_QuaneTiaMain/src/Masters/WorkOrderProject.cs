@@ -15,7 +15,6 @@ using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Reports;
 using QuaneTia.Resources;
-using QuaneTia.Resources.Properties;
 
 #endregion
 

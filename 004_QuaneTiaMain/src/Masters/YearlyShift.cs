@@ -9,7 +9,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls;
 
-using QuaneTia.BusinessObject.BusinessObjects;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 
