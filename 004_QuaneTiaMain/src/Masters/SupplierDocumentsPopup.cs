@@ -266,5 +266,28 @@ namespace QuaneTia.Main.Masters
             // set until another row is double-clicked.
             TempAutoID = Convert.ToInt32(e.Row.Cells["AutoID"].Value);
         }
+        /// <summary>
+        /// View opens the row's file; Delete removes the row, and the file too if the user says so.
+        /// </summary>
+        private void grdExternalDoc_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            string fileLink = Convert.ToString(e.Row.Cells["FileLink"].Value);
+            if (e.Column.Name.Equals("View"))
+            {
+                if (File.Exists(fileLink))
+                    Process.Start(fileLink);
+                else
+                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+            }
+            else if (e.Column.Name.Equals("Delete"))
+            {
+                if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
+                    return;
+                if (File.Exists(fileLink) && RadMessageBox.Show(General.GetCaptionForMsgBox("Do you want to delete the external file as well?", "MB553"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) == DialogResult.Yes)
+                    File.Delete(fileLink);
+                Asset.DeleteExtFiles(Convert.ToInt32(e.Row.Cells["AutoID"].Value));
+                BindExternalDocument();
+            }
+        }
     }
 }
