@@ -403,6 +403,7 @@ namespace QuaneTia.Main.Masters
             this.grdBomList.ShowGroupPanel = false;
             this.grdBomList.Size = new System.Drawing.Size(860, 324);
             this.grdBomList.TabIndex = 26;
+            this.grdBomList.CommandCellClick += new Telerik.WinControls.UI.CommandCellClickEventHandler(this.grdBomList_CommandCellClick);
             // 
             // customShape1
             // 

@@ -474,5 +474,20 @@ namespace QuaneTia.Main.Masters
             }
             base.Dispose(disposing);
         }
+        /// <summary>
+        /// Delete takes the part off the list; a part already saved is remembered in strDeletedId
+        /// so that Save deletes it from the BOM.
+        /// </summary>
+        private void grdBomList_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            DataRow dr = dtPartsList.Select("PartsNo='" + Convert.ToString(e.Row.Cells["PartsNo"].Value).Replace("'", "''") + "'").FirstOrDefault();
+            if (dr == null)
+                return;
+            string partsListDetails = Convert.ToString(dr["PartsListDetails"]);
+            if (!partsListDetails.Equals("0"))
+                strDeletedId += partsListDetails + ",";
+            dtPartsList.Rows.Remove(dr);
+            BindGrid();
+        }
     }
 }

@@ -103,8 +103,8 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
             this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(1061, 153);
             this.pnlAssetCatOwnerMapping.TabIndex = 0;
-            ((Telerik.WinControls.RadPanelElement)(this.pnlAssetCatOwnerMapping.GetChildAt(0))).Text = "";
-            ((Telerik.WinControls.RadPanelElement)(this.pnlAssetCatOwnerMapping.GetChildAt(0))).Shape = null;
+            ((Telerik.WinControls.UI.RadPanelElement)(this.pnlAssetCatOwnerMapping.GetChildAt(0))).Text = "";
+            ((Telerik.WinControls.UI.RadPanelElement)(this.pnlAssetCatOwnerMapping.GetChildAt(0))).Shape = null;
             // 
             // txtForemanID
             // 
@@ -256,8 +256,8 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.Name = "radPanel2";
             this.radPanel2.Size = new System.Drawing.Size(1061, 299);
             this.radPanel2.TabIndex = 1;
-            ((Telerik.WinControls.RadPanelElement)(this.radPanel2.GetChildAt(0))).Text = "";
-            ((Telerik.WinControls.RadPanelElement)(this.radPanel2.GetChildAt(0))).Shape = null;
+            ((Telerik.WinControls.UI.RadPanelElement)(this.radPanel2.GetChildAt(0))).Text = "";
+            ((Telerik.WinControls.UI.RadPanelElement)(this.radPanel2.GetChildAt(0))).Shape = null;
             // 
             // grd
             // 

@@ -328,6 +328,7 @@ namespace QuaneTia.Main.Masters
             this.grd.Size = new System.Drawing.Size(1052, 363);
             this.grd.TabIndex = 18;
             this.grd.CellFormatting += new Telerik.WinControls.UI.CellFormattingEventHandler(this.grd_CellFormatting);
+            this.grd.CommandCellClick += new Telerik.WinControls.UI.CommandCellClickEventHandler(this.grd_CommandCellClick);
             // 
             // customShape1
             // 

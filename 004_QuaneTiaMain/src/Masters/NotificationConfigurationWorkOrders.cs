@@ -227,5 +227,20 @@ namespace QuaneTia.Main.Masters
             }
             base.Dispose(disposing);
         }
+        /// <summary>
+        /// Delete takes the recipient off the list.
+        /// </summary>
+        private void grd_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
+                return;
+            Microsoft.Practices.EnterpriseLibrary.Data.Database db = DatabaseFactory.CreateDatabase();
+            using (System.Data.Common.DbCommand cmd = db.GetSqlStringCommand("DELETE FROM email_recipient WHERE ID = @ID"))
+            {
+                db.AddInParameter(cmd, "ID", DbType.Int32, Convert.ToInt32(e.Row.Cells["ID"].Value));
+                db.ExecuteNonQuery(cmd);
+            }
+            BindGrid();
+        }
     }
 }

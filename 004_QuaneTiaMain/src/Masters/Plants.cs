@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using QuaneTia.DataAccess;
 using QuaneTia.Common.Classes;

@@ -8,6 +8,7 @@ using System.Resources;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using QuaneTia.Common.Classes;
+using Binder = QuaneTia.Common.Classes.Binder;
 using QuaneTia.BusinessObject;
 using QuaneTia.DataAccess;
 using System.IO;
