@@ -130,6 +130,36 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string AssetGroupDelete {
+            get {
+                return ResourceManager.GetString("AssetGroupDelete", resourceCulture);
+            }
+        }
+        
+        public static string AssetGroupExists {
+            get {
+                return ResourceManager.GetString("AssetGroupExists", resourceCulture);
+            }
+        }
+        
+        public static string AssetGroupInsert {
+            get {
+                return ResourceManager.GetString("AssetGroupInsert", resourceCulture);
+            }
+        }
+        
+        public static string AssetGroupSelectAll {
+            get {
+                return ResourceManager.GetString("AssetGroupSelectAll", resourceCulture);
+            }
+        }
+        
+        public static string AssetGroupUpdate {
+            get {
+                return ResourceManager.GetString("AssetGroupUpdate", resourceCulture);
+            }
+        }
+        
         public static string AttachmentPathDelete {
             get {
                 return ResourceManager.GetString("AttachmentPathDelete", resourceCulture);
@@ -271,6 +301,42 @@ namespace QuaneTia.Resources.Resources {
         public static string CostCenterUpdate {
             get {
                 return ResourceManager.GetString("CostCenterUpdate", resourceCulture);
+            }
+        }
+        
+        public static string CourseDelete {
+            get {
+                return ResourceManager.GetString("CourseDelete", resourceCulture);
+            }
+        }
+        
+        public static string CourseExists {
+            get {
+                return ResourceManager.GetString("CourseExists", resourceCulture);
+            }
+        }
+        
+        public static string CourseInsert {
+            get {
+                return ResourceManager.GetString("CourseInsert", resourceCulture);
+            }
+        }
+        
+        public static string CourseSelectAll {
+            get {
+                return ResourceManager.GetString("CourseSelectAll", resourceCulture);
+            }
+        }
+        
+        public static string CourseTrainingTypeSelect {
+            get {
+                return ResourceManager.GetString("CourseTrainingTypeSelect", resourceCulture);
+            }
+        }
+        
+        public static string CourseUpdate {
+            get {
+                return ResourceManager.GetString("CourseUpdate", resourceCulture);
             }
         }
         
@@ -577,6 +643,36 @@ namespace QuaneTia.Resources.Resources {
         public static string JobPlanUpdate {
             get {
                 return ResourceManager.GetString("JobPlanUpdate", resourceCulture);
+            }
+        }
+        
+        public static string LocationGroupDelete {
+            get {
+                return ResourceManager.GetString("LocationGroupDelete", resourceCulture);
+            }
+        }
+        
+        public static string LocationGroupExists {
+            get {
+                return ResourceManager.GetString("LocationGroupExists", resourceCulture);
+            }
+        }
+        
+        public static string LocationGroupInsert {
+            get {
+                return ResourceManager.GetString("LocationGroupInsert", resourceCulture);
+            }
+        }
+        
+        public static string LocationGroupSelectAll {
+            get {
+                return ResourceManager.GetString("LocationGroupSelectAll", resourceCulture);
+            }
+        }
+        
+        public static string LocationGroupUpdate {
+            get {
+                return ResourceManager.GetString("LocationGroupUpdate", resourceCulture);
             }
         }
         
@@ -940,6 +1036,36 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string ObjectIDGroupDelete {
+            get {
+                return ResourceManager.GetString("ObjectIDGroupDelete", resourceCulture);
+            }
+        }
+        
+        public static string ObjectIDGroupExists {
+            get {
+                return ResourceManager.GetString("ObjectIDGroupExists", resourceCulture);
+            }
+        }
+        
+        public static string ObjectIDGroupInsert {
+            get {
+                return ResourceManager.GetString("ObjectIDGroupInsert", resourceCulture);
+            }
+        }
+        
+        public static string ObjectIDGroupSelectAll {
+            get {
+                return ResourceManager.GetString("ObjectIDGroupSelectAll", resourceCulture);
+            }
+        }
+        
+        public static string ObjectIDGroupUpdate {
+            get {
+                return ResourceManager.GetString("ObjectIDGroupUpdate", resourceCulture);
+            }
+        }
+        
         public static string PartLocationCheckAlreadyExists {
             get {
                 return ResourceManager.GetString("PartLocationCheckAlreadyExists", resourceCulture);
@@ -1234,6 +1360,48 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string SelvaRenSupervisorsDelete {
+            get {
+                return ResourceManager.GetString("SelvaRenSupervisorsDelete", resourceCulture);
+            }
+        }
+        
+        public static string SelvaRenSupervisorsEmployeeSelect {
+            get {
+                return ResourceManager.GetString("SelvaRenSupervisorsEmployeeSelect", resourceCulture);
+            }
+        }
+        
+        public static string SelvaRenSupervisorsExists {
+            get {
+                return ResourceManager.GetString("SelvaRenSupervisorsExists", resourceCulture);
+            }
+        }
+        
+        public static string SelvaRenSupervisorsInsert {
+            get {
+                return ResourceManager.GetString("SelvaRenSupervisorsInsert", resourceCulture);
+            }
+        }
+        
+        public static string SelvaRenSupervisorsSelectAll {
+            get {
+                return ResourceManager.GetString("SelvaRenSupervisorsSelectAll", resourceCulture);
+            }
+        }
+        
+        public static string SelvaRenSupervisorsSelvaRenSelect {
+            get {
+                return ResourceManager.GetString("SelvaRenSupervisorsSelvaRenSelect", resourceCulture);
+            }
+        }
+        
+        public static string SelvaRenSupervisorsUpdate {
+            get {
+                return ResourceManager.GetString("SelvaRenSupervisorsUpdate", resourceCulture);
+            }
+        }
+        
         public static string SiteCount {
             get {
                 return ResourceManager.GetString("SiteCount", resourceCulture);
@@ -1357,6 +1525,42 @@ namespace QuaneTia.Resources.Resources {
         public static string SupplierContractorsUpdate {
             get {
                 return ResourceManager.GetString("SupplierContractorsUpdate", resourceCulture);
+            }
+        }
+        
+        public static string TrainingTypeDelete {
+            get {
+                return ResourceManager.GetString("TrainingTypeDelete", resourceCulture);
+            }
+        }
+        
+        public static string TrainingTypeExists {
+            get {
+                return ResourceManager.GetString("TrainingTypeExists", resourceCulture);
+            }
+        }
+        
+        public static string TrainingTypeInsert {
+            get {
+                return ResourceManager.GetString("TrainingTypeInsert", resourceCulture);
+            }
+        }
+        
+        public static string TrainingTypeReferenceCheck {
+            get {
+                return ResourceManager.GetString("TrainingTypeReferenceCheck", resourceCulture);
+            }
+        }
+        
+        public static string TrainingTypeSelectAll {
+            get {
+                return ResourceManager.GetString("TrainingTypeSelectAll", resourceCulture);
+            }
+        }
+        
+        public static string TrainingTypeUpdate {
+            get {
+                return ResourceManager.GetString("TrainingTypeUpdate", resourceCulture);
             }
         }
         

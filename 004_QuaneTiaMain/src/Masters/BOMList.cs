@@ -237,7 +237,7 @@ namespace QuaneTia.Main.Masters
             using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.BOMListPartsListReferenceCheck))
             {
                 db.AddInParameter(cmd, "PartsListNo", global::System.Data.DbType.String, System.Convert.ToString(e.Row.Cells["BOM No"].Value));
-                if (System.Convert.ToInt32(db.ExecuteScalar(cmd)) > 0)
+                if (db.ExecuteScalar(cmd) != null)
                 {
                     global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", global::System.Windows.Forms.MessageBoxButtons.OK, global::Telerik.WinControls.RadMessageIcon.Info);
                     return;

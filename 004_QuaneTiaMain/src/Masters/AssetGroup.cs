@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using SQLScript_Master = QuaneTia.Resources.Resources.SQLScript_Master;
+
+namespace QuaneTia.Main.Masters
+{
+    /// <summary>
+    /// The asset group list: add, edit (double-click) and delete the groups assets are put in.
+    /// </summary>
+    public partial class AssetGroup : Form
+    {
+        // Key of the row being edited; empty while a new row is entered.
+        private string editKey = string.Empty;
+
+        public AssetGroup()
+        {
+            InitializeComponent();
+            AppValues.SelectedModule = Enums.Module.Masters;
+            btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
+            btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
+            BindGrid("");
+        }
+
+        /// <summary>
+        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
+        /// the rows it selects.
+        /// </summary>
+        private static DataTable Run(string script, params object[] parameters)
+        {
+            Database db = DatabaseFactory.CreateDatabase();
+            using (DbCommand cmd = db.GetSqlStringCommand(script))
+            {
+                for (int i = 0; i < parameters.Length; i += 2)
+                {
+                    object value = parameters[i + 1] ?? DBNull.Value;
+                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
+                    db.AddInParameter(cmd, (string)parameters[i], type, value);
+                }
+                DataSet ds = db.ExecuteDataSet(cmd);
+                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+            }
+        }
+
+        private void BindGrid(string focusKey)
+        {
+            DataTable dt = Run(SQLScript_Master.AssetGroupSelectAll);
+            int index = 0;
+            DataRow row = dt.Select("AssetGroupCode = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
+            if (row != null)
+                index = dt.Rows.IndexOf(row);
+            Binder.BindDataGridViewWithFocus(ref grdAssetGroup, dt, index);
+        }
+
+        private void ClearControls()
+        {
+            editKey = string.Empty;
+            txtAssetGroupCode.Text = string.Empty;
+            txtAssetGroupDescription.Text = string.Empty;
+            txtAssetGroupCode.Enabled = true;
+            txtAssetGroupCode.Focus();
+        }
+
+        private void AssetGroup_Load(object sender, EventArgs e)
+        {
+            DataSet ds = General.GetCaptionByFormAndType(this.Tag.ToString(), Enums.FromType.Form.ToString());
+            General.TranslateFromControls(this, ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0] : null);
+            General.TransalateGridHeader(ref grdAssetGroup);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtAssetGroupCode.Text.Trim()))
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please provide a asset group code", ""), "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                txtAssetGroupCode.Focus();
+                return;
+            }
+            try
+            {
+                if (editKey.Length == 0)
+                {
+                    if (Run(SQLScript_Master.AssetGroupExists, "AssetGroupCode", txtAssetGroupCode.Text.Trim()).Rows.Count > 0)
+                    {
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("Asset Group Code already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                        return;
+                    }
+                    Run(SQLScript_Master.AssetGroupInsert, "AssetGroupCode", txtAssetGroupCode.Text.Trim(), "AssetGroupDescription", txtAssetGroupDescription.Text.Trim());
+                }
+                else
+                {
+                    Run(SQLScript_Master.AssetGroupUpdate, "AssetGroupCode", txtAssetGroupCode.Text.Trim(), "AssetGroupDescription", txtAssetGroupDescription.Text.Trim());
+                }
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+            }
+            catch
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                return;
+            }
+            BindGrid(txtAssetGroupCode.Text.Trim());
+            ClearControls();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            ClearControls();
+        }
+
+        private void grdAssetGroup_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            txtAssetGroupCode.Text = Convert.ToString(e.Row.Cells["AssetGroupCode"].Value);
+            txtAssetGroupDescription.Text = Convert.ToString(e.Row.Cells["AssetGroupDescription"].Value);
+            editKey = Convert.ToString(e.Row.Cells["AssetGroupCode"].Value);
+            txtAssetGroupCode.Enabled = false;
+        }
+
+        private void grdAssetGroup_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            string key = Convert.ToString(e.Row.Cells["AssetGroupCode"].Value);
+            if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
+                return;
+            Run(SQLScript_Master.AssetGroupDelete, "AssetGroupCode", key);
+            BindGrid("");
+            ClearControls();
+        }
+    }
+}

@@ -1,0 +1,130 @@
+using System;
+using System.Data;
+using System.Data.Common;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using SQLScript_Master = QuaneTia.Resources.Resources.SQLScript_Master;
+
+namespace QuaneTia.Main.Masters
+{
+    /// <summary>
+    /// The folders attachments are kept in: add, change (double-click) and delete.
+    /// </summary>
+    public partial class AttachmentPath : Form
+    {
+        // Key of the row being edited; empty while a new row is entered.
+        private string editKey = string.Empty;
+
+        public AttachmentPath()
+        {
+            InitializeComponent();
+            AppValues.SelectedModule = Enums.Module.Masters;
+            btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
+            btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
+            BindGrid("");
+        }
+
+        /// <summary>
+        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
+        /// the rows it selects.
+        /// </summary>
+        private static DataTable Run(string script, params object[] parameters)
+        {
+            Database db = DatabaseFactory.CreateDatabase();
+            using (DbCommand cmd = db.GetSqlStringCommand(script))
+            {
+                for (int i = 0; i < parameters.Length; i += 2)
+                {
+                    object value = parameters[i + 1] ?? DBNull.Value;
+                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
+                    db.AddInParameter(cmd, (string)parameters[i], type, value);
+                }
+                DataSet ds = db.ExecuteDataSet(cmd);
+                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
+            }
+        }
+
+        private void BindGrid(string focusKey)
+        {
+            DataTable dt = Run(SQLScript_Master.AttachmentPathSelect);
+            int index = 0;
+            DataRow row = dt.Select("AttachmentPath = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
+            if (row != null)
+                index = dt.Rows.IndexOf(row);
+            Binder.BindDataGridViewWithFocus(ref grdAttachmentPath, dt, index);
+        }
+
+        private void ClearControls()
+        {
+            editKey = string.Empty;
+            txtAttachmentPath.Text = string.Empty;
+            txtAttachmentPath.Focus();
+        }
+
+        private void AttachmentPath_Load(object sender, EventArgs e)
+        {
+            DataSet ds = General.GetCaptionByFormAndType(this.Tag.ToString(), Enums.FromType.Form.ToString());
+            General.TranslateFromControls(this, ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 ? ds.Tables[0] : null);
+            General.TransalateGridHeader(ref grdAttachmentPath);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtAttachmentPath.Text.Trim()))
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please provide a folder", ""), "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                txtAttachmentPath.Focus();
+                return;
+            }
+            try
+            {
+                if (editKey.Length == 0)
+                {
+                    Run(SQLScript_Master.AttachmentPathInsert, "AttachmentPath", txtAttachmentPath.Text.Trim());
+                }
+                else
+                {
+                    Run(SQLScript_Master.AttachmentPathDelete, "ID", editKey);
+                    Run(SQLScript_Master.AttachmentPathInsert, "AttachmentPath", txtAttachmentPath.Text.Trim());
+                }
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+            }
+            catch
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                return;
+            }
+            BindGrid(txtAttachmentPath.Text.Trim());
+            ClearControls();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            ClearControls();
+        }
+
+        private void grdAttachmentPath_CellDoubleClick(object sender, GridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            txtAttachmentPath.Text = Convert.ToString(e.Row.Cells["AttachmentPath"].Value);
+            editKey = Convert.ToString(e.Row.Cells["ID"].Value);
+        }
+
+        private void grdAttachmentPath_CommandCellClick(object sender, GridViewCellEventArgs e)
+        {
+            string key = Convert.ToString(e.Row.Cells["ID"].Value);
+            if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
+                return;
+            Run(SQLScript_Master.AttachmentPathDelete, "ID", key);
+            BindGrid("");
+            ClearControls();
+        }
+    }
+}
