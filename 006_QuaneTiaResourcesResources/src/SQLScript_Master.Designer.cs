@@ -244,6 +244,36 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string CleanerGroupsDelete {
+            get {
+                return ResourceManager.GetString("CleanerGroupsDelete", resourceCulture);
+            }
+        }
+        
+        public static string CleanerGroupsExists {
+            get {
+                return ResourceManager.GetString("CleanerGroupsExists", resourceCulture);
+            }
+        }
+        
+        public static string CleanerGroupsInsert {
+            get {
+                return ResourceManager.GetString("CleanerGroupsInsert", resourceCulture);
+            }
+        }
+        
+        public static string CleanerGroupsSelectBySite {
+            get {
+                return ResourceManager.GetString("CleanerGroupsSelectBySite", resourceCulture);
+            }
+        }
+        
+        public static string CleanerGroupsUpdate {
+            get {
+                return ResourceManager.GetString("CleanerGroupsUpdate", resourceCulture);
+            }
+        }
+        
         public static string CostCenterAccountCodeDelete {
             get {
                 return ResourceManager.GetString("CostCenterAccountCodeDelete", resourceCulture);
@@ -475,6 +505,30 @@ namespace QuaneTia.Resources.Resources {
         public static string DepartmentSelectAll {
             get {
                 return ResourceManager.GetString("DepartmentSelectAll", resourceCulture);
+            }
+        }
+        
+        public static string DRAQuestionsDelete {
+            get {
+                return ResourceManager.GetString("DRAQuestionsDelete", resourceCulture);
+            }
+        }
+        
+        public static string DRAQuestionsExists {
+            get {
+                return ResourceManager.GetString("DRAQuestionsExists", resourceCulture);
+            }
+        }
+        
+        public static string DRAQuestionsInsert {
+            get {
+                return ResourceManager.GetString("DRAQuestionsInsert", resourceCulture);
+            }
+        }
+        
+        public static string DRAQuestionsSelectAll {
+            get {
+                return ResourceManager.GetString("DRAQuestionsSelectAll", resourceCulture);
             }
         }
         
