@@ -700,6 +700,30 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string LimitWRSelvaRensDelete {
+            get {
+                return ResourceManager.GetString("LimitWRSelvaRensDelete", resourceCulture);
+            }
+        }
+        
+        public static string LimitWRSelvaRensExists {
+            get {
+                return ResourceManager.GetString("LimitWRSelvaRensExists", resourceCulture);
+            }
+        }
+        
+        public static string LimitWRSelvaRensInsert {
+            get {
+                return ResourceManager.GetString("LimitWRSelvaRensInsert", resourceCulture);
+            }
+        }
+        
+        public static string LimitWRSelvaRensSelectAll {
+            get {
+                return ResourceManager.GetString("LimitWRSelvaRensSelectAll", resourceCulture);
+            }
+        }
+        
         public static string LocationGroupDelete {
             get {
                 return ResourceManager.GetString("LocationGroupDelete", resourceCulture);

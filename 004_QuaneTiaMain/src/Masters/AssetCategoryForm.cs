@@ -112,7 +112,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtAssetCatCode.Text.Trim());
+            BindGrid(Convert.ToString(txtAssetCatCode.Text.Trim()));
             ClearControls();
         }
 

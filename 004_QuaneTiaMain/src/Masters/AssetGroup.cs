@@ -106,7 +106,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtAssetGroupCode.Text.Trim());
+            BindGrid(Convert.ToString(txtAssetGroupCode.Text.Trim()));
             ClearControls();
         }
 

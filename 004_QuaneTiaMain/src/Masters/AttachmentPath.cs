@@ -100,7 +100,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtAttachmentPath.Text.Trim());
+            BindGrid(Convert.ToString(txtAttachmentPath.Text.Trim()));
             ClearControls();
         }
 

@@ -125,7 +125,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtCourseCode.Text.Trim());
+            BindGrid(Convert.ToString(txtCourseCode.Text.Trim()));
             ClearControls();
         }
 

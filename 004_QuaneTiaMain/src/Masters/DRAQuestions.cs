@@ -118,7 +118,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(Convert.ToInt32("0" + txtSiteQuestionNo.Value));
+            BindGrid(Convert.ToString(Convert.ToInt32("0" + txtSiteQuestionNo.Value)));
             ClearControls();
         }
 

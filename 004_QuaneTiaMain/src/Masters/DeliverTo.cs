@@ -116,7 +116,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtDeliverTo.Text.Trim());
+            BindGrid(Convert.ToString(txtDeliverTo.Text.Trim()));
             ClearControls();
         }
 

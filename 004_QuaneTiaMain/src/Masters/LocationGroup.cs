@@ -106,7 +106,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtLocationGroupCode.Text.Trim());
+            BindGrid(Convert.ToString(txtLocationGroupCode.Text.Trim()));
             ClearControls();
         }
 

@@ -106,7 +106,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtObjectIDGroupCode.Text.Trim());
+            BindGrid(Convert.ToString(txtObjectIDGroupCode.Text.Trim()));
             ClearControls();
         }
 

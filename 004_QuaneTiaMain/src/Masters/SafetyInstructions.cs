@@ -113,7 +113,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtSafetyNo.Text.Trim());
+            BindGrid(Convert.ToString(txtSafetyNo.Text.Trim()));
             ClearControls();
         }
 

@@ -123,7 +123,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(txtSectionCode.Text.Trim());
+            BindGrid(Convert.ToString(txtSectionCode.Text.Trim()));
             ClearControls();
         }
 

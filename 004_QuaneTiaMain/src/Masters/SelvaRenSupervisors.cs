@@ -130,7 +130,7 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Problem in saving data", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 return;
             }
-            BindGrid(Convert.ToString(drpSiteCode.SelectedValue));
+            BindGrid(Convert.ToString(Convert.ToString(drpSiteCode.SelectedValue)));
             ClearControls();
         }
 
