@@ -11,6 +11,8 @@ using FromType = QuaneTia.Common.Classes.Enums.FromType;
 
 namespace QuaneTia.Main.Masters
 {
+    using Resources = QuaneTia.Images.Properties.Resources;
+
     public partial class BOMFiltersPopup : Form
     {
         #region "DLL Import"

@@ -16,6 +16,8 @@ using Telerik.WinControls;
 
 namespace QuaneTia.Main.Masters
 {
+    using Resources = QuaneTia.Images.Properties.Resources;
+
     public partial class DRAQuestionEdit : Form
     {
         public const int WM_NCLBUTTONDOWN = 0xA1;

@@ -18,6 +18,8 @@ using Telerik.WinControls.UI;
 
 namespace QuaneTia.Main.Masters
 {
+    using Resources = QuaneTia.Images.Properties.Resources;
+
     public partial class EventLogAuthEmployeeMapping : Form
     {
         private RadPanel pnlAssetCatOwnerMapping;

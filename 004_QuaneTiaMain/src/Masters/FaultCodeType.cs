@@ -12,6 +12,8 @@ using System.Transactions;
 
 namespace QuaneTia.Main.Masters
 {
+    using Resources = QuaneTia.Images.Properties.Resources;
+
     public partial class FaultCodeType : Form
     {
         bool IsEdit = false;

@@ -17,6 +17,8 @@ using QuaneTia.Images.Properties;
 
 namespace QuaneTia.Main.Masters
 {
+    using Resources = QuaneTia.Images.Properties.Resources;
+
     public partial class SupplierDocumentsPopup : Form
     {
         #region Variables declaration
