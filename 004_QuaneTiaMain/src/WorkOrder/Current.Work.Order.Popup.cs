@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using System.IO;
-using Resources = QuaneTia.Resources.Resources;
 using Microsoft.Office.Interop.Excel;
 using System.Reflection;
 using System.Diagnostics;
@@ -12,6 +11,8 @@ using System.Runtime.InteropServices;
 using Telerik.WinControls;
 namespace QuaneTia.Main.WorkOrder
 {
+    using Resources = QuaneTia.Resources.Resources;
+
     #region Current Work Order Creation
     public partial class CurrentWorkOrderPopup : Form
     {
@@ -592,15 +593,7 @@ namespace QuaneTia.Main.WorkOrder
             updatePrintStatus();
         }
 
-        /// <summary>
-        /// Doubles single quotes so that a value stays inside a quoted SQL literal. For example,
-        /// O'Neil becomes O''Neil. Null is returned as null. This only holds where the placeholder
-        /// sits inside single quotes.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
+
         #endregion
     }
 }
