@@ -96,7 +96,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(954, 110);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(839, 110);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -117,7 +117,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(939, 104);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(824, 104);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // lblDepartmentCode
@@ -126,43 +126,43 @@ namespace QuaneTia.Main.Masters
             this.lblDepartmentCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblDepartmentCode.Location = new System.Drawing.Point(3, 3);
             this.lblDepartmentCode.Name = "lblDepartmentCode";
-            this.lblDepartmentCode.Size = new System.Drawing.Size(150, 24);
+            this.lblDepartmentCode.Size = new System.Drawing.Size(125, 24);
             this.lblDepartmentCode.TabIndex = 3;
             this.lblDepartmentCode.Text = "Department";
             // 
             // drpDepartment
             // 
             this.drpDepartment.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpDepartment.Location = new System.Drawing.Point(161, 3);
+            this.drpDepartment.Location = new System.Drawing.Point(136, 3);
             this.drpDepartment.Name = "drpDepartment";
-            this.drpDepartment.Size = new System.Drawing.Size(220, 24);
+            this.drpDepartment.Size = new System.Drawing.Size(200, 24);
             this.drpDepartment.TabIndex = 4;
             // 
             // lblActive
             // 
             this.lblActive.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblActive.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblActive.Location = new System.Drawing.Point(389, 3);
+            this.lblActive.Location = new System.Drawing.Point(344, 3);
             this.lblActive.Name = "lblActive";
-            this.lblActive.Size = new System.Drawing.Size(150, 24);
+            this.lblActive.Size = new System.Drawing.Size(125, 24);
             this.lblActive.TabIndex = 5;
             this.lblActive.Text = "Status";
             // 
             // drpStatus
             // 
             this.drpStatus.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpStatus.Location = new System.Drawing.Point(547, 3);
+            this.drpStatus.Location = new System.Drawing.Point(477, 3);
             this.drpStatus.Name = "drpStatus";
-            this.drpStatus.Size = new System.Drawing.Size(220, 24);
+            this.drpStatus.Size = new System.Drawing.Size(200, 24);
             this.drpStatus.TabIndex = 6;
             // 
             // lblAssetCatOwnerID
             // 
             this.lblAssetCatOwnerID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetCatOwnerID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetCatOwnerID.Location = new System.Drawing.Point(775, 3);
+            this.lblAssetCatOwnerID.Location = new System.Drawing.Point(685, 3);
             this.lblAssetCatOwnerID.Name = "lblAssetCatOwnerID";
-            this.lblAssetCatOwnerID.Size = new System.Drawing.Size(150, 24);
+            this.lblAssetCatOwnerID.Size = new System.Drawing.Size(125, 24);
             this.lblAssetCatOwnerID.TabIndex = 7;
             this.lblAssetCatOwnerID.Visible = false;
             this.lblAssetCatOwnerID.Text = "Asset Cat Owner ID";
@@ -173,34 +173,34 @@ namespace QuaneTia.Main.Masters
             this.lblAssetCategory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblAssetCategory.Location = new System.Drawing.Point(3, 37);
             this.lblAssetCategory.Name = "lblAssetCategory";
-            this.lblAssetCategory.Size = new System.Drawing.Size(150, 24);
+            this.lblAssetCategory.Size = new System.Drawing.Size(125, 24);
             this.lblAssetCategory.TabIndex = 8;
             this.lblAssetCategory.Text = "Asset Category Code";
             // 
             // drpAssetCategoryCode
             // 
             this.drpAssetCategoryCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpAssetCategoryCode.Location = new System.Drawing.Point(161, 37);
+            this.drpAssetCategoryCode.Location = new System.Drawing.Point(136, 37);
             this.drpAssetCategoryCode.Name = "drpAssetCategoryCode";
-            this.drpAssetCategoryCode.Size = new System.Drawing.Size(220, 24);
+            this.drpAssetCategoryCode.Size = new System.Drawing.Size(200, 24);
             this.drpAssetCategoryCode.TabIndex = 9;
             // 
             // lblAssetCategoryDescription
             // 
             this.lblAssetCategoryDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetCategoryDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetCategoryDescription.Location = new System.Drawing.Point(389, 37);
+            this.lblAssetCategoryDescription.Location = new System.Drawing.Point(344, 37);
             this.lblAssetCategoryDescription.Name = "lblAssetCategoryDescription";
-            this.lblAssetCategoryDescription.Size = new System.Drawing.Size(150, 24);
+            this.lblAssetCategoryDescription.Size = new System.Drawing.Size(125, 24);
             this.lblAssetCategoryDescription.TabIndex = 10;
             this.lblAssetCategoryDescription.Text = "Asset Category";
             // 
             // drpAssetCategoryDesc
             // 
             this.drpAssetCategoryDesc.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpAssetCategoryDesc.Location = new System.Drawing.Point(547, 37);
+            this.drpAssetCategoryDesc.Location = new System.Drawing.Point(477, 37);
             this.drpAssetCategoryDesc.Name = "drpAssetCategoryDesc";
-            this.drpAssetCategoryDesc.Size = new System.Drawing.Size(220, 24);
+            this.drpAssetCategoryDesc.Size = new System.Drawing.Size(200, 24);
             this.drpAssetCategoryDesc.TabIndex = 11;
             // 
             // lblEmpCode
@@ -209,34 +209,34 @@ namespace QuaneTia.Main.Masters
             this.lblEmpCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEmpCode.Location = new System.Drawing.Point(3, 71);
             this.lblEmpCode.Name = "lblEmpCode";
-            this.lblEmpCode.Size = new System.Drawing.Size(150, 24);
+            this.lblEmpCode.Size = new System.Drawing.Size(125, 24);
             this.lblEmpCode.TabIndex = 12;
             this.lblEmpCode.Text = "Employee No";
             // 
             // drpEmpCode
             // 
             this.drpEmpCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmpCode.Location = new System.Drawing.Point(161, 71);
+            this.drpEmpCode.Location = new System.Drawing.Point(136, 71);
             this.drpEmpCode.Name = "drpEmpCode";
-            this.drpEmpCode.Size = new System.Drawing.Size(220, 24);
+            this.drpEmpCode.Size = new System.Drawing.Size(200, 24);
             this.drpEmpCode.TabIndex = 13;
             // 
             // lblEmpName
             // 
             this.lblEmpName.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEmpName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEmpName.Location = new System.Drawing.Point(389, 71);
+            this.lblEmpName.Location = new System.Drawing.Point(344, 71);
             this.lblEmpName.Name = "lblEmpName";
-            this.lblEmpName.Size = new System.Drawing.Size(150, 24);
+            this.lblEmpName.Size = new System.Drawing.Size(125, 24);
             this.lblEmpName.TabIndex = 14;
             this.lblEmpName.Text = "Employee Name";
             // 
             // drpEmpName
             // 
             this.drpEmpName.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmpName.Location = new System.Drawing.Point(547, 71);
+            this.drpEmpName.Location = new System.Drawing.Point(477, 71);
             this.drpEmpName.Name = "drpEmpName";
-            this.drpEmpName.Size = new System.Drawing.Size(220, 24);
+            this.drpEmpName.Size = new System.Drawing.Size(200, 24);
             this.drpEmpName.TabIndex = 15;
             // 
             // radPanel2

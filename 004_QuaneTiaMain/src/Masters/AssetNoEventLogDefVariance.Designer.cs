@@ -108,7 +108,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(1243, 116);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(993, 116);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -127,7 +127,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(1228, 110);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(978, 110);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // radLabel1
@@ -136,43 +136,43 @@ namespace QuaneTia.Main.Masters
             this.radLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel1.Location = new System.Drawing.Point(3, 3);
             this.radLabel1.Name = "radLabel1";
-            this.radLabel1.Size = new System.Drawing.Size(150, 24);
+            this.radLabel1.Size = new System.Drawing.Size(125, 24);
             this.radLabel1.TabIndex = 3;
             this.radLabel1.Text = "Department";
             // 
             // drpDeptCode
             // 
             this.drpDeptCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpDeptCode.Location = new System.Drawing.Point(161, 3);
+            this.drpDeptCode.Location = new System.Drawing.Point(136, 3);
             this.drpDeptCode.Name = "drpDeptCode";
-            this.drpDeptCode.Size = new System.Drawing.Size(220, 24);
+            this.drpDeptCode.Size = new System.Drawing.Size(200, 24);
             this.drpDeptCode.TabIndex = 4;
             // 
             // lblAssetNo
             // 
             this.lblAssetNo.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetNo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetNo.Location = new System.Drawing.Point(389, 3);
+            this.lblAssetNo.Location = new System.Drawing.Point(344, 3);
             this.lblAssetNo.Name = "lblAssetNo";
-            this.lblAssetNo.Size = new System.Drawing.Size(150, 24);
+            this.lblAssetNo.Size = new System.Drawing.Size(125, 24);
             this.lblAssetNo.TabIndex = 5;
             this.lblAssetNo.Text = "Asset No";
             // 
             // drpAssetNo
             // 
             this.drpAssetNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpAssetNo.Location = new System.Drawing.Point(547, 3);
+            this.drpAssetNo.Location = new System.Drawing.Point(477, 3);
             this.drpAssetNo.Name = "drpAssetNo";
-            this.drpAssetNo.Size = new System.Drawing.Size(220, 24);
+            this.drpAssetNo.Size = new System.Drawing.Size(200, 24);
             this.drpAssetNo.TabIndex = 6;
             this.drpAssetNo.SelectedIndexChanged += new System.EventHandler(this.drpAssetNo_SelectedIndexChanged);
             // 
             // txtAssetNo
             // 
             this.txtAssetNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtAssetNo.Location = new System.Drawing.Point(775, 3);
+            this.txtAssetNo.Location = new System.Drawing.Point(685, 3);
             this.txtAssetNo.Name = "txtAssetNo";
-            this.txtAssetNo.Size = new System.Drawing.Size(220, 24);
+            this.txtAssetNo.Size = new System.Drawing.Size(200, 24);
             this.txtAssetNo.TabIndex = 7;
             this.txtAssetNo.Visible = false;
             // 
@@ -182,32 +182,32 @@ namespace QuaneTia.Main.Masters
             this.lblEventLogDef.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEventLogDef.Location = new System.Drawing.Point(3, 37);
             this.lblEventLogDef.Name = "lblEventLogDef";
-            this.lblEventLogDef.Size = new System.Drawing.Size(150, 24);
+            this.lblEventLogDef.Size = new System.Drawing.Size(125, 24);
             this.lblEventLogDef.TabIndex = 8;
             this.lblEventLogDef.Text = "Event Log Definition";
             // 
             // txtEventLogDef
             // 
             this.txtEventLogDef.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtEventLogDef.Location = new System.Drawing.Point(161, 37);
+            this.txtEventLogDef.Location = new System.Drawing.Point(136, 37);
             this.txtEventLogDef.Name = "txtEventLogDef";
-            this.txtEventLogDef.Size = new System.Drawing.Size(220, 24);
+            this.txtEventLogDef.Size = new System.Drawing.Size(200, 24);
             this.txtEventLogDef.TabIndex = 9;
             // 
             // lblImpactOnAvailability
             // 
             this.lblImpactOnAvailability.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblImpactOnAvailability.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblImpactOnAvailability.Location = new System.Drawing.Point(389, 37);
+            this.lblImpactOnAvailability.Location = new System.Drawing.Point(344, 37);
             this.lblImpactOnAvailability.Name = "lblImpactOnAvailability";
-            this.lblImpactOnAvailability.Size = new System.Drawing.Size(150, 24);
+            this.lblImpactOnAvailability.Size = new System.Drawing.Size(125, 24);
             this.lblImpactOnAvailability.TabIndex = 10;
             this.lblImpactOnAvailability.Text = "Trigger Variance";
             // 
             // txtTriggerVariance
             // 
             this.txtTriggerVariance.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtTriggerVariance.Location = new System.Drawing.Point(547, 37);
+            this.txtTriggerVariance.Location = new System.Drawing.Point(477, 37);
             this.txtTriggerVariance.Name = "txtTriggerVariance";
             this.txtTriggerVariance.Size = new System.Drawing.Size(120, 24);
             this.txtTriggerVariance.TabIndex = 11;
@@ -216,9 +216,9 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblAssetNoEventLogDefVarianceMappingID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetNoEventLogDefVarianceMappingID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetNoEventLogDefVarianceMappingID.Location = new System.Drawing.Point(675, 37);
+            this.lblAssetNoEventLogDefVarianceMappingID.Location = new System.Drawing.Point(605, 37);
             this.lblAssetNoEventLogDefVarianceMappingID.Name = "lblAssetNoEventLogDefVarianceMappingID";
-            this.lblAssetNoEventLogDefVarianceMappingID.Size = new System.Drawing.Size(150, 24);
+            this.lblAssetNoEventLogDefVarianceMappingID.Size = new System.Drawing.Size(125, 24);
             this.lblAssetNoEventLogDefVarianceMappingID.TabIndex = 12;
             this.lblAssetNoEventLogDefVarianceMappingID.Visible = false;
             this.lblAssetNoEventLogDefVarianceMappingID.Text = "Asset No Event Log Def Variance Mapping ID";
@@ -236,7 +236,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel10.BackColor = System.Drawing.Color.Transparent;
             this.radPanel10.Location = new System.Drawing.Point(3, 71);
             this.radPanel10.Name = "radPanel10";
-            this.radPanel10.Size = new System.Drawing.Size(1213, 36);
+            this.radPanel10.Size = new System.Drawing.Size(963, 36);
             this.radPanel10.TabIndex = 13;
             // 
             // lblCalcMeanDays
@@ -245,14 +245,14 @@ namespace QuaneTia.Main.Masters
             this.lblCalcMeanDays.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblCalcMeanDays.Location = new System.Drawing.Point(3, 3);
             this.lblCalcMeanDays.Name = "lblCalcMeanDays";
-            this.lblCalcMeanDays.Size = new System.Drawing.Size(150, 24);
+            this.lblCalcMeanDays.Size = new System.Drawing.Size(125, 24);
             this.lblCalcMeanDays.TabIndex = 14;
             this.lblCalcMeanDays.Text = "Calc Mean Days";
             // 
             // txtCalcMeanDays
             // 
             this.txtCalcMeanDays.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtCalcMeanDays.Location = new System.Drawing.Point(161, 3);
+            this.txtCalcMeanDays.Location = new System.Drawing.Point(136, 3);
             this.txtCalcMeanDays.Name = "txtCalcMeanDays";
             this.txtCalcMeanDays.Size = new System.Drawing.Size(120, 24);
             this.txtCalcMeanDays.TabIndex = 15;
@@ -261,16 +261,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblAssessmentDays.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssessmentDays.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssessmentDays.Location = new System.Drawing.Point(289, 3);
+            this.lblAssessmentDays.Location = new System.Drawing.Point(264, 3);
             this.lblAssessmentDays.Name = "lblAssessmentDays";
-            this.lblAssessmentDays.Size = new System.Drawing.Size(150, 24);
+            this.lblAssessmentDays.Size = new System.Drawing.Size(125, 24);
             this.lblAssessmentDays.TabIndex = 16;
             this.lblAssessmentDays.Text = "Assessment Days";
             // 
             // txtAssessmentDays
             // 
             this.txtAssessmentDays.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtAssessmentDays.Location = new System.Drawing.Point(447, 3);
+            this.txtAssessmentDays.Location = new System.Drawing.Point(397, 3);
             this.txtAssessmentDays.Name = "txtAssessmentDays";
             this.txtAssessmentDays.Size = new System.Drawing.Size(120, 24);
             this.txtAssessmentDays.TabIndex = 17;
@@ -279,16 +279,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblIgnoreDays.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblIgnoreDays.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblIgnoreDays.Location = new System.Drawing.Point(575, 3);
+            this.lblIgnoreDays.Location = new System.Drawing.Point(525, 3);
             this.lblIgnoreDays.Name = "lblIgnoreDays";
-            this.lblIgnoreDays.Size = new System.Drawing.Size(150, 24);
+            this.lblIgnoreDays.Size = new System.Drawing.Size(125, 24);
             this.lblIgnoreDays.TabIndex = 18;
             this.lblIgnoreDays.Text = "Ignore Days";
             // 
             // txtIgnoreDays
             // 
             this.txtIgnoreDays.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtIgnoreDays.Location = new System.Drawing.Point(733, 3);
+            this.txtIgnoreDays.Location = new System.Drawing.Point(658, 3);
             this.txtIgnoreDays.Name = "txtIgnoreDays";
             this.txtIgnoreDays.Size = new System.Drawing.Size(120, 24);
             this.txtIgnoreDays.TabIndex = 19;
@@ -297,20 +297,20 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblActive.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblActive.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblActive.Location = new System.Drawing.Point(861, 3);
+            this.lblActive.Location = new System.Drawing.Point(786, 3);
             this.lblActive.Name = "lblActive";
-            this.lblActive.Size = new System.Drawing.Size(150, 24);
+            this.lblActive.Size = new System.Drawing.Size(125, 24);
             this.lblActive.TabIndex = 20;
             this.lblActive.Text = "Active";
             // 
             // chkActive
             // 
             this.chkActive.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkActive.Location = new System.Drawing.Point(1019, 3);
+            this.chkActive.Location = new System.Drawing.Point(919, 3);
             this.chkActive.Name = "chkActive";
-            this.chkActive.Size = new System.Drawing.Size(180, 24);
+            this.chkActive.Size = new System.Drawing.Size(30, 24);
             this.chkActive.TabIndex = 21;
-            this.chkActive.Text = "Active";
+            this.chkActive.Text = "";
             // 
             // radPanel2
             // 

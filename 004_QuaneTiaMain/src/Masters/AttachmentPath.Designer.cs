@@ -80,7 +80,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(410, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(365, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAttachmentPath
@@ -90,7 +90,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAttachmentPath.BackColor = System.Drawing.Color.Transparent;
             this.pnlAttachmentPath.Location = new System.Drawing.Point(3, 3);
             this.pnlAttachmentPath.Name = "pnlAttachmentPath";
-            this.pnlAttachmentPath.Size = new System.Drawing.Size(395, 36);
+            this.pnlAttachmentPath.Size = new System.Drawing.Size(350, 36);
             this.pnlAttachmentPath.TabIndex = 2;
             // 
             // lblAttachmentPath
@@ -99,16 +99,16 @@ namespace QuaneTia.Main.Masters
             this.lblAttachmentPath.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblAttachmentPath.Location = new System.Drawing.Point(3, 3);
             this.lblAttachmentPath.Name = "lblAttachmentPath";
-            this.lblAttachmentPath.Size = new System.Drawing.Size(150, 24);
+            this.lblAttachmentPath.Size = new System.Drawing.Size(125, 24);
             this.lblAttachmentPath.TabIndex = 3;
             this.lblAttachmentPath.Text = "Attachment Path";
             // 
             // txtAttachmentPath
             // 
             this.txtAttachmentPath.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtAttachmentPath.Location = new System.Drawing.Point(161, 3);
+            this.txtAttachmentPath.Location = new System.Drawing.Point(136, 3);
             this.txtAttachmentPath.Name = "txtAttachmentPath";
-            this.txtAttachmentPath.Size = new System.Drawing.Size(220, 24);
+            this.txtAttachmentPath.Size = new System.Drawing.Size(200, 24);
             this.txtAttachmentPath.TabIndex = 4;
             // 
             // radPanel2

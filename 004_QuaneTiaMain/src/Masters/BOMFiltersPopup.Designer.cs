@@ -75,7 +75,7 @@ namespace QuaneTia.Main.Masters {
             this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
             this.pnlTitle.Location = new System.Drawing.Point(12, 50);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(199, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
@@ -85,13 +85,13 @@ namespace QuaneTia.Main.Masters {
             this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblTitle.Location = new System.Drawing.Point(3, 3);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(150, 24);
+            this.lblTitle.Size = new System.Drawing.Size(125, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "BOM Filters";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(161, 3);
+            this.imgClose.Location = new System.Drawing.Point(136, 3);
             this.imgClose.Name = "imgClose";
             this.imgClose.Size = new System.Drawing.Size(24, 24);
             this.imgClose.TabIndex = 3;
@@ -105,7 +105,7 @@ namespace QuaneTia.Main.Masters {
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 90);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 110);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 110);
             this.tableLayoutPanel1.TabIndex = 4;
             // 
             // pnlJobPlan
@@ -124,7 +124,7 @@ namespace QuaneTia.Main.Masters {
             this.pnlJobPlan.BackColor = System.Drawing.Color.Transparent;
             this.pnlJobPlan.Location = new System.Drawing.Point(3, 3);
             this.pnlJobPlan.Name = "pnlJobPlan";
-            this.pnlJobPlan.Size = new System.Drawing.Size(781, 104);
+            this.pnlJobPlan.Size = new System.Drawing.Size(691, 104);
             this.pnlJobPlan.TabIndex = 5;
             // 
             // radLabel1
@@ -133,34 +133,34 @@ namespace QuaneTia.Main.Masters {
             this.radLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel1.Location = new System.Drawing.Point(3, 3);
             this.radLabel1.Name = "radLabel1";
-            this.radLabel1.Size = new System.Drawing.Size(150, 24);
+            this.radLabel1.Size = new System.Drawing.Size(125, 24);
             this.radLabel1.TabIndex = 6;
             this.radLabel1.Text = "Plant";
             // 
             // drpPlant
             // 
             this.drpPlant.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpPlant.Location = new System.Drawing.Point(161, 3);
+            this.drpPlant.Location = new System.Drawing.Point(136, 3);
             this.drpPlant.Name = "drpPlant";
-            this.drpPlant.Size = new System.Drawing.Size(220, 24);
+            this.drpPlant.Size = new System.Drawing.Size(200, 24);
             this.drpPlant.TabIndex = 7;
             // 
             // radLabel2
             // 
             this.radLabel2.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel2.Location = new System.Drawing.Point(389, 3);
+            this.radLabel2.Location = new System.Drawing.Point(344, 3);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new System.Drawing.Size(150, 24);
+            this.radLabel2.Size = new System.Drawing.Size(125, 24);
             this.radLabel2.TabIndex = 8;
             this.radLabel2.Text = "Department";
             // 
             // drpDeptCode
             // 
             this.drpDeptCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpDeptCode.Location = new System.Drawing.Point(547, 3);
+            this.drpDeptCode.Location = new System.Drawing.Point(477, 3);
             this.drpDeptCode.Name = "drpDeptCode";
-            this.drpDeptCode.Size = new System.Drawing.Size(220, 24);
+            this.drpDeptCode.Size = new System.Drawing.Size(200, 24);
             this.drpDeptCode.TabIndex = 9;
             // 
             // radLabel3
@@ -169,34 +169,34 @@ namespace QuaneTia.Main.Masters {
             this.radLabel3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel3.Location = new System.Drawing.Point(3, 37);
             this.radLabel3.Name = "radLabel3";
-            this.radLabel3.Size = new System.Drawing.Size(150, 24);
+            this.radLabel3.Size = new System.Drawing.Size(125, 24);
             this.radLabel3.TabIndex = 10;
             this.radLabel3.Text = "Location No";
             // 
             // drpLocationNo
             // 
             this.drpLocationNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpLocationNo.Location = new System.Drawing.Point(161, 37);
+            this.drpLocationNo.Location = new System.Drawing.Point(136, 37);
             this.drpLocationNo.Name = "drpLocationNo";
-            this.drpLocationNo.Size = new System.Drawing.Size(220, 24);
+            this.drpLocationNo.Size = new System.Drawing.Size(200, 24);
             this.drpLocationNo.TabIndex = 11;
             // 
             // radLabel4
             // 
             this.radLabel4.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel4.Location = new System.Drawing.Point(389, 37);
+            this.radLabel4.Location = new System.Drawing.Point(344, 37);
             this.radLabel4.Name = "radLabel4";
-            this.radLabel4.Size = new System.Drawing.Size(150, 24);
+            this.radLabel4.Size = new System.Drawing.Size(125, 24);
             this.radLabel4.TabIndex = 12;
             this.radLabel4.Text = "Section";
             // 
             // drpSection
             // 
             this.drpSection.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSection.Location = new System.Drawing.Point(547, 37);
+            this.drpSection.Location = new System.Drawing.Point(477, 37);
             this.drpSection.Name = "drpSection";
-            this.drpSection.Size = new System.Drawing.Size(220, 24);
+            this.drpSection.Size = new System.Drawing.Size(200, 24);
             this.drpSection.TabIndex = 13;
             // 
             // radLabel5
@@ -205,25 +205,25 @@ namespace QuaneTia.Main.Masters {
             this.radLabel5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel5.Location = new System.Drawing.Point(3, 71);
             this.radLabel5.Name = "radLabel5";
-            this.radLabel5.Size = new System.Drawing.Size(150, 24);
+            this.radLabel5.Size = new System.Drawing.Size(125, 24);
             this.radLabel5.TabIndex = 14;
             this.radLabel5.Text = "Asset No";
             // 
             // drpAsst
             // 
             this.drpAsst.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpAsst.Location = new System.Drawing.Point(161, 71);
+            this.drpAsst.Location = new System.Drawing.Point(136, 71);
             this.drpAsst.Name = "drpAsst";
-            this.drpAsst.Size = new System.Drawing.Size(220, 24);
+            this.drpAsst.Size = new System.Drawing.Size(200, 24);
             this.drpAsst.TabIndex = 15;
             // 
             // radLabel6
             // 
             this.radLabel6.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel6.Location = new System.Drawing.Point(389, 71);
+            this.radLabel6.Location = new System.Drawing.Point(344, 71);
             this.radLabel6.Name = "radLabel6";
-            this.radLabel6.Size = new System.Drawing.Size(150, 24);
+            this.radLabel6.Size = new System.Drawing.Size(125, 24);
             this.radLabel6.TabIndex = 16;
             this.radLabel6.Text = "Label6";
             // 

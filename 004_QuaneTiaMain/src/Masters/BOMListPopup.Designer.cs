@@ -80,7 +80,7 @@ namespace QuaneTia.Main.Masters
             this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
             this.pnlTitle.Location = new System.Drawing.Point(12, 50);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(199, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
@@ -90,13 +90,13 @@ namespace QuaneTia.Main.Masters
             this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblTitle.Location = new System.Drawing.Point(3, 3);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(150, 24);
+            this.lblTitle.Size = new System.Drawing.Size(125, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "BOM List";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(161, 3);
+            this.imgClose.Location = new System.Drawing.Point(136, 3);
             this.imgClose.Name = "imgClose";
             this.imgClose.Size = new System.Drawing.Size(24, 24);
             this.imgClose.TabIndex = 3;
@@ -110,7 +110,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 90);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(1197, 48);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1062, 48);
             this.tableLayoutPanel1.TabIndex = 4;
             // 
             // radPanel1
@@ -119,7 +119,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel1.BackColor = System.Drawing.Color.Transparent;
             this.radPanel1.Location = new System.Drawing.Point(3, 3);
             this.radPanel1.Name = "radPanel1";
-            this.radPanel1.Size = new System.Drawing.Size(1182, 42);
+            this.radPanel1.Size = new System.Drawing.Size(1047, 42);
             this.radPanel1.TabIndex = 5;
             // 
             // pnlBOMList
@@ -133,7 +133,7 @@ namespace QuaneTia.Main.Masters
             this.pnlBOMList.BackColor = System.Drawing.Color.Transparent;
             this.pnlBOMList.Location = new System.Drawing.Point(3, 3);
             this.pnlBOMList.Name = "pnlBOMList";
-            this.pnlBOMList.Size = new System.Drawing.Size(1167, 36);
+            this.pnlBOMList.Size = new System.Drawing.Size(1032, 36);
             this.pnlBOMList.TabIndex = 6;
             // 
             // radLabel1
@@ -142,16 +142,16 @@ namespace QuaneTia.Main.Masters
             this.radLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel1.Location = new System.Drawing.Point(3, 3);
             this.radLabel1.Name = "radLabel1";
-            this.radLabel1.Size = new System.Drawing.Size(150, 24);
+            this.radLabel1.Size = new System.Drawing.Size(125, 24);
             this.radLabel1.TabIndex = 7;
             this.radLabel1.Text = "BOM List No";
             // 
             // txtBOMListNo
             // 
             this.txtBOMListNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtBOMListNo.Location = new System.Drawing.Point(161, 3);
+            this.txtBOMListNo.Location = new System.Drawing.Point(136, 3);
             this.txtBOMListNo.Name = "txtBOMListNo";
-            this.txtBOMListNo.Size = new System.Drawing.Size(220, 24);
+            this.txtBOMListNo.Size = new System.Drawing.Size(200, 24);
             this.txtBOMListNo.TabIndex = 8;
             this.txtBOMListNo.Leave += new System.EventHandler(this.txtBOMListNo_Leave);
             // 
@@ -159,27 +159,27 @@ namespace QuaneTia.Main.Masters
             // 
             this.radLabel2.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel2.Location = new System.Drawing.Point(389, 3);
+            this.radLabel2.Location = new System.Drawing.Point(344, 3);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new System.Drawing.Size(150, 24);
+            this.radLabel2.Size = new System.Drawing.Size(125, 24);
             this.radLabel2.TabIndex = 9;
             this.radLabel2.Text = "Description";
             // 
             // txtBOMListDesc
             // 
             this.txtBOMListDesc.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtBOMListDesc.Location = new System.Drawing.Point(547, 3);
+            this.txtBOMListDesc.Location = new System.Drawing.Point(477, 3);
             this.txtBOMListDesc.Name = "txtBOMListDesc";
-            this.txtBOMListDesc.Size = new System.Drawing.Size(220, 24);
+            this.txtBOMListDesc.Size = new System.Drawing.Size(200, 24);
             this.txtBOMListDesc.TabIndex = 10;
             // 
             // radLabel6
             // 
             this.radLabel6.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel6.Location = new System.Drawing.Point(775, 3);
+            this.radLabel6.Location = new System.Drawing.Point(685, 3);
             this.radLabel6.Name = "radLabel6";
-            this.radLabel6.Size = new System.Drawing.Size(150, 24);
+            this.radLabel6.Size = new System.Drawing.Size(125, 24);
             this.radLabel6.TabIndex = 11;
             this.radLabel6.Visible = false;
             this.radLabel6.Text = "Plant";
@@ -187,9 +187,9 @@ namespace QuaneTia.Main.Masters
             // drpPlant
             // 
             this.drpPlant.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpPlant.Location = new System.Drawing.Point(933, 3);
+            this.drpPlant.Location = new System.Drawing.Point(818, 3);
             this.drpPlant.Name = "drpPlant";
-            this.drpPlant.Size = new System.Drawing.Size(220, 24);
+            this.drpPlant.Size = new System.Drawing.Size(200, 24);
             this.drpPlant.TabIndex = 12;
             this.drpPlant.Visible = false;
             // 
@@ -206,7 +206,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel3.BackColor = System.Drawing.Color.Transparent;
             this.radPanel3.Location = new System.Drawing.Point(12, 142);
             this.radPanel3.Name = "radPanel3";
-            this.radPanel3.Size = new System.Drawing.Size(799, 70);
+            this.radPanel3.Size = new System.Drawing.Size(729, 70);
             this.radPanel3.TabIndex = 13;
             // 
             // radLabel3
@@ -215,25 +215,25 @@ namespace QuaneTia.Main.Masters
             this.radLabel3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel3.Location = new System.Drawing.Point(3, 3);
             this.radLabel3.Name = "radLabel3";
-            this.radLabel3.Size = new System.Drawing.Size(150, 24);
+            this.radLabel3.Size = new System.Drawing.Size(125, 24);
             this.radLabel3.TabIndex = 14;
             this.radLabel3.Text = "Part No";
             // 
             // drpBOMList
             // 
             this.drpBOMList.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpBOMList.Location = new System.Drawing.Point(161, 3);
+            this.drpBOMList.Location = new System.Drawing.Point(136, 3);
             this.drpBOMList.Name = "drpBOMList";
-            this.drpBOMList.Size = new System.Drawing.Size(220, 24);
+            this.drpBOMList.Size = new System.Drawing.Size(200, 24);
             this.drpBOMList.TabIndex = 15;
             this.drpBOMList.SelectedIndexChanged += new System.EventHandler(this.drpBOMList_SelectedIndexChanged);
             // 
             // txtBomStockDesc
             // 
             this.txtBomStockDesc.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtBomStockDesc.Location = new System.Drawing.Point(389, 3);
+            this.txtBomStockDesc.Location = new System.Drawing.Point(344, 3);
             this.txtBomStockDesc.Name = "txtBomStockDesc";
-            this.txtBomStockDesc.Size = new System.Drawing.Size(220, 24);
+            this.txtBomStockDesc.Size = new System.Drawing.Size(200, 24);
             this.txtBomStockDesc.TabIndex = 16;
             // 
             // radLabel4
@@ -242,14 +242,14 @@ namespace QuaneTia.Main.Masters
             this.radLabel4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel4.Location = new System.Drawing.Point(3, 37);
             this.radLabel4.Name = "radLabel4";
-            this.radLabel4.Size = new System.Drawing.Size(150, 24);
+            this.radLabel4.Size = new System.Drawing.Size(125, 24);
             this.radLabel4.TabIndex = 17;
             this.radLabel4.Text = "Quantity";
             // 
             // txtQuantity
             // 
             this.txtQuantity.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtQuantity.Location = new System.Drawing.Point(161, 37);
+            this.txtQuantity.Location = new System.Drawing.Point(136, 37);
             this.txtQuantity.Name = "txtQuantity";
             this.txtQuantity.Size = new System.Drawing.Size(120, 24);
             this.txtQuantity.TabIndex = 18;
@@ -258,18 +258,18 @@ namespace QuaneTia.Main.Masters
             // 
             this.radLabel5.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel5.Location = new System.Drawing.Point(289, 37);
+            this.radLabel5.Location = new System.Drawing.Point(264, 37);
             this.radLabel5.Name = "radLabel5";
-            this.radLabel5.Size = new System.Drawing.Size(150, 24);
+            this.radLabel5.Size = new System.Drawing.Size(125, 24);
             this.radLabel5.TabIndex = 19;
             this.radLabel5.Text = "Comment";
             // 
             // txtComment
             // 
             this.txtComment.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtComment.Location = new System.Drawing.Point(447, 37);
+            this.txtComment.Location = new System.Drawing.Point(397, 37);
             this.txtComment.Name = "txtComment";
-            this.txtComment.Size = new System.Drawing.Size(220, 24);
+            this.txtComment.Size = new System.Drawing.Size(200, 24);
             this.txtComment.TabIndex = 20;
             // 
             // btnSavePart
@@ -277,7 +277,7 @@ namespace QuaneTia.Main.Masters
             this.btnSavePart.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnSavePart.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSavePart.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnSavePart.Location = new System.Drawing.Point(675, 37);
+            this.btnSavePart.Location = new System.Drawing.Point(605, 37);
             this.btnSavePart.Name = "btnSavePart";
             this.btnSavePart.Size = new System.Drawing.Size(110, 28);
             this.btnSavePart.TabIndex = 21;

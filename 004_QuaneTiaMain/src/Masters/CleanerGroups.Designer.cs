@@ -52,7 +52,7 @@ namespace QuaneTia.Main.Masters
             this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
             this.pnlTitle.Location = new System.Drawing.Point(12, 50);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(199, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
@@ -62,13 +62,13 @@ namespace QuaneTia.Main.Masters
             this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblTitle.Location = new System.Drawing.Point(3, 3);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(150, 24);
+            this.lblTitle.Size = new System.Drawing.Size(125, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "Cleaner Groups";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(161, 3);
+            this.imgClose.Location = new System.Drawing.Point(136, 3);
             this.imgClose.Name = "imgClose";
             this.imgClose.Size = new System.Drawing.Size(24, 24);
             this.imgClose.TabIndex = 3;
@@ -80,16 +80,16 @@ namespace QuaneTia.Main.Masters
             this.lblSiteCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSiteCode.Location = new System.Drawing.Point(12, 90);
             this.lblSiteCode.Name = "lblSiteCode";
-            this.lblSiteCode.Size = new System.Drawing.Size(150, 24);
+            this.lblSiteCode.Size = new System.Drawing.Size(125, 24);
             this.lblSiteCode.TabIndex = 4;
             this.lblSiteCode.Text = "Department";
             // 
             // drpSiteCode
             // 
             this.drpSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSiteCode.Location = new System.Drawing.Point(170, 90);
+            this.drpSiteCode.Location = new System.Drawing.Point(145, 90);
             this.drpSiteCode.Name = "drpSiteCode";
-            this.drpSiteCode.Size = new System.Drawing.Size(220, 24);
+            this.drpSiteCode.Size = new System.Drawing.Size(200, 24);
             this.drpSiteCode.TabIndex = 5;
             this.drpSiteCode.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.drpSiteCode_SelectedIndexChanged);
             // 

@@ -106,7 +106,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 110);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 110);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlCourseList
@@ -126,7 +126,7 @@ namespace QuaneTia.Main.Masters
             this.pnlCourseList.BackColor = System.Drawing.Color.Transparent;
             this.pnlCourseList.Location = new System.Drawing.Point(3, 3);
             this.pnlCourseList.Name = "pnlCourseList";
-            this.pnlCourseList.Size = new System.Drawing.Size(781, 104);
+            this.pnlCourseList.Size = new System.Drawing.Size(691, 104);
             this.pnlCourseList.TabIndex = 2;
             // 
             // lblCourseCode
@@ -135,34 +135,34 @@ namespace QuaneTia.Main.Masters
             this.lblCourseCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblCourseCode.Location = new System.Drawing.Point(3, 3);
             this.lblCourseCode.Name = "lblCourseCode";
-            this.lblCourseCode.Size = new System.Drawing.Size(150, 24);
+            this.lblCourseCode.Size = new System.Drawing.Size(125, 24);
             this.lblCourseCode.TabIndex = 3;
             this.lblCourseCode.Text = "Course Code";
             // 
             // txtCourseCode
             // 
             this.txtCourseCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtCourseCode.Location = new System.Drawing.Point(161, 3);
+            this.txtCourseCode.Location = new System.Drawing.Point(136, 3);
             this.txtCourseCode.Name = "txtCourseCode";
-            this.txtCourseCode.Size = new System.Drawing.Size(220, 24);
+            this.txtCourseCode.Size = new System.Drawing.Size(200, 24);
             this.txtCourseCode.TabIndex = 4;
             // 
             // lblCourseName
             // 
             this.lblCourseName.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblCourseName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblCourseName.Location = new System.Drawing.Point(389, 3);
+            this.lblCourseName.Location = new System.Drawing.Point(344, 3);
             this.lblCourseName.Name = "lblCourseName";
-            this.lblCourseName.Size = new System.Drawing.Size(150, 24);
+            this.lblCourseName.Size = new System.Drawing.Size(125, 24);
             this.lblCourseName.TabIndex = 5;
             this.lblCourseName.Text = "Course Name";
             // 
             // txtCourseName
             // 
             this.txtCourseName.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtCourseName.Location = new System.Drawing.Point(547, 3);
+            this.txtCourseName.Location = new System.Drawing.Point(477, 3);
             this.txtCourseName.Name = "txtCourseName";
-            this.txtCourseName.Size = new System.Drawing.Size(220, 24);
+            this.txtCourseName.Size = new System.Drawing.Size(200, 24);
             this.txtCourseName.TabIndex = 6;
             // 
             // lblTrainingType
@@ -171,36 +171,36 @@ namespace QuaneTia.Main.Masters
             this.lblTrainingType.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblTrainingType.Location = new System.Drawing.Point(3, 37);
             this.lblTrainingType.Name = "lblTrainingType";
-            this.lblTrainingType.Size = new System.Drawing.Size(150, 24);
+            this.lblTrainingType.Size = new System.Drawing.Size(125, 24);
             this.lblTrainingType.TabIndex = 7;
             this.lblTrainingType.Text = "Training Type";
             // 
             // drpTrainingType
             // 
             this.drpTrainingType.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpTrainingType.Location = new System.Drawing.Point(161, 37);
+            this.drpTrainingType.Location = new System.Drawing.Point(136, 37);
             this.drpTrainingType.Name = "drpTrainingType";
-            this.drpTrainingType.Size = new System.Drawing.Size(220, 24);
+            this.drpTrainingType.Size = new System.Drawing.Size(200, 24);
             this.drpTrainingType.TabIndex = 8;
             // 
             // lblIsMandatory
             // 
             this.lblIsMandatory.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblIsMandatory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblIsMandatory.Location = new System.Drawing.Point(389, 37);
+            this.lblIsMandatory.Location = new System.Drawing.Point(344, 37);
             this.lblIsMandatory.Name = "lblIsMandatory";
-            this.lblIsMandatory.Size = new System.Drawing.Size(150, 24);
+            this.lblIsMandatory.Size = new System.Drawing.Size(125, 24);
             this.lblIsMandatory.TabIndex = 9;
             this.lblIsMandatory.Text = "Mandatory";
             // 
             // chkIsMandatory
             // 
             this.chkIsMandatory.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkIsMandatory.Location = new System.Drawing.Point(547, 37);
+            this.chkIsMandatory.Location = new System.Drawing.Point(477, 37);
             this.chkIsMandatory.Name = "chkIsMandatory";
-            this.chkIsMandatory.Size = new System.Drawing.Size(180, 24);
+            this.chkIsMandatory.Size = new System.Drawing.Size(30, 24);
             this.chkIsMandatory.TabIndex = 10;
-            this.chkIsMandatory.Text = "Is Mandatory";
+            this.chkIsMandatory.Text = "";
             // 
             // lblValidityInMonths
             // 
@@ -208,14 +208,14 @@ namespace QuaneTia.Main.Masters
             this.lblValidityInMonths.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblValidityInMonths.Location = new System.Drawing.Point(3, 71);
             this.lblValidityInMonths.Name = "lblValidityInMonths";
-            this.lblValidityInMonths.Size = new System.Drawing.Size(150, 24);
+            this.lblValidityInMonths.Size = new System.Drawing.Size(125, 24);
             this.lblValidityInMonths.TabIndex = 11;
             this.lblValidityInMonths.Text = "Validity (Months)";
             // 
             // txtValidityInMonths
             // 
             this.txtValidityInMonths.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtValidityInMonths.Location = new System.Drawing.Point(161, 71);
+            this.txtValidityInMonths.Location = new System.Drawing.Point(136, 71);
             this.txtValidityInMonths.Name = "txtValidityInMonths";
             this.txtValidityInMonths.Size = new System.Drawing.Size(120, 24);
             this.txtValidityInMonths.TabIndex = 12;
@@ -224,16 +224,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblReminderIntervalDays.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblReminderIntervalDays.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblReminderIntervalDays.Location = new System.Drawing.Point(289, 71);
+            this.lblReminderIntervalDays.Location = new System.Drawing.Point(264, 71);
             this.lblReminderIntervalDays.Name = "lblReminderIntervalDays";
-            this.lblReminderIntervalDays.Size = new System.Drawing.Size(150, 24);
+            this.lblReminderIntervalDays.Size = new System.Drawing.Size(125, 24);
             this.lblReminderIntervalDays.TabIndex = 13;
             this.lblReminderIntervalDays.Text = "Reminder Interval (Days)";
             // 
             // txtReminderIntervalDays
             // 
             this.txtReminderIntervalDays.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtReminderIntervalDays.Location = new System.Drawing.Point(447, 71);
+            this.txtReminderIntervalDays.Location = new System.Drawing.Point(397, 71);
             this.txtReminderIntervalDays.Name = "txtReminderIntervalDays";
             this.txtReminderIntervalDays.Size = new System.Drawing.Size(120, 24);
             this.txtReminderIntervalDays.TabIndex = 14;

@@ -115,7 +115,7 @@ namespace QuaneTia.Main.Masters
             this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
             this.pnlTitle.Location = new System.Drawing.Point(12, 50);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(199, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
@@ -125,13 +125,13 @@ namespace QuaneTia.Main.Masters
             this.lblUpdateQuestion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblUpdateQuestion.Location = new System.Drawing.Point(3, 3);
             this.lblUpdateQuestion.Name = "lblUpdateQuestion";
-            this.lblUpdateQuestion.Size = new System.Drawing.Size(150, 24);
+            this.lblUpdateQuestion.Size = new System.Drawing.Size(125, 24);
             this.lblUpdateQuestion.TabIndex = 2;
             this.lblUpdateQuestion.Text = "Update Question";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(161, 3);
+            this.imgClose.Location = new System.Drawing.Point(136, 3);
             this.imgClose.Name = "imgClose";
             this.imgClose.Size = new System.Drawing.Size(24, 24);
             this.imgClose.TabIndex = 3;
@@ -144,7 +144,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 90);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(1174, 424);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1154, 424);
             this.tableLayoutPanel1.TabIndex = 4;
             // 
             // radPanel2
@@ -153,7 +153,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
             this.radPanel2.Location = new System.Drawing.Point(3, 3);
             this.radPanel2.Name = "radPanel2";
-            this.radPanel2.Size = new System.Drawing.Size(1159, 418);
+            this.radPanel2.Size = new System.Drawing.Size(1139, 418);
             this.radPanel2.TabIndex = 5;
             // 
             // Tabs
@@ -164,7 +164,7 @@ namespace QuaneTia.Main.Masters
             this.Tabs.Font = new System.Drawing.Font("Calibri", 10F);
             this.Tabs.Location = new System.Drawing.Point(3, 3);
             this.Tabs.Name = "Tabs";
-            this.Tabs.Size = new System.Drawing.Size(1144, 412);
+            this.Tabs.Size = new System.Drawing.Size(1124, 412);
             this.Tabs.TabIndex = 6;
             // 
             // tabBasicInfo
@@ -183,7 +183,7 @@ namespace QuaneTia.Main.Masters
             this.tabBasicInfo.Font = new System.Drawing.Font("Calibri", 10F);
             this.tabBasicInfo.Location = new System.Drawing.Point(0, 30);
             this.tabBasicInfo.Name = "tabBasicInfo";
-            this.tabBasicInfo.Size = new System.Drawing.Size(1132, 374);
+            this.tabBasicInfo.Size = new System.Drawing.Size(1112, 374);
             this.tabBasicInfo.TabIndex = 7;
             this.tabBasicInfo.Text = "Basic Info";
             // 
@@ -193,16 +193,16 @@ namespace QuaneTia.Main.Masters
             this.lblSite.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSite.Location = new System.Drawing.Point(6, 6);
             this.lblSite.Name = "lblSite";
-            this.lblSite.Size = new System.Drawing.Size(150, 24);
+            this.lblSite.Size = new System.Drawing.Size(125, 24);
             this.lblSite.TabIndex = 8;
             this.lblSite.Text = "Department";
             // 
             // drpDeptCode
             // 
             this.drpDeptCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpDeptCode.Location = new System.Drawing.Point(164, 6);
+            this.drpDeptCode.Location = new System.Drawing.Point(139, 6);
             this.drpDeptCode.Name = "drpDeptCode";
-            this.drpDeptCode.Size = new System.Drawing.Size(220, 24);
+            this.drpDeptCode.Size = new System.Drawing.Size(200, 24);
             this.drpDeptCode.TabIndex = 9;
             this.drpDeptCode.EditorControl.CurrentRowChanging += new Telerik.WinControls.UI.CurrentRowChangingEventHandler(this.drpDeptCode_EditorControl_CurrentRowChanging);
             // 
@@ -210,16 +210,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblQuestionNo.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblQuestionNo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblQuestionNo.Location = new System.Drawing.Point(392, 6);
+            this.lblQuestionNo.Location = new System.Drawing.Point(347, 6);
             this.lblQuestionNo.Name = "lblQuestionNo";
-            this.lblQuestionNo.Size = new System.Drawing.Size(150, 24);
+            this.lblQuestionNo.Size = new System.Drawing.Size(125, 24);
             this.lblQuestionNo.TabIndex = 10;
             this.lblQuestionNo.Text = "Question No";
             // 
             // txtQuestionNo
             // 
             this.txtQuestionNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtQuestionNo.Location = new System.Drawing.Point(550, 6);
+            this.txtQuestionNo.Location = new System.Drawing.Point(480, 6);
             this.txtQuestionNo.Name = "txtQuestionNo";
             this.txtQuestionNo.Size = new System.Drawing.Size(120, 24);
             this.txtQuestionNo.TabIndex = 11;
@@ -230,16 +230,16 @@ namespace QuaneTia.Main.Masters
             this.lblQuestionText.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblQuestionText.Location = new System.Drawing.Point(6, 40);
             this.lblQuestionText.Name = "lblQuestionText";
-            this.lblQuestionText.Size = new System.Drawing.Size(150, 24);
+            this.lblQuestionText.Size = new System.Drawing.Size(125, 24);
             this.lblQuestionText.TabIndex = 12;
             this.lblQuestionText.Text = "Question";
             // 
             // txtQuestionText
             // 
             this.txtQuestionText.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtQuestionText.Location = new System.Drawing.Point(164, 40);
+            this.txtQuestionText.Location = new System.Drawing.Point(139, 40);
             this.txtQuestionText.Name = "txtQuestionText";
-            this.txtQuestionText.Size = new System.Drawing.Size(220, 24);
+            this.txtQuestionText.Size = new System.Drawing.Size(200, 24);
             this.txtQuestionText.TabIndex = 13;
             // 
             // lblControls
@@ -248,16 +248,16 @@ namespace QuaneTia.Main.Masters
             this.lblControls.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblControls.Location = new System.Drawing.Point(6, 74);
             this.lblControls.Name = "lblControls";
-            this.lblControls.Size = new System.Drawing.Size(150, 24);
+            this.lblControls.Size = new System.Drawing.Size(125, 24);
             this.lblControls.TabIndex = 14;
             this.lblControls.Text = "Controls";
             // 
             // txtControls
             // 
             this.txtControls.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtControls.Location = new System.Drawing.Point(164, 74);
+            this.txtControls.Location = new System.Drawing.Point(139, 74);
             this.txtControls.Name = "txtControls";
-            this.txtControls.Size = new System.Drawing.Size(220, 24);
+            this.txtControls.Size = new System.Drawing.Size(200, 24);
             this.txtControls.TabIndex = 15;
             // 
             // radGridView1
@@ -304,7 +304,7 @@ namespace QuaneTia.Main.Masters
             this.radMultiColumnComboBox2.Font = new System.Drawing.Font("Calibri", 10F);
             this.radMultiColumnComboBox2.Location = new System.Drawing.Point(892, 108);
             this.radMultiColumnComboBox2.Name = "radMultiColumnComboBox2";
-            this.radMultiColumnComboBox2.Size = new System.Drawing.Size(220, 24);
+            this.radMultiColumnComboBox2.Size = new System.Drawing.Size(200, 24);
             this.radMultiColumnComboBox2.TabIndex = 18;
             this.radMultiColumnComboBox2.Visible = false;
             // 
@@ -315,7 +315,7 @@ namespace QuaneTia.Main.Masters
             this.tabDocuments.Font = new System.Drawing.Font("Calibri", 10F);
             this.tabDocuments.Location = new System.Drawing.Point(0, 30);
             this.tabDocuments.Name = "tabDocuments";
-            this.tabDocuments.Size = new System.Drawing.Size(1132, 374);
+            this.tabDocuments.Size = new System.Drawing.Size(1112, 374);
             this.tabDocuments.TabIndex = 19;
             this.tabDocuments.Text = "Documents";
             // 
@@ -331,7 +331,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel36.BackColor = System.Drawing.Color.Transparent;
             this.radPanel36.Location = new System.Drawing.Point(6, 6);
             this.radPanel36.Name = "radPanel36";
-            this.radPanel36.Size = new System.Drawing.Size(749, 70);
+            this.radPanel36.Size = new System.Drawing.Size(704, 70);
             this.radPanel36.TabIndex = 20;
             // 
             // lblExtDocDesc
@@ -340,16 +340,16 @@ namespace QuaneTia.Main.Masters
             this.lblExtDocDesc.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblExtDocDesc.Location = new System.Drawing.Point(3, 3);
             this.lblExtDocDesc.Name = "lblExtDocDesc";
-            this.lblExtDocDesc.Size = new System.Drawing.Size(150, 24);
+            this.lblExtDocDesc.Size = new System.Drawing.Size(125, 24);
             this.lblExtDocDesc.TabIndex = 21;
             this.lblExtDocDesc.Text = "Description";
             // 
             // txtExternalDocDesc
             // 
             this.txtExternalDocDesc.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtExternalDocDesc.Location = new System.Drawing.Point(161, 3);
+            this.txtExternalDocDesc.Location = new System.Drawing.Point(136, 3);
             this.txtExternalDocDesc.Name = "txtExternalDocDesc";
-            this.txtExternalDocDesc.Size = new System.Drawing.Size(220, 24);
+            this.txtExternalDocDesc.Size = new System.Drawing.Size(200, 24);
             this.txtExternalDocDesc.TabIndex = 22;
             // 
             // lblExtDocPath
@@ -358,16 +358,16 @@ namespace QuaneTia.Main.Masters
             this.lblExtDocPath.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblExtDocPath.Location = new System.Drawing.Point(3, 37);
             this.lblExtDocPath.Name = "lblExtDocPath";
-            this.lblExtDocPath.Size = new System.Drawing.Size(150, 24);
+            this.lblExtDocPath.Size = new System.Drawing.Size(125, 24);
             this.lblExtDocPath.TabIndex = 23;
             this.lblExtDocPath.Text = "File Path";
             // 
             // txtExternalFilePath
             // 
             this.txtExternalFilePath.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtExternalFilePath.Location = new System.Drawing.Point(161, 37);
+            this.txtExternalFilePath.Location = new System.Drawing.Point(136, 37);
             this.txtExternalFilePath.Name = "txtExternalFilePath";
-            this.txtExternalFilePath.Size = new System.Drawing.Size(220, 24);
+            this.txtExternalFilePath.Size = new System.Drawing.Size(200, 24);
             this.txtExternalFilePath.TabIndex = 24;
             // 
             // btnBrowse
@@ -375,7 +375,7 @@ namespace QuaneTia.Main.Masters
             this.btnBrowse.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnBrowse.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnBrowse.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnBrowse.Location = new System.Drawing.Point(389, 37);
+            this.btnBrowse.Location = new System.Drawing.Point(344, 37);
             this.btnBrowse.Name = "btnBrowse";
             this.btnBrowse.Size = new System.Drawing.Size(110, 28);
             this.btnBrowse.TabIndex = 25;
@@ -387,7 +387,7 @@ namespace QuaneTia.Main.Masters
             this.btnViewFile.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnViewFile.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnViewFile.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnViewFile.Location = new System.Drawing.Point(507, 37);
+            this.btnViewFile.Location = new System.Drawing.Point(462, 37);
             this.btnViewFile.Name = "btnViewFile";
             this.btnViewFile.Size = new System.Drawing.Size(110, 28);
             this.btnViewFile.TabIndex = 26;
@@ -399,7 +399,7 @@ namespace QuaneTia.Main.Masters
             this.btnExternalDocumentSave.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnExternalDocumentSave.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnExternalDocumentSave.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnExternalDocumentSave.Location = new System.Drawing.Point(625, 37);
+            this.btnExternalDocumentSave.Location = new System.Drawing.Point(580, 37);
             this.btnExternalDocumentSave.Name = "btnExternalDocumentSave";
             this.btnExternalDocumentSave.Size = new System.Drawing.Size(110, 28);
             this.btnExternalDocumentSave.TabIndex = 27;
@@ -474,7 +474,7 @@ namespace QuaneTia.Main.Masters
             this.tabDRAQuestionCourse.Font = new System.Drawing.Font("Calibri", 10F);
             this.tabDRAQuestionCourse.Location = new System.Drawing.Point(0, 30);
             this.tabDRAQuestionCourse.Name = "tabDRAQuestionCourse";
-            this.tabDRAQuestionCourse.Size = new System.Drawing.Size(1132, 374);
+            this.tabDRAQuestionCourse.Size = new System.Drawing.Size(1112, 374);
             this.tabDRAQuestionCourse.TabIndex = 29;
             this.tabDRAQuestionCourse.Text = "Courses";
             // 
@@ -486,7 +486,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel6.BackColor = System.Drawing.Color.Transparent;
             this.radPanel6.Location = new System.Drawing.Point(6, 6);
             this.radPanel6.Name = "radPanel6";
-            this.radPanel6.Size = new System.Drawing.Size(513, 36);
+            this.radPanel6.Size = new System.Drawing.Size(468, 36);
             this.radPanel6.TabIndex = 30;
             // 
             // lblCourse
@@ -495,16 +495,16 @@ namespace QuaneTia.Main.Masters
             this.lblCourse.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblCourse.Location = new System.Drawing.Point(3, 3);
             this.lblCourse.Name = "lblCourse";
-            this.lblCourse.Size = new System.Drawing.Size(150, 24);
+            this.lblCourse.Size = new System.Drawing.Size(125, 24);
             this.lblCourse.TabIndex = 31;
             this.lblCourse.Text = "Course";
             // 
             // drpCourse
             // 
             this.drpCourse.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpCourse.Location = new System.Drawing.Point(161, 3);
+            this.drpCourse.Location = new System.Drawing.Point(136, 3);
             this.drpCourse.Name = "drpCourse";
-            this.drpCourse.Size = new System.Drawing.Size(220, 24);
+            this.drpCourse.Size = new System.Drawing.Size(200, 24);
             this.drpCourse.TabIndex = 32;
             // 
             // btnSelvaRen
@@ -512,7 +512,7 @@ namespace QuaneTia.Main.Masters
             this.btnSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnSelvaRen.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSelvaRen.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnSelvaRen.Location = new System.Drawing.Point(389, 3);
+            this.btnSelvaRen.Location = new System.Drawing.Point(344, 3);
             this.btnSelvaRen.Name = "btnSelvaRen";
             this.btnSelvaRen.Size = new System.Drawing.Size(110, 28);
             this.btnSelvaRen.TabIndex = 33;

@@ -95,7 +95,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 76);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 76);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlDRAQuestions
@@ -111,7 +111,7 @@ namespace QuaneTia.Main.Masters
             this.pnlDRAQuestions.BackColor = System.Drawing.Color.Transparent;
             this.pnlDRAQuestions.Location = new System.Drawing.Point(3, 3);
             this.pnlDRAQuestions.Name = "pnlDRAQuestions";
-            this.pnlDRAQuestions.Size = new System.Drawing.Size(781, 70);
+            this.pnlDRAQuestions.Size = new System.Drawing.Size(691, 70);
             this.pnlDRAQuestions.TabIndex = 2;
             // 
             // lblSiteCode
@@ -120,32 +120,32 @@ namespace QuaneTia.Main.Masters
             this.lblSiteCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSiteCode.Location = new System.Drawing.Point(3, 3);
             this.lblSiteCode.Name = "lblSiteCode";
-            this.lblSiteCode.Size = new System.Drawing.Size(150, 24);
+            this.lblSiteCode.Size = new System.Drawing.Size(125, 24);
             this.lblSiteCode.TabIndex = 3;
             this.lblSiteCode.Text = "Department";
             // 
             // drpSiteCode
             // 
             this.drpSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSiteCode.Location = new System.Drawing.Point(161, 3);
+            this.drpSiteCode.Location = new System.Drawing.Point(136, 3);
             this.drpSiteCode.Name = "drpSiteCode";
-            this.drpSiteCode.Size = new System.Drawing.Size(220, 24);
+            this.drpSiteCode.Size = new System.Drawing.Size(200, 24);
             this.drpSiteCode.TabIndex = 4;
             // 
             // lblSiteQuestionNo
             // 
             this.lblSiteQuestionNo.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSiteQuestionNo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSiteQuestionNo.Location = new System.Drawing.Point(389, 3);
+            this.lblSiteQuestionNo.Location = new System.Drawing.Point(344, 3);
             this.lblSiteQuestionNo.Name = "lblSiteQuestionNo";
-            this.lblSiteQuestionNo.Size = new System.Drawing.Size(150, 24);
+            this.lblSiteQuestionNo.Size = new System.Drawing.Size(125, 24);
             this.lblSiteQuestionNo.TabIndex = 5;
             this.lblSiteQuestionNo.Text = "Question No";
             // 
             // txtSiteQuestionNo
             // 
             this.txtSiteQuestionNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtSiteQuestionNo.Location = new System.Drawing.Point(547, 3);
+            this.txtSiteQuestionNo.Location = new System.Drawing.Point(477, 3);
             this.txtSiteQuestionNo.Name = "txtSiteQuestionNo";
             this.txtSiteQuestionNo.Size = new System.Drawing.Size(120, 24);
             this.txtSiteQuestionNo.TabIndex = 6;
@@ -156,34 +156,34 @@ namespace QuaneTia.Main.Masters
             this.lblQuestionText.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblQuestionText.Location = new System.Drawing.Point(3, 37);
             this.lblQuestionText.Name = "lblQuestionText";
-            this.lblQuestionText.Size = new System.Drawing.Size(150, 24);
+            this.lblQuestionText.Size = new System.Drawing.Size(125, 24);
             this.lblQuestionText.TabIndex = 7;
             this.lblQuestionText.Text = "Question";
             // 
             // txtQuestionText
             // 
             this.txtQuestionText.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtQuestionText.Location = new System.Drawing.Point(161, 37);
+            this.txtQuestionText.Location = new System.Drawing.Point(136, 37);
             this.txtQuestionText.Name = "txtQuestionText";
-            this.txtQuestionText.Size = new System.Drawing.Size(220, 24);
+            this.txtQuestionText.Size = new System.Drawing.Size(200, 24);
             this.txtQuestionText.TabIndex = 8;
             // 
             // lblControls
             // 
             this.lblControls.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblControls.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblControls.Location = new System.Drawing.Point(389, 37);
+            this.lblControls.Location = new System.Drawing.Point(344, 37);
             this.lblControls.Name = "lblControls";
-            this.lblControls.Size = new System.Drawing.Size(150, 24);
+            this.lblControls.Size = new System.Drawing.Size(125, 24);
             this.lblControls.TabIndex = 9;
             this.lblControls.Text = "Controls";
             // 
             // txtControls
             // 
             this.txtControls.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtControls.Location = new System.Drawing.Point(547, 37);
+            this.txtControls.Location = new System.Drawing.Point(477, 37);
             this.txtControls.Name = "txtControls";
-            this.txtControls.Size = new System.Drawing.Size(220, 24);
+            this.txtControls.Size = new System.Drawing.Size(200, 24);
             this.txtControls.TabIndex = 10;
             // 
             // radPanel2

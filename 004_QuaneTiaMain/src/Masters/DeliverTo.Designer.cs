@@ -90,7 +90,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 76);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 76);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlDeliverTo
@@ -104,7 +104,7 @@ namespace QuaneTia.Main.Masters
             this.pnlDeliverTo.BackColor = System.Drawing.Color.Transparent;
             this.pnlDeliverTo.Location = new System.Drawing.Point(3, 3);
             this.pnlDeliverTo.Name = "pnlDeliverTo";
-            this.pnlDeliverTo.Size = new System.Drawing.Size(781, 70);
+            this.pnlDeliverTo.Size = new System.Drawing.Size(691, 70);
             this.pnlDeliverTo.TabIndex = 2;
             // 
             // lblDeliverTo
@@ -113,34 +113,34 @@ namespace QuaneTia.Main.Masters
             this.lblDeliverTo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblDeliverTo.Location = new System.Drawing.Point(3, 3);
             this.lblDeliverTo.Name = "lblDeliverTo";
-            this.lblDeliverTo.Size = new System.Drawing.Size(150, 24);
+            this.lblDeliverTo.Size = new System.Drawing.Size(125, 24);
             this.lblDeliverTo.TabIndex = 3;
             this.lblDeliverTo.Text = "Deliver To";
             // 
             // txtDeliverTo
             // 
             this.txtDeliverTo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtDeliverTo.Location = new System.Drawing.Point(161, 3);
+            this.txtDeliverTo.Location = new System.Drawing.Point(136, 3);
             this.txtDeliverTo.Name = "txtDeliverTo";
-            this.txtDeliverTo.Size = new System.Drawing.Size(220, 24);
+            this.txtDeliverTo.Size = new System.Drawing.Size(200, 24);
             this.txtDeliverTo.TabIndex = 4;
             // 
             // lblSiteCode
             // 
             this.lblSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSiteCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSiteCode.Location = new System.Drawing.Point(389, 3);
+            this.lblSiteCode.Location = new System.Drawing.Point(344, 3);
             this.lblSiteCode.Name = "lblSiteCode";
-            this.lblSiteCode.Size = new System.Drawing.Size(150, 24);
+            this.lblSiteCode.Size = new System.Drawing.Size(125, 24);
             this.lblSiteCode.TabIndex = 5;
             this.lblSiteCode.Text = "Department";
             // 
             // drpSiteCode
             // 
             this.drpSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSiteCode.Location = new System.Drawing.Point(547, 3);
+            this.drpSiteCode.Location = new System.Drawing.Point(477, 3);
             this.drpSiteCode.Name = "drpSiteCode";
-            this.drpSiteCode.Size = new System.Drawing.Size(220, 24);
+            this.drpSiteCode.Size = new System.Drawing.Size(200, 24);
             this.drpSiteCode.TabIndex = 6;
             // 
             // lblIsDefault
@@ -149,18 +149,18 @@ namespace QuaneTia.Main.Masters
             this.lblIsDefault.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblIsDefault.Location = new System.Drawing.Point(3, 37);
             this.lblIsDefault.Name = "lblIsDefault";
-            this.lblIsDefault.Size = new System.Drawing.Size(150, 24);
+            this.lblIsDefault.Size = new System.Drawing.Size(125, 24);
             this.lblIsDefault.TabIndex = 7;
             this.lblIsDefault.Text = "Default";
             // 
             // chkIsDefault
             // 
             this.chkIsDefault.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkIsDefault.Location = new System.Drawing.Point(161, 37);
+            this.chkIsDefault.Location = new System.Drawing.Point(136, 37);
             this.chkIsDefault.Name = "chkIsDefault";
-            this.chkIsDefault.Size = new System.Drawing.Size(180, 24);
+            this.chkIsDefault.Size = new System.Drawing.Size(30, 24);
             this.chkIsDefault.TabIndex = 8;
-            this.chkIsDefault.Text = "Is Default";
+            this.chkIsDefault.Text = "";
             // 
             // radPanel2
             // 

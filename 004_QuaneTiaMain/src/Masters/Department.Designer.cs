@@ -124,7 +124,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(1182, 82);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1047, 82);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlDepartment
@@ -141,7 +141,7 @@ namespace QuaneTia.Main.Masters
             this.pnlDepartment.BackColor = System.Drawing.Color.Transparent;
             this.pnlDepartment.Location = new System.Drawing.Point(3, 3);
             this.pnlDepartment.Name = "pnlDepartment";
-            this.pnlDepartment.Size = new System.Drawing.Size(1167, 76);
+            this.pnlDepartment.Size = new System.Drawing.Size(1032, 76);
             this.pnlDepartment.TabIndex = 2;
             // 
             // radLabel1
@@ -150,16 +150,16 @@ namespace QuaneTia.Main.Masters
             this.radLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel1.Location = new System.Drawing.Point(3, 3);
             this.radLabel1.Name = "radLabel1";
-            this.radLabel1.Size = new System.Drawing.Size(150, 24);
+            this.radLabel1.Size = new System.Drawing.Size(125, 24);
             this.radLabel1.TabIndex = 3;
             this.radLabel1.Text = "Dept Code";
             // 
             // txtDeptCode
             // 
             this.txtDeptCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtDeptCode.Location = new System.Drawing.Point(161, 3);
+            this.txtDeptCode.Location = new System.Drawing.Point(136, 3);
             this.txtDeptCode.Name = "txtDeptCode";
-            this.txtDeptCode.Size = new System.Drawing.Size(220, 24);
+            this.txtDeptCode.Size = new System.Drawing.Size(200, 24);
             this.txtDeptCode.TabIndex = 4;
             this.txtDeptCode.Leave += new System.EventHandler(this.txtDeptCode_Leave);
             // 
@@ -167,36 +167,36 @@ namespace QuaneTia.Main.Masters
             // 
             this.radLabel2.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel2.Location = new System.Drawing.Point(389, 3);
+            this.radLabel2.Location = new System.Drawing.Point(344, 3);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new System.Drawing.Size(150, 24);
+            this.radLabel2.Size = new System.Drawing.Size(125, 24);
             this.radLabel2.TabIndex = 5;
             this.radLabel2.Text = "Dept Name";
             // 
             // txtDeptName
             // 
             this.txtDeptName.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtDeptName.Location = new System.Drawing.Point(547, 3);
+            this.txtDeptName.Location = new System.Drawing.Point(477, 3);
             this.txtDeptName.Name = "txtDeptName";
-            this.txtDeptName.Size = new System.Drawing.Size(220, 24);
+            this.txtDeptName.Size = new System.Drawing.Size(200, 24);
             this.txtDeptName.TabIndex = 6;
             // 
             // radLabel3
             // 
             this.radLabel3.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel3.Location = new System.Drawing.Point(775, 3);
+            this.radLabel3.Location = new System.Drawing.Point(685, 3);
             this.radLabel3.Name = "radLabel3";
-            this.radLabel3.Size = new System.Drawing.Size(150, 24);
+            this.radLabel3.Size = new System.Drawing.Size(125, 24);
             this.radLabel3.TabIndex = 7;
             this.radLabel3.Text = "Plant Code";
             // 
             // drpPlant
             // 
             this.drpPlant.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpPlant.Location = new System.Drawing.Point(933, 3);
+            this.drpPlant.Location = new System.Drawing.Point(818, 3);
             this.drpPlant.Name = "drpPlant";
-            this.drpPlant.Size = new System.Drawing.Size(220, 24);
+            this.drpPlant.Size = new System.Drawing.Size(200, 24);
             this.drpPlant.TabIndex = 8;
             // 
             // lblSlippageHours
@@ -205,14 +205,14 @@ namespace QuaneTia.Main.Masters
             this.lblSlippageHours.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSlippageHours.Location = new System.Drawing.Point(3, 37);
             this.lblSlippageHours.Name = "lblSlippageHours";
-            this.lblSlippageHours.Size = new System.Drawing.Size(150, 24);
+            this.lblSlippageHours.Size = new System.Drawing.Size(125, 24);
             this.lblSlippageHours.TabIndex = 9;
             this.lblSlippageHours.Text = "Slippage Hours";
             // 
             // tpSlippageHours
             // 
             this.tpSlippageHours.Font = new System.Drawing.Font("Calibri", 10F);
-            this.tpSlippageHours.Location = new System.Drawing.Point(161, 37);
+            this.tpSlippageHours.Location = new System.Drawing.Point(136, 37);
             this.tpSlippageHours.Name = "tpSlippageHours";
             this.tpSlippageHours.Size = new System.Drawing.Size(120, 24);
             this.tpSlippageHours.TabIndex = 10;
@@ -224,9 +224,9 @@ namespace QuaneTia.Main.Masters
             this.pnlTax.Controls.Add(this.radLabel5);
             this.pnlTax.Controls.Add(this.txtTax2);
             this.pnlTax.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTax.Location = new System.Drawing.Point(289, 37);
+            this.pnlTax.Location = new System.Drawing.Point(264, 37);
             this.pnlTax.Name = "pnlTax";
-            this.pnlTax.Size = new System.Drawing.Size(581, 36);
+            this.pnlTax.Size = new System.Drawing.Size(531, 36);
             this.pnlTax.TabIndex = 11;
             // 
             // radLabel4
@@ -235,14 +235,14 @@ namespace QuaneTia.Main.Masters
             this.radLabel4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel4.Location = new System.Drawing.Point(3, 3);
             this.radLabel4.Name = "radLabel4";
-            this.radLabel4.Size = new System.Drawing.Size(150, 24);
+            this.radLabel4.Size = new System.Drawing.Size(125, 24);
             this.radLabel4.TabIndex = 12;
             this.radLabel4.Text = "Tax 1";
             // 
             // txtTax1
             // 
             this.txtTax1.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtTax1.Location = new System.Drawing.Point(161, 3);
+            this.txtTax1.Location = new System.Drawing.Point(136, 3);
             this.txtTax1.Name = "txtTax1";
             this.txtTax1.Size = new System.Drawing.Size(120, 24);
             this.txtTax1.TabIndex = 13;
@@ -251,16 +251,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.radLabel5.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel5.Location = new System.Drawing.Point(289, 3);
+            this.radLabel5.Location = new System.Drawing.Point(264, 3);
             this.radLabel5.Name = "radLabel5";
-            this.radLabel5.Size = new System.Drawing.Size(150, 24);
+            this.radLabel5.Size = new System.Drawing.Size(125, 24);
             this.radLabel5.TabIndex = 14;
             this.radLabel5.Text = "Tax 2";
             // 
             // txtTax2
             // 
             this.txtTax2.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtTax2.Location = new System.Drawing.Point(447, 3);
+            this.txtTax2.Location = new System.Drawing.Point(397, 3);
             this.txtTax2.Name = "txtTax2";
             this.txtTax2.Size = new System.Drawing.Size(120, 24);
             this.txtTax2.TabIndex = 15;
@@ -277,7 +277,7 @@ namespace QuaneTia.Main.Masters
             this.pnlLoneWorking.BackColor = System.Drawing.Color.Transparent;
             this.pnlLoneWorking.Location = new System.Drawing.Point(12, 116);
             this.pnlLoneWorking.Name = "pnlLoneWorking";
-            this.pnlLoneWorking.Size = new System.Drawing.Size(867, 82);
+            this.pnlLoneWorking.Size = new System.Drawing.Size(772, 82);
             this.pnlLoneWorking.TabIndex = 16;
             // 
             // lblLoneWorkingMins
@@ -286,14 +286,14 @@ namespace QuaneTia.Main.Masters
             this.lblLoneWorkingMins.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblLoneWorkingMins.Location = new System.Drawing.Point(3, 3);
             this.lblLoneWorkingMins.Name = "lblLoneWorkingMins";
-            this.lblLoneWorkingMins.Size = new System.Drawing.Size(150, 24);
+            this.lblLoneWorkingMins.Size = new System.Drawing.Size(125, 24);
             this.lblLoneWorkingMins.TabIndex = 17;
             this.lblLoneWorkingMins.Text = "Lone Working Mins";
             // 
             // txtLoneWorkingMins
             // 
             this.txtLoneWorkingMins.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtLoneWorkingMins.Location = new System.Drawing.Point(161, 3);
+            this.txtLoneWorkingMins.Location = new System.Drawing.Point(136, 3);
             this.txtLoneWorkingMins.Name = "txtLoneWorkingMins";
             this.txtLoneWorkingMins.Size = new System.Drawing.Size(120, 24);
             this.txtLoneWorkingMins.TabIndex = 18;
@@ -302,16 +302,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblLWCreateWO.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblLWCreateWO.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblLWCreateWO.Location = new System.Drawing.Point(289, 3);
+            this.lblLWCreateWO.Location = new System.Drawing.Point(264, 3);
             this.lblLWCreateWO.Name = "lblLWCreateWO";
-            this.lblLWCreateWO.Size = new System.Drawing.Size(150, 24);
+            this.lblLWCreateWO.Size = new System.Drawing.Size(125, 24);
             this.lblLWCreateWO.TabIndex = 19;
             this.lblLWCreateWO.Text = "Create WO";
             // 
             // chkLWCreateWO
             // 
             this.chkLWCreateWO.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkLWCreateWO.Location = new System.Drawing.Point(447, 3);
+            this.chkLWCreateWO.Location = new System.Drawing.Point(397, 3);
             this.chkLWCreateWO.Name = "chkLWCreateWO";
             this.chkLWCreateWO.Size = new System.Drawing.Size(20, 24);
             this.chkLWCreateWO.TabIndex = 20;
@@ -321,18 +321,18 @@ namespace QuaneTia.Main.Masters
             // 
             this.radLabel6.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel6.Location = new System.Drawing.Point(475, 3);
+            this.radLabel6.Location = new System.Drawing.Point(425, 3);
             this.radLabel6.Name = "radLabel6";
-            this.radLabel6.Size = new System.Drawing.Size(150, 24);
+            this.radLabel6.Size = new System.Drawing.Size(125, 24);
             this.radLabel6.TabIndex = 21;
             this.radLabel6.Text = "WO SelvaRen";
             // 
             // drpSelvaRen
             // 
             this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSelvaRen.Location = new System.Drawing.Point(633, 3);
+            this.drpSelvaRen.Location = new System.Drawing.Point(558, 3);
             this.drpSelvaRen.Name = "drpSelvaRen";
-            this.drpSelvaRen.Size = new System.Drawing.Size(220, 24);
+            this.drpSelvaRen.Size = new System.Drawing.Size(200, 24);
             this.drpSelvaRen.TabIndex = 22;
             // 
             // tableLayoutPanel2
@@ -343,7 +343,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel2.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel2.Location = new System.Drawing.Point(3, 37);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
-            this.tableLayoutPanel2.Size = new System.Drawing.Size(396, 42);
+            this.tableLayoutPanel2.Size = new System.Drawing.Size(346, 42);
             this.tableLayoutPanel2.TabIndex = 23;
             // 
             // radPanel1
@@ -355,7 +355,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel1.BackColor = System.Drawing.Color.Transparent;
             this.radPanel1.Location = new System.Drawing.Point(3, 3);
             this.radPanel1.Name = "radPanel1";
-            this.radPanel1.Size = new System.Drawing.Size(381, 36);
+            this.radPanel1.Size = new System.Drawing.Size(331, 36);
             this.radPanel1.TabIndex = 24;
             // 
             // lblLWEmail
@@ -364,14 +364,14 @@ namespace QuaneTia.Main.Masters
             this.lblLWEmail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblLWEmail.Location = new System.Drawing.Point(3, 3);
             this.lblLWEmail.Name = "lblLWEmail";
-            this.lblLWEmail.Size = new System.Drawing.Size(150, 24);
+            this.lblLWEmail.Size = new System.Drawing.Size(125, 24);
             this.lblLWEmail.TabIndex = 25;
             this.lblLWEmail.Text = "Send Email";
             // 
             // chkLWEmail
             // 
             this.chkLWEmail.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkLWEmail.Location = new System.Drawing.Point(161, 3);
+            this.chkLWEmail.Location = new System.Drawing.Point(136, 3);
             this.chkLWEmail.Name = "chkLWEmail";
             this.chkLWEmail.Size = new System.Drawing.Size(20, 24);
             this.chkLWEmail.TabIndex = 26;
@@ -381,16 +381,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblLWSMS.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblLWSMS.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblLWSMS.Location = new System.Drawing.Point(189, 3);
+            this.lblLWSMS.Location = new System.Drawing.Point(164, 3);
             this.lblLWSMS.Name = "lblLWSMS";
-            this.lblLWSMS.Size = new System.Drawing.Size(150, 24);
+            this.lblLWSMS.Size = new System.Drawing.Size(125, 24);
             this.lblLWSMS.TabIndex = 27;
             this.lblLWSMS.Text = "Send SMS";
             // 
             // chkLWSMS
             // 
             this.chkLWSMS.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkLWSMS.Location = new System.Drawing.Point(347, 3);
+            this.chkLWSMS.Location = new System.Drawing.Point(297, 3);
             this.chkLWSMS.Name = "chkLWSMS";
             this.chkLWSMS.Size = new System.Drawing.Size(20, 24);
             this.chkLWSMS.TabIndex = 28;

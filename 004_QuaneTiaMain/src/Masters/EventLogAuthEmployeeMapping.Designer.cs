@@ -79,7 +79,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 76);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 76);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -94,7 +94,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(781, 70);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(691, 70);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // lblEventLogDef
@@ -103,25 +103,25 @@ namespace QuaneTia.Main.Masters
             this.lblEventLogDef.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEventLogDef.Location = new System.Drawing.Point(3, 3);
             this.lblEventLogDef.Name = "lblEventLogDef";
-            this.lblEventLogDef.Size = new System.Drawing.Size(150, 24);
+            this.lblEventLogDef.Size = new System.Drawing.Size(125, 24);
             this.lblEventLogDef.TabIndex = 3;
             this.lblEventLogDef.Text = "Event Log Definition";
             // 
             // txtEventLogDef
             // 
             this.txtEventLogDef.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtEventLogDef.Location = new System.Drawing.Point(161, 3);
+            this.txtEventLogDef.Location = new System.Drawing.Point(136, 3);
             this.txtEventLogDef.Name = "txtEventLogDef";
-            this.txtEventLogDef.Size = new System.Drawing.Size(220, 24);
+            this.txtEventLogDef.Size = new System.Drawing.Size(200, 24);
             this.txtEventLogDef.TabIndex = 4;
             // 
             // lblEventLogAuthEmployeeMappingID
             // 
             this.lblEventLogAuthEmployeeMappingID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEventLogAuthEmployeeMappingID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEventLogAuthEmployeeMappingID.Location = new System.Drawing.Point(389, 3);
+            this.lblEventLogAuthEmployeeMappingID.Location = new System.Drawing.Point(344, 3);
             this.lblEventLogAuthEmployeeMappingID.Name = "lblEventLogAuthEmployeeMappingID";
-            this.lblEventLogAuthEmployeeMappingID.Size = new System.Drawing.Size(150, 24);
+            this.lblEventLogAuthEmployeeMappingID.Size = new System.Drawing.Size(125, 24);
             this.lblEventLogAuthEmployeeMappingID.TabIndex = 5;
             this.lblEventLogAuthEmployeeMappingID.Visible = false;
             this.lblEventLogAuthEmployeeMappingID.Text = "Event Log Auth Employee Mapping ID";
@@ -132,34 +132,34 @@ namespace QuaneTia.Main.Masters
             this.lblEmpCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEmpCode.Location = new System.Drawing.Point(3, 37);
             this.lblEmpCode.Name = "lblEmpCode";
-            this.lblEmpCode.Size = new System.Drawing.Size(150, 24);
+            this.lblEmpCode.Size = new System.Drawing.Size(125, 24);
             this.lblEmpCode.TabIndex = 6;
             this.lblEmpCode.Text = "Employee No";
             // 
             // drpEmpCode
             // 
             this.drpEmpCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmpCode.Location = new System.Drawing.Point(161, 37);
+            this.drpEmpCode.Location = new System.Drawing.Point(136, 37);
             this.drpEmpCode.Name = "drpEmpCode";
-            this.drpEmpCode.Size = new System.Drawing.Size(220, 24);
+            this.drpEmpCode.Size = new System.Drawing.Size(200, 24);
             this.drpEmpCode.TabIndex = 7;
             // 
             // lblEmpName
             // 
             this.lblEmpName.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEmpName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEmpName.Location = new System.Drawing.Point(389, 37);
+            this.lblEmpName.Location = new System.Drawing.Point(344, 37);
             this.lblEmpName.Name = "lblEmpName";
-            this.lblEmpName.Size = new System.Drawing.Size(150, 24);
+            this.lblEmpName.Size = new System.Drawing.Size(125, 24);
             this.lblEmpName.TabIndex = 8;
             this.lblEmpName.Text = "Employee Name";
             // 
             // drpEmpName
             // 
             this.drpEmpName.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmpName.Location = new System.Drawing.Point(547, 37);
+            this.drpEmpName.Location = new System.Drawing.Point(477, 37);
             this.drpEmpName.Name = "drpEmpName";
-            this.drpEmpName.Size = new System.Drawing.Size(220, 24);
+            this.drpEmpName.Size = new System.Drawing.Size(200, 24);
             this.drpEmpName.TabIndex = 9;
             // 
             // radPanel2

@@ -91,7 +91,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlJobPlan
@@ -103,7 +103,7 @@ namespace QuaneTia.Main.Masters
             this.pnlJobPlan.BackColor = System.Drawing.Color.Transparent;
             this.pnlJobPlan.Location = new System.Drawing.Point(3, 3);
             this.pnlJobPlan.Name = "pnlJobPlan";
-            this.pnlJobPlan.Size = new System.Drawing.Size(781, 36);
+            this.pnlJobPlan.Size = new System.Drawing.Size(691, 36);
             this.pnlJobPlan.TabIndex = 2;
             // 
             // lblJobPlanNo
@@ -112,34 +112,34 @@ namespace QuaneTia.Main.Masters
             this.lblJobPlanNo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblJobPlanNo.Location = new System.Drawing.Point(3, 3);
             this.lblJobPlanNo.Name = "lblJobPlanNo";
-            this.lblJobPlanNo.Size = new System.Drawing.Size(150, 24);
+            this.lblJobPlanNo.Size = new System.Drawing.Size(125, 24);
             this.lblJobPlanNo.TabIndex = 3;
             this.lblJobPlanNo.Text = "Job Plan No";
             // 
             // txtJobPlanNo
             // 
             this.txtJobPlanNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtJobPlanNo.Location = new System.Drawing.Point(161, 3);
+            this.txtJobPlanNo.Location = new System.Drawing.Point(136, 3);
             this.txtJobPlanNo.Name = "txtJobPlanNo";
-            this.txtJobPlanNo.Size = new System.Drawing.Size(220, 24);
+            this.txtJobPlanNo.Size = new System.Drawing.Size(200, 24);
             this.txtJobPlanNo.TabIndex = 4;
             // 
             // lblJobPlanDescription
             // 
             this.lblJobPlanDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblJobPlanDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblJobPlanDescription.Location = new System.Drawing.Point(389, 3);
+            this.lblJobPlanDescription.Location = new System.Drawing.Point(344, 3);
             this.lblJobPlanDescription.Name = "lblJobPlanDescription";
-            this.lblJobPlanDescription.Size = new System.Drawing.Size(150, 24);
+            this.lblJobPlanDescription.Size = new System.Drawing.Size(125, 24);
             this.lblJobPlanDescription.TabIndex = 5;
             this.lblJobPlanDescription.Text = "Description";
             // 
             // txtJobPlanDescription
             // 
             this.txtJobPlanDescription.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtJobPlanDescription.Location = new System.Drawing.Point(547, 3);
+            this.txtJobPlanDescription.Location = new System.Drawing.Point(477, 3);
             this.txtJobPlanDescription.Name = "txtJobPlanDescription";
-            this.txtJobPlanDescription.Size = new System.Drawing.Size(220, 24);
+            this.txtJobPlanDescription.Size = new System.Drawing.Size(200, 24);
             this.txtJobPlanDescription.TabIndex = 6;
             // 
             // radPanel2

@@ -61,7 +61,7 @@ namespace QuaneTia.Main.Masters
             this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
             this.pnlTitle.Location = new System.Drawing.Point(12, 50);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(199, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
@@ -71,13 +71,13 @@ namespace QuaneTia.Main.Masters
             this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblTitle.Location = new System.Drawing.Point(3, 3);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(150, 24);
+            this.lblTitle.Size = new System.Drawing.Size(125, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "Limit Work Request SelvaRens";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(161, 3);
+            this.imgClose.Location = new System.Drawing.Point(136, 3);
             this.imgClose.Name = "imgClose";
             this.imgClose.Size = new System.Drawing.Size(24, 24);
             this.imgClose.TabIndex = 3;
@@ -89,34 +89,34 @@ namespace QuaneTia.Main.Masters
             this.lblEmployee.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEmployee.Location = new System.Drawing.Point(12, 90);
             this.lblEmployee.Name = "lblEmployee";
-            this.lblEmployee.Size = new System.Drawing.Size(150, 24);
+            this.lblEmployee.Size = new System.Drawing.Size(125, 24);
             this.lblEmployee.TabIndex = 4;
             this.lblEmployee.Text = "Employee";
             // 
             // drpEmployee
             // 
             this.drpEmployee.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmployee.Location = new System.Drawing.Point(170, 90);
+            this.drpEmployee.Location = new System.Drawing.Point(145, 90);
             this.drpEmployee.Name = "drpEmployee";
-            this.drpEmployee.Size = new System.Drawing.Size(220, 24);
+            this.drpEmployee.Size = new System.Drawing.Size(200, 24);
             this.drpEmployee.TabIndex = 5;
             // 
             // lblSelvaRen
             // 
             this.lblSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSelvaRen.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSelvaRen.Location = new System.Drawing.Point(398, 90);
+            this.lblSelvaRen.Location = new System.Drawing.Point(353, 90);
             this.lblSelvaRen.Name = "lblSelvaRen";
-            this.lblSelvaRen.Size = new System.Drawing.Size(150, 24);
+            this.lblSelvaRen.Size = new System.Drawing.Size(125, 24);
             this.lblSelvaRen.TabIndex = 6;
             this.lblSelvaRen.Text = "SelvaRen";
             // 
             // drpSelvaRen
             // 
             this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSelvaRen.Location = new System.Drawing.Point(556, 90);
+            this.drpSelvaRen.Location = new System.Drawing.Point(486, 90);
             this.drpSelvaRen.Name = "drpSelvaRen";
-            this.drpSelvaRen.Size = new System.Drawing.Size(220, 24);
+            this.drpSelvaRen.Size = new System.Drawing.Size(200, 24);
             this.drpSelvaRen.TabIndex = 7;
             // 
             // btnAdd

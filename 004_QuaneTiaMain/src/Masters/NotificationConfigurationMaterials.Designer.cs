@@ -82,7 +82,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(182, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(157, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // radPanel1
@@ -91,7 +91,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel1.BackColor = System.Drawing.Color.Transparent;
             this.radPanel1.Location = new System.Drawing.Point(3, 3);
             this.radPanel1.Name = "radPanel1";
-            this.radPanel1.Size = new System.Drawing.Size(167, 36);
+            this.radPanel1.Size = new System.Drawing.Size(142, 36);
             this.radPanel1.TabIndex = 2;
             // 
             // lblHtmlNotes
@@ -100,7 +100,7 @@ namespace QuaneTia.Main.Masters
             this.lblHtmlNotes.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblHtmlNotes.Location = new System.Drawing.Point(3, 3);
             this.lblHtmlNotes.Name = "lblHtmlNotes";
-            this.lblHtmlNotes.Size = new System.Drawing.Size(150, 24);
+            this.lblHtmlNotes.Size = new System.Drawing.Size(125, 24);
             this.lblHtmlNotes.TabIndex = 3;
             this.lblHtmlNotes.Text = "Recipients of the materials notification e-mails";
             // 
@@ -113,7 +113,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel3.BackColor = System.Drawing.Color.Transparent;
             this.radPanel3.Location = new System.Drawing.Point(12, 76);
             this.radPanel3.Name = "radPanel3";
-            this.radPanel3.Size = new System.Drawing.Size(631, 36);
+            this.radPanel3.Size = new System.Drawing.Size(586, 36);
             this.radPanel3.TabIndex = 4;
             // 
             // lblEmployee
@@ -122,16 +122,16 @@ namespace QuaneTia.Main.Masters
             this.lblEmployee.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEmployee.Location = new System.Drawing.Point(3, 3);
             this.lblEmployee.Name = "lblEmployee";
-            this.lblEmployee.Size = new System.Drawing.Size(150, 24);
+            this.lblEmployee.Size = new System.Drawing.Size(125, 24);
             this.lblEmployee.TabIndex = 5;
             this.lblEmployee.Text = "Employee";
             // 
             // drpEmployees
             // 
             this.drpEmployees.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmployees.Location = new System.Drawing.Point(161, 3);
+            this.drpEmployees.Location = new System.Drawing.Point(136, 3);
             this.drpEmployees.Name = "drpEmployees";
-            this.drpEmployees.Size = new System.Drawing.Size(220, 24);
+            this.drpEmployees.Size = new System.Drawing.Size(200, 24);
             this.drpEmployees.TabIndex = 6;
             // 
             // btnAdd
@@ -139,7 +139,7 @@ namespace QuaneTia.Main.Masters
             this.btnAdd.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnAdd.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAdd.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnAdd.Location = new System.Drawing.Point(389, 3);
+            this.btnAdd.Location = new System.Drawing.Point(344, 3);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(110, 28);
             this.btnAdd.TabIndex = 7;
@@ -151,7 +151,7 @@ namespace QuaneTia.Main.Masters
             this.btnCancel.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnCancel.Location = new System.Drawing.Point(507, 3);
+            this.btnCancel.Location = new System.Drawing.Point(462, 3);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(110, 28);
             this.btnCancel.TabIndex = 8;
@@ -165,7 +165,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
             this.radPanel2.Location = new System.Drawing.Point(12, 116);
             this.radPanel2.Name = "radPanel2";
-            this.radPanel2.Size = new System.Drawing.Size(340, 42);
+            this.radPanel2.Size = new System.Drawing.Size(290, 42);
             this.radPanel2.TabIndex = 9;
             // 
             // lblRecipients
@@ -174,7 +174,7 @@ namespace QuaneTia.Main.Masters
             this.lblRecipients.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblRecipients.Location = new System.Drawing.Point(3, 3);
             this.lblRecipients.Name = "lblRecipients";
-            this.lblRecipients.Size = new System.Drawing.Size(150, 24);
+            this.lblRecipients.Size = new System.Drawing.Size(125, 24);
             this.lblRecipients.TabIndex = 10;
             this.lblRecipients.Text = "Recipients";
             // 
@@ -182,9 +182,9 @@ namespace QuaneTia.Main.Masters
             // 
             this.radPanel4.Controls.Add(this.radLabel2);
             this.radPanel4.BackColor = System.Drawing.Color.Transparent;
-            this.radPanel4.Location = new System.Drawing.Point(161, 3);
+            this.radPanel4.Location = new System.Drawing.Point(136, 3);
             this.radPanel4.Name = "radPanel4";
-            this.radPanel4.Size = new System.Drawing.Size(167, 36);
+            this.radPanel4.Size = new System.Drawing.Size(142, 36);
             this.radPanel4.TabIndex = 11;
             // 
             // radLabel2
@@ -193,7 +193,7 @@ namespace QuaneTia.Main.Masters
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel2.Location = new System.Drawing.Point(3, 3);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new System.Drawing.Size(150, 24);
+            this.radLabel2.Size = new System.Drawing.Size(125, 24);
             this.radLabel2.TabIndex = 12;
             this.radLabel2.Text = "Label2";
             // 

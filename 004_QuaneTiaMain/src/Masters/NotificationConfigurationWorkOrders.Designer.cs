@@ -93,7 +93,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(686, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(616, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -105,7 +105,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(671, 36);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(601, 36);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // lblSetup
@@ -114,7 +114,7 @@ namespace QuaneTia.Main.Masters
             this.lblSetup.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSetup.Location = new System.Drawing.Point(3, 3);
             this.lblSetup.Name = "lblSetup";
-            this.lblSetup.Size = new System.Drawing.Size(150, 24);
+            this.lblSetup.Size = new System.Drawing.Size(125, 24);
             this.lblSetup.TabIndex = 3;
             this.lblSetup.Text = "Setup";
             // 
@@ -122,18 +122,18 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblDeptCode.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblDeptCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblDeptCode.Location = new System.Drawing.Point(161, 3);
+            this.lblDeptCode.Location = new System.Drawing.Point(136, 3);
             this.lblDeptCode.Name = "lblDeptCode";
-            this.lblDeptCode.Size = new System.Drawing.Size(150, 24);
+            this.lblDeptCode.Size = new System.Drawing.Size(125, 24);
             this.lblDeptCode.TabIndex = 4;
             this.lblDeptCode.Text = "Lead Days";
             // 
             // txtLeadDays
             // 
             this.txtLeadDays.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtLeadDays.Location = new System.Drawing.Point(319, 3);
+            this.txtLeadDays.Location = new System.Drawing.Point(269, 3);
             this.txtLeadDays.Name = "txtLeadDays";
-            this.txtLeadDays.Size = new System.Drawing.Size(220, 24);
+            this.txtLeadDays.Size = new System.Drawing.Size(200, 24);
             this.txtLeadDays.TabIndex = 5;
             this.txtLeadDays.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLeadDays_KeyPress);
             // 
@@ -142,7 +142,7 @@ namespace QuaneTia.Main.Masters
             this.btnSave.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnSave.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSave.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnSave.Location = new System.Drawing.Point(547, 3);
+            this.btnSave.Location = new System.Drawing.Point(477, 3);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(110, 28);
             this.btnSave.TabIndex = 6;
@@ -155,7 +155,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel1.BackColor = System.Drawing.Color.Transparent;
             this.radPanel1.Location = new System.Drawing.Point(12, 76);
             this.radPanel1.Name = "radPanel1";
-            this.radPanel1.Size = new System.Drawing.Size(167, 36);
+            this.radPanel1.Size = new System.Drawing.Size(142, 36);
             this.radPanel1.TabIndex = 7;
             // 
             // lblHtmlNotes
@@ -164,7 +164,7 @@ namespace QuaneTia.Main.Masters
             this.lblHtmlNotes.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblHtmlNotes.Location = new System.Drawing.Point(3, 3);
             this.lblHtmlNotes.Name = "lblHtmlNotes";
-            this.lblHtmlNotes.Size = new System.Drawing.Size(150, 24);
+            this.lblHtmlNotes.Size = new System.Drawing.Size(125, 24);
             this.lblHtmlNotes.TabIndex = 8;
             this.lblHtmlNotes.Text = "Recipients of the work order notification e-mails";
             // 
@@ -177,7 +177,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel3.BackColor = System.Drawing.Color.Transparent;
             this.radPanel3.Location = new System.Drawing.Point(12, 116);
             this.radPanel3.Name = "radPanel3";
-            this.radPanel3.Size = new System.Drawing.Size(631, 36);
+            this.radPanel3.Size = new System.Drawing.Size(586, 36);
             this.radPanel3.TabIndex = 9;
             // 
             // lblEmployee
@@ -186,16 +186,16 @@ namespace QuaneTia.Main.Masters
             this.lblEmployee.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEmployee.Location = new System.Drawing.Point(3, 3);
             this.lblEmployee.Name = "lblEmployee";
-            this.lblEmployee.Size = new System.Drawing.Size(150, 24);
+            this.lblEmployee.Size = new System.Drawing.Size(125, 24);
             this.lblEmployee.TabIndex = 10;
             this.lblEmployee.Text = "Employee";
             // 
             // drpEmployees
             // 
             this.drpEmployees.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmployees.Location = new System.Drawing.Point(161, 3);
+            this.drpEmployees.Location = new System.Drawing.Point(136, 3);
             this.drpEmployees.Name = "drpEmployees";
-            this.drpEmployees.Size = new System.Drawing.Size(220, 24);
+            this.drpEmployees.Size = new System.Drawing.Size(200, 24);
             this.drpEmployees.TabIndex = 11;
             // 
             // btnAdd
@@ -203,7 +203,7 @@ namespace QuaneTia.Main.Masters
             this.btnAdd.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnAdd.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAdd.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnAdd.Location = new System.Drawing.Point(389, 3);
+            this.btnAdd.Location = new System.Drawing.Point(344, 3);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(110, 28);
             this.btnAdd.TabIndex = 12;
@@ -215,7 +215,7 @@ namespace QuaneTia.Main.Masters
             this.btnCancel.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnCancel.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnCancel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnCancel.Location = new System.Drawing.Point(507, 3);
+            this.btnCancel.Location = new System.Drawing.Point(462, 3);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(110, 28);
             this.btnCancel.TabIndex = 13;
@@ -229,7 +229,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
             this.radPanel2.Location = new System.Drawing.Point(12, 156);
             this.radPanel2.Name = "radPanel2";
-            this.radPanel2.Size = new System.Drawing.Size(340, 42);
+            this.radPanel2.Size = new System.Drawing.Size(290, 42);
             this.radPanel2.TabIndex = 14;
             // 
             // lblRecipients
@@ -238,7 +238,7 @@ namespace QuaneTia.Main.Masters
             this.lblRecipients.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblRecipients.Location = new System.Drawing.Point(3, 3);
             this.lblRecipients.Name = "lblRecipients";
-            this.lblRecipients.Size = new System.Drawing.Size(150, 24);
+            this.lblRecipients.Size = new System.Drawing.Size(125, 24);
             this.lblRecipients.TabIndex = 15;
             this.lblRecipients.Text = "Recipients";
             // 
@@ -246,9 +246,9 @@ namespace QuaneTia.Main.Masters
             // 
             this.radPanel4.Controls.Add(this.radLabel2);
             this.radPanel4.BackColor = System.Drawing.Color.Transparent;
-            this.radPanel4.Location = new System.Drawing.Point(161, 3);
+            this.radPanel4.Location = new System.Drawing.Point(136, 3);
             this.radPanel4.Name = "radPanel4";
-            this.radPanel4.Size = new System.Drawing.Size(167, 36);
+            this.radPanel4.Size = new System.Drawing.Size(142, 36);
             this.radPanel4.TabIndex = 16;
             // 
             // radLabel2
@@ -257,7 +257,7 @@ namespace QuaneTia.Main.Masters
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel2.Location = new System.Drawing.Point(3, 3);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new System.Drawing.Size(150, 24);
+            this.radLabel2.Size = new System.Drawing.Size(125, 24);
             this.radLabel2.TabIndex = 17;
             this.radLabel2.Text = "Label2";
             // 

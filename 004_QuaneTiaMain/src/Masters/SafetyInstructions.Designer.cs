@@ -91,7 +91,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlSafetyInstructions
@@ -103,7 +103,7 @@ namespace QuaneTia.Main.Masters
             this.pnlSafetyInstructions.BackColor = System.Drawing.Color.Transparent;
             this.pnlSafetyInstructions.Location = new System.Drawing.Point(3, 3);
             this.pnlSafetyInstructions.Name = "pnlSafetyInstructions";
-            this.pnlSafetyInstructions.Size = new System.Drawing.Size(781, 36);
+            this.pnlSafetyInstructions.Size = new System.Drawing.Size(691, 36);
             this.pnlSafetyInstructions.TabIndex = 2;
             // 
             // lblSafetyNo
@@ -112,34 +112,34 @@ namespace QuaneTia.Main.Masters
             this.lblSafetyNo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSafetyNo.Location = new System.Drawing.Point(3, 3);
             this.lblSafetyNo.Name = "lblSafetyNo";
-            this.lblSafetyNo.Size = new System.Drawing.Size(150, 24);
+            this.lblSafetyNo.Size = new System.Drawing.Size(125, 24);
             this.lblSafetyNo.TabIndex = 3;
             this.lblSafetyNo.Text = "Safety No";
             // 
             // txtSafetyNo
             // 
             this.txtSafetyNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtSafetyNo.Location = new System.Drawing.Point(161, 3);
+            this.txtSafetyNo.Location = new System.Drawing.Point(136, 3);
             this.txtSafetyNo.Name = "txtSafetyNo";
-            this.txtSafetyNo.Size = new System.Drawing.Size(220, 24);
+            this.txtSafetyNo.Size = new System.Drawing.Size(200, 24);
             this.txtSafetyNo.TabIndex = 4;
             // 
             // lblSafetyDescription
             // 
             this.lblSafetyDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSafetyDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSafetyDescription.Location = new System.Drawing.Point(389, 3);
+            this.lblSafetyDescription.Location = new System.Drawing.Point(344, 3);
             this.lblSafetyDescription.Name = "lblSafetyDescription";
-            this.lblSafetyDescription.Size = new System.Drawing.Size(150, 24);
+            this.lblSafetyDescription.Size = new System.Drawing.Size(125, 24);
             this.lblSafetyDescription.TabIndex = 5;
             this.lblSafetyDescription.Text = "Description";
             // 
             // txtSafetyDescription
             // 
             this.txtSafetyDescription.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtSafetyDescription.Location = new System.Drawing.Point(547, 3);
+            this.txtSafetyDescription.Location = new System.Drawing.Point(477, 3);
             this.txtSafetyDescription.Name = "txtSafetyDescription";
-            this.txtSafetyDescription.Size = new System.Drawing.Size(220, 24);
+            this.txtSafetyDescription.Size = new System.Drawing.Size(200, 24);
             this.txtSafetyDescription.TabIndex = 6;
             // 
             // radPanel2

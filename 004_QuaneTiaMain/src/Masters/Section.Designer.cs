@@ -89,7 +89,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 76);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 76);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlSection
@@ -103,7 +103,7 @@ namespace QuaneTia.Main.Masters
             this.pnlSection.BackColor = System.Drawing.Color.Transparent;
             this.pnlSection.Location = new System.Drawing.Point(3, 3);
             this.pnlSection.Name = "pnlSection";
-            this.pnlSection.Size = new System.Drawing.Size(781, 70);
+            this.pnlSection.Size = new System.Drawing.Size(691, 70);
             this.pnlSection.TabIndex = 2;
             // 
             // lblSectionCode
@@ -112,34 +112,34 @@ namespace QuaneTia.Main.Masters
             this.lblSectionCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSectionCode.Location = new System.Drawing.Point(3, 3);
             this.lblSectionCode.Name = "lblSectionCode";
-            this.lblSectionCode.Size = new System.Drawing.Size(150, 24);
+            this.lblSectionCode.Size = new System.Drawing.Size(125, 24);
             this.lblSectionCode.TabIndex = 3;
             this.lblSectionCode.Text = "Section Code";
             // 
             // txtSectionCode
             // 
             this.txtSectionCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtSectionCode.Location = new System.Drawing.Point(161, 3);
+            this.txtSectionCode.Location = new System.Drawing.Point(136, 3);
             this.txtSectionCode.Name = "txtSectionCode";
-            this.txtSectionCode.Size = new System.Drawing.Size(220, 24);
+            this.txtSectionCode.Size = new System.Drawing.Size(200, 24);
             this.txtSectionCode.TabIndex = 4;
             // 
             // lblSectionName
             // 
             this.lblSectionName.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSectionName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSectionName.Location = new System.Drawing.Point(389, 3);
+            this.lblSectionName.Location = new System.Drawing.Point(344, 3);
             this.lblSectionName.Name = "lblSectionName";
-            this.lblSectionName.Size = new System.Drawing.Size(150, 24);
+            this.lblSectionName.Size = new System.Drawing.Size(125, 24);
             this.lblSectionName.TabIndex = 5;
             this.lblSectionName.Text = "Section Name";
             // 
             // txtSectionName
             // 
             this.txtSectionName.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtSectionName.Location = new System.Drawing.Point(547, 3);
+            this.txtSectionName.Location = new System.Drawing.Point(477, 3);
             this.txtSectionName.Name = "txtSectionName";
-            this.txtSectionName.Size = new System.Drawing.Size(220, 24);
+            this.txtSectionName.Size = new System.Drawing.Size(200, 24);
             this.txtSectionName.TabIndex = 6;
             // 
             // lblSiteCode
@@ -148,16 +148,16 @@ namespace QuaneTia.Main.Masters
             this.lblSiteCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSiteCode.Location = new System.Drawing.Point(3, 37);
             this.lblSiteCode.Name = "lblSiteCode";
-            this.lblSiteCode.Size = new System.Drawing.Size(150, 24);
+            this.lblSiteCode.Size = new System.Drawing.Size(125, 24);
             this.lblSiteCode.TabIndex = 7;
             this.lblSiteCode.Text = "Department";
             // 
             // drpSiteCode
             // 
             this.drpSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSiteCode.Location = new System.Drawing.Point(161, 37);
+            this.drpSiteCode.Location = new System.Drawing.Point(136, 37);
             this.drpSiteCode.Name = "drpSiteCode";
-            this.drpSiteCode.Size = new System.Drawing.Size(220, 24);
+            this.drpSiteCode.Size = new System.Drawing.Size(200, 24);
             this.drpSiteCode.TabIndex = 8;
             // 
             // radPanel2

@@ -92,7 +92,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 76);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 76);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlSelvaRenSupervisors
@@ -106,7 +106,7 @@ namespace QuaneTia.Main.Masters
             this.pnlSelvaRenSupervisors.BackColor = System.Drawing.Color.Transparent;
             this.pnlSelvaRenSupervisors.Location = new System.Drawing.Point(3, 3);
             this.pnlSelvaRenSupervisors.Name = "pnlSelvaRenSupervisors";
-            this.pnlSelvaRenSupervisors.Size = new System.Drawing.Size(781, 70);
+            this.pnlSelvaRenSupervisors.Size = new System.Drawing.Size(691, 70);
             this.pnlSelvaRenSupervisors.TabIndex = 2;
             // 
             // lblSiteCode
@@ -115,34 +115,34 @@ namespace QuaneTia.Main.Masters
             this.lblSiteCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSiteCode.Location = new System.Drawing.Point(3, 3);
             this.lblSiteCode.Name = "lblSiteCode";
-            this.lblSiteCode.Size = new System.Drawing.Size(150, 24);
+            this.lblSiteCode.Size = new System.Drawing.Size(125, 24);
             this.lblSiteCode.TabIndex = 3;
             this.lblSiteCode.Text = "Department";
             // 
             // drpSiteCode
             // 
             this.drpSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSiteCode.Location = new System.Drawing.Point(161, 3);
+            this.drpSiteCode.Location = new System.Drawing.Point(136, 3);
             this.drpSiteCode.Name = "drpSiteCode";
-            this.drpSiteCode.Size = new System.Drawing.Size(220, 24);
+            this.drpSiteCode.Size = new System.Drawing.Size(200, 24);
             this.drpSiteCode.TabIndex = 4;
             // 
             // lblSelvaRen
             // 
             this.lblSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSelvaRen.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSelvaRen.Location = new System.Drawing.Point(389, 3);
+            this.lblSelvaRen.Location = new System.Drawing.Point(344, 3);
             this.lblSelvaRen.Name = "lblSelvaRen";
-            this.lblSelvaRen.Size = new System.Drawing.Size(150, 24);
+            this.lblSelvaRen.Size = new System.Drawing.Size(125, 24);
             this.lblSelvaRen.TabIndex = 5;
             this.lblSelvaRen.Text = "SelvaRen";
             // 
             // drpSelvaRen
             // 
             this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSelvaRen.Location = new System.Drawing.Point(547, 3);
+            this.drpSelvaRen.Location = new System.Drawing.Point(477, 3);
             this.drpSelvaRen.Name = "drpSelvaRen";
-            this.drpSelvaRen.Size = new System.Drawing.Size(220, 24);
+            this.drpSelvaRen.Size = new System.Drawing.Size(200, 24);
             this.drpSelvaRen.TabIndex = 6;
             // 
             // lblSupervisor
@@ -151,16 +151,16 @@ namespace QuaneTia.Main.Masters
             this.lblSupervisor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSupervisor.Location = new System.Drawing.Point(3, 37);
             this.lblSupervisor.Name = "lblSupervisor";
-            this.lblSupervisor.Size = new System.Drawing.Size(150, 24);
+            this.lblSupervisor.Size = new System.Drawing.Size(125, 24);
             this.lblSupervisor.TabIndex = 7;
             this.lblSupervisor.Text = "Supervisor";
             // 
             // drpSupervisor
             // 
             this.drpSupervisor.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSupervisor.Location = new System.Drawing.Point(161, 37);
+            this.drpSupervisor.Location = new System.Drawing.Point(136, 37);
             this.drpSupervisor.Name = "drpSupervisor";
-            this.drpSupervisor.Size = new System.Drawing.Size(220, 24);
+            this.drpSupervisor.Size = new System.Drawing.Size(200, 24);
             this.drpSupervisor.TabIndex = 8;
             // 
             // radPanel2

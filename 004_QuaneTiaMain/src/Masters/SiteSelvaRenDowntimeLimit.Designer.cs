@@ -80,7 +80,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(1240, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1100, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -95,7 +95,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(1225, 36);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(1085, 36);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // radLabel1
@@ -104,50 +104,50 @@ namespace QuaneTia.Main.Masters
             this.radLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel1.Location = new System.Drawing.Point(3, 3);
             this.radLabel1.Name = "radLabel1";
-            this.radLabel1.Size = new System.Drawing.Size(150, 24);
+            this.radLabel1.Size = new System.Drawing.Size(125, 24);
             this.radLabel1.TabIndex = 3;
             this.radLabel1.Text = "Department";
             // 
             // drpDeptCode
             // 
             this.drpDeptCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpDeptCode.Location = new System.Drawing.Point(161, 3);
+            this.drpDeptCode.Location = new System.Drawing.Point(136, 3);
             this.drpDeptCode.Name = "drpDeptCode";
-            this.drpDeptCode.Size = new System.Drawing.Size(220, 24);
+            this.drpDeptCode.Size = new System.Drawing.Size(200, 24);
             this.drpDeptCode.TabIndex = 4;
             // 
             // lblSelvaRen
             // 
             this.lblSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSelvaRen.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSelvaRen.Location = new System.Drawing.Point(389, 3);
+            this.lblSelvaRen.Location = new System.Drawing.Point(344, 3);
             this.lblSelvaRen.Name = "lblSelvaRen";
-            this.lblSelvaRen.Size = new System.Drawing.Size(150, 24);
+            this.lblSelvaRen.Size = new System.Drawing.Size(125, 24);
             this.lblSelvaRen.TabIndex = 5;
             this.lblSelvaRen.Text = "SelvaRen";
             // 
             // drpSelvaRen
             // 
             this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSelvaRen.Location = new System.Drawing.Point(547, 3);
+            this.drpSelvaRen.Location = new System.Drawing.Point(477, 3);
             this.drpSelvaRen.Name = "drpSelvaRen";
-            this.drpSelvaRen.Size = new System.Drawing.Size(220, 24);
+            this.drpSelvaRen.Size = new System.Drawing.Size(200, 24);
             this.drpSelvaRen.TabIndex = 6;
             // 
             // lblImpactOnAvailability
             // 
             this.lblImpactOnAvailability.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblImpactOnAvailability.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblImpactOnAvailability.Location = new System.Drawing.Point(775, 3);
+            this.lblImpactOnAvailability.Location = new System.Drawing.Point(685, 3);
             this.lblImpactOnAvailability.Name = "lblImpactOnAvailability";
-            this.lblImpactOnAvailability.Size = new System.Drawing.Size(150, 24);
+            this.lblImpactOnAvailability.Size = new System.Drawing.Size(125, 24);
             this.lblImpactOnAvailability.TabIndex = 7;
             this.lblImpactOnAvailability.Text = "Downtime Limit (Minutes)";
             // 
             // txtDowntimeLimit
             // 
             this.txtDowntimeLimit.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtDowntimeLimit.Location = new System.Drawing.Point(933, 3);
+            this.txtDowntimeLimit.Location = new System.Drawing.Point(818, 3);
             this.txtDowntimeLimit.Name = "txtDowntimeLimit";
             this.txtDowntimeLimit.Size = new System.Drawing.Size(120, 24);
             this.txtDowntimeLimit.TabIndex = 8;
@@ -156,9 +156,9 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblID.Location = new System.Drawing.Point(1061, 3);
+            this.lblID.Location = new System.Drawing.Point(946, 3);
             this.lblID.Name = "lblID";
-            this.lblID.Size = new System.Drawing.Size(150, 24);
+            this.lblID.Size = new System.Drawing.Size(125, 24);
             this.lblID.TabIndex = 9;
             this.lblID.Visible = false;
             this.lblID.Text = "ID";

@@ -75,7 +75,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(954, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(839, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -88,7 +88,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(939, 36);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(824, 36);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // lblDeptCode
@@ -97,43 +97,43 @@ namespace QuaneTia.Main.Masters
             this.lblDeptCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblDeptCode.Location = new System.Drawing.Point(3, 3);
             this.lblDeptCode.Name = "lblDeptCode";
-            this.lblDeptCode.Size = new System.Drawing.Size(150, 24);
+            this.lblDeptCode.Size = new System.Drawing.Size(125, 24);
             this.lblDeptCode.TabIndex = 3;
             this.lblDeptCode.Text = "Department";
             // 
             // drpDeptCode
             // 
             this.drpDeptCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpDeptCode.Location = new System.Drawing.Point(161, 3);
+            this.drpDeptCode.Location = new System.Drawing.Point(136, 3);
             this.drpDeptCode.Name = "drpDeptCode";
-            this.drpDeptCode.Size = new System.Drawing.Size(220, 24);
+            this.drpDeptCode.Size = new System.Drawing.Size(200, 24);
             this.drpDeptCode.TabIndex = 4;
             // 
             // lblEmpCode
             // 
             this.lblEmpCode.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEmpCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEmpCode.Location = new System.Drawing.Point(389, 3);
+            this.lblEmpCode.Location = new System.Drawing.Point(344, 3);
             this.lblEmpCode.Name = "lblEmpCode";
-            this.lblEmpCode.Size = new System.Drawing.Size(150, 24);
+            this.lblEmpCode.Size = new System.Drawing.Size(125, 24);
             this.lblEmpCode.TabIndex = 5;
             this.lblEmpCode.Text = "Employee No";
             // 
             // drpEmpCode
             // 
             this.drpEmpCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmpCode.Location = new System.Drawing.Point(547, 3);
+            this.drpEmpCode.Location = new System.Drawing.Point(477, 3);
             this.drpEmpCode.Name = "drpEmpCode";
-            this.drpEmpCode.Size = new System.Drawing.Size(220, 24);
+            this.drpEmpCode.Size = new System.Drawing.Size(200, 24);
             this.drpEmpCode.TabIndex = 6;
             // 
             // lblID
             // 
             this.lblID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblID.Location = new System.Drawing.Point(775, 3);
+            this.lblID.Location = new System.Drawing.Point(685, 3);
             this.lblID.Name = "lblID";
-            this.lblID.Size = new System.Drawing.Size(150, 24);
+            this.lblID.Size = new System.Drawing.Size(125, 24);
             this.lblID.TabIndex = 7;
             this.lblID.Visible = false;
             this.lblID.Text = "ID";

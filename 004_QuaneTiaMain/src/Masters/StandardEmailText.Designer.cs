@@ -83,7 +83,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(796, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlStandardEmailText
@@ -95,7 +95,7 @@ namespace QuaneTia.Main.Masters
             this.pnlStandardEmailText.BackColor = System.Drawing.Color.Transparent;
             this.pnlStandardEmailText.Location = new System.Drawing.Point(3, 3);
             this.pnlStandardEmailText.Name = "pnlStandardEmailText";
-            this.pnlStandardEmailText.Size = new System.Drawing.Size(781, 36);
+            this.pnlStandardEmailText.Size = new System.Drawing.Size(691, 36);
             this.pnlStandardEmailText.TabIndex = 2;
             // 
             // lblKey
@@ -104,16 +104,16 @@ namespace QuaneTia.Main.Masters
             this.lblKey.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblKey.Location = new System.Drawing.Point(3, 3);
             this.lblKey.Name = "lblKey";
-            this.lblKey.Size = new System.Drawing.Size(150, 24);
+            this.lblKey.Size = new System.Drawing.Size(125, 24);
             this.lblKey.TabIndex = 3;
             this.lblKey.Text = "Key";
             // 
             // txtKey
             // 
             this.txtKey.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtKey.Location = new System.Drawing.Point(161, 3);
+            this.txtKey.Location = new System.Drawing.Point(136, 3);
             this.txtKey.Name = "txtKey";
-            this.txtKey.Size = new System.Drawing.Size(220, 24);
+            this.txtKey.Size = new System.Drawing.Size(200, 24);
             this.txtKey.ReadOnly = true;
             this.txtKey.TabIndex = 4;
             // 
@@ -121,16 +121,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblEmailText.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEmailText.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEmailText.Location = new System.Drawing.Point(389, 3);
+            this.lblEmailText.Location = new System.Drawing.Point(344, 3);
             this.lblEmailText.Name = "lblEmailText";
-            this.lblEmailText.Size = new System.Drawing.Size(150, 24);
+            this.lblEmailText.Size = new System.Drawing.Size(125, 24);
             this.lblEmailText.TabIndex = 5;
             this.lblEmailText.Text = "E-mail Text";
             // 
             // txtEmailText
             // 
             this.txtEmailText.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtEmailText.Location = new System.Drawing.Point(547, 3);
+            this.txtEmailText.Location = new System.Drawing.Point(477, 3);
             this.txtEmailText.Name = "txtEmailText";
             this.txtEmailText.AutoSize = false;
             this.txtEmailText.Multiline = true;

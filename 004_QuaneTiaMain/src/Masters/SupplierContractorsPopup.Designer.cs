@@ -90,7 +90,7 @@ namespace QuaneTia.Main.Masters
             this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
             this.pnlTitle.Location = new System.Drawing.Point(12, 50);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(199, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
@@ -100,13 +100,13 @@ namespace QuaneTia.Main.Masters
             this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblTitle.Location = new System.Drawing.Point(3, 3);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(150, 24);
+            this.lblTitle.Size = new System.Drawing.Size(125, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "Supplier / Contractor";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(161, 3);
+            this.imgClose.Location = new System.Drawing.Point(136, 3);
             this.imgClose.Name = "imgClose";
             this.imgClose.Size = new System.Drawing.Size(24, 24);
             this.imgClose.TabIndex = 3;
@@ -137,7 +137,7 @@ namespace QuaneTia.Main.Masters
             this.pnlSupplier.BackColor = System.Drawing.Color.Transparent;
             this.pnlSupplier.Location = new System.Drawing.Point(12, 90);
             this.pnlSupplier.Name = "pnlSupplier";
-            this.pnlSupplier.Size = new System.Drawing.Size(781, 172);
+            this.pnlSupplier.Size = new System.Drawing.Size(691, 172);
             this.pnlSupplier.TabIndex = 4;
             // 
             // lblSupplierNo
@@ -146,34 +146,34 @@ namespace QuaneTia.Main.Masters
             this.lblSupplierNo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSupplierNo.Location = new System.Drawing.Point(3, 3);
             this.lblSupplierNo.Name = "lblSupplierNo";
-            this.lblSupplierNo.Size = new System.Drawing.Size(150, 24);
+            this.lblSupplierNo.Size = new System.Drawing.Size(125, 24);
             this.lblSupplierNo.TabIndex = 5;
             this.lblSupplierNo.Text = "Supplier No";
             // 
             // txtSupplierNo
             // 
             this.txtSupplierNo.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtSupplierNo.Location = new System.Drawing.Point(161, 3);
+            this.txtSupplierNo.Location = new System.Drawing.Point(136, 3);
             this.txtSupplierNo.Name = "txtSupplierNo";
-            this.txtSupplierNo.Size = new System.Drawing.Size(220, 24);
+            this.txtSupplierNo.Size = new System.Drawing.Size(200, 24);
             this.txtSupplierNo.TabIndex = 6;
             // 
             // lblSupplierName
             // 
             this.lblSupplierName.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSupplierName.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSupplierName.Location = new System.Drawing.Point(389, 3);
+            this.lblSupplierName.Location = new System.Drawing.Point(344, 3);
             this.lblSupplierName.Name = "lblSupplierName";
-            this.lblSupplierName.Size = new System.Drawing.Size(150, 24);
+            this.lblSupplierName.Size = new System.Drawing.Size(125, 24);
             this.lblSupplierName.TabIndex = 7;
             this.lblSupplierName.Text = "Supplier Name";
             // 
             // txtSupplierName
             // 
             this.txtSupplierName.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtSupplierName.Location = new System.Drawing.Point(547, 3);
+            this.txtSupplierName.Location = new System.Drawing.Point(477, 3);
             this.txtSupplierName.Name = "txtSupplierName";
-            this.txtSupplierName.Size = new System.Drawing.Size(220, 24);
+            this.txtSupplierName.Size = new System.Drawing.Size(200, 24);
             this.txtSupplierName.TabIndex = 8;
             // 
             // lblServices
@@ -182,34 +182,34 @@ namespace QuaneTia.Main.Masters
             this.lblServices.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblServices.Location = new System.Drawing.Point(3, 37);
             this.lblServices.Name = "lblServices";
-            this.lblServices.Size = new System.Drawing.Size(150, 24);
+            this.lblServices.Size = new System.Drawing.Size(125, 24);
             this.lblServices.TabIndex = 9;
             this.lblServices.Text = "Services";
             // 
             // txtServices
             // 
             this.txtServices.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtServices.Location = new System.Drawing.Point(161, 37);
+            this.txtServices.Location = new System.Drawing.Point(136, 37);
             this.txtServices.Name = "txtServices";
-            this.txtServices.Size = new System.Drawing.Size(220, 24);
+            this.txtServices.Size = new System.Drawing.Size(200, 24);
             this.txtServices.TabIndex = 10;
             // 
             // lblType
             // 
             this.lblType.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblType.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblType.Location = new System.Drawing.Point(389, 37);
+            this.lblType.Location = new System.Drawing.Point(344, 37);
             this.lblType.Name = "lblType";
-            this.lblType.Size = new System.Drawing.Size(150, 24);
+            this.lblType.Size = new System.Drawing.Size(125, 24);
             this.lblType.TabIndex = 11;
             this.lblType.Text = "Type";
             // 
             // txtType
             // 
             this.txtType.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtType.Location = new System.Drawing.Point(547, 37);
+            this.txtType.Location = new System.Drawing.Point(477, 37);
             this.txtType.Name = "txtType";
-            this.txtType.Size = new System.Drawing.Size(220, 24);
+            this.txtType.Size = new System.Drawing.Size(200, 24);
             this.txtType.TabIndex = 12;
             // 
             // lblActive
@@ -218,37 +218,37 @@ namespace QuaneTia.Main.Masters
             this.lblActive.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblActive.Location = new System.Drawing.Point(3, 71);
             this.lblActive.Name = "lblActive";
-            this.lblActive.Size = new System.Drawing.Size(150, 24);
+            this.lblActive.Size = new System.Drawing.Size(125, 24);
             this.lblActive.TabIndex = 13;
             this.lblActive.Text = "Active";
             // 
             // chkActive
             // 
             this.chkActive.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkActive.Location = new System.Drawing.Point(161, 71);
+            this.chkActive.Location = new System.Drawing.Point(136, 71);
             this.chkActive.Name = "chkActive";
-            this.chkActive.Size = new System.Drawing.Size(180, 24);
+            this.chkActive.Size = new System.Drawing.Size(30, 24);
             this.chkActive.TabIndex = 14;
-            this.chkActive.Text = "Active";
+            this.chkActive.Text = "";
             // 
             // lblSecurityClearence
             // 
             this.lblSecurityClearence.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSecurityClearence.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSecurityClearence.Location = new System.Drawing.Point(349, 71);
+            this.lblSecurityClearence.Location = new System.Drawing.Point(174, 71);
             this.lblSecurityClearence.Name = "lblSecurityClearence";
-            this.lblSecurityClearence.Size = new System.Drawing.Size(150, 24);
+            this.lblSecurityClearence.Size = new System.Drawing.Size(125, 24);
             this.lblSecurityClearence.TabIndex = 15;
             this.lblSecurityClearence.Text = "Security Clearance";
             // 
             // chkSecurityClearence
             // 
             this.chkSecurityClearence.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkSecurityClearence.Location = new System.Drawing.Point(507, 71);
+            this.chkSecurityClearence.Location = new System.Drawing.Point(307, 71);
             this.chkSecurityClearence.Name = "chkSecurityClearence";
-            this.chkSecurityClearence.Size = new System.Drawing.Size(180, 24);
+            this.chkSecurityClearence.Size = new System.Drawing.Size(30, 24);
             this.chkSecurityClearence.TabIndex = 16;
-            this.chkSecurityClearence.Text = "Security Clearence";
+            this.chkSecurityClearence.Text = "";
             // 
             // lblClearanceApplicationDate
             // 
@@ -256,14 +256,14 @@ namespace QuaneTia.Main.Masters
             this.lblClearanceApplicationDate.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblClearanceApplicationDate.Location = new System.Drawing.Point(3, 105);
             this.lblClearanceApplicationDate.Name = "lblClearanceApplicationDate";
-            this.lblClearanceApplicationDate.Size = new System.Drawing.Size(150, 24);
+            this.lblClearanceApplicationDate.Size = new System.Drawing.Size(125, 24);
             this.lblClearanceApplicationDate.TabIndex = 17;
             this.lblClearanceApplicationDate.Text = "Clearance Applied";
             // 
             // dtpClearanceApplicationDate
             // 
             this.dtpClearanceApplicationDate.Font = new System.Drawing.Font("Calibri", 10F);
-            this.dtpClearanceApplicationDate.Location = new System.Drawing.Point(161, 105);
+            this.dtpClearanceApplicationDate.Location = new System.Drawing.Point(136, 105);
             this.dtpClearanceApplicationDate.Name = "dtpClearanceApplicationDate";
             this.dtpClearanceApplicationDate.Size = new System.Drawing.Size(160, 24);
             this.dtpClearanceApplicationDate.TabIndex = 18;
@@ -272,16 +272,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblClearanceExpiryDate.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblClearanceExpiryDate.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblClearanceExpiryDate.Location = new System.Drawing.Point(329, 105);
+            this.lblClearanceExpiryDate.Location = new System.Drawing.Point(304, 105);
             this.lblClearanceExpiryDate.Name = "lblClearanceExpiryDate";
-            this.lblClearanceExpiryDate.Size = new System.Drawing.Size(150, 24);
+            this.lblClearanceExpiryDate.Size = new System.Drawing.Size(125, 24);
             this.lblClearanceExpiryDate.TabIndex = 19;
             this.lblClearanceExpiryDate.Text = "Clearance Expiry";
             // 
             // dtpClearanceExpiryDate
             // 
             this.dtpClearanceExpiryDate.Font = new System.Drawing.Font("Calibri", 10F);
-            this.dtpClearanceExpiryDate.Location = new System.Drawing.Point(487, 105);
+            this.dtpClearanceExpiryDate.Location = new System.Drawing.Point(437, 105);
             this.dtpClearanceExpiryDate.Name = "dtpClearanceExpiryDate";
             this.dtpClearanceExpiryDate.Size = new System.Drawing.Size(160, 24);
             this.dtpClearanceExpiryDate.TabIndex = 20;
@@ -292,34 +292,34 @@ namespace QuaneTia.Main.Masters
             this.lblClearanceStatus.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblClearanceStatus.Location = new System.Drawing.Point(3, 139);
             this.lblClearanceStatus.Name = "lblClearanceStatus";
-            this.lblClearanceStatus.Size = new System.Drawing.Size(150, 24);
+            this.lblClearanceStatus.Size = new System.Drawing.Size(125, 24);
             this.lblClearanceStatus.TabIndex = 21;
             this.lblClearanceStatus.Text = "Clearance Status";
             // 
             // txtClearanceStatus
             // 
             this.txtClearanceStatus.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtClearanceStatus.Location = new System.Drawing.Point(161, 139);
+            this.txtClearanceStatus.Location = new System.Drawing.Point(136, 139);
             this.txtClearanceStatus.Name = "txtClearanceStatus";
-            this.txtClearanceStatus.Size = new System.Drawing.Size(220, 24);
+            this.txtClearanceStatus.Size = new System.Drawing.Size(200, 24);
             this.txtClearanceStatus.TabIndex = 22;
             // 
             // lblClearanceCertificate
             // 
             this.lblClearanceCertificate.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblClearanceCertificate.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblClearanceCertificate.Location = new System.Drawing.Point(389, 139);
+            this.lblClearanceCertificate.Location = new System.Drawing.Point(344, 139);
             this.lblClearanceCertificate.Name = "lblClearanceCertificate";
-            this.lblClearanceCertificate.Size = new System.Drawing.Size(150, 24);
+            this.lblClearanceCertificate.Size = new System.Drawing.Size(125, 24);
             this.lblClearanceCertificate.TabIndex = 23;
             this.lblClearanceCertificate.Text = "Certificate";
             // 
             // txtClearanceCertificate
             // 
             this.txtClearanceCertificate.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtClearanceCertificate.Location = new System.Drawing.Point(547, 139);
+            this.txtClearanceCertificate.Location = new System.Drawing.Point(477, 139);
             this.txtClearanceCertificate.Name = "txtClearanceCertificate";
-            this.txtClearanceCertificate.Size = new System.Drawing.Size(220, 24);
+            this.txtClearanceCertificate.Size = new System.Drawing.Size(200, 24);
             this.txtClearanceCertificate.TabIndex = 24;
             // 
             // radPanel2
