@@ -77,28 +77,31 @@ namespace QuaneTia.Main.Masters
             // 
             this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.Controls.Add(this.imgClose);
-            this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTitle.Location = new System.Drawing.Point(12, 50);
+            this.pnlTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
+            this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(900, 30);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
             // lblTitle
             // 
-            this.lblTitle.Font = new System.Drawing.Font("Calibri", 10F);
-            this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblTitle.Location = new System.Drawing.Point(3, 3);
+            this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.ForeColor = System.Drawing.Color.White;
+            this.lblTitle.Location = new System.Drawing.Point(6, 4);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(125, 24);
+            this.lblTitle.Size = new System.Drawing.Size(850, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "BOM List";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(136, 3);
+            this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.imgClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.imgClose.Location = new System.Drawing.Point(870, 5);
             this.imgClose.Name = "imgClose";
-            this.imgClose.Size = new System.Drawing.Size(24, 24);
+            this.imgClose.Size = new System.Drawing.Size(20, 20);
             this.imgClose.TabIndex = 3;
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
@@ -108,7 +111,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.RowCount = 1;
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
-            this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 90);
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 40);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.Size = new System.Drawing.Size(1062, 48);
             this.tableLayoutPanel1.TabIndex = 4;
@@ -204,7 +207,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel3.Controls.Add(this.txtComment);
             this.radPanel3.Controls.Add(this.btnSavePart);
             this.radPanel3.BackColor = System.Drawing.Color.Transparent;
-            this.radPanel3.Location = new System.Drawing.Point(12, 142);
+            this.radPanel3.Location = new System.Drawing.Point(12, 92);
             this.radPanel3.Name = "radPanel3";
             this.radPanel3.Size = new System.Drawing.Size(729, 70);
             this.radPanel3.TabIndex = 13;
@@ -290,7 +293,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.Controls.Add(this.btnCancel);
             this.radPanel2.Controls.Add(this.btnClose);
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
-            this.radPanel2.Location = new System.Drawing.Point(12, 216);
+            this.radPanel2.Location = new System.Drawing.Point(12, 166);
             this.radPanel2.Name = "radPanel2";
             this.radPanel2.Size = new System.Drawing.Size(363, 36);
             this.radPanel2.TabIndex = 22;
@@ -338,7 +341,7 @@ namespace QuaneTia.Main.Masters
             this.grdBomList.BackColor = System.Drawing.SystemColors.Control;
             this.grdBomList.Font = new System.Drawing.Font("Calibri", 10F);
             this.grdBomList.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.grdBomList.Location = new System.Drawing.Point(12, 256);
+            this.grdBomList.Location = new System.Drawing.Point(12, 206);
 
             this.grdBomList.MasterTemplate.AllowAddNewRow = false;
             this.grdBomList.MasterTemplate.AllowCellContextMenu = false;
@@ -401,7 +404,7 @@ namespace QuaneTia.Main.Masters
             this.grdBomList.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
             this.grdBomList.ReadOnly = true;
             this.grdBomList.ShowGroupPanel = false;
-            this.grdBomList.Size = new System.Drawing.Size(860, 324);
+            this.grdBomList.Size = new System.Drawing.Size(860, 374);
             this.grdBomList.TabIndex = 26;
             this.grdBomList.CommandCellClick += new Telerik.WinControls.UI.CommandCellClickEventHandler(this.grdBomList_CommandCellClick);
             // 

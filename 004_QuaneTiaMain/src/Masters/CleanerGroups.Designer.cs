@@ -49,28 +49,31 @@ namespace QuaneTia.Main.Masters
             // 
             this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.Controls.Add(this.imgClose);
-            this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTitle.Location = new System.Drawing.Point(12, 50);
+            this.pnlTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
+            this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(520, 30);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
             // lblTitle
             // 
-            this.lblTitle.Font = new System.Drawing.Font("Calibri", 10F);
-            this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblTitle.Location = new System.Drawing.Point(3, 3);
+            this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.ForeColor = System.Drawing.Color.White;
+            this.lblTitle.Location = new System.Drawing.Point(6, 4);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(125, 24);
+            this.lblTitle.Size = new System.Drawing.Size(470, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "Cleaner Groups";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(136, 3);
+            this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.imgClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.imgClose.Location = new System.Drawing.Point(490, 5);
             this.imgClose.Name = "imgClose";
-            this.imgClose.Size = new System.Drawing.Size(24, 24);
+            this.imgClose.Size = new System.Drawing.Size(20, 20);
             this.imgClose.TabIndex = 3;
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
@@ -78,7 +81,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSiteCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSiteCode.Location = new System.Drawing.Point(12, 90);
+            this.lblSiteCode.Location = new System.Drawing.Point(12, 40);
             this.lblSiteCode.Name = "lblSiteCode";
             this.lblSiteCode.Size = new System.Drawing.Size(125, 24);
             this.lblSiteCode.TabIndex = 4;
@@ -87,7 +90,7 @@ namespace QuaneTia.Main.Masters
             // drpSiteCode
             // 
             this.drpSiteCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSiteCode.Location = new System.Drawing.Point(145, 90);
+            this.drpSiteCode.Location = new System.Drawing.Point(145, 40);
             this.drpSiteCode.Name = "drpSiteCode";
             this.drpSiteCode.Size = new System.Drawing.Size(200, 24);
             this.drpSiteCode.TabIndex = 5;
@@ -101,7 +104,7 @@ namespace QuaneTia.Main.Masters
             this.grdCleanerGroups.BackColor = System.Drawing.SystemColors.Control;
             this.grdCleanerGroups.Font = new System.Drawing.Font("Calibri", 10F);
             this.grdCleanerGroups.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.grdCleanerGroups.Location = new System.Drawing.Point(12, 124);
+            this.grdCleanerGroups.Location = new System.Drawing.Point(12, 74);
 
             this.grdCleanerGroups.MasterTemplate.AllowAddNewRow = true;
             this.grdCleanerGroups.MasterTemplate.AllowCellContextMenu = false;
@@ -138,7 +141,7 @@ namespace QuaneTia.Main.Masters
             this.grdCleanerGroups.Name = "grdCleanerGroups";
             this.grdCleanerGroups.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
             this.grdCleanerGroups.ShowGroupPanel = false;
-            this.grdCleanerGroups.Size = new System.Drawing.Size(480, 336);
+            this.grdCleanerGroups.Size = new System.Drawing.Size(480, 386);
             this.grdCleanerGroups.TabIndex = 6;
             this.grdCleanerGroups.UserAddingRow += new Telerik.WinControls.UI.GridViewRowCancelEventHandler(this.grdCleanerGroups_UserAddingRow);
             this.grdCleanerGroups.CellValueChanged += new Telerik.WinControls.UI.GridViewCellEventHandler(this.grdCleanerGroups_CellValueChanged);

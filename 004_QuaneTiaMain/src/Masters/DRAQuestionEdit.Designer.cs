@@ -71,14 +71,12 @@ namespace QuaneTia.Main.Masters
             ((System.ComponentModel.ISupportInitialize)(this.pnlTitle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblUpdateQuestion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tabs)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabBasicInfo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radGridView1.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton3)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnClose)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabDocuments)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radPanel36)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnViewFile)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnBrowse)).BeginInit();
@@ -89,7 +87,6 @@ namespace QuaneTia.Main.Masters
             ((System.ComponentModel.ISupportInitialize)(this.lblExtDocPath)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdExternalDoc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdExternalDoc.MasterTemplate)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabDRAQuestionCourse)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSelvaRen)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdCourseSelvaRen)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdCourseSelvaRen.MasterTemplate)).BeginInit();
@@ -112,28 +109,31 @@ namespace QuaneTia.Main.Masters
             // 
             this.pnlTitle.Controls.Add(this.lblUpdateQuestion);
             this.pnlTitle.Controls.Add(this.imgClose);
-            this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTitle.Location = new System.Drawing.Point(12, 50);
+            this.pnlTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
+            this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(1180, 30);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
             // lblUpdateQuestion
             // 
-            this.lblUpdateQuestion.Font = new System.Drawing.Font("Calibri", 10F);
-            this.lblUpdateQuestion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblUpdateQuestion.Location = new System.Drawing.Point(3, 3);
+            this.lblUpdateQuestion.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblUpdateQuestion.ForeColor = System.Drawing.Color.White;
+            this.lblUpdateQuestion.Location = new System.Drawing.Point(6, 4);
             this.lblUpdateQuestion.Name = "lblUpdateQuestion";
-            this.lblUpdateQuestion.Size = new System.Drawing.Size(125, 24);
+            this.lblUpdateQuestion.Size = new System.Drawing.Size(1130, 24);
             this.lblUpdateQuestion.TabIndex = 2;
             this.lblUpdateQuestion.Text = "Update Question";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(136, 3);
+            this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.imgClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.imgClose.Location = new System.Drawing.Point(1150, 5);
             this.imgClose.Name = "imgClose";
-            this.imgClose.Size = new System.Drawing.Size(24, 24);
+            this.imgClose.Size = new System.Drawing.Size(20, 20);
             this.imgClose.TabIndex = 3;
             // 
             // tableLayoutPanel1
@@ -142,7 +142,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.RowCount = 1;
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
-            this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 90);
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 40);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.Size = new System.Drawing.Size(1154, 424);
             this.tableLayoutPanel1.TabIndex = 4;
@@ -584,7 +584,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel2.ColumnCount = 1;
             this.tableLayoutPanel2.RowCount = 1;
             this.tableLayoutPanel2.BackColor = System.Drawing.Color.Transparent;
-            this.tableLayoutPanel2.Location = new System.Drawing.Point(12, 518);
+            this.tableLayoutPanel2.Location = new System.Drawing.Point(12, 468);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tableLayoutPanel2.Size = new System.Drawing.Size(260, 42);
             this.tableLayoutPanel2.TabIndex = 35;
@@ -670,7 +670,6 @@ namespace QuaneTia.Main.Masters
             ((System.ComponentModel.ISupportInitialize)(this.grdCourseSelvaRen.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdCourseSelvaRen)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSelvaRen)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabDRAQuestionCourse)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdExternalDoc.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdExternalDoc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblExtDocPath)).EndInit();
@@ -681,14 +680,12 @@ namespace QuaneTia.Main.Masters
             ((System.ComponentModel.ISupportInitialize)(this.btnBrowse)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnViewFile)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radPanel36)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabDocuments)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radMultiColumnComboBox2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radButton3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radGridView1.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radGridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.tabBasicInfo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tabs)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblUpdateQuestion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlTitle)).EndInit();

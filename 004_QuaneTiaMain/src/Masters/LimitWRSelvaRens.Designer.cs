@@ -58,28 +58,31 @@ namespace QuaneTia.Main.Masters
             // 
             this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.Controls.Add(this.imgClose);
-            this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTitle.Location = new System.Drawing.Point(12, 50);
+            this.pnlTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
+            this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(760, 30);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
             // lblTitle
             // 
-            this.lblTitle.Font = new System.Drawing.Font("Calibri", 10F);
-            this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblTitle.Location = new System.Drawing.Point(3, 3);
+            this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.ForeColor = System.Drawing.Color.White;
+            this.lblTitle.Location = new System.Drawing.Point(6, 4);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(125, 24);
+            this.lblTitle.Size = new System.Drawing.Size(710, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "Limit Work Request SelvaRens";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(136, 3);
+            this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.imgClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.imgClose.Location = new System.Drawing.Point(730, 5);
             this.imgClose.Name = "imgClose";
-            this.imgClose.Size = new System.Drawing.Size(24, 24);
+            this.imgClose.Size = new System.Drawing.Size(20, 20);
             this.imgClose.TabIndex = 3;
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
@@ -87,7 +90,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblEmployee.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEmployee.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEmployee.Location = new System.Drawing.Point(12, 90);
+            this.lblEmployee.Location = new System.Drawing.Point(12, 40);
             this.lblEmployee.Name = "lblEmployee";
             this.lblEmployee.Size = new System.Drawing.Size(125, 24);
             this.lblEmployee.TabIndex = 4;
@@ -96,7 +99,7 @@ namespace QuaneTia.Main.Masters
             // drpEmployee
             // 
             this.drpEmployee.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpEmployee.Location = new System.Drawing.Point(145, 90);
+            this.drpEmployee.Location = new System.Drawing.Point(145, 40);
             this.drpEmployee.Name = "drpEmployee";
             this.drpEmployee.Size = new System.Drawing.Size(200, 24);
             this.drpEmployee.TabIndex = 5;
@@ -105,7 +108,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblSelvaRen.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSelvaRen.Location = new System.Drawing.Point(353, 90);
+            this.lblSelvaRen.Location = new System.Drawing.Point(353, 40);
             this.lblSelvaRen.Name = "lblSelvaRen";
             this.lblSelvaRen.Size = new System.Drawing.Size(125, 24);
             this.lblSelvaRen.TabIndex = 6;
@@ -114,7 +117,7 @@ namespace QuaneTia.Main.Masters
             // drpSelvaRen
             // 
             this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSelvaRen.Location = new System.Drawing.Point(486, 90);
+            this.drpSelvaRen.Location = new System.Drawing.Point(486, 40);
             this.drpSelvaRen.Name = "drpSelvaRen";
             this.drpSelvaRen.Size = new System.Drawing.Size(200, 24);
             this.drpSelvaRen.TabIndex = 7;
@@ -124,7 +127,7 @@ namespace QuaneTia.Main.Masters
             this.btnAdd.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnAdd.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAdd.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnAdd.Location = new System.Drawing.Point(12, 124);
+            this.btnAdd.Location = new System.Drawing.Point(12, 74);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(110, 28);
             this.btnAdd.TabIndex = 8;
@@ -139,7 +142,7 @@ namespace QuaneTia.Main.Masters
             this.grdLimitWRSelvaRens.BackColor = System.Drawing.SystemColors.Control;
             this.grdLimitWRSelvaRens.Font = new System.Drawing.Font("Calibri", 10F);
             this.grdLimitWRSelvaRens.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.grdLimitWRSelvaRens.Location = new System.Drawing.Point(12, 158);
+            this.grdLimitWRSelvaRens.Location = new System.Drawing.Point(12, 108);
 
             this.grdLimitWRSelvaRens.MasterTemplate.AllowAddNewRow = false;
             this.grdLimitWRSelvaRens.MasterTemplate.AllowCellContextMenu = false;
@@ -196,7 +199,7 @@ namespace QuaneTia.Main.Masters
             this.grdLimitWRSelvaRens.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
             this.grdLimitWRSelvaRens.ReadOnly = true;
             this.grdLimitWRSelvaRens.ShowGroupPanel = false;
-            this.grdLimitWRSelvaRens.Size = new System.Drawing.Size(720, 342);
+            this.grdLimitWRSelvaRens.Size = new System.Drawing.Size(720, 392);
             this.grdLimitWRSelvaRens.TabIndex = 9;
             this.grdLimitWRSelvaRens.CommandCellClick += new Telerik.WinControls.UI.CommandCellClickEventHandler(this.grdLimitWRSelvaRens_CommandCellClick);
             // 

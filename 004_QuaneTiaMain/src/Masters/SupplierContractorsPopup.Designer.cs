@@ -87,28 +87,31 @@ namespace QuaneTia.Main.Masters
             // 
             this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.Controls.Add(this.imgClose);
-            this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTitle.Location = new System.Drawing.Point(12, 50);
+            this.pnlTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
+            this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(800, 30);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
             // lblTitle
             // 
-            this.lblTitle.Font = new System.Drawing.Font("Calibri", 10F);
-            this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblTitle.Location = new System.Drawing.Point(3, 3);
+            this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.ForeColor = System.Drawing.Color.White;
+            this.lblTitle.Location = new System.Drawing.Point(6, 4);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(125, 24);
+            this.lblTitle.Size = new System.Drawing.Size(750, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "Supplier / Contractor";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(136, 3);
+            this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.imgClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.imgClose.Location = new System.Drawing.Point(770, 5);
             this.imgClose.Name = "imgClose";
-            this.imgClose.Size = new System.Drawing.Size(24, 24);
+            this.imgClose.Size = new System.Drawing.Size(20, 20);
             this.imgClose.TabIndex = 3;
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
@@ -135,7 +138,7 @@ namespace QuaneTia.Main.Masters
             this.pnlSupplier.Controls.Add(this.lblClearanceCertificate);
             this.pnlSupplier.Controls.Add(this.txtClearanceCertificate);
             this.pnlSupplier.BackColor = System.Drawing.Color.Transparent;
-            this.pnlSupplier.Location = new System.Drawing.Point(12, 90);
+            this.pnlSupplier.Location = new System.Drawing.Point(12, 40);
             this.pnlSupplier.Name = "pnlSupplier";
             this.pnlSupplier.Size = new System.Drawing.Size(691, 172);
             this.pnlSupplier.TabIndex = 4;
@@ -327,7 +330,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.Controls.Add(this.btnSave);
             this.radPanel2.Controls.Add(this.btnClose);
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
-            this.radPanel2.Location = new System.Drawing.Point(12, 266);
+            this.radPanel2.Location = new System.Drawing.Point(12, 216);
             this.radPanel2.Name = "radPanel2";
             this.radPanel2.Size = new System.Drawing.Size(245, 36);
             this.radPanel2.TabIndex = 25;

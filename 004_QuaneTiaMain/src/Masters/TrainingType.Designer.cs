@@ -45,28 +45,31 @@ namespace QuaneTia.Main.Masters
             // 
             this.pnlTitle.Controls.Add(this.lblTitle);
             this.pnlTitle.Controls.Add(this.imgClose);
-            this.pnlTitle.BackColor = System.Drawing.Color.Transparent;
-            this.pnlTitle.Location = new System.Drawing.Point(12, 50);
+            this.pnlTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlTitle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(241)))), ((int)(((byte)(90)))), ((int)(((byte)(35)))));
+            this.pnlTitle.Location = new System.Drawing.Point(0, 0);
             this.pnlTitle.Name = "pnlTitle";
-            this.pnlTitle.Size = new System.Drawing.Size(174, 36);
+            this.pnlTitle.Size = new System.Drawing.Size(520, 30);
             this.pnlTitle.TabIndex = 1;
             this.pnlTitle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pnlTitle_MouseDown);
             // 
             // lblTitle
             // 
-            this.lblTitle.Font = new System.Drawing.Font("Calibri", 10F);
-            this.lblTitle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblTitle.Location = new System.Drawing.Point(3, 3);
+            this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTitle.ForeColor = System.Drawing.Color.White;
+            this.lblTitle.Location = new System.Drawing.Point(6, 4);
             this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(125, 24);
+            this.lblTitle.Size = new System.Drawing.Size(470, 24);
             this.lblTitle.TabIndex = 2;
             this.lblTitle.Text = "Training Type";
             // 
             // imgClose
             // 
-            this.imgClose.Location = new System.Drawing.Point(136, 3);
+            this.imgClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.imgClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.imgClose.Location = new System.Drawing.Point(490, 5);
             this.imgClose.Name = "imgClose";
-            this.imgClose.Size = new System.Drawing.Size(24, 24);
+            this.imgClose.Size = new System.Drawing.Size(20, 20);
             this.imgClose.TabIndex = 3;
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
@@ -78,7 +81,7 @@ namespace QuaneTia.Main.Masters
             this.grdTrainingType.BackColor = System.Drawing.SystemColors.Control;
             this.grdTrainingType.Font = new System.Drawing.Font("Calibri", 10F);
             this.grdTrainingType.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.grdTrainingType.Location = new System.Drawing.Point(12, 90);
+            this.grdTrainingType.Location = new System.Drawing.Point(12, 40);
 
             this.grdTrainingType.MasterTemplate.AllowAddNewRow = true;
             this.grdTrainingType.MasterTemplate.AllowCellContextMenu = false;
@@ -115,7 +118,7 @@ namespace QuaneTia.Main.Masters
             this.grdTrainingType.Name = "grdTrainingType";
             this.grdTrainingType.Padding = new System.Windows.Forms.Padding(0, 1, 0, 0);
             this.grdTrainingType.ShowGroupPanel = false;
-            this.grdTrainingType.Size = new System.Drawing.Size(480, 370);
+            this.grdTrainingType.Size = new System.Drawing.Size(480, 420);
             this.grdTrainingType.TabIndex = 4;
             this.grdTrainingType.UserAddingRow += new Telerik.WinControls.UI.GridViewRowCancelEventHandler(this.grdTrainingType_UserAddingRow);
             this.grdTrainingType.CellValueChanged += new Telerik.WinControls.UI.GridViewCellEventHandler(this.grdTrainingType_CellValueChanged);
