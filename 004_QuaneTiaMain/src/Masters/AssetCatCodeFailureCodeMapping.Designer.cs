@@ -81,7 +81,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(839, 76);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(922, 76);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -97,7 +97,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(824, 70);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(907, 70);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // lblEventLogDef
@@ -133,14 +133,14 @@ namespace QuaneTia.Main.Masters
             this.lblFailureCauseCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblFailureCauseCode.Location = new System.Drawing.Point(3, 37);
             this.lblFailureCauseCode.Name = "lblFailureCauseCode";
-            this.lblFailureCauseCode.Size = new System.Drawing.Size(125, 24);
+            this.lblFailureCauseCode.Size = new System.Drawing.Size(142, 24);
             this.lblFailureCauseCode.TabIndex = 6;
             this.lblFailureCauseCode.Text = "Failure Cause Code";
             // 
             // drpFailureCauseCode
             // 
             this.drpFailureCauseCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpFailureCauseCode.Location = new System.Drawing.Point(136, 37);
+            this.drpFailureCauseCode.Location = new System.Drawing.Point(153, 37);
             this.drpFailureCauseCode.Name = "drpFailureCauseCode";
             this.drpFailureCauseCode.Size = new System.Drawing.Size(200, 24);
             this.drpFailureCauseCode.TabIndex = 7;
@@ -149,16 +149,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblFailureCauseDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblFailureCauseDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblFailureCauseDescription.Location = new System.Drawing.Point(344, 37);
+            this.lblFailureCauseDescription.Location = new System.Drawing.Point(361, 37);
             this.lblFailureCauseDescription.Name = "lblFailureCauseDescription";
-            this.lblFailureCauseDescription.Size = new System.Drawing.Size(125, 24);
+            this.lblFailureCauseDescription.Size = new System.Drawing.Size(191, 24);
             this.lblFailureCauseDescription.TabIndex = 8;
             this.lblFailureCauseDescription.Text = "Failure Cause Description";
             // 
             // drpFailureCauseDescription
             // 
             this.drpFailureCauseDescription.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpFailureCauseDescription.Location = new System.Drawing.Point(477, 37);
+            this.drpFailureCauseDescription.Location = new System.Drawing.Point(560, 37);
             this.drpFailureCauseDescription.Name = "drpFailureCauseDescription";
             this.drpFailureCauseDescription.Size = new System.Drawing.Size(200, 24);
             this.drpFailureCauseDescription.TabIndex = 9;
@@ -167,7 +167,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblAssetCategoryFailureCauseMappingID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetCategoryFailureCauseMappingID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetCategoryFailureCauseMappingID.Location = new System.Drawing.Point(685, 37);
+            this.lblAssetCategoryFailureCauseMappingID.Location = new System.Drawing.Point(768, 37);
             this.lblAssetCategoryFailureCauseMappingID.Name = "lblAssetCategoryFailureCauseMappingID";
             this.lblAssetCategoryFailureCauseMappingID.Size = new System.Drawing.Size(125, 24);
             this.lblAssetCategoryFailureCauseMappingID.TabIndex = 10;

@@ -84,7 +84,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(730, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCategoryForm
@@ -96,7 +96,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCategoryForm.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCategoryForm.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCategoryForm.Name = "pnlAssetCategoryForm";
-            this.pnlAssetCategoryForm.Size = new System.Drawing.Size(691, 36);
+            this.pnlAssetCategoryForm.Size = new System.Drawing.Size(715, 36);
             this.pnlAssetCategoryForm.TabIndex = 2;
             // 
             // lblAssetCatCode
@@ -105,14 +105,14 @@ namespace QuaneTia.Main.Masters
             this.lblAssetCatCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblAssetCatCode.Location = new System.Drawing.Point(3, 3);
             this.lblAssetCatCode.Name = "lblAssetCatCode";
-            this.lblAssetCatCode.Size = new System.Drawing.Size(125, 24);
+            this.lblAssetCatCode.Size = new System.Drawing.Size(149, 24);
             this.lblAssetCatCode.TabIndex = 3;
             this.lblAssetCatCode.Text = "Asset Category Code";
             // 
             // txtAssetCatCode
             // 
             this.txtAssetCatCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtAssetCatCode.Location = new System.Drawing.Point(136, 3);
+            this.txtAssetCatCode.Location = new System.Drawing.Point(160, 3);
             this.txtAssetCatCode.Name = "txtAssetCatCode";
             this.txtAssetCatCode.Size = new System.Drawing.Size(200, 24);
             this.txtAssetCatCode.TabIndex = 4;
@@ -121,7 +121,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblAssetCategory.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetCategory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetCategory.Location = new System.Drawing.Point(344, 3);
+            this.lblAssetCategory.Location = new System.Drawing.Point(368, 3);
             this.lblAssetCategory.Name = "lblAssetCategory";
             this.lblAssetCategory.Size = new System.Drawing.Size(125, 24);
             this.lblAssetCategory.TabIndex = 5;
@@ -130,7 +130,7 @@ namespace QuaneTia.Main.Masters
             // txtAssetCategory
             // 
             this.txtAssetCategory.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtAssetCategory.Location = new System.Drawing.Point(477, 3);
+            this.txtAssetCategory.Location = new System.Drawing.Point(501, 3);
             this.txtAssetCategory.Name = "txtAssetCategory";
             this.txtAssetCategory.Size = new System.Drawing.Size(200, 24);
             this.txtAssetCategory.TabIndex = 6;

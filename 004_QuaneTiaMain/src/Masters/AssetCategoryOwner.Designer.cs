@@ -173,14 +173,14 @@ namespace QuaneTia.Main.Masters
             this.lblAssetCategory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblAssetCategory.Location = new System.Drawing.Point(3, 37);
             this.lblAssetCategory.Name = "lblAssetCategory";
-            this.lblAssetCategory.Size = new System.Drawing.Size(125, 24);
+            this.lblAssetCategory.Size = new System.Drawing.Size(149, 24);
             this.lblAssetCategory.TabIndex = 8;
             this.lblAssetCategory.Text = "Asset Category Code";
             // 
             // drpAssetCategoryCode
             // 
             this.drpAssetCategoryCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpAssetCategoryCode.Location = new System.Drawing.Point(136, 37);
+            this.drpAssetCategoryCode.Location = new System.Drawing.Point(160, 37);
             this.drpAssetCategoryCode.Name = "drpAssetCategoryCode";
             this.drpAssetCategoryCode.Size = new System.Drawing.Size(200, 24);
             this.drpAssetCategoryCode.TabIndex = 9;
@@ -189,7 +189,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblAssetCategoryDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetCategoryDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetCategoryDescription.Location = new System.Drawing.Point(344, 37);
+            this.lblAssetCategoryDescription.Location = new System.Drawing.Point(368, 37);
             this.lblAssetCategoryDescription.Name = "lblAssetCategoryDescription";
             this.lblAssetCategoryDescription.Size = new System.Drawing.Size(125, 24);
             this.lblAssetCategoryDescription.TabIndex = 10;
@@ -198,7 +198,7 @@ namespace QuaneTia.Main.Masters
             // drpAssetCategoryDesc
             // 
             this.drpAssetCategoryDesc.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpAssetCategoryDesc.Location = new System.Drawing.Point(477, 37);
+            this.drpAssetCategoryDesc.Location = new System.Drawing.Point(501, 37);
             this.drpAssetCategoryDesc.Name = "drpAssetCategoryDesc";
             this.drpAssetCategoryDesc.Size = new System.Drawing.Size(200, 24);
             this.drpAssetCategoryDesc.TabIndex = 11;
@@ -247,7 +247,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
             this.radPanel2.Location = new System.Drawing.Point(12, 144);
             this.radPanel2.Name = "radPanel2";
-            this.radPanel2.Size = new System.Drawing.Size(363, 36);
+            this.radPanel2.Size = new System.Drawing.Size(444, 36);
             this.radPanel2.TabIndex = 16;
             // 
             // btnSave
@@ -279,7 +279,7 @@ namespace QuaneTia.Main.Masters
             this.btnActiveDeactivateAll.Font = new System.Drawing.Font("Calibri", 10F);
             this.btnActiveDeactivateAll.Location = new System.Drawing.Point(239, 3);
             this.btnActiveDeactivateAll.Name = "btnActiveDeactivateAll";
-            this.btnActiveDeactivateAll.Size = new System.Drawing.Size(110, 24);
+            this.btnActiveDeactivateAll.Size = new System.Drawing.Size(191, 24);
             this.btnActiveDeactivateAll.TabIndex = 19;
             this.btnActiveDeactivateAll.Text = "Activate / Deactivate All";
             this.btnActiveDeactivateAll.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.btnActiveDeactivateAll_ToggleStateChanged);

@@ -84,7 +84,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(709, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetGroup
@@ -96,7 +96,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetGroup.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetGroup.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetGroup.Name = "pnlAssetGroup";
-            this.pnlAssetGroup.Size = new System.Drawing.Size(691, 36);
+            this.pnlAssetGroup.Size = new System.Drawing.Size(694, 36);
             this.pnlAssetGroup.TabIndex = 2;
             // 
             // lblAssetGroupCode
@@ -105,14 +105,14 @@ namespace QuaneTia.Main.Masters
             this.lblAssetGroupCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblAssetGroupCode.Location = new System.Drawing.Point(3, 3);
             this.lblAssetGroupCode.Name = "lblAssetGroupCode";
-            this.lblAssetGroupCode.Size = new System.Drawing.Size(125, 24);
+            this.lblAssetGroupCode.Size = new System.Drawing.Size(128, 24);
             this.lblAssetGroupCode.TabIndex = 3;
             this.lblAssetGroupCode.Text = "Asset Group Code";
             // 
             // txtAssetGroupCode
             // 
             this.txtAssetGroupCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtAssetGroupCode.Location = new System.Drawing.Point(136, 3);
+            this.txtAssetGroupCode.Location = new System.Drawing.Point(139, 3);
             this.txtAssetGroupCode.Name = "txtAssetGroupCode";
             this.txtAssetGroupCode.Size = new System.Drawing.Size(200, 24);
             this.txtAssetGroupCode.TabIndex = 4;
@@ -121,7 +121,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblAssetGroupDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetGroupDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetGroupDescription.Location = new System.Drawing.Point(344, 3);
+            this.lblAssetGroupDescription.Location = new System.Drawing.Point(347, 3);
             this.lblAssetGroupDescription.Name = "lblAssetGroupDescription";
             this.lblAssetGroupDescription.Size = new System.Drawing.Size(125, 24);
             this.lblAssetGroupDescription.TabIndex = 5;
@@ -130,7 +130,7 @@ namespace QuaneTia.Main.Masters
             // txtAssetGroupDescription
             // 
             this.txtAssetGroupDescription.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtAssetGroupDescription.Location = new System.Drawing.Point(477, 3);
+            this.txtAssetGroupDescription.Location = new System.Drawing.Point(480, 3);
             this.txtAssetGroupDescription.Name = "txtAssetGroupDescription";
             this.txtAssetGroupDescription.Size = new System.Drawing.Size(200, 24);
             this.txtAssetGroupDescription.TabIndex = 6;

@@ -182,14 +182,14 @@ namespace QuaneTia.Main.Masters
             this.lblEventLogDef.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEventLogDef.Location = new System.Drawing.Point(3, 37);
             this.lblEventLogDef.Name = "lblEventLogDef";
-            this.lblEventLogDef.Size = new System.Drawing.Size(125, 24);
+            this.lblEventLogDef.Size = new System.Drawing.Size(156, 24);
             this.lblEventLogDef.TabIndex = 8;
             this.lblEventLogDef.Text = "Event Log Definition";
             // 
             // txtEventLogDef
             // 
             this.txtEventLogDef.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtEventLogDef.Location = new System.Drawing.Point(136, 37);
+            this.txtEventLogDef.Location = new System.Drawing.Point(167, 37);
             this.txtEventLogDef.Name = "txtEventLogDef";
             this.txtEventLogDef.Size = new System.Drawing.Size(200, 24);
             this.txtEventLogDef.TabIndex = 9;
@@ -198,16 +198,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblImpactOnAvailability.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblImpactOnAvailability.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblImpactOnAvailability.Location = new System.Drawing.Point(344, 37);
+            this.lblImpactOnAvailability.Location = new System.Drawing.Point(375, 37);
             this.lblImpactOnAvailability.Name = "lblImpactOnAvailability";
-            this.lblImpactOnAvailability.Size = new System.Drawing.Size(125, 24);
+            this.lblImpactOnAvailability.Size = new System.Drawing.Size(128, 24);
             this.lblImpactOnAvailability.TabIndex = 10;
             this.lblImpactOnAvailability.Text = "Trigger Variance";
             // 
             // txtTriggerVariance
             // 
             this.txtTriggerVariance.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtTriggerVariance.Location = new System.Drawing.Point(477, 37);
+            this.txtTriggerVariance.Location = new System.Drawing.Point(511, 37);
             this.txtTriggerVariance.Name = "txtTriggerVariance";
             this.txtTriggerVariance.Size = new System.Drawing.Size(120, 24);
             this.txtTriggerVariance.TabIndex = 11;
@@ -216,7 +216,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblAssetNoEventLogDefVarianceMappingID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblAssetNoEventLogDefVarianceMappingID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblAssetNoEventLogDefVarianceMappingID.Location = new System.Drawing.Point(605, 37);
+            this.lblAssetNoEventLogDefVarianceMappingID.Location = new System.Drawing.Point(639, 37);
             this.lblAssetNoEventLogDefVarianceMappingID.Name = "lblAssetNoEventLogDefVarianceMappingID";
             this.lblAssetNoEventLogDefVarianceMappingID.Size = new System.Drawing.Size(125, 24);
             this.lblAssetNoEventLogDefVarianceMappingID.TabIndex = 12;

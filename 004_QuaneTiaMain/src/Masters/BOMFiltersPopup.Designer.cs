@@ -228,6 +228,7 @@ namespace QuaneTia.Main.Masters {
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.Size = new System.Drawing.Size(125, 24);
             this.radLabel6.TabIndex = 16;
+            this.radLabel6.Visible = false;
             this.radLabel6.Text = "Label6";
             // 
             // tableLayoutPanel2
@@ -239,7 +240,7 @@ namespace QuaneTia.Main.Masters {
             this.tableLayoutPanel2.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel2.Location = new System.Drawing.Point(12, 154);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
-            this.tableLayoutPanel2.Size = new System.Drawing.Size(275, 42);
+            this.tableLayoutPanel2.Size = new System.Drawing.Size(370, 42);
             this.tableLayoutPanel2.TabIndex = 17;
             // 
             // radPanel1
@@ -248,7 +249,7 @@ namespace QuaneTia.Main.Masters {
             this.radPanel1.BackColor = System.Drawing.Color.Transparent;
             this.radPanel1.Location = new System.Drawing.Point(3, 3);
             this.radPanel1.Name = "radPanel1";
-            this.radPanel1.Size = new System.Drawing.Size(127, 36);
+            this.radPanel1.Size = new System.Drawing.Size(222, 36);
             this.radPanel1.TabIndex = 18;
             // 
             // btnShowBOMForSelectedAsset
@@ -258,7 +259,7 @@ namespace QuaneTia.Main.Masters {
             this.btnShowBOMForSelectedAsset.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnShowBOMForSelectedAsset.Location = new System.Drawing.Point(3, 3);
             this.btnShowBOMForSelectedAsset.Name = "btnShowBOMForSelectedAsset";
-            this.btnShowBOMForSelectedAsset.Size = new System.Drawing.Size(110, 28);
+            this.btnShowBOMForSelectedAsset.Size = new System.Drawing.Size(205, 28);
             this.btnShowBOMForSelectedAsset.TabIndex = 19;
             this.btnShowBOMForSelectedAsset.Text = "Show BOM for Selected Asset";
             this.btnShowBOMForSelectedAsset.Click += new System.EventHandler(this.btnShowBOMForSelectedAsset_Click);
@@ -267,7 +268,7 @@ namespace QuaneTia.Main.Masters {
             // 
             this.radPanel2.Controls.Add(this.radButton1);
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
-            this.radPanel2.Location = new System.Drawing.Point(136, 3);
+            this.radPanel2.Location = new System.Drawing.Point(231, 3);
             this.radPanel2.Name = "radPanel2";
             this.radPanel2.Size = new System.Drawing.Size(127, 36);
             this.radPanel2.TabIndex = 20;

@@ -208,14 +208,14 @@ namespace QuaneTia.Main.Masters
             this.lblValidityInMonths.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblValidityInMonths.Location = new System.Drawing.Point(3, 71);
             this.lblValidityInMonths.Name = "lblValidityInMonths";
-            this.lblValidityInMonths.Size = new System.Drawing.Size(125, 24);
+            this.lblValidityInMonths.Size = new System.Drawing.Size(135, 24);
             this.lblValidityInMonths.TabIndex = 11;
             this.lblValidityInMonths.Text = "Validity (Months)";
             // 
             // txtValidityInMonths
             // 
             this.txtValidityInMonths.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtValidityInMonths.Location = new System.Drawing.Point(136, 71);
+            this.txtValidityInMonths.Location = new System.Drawing.Point(146, 71);
             this.txtValidityInMonths.Name = "txtValidityInMonths";
             this.txtValidityInMonths.Size = new System.Drawing.Size(120, 24);
             this.txtValidityInMonths.TabIndex = 12;
@@ -224,16 +224,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblReminderIntervalDays.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblReminderIntervalDays.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblReminderIntervalDays.Location = new System.Drawing.Point(264, 71);
+            this.lblReminderIntervalDays.Location = new System.Drawing.Point(274, 71);
             this.lblReminderIntervalDays.Name = "lblReminderIntervalDays";
-            this.lblReminderIntervalDays.Size = new System.Drawing.Size(125, 24);
+            this.lblReminderIntervalDays.Size = new System.Drawing.Size(184, 24);
             this.lblReminderIntervalDays.TabIndex = 13;
             this.lblReminderIntervalDays.Text = "Reminder Interval (Days)";
             // 
             // txtReminderIntervalDays
             // 
             this.txtReminderIntervalDays.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtReminderIntervalDays.Location = new System.Drawing.Point(397, 71);
+            this.txtReminderIntervalDays.Location = new System.Drawing.Point(466, 71);
             this.txtReminderIntervalDays.Name = "txtReminderIntervalDays";
             this.txtReminderIntervalDays.Size = new System.Drawing.Size(120, 24);
             this.txtReminderIntervalDays.TabIndex = 14;

@@ -277,7 +277,7 @@ namespace QuaneTia.Main.Masters
             this.pnlLoneWorking.BackColor = System.Drawing.Color.Transparent;
             this.pnlLoneWorking.Location = new System.Drawing.Point(12, 116);
             this.pnlLoneWorking.Name = "pnlLoneWorking";
-            this.pnlLoneWorking.Size = new System.Drawing.Size(772, 82);
+            this.pnlLoneWorking.Size = new System.Drawing.Size(782, 82);
             this.pnlLoneWorking.TabIndex = 16;
             // 
             // lblLoneWorkingMins
@@ -286,14 +286,14 @@ namespace QuaneTia.Main.Masters
             this.lblLoneWorkingMins.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblLoneWorkingMins.Location = new System.Drawing.Point(3, 3);
             this.lblLoneWorkingMins.Name = "lblLoneWorkingMins";
-            this.lblLoneWorkingMins.Size = new System.Drawing.Size(125, 24);
+            this.lblLoneWorkingMins.Size = new System.Drawing.Size(135, 24);
             this.lblLoneWorkingMins.TabIndex = 17;
             this.lblLoneWorkingMins.Text = "Lone Working Mins";
             // 
             // txtLoneWorkingMins
             // 
             this.txtLoneWorkingMins.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtLoneWorkingMins.Location = new System.Drawing.Point(136, 3);
+            this.txtLoneWorkingMins.Location = new System.Drawing.Point(146, 3);
             this.txtLoneWorkingMins.Name = "txtLoneWorkingMins";
             this.txtLoneWorkingMins.Size = new System.Drawing.Size(120, 24);
             this.txtLoneWorkingMins.TabIndex = 18;
@@ -302,7 +302,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblLWCreateWO.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblLWCreateWO.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblLWCreateWO.Location = new System.Drawing.Point(264, 3);
+            this.lblLWCreateWO.Location = new System.Drawing.Point(274, 3);
             this.lblLWCreateWO.Name = "lblLWCreateWO";
             this.lblLWCreateWO.Size = new System.Drawing.Size(125, 24);
             this.lblLWCreateWO.TabIndex = 19;
@@ -311,7 +311,7 @@ namespace QuaneTia.Main.Masters
             // chkLWCreateWO
             // 
             this.chkLWCreateWO.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkLWCreateWO.Location = new System.Drawing.Point(397, 3);
+            this.chkLWCreateWO.Location = new System.Drawing.Point(407, 3);
             this.chkLWCreateWO.Name = "chkLWCreateWO";
             this.chkLWCreateWO.Size = new System.Drawing.Size(20, 24);
             this.chkLWCreateWO.TabIndex = 20;
@@ -321,7 +321,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.radLabel6.Font = new System.Drawing.Font("Calibri", 10F);
             this.radLabel6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel6.Location = new System.Drawing.Point(425, 3);
+            this.radLabel6.Location = new System.Drawing.Point(435, 3);
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.Size = new System.Drawing.Size(125, 24);
             this.radLabel6.TabIndex = 21;
@@ -330,7 +330,7 @@ namespace QuaneTia.Main.Masters
             // drpSelvaRen
             // 
             this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpSelvaRen.Location = new System.Drawing.Point(558, 3);
+            this.drpSelvaRen.Location = new System.Drawing.Point(568, 3);
             this.drpSelvaRen.Name = "drpSelvaRen";
             this.drpSelvaRen.Size = new System.Drawing.Size(200, 24);
             this.drpSelvaRen.TabIndex = 22;

@@ -103,14 +103,14 @@ namespace QuaneTia.Main.Masters
             this.lblEventLogDef.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEventLogDef.Location = new System.Drawing.Point(3, 3);
             this.lblEventLogDef.Name = "lblEventLogDef";
-            this.lblEventLogDef.Size = new System.Drawing.Size(125, 24);
+            this.lblEventLogDef.Size = new System.Drawing.Size(156, 24);
             this.lblEventLogDef.TabIndex = 3;
             this.lblEventLogDef.Text = "Event Log Definition";
             // 
             // txtEventLogDef
             // 
             this.txtEventLogDef.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtEventLogDef.Location = new System.Drawing.Point(136, 3);
+            this.txtEventLogDef.Location = new System.Drawing.Point(167, 3);
             this.txtEventLogDef.Name = "txtEventLogDef";
             this.txtEventLogDef.Size = new System.Drawing.Size(200, 24);
             this.txtEventLogDef.TabIndex = 4;
@@ -119,7 +119,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblEventLogAuthEmployeeMappingID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEventLogAuthEmployeeMappingID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEventLogAuthEmployeeMappingID.Location = new System.Drawing.Point(344, 3);
+            this.lblEventLogAuthEmployeeMappingID.Location = new System.Drawing.Point(375, 3);
             this.lblEventLogAuthEmployeeMappingID.Name = "lblEventLogAuthEmployeeMappingID";
             this.lblEventLogAuthEmployeeMappingID.Size = new System.Drawing.Size(125, 24);
             this.lblEventLogAuthEmployeeMappingID.TabIndex = 5;

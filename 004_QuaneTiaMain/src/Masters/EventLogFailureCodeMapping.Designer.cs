@@ -79,7 +79,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 76);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(789, 76);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -94,7 +94,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(691, 70);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(774, 70);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // lblEventLogDef
@@ -103,14 +103,14 @@ namespace QuaneTia.Main.Masters
             this.lblEventLogDef.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblEventLogDef.Location = new System.Drawing.Point(3, 3);
             this.lblEventLogDef.Name = "lblEventLogDef";
-            this.lblEventLogDef.Size = new System.Drawing.Size(125, 24);
+            this.lblEventLogDef.Size = new System.Drawing.Size(156, 24);
             this.lblEventLogDef.TabIndex = 3;
             this.lblEventLogDef.Text = "Event Log Definition";
             // 
             // txtEventLogDef
             // 
             this.txtEventLogDef.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtEventLogDef.Location = new System.Drawing.Point(136, 3);
+            this.txtEventLogDef.Location = new System.Drawing.Point(167, 3);
             this.txtEventLogDef.Name = "txtEventLogDef";
             this.txtEventLogDef.Size = new System.Drawing.Size(200, 24);
             this.txtEventLogDef.TabIndex = 4;
@@ -119,7 +119,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblEventLogFailureCauseMappingID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblEventLogFailureCauseMappingID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblEventLogFailureCauseMappingID.Location = new System.Drawing.Point(344, 3);
+            this.lblEventLogFailureCauseMappingID.Location = new System.Drawing.Point(375, 3);
             this.lblEventLogFailureCauseMappingID.Name = "lblEventLogFailureCauseMappingID";
             this.lblEventLogFailureCauseMappingID.Size = new System.Drawing.Size(125, 24);
             this.lblEventLogFailureCauseMappingID.TabIndex = 5;
@@ -132,14 +132,14 @@ namespace QuaneTia.Main.Masters
             this.lblFailureCauseCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblFailureCauseCode.Location = new System.Drawing.Point(3, 37);
             this.lblFailureCauseCode.Name = "lblFailureCauseCode";
-            this.lblFailureCauseCode.Size = new System.Drawing.Size(125, 24);
+            this.lblFailureCauseCode.Size = new System.Drawing.Size(142, 24);
             this.lblFailureCauseCode.TabIndex = 6;
             this.lblFailureCauseCode.Text = "Failure Cause Code";
             // 
             // drpFailureCauseCode
             // 
             this.drpFailureCauseCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpFailureCauseCode.Location = new System.Drawing.Point(136, 37);
+            this.drpFailureCauseCode.Location = new System.Drawing.Point(153, 37);
             this.drpFailureCauseCode.Name = "drpFailureCauseCode";
             this.drpFailureCauseCode.Size = new System.Drawing.Size(200, 24);
             this.drpFailureCauseCode.TabIndex = 7;
@@ -148,16 +148,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblFailureCauseDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblFailureCauseDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblFailureCauseDescription.Location = new System.Drawing.Point(344, 37);
+            this.lblFailureCauseDescription.Location = new System.Drawing.Point(361, 37);
             this.lblFailureCauseDescription.Name = "lblFailureCauseDescription";
-            this.lblFailureCauseDescription.Size = new System.Drawing.Size(125, 24);
+            this.lblFailureCauseDescription.Size = new System.Drawing.Size(191, 24);
             this.lblFailureCauseDescription.TabIndex = 8;
             this.lblFailureCauseDescription.Text = "Failure Cause Description";
             // 
             // drpFailureCauseDescription
             // 
             this.drpFailureCauseDescription.Font = new System.Drawing.Font("Calibri", 10F);
-            this.drpFailureCauseDescription.Location = new System.Drawing.Point(477, 37);
+            this.drpFailureCauseDescription.Location = new System.Drawing.Point(560, 37);
             this.drpFailureCauseDescription.Name = "drpFailureCauseDescription";
             this.drpFailureCauseDescription.Size = new System.Drawing.Size(200, 24);
             this.drpFailureCauseDescription.TabIndex = 9;

@@ -84,7 +84,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(730, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlLocationGroup
@@ -96,7 +96,7 @@ namespace QuaneTia.Main.Masters
             this.pnlLocationGroup.BackColor = System.Drawing.Color.Transparent;
             this.pnlLocationGroup.Location = new System.Drawing.Point(3, 3);
             this.pnlLocationGroup.Name = "pnlLocationGroup";
-            this.pnlLocationGroup.Size = new System.Drawing.Size(691, 36);
+            this.pnlLocationGroup.Size = new System.Drawing.Size(715, 36);
             this.pnlLocationGroup.TabIndex = 2;
             // 
             // lblLocationGroupCode
@@ -105,14 +105,14 @@ namespace QuaneTia.Main.Masters
             this.lblLocationGroupCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblLocationGroupCode.Location = new System.Drawing.Point(3, 3);
             this.lblLocationGroupCode.Name = "lblLocationGroupCode";
-            this.lblLocationGroupCode.Size = new System.Drawing.Size(125, 24);
+            this.lblLocationGroupCode.Size = new System.Drawing.Size(149, 24);
             this.lblLocationGroupCode.TabIndex = 3;
             this.lblLocationGroupCode.Text = "Location Group Code";
             // 
             // txtLocationGroupCode
             // 
             this.txtLocationGroupCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtLocationGroupCode.Location = new System.Drawing.Point(136, 3);
+            this.txtLocationGroupCode.Location = new System.Drawing.Point(160, 3);
             this.txtLocationGroupCode.Name = "txtLocationGroupCode";
             this.txtLocationGroupCode.Size = new System.Drawing.Size(200, 24);
             this.txtLocationGroupCode.TabIndex = 4;
@@ -121,7 +121,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblLocationGroupDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblLocationGroupDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblLocationGroupDescription.Location = new System.Drawing.Point(344, 3);
+            this.lblLocationGroupDescription.Location = new System.Drawing.Point(368, 3);
             this.lblLocationGroupDescription.Name = "lblLocationGroupDescription";
             this.lblLocationGroupDescription.Size = new System.Drawing.Size(125, 24);
             this.lblLocationGroupDescription.TabIndex = 5;
@@ -130,7 +130,7 @@ namespace QuaneTia.Main.Masters
             // txtLocationGroupDescription
             // 
             this.txtLocationGroupDescription.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtLocationGroupDescription.Location = new System.Drawing.Point(477, 3);
+            this.txtLocationGroupDescription.Location = new System.Drawing.Point(501, 3);
             this.txtLocationGroupDescription.Name = "txtLocationGroupDescription";
             this.txtLocationGroupDescription.Size = new System.Drawing.Size(200, 24);
             this.txtLocationGroupDescription.TabIndex = 6;

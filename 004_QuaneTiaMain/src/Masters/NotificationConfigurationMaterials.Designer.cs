@@ -82,7 +82,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(157, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(384, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // radPanel1
@@ -91,7 +91,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel1.BackColor = System.Drawing.Color.Transparent;
             this.radPanel1.Location = new System.Drawing.Point(3, 3);
             this.radPanel1.Name = "radPanel1";
-            this.radPanel1.Size = new System.Drawing.Size(142, 36);
+            this.radPanel1.Size = new System.Drawing.Size(369, 36);
             this.radPanel1.TabIndex = 2;
             // 
             // lblHtmlNotes
@@ -100,7 +100,7 @@ namespace QuaneTia.Main.Masters
             this.lblHtmlNotes.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblHtmlNotes.Location = new System.Drawing.Point(3, 3);
             this.lblHtmlNotes.Name = "lblHtmlNotes";
-            this.lblHtmlNotes.Size = new System.Drawing.Size(125, 24);
+            this.lblHtmlNotes.Size = new System.Drawing.Size(352, 24);
             this.lblHtmlNotes.TabIndex = 3;
             this.lblHtmlNotes.Text = "Recipients of the materials notification e-mails";
             // 
@@ -165,7 +165,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
             this.radPanel2.Location = new System.Drawing.Point(12, 116);
             this.radPanel2.Name = "radPanel2";
-            this.radPanel2.Size = new System.Drawing.Size(290, 42);
+            this.radPanel2.Size = new System.Drawing.Size(468, 42);
             this.radPanel2.TabIndex = 9;
             // 
             // lblRecipients
@@ -184,7 +184,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel4.BackColor = System.Drawing.Color.Transparent;
             this.radPanel4.Location = new System.Drawing.Point(136, 3);
             this.radPanel4.Name = "radPanel4";
-            this.radPanel4.Size = new System.Drawing.Size(142, 36);
+            this.radPanel4.Size = new System.Drawing.Size(320, 36);
             this.radPanel4.TabIndex = 11;
             // 
             // radLabel2
@@ -193,9 +193,9 @@ namespace QuaneTia.Main.Masters
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel2.Location = new System.Drawing.Point(3, 3);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new System.Drawing.Size(125, 24);
+            this.radLabel2.Size = new System.Drawing.Size(303, 24);
             this.radLabel2.TabIndex = 12;
-            this.radLabel2.Text = "Label2";
+            this.radLabel2.Text = "Employees who receive these notifications";
             // 
             // grd
             // 

@@ -155,7 +155,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel1.BackColor = System.Drawing.Color.Transparent;
             this.radPanel1.Location = new System.Drawing.Point(12, 76);
             this.radPanel1.Name = "radPanel1";
-            this.radPanel1.Size = new System.Drawing.Size(142, 36);
+            this.radPanel1.Size = new System.Drawing.Size(376, 36);
             this.radPanel1.TabIndex = 7;
             // 
             // lblHtmlNotes
@@ -164,7 +164,7 @@ namespace QuaneTia.Main.Masters
             this.lblHtmlNotes.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblHtmlNotes.Location = new System.Drawing.Point(3, 3);
             this.lblHtmlNotes.Name = "lblHtmlNotes";
-            this.lblHtmlNotes.Size = new System.Drawing.Size(125, 24);
+            this.lblHtmlNotes.Size = new System.Drawing.Size(359, 24);
             this.lblHtmlNotes.TabIndex = 8;
             this.lblHtmlNotes.Text = "Recipients of the work order notification e-mails";
             // 
@@ -229,7 +229,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.BackColor = System.Drawing.Color.Transparent;
             this.radPanel2.Location = new System.Drawing.Point(12, 156);
             this.radPanel2.Name = "radPanel2";
-            this.radPanel2.Size = new System.Drawing.Size(290, 42);
+            this.radPanel2.Size = new System.Drawing.Size(468, 42);
             this.radPanel2.TabIndex = 14;
             // 
             // lblRecipients
@@ -248,7 +248,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel4.BackColor = System.Drawing.Color.Transparent;
             this.radPanel4.Location = new System.Drawing.Point(136, 3);
             this.radPanel4.Name = "radPanel4";
-            this.radPanel4.Size = new System.Drawing.Size(142, 36);
+            this.radPanel4.Size = new System.Drawing.Size(320, 36);
             this.radPanel4.TabIndex = 16;
             // 
             // radLabel2
@@ -257,9 +257,9 @@ namespace QuaneTia.Main.Masters
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel2.Location = new System.Drawing.Point(3, 3);
             this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Size = new System.Drawing.Size(125, 24);
+            this.radLabel2.Size = new System.Drawing.Size(303, 24);
             this.radLabel2.TabIndex = 17;
-            this.radLabel2.Text = "Label2";
+            this.radLabel2.Text = "Employees who receive these notifications";
             // 
             // grd
             // 

@@ -84,7 +84,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(706, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(737, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlObjectIDGroup
@@ -96,7 +96,7 @@ namespace QuaneTia.Main.Masters
             this.pnlObjectIDGroup.BackColor = System.Drawing.Color.Transparent;
             this.pnlObjectIDGroup.Location = new System.Drawing.Point(3, 3);
             this.pnlObjectIDGroup.Name = "pnlObjectIDGroup";
-            this.pnlObjectIDGroup.Size = new System.Drawing.Size(691, 36);
+            this.pnlObjectIDGroup.Size = new System.Drawing.Size(722, 36);
             this.pnlObjectIDGroup.TabIndex = 2;
             // 
             // lblObjectIDGroupCode
@@ -105,14 +105,14 @@ namespace QuaneTia.Main.Masters
             this.lblObjectIDGroupCode.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblObjectIDGroupCode.Location = new System.Drawing.Point(3, 3);
             this.lblObjectIDGroupCode.Name = "lblObjectIDGroupCode";
-            this.lblObjectIDGroupCode.Size = new System.Drawing.Size(125, 24);
+            this.lblObjectIDGroupCode.Size = new System.Drawing.Size(156, 24);
             this.lblObjectIDGroupCode.TabIndex = 3;
             this.lblObjectIDGroupCode.Text = "Object ID Group Code";
             // 
             // txtObjectIDGroupCode
             // 
             this.txtObjectIDGroupCode.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtObjectIDGroupCode.Location = new System.Drawing.Point(136, 3);
+            this.txtObjectIDGroupCode.Location = new System.Drawing.Point(167, 3);
             this.txtObjectIDGroupCode.Name = "txtObjectIDGroupCode";
             this.txtObjectIDGroupCode.Size = new System.Drawing.Size(200, 24);
             this.txtObjectIDGroupCode.TabIndex = 4;
@@ -121,7 +121,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblObjectIDGroupDescription.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblObjectIDGroupDescription.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblObjectIDGroupDescription.Location = new System.Drawing.Point(344, 3);
+            this.lblObjectIDGroupDescription.Location = new System.Drawing.Point(375, 3);
             this.lblObjectIDGroupDescription.Name = "lblObjectIDGroupDescription";
             this.lblObjectIDGroupDescription.Size = new System.Drawing.Size(125, 24);
             this.lblObjectIDGroupDescription.TabIndex = 5;
@@ -130,7 +130,7 @@ namespace QuaneTia.Main.Masters
             // txtObjectIDGroupDescription
             // 
             this.txtObjectIDGroupDescription.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtObjectIDGroupDescription.Location = new System.Drawing.Point(477, 3);
+            this.txtObjectIDGroupDescription.Location = new System.Drawing.Point(508, 3);
             this.txtObjectIDGroupDescription.Name = "txtObjectIDGroupDescription";
             this.txtObjectIDGroupDescription.Size = new System.Drawing.Size(200, 24);
             this.txtObjectIDGroupDescription.TabIndex = 6;

@@ -80,7 +80,7 @@ namespace QuaneTia.Main.Masters
             this.tableLayoutPanel1.BackColor = System.Drawing.Color.Transparent;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 30);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(1100, 42);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(1159, 42);
             this.tableLayoutPanel1.TabIndex = 1;
             // 
             // pnlAssetCatOwnerMapping
@@ -95,7 +95,7 @@ namespace QuaneTia.Main.Masters
             this.pnlAssetCatOwnerMapping.BackColor = System.Drawing.Color.Transparent;
             this.pnlAssetCatOwnerMapping.Location = new System.Drawing.Point(3, 3);
             this.pnlAssetCatOwnerMapping.Name = "pnlAssetCatOwnerMapping";
-            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(1085, 36);
+            this.pnlAssetCatOwnerMapping.Size = new System.Drawing.Size(1144, 36);
             this.pnlAssetCatOwnerMapping.TabIndex = 2;
             // 
             // radLabel1
@@ -140,14 +140,14 @@ namespace QuaneTia.Main.Masters
             this.lblImpactOnAvailability.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblImpactOnAvailability.Location = new System.Drawing.Point(685, 3);
             this.lblImpactOnAvailability.Name = "lblImpactOnAvailability";
-            this.lblImpactOnAvailability.Size = new System.Drawing.Size(125, 24);
+            this.lblImpactOnAvailability.Size = new System.Drawing.Size(184, 24);
             this.lblImpactOnAvailability.TabIndex = 7;
             this.lblImpactOnAvailability.Text = "Downtime Limit (Minutes)";
             // 
             // txtDowntimeLimit
             // 
             this.txtDowntimeLimit.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtDowntimeLimit.Location = new System.Drawing.Point(818, 3);
+            this.txtDowntimeLimit.Location = new System.Drawing.Point(877, 3);
             this.txtDowntimeLimit.Name = "txtDowntimeLimit";
             this.txtDowntimeLimit.Size = new System.Drawing.Size(120, 24);
             this.txtDowntimeLimit.TabIndex = 8;
@@ -156,7 +156,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblID.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblID.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblID.Location = new System.Drawing.Point(946, 3);
+            this.lblID.Location = new System.Drawing.Point(1005, 3);
             this.lblID.Name = "lblID";
             this.lblID.Size = new System.Drawing.Size(125, 24);
             this.lblID.TabIndex = 9;

@@ -140,7 +140,7 @@ namespace QuaneTia.Main.Masters
             this.pnlSupplier.BackColor = System.Drawing.Color.Transparent;
             this.pnlSupplier.Location = new System.Drawing.Point(12, 40);
             this.pnlSupplier.Name = "pnlSupplier";
-            this.pnlSupplier.Size = new System.Drawing.Size(691, 172);
+            this.pnlSupplier.Size = new System.Drawing.Size(694, 172);
             this.pnlSupplier.TabIndex = 4;
             // 
             // lblSupplierNo
@@ -240,14 +240,14 @@ namespace QuaneTia.Main.Masters
             this.lblSecurityClearence.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblSecurityClearence.Location = new System.Drawing.Point(174, 71);
             this.lblSecurityClearence.Name = "lblSecurityClearence";
-            this.lblSecurityClearence.Size = new System.Drawing.Size(125, 24);
+            this.lblSecurityClearence.Size = new System.Drawing.Size(142, 24);
             this.lblSecurityClearence.TabIndex = 15;
             this.lblSecurityClearence.Text = "Security Clearance";
             // 
             // chkSecurityClearence
             // 
             this.chkSecurityClearence.Font = new System.Drawing.Font("Calibri", 10F);
-            this.chkSecurityClearence.Location = new System.Drawing.Point(307, 71);
+            this.chkSecurityClearence.Location = new System.Drawing.Point(324, 71);
             this.chkSecurityClearence.Name = "chkSecurityClearence";
             this.chkSecurityClearence.Size = new System.Drawing.Size(30, 24);
             this.chkSecurityClearence.TabIndex = 16;
@@ -259,14 +259,14 @@ namespace QuaneTia.Main.Masters
             this.lblClearanceApplicationDate.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblClearanceApplicationDate.Location = new System.Drawing.Point(3, 105);
             this.lblClearanceApplicationDate.Name = "lblClearanceApplicationDate";
-            this.lblClearanceApplicationDate.Size = new System.Drawing.Size(125, 24);
+            this.lblClearanceApplicationDate.Size = new System.Drawing.Size(135, 24);
             this.lblClearanceApplicationDate.TabIndex = 17;
             this.lblClearanceApplicationDate.Text = "Clearance Applied";
             // 
             // dtpClearanceApplicationDate
             // 
             this.dtpClearanceApplicationDate.Font = new System.Drawing.Font("Calibri", 10F);
-            this.dtpClearanceApplicationDate.Location = new System.Drawing.Point(136, 105);
+            this.dtpClearanceApplicationDate.Location = new System.Drawing.Point(146, 105);
             this.dtpClearanceApplicationDate.Name = "dtpClearanceApplicationDate";
             this.dtpClearanceApplicationDate.Size = new System.Drawing.Size(160, 24);
             this.dtpClearanceApplicationDate.TabIndex = 18;
@@ -275,16 +275,16 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblClearanceExpiryDate.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblClearanceExpiryDate.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblClearanceExpiryDate.Location = new System.Drawing.Point(304, 105);
+            this.lblClearanceExpiryDate.Location = new System.Drawing.Point(314, 105);
             this.lblClearanceExpiryDate.Name = "lblClearanceExpiryDate";
-            this.lblClearanceExpiryDate.Size = new System.Drawing.Size(125, 24);
+            this.lblClearanceExpiryDate.Size = new System.Drawing.Size(128, 24);
             this.lblClearanceExpiryDate.TabIndex = 19;
             this.lblClearanceExpiryDate.Text = "Clearance Expiry";
             // 
             // dtpClearanceExpiryDate
             // 
             this.dtpClearanceExpiryDate.Font = new System.Drawing.Font("Calibri", 10F);
-            this.dtpClearanceExpiryDate.Location = new System.Drawing.Point(437, 105);
+            this.dtpClearanceExpiryDate.Location = new System.Drawing.Point(450, 105);
             this.dtpClearanceExpiryDate.Name = "dtpClearanceExpiryDate";
             this.dtpClearanceExpiryDate.Size = new System.Drawing.Size(160, 24);
             this.dtpClearanceExpiryDate.TabIndex = 20;
@@ -295,14 +295,14 @@ namespace QuaneTia.Main.Masters
             this.lblClearanceStatus.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.lblClearanceStatus.Location = new System.Drawing.Point(3, 139);
             this.lblClearanceStatus.Name = "lblClearanceStatus";
-            this.lblClearanceStatus.Size = new System.Drawing.Size(125, 24);
+            this.lblClearanceStatus.Size = new System.Drawing.Size(128, 24);
             this.lblClearanceStatus.TabIndex = 21;
             this.lblClearanceStatus.Text = "Clearance Status";
             // 
             // txtClearanceStatus
             // 
             this.txtClearanceStatus.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtClearanceStatus.Location = new System.Drawing.Point(136, 139);
+            this.txtClearanceStatus.Location = new System.Drawing.Point(139, 139);
             this.txtClearanceStatus.Name = "txtClearanceStatus";
             this.txtClearanceStatus.Size = new System.Drawing.Size(200, 24);
             this.txtClearanceStatus.TabIndex = 22;
@@ -311,7 +311,7 @@ namespace QuaneTia.Main.Masters
             // 
             this.lblClearanceCertificate.Font = new System.Drawing.Font("Calibri", 10F);
             this.lblClearanceCertificate.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblClearanceCertificate.Location = new System.Drawing.Point(344, 139);
+            this.lblClearanceCertificate.Location = new System.Drawing.Point(347, 139);
             this.lblClearanceCertificate.Name = "lblClearanceCertificate";
             this.lblClearanceCertificate.Size = new System.Drawing.Size(125, 24);
             this.lblClearanceCertificate.TabIndex = 23;
@@ -320,7 +320,7 @@ namespace QuaneTia.Main.Masters
             // txtClearanceCertificate
             // 
             this.txtClearanceCertificate.Font = new System.Drawing.Font("Calibri", 10F);
-            this.txtClearanceCertificate.Location = new System.Drawing.Point(477, 139);
+            this.txtClearanceCertificate.Location = new System.Drawing.Point(480, 139);
             this.txtClearanceCertificate.Name = "txtClearanceCertificate";
             this.txtClearanceCertificate.Size = new System.Drawing.Size(200, 24);
             this.txtClearanceCertificate.TabIndex = 24;
