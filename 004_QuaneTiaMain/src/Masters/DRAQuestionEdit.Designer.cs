@@ -22,7 +22,6 @@ namespace QuaneTia.Main.Masters
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn3 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn6 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn7 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.customShape1 = new Telerik.WinControls.OldShapeEditor.CustomShape();
@@ -545,11 +544,6 @@ namespace QuaneTia.Main.Masters
             gridViewTextBoxColumn5.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             gridViewTextBoxColumn5.Name = "CourseName";
             gridViewTextBoxColumn5.Width = 150;
-            gridViewCommandColumn3.AllowReorder = false;
-            gridViewCommandColumn3.AllowResize = false;
-            gridViewCommandColumn3.HeaderText = "Delete";
-            gridViewCommandColumn3.Name = "Delete";
-            gridViewCommandColumn3.Width = 60;
             gridViewTextBoxColumn6.FieldName = "ID";
             gridViewTextBoxColumn6.HeaderText = "ID";
             gridViewTextBoxColumn6.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
@@ -564,7 +558,6 @@ namespace QuaneTia.Main.Masters
             gridViewTextBoxColumn7.Width = 150;
             this.grdCourseSelvaRen.MasterTemplate.Columns.Add(gridViewTextBoxColumn4);
             this.grdCourseSelvaRen.MasterTemplate.Columns.Add(gridViewTextBoxColumn5);
-            this.grdCourseSelvaRen.MasterTemplate.Columns.Add(gridViewCommandColumn3);
             this.grdCourseSelvaRen.MasterTemplate.Columns.Add(gridViewTextBoxColumn6);
             this.grdCourseSelvaRen.MasterTemplate.Columns.Add(gridViewTextBoxColumn7);
             this.grdCourseSelvaRen.MasterTemplate.EnableFiltering = true;
