@@ -169,7 +169,9 @@ namespace Telerik.WinControls.UI
         public RadPopupControlBase()
         {
             ElementTree = new RadElementTree(this) { RootElement = new RootRadElement() };
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            FormBorderStyle = FormBorderStyle.None;
+            BackColor = Color.White;
+            Paint += (s, e) => ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Gray, ButtonBorderStyle.Solid);
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
             KeyPreview = true;
@@ -253,6 +255,7 @@ namespace Telerik.WinControls.UI
 
         protected virtual void Layout2()
         {
+            Invalidate();
             ok.Location = new Point(ClientSize.Width - 165, ClientSize.Height - 30);
             cancel.Location = new Point(ClientSize.Width - 85, ClientSize.Height - 30);
             ok.Anchor = cancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
@@ -267,7 +270,6 @@ namespace Telerik.WinControls.UI
         public RadListFilterPopup(GridViewDataColumn column, bool groupedDateValues) : base(column)
         {
             ClientSize = new Size(240, 320);
-            MinimumSize = new Size(200, 200);
             Controls.Add(search);
             var tree = MenuTreeElement.TreeView;
             tree.Location = new Point(8, 36);
@@ -286,7 +288,7 @@ namespace Telerik.WinControls.UI
             // The null and not-null options, then "[Select All]" over the column's values.
             var nullNode = new RadTreeNode("(Blanks)") { Checked = false };
             var notNullNode = new RadTreeNode("(Not Blanks)") { Checked = false };
-            var all = new RadTreeNode("[Select All]") { Checked = true };
+            var all = allNode = new RadTreeNode("[Select All]") { Checked = true };
             var current = Template?.FilterDescriptors.FirstOrDefault(f => f.PropertyName == column?.Name || (f is CompositeFilterDescriptor c && c.FilterDescriptors.Any(x => x.PropertyName == column?.Name)));
             if (column != null && Template != null)
                 foreach (var v in Template.DistinctValues(column))
@@ -302,18 +304,17 @@ namespace Telerik.WinControls.UI
             {
                 if (syncingChecks) return;
                 syncingChecks = true;
-                if (e.Node == tree.TopNode && e.Node.Nodes.Count > 0) foreach (var n in e.Node.Nodes) n.Checked = e.Node.Checked;
+                if (e.Node == allNode) foreach (var n in e.Node.Nodes) n.Checked = e.Node.Checked;
                 syncingChecks = false;
             };
             search.TextChanged += (s, e) =>
             {
-                var top = tree.TopNode;
-                if (top == null) return;
-                foreach (var n in top.Nodes) n.Visible = string.IsNullOrEmpty(search.Text) || (n.Text ?? "").IndexOf(search.Text, StringComparison.CurrentCultureIgnoreCase) >= 0;
+                foreach (var n in allNode.Nodes) n.Visible = string.IsNullOrEmpty(search.Text) || (n.Text ?? "").IndexOf(search.Text, StringComparison.CurrentCultureIgnoreCase) >= 0;
             };
         }
 
         private bool syncingChecks;
+        private readonly RadTreeNode allNode;
         private static bool Matches(FilterDescriptor f, object v)
         {
             if (f is CompositeFilterDescriptor c) return c.FilterDescriptors.Any(x => Matches(x, v));
@@ -330,10 +331,20 @@ namespace Telerik.WinControls.UI
 
         public FilterMenuTreeElement MenuTreeElement { get; } = new FilterMenuTreeElement();
 
+        /// <summary>The value tree fills the room between the search box and the buttons; a popup sized too low for it (text filter) shows the box and buttons only.</summary>
+        protected override void Layout2()
+        {
+            var tree = MenuTreeElement.TreeView;
+            tree.Visible = MenuTreeElement.Visibility == ElementVisibility.Visible && ClientSize.Height >= 120;
+            var box = Controls.Count > 0 ? Controls[0] : search;
+            if (tree.Visible) tree.Bounds = new Rectangle(8, box.Bottom + 4, ClientSize.Width - 16, Math.Max(20, ClientSize.Height - box.Bottom - 42));
+            base.Layout2();
+        }
+
         protected override FilterDescriptor BuildDefault()
         {
             var tree = MenuTreeElement.TreeView;
-            var top = tree.TopNode;
+            var top = allNode;
             var c = new CompositeFilterDescriptor { PropertyName = column.Name, LogicalOperator = FilterLogicalOperator.Or };
             if (top != null && top.Checked && !tree.Nodes[0].Checked && !tree.Nodes[1].Checked && top.Nodes.All(n => n.Checked)) return null;
             if (top != null) foreach (var n in top.Nodes.Where(n => n.Checked && n.Visible)) c.FilterDescriptors.Add(new FilterDescriptor(column.Name, FilterOperator.IsEqualTo, n.Value));
