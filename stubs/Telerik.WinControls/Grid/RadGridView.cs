@@ -892,7 +892,12 @@ namespace Telerik.WinControls.UI
                 ApplyStyle(cell, e.CellStyle);
                 if (master.EnableAlternatingRowColor && e.RowIndex % 2 == 1 && cell.BackColor.IsEmpty && rowElement.BackColor.IsEmpty) e.CellStyle.BackColor = TableElement.AlternatingRowColor;
                 if (!(col is GridViewCheckBoxColumn) && !(col is GridViewCommandColumn) && !(col is GridViewImageColumn) && cell.Text != col.FormatValue(cell.Value)) { e.Value = cell.Text; e.FormattingApplied = true; }
-                if (col is GridViewCommandColumn) { commandStates[(e.RowIndex, e.ColumnIndex)] = ((GridCommandCellElement)cell).CommandButton; }
+                if (col is GridViewCommandColumn)
+                {
+                    var button = ((GridCommandCellElement)cell).CommandButton;
+                    if (!cell.Enabled) button.Enabled = false;
+                    commandStates[(e.RowIndex, e.ColumnIndex)] = button;
+                }
             };
             view.CellPainting += (s, e) =>
             {
@@ -904,12 +909,13 @@ namespace Telerik.WinControls.UI
                     e.PaintBackground(e.CellBounds, true);
                     e.Handled = true;
                 }
-                else if (cc.Image != null || !button.Enabled)
+                else if (button.Image != null || cc.Image != null || !button.Enabled)
                 {
+                    var img = button.Image ?? cc.Image;
                     e.PaintBackground(e.CellBounds, true);
                     var r = Rectangle.Inflate(e.CellBounds, -2, -2);
                     ButtonRenderer.DrawButton(e.Graphics, r, button.Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
-                    if (cc.Image != null) e.Graphics.DrawImage(cc.Image, r.X + (r.Width - cc.Image.Width) / 2, r.Y + (r.Height - cc.Image.Height) / 2, cc.Image.Width, cc.Image.Height);
+                    if (img != null) e.Graphics.DrawImage(img, r.X + (r.Width - Math.Min(img.Width, r.Width)) / 2, r.Y + (r.Height - Math.Min(img.Height, r.Height)) / 2, Math.Min(img.Width, r.Width), Math.Min(img.Height, r.Height));
                     else TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, r, SystemColors.GrayText);
                     e.Handled = true;
                 }
