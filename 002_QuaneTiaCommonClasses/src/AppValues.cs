@@ -178,6 +178,8 @@ namespace QuaneTia.Common.Classes
         public static string noTransIndicator { get { return _noTransIndicator; } set { _noTransIndicator = value; } } //no revision indicator for update tables, add checking for this value whenever an insert is made to the _his tables
 
         public static string FontName { get { return fontname; } set { fontname = value; } }
+        public static float FontSize { get; set; } = 9F;
+        public static System.Drawing.GraphicsUnit FontUnit { get; set; } = System.Drawing.GraphicsUnit.Point;
 
         /// <summary>
         /// Gives the folder that contains the running executable, with no trailing backslash.
@@ -294,14 +296,14 @@ namespace QuaneTia.Common.Classes
             }
         }
 
-        private static QuaneTia.Common.Enums.Module _SelectedModule;
-        public static QuaneTia.Common.Enums.Module SelectedModule { get { return _SelectedModule; } set { _SelectedModule = value; } }
+        private static Enums.Module _SelectedModule;
+        public static Enums.Module SelectedModule { get { return _SelectedModule; } set { _SelectedModule = value; } }
 
         private static bool _IsExemptFromSessionTimeout;
         public static bool IsExemptFromSessionTimeout { get { return _IsExemptFromSessionTimeout; } set { _IsExemptFromSessionTimeout = value; } }
 
-        private static QuaneTia.Common.Enums.Brand _BrandName;
-        public static QuaneTia.Common.Enums.Brand BrandName { get { return _BrandName; } set { _BrandName = value; } }
+        private static Enums.Brand _BrandName;
+        public static Enums.Brand BrandName { get { return _BrandName; } set { _BrandName = value; } }
 
         /// <summary>
         /// The explicit false matches the default value for a bool field.
