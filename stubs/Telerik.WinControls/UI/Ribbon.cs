@@ -241,6 +241,7 @@ namespace Telerik.WinControls.UI
                 var tab = t;
                 var b = new Button { Text = t.Text, AutoSize = true, FlatStyle = FlatStyle.Flat, Enabled = t.Enabled, Height = 24, Margin = new Padding(1, 0, 1, 0), BackColor = tab == selected ? Color.FromArgb(245, 247, 250) : tabStrip.BackColor, ForeColor = tab == selected ? Color.Black : Color.White };
                 b.FlatAppearance.BorderSize = 0;
+                if (!t.BackColor.IsEmpty && tab != selected) { b.BackColor = t.BackColor; b.ForeColor = t.BackColor.GetBrightness() < 0.5f ? Color.White : Color.Black; }
                 b.Click += (s, e) => { SelectedTab = tab; tab.PerformClick(); };
                 tabStrip.Controls.Add(b);
             }
