@@ -86,8 +86,10 @@ namespace Telerik.WinControls
         internal bool IsSet(string name) => values.ContainsKey(name);
         protected void Set(string name, object value)
         {
+            bool had = values.TryGetValue(name, out var old);
             values[name] = value;
             Apply?.Invoke(name, value);
+            if (had && Equals(old, value)) return;
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
             if (name == "Enabled") EnabledChanged?.Invoke(this, EventArgs.Empty);
         }

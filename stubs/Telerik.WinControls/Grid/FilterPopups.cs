@@ -117,9 +117,22 @@ namespace Telerik.WinControls.UI
 
         internal static IEnumerable<RadTreeNode> All(IEnumerable<RadTreeNode> nodes) { foreach (var n in nodes) { yield return n; foreach (var c in All(n.Nodes)) yield return c; } }
 
+        private bool propagating;
         internal void NodeChecked(RadTreeNode n)
         {
             Changed();
+            // Tri-state trees keep parents and children in step: a node's check goes to its
+            // children, and a parent is checked only while all its children are.
+            if (TriStateMode && !propagating)
+            {
+                propagating = true;
+                try
+                {
+                    foreach (var c in All(n.Nodes)) c.Checked = n.Checked;
+                    for (var p = n.Parent; p != null; p = p.Parent) p.Checked = p.Nodes.Count > 0 && p.Nodes.All(c => c.Checked);
+                }
+                finally { propagating = false; }
+            }
             NodeCheckedChanged?.Invoke(this, new TreeNodeCheckedEventArgs(n));
         }
 
@@ -198,7 +211,7 @@ namespace Telerik.WinControls.UI
     }
     public class FilterMenuTreeElement : RadItem
     {
-        public RadTreeView TreeView { get; } = new RadTreeView { CheckBoxes = true };
+        public RadTreeView TreeView { get; } = new RadTreeView { CheckBoxes = true, TriStateMode = true };
     }
     public class FilterMenuTextBoxItem : RadItem { }
 
@@ -300,20 +313,12 @@ namespace Telerik.WinControls.UI
             tree.Nodes.Add(nullNode);
             tree.Nodes.Add(notNullNode);
             tree.Nodes.Add(all);
-            tree.NodeCheckedChanged += (s, e) =>
-            {
-                if (syncingChecks) return;
-                syncingChecks = true;
-                if (e.Node == allNode) foreach (var n in e.Node.Nodes) n.Checked = e.Node.Checked;
-                syncingChecks = false;
-            };
             search.TextChanged += (s, e) =>
             {
                 foreach (var n in allNode.Nodes) n.Visible = string.IsNullOrEmpty(search.Text) || (n.Text ?? "").IndexOf(search.Text, StringComparison.CurrentCultureIgnoreCase) >= 0;
             };
         }
 
-        private bool syncingChecks;
         private readonly RadTreeNode allNode;
         private static bool Matches(FilterDescriptor f, object v)
         {
