@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): the element tree.
+// Stand-in for Telerik UI for WinForms (working replacement): the element tree.
 // Elements hold what designers and code set; where an element stands for a visible part of a
 // control (its text, colours, font, visibility) the control hands it an Apply callback that
 // passes the value on to the real Windows Forms control underneath.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): members of the
+// Stand-in for Telerik UI for WinForms (working replacement): members of the
 // smaller namespaces the callers import: grid localization, the list items editor of the
 // designer, the shape editor's test shape, a spin editor and its grid column, and the enums of
 // the docking, export, diagram, style and keyboard namespaces.

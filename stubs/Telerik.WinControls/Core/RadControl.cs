@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): RadControl, the
+// Stand-in for Telerik UI for WinForms (working replacement): RadControl, the
 // base of every Rad control here. A RadControl is a real Windows Forms container that hosts a real
 // control (TextBox, Button, ComboBox, DateTimePicker, DataGridView ...) and carries a RootElement
 // whose children are the element types designers cast GetChildAt(...) chains to.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): themes (names
+// Stand-in for Telerik UI for WinForms (working replacement): themes (names
 // only, no drawing effect) and element shapes (the outline a control's region can take).
 using System;
 using System.ComponentModel;

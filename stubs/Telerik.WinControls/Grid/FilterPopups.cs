@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): the tree view
+// Stand-in for Telerik UI for WinForms (working replacement): the tree view
 // and the grid's filter popups. A list filter popup lists a column's values under "[Select All]"
 // with check boxes and a search box; a date filter popup is a panel the caller fills. OK raises
 // FilterConfirmed; when nothing handles it, the popup filters the column by the checked values.

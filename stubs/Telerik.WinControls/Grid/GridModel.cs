@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): the grid's data
+// Stand-in for Telerik UI for WinForms (working replacement): the grid's data
 // model. A template holds columns and rows; rows are bound to the items of a DataTable/DataView/
 // DataSet/list or added by hand; ChildRows are the rows left after the filter descriptors, in the
 // order of the sort descriptors. RadGridView (RadGridView.cs) shows them.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): RadGridView,
+// Stand-in for Telerik UI for WinForms (working replacement): RadGridView,
 // shown in a real DataGridView in virtual mode. The DataGridView asks for each cell's value and
 // formatting; the grid answers from the template's ChildRows and raises the grid events
 // (CellFormatting, RowFormatting, CellClick, CommandCellClick, CurrentRowChanging ...) as the user

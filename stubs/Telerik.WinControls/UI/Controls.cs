@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): labels, buttons,
+// Stand-in for Telerik UI for WinForms (working replacement): labels, buttons,
 // panels, group boxes, check boxes, radio buttons, progress bars, separators, split containers and
 // the desktop alert, each on a real Windows Forms control.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): drop-down lists
+// Stand-in for Telerik UI for WinForms (working replacement): drop-down lists
 // and list controls on a real ComboBox and ListBox. Items are RadListDataItems, filled by hand or
 // from a bound DataSource (DataTable, DataView, list) through DisplayMember and ValueMember.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): text boxes,
+// Stand-in for Telerik UI for WinForms (working replacement): text boxes,
 // masked (numeric) edit boxes, date and time pickers, each on a real Windows Forms control.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): RadMessageBox,
+// Stand-in for Telerik UI for WinForms (working replacement): RadMessageBox,
 // a modal window that shows a text with an icon and the buttons asked for and returns the button
 // the user pressed; its button texts come from the current RadMessageLocalizationProvider.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia):
+// Stand-in for Telerik UI for WinForms (working replacement):
 // RadMultiColumnComboBox. A text box with an arrow button; the arrow (or typing) drops down its
 // EditorControl, a RadGridView of the bound rows. The grid's current row is the selection: its
 // ValueMember cell is SelectedValue and its DisplayMember cell the text.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): RadPageView and
+// Stand-in for Telerik UI for WinForms (working replacement): RadPageView and
 // its pages. The view draws a strip of page tabs; clicking a tab (or setting SelectedPage) shows
 // that page and hides the others. A page's Item.Visibility hides its tab.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): menus and the
+// Stand-in for Telerik UI for WinForms (working replacement): menus and the
 // ribbon. RadRibbonBar draws its tabs as a strip of buttons; the selected tab's groups show their
 // items as real buttons (drop-down items open a real context menu). Clicking one raises the
 // item's Click with the item as sender. Hiding or changing an item rebuilds the ribbon.

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): the spell
+// Stand-in for Telerik UI for WinForms (working replacement): the spell
 // checker. Dictionaries are word lists (one word a line) loaded from a stream; a RadSpellChecker
 // watching a text box shows the words of its text that no dictionary of the current culture knows
 // as the box's tool tip.
