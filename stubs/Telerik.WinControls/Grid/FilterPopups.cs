@@ -201,7 +201,7 @@ namespace Telerik.WinControls.UI
         protected bool RaiseOpening() { var a = new CancelEventArgs(); PopupOpening?.Invoke(this, a); return !a.Cancel; }
         protected void RaiseOpened() => PopupOpened?.Invoke(this, EventArgs.Empty);
         protected override void OnFormClosed(FormClosedEventArgs e) { base.OnFormClosed(e); PopupClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.CloseCalled)); }
-        public void ClosePopup(RadPopupCloseReason reason) => Close();
+        public virtual void ClosePopup(RadPopupCloseReason reason) => Close();
     }
 
     public class FilterMenuButtonsItem : RadItem

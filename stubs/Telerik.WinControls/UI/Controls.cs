@@ -526,12 +526,12 @@ namespace Telerik.WinControls.UI
             if (AutoClose)
             {
                 var t = new Timer { Interval = Math.Max(1, AutoCloseDelay) * 1000 };
-                t.Tick += (s, e) => { t.Stop(); t.Dispose(); if (!f.IsDisposed) f.Close(); };
+                t.Tick += (s, e) => { t.Stop(); t.Dispose(); if (!f.IsDisposed) f.Hide(); };
                 t.Start();
             }
             f.Show();
         }
-        public void Hide() { if (shown != null && !shown.IsDisposed) shown.Close(); }
+        public void Hide() { if (shown != null && !shown.IsDisposed) shown.Hide(); }
     }
     public enum AlertScreenPosition { TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight, Center, Manual }
     public class AlertWindowTextAndSystemButtonsElement : LightVisualElement
@@ -569,7 +569,7 @@ namespace Telerik.WinControls.UI
             c.CaptionGrip.Apply = (n, v) => { if (n == "BackColor" && (Color)v != Color.Empty) caption.BackColor = (Color)v; };
             c.TextAndButtonsElement.TextElement.Apply = (n, v) => { if (n == "ForeColor" && (Color)v != Color.Empty) caption.ForeColor = (Color)v; };
             AlertElement.Apply = (n, v) => { if (n == "BackColor" && (Color)v != Color.Empty) BackColor = (Color)v; };
-            close.Click += (s, e) => { c.TextAndButtonsElement.CloseButton.PerformClick(); Close(); };
+            close.Click += (s, e) => { c.TextAndButtonsElement.CloseButton.PerformClick(); Hide(); };
             MouseEventHandler down = (s, e) => { hitButton = false; OnMouseDown(e); };
             content.MouseDown += down;
             caption.MouseDown += down;
@@ -578,6 +578,8 @@ namespace Telerik.WinControls.UI
         }
         private bool hitButton;
         public RadDesktopAlertElement AlertElement { get; } = new RadDesktopAlertElement();
+        /// <summary>The alert's window only hides, so the handlers the program put on it stay.</summary>
+        public override void ClosePopup(RadPopupCloseReason reason) => Hide();
         internal void Fill(string captionText, string contentText, Size size, bool showClose)
         {
             caption.Text = captionText ?? "";
