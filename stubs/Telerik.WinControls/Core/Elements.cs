@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): the element tree.
+// Stand-in for Telerik UI for WinForms (working replacement): the element tree.
 // Elements hold what designers and code set; where an element stands for a visible part of a
 // control (its text, colours, font, visibility) the control hands it an Apply callback that
 // passes the value on to the real Windows Forms control underneath.
@@ -86,8 +86,10 @@ namespace Telerik.WinControls
         internal bool IsSet(string name) => values.ContainsKey(name);
         protected void Set(string name, object value)
         {
+            bool had = values.TryGetValue(name, out var old);
             values[name] = value;
             Apply?.Invoke(name, value);
+            if (had && Equals(old, value)) return;
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(name));
             if (name == "Enabled") EnabledChanged?.Invoke(this, EventArgs.Empty);
         }
@@ -105,7 +107,6 @@ namespace Telerik.WinControls
         public RadElementTree ElementTree => Parent?.ElementTree ?? tree;
         internal RadElementTree tree;
         public ElementState ElementState => ElementState.Loaded;
-        public bool IsInValidState(bool checkElementTree) => true;
 
         public void SetValue(RadProperty property, object value)
         {
@@ -206,18 +207,10 @@ namespace Telerik.WinControls
         internal void RaiseMouseHover() => MouseHover?.Invoke(this, EventArgs.Empty);
 
         public void UpdateLayout() { }
-        public void InvalidateMeasure() { }
-        public void InvalidateMeasure(bool recursive) { }
-        public void InvalidateArrange() { }
         public void Invalidate() { }
         public void SuspendLayout() { }
         public void ResumeLayout(bool perform) { }
         public virtual void Focus() { }
-        public void BringIntoView() { }
-        public Point PointToScreen(Point p) => p;
-        public Point PointFromControl(Point p) => p;
-        public void SuspendThemeRefresh() { }
-        public void ResumeThemeRefresh() { }
     }
 
     public class VisualElement : RadElement { }
@@ -247,16 +240,11 @@ namespace Telerik.WinControls
     {
         public static string ApplicationThemeName { get; set; }
         public static bool AllowAnimations { get; set; }
-        public static void LoadPackageResource(string name) { }
-        public static bool LoadPackageFile(string name) => true;
     }
 
     public class RadThemeComponentBase : Component
     {
         public virtual string ThemeName => GetType().Name.Replace("Theme", "");
-        public virtual void Load() { ThemeResolutionService.ApplicationThemeName = ApplicationThemeNameFor(); }
-        internal string ApplicationThemeNameFor() => ThemeName;
-        public void DeserializeTheme() { }
     }
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): labels, buttons,
+// Stand-in for Telerik UI for WinForms (working replacement): labels, buttons,
 // panels, group boxes, check boxes, radio buttons, progress bars, separators, split containers and
 // the desktop alert, each on a real Windows Forms control.
 using System;
@@ -39,8 +39,18 @@ namespace Telerik.WinControls.UI
         public TextPrimitive TextElement => FindDescendant<TextPrimitive>();
         public bool ShowBorder { get; set; } = true;
         public bool UseDefaultDisabledPaint { get; set; }
-        public RadButtonElement() { }
-        public RadButtonElement(string text) { Text = text; }
+        /// <summary>Children: fill, image-and-text layout (image, text), border, focus.</summary>
+        public RadButtonElement()
+        {
+            Children.Add(new FillPrimitive());
+            var layout = new ImageAndTextLayoutPanel();
+            layout.Children.Add(new ImagePrimitive());
+            layout.Children.Add(new TextPrimitive());
+            Children.Add(layout);
+            Children.Add(new BorderPrimitive());
+            Children.Add(new FocusPrimitive());
+        }
+        public RadButtonElement(string text) : this() { Text = text; }
     }
     public class RadImageButtonElement : RadButtonElement { }
     public class RadToggleButtonElement : RadButtonElement
@@ -169,15 +179,8 @@ namespace Telerik.WinControls.UI
         {
             ButtonElement = CreateButtonElement();
             RootElement.Children.Add(ButtonElement);
-            var fill = new FillPrimitive();
-            var layout = new ImageAndTextLayoutPanel();
-            layout.Children.Add(new ImagePrimitive());
-            var text = new TextPrimitive();
-            layout.Children.Add(text);
-            ButtonElement.Children.Add(fill);
-            ButtonElement.Children.Add(layout);
-            ButtonElement.Children.Add(new BorderPrimitive());
-            ButtonElement.Children.Add(new FocusPrimitive());
+            var fill = (FillPrimitive)ButtonElement.GetChildAt(0);
+            var text = (TextPrimitive)ButtonElement.GetChildAt(1).GetChildAt(1);
             Bind(ButtonElement); Bind(text); Bind(fill, text: false);
             ButtonElement.Read = n => n == "Text" ? Text : null;
             Host(button);
@@ -324,10 +327,7 @@ namespace Telerik.WinControls.UI
             this.box = box;
             var element = new RadToggleButtonElement();
             RootElement.Children.Add(element);
-            element.Children.Add(new FillPrimitive());
-            element.Children.Add(new TextPart(this, true));
-            element.Children.Add(new BorderPrimitive());
-            Bind(element);
+            Bind(element); Bind(element.GetChildAt(1).GetChildAt(1));
             Host(box);
         }
 
@@ -526,12 +526,12 @@ namespace Telerik.WinControls.UI
             if (AutoClose)
             {
                 var t = new Timer { Interval = Math.Max(1, AutoCloseDelay) * 1000 };
-                t.Tick += (s, e) => { t.Stop(); t.Dispose(); if (!f.IsDisposed) f.Close(); };
+                t.Tick += (s, e) => { t.Stop(); t.Dispose(); if (!f.IsDisposed) f.Hide(); };
                 t.Start();
             }
             f.Show();
         }
-        public void Hide() { if (shown != null && !shown.IsDisposed) shown.Close(); }
+        public void Hide() { if (shown != null && !shown.IsDisposed) shown.Hide(); }
     }
     public enum AlertScreenPosition { TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight, Center, Manual }
     public class AlertWindowTextAndSystemButtonsElement : LightVisualElement
@@ -569,7 +569,7 @@ namespace Telerik.WinControls.UI
             c.CaptionGrip.Apply = (n, v) => { if (n == "BackColor" && (Color)v != Color.Empty) caption.BackColor = (Color)v; };
             c.TextAndButtonsElement.TextElement.Apply = (n, v) => { if (n == "ForeColor" && (Color)v != Color.Empty) caption.ForeColor = (Color)v; };
             AlertElement.Apply = (n, v) => { if (n == "BackColor" && (Color)v != Color.Empty) BackColor = (Color)v; };
-            close.Click += (s, e) => { c.TextAndButtonsElement.CloseButton.PerformClick(); Close(); };
+            close.Click += (s, e) => { c.TextAndButtonsElement.CloseButton.PerformClick(); Hide(); };
             MouseEventHandler down = (s, e) => { hitButton = false; OnMouseDown(e); };
             content.MouseDown += down;
             caption.MouseDown += down;
@@ -578,6 +578,8 @@ namespace Telerik.WinControls.UI
         }
         private bool hitButton;
         public RadDesktopAlertElement AlertElement { get; } = new RadDesktopAlertElement();
+        /// <summary>The alert's window only hides, so the handlers the program put on it stay.</summary>
+        public override void ClosePopup(RadPopupCloseReason reason) => Hide();
         internal void Fill(string captionText, string contentText, Size size, bool showClose)
         {
             caption.Text = captionText ?? "";

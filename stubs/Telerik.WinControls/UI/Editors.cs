@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): text boxes,
+// Stand-in for Telerik UI for WinForms (working replacement): text boxes,
 // masked (numeric) edit boxes, date and time pickers, each on a real Windows Forms control.
 using System;
 using System.ComponentModel;
@@ -128,7 +128,18 @@ namespace Telerik.WinControls.UI
                 OnTextChanged(e);
             };
             box.Leave += (s, e) => OnBoxLeave();
+            box.MouseEnter += (s, e) =>
+            {
+                if (ToolTipTextNeeded == null) return;
+                var a = new ToolTipTextNeededEventArgs("");
+                ToolTipTextNeeded(Element, a);
+                if (tip == null) tip = new ToolTip();
+                tip.SetToolTip(box, string.IsNullOrEmpty(a.ToolTipText) ? null : a.ToolTipText);
+            };
         }
+
+        private ToolTip tip;
+        public event ToolTipTextNeededEventHandler ToolTipTextNeeded;
 
         internal RadTextBoxElement Element { get; }
         public event TextChangingEventHandler TextChanging;
