@@ -91,7 +91,7 @@ namespace QuaneTia.Main.Materials
         /// <summary>The part's assets out at a vendor; the fourth column is the vendor.</summary>
         private void BindReturnVendorAsset()
         {
-            Binder.FillMultiColumnComboMCCB(ref drpReturnVendorAssetNo, Part("SELECT AssetNo, AssetDescription, SiteCode, SupplierName AS SupplierTransfer FROM Repairable WHERE PartNo = @PartNo AND AtVendor = 1 ORDER BY AssetNo"),
+            Binder.FillMultiColumnComboMCCB(ref drpReturnVendorAssetNo, Part("SELECT AssetNo, AssetDescription, SiteCode, SupplierNo AS SupplierTransfer FROM Repairable WHERE PartNo = @PartNo AND AtVendor = 1 ORDER BY AssetNo"),
                 "AssetNo", "AssetNo", -1);
             drpReturnVendorAssetNo.SelectedIndex = -1;
         }

@@ -62,7 +62,7 @@ namespace QuaneTia.Main.Materials
                 "@PartNo", partNo, "@AssetNo", assetNo, "@TransType", string.IsNullOrEmpty(supplierNo) ? "IssueAsset" : "IssueVendor",
                 "@SupplierNo", supplierNo, "@TransDate", date.ToString("yyyy-MM-dd HH:mm:ss"), "@Remarks", remarks,
                 "@LocationNo", locationNo, "@SiteCode", siteCode, "@SubStore", subStore, "@ParentDesc", parentDescription);
-            Stockcode.Select("UPDATE Repairable SET AtVendor = @AtVendor, SupplierName = @SupplierNo, SiteCode = ISNULL(@SiteCode, SiteCode), LocationNo = ISNULL(@LocationNo, LocationNo) WHERE AssetNo = @AssetNo",
+            Stockcode.Select("UPDATE Repairable SET AtVendor = @AtVendor, SupplierNo = @SupplierNo, SiteCode = ISNULL(@SiteCode, SiteCode), LocationNo = ISNULL(@LocationNo, LocationNo) WHERE AssetNo = @AssetNo",
                 "@AtVendor", string.IsNullOrEmpty(supplierNo) ? "0" : "1", "@SupplierNo", supplierNo, "@SiteCode", siteCode, "@LocationNo", locationNo, "@AssetNo", assetNo);
         }
 
