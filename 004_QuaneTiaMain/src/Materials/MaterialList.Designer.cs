@@ -818,7 +818,7 @@ namespace QuaneTia.Main.Materials
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Size = new System.Drawing.Size(118, 18);
             this.radLabel2.TabIndex = 21;
-            this.radLabel2.Text = "Description";
+            this.radLabel2.Text = "Part Description";
             this.radLabel2.Tag = "radLabel2";
             // 
             // txtPartDescription
@@ -860,7 +860,7 @@ namespace QuaneTia.Main.Materials
             this.radLabel3.Name = "radLabel3";
             this.radLabel3.Size = new System.Drawing.Size(118, 18);
             this.radLabel3.TabIndex = 25;
-            this.radLabel3.Text = "Part Description";
+            this.radLabel3.Text = "Description";
             this.radLabel3.Tag = "radLabel3";
             // 
             // txtDescription
