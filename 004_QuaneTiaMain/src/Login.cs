@@ -12,6 +12,7 @@ using Telerik.WinControls;
 
 namespace QuaneTia.Main
 {
+    using Resources = QuaneTia.Resources.Resources;
     public partial class Login : Form, IMessageFilter
     {
         #region Variable

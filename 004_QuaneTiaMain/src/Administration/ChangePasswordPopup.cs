@@ -9,6 +9,7 @@ using System.Data;
 
 namespace QuaneTia.Main.Administration
 {
+    using Resources = QuaneTia.Resources.Resources;
     public partial class ChangePasswordPopup : Form
     {
         public const int WM_NCLBUTTONDOWN = 0xA1;
