@@ -1,0 +1,54 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace QuaneTia.Main
+{
+    /// <summary>
+    /// A "please wait" cover shown over the main window while a grid loads in the background.
+    /// Each GetBusyIndicatorPopup shows a new cover; the loader closes it when it is done.
+    /// </summary>
+    public partial class BusyIndicatorPopup : Form
+    {
+        private static Form parentForm;
+
+        /// <summary>The window the cover is laid over; Master sets it once it is built.</summary>
+        public static new Form ParentForm { get { return parentForm; } set { parentForm = value; } }
+
+        /// <summary>Shows a new cover over ParentForm (or in the middle of the screen) and returns it.</summary>
+        public static BusyIndicatorPopup GetBusyIndicatorPopup
+        {
+            get
+            {
+                BusyIndicatorPopup popup = new BusyIndicatorPopup();
+                if (ParentForm != null && !ParentForm.IsDisposed && ParentForm.Visible)
+                {
+                    popup.StartPosition = FormStartPosition.Manual;
+                    popup.Location = ParentForm.PointToScreen(Point.Empty);
+                    popup.ClientSize = ParentForm.ClientSize;
+                    popup.Show(ParentForm);
+                }
+                else
+                {
+                    popup.StartPosition = FormStartPosition.CenterScreen;
+                    popup.Show();
+                }
+                popup.Refresh();
+                return popup;
+            }
+        }
+
+        public BusyIndicatorPopup()
+        {
+            InitializeComponent();
+            FormBorderStyle = FormBorderStyle.None;
+            ShowInTaskbar = false;
+            Opacity = 0.7;
+        }
+
+        private void BusyIndicatorPopup_Resize(object sender, EventArgs e)
+        {
+            lblWait.Location = new Point((ClientSize.Width - lblWait.Width) / 2, (ClientSize.Height - lblWait.Height) / 2);
+        }
+    }
+}
