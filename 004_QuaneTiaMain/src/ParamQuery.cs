@@ -15,7 +15,11 @@ namespace QuaneTia.Main
         {
             DbCommand cmd = db.GetSqlStringCommand(sql);
             for (int i = 0; i + 1 < nameValues.Length; i += 2)
-                db.AddInParameter(cmd, ((string)nameValues[i]).TrimStart('@'), DbType.String, nameValues[i + 1] == null ? null : System.Convert.ToString(nameValues[i + 1]));
+            {
+                object value = nameValues[i + 1];
+                DbType type = value is System.DateTime ? DbType.DateTime : value is int ? DbType.Int32 : value is bool ? DbType.Boolean : DbType.String;
+                db.AddInParameter(cmd, (string)nameValues[i], type, value);
+            }
             return cmd;
         }
 
