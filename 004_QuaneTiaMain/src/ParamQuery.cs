@@ -17,7 +17,7 @@ namespace QuaneTia.Main
             for (int i = 0; i + 1 < nameValues.Length; i += 2)
             {
                 object value = nameValues[i + 1];
-                DbType type = value is System.DateTime ? DbType.DateTime : value is int ? DbType.Int32 : value is bool ? DbType.Boolean : DbType.String;
+                DbType type = value is System.DateTime ? DbType.DateTime : value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is byte[] ? DbType.Binary : DbType.String;
                 db.AddInParameter(cmd, (string)nameValues[i], type, value);
             }
             return cmd;

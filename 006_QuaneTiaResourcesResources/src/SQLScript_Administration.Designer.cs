@@ -95,9 +95,54 @@ namespace QuaneTia.Resources.Resources {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
+        public static string CleanerGroupAssignedEmployee {
+            get {
+                return ResourceManager.GetString("CleanerGroupAssignedEmployee", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string CleanerGroupSelectAll {
+            get {
+                return ResourceManager.GetString("CleanerGroupSelectAll", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
         public static string CodeChangeLogByCodeType {
             get {
                 return ResourceManager.GetString("CodeChangeLogByCodeType", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmailConfigurationSave {
+            get {
+                return ResourceManager.GetString("EmailConfigurationSave", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmailSMTPServerSelect {
+            get {
+                return ResourceManager.GetString("EmailSMTPServerSelect", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmailSystemSelect {
+            get {
+                return ResourceManager.GetString("EmailSystemSelect", resourceCulture);
             }
         }
         
@@ -203,6 +248,15 @@ namespace QuaneTia.Resources.Resources {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
+        public static string EmployeeListPopupInsert {
+            get {
+                return ResourceManager.GetString("EmployeeListPopupInsert", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
         public static string EmployeeListPopupLangaugeSelectAll {
             get {
                 return ResourceManager.GetString("EmployeeListPopupLangaugeSelectAll", resourceCulture);
@@ -275,6 +329,24 @@ namespace QuaneTia.Resources.Resources {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
+        public static string EmployeeListPopupSupplierSelectAll {
+            get {
+                return ResourceManager.GetString("EmployeeListPopupSupplierSelectAll", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmployeeListPopupUpdate {
+            get {
+                return ResourceManager.GetString("EmployeeListPopupUpdate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
         public static string EmployeeListPopupUpdateLanguage {
             get {
                 return ResourceManager.GetString("EmployeeListPopupUpdateLanguage", resourceCulture);
@@ -338,6 +410,60 @@ namespace QuaneTia.Resources.Resources {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
+        public static string EmpTrainingAutoAddCoursesSelect {
+            get {
+                return ResourceManager.GetString("EmpTrainingAutoAddCoursesSelect", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmpTrainingCoursesNotAssigned {
+            get {
+                return ResourceManager.GetString("EmpTrainingCoursesNotAssigned", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmpTrainingDelete {
+            get {
+                return ResourceManager.GetString("EmpTrainingDelete", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmpTrainingInsert {
+            get {
+                return ResourceManager.GetString("EmpTrainingInsert", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmpTrainingSelectByID {
+            get {
+                return ResourceManager.GetString("EmpTrainingSelectByID", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string EmpTrainingUpdate {
+            get {
+                return ResourceManager.GetString("EmpTrainingUpdate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
         public static string GetEmployeeSelvaRen {
             get {
                 return ResourceManager.GetString("GetEmployeeSelvaRen", resourceCulture);
@@ -368,6 +494,24 @@ namespace QuaneTia.Resources.Resources {
         public static string SelectUserIDFromEmployees {
             get {
                 return ResourceManager.GetString("SelectUserIDFromEmployees", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string SpellCheckerLanguagesSelectAll {
+            get {
+                return ResourceManager.GetString("SpellCheckerLanguagesSelectAll", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string SPOCIntegrationLogSelect {
+            get {
+                return ResourceManager.GetString("SPOCIntegrationLogSelect", resourceCulture);
             }
         }
         

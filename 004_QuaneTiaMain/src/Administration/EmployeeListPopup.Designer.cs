@@ -74,13 +74,13 @@ namespace QuaneTia.Main.Administration
             this.txtOfficeLocation = new Telerik.WinControls.UI.RadTextBox();
             this.radLabel7 = new Telerik.WinControls.UI.RadLabel();
             this.txtExt = new Telerik.WinControls.UI.RadTextBox();
-            this.radLabel13 = new Telerik.WinControls.UI.RadLabel();
+            this.radLabel14 = new Telerik.WinControls.UI.RadLabel();
             this.drpDefaultDeptCode = new QuaneTia.Common.Classes.MCCB();
             this.radLabel2 = new Telerik.WinControls.UI.RadLabel();
             this.drpSection = new Telerik.WinControls.UI.RadDropDownList();
             this.radLabel24 = new Telerik.WinControls.UI.RadLabel();
             this.drpSelvaRen = new Telerik.WinControls.UI.RadDropDownList();
-            this.radLabel14 = new Telerik.WinControls.UI.RadLabel();
+            this.radLabel13 = new Telerik.WinControls.UI.RadLabel();
             this.drpLanguage = new Telerik.WinControls.UI.RadDropDownList();
             this.radLabel52 = new Telerik.WinControls.UI.RadLabel();
             this.drpLocalName = new Telerik.WinControls.UI.RadDropDownList();
@@ -312,13 +312,13 @@ namespace QuaneTia.Main.Administration
             ((System.ComponentModel.ISupportInitialize)(this.txtOfficeLocation)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel7)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExt)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel14)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpDefaultDeptCode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpSection)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel24)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpSelvaRen)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel13)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpLanguage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel52)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpLocalName)).BeginInit();
@@ -623,13 +623,13 @@ namespace QuaneTia.Main.Administration
             this.radPanel2.Controls.Add(this.txtOfficeLocation);
             this.radPanel2.Controls.Add(this.radLabel7);
             this.radPanel2.Controls.Add(this.txtExt);
-            this.radPanel2.Controls.Add(this.radLabel13);
+            this.radPanel2.Controls.Add(this.radLabel14);
             this.radPanel2.Controls.Add(this.drpDefaultDeptCode);
             this.radPanel2.Controls.Add(this.radLabel2);
             this.radPanel2.Controls.Add(this.drpSection);
             this.radPanel2.Controls.Add(this.radLabel24);
             this.radPanel2.Controls.Add(this.drpSelvaRen);
-            this.radPanel2.Controls.Add(this.radLabel14);
+            this.radPanel2.Controls.Add(this.radLabel13);
             this.radPanel2.Controls.Add(this.drpLanguage);
             this.radPanel2.Controls.Add(this.radLabel52);
             this.radPanel2.Controls.Add(this.drpLocalName);
@@ -857,15 +857,15 @@ namespace QuaneTia.Main.Administration
             this.txtExt.Size = new System.Drawing.Size(40, 24);
             this.txtExt.TabIndex = 28;
             // 
-            // radLabel13
+            // radLabel14
             // 
-            this.radLabel13.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.radLabel13.Location = new System.Drawing.Point(360, 11);
-            this.radLabel13.Name = "radLabel13";
-            this.radLabel13.Size = new System.Drawing.Size(110, 18);
-            this.radLabel13.TabIndex = 29;
-            this.radLabel13.Tag = "radLabel13";
-            this.radLabel13.Text = "Default Site";
+            this.radLabel14.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel14.Location = new System.Drawing.Point(360, 11);
+            this.radLabel14.Name = "radLabel14";
+            this.radLabel14.Size = new System.Drawing.Size(110, 18);
+            this.radLabel14.TabIndex = 29;
+            this.radLabel14.Tag = "radLabel14";
+            this.radLabel14.Text = "Default Site";
             // 
             // drpDefaultDeptCode
             // 
@@ -873,6 +873,7 @@ namespace QuaneTia.Main.Administration
             this.drpDefaultDeptCode.Name = "drpDefaultDeptCode";
             this.drpDefaultDeptCode.Size = new System.Drawing.Size(200, 24);
             this.drpDefaultDeptCode.TabIndex = 30;
+            this.drpDefaultDeptCode.SelectedIndexChanged += new System.EventHandler(this.drpDefaultDeptCode_SelectedIndexChanged);
             // 
             // radLabel2
             // 
@@ -909,15 +910,15 @@ namespace QuaneTia.Main.Administration
             this.drpSelvaRen.TabIndex = 34;
             this.drpSelvaRen.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.drpSelvaRen_SelectedIndexChanged);
             // 
-            // radLabel14
+            // radLabel13
             // 
-            this.radLabel14.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.radLabel14.Location = new System.Drawing.Point(360, 89);
-            this.radLabel14.Name = "radLabel14";
-            this.radLabel14.Size = new System.Drawing.Size(110, 18);
-            this.radLabel14.TabIndex = 35;
-            this.radLabel14.Tag = "radLabel14";
-            this.radLabel14.Text = "Language";
+            this.radLabel13.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.radLabel13.Location = new System.Drawing.Point(360, 89);
+            this.radLabel13.Name = "radLabel13";
+            this.radLabel13.Size = new System.Drawing.Size(110, 18);
+            this.radLabel13.TabIndex = 35;
+            this.radLabel13.Tag = "radLabel13";
+            this.radLabel13.Text = "Language";
             // 
             // drpLanguage
             // 
@@ -1065,6 +1066,7 @@ namespace QuaneTia.Main.Administration
             this.btnEye.Size = new System.Drawing.Size(28, 24);
             this.btnEye.TabIndex = 52;
             this.btnEye.Tag = "btnEye";
+            this.btnEye.Text = "";
             this.btnEye.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnEye.Click += new System.EventHandler(this.btnEye_Click);
             // 
@@ -1265,6 +1267,7 @@ namespace QuaneTia.Main.Administration
             this.btnBrowse.Tag = "btnBrowse";
             this.btnBrowse.Text = "Browse";
             this.btnBrowse.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
             // 
             // btnDeleteImage
             // 
@@ -1279,6 +1282,7 @@ namespace QuaneTia.Main.Administration
             this.btnDeleteImage.Tag = "btnDeleteImage";
             this.btnDeleteImage.Text = "Delete";
             this.btnDeleteImage.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnDeleteImage.Click += new System.EventHandler(this.btnDeleteImage_Click);
             // 
             // lblMaxDimension
             // 
@@ -3175,13 +3179,13 @@ namespace QuaneTia.Main.Administration
             ((System.ComponentModel.ISupportInitialize)(this.txtOfficeLocation)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtExt)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel14)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpDefaultDeptCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpSection)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel24)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpSelvaRen)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.radLabel14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel13)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpLanguage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel52)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.drpLocalName)).EndInit();
