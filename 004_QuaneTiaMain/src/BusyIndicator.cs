@@ -3,9 +3,7 @@ using System.Linq;
 using System.ComponentModel;
 using QuaneTia.DataAccess;
 using System.Windows.Forms;
-using QuaneTia.BusinessObject.SQLBlanking;
 using Telerik.WinControls.UI;
-using QuaneTia.Main.Forms;
 using QuaneTia.Common.Classes;
 using System.Data;
 

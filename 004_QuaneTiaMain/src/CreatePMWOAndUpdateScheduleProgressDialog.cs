@@ -126,7 +126,7 @@ namespace QuaneTia.Main
             Thread.Sleep(500);
             progressDialog.UpdateProgress(25);
 
-            Preventive.GeneratePMWOs(AppValues.LoginEmpNo, SiteCode, Convert.ToInt32(SelvaRen));
+            DataAccess.Preventive.GeneratePMWOs(AppValues.LoginEmpNo, SiteCode, Convert.ToInt32(SelvaRen));
 
             progressDialog.UpdateProgress(75);
             Thread.Sleep(500);
@@ -147,7 +147,7 @@ namespace QuaneTia.Main
 
             // The generated-range text must parse as a date in the current culture, or this throws
             // and the whole transaction rolls back.
-            Preventive.UpdatePMSchedules(AppValues.LoginEmpNo, SiteCode, Convert.ToInt32(SelvaRen), 
+            DataAccess.Preventive.UpdatePMSchedules(AppValues.LoginEmpNo, SiteCode, Convert.ToInt32(SelvaRen), 
                                             Convert.ToDateTime(txtPMGeneratedDateRange.Text), datGeneratedUntil.Value);
 
             progressDialog.UpdateProgress(75);

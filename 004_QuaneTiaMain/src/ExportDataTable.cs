@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Classes.Enums;
+using static QuaneTia.Common.Classes.Enums;
 using QuaneTia.Resources;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;

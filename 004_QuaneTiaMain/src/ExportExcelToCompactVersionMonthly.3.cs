@@ -1,10 +1,7 @@
 using System;
 using System.Data;
 
-using QuaneTia.Common.Resources;
 using QuaneTia.DataAccess;
-using QuaneTia.Common.Global;
-using QuaneTia.Common.Structure;
 using QuaneTia.Common;
 
 using System.Windows.Forms;

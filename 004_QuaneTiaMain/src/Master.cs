@@ -1190,7 +1190,7 @@ namespace QuaneTia.Main
         private void mnuDepartment_Click(object sender, EventArgs e)
         {
             MasterMenuSelection((RadButtonElement)sender);
-            Department frmDepartment = new Department();
+            Masters.Department frmDepartment = new Masters.Department();
             General.OpenChildform(this, frmDepartment);
         }
 

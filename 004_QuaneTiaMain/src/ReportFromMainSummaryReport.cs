@@ -8,7 +8,6 @@ using System.Threading;
 using System.Runtime.InteropServices;
 using System.Globalization;
 using QuaneTia.Common.Classes;
-using QuaneTia.DataAccess.PM;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace QuaneTia.Main

@@ -1,7 +1,4 @@
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Library;
-using QuaneTia.Resources.Library;
-using QuaneTia.Reports.Library;
 using Telerik.Reporting.Processing;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.DataStructures;
 using QuaneTia.DataAccess;
 using System;
 using System.Data;

@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Diagnostics;
-using BusinessObject;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
