@@ -81,7 +81,7 @@ namespace QuaneTia.Main.Administration
         /// <summary>The sections offered are those of the employee's default site.</summary>
         private void BindSectionDropdown(string siteCode)
         {
-            DataSet ds = Site.SectionBySiteCode(siteCode);
+            DataSet ds = DataAccess.Site.SectionBySiteCode(siteCode);
             if (ds.Tables.Count > 0)
                 Binder.FillCombo(ref drpSection, ds.Tables[0], "DepartmentDescription", "DepartmentNo", null);
             drpSection.SelectedIndex = -1;
