@@ -91,7 +91,7 @@ namespace QuaneTia.Main
             this.lblTitle.ForeColor = System.Drawing.Color.White;
             this.lblTitle.Size = new System.Drawing.Size(219, 24);
             this.lblTitle.TabIndex = 2;
-            this.lblTitle.Tag = "frmDataLink";
+            this.lblTitle.Tag = "frmChangeConnection";
             this.lblTitle.Text = "Database Connection";
             // 
             // lblServer
@@ -228,7 +228,7 @@ namespace QuaneTia.Main
             this.Controls.Add(this.pnlTitle);
             this.Name = "DataLinkPopup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Tag = "frmDataLink";
+            this.Tag = "frmChangeConnection";
             this.Text = "Database Connection";
             ((System.ComponentModel.ISupportInitialize)(this.pnlTitle)).EndInit();
             this.pnlTitle.ResumeLayout(false);
