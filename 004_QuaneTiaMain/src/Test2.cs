@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls;
 
 namespace QuaneTia.Main
