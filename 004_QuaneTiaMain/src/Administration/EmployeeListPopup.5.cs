@@ -134,7 +134,7 @@ namespace QuaneTia.Main.Administration
         private void BindSuppliers()
         {
             DataTable dt = ParamQuery.Select(Resources.Resources.SQLScript_Administration.EmployeeListPopupSupplierSelectAll);
-            Binder.FillCombo(ref drpSupplier, dt, "SupplierName", "SupplierCode", null);
+            Binder.FillCombo(ref drpSupplier, dt, "SupplierName", "SupplierNo", null);
             drpSupplier.SelectedIndex = -1;
         }
 
@@ -222,7 +222,7 @@ namespace QuaneTia.Main.Administration
             if (!string.IsNullOrEmpty(Value(row, "LANGUAGE"))) drpLanguage.SelectedValue = row["LANGUAGE"];
             if (!string.IsNullOrEmpty(Value(row, "CleanerGroupID"))) drpCleanerGroup.SelectedValue = row["CleanerGroupID"];
             if (!string.IsNullOrEmpty(Value(row, "SpellCheckerLanguageID"))) drpLocalName.SelectedValue = row["SpellCheckerLanguageID"];
-            drpSupplier.SelectedValue = Value(row, "SupplierCode");
+            drpSupplier.SelectedValue = Value(row, "SupplierNo");
             drpCostCenter.SelectedValue = Value(row, "CostCenterNo");
             txtHourlySalary.Value = Value(row, "HourlySalary");
             txtOT1.Value = Value(row, "OT1");
@@ -328,7 +328,7 @@ namespace QuaneTia.Main.Administration
                 "@EmpDeptCode", Convert.ToString(drpDefaultDeptCode.SelectedValue ?? txtDefaultDeptCode.Text), "@SecCode", Convert.ToString(drpSection.SelectedValue),
                 "@SelvaRenID", Convert.ToString(drpSelvaRen.SelectedValue), "@LANGUAGE", Convert.ToString(drpLanguage.SelectedValue),
                 "@CleanerGroupID", Convert.ToString(drpCleanerGroup.SelectedValue), "@SpellCheckerLanguageID", Convert.ToString(drpLocalName.SelectedValue),
-                "@SupplierCode", Convert.ToString(drpSupplier.SelectedValue), "@CostCenterNo", Convert.ToString(drpCostCenter.SelectedValue),
+                "@SupplierNo", Convert.ToString(drpSupplier.SelectedValue), "@CostCenterNo", Convert.ToString(drpCostCenter.SelectedValue),
                 "@HourlySalary", Convert.ToString(txtHourlySalary.Value), "@OT1", Convert.ToString(txtOT1.Value), "@OT2", Convert.ToString(txtOT2.Value),
                 "@OT3", Convert.ToString(txtOT3.Value), "@POApprovalAmount", Convert.ToString(txtPOApprovalAmount.Value),
                 "@EmpType", rdbRequester.IsChecked ? "R" : rdbRetired.IsChecked ? "X" : rdbContractor.IsChecked ? "C" : "E", "@IsExternal", radExternal.IsChecked ? 1 : 0,
