@@ -3,6 +3,7 @@ using System.Linq;
 using System.ComponentModel;
 using QuaneTia.DataAccess;
 using System.Windows.Forms;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using QuaneTia.Common.Classes;
 using System.Data;

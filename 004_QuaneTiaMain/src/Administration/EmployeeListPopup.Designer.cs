@@ -2870,7 +2870,7 @@ namespace QuaneTia.Main.Administration
             this.grdSelvaRen.Name = "grdSelvaRen";
             this.grdSelvaRen.Size = new System.Drawing.Size(979, 240);
             this.grdSelvaRen.TabIndex = 206;
-            this.grdSelvaRen.CommandCellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.grdSelvaRen_CommandCellClick);
+            this.grdSelvaRen.CommandCellClick += new Telerik.WinControls.UI.CommandCellClickEventHandler(this.grdSelvaRen_CommandCellClick);
             // 
             // radPanel18
             // 
