@@ -7,12 +7,12 @@ using System.Net;
 using System.Windows.Forms;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
+using static QuaneTia.Common.Classes.Enums;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Microsoft.Office.Interop.Excel;
-using QuaneTia.Common.Classes.Enums;
 using System.Data.Common;
 using QuaneTia.Reports;
 
@@ -503,7 +503,7 @@ namespace QuaneTia.Main.WorkOrder
                     }
                     else
                     {
-                        RadMessageBox.Show(General.GetCaptionForMsgBox("3rd column must be Remarks column"), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("3rd column must be Remarks column", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                         xlApp.Quit();
                         return;
                     }
@@ -522,7 +522,7 @@ namespace QuaneTia.Main.WorkOrder
             }
             catch
             {
-                RadMessageBox.Show(General.GetCaptionForMsgBox("File is being used by another process"), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                RadMessageBox.Show(General.GetCaptionForMsgBox("File is being used by another process", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
         }
 
