@@ -1147,9 +1147,9 @@ namespace QuaneTia.Main.Administration
             // rdbEmployee
             // 
             this.rdbEmployee.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.rdbEmployee.Location = new System.Drawing.Point(4, 26);
+            this.rdbEmployee.Location = new System.Drawing.Point(60, 4);
             this.rdbEmployee.Name = "rdbEmployee";
-            this.rdbEmployee.Size = new System.Drawing.Size(68, 18);
+            this.rdbEmployee.Size = new System.Drawing.Size(105, 18);
             this.rdbEmployee.TabIndex = 61;
             this.rdbEmployee.Tag = "rdbEmployee";
             this.rdbEmployee.Text = "Employee";
@@ -1157,9 +1157,9 @@ namespace QuaneTia.Main.Administration
             // rdbRequester
             // 
             this.rdbRequester.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.rdbRequester.Location = new System.Drawing.Point(72, 26);
+            this.rdbRequester.Location = new System.Drawing.Point(170, 4);
             this.rdbRequester.Name = "rdbRequester";
-            this.rdbRequester.Size = new System.Drawing.Size(68, 18);
+            this.rdbRequester.Size = new System.Drawing.Size(105, 18);
             this.rdbRequester.TabIndex = 62;
             this.rdbRequester.Tag = "rdbRequester";
             this.rdbRequester.Text = "Requester";
@@ -1167,9 +1167,9 @@ namespace QuaneTia.Main.Administration
             // rdbRetired
             // 
             this.rdbRetired.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.rdbRetired.Location = new System.Drawing.Point(140, 26);
+            this.rdbRetired.Location = new System.Drawing.Point(60, 26);
             this.rdbRetired.Name = "rdbRetired";
-            this.rdbRetired.Size = new System.Drawing.Size(68, 18);
+            this.rdbRetired.Size = new System.Drawing.Size(105, 18);
             this.rdbRetired.TabIndex = 63;
             this.rdbRetired.Tag = "rdbRetired";
             this.rdbRetired.Text = "Retired";
@@ -1177,9 +1177,9 @@ namespace QuaneTia.Main.Administration
             // rdbContractor
             // 
             this.rdbContractor.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.rdbContractor.Location = new System.Drawing.Point(208, 26);
+            this.rdbContractor.Location = new System.Drawing.Point(170, 26);
             this.rdbContractor.Name = "rdbContractor";
-            this.rdbContractor.Size = new System.Drawing.Size(68, 18);
+            this.rdbContractor.Size = new System.Drawing.Size(105, 18);
             this.rdbContractor.TabIndex = 64;
             this.rdbContractor.Tag = "rdbContractor";
             this.rdbContractor.Text = "Contractor";
