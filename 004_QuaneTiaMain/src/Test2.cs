@@ -1,14 +1,10 @@
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Library;
-using QuaneTia.Resources.Library;
-using QuaneTia.Reports.Library;
 using Telerik.Reporting.Processing;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls;
 
 namespace QuaneTia.Main
