@@ -10,7 +10,7 @@ namespace QuaneTia.DataAccess
     /// type's change log. The codeType argument is the screen's code type number (0 part, 1
     /// section, 2 location, 3 asset, 4 PM task); the CodeChange procedure does the renaming.
     /// </summary>
-    public class Stockcode
+    public partial class Stockcode
     {
         private static void ChangeCode(int codeType, string oldCode, string newCode, string empId)
         {
