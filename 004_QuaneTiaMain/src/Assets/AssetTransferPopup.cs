@@ -1,7 +1,6 @@
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.DataAccess.DataSets;
 using QuaneTia.Resources;
 using QuaneTia.Resources.Resources;
 using System;

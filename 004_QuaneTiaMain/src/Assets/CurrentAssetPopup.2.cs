@@ -15,6 +15,7 @@ namespace QuaneTia.Main.Assets
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
     using QuaneTia.Resources;
+    using Resources = QuaneTia.Resources.Resources;
     using QuaneTia.Common.Classes;
     public partial class CurrentAssetPopup : Form
     {

@@ -24,7 +24,7 @@ namespace QuaneTia.Main.Assets
             txtLocationDesc.Text = string.Empty;
             txtSectionDesc.Text = string.Empty;
 
-            DataSet dtSection = Site.SectionBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
+            DataSet dtSection = DataAccess.Site.SectionBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
             if (dtSection.Tables.Count > 0)
             {
                 drpSection.SelectedIndexChanged -= drpSection_SelectedIndexChanged;
@@ -34,7 +34,7 @@ namespace QuaneTia.Main.Assets
                 drpSection.SelectedIndexChanged += drpSection_SelectedIndexChanged;
             }
 
-            DataSet dtLocation = Location.SelectBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
+            DataSet dtLocation = DataAccess.Location.SelectBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
             if (dtLocation.Tables.Count > 0)
             {
                 BindLocationDropdown(dtLocation);

@@ -10,9 +10,7 @@ namespace QuaneTia.Main.Assets
     using QuaneTia.Common.Classes;
     using QuaneTia.Common.Forms;
     using QuaneTia.Common.UIControls;
-    using QuaneTia.Main.PM;
-    using QuaneTia.Main.BillOfMaterials;
-    using QuaneTia.Main.Workorder;
+    using QuaneTia.Main.WorkOrder;
     using Telerik.WinControls;
     using Telerik.WinControls.UI;
 

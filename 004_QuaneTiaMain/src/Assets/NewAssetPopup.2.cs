@@ -9,13 +9,13 @@ using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 
-using Resources = QuaneTia.Resources.Resources;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using QuaneTia.Common;
 
 namespace QuaneTia.Main.Assets
 {
+    using Resources = QuaneTia.Resources.Resources;
     public partial class NewAssetPopup : Form
     {
         #region Methods - General
@@ -404,7 +404,7 @@ namespace QuaneTia.Main.Assets
                 txtLocationDesc.Text = string.Empty;
                 txtSectionDesc.Text = string.Empty;
 
-                DataSet dsSection = Site.SectionBySiteCode(Convert.ToString(drpDeptCode.SelectedValue));
+                DataSet dsSection = DataAccess.Site.SectionBySiteCode(Convert.ToString(drpDeptCode.SelectedValue));
                 if (dsSection.Tables.Count > 0)
                 {
                     drpSection.SelectedIndexChanged -= new EventHandler(drpSection_SelectedIndexChanged);
@@ -414,7 +414,7 @@ namespace QuaneTia.Main.Assets
                     drpSection.SelectedIndexChanged += new EventHandler(drpSection_SelectedIndexChanged);
                 }
 
-                DataSet dsLocation = Location.SelectBySiteCode(Convert.ToString(drpDeptCode.SelectedValue));
+                DataSet dsLocation = DataAccess.Location.SelectBySiteCode(Convert.ToString(drpDeptCode.SelectedValue));
                 if (dsLocation.Tables.Count > 0)
                 {
                     BindLocationDropdown(dsLocation);
@@ -503,7 +503,7 @@ namespace QuaneTia.Main.Assets
 
                 txtLocationDesc.Text = string.Empty;
 
-                DataSet dsLocation = Location.SelectBySectionCode(Convert.ToString(drpSection.SelectedValue));
+                DataSet dsLocation = DataAccess.Location.SelectBySectionCode(Convert.ToString(drpSection.SelectedValue));
                 if (dsLocation.Tables.Count > 0)
                 {
                     BindLocationDropdown(dsLocation);

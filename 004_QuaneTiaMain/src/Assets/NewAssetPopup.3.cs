@@ -12,7 +12,6 @@ using Telerik.WinControls;
 using QuaneTia.Common;
 using QuaneTia.Common.Classes;
 using System.ComponentModel;
-using QuaneTia.BusinessObject.Tables;
 
 namespace QuaneTia.Main.Assets
 {

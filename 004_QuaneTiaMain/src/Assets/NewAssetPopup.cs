@@ -10,11 +10,9 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.Main.Login;
 using QuaneTia.BusinessObject;
 using QuaneTia.Reports;
 using QuaneTia.Resources;
-using QuaneTia.Main.Security;
 using Image = System.Drawing.Image;
 using DataTable = System.Data.DataTable;
 
