@@ -12,6 +12,7 @@ using Telerik.WinControls.UI;
 
 namespace QuaneTia.Main.Assets
 {
+    using Resources = QuaneTia.Images.Properties.Resources;
     public class ScanAssetNoPopup : Form
     {
         private TableLayoutPanel tableLayoutPanel3;
