@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+
+namespace QuaneTia.Main.Locations
+{
+    /// <summary>
+    /// Shows the note to the technician of one location for editing. Save stores it on the location
+    /// and hands it back in strNote with DialogResult.OK.
+    /// </summary>
+    public partial class NotesToTechLocationPopup : Form
+    {
+        [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "SendMessage")]
+        public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
+
+        [System.Runtime.InteropServices.DllImportAttribute("user32.dll", EntryPoint = "ReleaseCapture")]
+        public static extern bool ReleaseCapture();
+
+        public const int WM_NCLBUTTONDOWN = 0xA1;
+        public const int HT_CAPTION = 0x2;
+
+        string strLocationNo = string.Empty;
+
+        /// <summary>The note as saved.</summary>
+        public string strNote = string.Empty;
+
+        public NotesToTechLocationPopup(string LocationNo)
+        {
+            InitializeComponent();
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.ControlBox = false;
+            this.Text = string.Empty;
+            this.imgClose.Image = QuaneTia.Images.Properties.Resources.Close;
+            this.btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
+            this.btnClose.Image = QuaneTia.Images.Properties.Resources.ic_close_blue;
+            if (AppValues.EnableESC)
+                this.CancelButton = this.btnClose;
+
+            strLocationNo = LocationNo ?? string.Empty;
+            DataAccess.Location objLocation = new DataAccess.Location(strLocationNo);
+            txtNo.Text = strLocationNo;
+            txtDescription.Text = objLocation.LocationDescription;
+            txtNote.Text = strNote = objLocation.NotetoTech;
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            DataAccess.Location.UpdateLocationNote(txtNote.Text, strLocationNo);
+            strNote = txtNote.Text;
+            this.DialogResult = DialogResult.OK;
+        }
+
+        private void imgClose_Click(object sender, EventArgs e)
+        {
+            this.DialogResult = DialogResult.Cancel;
+        }
+
+        private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                ReleaseCapture();
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+            }
+        }
+    }
+}
