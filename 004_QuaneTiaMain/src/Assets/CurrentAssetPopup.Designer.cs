@@ -31,7 +31,18 @@ namespace QuaneTia.Main.Assets
             Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn7 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn8 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn9 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn10 = new Telerik.WinControls.UI.GridViewCommandColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn10 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn11 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn12 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn13 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn14 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn15 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn16 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn17 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn18 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn19 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn20 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn21 = new Telerik.WinControls.UI.GridViewCommandColumn();
             this.pnlTitle = new Telerik.WinControls.UI.RadPanel();
             this.lblTitle = new Telerik.WinControls.UI.RadLabel();
             this.imgClose = new System.Windows.Forms.PictureBox();
@@ -3221,7 +3232,74 @@ namespace QuaneTia.Main.Assets
             this.grdWorkOrderHistory.MasterTemplate.AllowDragToGroup = false;
             this.grdWorkOrderHistory.MasterTemplate.AllowEditRow = false;
             this.grdWorkOrderHistory.MasterTemplate.AllowRowResize = false;
-            this.grdWorkOrderHistory.MasterTemplate.AutoGenerateColumns = true;
+            this.grdWorkOrderHistory.MasterTemplate.AutoGenerateColumns = false;
+            gridViewTextBoxColumn8.FieldName = "AssetNo";
+            gridViewTextBoxColumn8.HeaderText = "Asset No";
+            gridViewTextBoxColumn8.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn8.Name = "AssetNo";
+            gridViewTextBoxColumn8.Width = 100;
+            gridViewTextBoxColumn9.FieldName = "WorkorderNo";
+            gridViewTextBoxColumn9.HeaderText = "WO No";
+            gridViewTextBoxColumn9.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn9.Name = "WorkorderNo";
+            gridViewTextBoxColumn9.Width = 90;
+            gridViewTextBoxColumn10.FieldName = "DateReceived";
+            gridViewTextBoxColumn10.HeaderText = "Date Received";
+            gridViewTextBoxColumn10.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn10.Name = "DateReceived";
+            gridViewTextBoxColumn10.Width = 110;
+            gridViewTextBoxColumn11.FieldName = "WorkTypeDescription";
+            gridViewTextBoxColumn11.HeaderText = "Work Type";
+            gridViewTextBoxColumn11.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn11.Name = "WorkTypeDescription";
+            gridViewTextBoxColumn11.Width = 120;
+            gridViewTextBoxColumn12.FieldName = "WorkStatus";
+            gridViewTextBoxColumn12.HeaderText = "Status";
+            gridViewTextBoxColumn12.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn12.Name = "WorkStatus";
+            gridViewTextBoxColumn12.Width = 90;
+            gridViewTextBoxColumn13.FieldName = "ProblemDescription";
+            gridViewTextBoxColumn13.HeaderText = "Problem Description";
+            gridViewTextBoxColumn13.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn13.Name = "ProblemDescription";
+            gridViewTextBoxColumn13.Width = 220;
+            gridViewTextBoxColumn14.FieldName = "ActDateEnd";
+            gridViewTextBoxColumn14.HeaderText = "Date Completed";
+            gridViewTextBoxColumn14.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn14.Name = "ActDateEnd";
+            gridViewTextBoxColumn14.Width = 110;
+            gridViewTextBoxColumn15.FieldName = "TotalManHours";
+            gridViewTextBoxColumn15.HeaderText = "Man Hours";
+            gridViewTextBoxColumn15.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn15.Name = "TotalManHours";
+            gridViewTextBoxColumn15.Width = 80;
+            gridViewTextBoxColumn16.FieldName = "WOLaborCost";
+            gridViewTextBoxColumn16.HeaderText = "Labour Cost";
+            gridViewTextBoxColumn16.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn16.Name = "WOLaborCost";
+            gridViewTextBoxColumn16.Width = 90;
+            gridViewTextBoxColumn17.FieldName = "WOPartCost";
+            gridViewTextBoxColumn17.HeaderText = "Part Cost";
+            gridViewTextBoxColumn17.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn17.Name = "WOPartCost";
+            gridViewTextBoxColumn17.Width = 90;
+            gridViewTextBoxColumn18.FieldName = "WODICost";
+            gridViewTextBoxColumn18.HeaderText = "Direct Issue Cost";
+            gridViewTextBoxColumn18.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn18.Name = "WODICost";
+            gridViewTextBoxColumn18.Width = 100;
+            this.grdWorkOrderHistory.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn8,
+            gridViewTextBoxColumn9,
+            gridViewTextBoxColumn10,
+            gridViewTextBoxColumn11,
+            gridViewTextBoxColumn12,
+            gridViewTextBoxColumn13,
+            gridViewTextBoxColumn14,
+            gridViewTextBoxColumn15,
+            gridViewTextBoxColumn16,
+            gridViewTextBoxColumn17,
+            gridViewTextBoxColumn18});
             this.grdWorkOrderHistory.MasterTemplate.EnableFiltering = true;
             this.grdWorkOrderHistory.MasterTemplate.ShowRowHeaderColumn = false;
             this.grdWorkOrderHistory.Name = "grdWorkOrderHistory";
@@ -3429,13 +3507,13 @@ namespace QuaneTia.Main.Assets
             this.grdBillMaterial.MasterTemplate.AllowEditRow = false;
             this.grdBillMaterial.MasterTemplate.AllowRowResize = false;
             this.grdBillMaterial.MasterTemplate.AutoGenerateColumns = true;
-            gridViewTextBoxColumn8.FieldName = "PartsNo";
-            gridViewTextBoxColumn8.HeaderText = "Part No";
-            gridViewTextBoxColumn8.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            gridViewTextBoxColumn8.Name = "PartsNo";
-            gridViewTextBoxColumn8.Width = 150;
+            gridViewTextBoxColumn19.FieldName = "PartsNo";
+            gridViewTextBoxColumn19.HeaderText = "Part No";
+            gridViewTextBoxColumn19.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn19.Name = "PartsNo";
+            gridViewTextBoxColumn19.Width = 150;
             this.grdBillMaterial.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn8});
+            gridViewTextBoxColumn19});
             this.grdBillMaterial.MasterTemplate.EnableFiltering = true;
             this.grdBillMaterial.MasterTemplate.ShowRowHeaderColumn = false;
             this.grdBillMaterial.Name = "grdBillMaterial";
@@ -3519,19 +3597,19 @@ namespace QuaneTia.Main.Assets
             this.grdEmployee.MasterTemplate.AllowEditRow = false;
             this.grdEmployee.MasterTemplate.AllowRowResize = false;
             this.grdEmployee.MasterTemplate.AutoGenerateColumns = true;
-            gridViewTextBoxColumn9.FieldName = "EmployeeNo";
-            gridViewTextBoxColumn9.HeaderText = "Employee No";
-            gridViewTextBoxColumn9.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            gridViewTextBoxColumn9.Name = "EmployeeNo";
-            gridViewTextBoxColumn9.Width = 150;
-            gridViewCommandColumn10.AllowReorder = false;
-            gridViewCommandColumn10.AllowResize = false;
-            gridViewCommandColumn10.HeaderText = "Delete";
-            gridViewCommandColumn10.Name = "Delete";
-            gridViewCommandColumn10.Width = 60;
+            gridViewTextBoxColumn20.FieldName = "EmployeeNo";
+            gridViewTextBoxColumn20.HeaderText = "Employee No";
+            gridViewTextBoxColumn20.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn20.Name = "EmployeeNo";
+            gridViewTextBoxColumn20.Width = 150;
+            gridViewCommandColumn21.AllowReorder = false;
+            gridViewCommandColumn21.AllowResize = false;
+            gridViewCommandColumn21.HeaderText = "Delete";
+            gridViewCommandColumn21.Name = "Delete";
+            gridViewCommandColumn21.Width = 60;
             this.grdEmployee.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn9,
-            gridViewCommandColumn10});
+            gridViewTextBoxColumn20,
+            gridViewCommandColumn21});
             this.grdEmployee.MasterTemplate.EnableFiltering = true;
             this.grdEmployee.MasterTemplate.ShowRowHeaderColumn = false;
             this.grdEmployee.Name = "grdEmployee";
