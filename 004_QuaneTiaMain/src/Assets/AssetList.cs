@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
@@ -111,8 +110,8 @@ namespace QuaneTia.Main.Assets
                 int n = 0;
                 if (!string.IsNullOrEmpty(AssetNo) && dt.Columns.Contains("AssetNumber"))
                 {
-                    DataRow dtFoundRow = dt.AsEnumerable().FirstOrDefault(r => Convert.ToString(r["AssetNumber"]) == AssetNo);
-                    if (dtFoundRow != null) n = dt.Rows.IndexOf(dtFoundRow);
+                    for (int i = 0; i < dt.Rows.Count; i++)
+                        if (Convert.ToString(dt.Rows[i]["AssetNumber"]) == AssetNo) { n = i; break; }
                 }
                 Binder.BindDataGridViewWithFocus(ref grdAssetList, dt, n);
             }

@@ -1824,18 +1824,18 @@ namespace QuaneTia.Main.Assets
             // 
             this.lblSupplier.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.lblSupplier.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSupplier.Location = new System.Drawing.Point(830, 485);
+            this.lblSupplier.Location = new System.Drawing.Point(904, 235);
             this.lblSupplier.Name = "lblSupplier";
-            this.lblSupplier.Size = new System.Drawing.Size(170, 18);
+            this.lblSupplier.Size = new System.Drawing.Size(100, 18);
             this.lblSupplier.TabIndex = 80;
             // 
             // lblContractor
             // 
             this.lblContractor.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.lblContractor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblContractor.Location = new System.Drawing.Point(830, 510);
+            this.lblContractor.Location = new System.Drawing.Point(404, 260);
             this.lblContractor.Name = "lblContractor";
-            this.lblContractor.Size = new System.Drawing.Size(170, 18);
+            this.lblContractor.Size = new System.Drawing.Size(100, 18);
             this.lblContractor.TabIndex = 81;
             // 
             // btnSave

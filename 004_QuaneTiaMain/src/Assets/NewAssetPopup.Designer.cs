@@ -1425,18 +1425,18 @@ namespace QuaneTia.Main.Assets
             // 
             this.lblSupplier.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.lblSupplier.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblSupplier.Location = new System.Drawing.Point(830, 210);
+            this.lblSupplier.Location = new System.Drawing.Point(904, 210);
             this.lblSupplier.Name = "lblSupplier";
-            this.lblSupplier.Size = new System.Drawing.Size(170, 18);
+            this.lblSupplier.Size = new System.Drawing.Size(100, 18);
             this.lblSupplier.TabIndex = 62;
             // 
             // lblContractor
             // 
             this.lblContractor.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.lblContractor.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblContractor.Location = new System.Drawing.Point(830, 235);
+            this.lblContractor.Location = new System.Drawing.Point(404, 235);
             this.lblContractor.Name = "lblContractor";
-            this.lblContractor.Size = new System.Drawing.Size(170, 18);
+            this.lblContractor.Size = new System.Drawing.Size(100, 18);
             this.lblContractor.TabIndex = 63;
             // 
             // btnSave

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
@@ -111,8 +110,8 @@ namespace QuaneTia.Main.Locations
                 int n = 0;
                 if (!string.IsNullOrEmpty(LocationNo) && dt.Columns.Contains("LocationNo"))
                 {
-                    DataRow dtFoundRow = dt.AsEnumerable().FirstOrDefault(r => Convert.ToString(r["LocationNo"]) == LocationNo);
-                    if (dtFoundRow != null) n = dt.Rows.IndexOf(dtFoundRow);
+                    for (int i = 0; i < dt.Rows.Count; i++)
+                        if (Convert.ToString(dt.Rows[i]["LocationNo"]) == LocationNo) { n = i; break; }
                 }
                 Binder.BindDataGridViewWithFocus(ref grdLocationList, dt, n);
             }

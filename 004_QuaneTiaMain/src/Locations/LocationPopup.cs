@@ -73,7 +73,7 @@ namespace QuaneTia.Main.Locations
         /// </summary>
         private void BindSection(string SiteCode)
         {
-            DataSet dsSection = Site.SectionBySiteCode(Convert.ToString(SiteCode));
+            DataSet dsSection = DataAccess.Site.SectionBySiteCode(Convert.ToString(SiteCode));
             if (dsSection.Tables.Count > 0)
                 Binder.FillCombo(ref drpSection, dsSection.Tables[0], "DepartmentNo", "DepartmentNo", -1);
         }
