@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.Common.Controls;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using QuaneTia.Resources;

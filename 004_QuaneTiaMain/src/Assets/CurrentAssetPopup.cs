@@ -8,8 +8,6 @@ namespace QuaneTia.Main.Assets
     using System.Security.Cryptography;
     using System.Windows.Forms;
     using QuaneTia.Common.Classes;
-    using QuaneTia.Common.Forms;
-    using QuaneTia.Common.UIControls;
     using QuaneTia.Main.WorkOrder;
     using Telerik.WinControls;
     using Telerik.WinControls.UI;

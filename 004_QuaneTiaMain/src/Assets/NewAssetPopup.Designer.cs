@@ -1,18 +1,13 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using QuaneTia.Common.Objects;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.ActionManager;
 using QuaneTia.DataAccess;
-using QuaneTia.Common.Interface;
 using QuaneTia.Main.Assets;
 using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
-using QuaneTia.Common.Helpers;
-using QuaneTia.Common.Forms;
 
 namespace QuaneTia.Main.Assets
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using QuaneTia.Main.Assets;
 using QuaneTia.BusinessObject;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Helpers;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
