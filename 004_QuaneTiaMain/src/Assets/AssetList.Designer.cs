@@ -43,6 +43,8 @@ namespace QuaneTia.Main.Assets
             this.imgClose = new System.Windows.Forms.PictureBox();
             this.pnlAssetList = new Telerik.WinControls.UI.RadPanel();
             this.btnNewAsset = new Telerik.WinControls.UI.RadButton();
+            this.btnScanAssetNo = new Telerik.WinControls.UI.RadButton();
+            this.btnMaintenanceHistory = new Telerik.WinControls.UI.RadButton();
             this.btnSelect = new Telerik.WinControls.UI.RadButton();
             this.grdAssetList = new Telerik.WinControls.UI.RadGridView();
             ((System.ComponentModel.ISupportInitialize)(this.grpAssetList)).BeginInit();
@@ -51,6 +53,8 @@ namespace QuaneTia.Main.Assets
             ((System.ComponentModel.ISupportInitialize)(this.pnlAssetList)).BeginInit();
             this.pnlAssetList.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnNewAsset)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnScanAssetNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnMaintenanceHistory)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSelect)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList.MasterTemplate)).BeginInit();
@@ -92,6 +96,8 @@ namespace QuaneTia.Main.Assets
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlAssetList.BackColor = System.Drawing.SystemColors.ControlLightLight;
             this.pnlAssetList.Controls.Add(this.btnNewAsset);
+            this.pnlAssetList.Controls.Add(this.btnScanAssetNo);
+            this.pnlAssetList.Controls.Add(this.btnMaintenanceHistory);
             this.pnlAssetList.Controls.Add(this.btnSelect);
             this.pnlAssetList.Location = new System.Drawing.Point(12, 37);
             this.pnlAssetList.Name = "pnlAssetList";
@@ -113,16 +119,46 @@ namespace QuaneTia.Main.Assets
             this.btnNewAsset.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnNewAsset.Click += new System.EventHandler(this.btnNewAsset_Click);
             // 
+            // btnScanAssetNo
+            // 
+            this.btnScanAssetNo.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnScanAssetNo.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.btnScanAssetNo.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnScanAssetNo.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnScanAssetNo.Location = new System.Drawing.Point(130, 6);
+            this.btnScanAssetNo.Name = "btnScanAssetNo";
+            this.btnScanAssetNo.Size = new System.Drawing.Size(130, 24);
+            this.btnScanAssetNo.TabIndex = 1;
+            this.btnScanAssetNo.Text = "Scan Asset No";
+            this.btnScanAssetNo.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnScanAssetNo.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnScanAssetNo.Click += new System.EventHandler(this.btnScanAssetNo_Click);
+            // 
+            // btnMaintenanceHistory
+            // 
+            this.btnMaintenanceHistory.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnMaintenanceHistory.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.btnMaintenanceHistory.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnMaintenanceHistory.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnMaintenanceHistory.Location = new System.Drawing.Point(266, 6);
+            this.btnMaintenanceHistory.Name = "btnMaintenanceHistory";
+            this.btnMaintenanceHistory.Size = new System.Drawing.Size(160, 24);
+            this.btnMaintenanceHistory.TabIndex = 2;
+            this.btnMaintenanceHistory.Text = "Maintenance History";
+            this.btnMaintenanceHistory.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnMaintenanceHistory.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnMaintenanceHistory.Click += new System.EventHandler(this.btnMaintenanceHistory_Click);
+            // 
             // btnSelect
             // 
             this.btnSelect.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
             this.btnSelect.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.btnSelect.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.btnSelect.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            this.btnSelect.Location = new System.Drawing.Point(130, 6);
+            this.btnSelect.Location = new System.Drawing.Point(432, 6);
             this.btnSelect.Name = "btnSelect";
             this.btnSelect.Size = new System.Drawing.Size(110, 24);
-            this.btnSelect.TabIndex = 1;
+            this.btnSelect.TabIndex = 3;
             this.btnSelect.Text = "Select";
             this.btnSelect.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSelect.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -242,6 +278,8 @@ namespace QuaneTia.Main.Assets
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSelect)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnMaintenanceHistory)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnScanAssetNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnNewAsset)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlAssetList)).EndInit();
             this.pnlAssetList.ResumeLayout(false);
@@ -258,6 +296,8 @@ namespace QuaneTia.Main.Assets
         private System.Windows.Forms.PictureBox imgClose;
         private Telerik.WinControls.UI.RadPanel pnlAssetList;
         private Telerik.WinControls.UI.RadButton btnNewAsset;
+        private Telerik.WinControls.UI.RadButton btnScanAssetNo;
+        private Telerik.WinControls.UI.RadButton btnMaintenanceHistory;
         private Telerik.WinControls.UI.RadButton btnSelect;
         private Telerik.WinControls.UI.RadGridView grdAssetList;
     }

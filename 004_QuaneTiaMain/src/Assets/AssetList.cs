@@ -13,7 +13,8 @@ namespace QuaneTia.Main.Assets
     /// opens an asset in CurrentAssetPopup on double-click, creates one through NewAssetPopup and
     /// deletes one from its Delete column. Opened by another form (IsOpenFromAnotherForm) it is a
     /// picker: the double-clicked or selected row's asset number is handed back in StrAssetNo with
-    /// DialogResult.OK.
+    /// DialogResult.OK. Its Scan Asset No and Maintenance History buttons open ScanAssetNoPopup
+    /// and AssetMaintHistoryPopUp.
     /// </summary>
     public partial class AssetList : Form
     {
@@ -84,6 +85,8 @@ namespace QuaneTia.Main.Assets
         public void DisableButtons()
         {
             btnNewAsset.Visible = false;
+            btnScanAssetNo.Visible = false;
+            btnMaintenanceHistory.Visible = false;
             grdAssetList.Columns["Delete"].IsVisible = false;
         }
 
@@ -174,6 +177,28 @@ namespace QuaneTia.Main.Assets
                 BindGrid(Convert.ToString(AppValues.SelectedFocusValue));
             }
             else popupOverLay.Close();
+        }
+
+        private void btnScanAssetNo_Click(object sender, EventArgs e)
+        {
+            ShowPopup(new ScanAssetNoPopup());
+            BindGrid(Convert.ToString(AppValues.SelectedFocusValue));
+        }
+
+        private void btnMaintenanceHistory_Click(object sender, EventArgs e)
+        {
+            ShowPopup(new AssetMaintHistoryPopUp());
+        }
+
+        /// <summary>
+        /// Shows a popup over the overlay and disposes both when it closes.
+        /// </summary>
+        private void ShowPopup(Form popup)
+        {
+            PopupOverLay popupOverLay = new PopupOverLay();
+            popup.ShowDialog(popupOverLay);
+            popupOverLay.Close();
+            popup.Dispose();
         }
 
         private void btnSelect_Click(object sender, EventArgs e)
