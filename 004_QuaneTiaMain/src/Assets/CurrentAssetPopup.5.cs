@@ -3,6 +3,7 @@ using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Data;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

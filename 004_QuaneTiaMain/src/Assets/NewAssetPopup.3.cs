@@ -7,7 +7,6 @@ using System.Linq;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using QuaneTia.DataAccess;
-using System.Reflection;
 using Telerik.WinControls;
 using QuaneTia.Common;
 using QuaneTia.Common.Classes;
