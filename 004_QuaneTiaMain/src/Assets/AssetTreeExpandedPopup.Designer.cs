@@ -89,7 +89,7 @@ namespace QuaneTia.Main.Assets
             this.tvAssetTree.Name = "tvAssetTree";
             this.tvAssetTree.Size = new System.Drawing.Size(580, 556);
             this.tvAssetTree.TabIndex = 1;
-            this.tvAssetTree.SelectedNodeChanged += new Telerik.WinControls.UI.RadTreeView.RadTreeViewEventHandler(this.tvAssetTree_SelectedNodeChanged);
+            this.tvAssetTree.SelectedNodeChanged += new Telerik.WinControls.UI.RadTreeViewEventHandler(this.tvAssetTree_SelectedNodeChanged);
             // 
             // btnSelect
             // 

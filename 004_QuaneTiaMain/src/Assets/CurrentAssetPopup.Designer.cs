@@ -3214,8 +3214,6 @@ namespace QuaneTia.Main.Assets
             this.btnViewChildHistoryToggle.Size = new System.Drawing.Size(170, 24);
             this.btnViewChildHistoryToggle.TabIndex = 33;
             this.btnViewChildHistoryToggle.Text = "Include Child History";
-            this.btnViewChildHistoryToggle.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnViewChildHistoryToggle.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             // 
             // grdWorkOrderHistory
             // 

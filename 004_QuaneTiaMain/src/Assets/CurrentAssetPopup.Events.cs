@@ -1,4 +1,5 @@
 using System.Data;
+using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
