@@ -6,20 +6,13 @@ using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using QuaneTia.BusinessObject.AssetManagement;
-using QuaneTia.BusinessObject.Common;
-using QuaneTia.BusinessObject.WM6SPOC;
-using QuaneTia.BusinessObject.WorkOrder;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Controls;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using QuaneTia.Reports;
 using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
-using QuaneTia.Common.Controls.GridControl;
-using QuaneTia.Common.Controls.ComboBoxControl;
 
 #endregion
 
@@ -27,90 +20,12 @@ namespace QuaneTia.Main.WorkOrder
 {
 	public partial class CurrentWorkOrderPopup : Form
 	{
-		#region Constants and Fields
 
-		private const string YES = "Yes";
-		private const string NO = "No";
-
-		private RadPageView Tabs;
-
-		private RadPageViewPage tabBasicInfo;
-
-		private RadPageViewPage tabWorkOrderClosing;
-
-		private RadTextBox txtProblemDesc;
-
-		private RadDropDownList drpWorkStatus;
-
-		private RadDateTimePicker datActualEnd;
-
-		private RadDateTimePicker datEstimatedEnd;
-
-		private RadDateTimePicker datActualStart;
-
-		private RadDateTimePicker datEstimatedStart;
-
-		private RadDateTimePicker datPMTargetCompDate;
-
-		private RadDateTimePicker datPMTargetStartDate;
-
-		private RadTextBox txtMeterReadingAfterPM;
-
-		private RadTextBox txtLatestMeterReading;
-
-		private RadMaskedEditBox txtDowntime;
-
-		private RadDropDownList drpSelvaRen;
-
-		private RadDropDownList drpWorkType;
-
-		private RadDropDownList drpWs;
-
-		private MCCB drpLocationNo;
-
-		private MCCB drpAssetNo;
-
-		private MCCB drpFailureCode;
-
-		private MCCB drpAccountCode;
-
-		private MCCB drpCostCenter;
-
-		private MCCB drpPMNo;
-
-		private MCCB drpDeptCode;
-
-        private RadDropDownList drpUserDefined1;
-
-		private RadDropDownList drpUserDefined2;
-
-		private RadTextBox lblWsBasicInfo;
-
-		private RadDropDownList drpAreaLeftClean;
-
-        private RadTextBox txtWoTools;
-		
-
-		public string strWorkOrder;
-
-		private string strDeptCode;
-
-		private string strPMType;
-
-		private string prevStatus;
-
-		
-
-		#endregion
 
 	
 
 		#region Methods and Events
 
-		private static string EscapeSql(string value)
-		{
-			return (value ?? string.Empty).Replace("'", "''");
-		}
 
 		private void btnCloseWo_Click(object sender, EventArgs e)
 		{
