@@ -641,7 +641,7 @@ namespace QuaneTia.Main.Assets
             this.pnlAssetList.Controls.Add(this.lblContractor);
             this.pnlAssetList.Location = new System.Drawing.Point(0, 0);
             this.pnlAssetList.Name = "pnlAssetList";
-            this.pnlAssetList.Size = new System.Drawing.Size(1019, 546);
+            this.pnlAssetList.Size = new System.Drawing.Size(1019, 508);
             this.pnlAssetList.TabIndex = 0;
             // 
             // radLabel2
