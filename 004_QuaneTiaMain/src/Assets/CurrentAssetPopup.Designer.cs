@@ -284,9 +284,9 @@ namespace QuaneTia.Main.Assets
             this.txtPmMeterAssetNo = new Telerik.WinControls.UI.RadTextBox();
             this.txtPmMeterAssetDesc = new Telerik.WinControls.UI.RadTextBox();
             this.lblCurrAssetPMMeterNote = new Telerik.WinControls.UI.RadLabel();
-            this.btnPMMeterExportToExcel = new Telerik.WinControls.UI.RadButton();
-            this.grdPMMeter = new Telerik.WinControls.UI.RadGridView();
             this.btnExportToExcelMeters = new Telerik.WinControls.UI.RadButton();
+            this.grdPMMeter = new Telerik.WinControls.UI.RadGridView();
+            this.btnPMMeterExportToExcel = new Telerik.WinControls.UI.RadButton();
             this.grdMeterHistory = new Telerik.WinControls.UI.RadGridView();
             this.radLabel72 = new Telerik.WinControls.UI.RadLabel();
             this.txtBillMaterialAssetNo = new Telerik.WinControls.UI.RadTextBox();
@@ -558,10 +558,10 @@ namespace QuaneTia.Main.Assets
             ((System.ComponentModel.ISupportInitialize)(this.txtPmMeterAssetNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPmMeterAssetDesc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCurrAssetPMMeterNote)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnPMMeterExportToExcel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnExportToExcelMeters)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdPMMeter)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdPMMeter.MasterTemplate)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnExportToExcelMeters)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnPMMeterExportToExcel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdMeterHistory)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdMeterHistory.MasterTemplate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel72)).BeginInit();
@@ -814,9 +814,9 @@ namespace QuaneTia.Main.Assets
             this.tabPMMeter.Controls.Add(this.txtPmMeterAssetNo);
             this.tabPMMeter.Controls.Add(this.txtPmMeterAssetDesc);
             this.tabPMMeter.Controls.Add(this.lblCurrAssetPMMeterNote);
-            this.tabPMMeter.Controls.Add(this.btnPMMeterExportToExcel);
-            this.tabPMMeter.Controls.Add(this.grdPMMeter);
             this.tabPMMeter.Controls.Add(this.btnExportToExcelMeters);
+            this.tabPMMeter.Controls.Add(this.grdPMMeter);
+            this.tabPMMeter.Controls.Add(this.btnPMMeterExportToExcel);
             this.tabPMMeter.Controls.Add(this.grdMeterHistory);
             this.tabPMMeter.Name = "tabPMMeter";
             this.tabPMMeter.Size = new System.Drawing.Size(1019, 580);
@@ -3342,20 +3342,19 @@ namespace QuaneTia.Main.Assets
             this.lblCurrAssetPMMeterNote.TabIndex = 3;
             this.lblCurrAssetPMMeterNote.Text = "Click a meter to see its readings";
             // 
-            // btnPMMeterExportToExcel
+            // btnExportToExcelMeters
             // 
-            this.btnPMMeterExportToExcel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
-            this.btnPMMeterExportToExcel.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.btnPMMeterExportToExcel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.btnPMMeterExportToExcel.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            this.btnPMMeterExportToExcel.Location = new System.Drawing.Point(900, 8);
-            this.btnPMMeterExportToExcel.Name = "btnPMMeterExportToExcel";
-            this.btnPMMeterExportToExcel.Size = new System.Drawing.Size(110, 24);
-            this.btnPMMeterExportToExcel.TabIndex = 4;
-            this.btnPMMeterExportToExcel.Text = "Export";
-            this.btnPMMeterExportToExcel.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnPMMeterExportToExcel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnPMMeterExportToExcel.Click += new System.EventHandler(this.btnPMMeterExportToExcel_Click);
+            this.btnExportToExcelMeters.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnExportToExcelMeters.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.btnExportToExcelMeters.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnExportToExcelMeters.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnExportToExcelMeters.Location = new System.Drawing.Point(900, 8);
+            this.btnExportToExcelMeters.Name = "btnExportToExcelMeters";
+            this.btnExportToExcelMeters.Size = new System.Drawing.Size(110, 24);
+            this.btnExportToExcelMeters.TabIndex = 4;
+            this.btnExportToExcelMeters.Text = "Export";
+            this.btnExportToExcelMeters.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnExportToExcelMeters.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             // 
             // grdPMMeter
             // 
@@ -3380,19 +3379,20 @@ namespace QuaneTia.Main.Assets
             this.grdPMMeter.TabIndex = 5;
             this.grdPMMeter.CellClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.grdPMMeter_CellClick);
             // 
-            // btnExportToExcelMeters
+            // btnPMMeterExportToExcel
             // 
-            this.btnExportToExcelMeters.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
-            this.btnExportToExcelMeters.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.btnExportToExcelMeters.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.btnExportToExcelMeters.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            this.btnExportToExcelMeters.Location = new System.Drawing.Point(900, 296);
-            this.btnExportToExcelMeters.Name = "btnExportToExcelMeters";
-            this.btnExportToExcelMeters.Size = new System.Drawing.Size(110, 24);
-            this.btnExportToExcelMeters.TabIndex = 6;
-            this.btnExportToExcelMeters.Text = "Export";
-            this.btnExportToExcelMeters.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnExportToExcelMeters.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnPMMeterExportToExcel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnPMMeterExportToExcel.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.btnPMMeterExportToExcel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnPMMeterExportToExcel.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnPMMeterExportToExcel.Location = new System.Drawing.Point(900, 296);
+            this.btnPMMeterExportToExcel.Name = "btnPMMeterExportToExcel";
+            this.btnPMMeterExportToExcel.Size = new System.Drawing.Size(110, 24);
+            this.btnPMMeterExportToExcel.TabIndex = 6;
+            this.btnPMMeterExportToExcel.Text = "Export";
+            this.btnPMMeterExportToExcel.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnPMMeterExportToExcel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnPMMeterExportToExcel.Click += new System.EventHandler(this.btnPMMeterExportToExcel_Click);
             // 
             // grdMeterHistory
             // 
@@ -3710,10 +3710,10 @@ namespace QuaneTia.Main.Assets
             ((System.ComponentModel.ISupportInitialize)(this.radLabel72)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdMeterHistory.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdMeterHistory)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnExportToExcelMeters)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnPMMeterExportToExcel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdPMMeter.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdPMMeter)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnPMMeterExportToExcel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnExportToExcelMeters)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblCurrAssetPMMeterNote)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPmMeterAssetDesc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPmMeterAssetNo)).EndInit();
