@@ -7,12 +7,10 @@ using System.Linq;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using QuaneTia.DataAccess;
-using System.Reflection;
 using Telerik.WinControls;
 using QuaneTia.Common;
 using QuaneTia.Common.Classes;
 using System.ComponentModel;
-using QuaneTia.BusinessObject.Tables;
 
 namespace QuaneTia.Main.Assets
 {
