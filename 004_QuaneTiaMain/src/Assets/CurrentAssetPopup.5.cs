@@ -3,6 +3,7 @@ using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Data;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -24,7 +25,7 @@ namespace QuaneTia.Main.Assets
             txtLocationDesc.Text = string.Empty;
             txtSectionDesc.Text = string.Empty;
 
-            DataSet dtSection = Site.SectionBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
+            DataSet dtSection = DataAccess.Site.SectionBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
             if (dtSection.Tables.Count > 0)
             {
                 drpSection.SelectedIndexChanged -= drpSection_SelectedIndexChanged;
@@ -34,7 +35,7 @@ namespace QuaneTia.Main.Assets
                 drpSection.SelectedIndexChanged += drpSection_SelectedIndexChanged;
             }
 
-            DataSet dtLocation = Location.SelectBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
+            DataSet dtLocation = DataAccess.Location.SelectBySiteCode(Common.Classes.General.GetTextForSP(SiteCode));
             if (dtLocation.Tables.Count > 0)
             {
                 BindLocationDropdown(dtLocation);

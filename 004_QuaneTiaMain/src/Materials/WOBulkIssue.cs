@@ -1,5 +1,6 @@
 #region Namespaces
 
+using QuaneTia.Main.Assets;
 using System;
 using System.Collections.Generic;
 using Telerik.WinControls.UI;
@@ -12,7 +13,6 @@ using QuaneTia.Resources;
 using QuaneTia.DataAccess;
 using QuaneTia.Common.Classes;
 using QuaneTia.Main.Masters;
-using System.Reflection;
 using Telerik.WinControls.Themes;
 using System.Drawing;
 
