@@ -1012,5 +1012,11 @@ namespace QuaneTia.Resources.Resources {
                 return ResourceManager.GetString("PMMeterDeleteMultiple", resourceCulture);
             }
         }
+
+        public static string SupplierEmployeesSelect {
+            get {
+                return ResourceManager.GetString("SupplierEmployeesSelect", resourceCulture);
+            }
+        }
     }
 }

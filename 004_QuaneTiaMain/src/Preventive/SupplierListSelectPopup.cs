@@ -10,21 +10,24 @@ namespace QuaneTia.Main.Assets
     /// <summary>
     /// Lists the active suppliers (searchable by number or name). With selectMode the row chosen
     /// (Select or double-click) is handed back in strSupplierNo/strSupplierName and the popup
-    /// closes with OK; without it the list is only shown. The filter text is the starting search;
-    /// formCode names the calling screen.
+    /// closes with OK; without it the list is only shown. Opened from a work order (formCode
+    /// "CWO", with its PM task as the second argument) it also hands back the supplier's
+    /// employees (EmployeeNo, EmployeeName) in dtEmpList for the work order's assignees.
     /// </summary>
     public partial class SupplierListSelectPopup : Form
     {
         public string strSupplierNo = string.Empty;
         public string strSupplierName = string.Empty;
+        public DataTable dtEmpList = new DataTable();
+        private readonly string formCode;
         private readonly bool selectMode;
 
-        public SupplierListSelectPopup(string formCode, string filter, bool selectMode = true)
+        public SupplierListSelectPopup(string formCode, string checklistNo, bool selectMode = true)
         {
             InitializeComponent();
+            this.formCode = formCode;
             this.selectMode = selectMode;
             btnSelect.Visible = selectMode;
-            txtSearch.Text = filter ?? string.Empty;
             btnSelect.Image = QuaneTia.Images.Properties.Resources.Save2;
             btnClose.Image = QuaneTia.Images.Properties.Resources.ic_close_blue;
         }
@@ -54,6 +57,10 @@ namespace QuaneTia.Main.Assets
             }
             strSupplierNo = Convert.ToString(grdSupplier.CurrentRow.Cells["SupplierNo"].Value);
             strSupplierName = Convert.ToString(grdSupplier.CurrentRow.Cells["SupplierName"].Value);
+            if (formCode == "CWO")
+            {
+                dtEmpList = WorkOrderQuery.Select(SQLScript_Preventive.SupplierEmployeesSelect, "@SupplierNo", strSupplierNo);
+            }
             DialogResult = DialogResult.OK;
         }
 
