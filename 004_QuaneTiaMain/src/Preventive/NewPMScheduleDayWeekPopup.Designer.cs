@@ -578,6 +578,18 @@ namespace QuaneTia.Main.Preventive
             this.txtTaskSequence.Size = new System.Drawing.Size(59, 20);
             this.txtTaskSequence.TabStop = false;
             this.txtTaskSequence.Text = "0";
+            this.btnAddMultipleTask.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnAddMultipleTask.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnAddMultipleTask.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnAddMultipleTask.ImageAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            this.btnAddMultipleTask.Location = new System.Drawing.Point(746, 4);
+            this.btnAddMultipleTask.Margin = new System.Windows.Forms.Padding(3, 3, 10, 3);
+            this.btnAddMultipleTask.Size = new System.Drawing.Size(80, 71);
+            this.btnAddMultipleTask.Tag = "Command101";
+            this.btnAddMultipleTask.Text = "Save";
+            this.btnAddMultipleTask.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnAddMultipleTask.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnAddMultipleTask.TextWrap = true;
             this.txtRemarks.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtRemarks.Location = new System.Drawing.Point(68, 55);
             this.txtRemarks.Margin = new System.Windows.Forms.Padding(0);
@@ -619,6 +631,13 @@ namespace QuaneTia.Main.Preventive
             this.radLabel31.Size = new System.Drawing.Size(60, 17);
             this.radLabel31.Tag = "Label106";
             this.radLabel31.Text = "Remarks";
+            this.txtStartDate.Font = new System.Drawing.Font("Calibri", 9F);
+            this.txtStartDate.Location = new System.Drawing.Point(168, 29);
+            this.txtStartDate.Margin = new System.Windows.Forms.Padding(0);
+            this.txtStartDate.MaxLength = 50;
+            this.txtStartDate.ReadOnly = true;
+            this.txtStartDate.Size = new System.Drawing.Size(107, 20);
+            this.txtStartDate.Tag = "";
             this.radLabel32.AutoSize = false;
             this.radLabel32.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel32.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
@@ -813,10 +832,6 @@ namespace QuaneTia.Main.Preventive
             this.chkAsset.Size = new System.Drawing.Size(55, 17);
             this.chkAsset.Tag = "Label57";
             this.chkAsset.Text = "Asset";
-            this.txtStartDate.Location = new System.Drawing.Point(10, 10);
-            this.txtStartDate.Size = new System.Drawing.Size(250, 24);
-            this.btnAddMultipleTask.Location = new System.Drawing.Point(270, 10);
-            this.btnAddMultipleTask.Size = new System.Drawing.Size(250, 24);
             grdMultipleTaskColumn1.FieldName = "TaskNo";
             grdMultipleTaskColumn1.HeaderText = "TaskNo";
             grdMultipleTaskColumn1.Name = "TaskNo";
@@ -900,6 +915,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel2.Controls.Add(this.btnDeleteMultiplePM);
             this.radPanel2.Controls.Add(this.grdMultipleTask);
             this.radPanel3.Controls.Add(this.txtTaskSequence);
+            this.radPanel3.Controls.Add(this.btnAddMultipleTask);
             this.radPanel3.Controls.Add(this.txtRemarks);
             this.radPanel3.Controls.Add(this.btnViewChange);
             this.radPanel3.Controls.Add(this.txtDateSeqNo);
@@ -907,6 +923,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel3.Controls.Add(this.drpTaskNoMultiple);
             this.radPanel3.Controls.Add(this.radLabel30);
             this.radPanel3.Controls.Add(this.radLabel31);
+            this.radPanel3.Controls.Add(this.txtStartDate);
             this.radPanel3.Controls.Add(this.radLabel32);
             this.radPanel3.Controls.Add(this.radLabel33);
             this.radPanel7.Controls.Add(this.txtPMRemarks);
@@ -931,8 +948,6 @@ namespace QuaneTia.Main.Preventive
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.tableLayoutPanel1);
-            this.tabBasicInfo.Controls.Add(this.txtStartDate);
-            this.tabBasicInfo.Controls.Add(this.btnAddMultipleTask);
             this.Load += this.CurrentWorkRequestPopup_Load;
             this.btnAddMultipleTask.Click += this.btnAddMultipleTask_Click;
             this.btnClose.Click += this.btnClose_Click;
