@@ -80,7 +80,7 @@ namespace QuaneTia.Common.Classes
         /// <param name="DisplayMember">Displaymember</param>
         /// <param name="ValueMember">Valuemember</param>
         /// <param name="DefaultSelectedValue">Default selected value</param>
-        public static void FillMultiColumnComboMCCB(ref MCCB cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue = null, bool SelectDefaultSize = true, bool setDefaultValue = true)
+        public static void FillMultiColumnComboMCCB(ref MCCB cmbControl, DataTable dtSource, string DisplayMember, string ValueMember, object DefaultSelectedValue = null, bool SelectDefaultSize = true, bool setDefaultValue = true, bool multicolumnselection = false, bool Enablecolumn = false)
         {
             try
             {
@@ -108,7 +108,8 @@ namespace QuaneTia.Common.Classes
                 }
 
 
-                cmbControl.EditorControl.AllowColumnReorder = false;
+                cmbControl.EditorControl.AllowColumnReorder = Enablecolumn;
+                cmbControl.EditorControl.MultiSelect = multicolumnselection;
                 if (cmbControl != null)
                 {
                     for (int x = 0; x < cmbControl.EditorControl.Columns.Count; x++)

@@ -23,6 +23,15 @@ namespace QuaneTia.Common.Classes
 
         #region "Public methods"
 
+        /// <summary>
+        /// Fills a drop-down from one column of a table, shown and kept as its value. With
+        /// setDefaultValue false it keeps the row binding lands on (the first).
+        /// </summary>
+        public static void FillCombo(ref RadDropDownList cmbControl, string Member, DataTable dtSource, object DefaultSelectedValue, bool setDefaultValue)
+        {
+            Binder.FillCombo(ref cmbControl, dtSource, Member, Member, setDefaultValue ? DefaultSelectedValue : dtSource.Rows.Count > 0 ? dtSource.Rows[0][Member] : null);
+        }
+
 
         /// <summary>
         /// Returns the field of the records returned by the query as a comma separated text.

@@ -221,6 +221,42 @@ namespace QuaneTia.Resources.Resources {
         /// <summary>
         ///   Looks up a localized string.
         /// </summary>
+        public static string AssetMasterPopupAssetMasterSelectByEquipmentNo {
+            get {
+                return ResourceManager.GetString("AssetMasterPopupAssetMasterSelectByEquipmentNo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string AssetMasterPopupCookingMasterSelectByCookingEquipmentNo {
+            get {
+                return ResourceManager.GetString("AssetMasterPopupCookingMasterSelectByCookingEquipmentNo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string AssetMasterPopupEquipmentCategoryByEquipmentNo {
+            get {
+                return ResourceManager.GetString("AssetMasterPopupEquipmentCategoryByEquipmentNo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
+        public static string AssetMasterPopupEquipmentTypeByEquipmentNo {
+            get {
+                return ResourceManager.GetString("AssetMasterPopupEquipmentTypeByEquipmentNo", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string.
+        /// </summary>
         public static string AssetModuleSelectForOutStandingNonPMWO {
             get {
                 return ResourceManager.GetString("AssetModuleSelectForOutStandingNonPMWO", resourceCulture);

@@ -59,6 +59,12 @@ namespace QuaneTia.Resources.Resources {
             }
         }
         
+        public static string CommonDBClauseApprovalStatusSelectByEncryptedDeptCode {
+            get {
+                return ResourceManager.GetString("CommonDBClauseApprovalStatusSelectByEncryptedDeptCode", resourceCulture);
+            }
+        }
+        
         public static string ConLimitTop1 {
             get {
                 return ResourceManager.GetString("ConLimitTop1", resourceCulture);

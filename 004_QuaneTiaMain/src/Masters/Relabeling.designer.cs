@@ -82,7 +82,7 @@ namespace QuaneTia.Main.Masters
             this.pnlRelabeling.Size = new System.Drawing.Size(1061, 131);
             this.pnlRelabeling.TabIndex = 0;
             this.pnlRelabeling.GetChildAt(0).Text = "";
-            ((Telerik.WinControls.Primitives.BorderPrimitive)(this.pnlRelabeling.GetChildAt(0))).Shape = null;
+            ((Telerik.WinControls.UI.RadPanelElement)(this.pnlRelabeling.GetChildAt(0))).Shape = null;
             // 
             // drpOriginalText
             // 
@@ -189,7 +189,7 @@ namespace QuaneTia.Main.Masters
             this.radPanel2.Size = new System.Drawing.Size(1061, 290);
             this.radPanel2.TabIndex = 1;
             this.radPanel2.GetChildAt(0).Text = "";
-            ((Telerik.WinControls.Primitives.BorderPrimitive)(this.radPanel2.GetChildAt(0))).Shape = null;
+            ((Telerik.WinControls.UI.RadPanelElement)(this.radPanel2.GetChildAt(0))).Shape = null;
             // 
             // grdRelabeling
             // 

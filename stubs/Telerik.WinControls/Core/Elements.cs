@@ -180,7 +180,7 @@ namespace Telerik.WinControls
         public bool CanFocus { get => Get("CanFocus", false); set => Set("CanFocus", value); }
         public bool ShouldPaint { get => Get("ShouldPaint", true); set => Set("ShouldPaint", value); }
         public bool IsMouseOver => false;
-        public bool IsCornerRounded => false;
+        public bool IsCornerRounded { get => Get("IsCornerRounded", false); set => Set("IsCornerRounded", value); }
         public bool ApplyShapeToControl { get => Get("ApplyShapeToControl", false); set => Set("ApplyShapeToControl", value); }
         public Rectangle ControlBounds => Bounds;
         public bool RightToLeft { get => Get("RightToLeft", false); set => Set("RightToLeft", value); }

@@ -567,7 +567,8 @@ namespace Telerik.WinControls.UI
         public string Caption { get; set; }
         public string Name { get; set; }
         public bool LockColumnResize { get; set; }
-        public int ColumnScrollPosition { get; set; }
+        public Point ColumnScrollPosition { get; set; }
+        public bool Standard { get; set; }
         public int VerticalScrollPosition { get; set; }
         public bool AutoGenerateColumns { get; set; } = true;
         public bool AllowAddNewRow { get => allowAdd; set { allowAdd = value; Grid?.SyncOptions(); } }

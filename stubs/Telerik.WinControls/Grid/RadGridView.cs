@@ -157,6 +157,7 @@ namespace Telerik.WinControls.UI
         public virtual void BeginEdit() { }
         public virtual bool EndEdit() => true;
         public RadElement EditorElement { get; internal set; } = new RadTextBoxElement();
+        public RadElement OwnerElement { get; internal set; }
         public event EventHandler ValueChanged;
         public event ValueChangingEventHandler ValueChanging;
         internal void RaiseValueChanged() => ValueChanged?.Invoke(this, EventArgs.Empty);
@@ -469,11 +470,11 @@ namespace Telerik.WinControls.UI
         public RadGridViewEnterKeyMode EnterKeyMode { get; set; }
         public GridViewSelectionMode SelectionMode { get => view.SelectionMode == DataGridViewSelectionMode.CellSelect ? GridViewSelectionMode.CellSelect : GridViewSelectionMode.FullRowSelect; set => view.SelectionMode = value == GridViewSelectionMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect; }
         public GridViewAutoSizeColumnsMode AutoSizeColumnsMode { get => master.AutoSizeColumnsMode; set => master.AutoSizeColumnsMode = value; }
-        public bool GridLinesStroke { get; set; }
+        public float GridLinesStroke { get; set; }
         public int ImageIndex { get; set; }
         public int ImageIndexMouseDown { get; set; }
         public int ImageIndexMouseHover { get; set; }
-        public FillPrimitive SortingIndicatorFillPrimitive { get; } = new FillPrimitive();
+        public bool SortingIndicatorFillPrimitive { get; set; }
         public ContentAlignment TextAlignment { get; set; }
         public GridViewRowInfo CurrentRow { get => current; set => SetCurrentRow(value, true); }
         public GridViewColumn CurrentColumn
@@ -976,7 +977,7 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(view.CurrentCell.RowIndex); var col = ColumnAt(view.CurrentCell.ColumnIndex);
                 BaseInputEditor ed = col is GridViewDateTimeColumn ? new RadDateTimeEditor() : col is GridViewDecimalColumn ? new GridSpinEditor() : col is GridViewComboBoxColumn ? (BaseInputEditor)new RadDropDownListEditor() : new RadTextBoxEditor();
-                ed.Control = e.Control;
+                ed.Control = e.Control; ed.OwnerElement = CurrentCell;
                 ActiveEditor = ed;
                 var req = new EditorRequiredEventArgs { EditorType = ed.GetType(), Editor = ed };
                 EditorRequired?.Invoke(this, req);

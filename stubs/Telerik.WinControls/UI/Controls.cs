@@ -55,7 +55,10 @@ namespace Telerik.WinControls.UI
     public class RadImageButtonElement : RadButtonElement { }
     public class RadToggleButtonElement : RadButtonElement
     {
-        public ToggleState ToggleState { get; set; }
+        private ToggleState state;
+        public ToggleState ToggleState { get => state; set { if (state == value) return; state = value; ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(value)); } }
+        public event StateChangedEventHandler ToggleStateChanged;
+        protected override void OnClick(EventArgs e) { ToggleState = ToggleState == ToggleState.On ? ToggleState.Off : ToggleState.On; base.OnClick(e); }
     }
     public class RadPanelElement : LightVisualElement
     {
@@ -272,7 +275,7 @@ namespace Telerik.WinControls.UI
         public HeaderPosition HeaderPosition { get; set; }
         public HeaderAlignment HeaderAlignment { get; set; }
         public Image HeaderImage { get; set; }
-        public ContentAlignment TextAlignment { get; set; }
+        public HorizontalAlignment TextAlignment { get; set; }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 

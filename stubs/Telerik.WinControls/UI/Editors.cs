@@ -338,7 +338,7 @@ namespace Telerik.WinControls.UI
                 OnValueChanged(EventArgs.Empty);
             };
             picker.DropDown += (s, e) => Opening?.Invoke(this, new CancelEventArgs());
-            picker.CloseUp += (s, e) => Closed?.Invoke(this, EventArgs.Empty);
+            picker.CloseUp += (s, e) => Closed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.Mouse));
             Show();
         }
 
@@ -360,7 +360,7 @@ namespace Telerik.WinControls.UI
         public event ValueChangingEventHandler ValueChanging;
         public event CancelEventHandler Opening;
         public event EventHandler Opened;
-        public event EventHandler Closed;
+        public event RadPopupClosedEventHandler Closed;
 
         protected virtual void OnValueChanged(EventArgs e) => ValueChanged?.Invoke(this, e);
 

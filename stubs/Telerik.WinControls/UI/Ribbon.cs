@@ -180,6 +180,7 @@ namespace Telerik.WinControls.UI
             Controls.Add(tabStrip);
             Controls.Add(caption);
             CommandTabs.Changed += (s, e) => Schedule();
+            StartMenuItems.Changed += (s, e) => Schedule();
             Dock = DockStyle.Top;
             Height = 150;
             SetStyle(ControlStyles.Selectable, false);
@@ -196,7 +197,7 @@ namespace Telerik.WinControls.UI
         public bool EnableKeyboardNavigation { get; set; }
         public bool ShowItemToolTips2 { get; set; }
         public bool ApplicationMenuStyle { get; set; }
-        public RadDropDownMenu StartMenuItems { get; } = new RadDropDownMenu();
+        public RadItemOwnerCollection StartMenuItems { get; } = new RadItemOwnerCollection();
         public override string Text { get => RibbonBarElement.Text; set { RibbonBarElement.Text = value; caption.Text = value; } }
 
         public RibbonTab SelectedTab
@@ -235,6 +236,12 @@ namespace Telerik.WinControls.UI
             foreach (var t in tabs) Watch(t);
             if (selected == null || selected.Visibility != ElementVisibility.Visible || !tabs.Contains(selected))
                 selected = tabs.FirstOrDefault(t => t.WantSelected && t.Visibility == ElementVisibility.Visible) ?? tabs.FirstOrDefault(t => t.Visibility == ElementVisibility.Visible);
+            if (StartMenuItems.Count > 0)
+            {
+                var start = new Button { Text = "\u2630", AutoSize = true, FlatStyle = FlatStyle.Flat, Height = 24, Margin = new Padding(1, 0, 1, 0), ForeColor = Color.White };
+                start.Click += (s, e) => MenuBuilder.Build(StartMenuItems).Show(start, new Point(0, start.Height));
+                tabStrip.Controls.Add(start);
+            }
             foreach (var t in tabs)
             {
                 if (t.Visibility != ElementVisibility.Visible) continue;
