@@ -425,7 +425,7 @@ namespace QuaneTia.Main.WorkOrder
                     DataTable table = ds.Tables[0];
                     if (table.Rows.Count > 0)
                     {                        
-                        General.FillCombo(ref drpSubStore, "SubStoreCode", table, "", false);
+                        Binder.FillMultiColumnComboMCCB(ref drpSubStore, table, "SubStoreCode", "SubStoreCode", "", false, false);
                     }
                 }
             }

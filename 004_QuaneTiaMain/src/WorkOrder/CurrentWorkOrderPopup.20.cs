@@ -388,7 +388,7 @@ namespace QuaneTia.Main.WorkOrder
                         else
                         {
                             drpLocationNo.SelectedIndexChanged -= new EventHandler(drpLocationNo_SelectedIndexChanged);
-                            LocationSelectedValue = drpLocationNo.SelectedValue = _AssetTreePopup.strLocationNo;
+                            drpLocationNo.SelectedValue = LocationSelectedValue = _AssetTreePopup.strLocationNo;
                             drpLocationNo.SelectedIndexChanged += new EventHandler(drpLocationNo_SelectedIndexChanged);
                             drpLocationNo.Text = _AssetTreePopup.strLocationNo;
                             txtLocationNo.Text = BusinessLib.InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.NewWoGetLocDescByLocNo.Replace("@LocNo", _AssetTreePopup.strLocationNo.Replace("'", "''")));
@@ -448,7 +448,7 @@ namespace QuaneTia.Main.WorkOrder
                         else
                         {
                             drpLocationNo.SelectedIndexChanged -= new EventHandler(drpLocationNo_SelectedIndexChanged);
-                            LocationSelectedValue = drpLocationNo.SelectedValue = _AssetTreeExpandedPopup.strLocationNo;
+                            drpLocationNo.SelectedValue = LocationSelectedValue = _AssetTreeExpandedPopup.strLocationNo;
                             drpLocationNo.SelectedIndexChanged += new EventHandler(drpLocationNo_SelectedIndexChanged);
                             drpLocationNo.Text = _AssetTreeExpandedPopup.strLocationNo;
                             txtLocationNo.Text = BusinessLib.InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.NewWoGetLocDescByLocNo.Replace("@LocNo", _AssetTreeExpandedPopup.strLocationNo.Replace("'", "''")));

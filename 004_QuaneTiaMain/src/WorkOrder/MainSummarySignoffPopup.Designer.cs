@@ -494,7 +494,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnDisplay.Size = new System.Drawing.Size(85, 25);
             this.btnDisplay.TabIndex = 4;
             this.btnDisplay.Text = "Display";
-            this.btnDisplay.TextImageRelation = Telerik.WinControls.TextImageRelation.ImageBeforeText;
+            this.btnDisplay.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnDisplay.Click += new System.EventHandler(this.btnDisplay_Click);
             // 
             // radLabel4
@@ -598,7 +598,7 @@ namespace QuaneTia.Main.WorkOrder
             this.btnClose.Size = new System.Drawing.Size(94, 55);
             this.btnClose.TabIndex = 354;
             this.btnClose.Text = "Close";
-            this.btnClose.TextImageRelation = Telerik.WinControls.TextImageRelation.ImageBeforeText;
+            this.btnClose.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // MainSummarySignoffPopup

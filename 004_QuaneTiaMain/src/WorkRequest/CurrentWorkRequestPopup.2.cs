@@ -178,13 +178,13 @@ namespace QuaneTia.Main.WorkRequest
         void UpdateStoneEnergyWRFields()
         {
             if (!Features.IsFeatureEnabled("254")) return;
-            Workorder.UpdateWRStoneEnergyFields(this.drpPICOnDuty.SelectedValue == null ? null : this.drpPICOnDuty.SelectedValue.ToString(), this.drpForeman.SelectedValue == null ? 0 : Convert.ToInt32(this.drpForeman.SelectedValue.ToString()), this.txtPMWorkorderNo.Text.Trim(), Convert.ToInt32(General.RemoveCommaFromNumeric(this.txtPastDueSentCount.Text)), strRequestNo);
+            Workorder.UpdateWRGalleRenFields(this.drpPICOnDuty.SelectedValue == null ? null : this.drpPICOnDuty.SelectedValue.ToString(), this.drpForeman.SelectedValue == null ? 0 : Convert.ToInt32(this.drpForeman.SelectedValue.ToString()), this.txtPMWorkorderNo.Text.Trim(), Convert.ToInt32(General.RemoveCommaFromNumeric(this.txtPastDueSentCount.Text)), strRequestNo);
         }
 
         void UpdateStoneEnergyWOFields(string WorkOrderNo)
         {
             if (!Features.IsFeatureEnabled("254")) return;
-            Workorder.UpdateWOStoneEnergyFields(this.drpPICOnDuty.SelectedValue == null ? null : this.drpPICOnDuty.SelectedValue.ToString(), this.drpForeman.SelectedValue == null ? 0 : Convert.ToInt32(this.drpForeman.SelectedValue.ToString()), this.txtPMWorkorderNo.Text.Trim(), Convert.ToInt32(General.RemoveCommaFromNumeric(this.txtPastDueSentCount.Text)), WorkOrderNo);
+            Workorder.UpdateWOGalleRenFields(this.drpPICOnDuty.SelectedValue == null ? null : this.drpPICOnDuty.SelectedValue.ToString(), this.drpForeman.SelectedValue == null ? 0 : Convert.ToInt32(this.drpForeman.SelectedValue.ToString()), this.txtPMWorkorderNo.Text.Trim(), Convert.ToInt32(General.RemoveCommaFromNumeric(this.txtPastDueSentCount.Text)), WorkOrderNo);
         }
 
         /// <summary>
