@@ -11,7 +11,6 @@ using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.BusinessObject;
 using System.Globalization;
-using QuaneTia.Main.ReportHelp;
 using QuaneTia.Main.ReportFilter;
 using Telerik.WinControls.UI.Data;
 

@@ -14,7 +14,6 @@ using Telerik.WinControls;
 using QuaneTia.Common.Controls;
 using QuaneTia.Resources;
 using QuaneTia.Common.Interfaces;
-using QuaneTia.Main.FilterForms;
 
 namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using Telerik.WinControls;
-using QuaneTia.Main.ReportFilter.UserControls.Reports;
 #endregion
 
 namespace QuaneTia.Main.ReportFilter.UserControls.Workorder

@@ -1,12 +1,8 @@
 using QuaneTia.BusinessObject;
-using QuaneTia.BusinessObject.BusinessClass;
-using QuaneTia.BusinessObject.ResultClass;
 using QuaneTia.Common;
 using QuaneTia.Common.Classes;
 using QuaneTia.Common.Interfaces;
 using QuaneTia.DataAccess;
-using QuaneTia.Main.FilterForms;
-using QuaneTia.Main.MultiSelectDropDown;
 using MultiSelectDropDown;
 using Microsoft.VisualBasic.PowerPacks;
 using System;
