@@ -284,13 +284,13 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
 		{
 			DataTable dt = new DataTable();
 
-			DataSet ds = Location.SelectBySiteCode(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue));
+			DataSet ds = DataAccess.Location.SelectBySiteCode(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue));
 			dt = ds.Tables[0];
 
 			// A selected section replaces the site-wide location list.
 			if (this.siteSectionFilter1.SectionComboBox.SelectedIndex > -1)
 			{
-				ds = Location.SelectBySectionCode(Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
+				ds = DataAccess.Location.SelectBySectionCode(Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
 				dt = ds.Tables[0];
 			}
 
@@ -1599,13 +1599,13 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
 
 			if (siteSectionFilter1.SectionComboBox.SelectedIndex > -1 )
 			{
-				DataSet dsLoc = Location.SelectBySectionCode(Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
+				DataSet dsLoc = DataAccess.Location.SelectBySectionCode(Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
 
 				if (dsLoc.Tables.Count > 0) BindLocationDropdown(dsLoc);
 			}
 			else if (siteSectionFilter1.SiteComboBox.SelectedIndex > -1 )
 			{
-				DataSet dsLoc = Location.SelectBySiteCode(Convert.ToString(siteSectionFilter1.SiteComboBox.SelectedValue));
+				DataSet dsLoc = DataAccess.Location.SelectBySiteCode(Convert.ToString(siteSectionFilter1.SiteComboBox.SelectedValue));
 
 				if (dsLoc.Tables.Count > 0) BindLocationDropdown(dsLoc);
 			}
@@ -1633,7 +1633,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
 		{
 			if (siteSectionFilter1.SectionComboBox.SelectedIndex > -1)
 			{
-				DataSet dsLocation = Location.SelectBySectionCode(Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue));
+				DataSet dsLocation = DataAccess.Location.SelectBySectionCode(Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue));
 
 				if (dsLocation.Tables.Count > 0)
 				{

@@ -1,0 +1,106 @@
+using QuaneTia.Reports.CustomReports;
+
+namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
+{
+    /// <summary>The query parts that the custom report filters share.</summary>
+    internal static class CustomReportSql
+    {
+        internal const string AssetSystems = "SELECT DISTINCT AssetSystem FROM Assets WHERE SiteCode = @SiteCode AND ISNULL(AssetSystem, '') <> '' ORDER BY AssetSystem";
+
+        /// <summary>PM work orders done by cleaner groups, target start in the date range.</summary>
+        internal const string CleanerWhere = " FROM PMWOList p WHERE p.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR p.DeptNo = @DepartmentNo)"
+            + " AND p.PMTarStartDate BETWEEN @DateFrom AND @DateTo AND ISNULL(p.CleanerGroups, '') <> ''";
+
+        internal const string WorkOrderWhere = " FROM WorkOrders w LEFT JOIN Assets a ON a.AssetNumber = w.AssetNo"
+            + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo) AND w.DateReceived BETWEEN @DateFrom AND @DateTo";
+    }
+
+    public class CleanersSummaryReportFilter : ReportFilterUserControl
+    {
+        public CleanersSummaryReportFilter(int repNo)
+            : base(repNo, "Cleaners Summary", true)
+        {
+            Query = "SELECT p.CleanerGroups, COUNT(*) AS NoOfWorkOrders, SUM(CASE WHEN p.ActDateEnd IS NOT NULL THEN 1 ELSE 0 END) AS Completed,"
+                + " SUM(ISNULL(p.EstimatedDuration, 0)) AS EstimatedHours, SUM(ISNULL(p.LabourHoursTotal, 0)) AS ActualHours"
+                + CustomReportSql.CleanerWhere + " GROUP BY p.CleanerGroups ORDER BY p.CleanerGroups";
+            CreateReport = () => new CleanersSummaryReport();
+        }
+    }
+
+    public class AssetSystemReport : ReportFilterUserControl
+    {
+        public AssetSystemReport(int repNo)
+            : base(repNo, "Asset System", false)
+        {
+            SetCriteria("Asset System", CustomReportSql.AssetSystems, "AssetSystem");
+            Query = "SELECT a.AssetSystem, a.AssetNumber, a.AssetDescription, a.AssetCategory, a.LocationNo, a.Criticality FROM Assets a"
+                + " WHERE a.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR a.DepartmentNo = @DepartmentNo) AND (@Criteria IS NULL OR a.AssetSystem = @Criteria)"
+                + " AND ISNULL(a.AssetSystem, '') <> '' ORDER BY a.AssetSystem, a.AssetNumber";
+            CreateReport = () => new QuaneTia.Reports.CustomReports.AssetSystemReport();
+        }
+    }
+
+    public class AssetSystemAvailabilityReportUserControl : ReportFilterUserControl
+    {
+        public AssetSystemAvailabilityReportUserControl(int repNo)
+            : base(repNo, "Asset System Availability", true)
+        {
+            SetCriteria("Asset System", CustomReportSql.AssetSystems, "AssetSystem");
+            // Availability: the share of the period's asset hours that were not downtime.
+            Query = "SELECT a.AssetSystem, COUNT(DISTINCT a.AssetNumber) AS NoOfAssets, SUM(ISNULL(w.Downtime, 0)) AS TotalDowntime,"
+                + " 100 - SUM(ISNULL(w.Downtime, 0)) * 100.0 / (COUNT(DISTINCT a.AssetNumber) * (DATEDIFF(hour, @DateFrom, @DateTo) + 1)) AS Availability"
+                + " FROM Assets a LEFT JOIN WorkOrders w ON w.AssetNo = a.AssetNumber AND w.DateReceived BETWEEN @DateFrom AND @DateTo"
+                + " WHERE a.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR a.DepartmentNo = @DepartmentNo) AND (@Criteria IS NULL OR a.AssetSystem = @Criteria)"
+                + " AND ISNULL(a.AssetSystem, '') <> '' GROUP BY a.AssetSystem ORDER BY a.AssetSystem";
+            CreateReport = () => new AssetSystemAvailabilityReport();
+        }
+    }
+
+    public class ResponseTimeReport : ReportFilterUserControl
+    {
+        public ResponseTimeReport(int repNo)
+            : base(repNo, "Response Time", true)
+        {
+            SetCriteria("Work Priority", "SELECT DISTINCT WorkPriority FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkPriority, '') <> '' ORDER BY WorkPriority", "WorkPriority");
+            Query = "SELECT w.WorkOrderNo, w.WorkPriority, w.WorkType, w.DateReceived, w.ActDateStart, DATEDIFF(minute, w.DateReceived, w.ActDateStart) AS ResponseTimeMinutes,"
+                + " w.ProblemDescription" + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR w.WorkPriority = @Criteria) ORDER BY w.WorkOrderNo";
+            CreateReport = () => new QuaneTia.Reports.CustomReports.ResponseTimeReport();
+        }
+    }
+
+    public class WorkOrderListByCategoryAndType : ReportFilterUserControl
+    {
+        public WorkOrderListByCategoryAndType(int repNo)
+            : base(repNo, "Work Order List By Category And Type", true)
+        {
+            SetCriteria("Asset Category", "SELECT AssetCategory FROM AssetCategories ORDER BY AssetCategory", "AssetCategory");
+            Query = "SELECT a.AssetCategory, w.WorkType, w.WorkOrderNo, w.AssetNo, a.AssetDescription, w.WorkStatus, w.DateReceived, w.ProblemDescription"
+                + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR a.AssetCategory = @Criteria) ORDER BY a.AssetCategory, w.WorkType, w.WorkOrderNo";
+            CreateReport = () => new WorkOrderListByCategoryAndTypeReport();
+        }
+    }
+
+    public class HeightErrorReportFilter : ReportFilterUserControl
+    {
+        public HeightErrorReportFilter(int repNo)
+            : base(repNo, "Height Error", true)
+        {
+            // Work orders whose failure code names a height error.
+            Query = "SELECT w.WorkOrderNo, w.AssetNo, a.AssetDescription, w.LocationNo, w.FailureCode, w.WorkStatus, w.DateReceived, w.ActDateEnd, w.ProblemDescription"
+                + CustomReportSql.WorkOrderWhere + " AND w.FailureCode LIKE '%Height%' ORDER BY w.AssetNo, w.DateReceived";
+            CreateReport = () => new HeightErrorReport();
+        }
+    }
+
+    public class CleanersPMEstimatedLabourvsActualReport : ReportFilterUserControl
+    {
+        public CleanersPMEstimatedLabourvsActualReport(int repNo)
+            : base(repNo, "Cleaners PM Estimated Labour vs Actual", true)
+        {
+            Query = "SELECT p.CleanerGroups, p.WorkorderNo, p.LocationNo, p.PMTarStartDate, p.ActDateEnd, ISNULL(p.EstimatedDuration, 0) AS EstimatedHours,"
+                + " ISNULL(p.LabourHoursTotal, 0) AS ActualHours, ISNULL(p.LabourHoursTotal, 0) - ISNULL(p.EstimatedDuration, 0) AS Variance"
+                + CustomReportSql.CleanerWhere + " ORDER BY p.CleanerGroups, p.WorkorderNo";
+            CreateReport = () => new QuaneTia.Reports.CustomReports.CleanersPMEstimatedLabourvsActualReport();
+        }
+    }
+}
