@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): the tree view
+// Stand-in for Telerik UI for WinForms (working replacement): the tree view
 // and the grid's filter popups. A list filter popup lists a column's values under "[Select All]"
 // with check boxes and a search box; a date filter popup is a panel the caller fills. OK raises
 // FilterConfirmed; when nothing handles it, the popup filters the column by the checked values.
@@ -117,9 +117,22 @@ namespace Telerik.WinControls.UI
 
         internal static IEnumerable<RadTreeNode> All(IEnumerable<RadTreeNode> nodes) { foreach (var n in nodes) { yield return n; foreach (var c in All(n.Nodes)) yield return c; } }
 
+        private bool propagating;
         internal void NodeChecked(RadTreeNode n)
         {
             Changed();
+            // Tri-state trees keep parents and children in step: a node's check goes to its
+            // children, and a parent is checked only while all its children are.
+            if (TriStateMode && !propagating)
+            {
+                propagating = true;
+                try
+                {
+                    foreach (var c in All(n.Nodes)) c.Checked = n.Checked;
+                    for (var p = n.Parent; p != null; p = p.Parent) p.Checked = p.Nodes.Count > 0 && p.Nodes.All(c => c.Checked);
+                }
+                finally { propagating = false; }
+            }
             NodeCheckedChanged?.Invoke(this, new TreeNodeCheckedEventArgs(n));
         }
 
@@ -169,7 +182,9 @@ namespace Telerik.WinControls.UI
         public RadPopupControlBase()
         {
             ElementTree = new RadElementTree(this) { RootElement = new RootRadElement() };
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            FormBorderStyle = FormBorderStyle.None;
+            BackColor = Color.White;
+            Paint += (s, e) => ControlPaint.DrawBorder(e.Graphics, ClientRectangle, Color.Gray, ButtonBorderStyle.Solid);
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
             KeyPreview = true;
@@ -186,7 +201,7 @@ namespace Telerik.WinControls.UI
         protected bool RaiseOpening() { var a = new CancelEventArgs(); PopupOpening?.Invoke(this, a); return !a.Cancel; }
         protected void RaiseOpened() => PopupOpened?.Invoke(this, EventArgs.Empty);
         protected override void OnFormClosed(FormClosedEventArgs e) { base.OnFormClosed(e); PopupClosed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.CloseCalled)); }
-        public void ClosePopup(RadPopupCloseReason reason) => Close();
+        public virtual void ClosePopup(RadPopupCloseReason reason) => Close();
     }
 
     public class FilterMenuButtonsItem : RadItem
@@ -196,7 +211,7 @@ namespace Telerik.WinControls.UI
     }
     public class FilterMenuTreeElement : RadItem
     {
-        public RadTreeView TreeView { get; } = new RadTreeView { CheckBoxes = true };
+        public RadTreeView TreeView { get; } = new RadTreeView { CheckBoxes = true, TriStateMode = true };
     }
     public class FilterMenuTextBoxItem : RadItem { }
 
@@ -253,6 +268,7 @@ namespace Telerik.WinControls.UI
 
         protected virtual void Layout2()
         {
+            Invalidate();
             ok.Location = new Point(ClientSize.Width - 165, ClientSize.Height - 30);
             cancel.Location = new Point(ClientSize.Width - 85, ClientSize.Height - 30);
             ok.Anchor = cancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
@@ -267,7 +283,6 @@ namespace Telerik.WinControls.UI
         public RadListFilterPopup(GridViewDataColumn column, bool groupedDateValues) : base(column)
         {
             ClientSize = new Size(240, 320);
-            MinimumSize = new Size(200, 200);
             Controls.Add(search);
             var tree = MenuTreeElement.TreeView;
             tree.Location = new Point(8, 36);
@@ -286,7 +301,7 @@ namespace Telerik.WinControls.UI
             // The null and not-null options, then "[Select All]" over the column's values.
             var nullNode = new RadTreeNode("(Blanks)") { Checked = false };
             var notNullNode = new RadTreeNode("(Not Blanks)") { Checked = false };
-            var all = new RadTreeNode("[Select All]") { Checked = true };
+            var all = allNode = new RadTreeNode("[Select All]") { Checked = true };
             var current = Template?.FilterDescriptors.FirstOrDefault(f => f.PropertyName == column?.Name || (f is CompositeFilterDescriptor c && c.FilterDescriptors.Any(x => x.PropertyName == column?.Name)));
             if (column != null && Template != null)
                 foreach (var v in Template.DistinctValues(column))
@@ -298,22 +313,13 @@ namespace Telerik.WinControls.UI
             tree.Nodes.Add(nullNode);
             tree.Nodes.Add(notNullNode);
             tree.Nodes.Add(all);
-            tree.NodeCheckedChanged += (s, e) =>
-            {
-                if (syncingChecks) return;
-                syncingChecks = true;
-                if (e.Node == tree.TopNode && e.Node.Nodes.Count > 0) foreach (var n in e.Node.Nodes) n.Checked = e.Node.Checked;
-                syncingChecks = false;
-            };
             search.TextChanged += (s, e) =>
             {
-                var top = tree.TopNode;
-                if (top == null) return;
-                foreach (var n in top.Nodes) n.Visible = string.IsNullOrEmpty(search.Text) || (n.Text ?? "").IndexOf(search.Text, StringComparison.CurrentCultureIgnoreCase) >= 0;
+                foreach (var n in allNode.Nodes) n.Visible = string.IsNullOrEmpty(search.Text) || (n.Text ?? "").IndexOf(search.Text, StringComparison.CurrentCultureIgnoreCase) >= 0;
             };
         }
 
-        private bool syncingChecks;
+        private readonly RadTreeNode allNode;
         private static bool Matches(FilterDescriptor f, object v)
         {
             if (f is CompositeFilterDescriptor c) return c.FilterDescriptors.Any(x => Matches(x, v));
@@ -330,10 +336,20 @@ namespace Telerik.WinControls.UI
 
         public FilterMenuTreeElement MenuTreeElement { get; } = new FilterMenuTreeElement();
 
+        /// <summary>The value tree fills the room between the search box and the buttons; a popup sized too low for it (text filter) shows the box and buttons only.</summary>
+        protected override void Layout2()
+        {
+            var tree = MenuTreeElement.TreeView;
+            tree.Visible = MenuTreeElement.Visibility == ElementVisibility.Visible && ClientSize.Height >= 120;
+            var box = Controls.Count > 0 ? Controls[0] : search;
+            if (tree.Visible) tree.Bounds = new Rectangle(8, box.Bottom + 4, ClientSize.Width - 16, Math.Max(20, ClientSize.Height - box.Bottom - 42));
+            base.Layout2();
+        }
+
         protected override FilterDescriptor BuildDefault()
         {
             var tree = MenuTreeElement.TreeView;
-            var top = tree.TopNode;
+            var top = allNode;
             var c = new CompositeFilterDescriptor { PropertyName = column.Name, LogicalOperator = FilterLogicalOperator.Or };
             if (top != null && top.Checked && !tree.Nodes[0].Checked && !tree.Nodes[1].Checked && top.Nodes.All(n => n.Checked)) return null;
             if (top != null) foreach (var n in top.Nodes.Where(n => n.Checked && n.Visible)) c.FilterDescriptors.Add(new FilterDescriptor(column.Name, FilterOperator.IsEqualTo, n.Value));

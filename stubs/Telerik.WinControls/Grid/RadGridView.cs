@@ -1,4 +1,4 @@
-// Stand-in for Telerik UI for WinForms (working replacement written for QuaneTia): RadGridView,
+// Stand-in for Telerik UI for WinForms (working replacement): RadGridView,
 // shown in a real DataGridView in virtual mode. The DataGridView asks for each cell's value and
 // formatting; the grid answers from the template's ChildRows and raises the grid events
 // (CellFormatting, RowFormatting, CellClick, CommandCellClick, CurrentRowChanging ...) as the user
@@ -348,7 +348,6 @@ namespace Telerik.WinControls.UI
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing,
                 ColumnHeadersHeight = 26,
-                StandardTab = true,
             };
             view.RowTemplate.Height = 22;
             view.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 209, 109);
@@ -361,7 +360,61 @@ namespace Telerik.WinControls.UI
             TableElement.VScrollBar.SetV = v => { if (v >= 0 && v < view.RowCount) view.FirstDisplayedScrollingRowIndex = v; };
             TableElement.VScrollBar.Max = () => view.RowCount;
             Host(view);
+            Controls.Add(filterBar);
             WireView();
+            view.Scroll += (s, e) => PlaceFilterBoxes();
+            view.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            view.Resize += (s, e) => PlaceFilterBoxes();
+            view.Layout += (s, e) => PlaceFilterBoxes();
+            view.HandleCreated += (s, e) => Later(PlaceFilterBoxes);
+        }
+
+        // ---- the filtering row: a text box over each column; typing filters that column ----
+        private readonly Panel filterBar = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false, BackColor = Color.FromArgb(240, 243, 248) };
+        private readonly Dictionary<GridViewDataColumn, TextBox> filterBoxes = new Dictionary<GridViewDataColumn, TextBox>();
+
+        private void BuildFilterBar()
+        {
+            bool show = master.EnableFiltering && master.ShowFilteringRow && shown.Count > 0;
+            filterBar.Visible = show;
+            foreach (var b in filterBoxes.Values) b.Dispose();
+            filterBoxes.Clear();
+            if (!show) return;
+            foreach (var c in shown)
+            {
+                if (!c.AllowFiltering || c is GridViewCommandColumn || c is GridViewImageColumn) continue;
+                var col = c;
+                var box = new TextBox { BorderStyle = BorderStyle.FixedSingle, Height = 20 };
+                var existing = master.FilterDescriptors.FirstOrDefault(f => f.PropertyName == col.Name && !(f is CompositeFilterDescriptor));
+                if (existing != null) box.Text = Convert.ToString(existing.Value);
+                box.TextChanged += (s, e) => FilterTyped(col, box.Text);
+                filterBoxes[c] = box;
+                filterBar.Controls.Add(box);
+            }
+            PlaceFilterBoxes();
+        }
+
+        private void PlaceFilterBoxes()
+        {
+            if (!filterBar.Visible) return;
+            for (int i = 0; i < shown.Count && i < view.Columns.Count; i++)
+            {
+                if (!filterBoxes.TryGetValue(shown[i], out var box)) continue;
+                var r = view.Columns[i].Visible ? view.GetColumnDisplayRectangle(i, false) : Rectangle.Empty;
+                box.Visible = r.Width > 4;
+                if (box.Visible) box.Bounds = new Rectangle(view.Left + r.X, 1, r.Width, 20);
+            }
+        }
+
+        /// <summary>Text columns keep rows containing the text; other columns rows equal to it.</summary>
+        private void FilterTyped(GridViewDataColumn col, string text)
+        {
+            foreach (var f in master.FilterDescriptors.Where(f => f.PropertyName == col.Name && !(f is CompositeFilterDescriptor)).ToList()) master.FilterDescriptors.Remove(f);
+            if (string.IsNullOrEmpty(text)) return;
+            bool isText = col.DataType == null || col.DataType == typeof(string) || col is GridViewComboBoxColumn;
+            object value = text;
+            if (!isText) { try { value = Convert.ChangeType(text, Nullable.GetUnderlyingType(col.DataType) ?? col.DataType, System.Globalization.CultureInfo.CurrentCulture); } catch { isText = true; } }
+            master.FilterDescriptors.Add(new FilterDescriptor(col.Name, isText ? FilterOperator.Contains : FilterOperator.IsEqualTo, value));
         }
 
         // ---- the Telerik surface ----
@@ -412,7 +465,7 @@ namespace Telerik.WinControls.UI
         public bool VirtualMode { get; set; }
         public bool IsInEditMode => view.IsCurrentCellInEditMode;
         public bool ReadOnly { get => readOnly; set { readOnly = value; SyncOptions(); } }
-        public GridViewNewRowEnterKeyMode NewRowEnterKeyMode { get; set; }
+        public RadGridViewNewRowEnterKeyMode NewRowEnterKeyMode { get; set; }
         public RadGridViewEnterKeyMode EnterKeyMode { get; set; }
         public GridViewSelectionMode SelectionMode { get => view.SelectionMode == DataGridViewSelectionMode.CellSelect ? GridViewSelectionMode.CellSelect : GridViewSelectionMode.FullRowSelect; set => view.SelectionMode = value == GridViewSelectionMode.CellSelect ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect; }
         public GridViewAutoSizeColumnsMode AutoSizeColumnsMode { get => master.AutoSizeColumnsMode; set => master.AutoSizeColumnsMode = value; }
@@ -494,22 +547,18 @@ namespace Telerik.WinControls.UI
         public void CloseEditor() => view.EndEdit();
         public void Refresh(bool full) => InvalidateView();
         public override void Refresh() { InvalidateView(); base.Refresh(); }
-        public void SaveLayout(string file) { }
-        public void LoadLayout(string file) { }
-        public void Print() { }
-        public void PrintPreview() { }
 
         // ---- internals: keeping the DataGridView in step ----
 
         internal void SyncOptions()
         {
-            bool ro = readOnly || master.ReadOnly || !master.AllowEditRow;
-            view.ReadOnly = ro;
+            view.ReadOnly = !EditRows && !ShowNewRow;
             view.MultiSelect = master.MultiSelect;
             view.AllowUserToAddRows = false;
             view.RowHeadersVisible = master.ShowRowHeaderColumn;
             view.AutoSizeColumnsMode = master.AutoSizeColumnsMode == GridViewAutoSizeColumnsMode.Fill ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             view.AllowUserToOrderColumns = master.AllowColumnReorder;
+            if (filterBar.Visible != (master.EnableFiltering && master.ShowFilteringRow && shown.Count > 0)) BuildFilterBar();
             for (int i = 0; i < shown.Count && i < view.Columns.Count; i++)
                 view.Columns[i].ReadOnly = shown[i].ReadOnly || shown[i] is GridViewCommandColumn;
             InvalidateView();
@@ -529,6 +578,17 @@ namespace Telerik.WinControls.UI
                     if (c is GridViewCheckBoxColumn) dc = new DataGridViewCheckBoxColumn { ThreeState = ((GridViewCheckBoxColumn)c).ThreeState };
                     else if (c is GridViewCommandColumn cc) dc = new DataGridViewButtonColumn { Text = cc.DefaultText, UseColumnTextForButtonValue = cc.UseDefaultText };
                     else if (c is GridViewImageColumn) dc = new DataGridViewImageColumn();
+                    else if (c is GridViewComboBoxColumn combo)
+                    {
+                        var cb = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.DropDownButton, FlatStyle = FlatStyle.Flat };
+                        cb.Items.Add("");
+                        foreach (var row in RadListElementBase.Rows(combo.DataSource))
+                        {
+                            var text = Convert.ToString(RadListElementBase.Member(row, combo.DisplayMember));
+                            if (!cb.Items.Contains(text)) cb.Items.Add(text);
+                        }
+                        dc = cb;
+                    }
                     else dc = new DataGridViewTextBoxColumn { MaxInputLength = c is GridViewTextBoxColumn t && t.MaxLength > 0 ? t.MaxLength : 32767 };
                     dc.Name = c.Name;
                     dc.HeaderText = c.HeaderText;
@@ -547,13 +607,14 @@ namespace Telerik.WinControls.UI
             }
             finally { syncing = false; }
             SyncOptions();
+            BuildFilterBar();
             RowsReset();
         }
 
         internal void ColumnChanged(GridViewColumn c, string property)
         {
             int i = shown.IndexOf(c as GridViewDataColumn);
-            if (i < 0 || i >= view.Columns.Count) { if (property == "Name" || property == "FieldName") ColumnsReset(); return; }
+            if (i < 0 || i >= view.Columns.Count || property == "DataSource") { if (property == "Name" || property == "FieldName" || property == "DataSource") ColumnsReset(); return; }
             var dc = view.Columns[i];
             syncing = true;
             switch (property)
@@ -581,7 +642,7 @@ namespace Telerik.WinControls.UI
         internal void InvalidateView()
         {
             if (pending || syncing) return;
-            if (IsHandleCreated && InvokeRequired) return;
+            if (IsHandleCreated && InvokeRequired) { BeginInvoke((Action)InvalidateView); return; }
             pending = true;
             try
             {
@@ -589,15 +650,16 @@ namespace Telerik.WinControls.UI
                 syncing = true;
                 try
                 {
-                    if (view.RowCount != rows.Count)
+                    int want = view.Columns.Count == 0 ? 0 : ViewRowCount;
+                    if (view.RowCount != want)
                     {
                         if (view.IsCurrentCellInEditMode) view.CancelEdit();
-                        view.RowCount = rows.Count;
+                        view.RowCount = want;
                     }
                     view.Invalidate();
                 }
                 finally { syncing = false; }
-                if (current != null && !rows.Contains(current)) SetCurrentRow(rows.Count > 0 ? rows[0] : null, false);
+                if (current != null && current != newRow && !rows.Contains(current)) SetCurrentRow(rows.Count > 0 ? rows[0] : null, false);
                 else if (current == null && rows.Count > 0 && initDepth == 0) SetCurrentRow(rows[0], false);
                 SyncCurrentCell();
                 SyncSelectionToView();
@@ -629,13 +691,13 @@ namespace Telerik.WinControls.UI
             SyncSelectionToView();
             CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(old, row));
             SelectionChanged?.Invoke(this, EventArgs.Empty);
+            if (old != null && old == newRow) Later(CommitNewRow);
         }
 
         private void SyncCurrentCell()
         {
             if (syncing || !view.IsHandleCreated) return;
-            var rows = master.ChildRows;
-            int r = current == null ? -1 : rows.IndexOf(current);
+            int r = ViewIndexOf(current);
             int c = currentColumn is GridViewDataColumn dc ? shown.IndexOf(dc) : -1;
             if (c < 0 || !view.Columns[c].Visible) c = shown.FindIndex(x => x.IsVisible);
             syncing = true;
@@ -655,10 +717,10 @@ namespace Telerik.WinControls.UI
             syncing = true;
             try
             {
-                var rows = master.ChildRows;
-                for (int i = 0; i < view.RowCount && i < rows.Count; i++)
+                for (int i = 0; i < view.RowCount; i++)
                 {
-                    bool s = rows[i].IsSelected;
+                    var row = RowAt(i);
+                    bool s = row != null && row.IsSelected;
                     if (view.Rows[i].Selected != s) view.Rows[i].Selected = s;
                 }
             }
@@ -674,7 +736,7 @@ namespace Telerik.WinControls.UI
 
         internal void EnsureRowVisible(GridViewRowInfo row)
         {
-            int i = master.ChildRows.IndexOf(row);
+            int i = ViewIndexOf(row);
             if (i >= 0 && i < view.RowCount) { try { view.FirstDisplayedScrollingRowIndex = i; } catch (InvalidOperationException) { } }
         }
         internal void ScrollToColumn(GridViewColumn column)
@@ -707,7 +769,50 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        private GridViewRowInfo RowAt(int index) { var rows = master.ChildRows; return index >= 0 && index < rows.Count ? rows[index] : null; }
+        // ---- the new row ("click here to add a new row") ----
+        private GridViewNewRowInfo newRow;
+        private bool ShowNewRow => master.AllowAddNewRow && !readOnly && !master.ReadOnly && shown.Count > 0;
+        private bool EditRows => master.AllowEditRow && !readOnly && !master.ReadOnly;
+        private bool NewRowOnTop => master.AddNewRowPosition == SystemRowPosition.Top;
+        private int Offset => ShowNewRow && NewRowOnTop ? 1 : 0;
+        private int NewRowViewIndex => !ShowNewRow ? -1 : NewRowOnTop ? 0 : master.ChildRows.Count;
+        private int ViewRowCount => master.ChildRows.Count + (ShowNewRow ? 1 : 0);
+        /// <summary>The row being typed into the new-row line (Telerik's GridViewNewRowInfo).</summary>
+        public GridViewNewRowInfo NewRowInfo => newRow ?? (newRow = new GridViewNewRowInfo(new GridViewInfo(master)));
+
+        private GridViewRowInfo RowAt(int index)
+        {
+            if (index < 0) return null;
+            if (index == NewRowViewIndex) return NewRowInfo;
+            var rows = master.ChildRows;
+            index -= Offset;
+            return index >= 0 && index < rows.Count ? rows[index] : null;
+        }
+        private int ViewIndexOf(GridViewRowInfo row)
+        {
+            if (row == null) return -1;
+            if (row == newRow) return NewRowViewIndex;
+            int i = master.ChildRows.IndexOf(row);
+            return i < 0 ? -1 : i + Offset;
+        }
+        private static bool IsEmpty(object v) => v == null || v == DBNull.Value || (v is string s && s.Length == 0);
+
+        /// <summary>Adds the typed new row: UserAddingRow may cancel; else it joins Rows (and the bound table) and UserAddedRow follows.</summary>
+        private void CommitNewRow()
+        {
+            if (newRow == null || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
+            var a = new GridViewRowCancelEventArgs(newRow);
+            UserAddingRow?.Invoke(this, a);
+            if (a.Cancel) { InvalidateView(); return; }
+            var typed = newRow;
+            newRow = null;
+            var row = master.NewRow();
+            foreach (var c in master.Columns) { var v = typed.GetValue(c); if (!IsEmpty(v)) row.Cells[c].Value = v; }
+            master.CommitNewRow(row);
+            var added = master.Rows.FirstOrDefault(r => r == row) ?? master.Rows.LastOrDefault();
+            UserAddedRow?.Invoke(this, new GridViewRowEventArgs(added));
+            InvalidateView();
+        }
         private GridViewDataColumn ColumnAt(int index) => index >= 0 && index < shown.Count ? shown[index] : null;
 
         private GridDataCellElement MakeCell(GridViewRowInfo row, GridViewDataColumn col, int rowIndex)
@@ -731,10 +836,12 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
+                if (row == newRow && col is GridViewCommandColumn) return;
                 var v = row.GetValue(col);
                 if (col is GridViewCheckBoxColumn) e.Value = v == null || v == DBNull.Value ? false : (object)Convert.ToBoolean(v);
                 else if (col is GridViewCommandColumn cc) e.Value = cc.UseDefaultText ? cc.DefaultText : Convert.ToString(v);
                 else if (col is GridViewImageColumn) e.Value = v as Image;
+                else if (col is GridViewComboBoxColumn cbc) e.Value = Convert.ToString(cbc.GetLookupValue(v));
                 else e.Value = col.FormatValue(v);
             };
             view.CellValuePushed += (s, e) =>
@@ -742,7 +849,14 @@ namespace Telerik.WinControls.UI
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
                 object v = e.Value;
-                if (v is string str && col.DataType != typeof(string) && col.DataType != null)
+                if (col is GridViewComboBoxColumn cbc && cbc.DataSource != null)
+                {
+                    var text = Convert.ToString(v);
+                    v = null;
+                    foreach (var item in RadListElementBase.Rows(cbc.DataSource))
+                        if (Convert.ToString(RadListElementBase.Member(item, cbc.DisplayMember)) == text) { v = RadListElementBase.Member(item, string.IsNullOrEmpty(cbc.ValueMember) ? cbc.DisplayMember : cbc.ValueMember); break; }
+                }
+                else if (v is string str && col.DataType != typeof(string) && col.DataType != null)
                 {
                     if (str.Length == 0) v = null;
                     else { try { v = Convert.ChangeType(str, Nullable.GetUnderlyingType(col.DataType) ?? col.DataType, System.Globalization.CultureInfo.CurrentCulture); } catch { } }
@@ -759,6 +873,13 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
+                if (row == newRow && e.RowIndex == NewRowViewIndex)
+                {
+                    e.CellStyle.BackColor = Color.FromArgb(248, 248, 248);
+                    if (col == shown.FirstOrDefault(x => x.IsVisible) && shown.All(x => IsEmpty(newRow.GetValue(x))) && view.CurrentCell?.RowIndex != e.RowIndex)
+                    { e.Value = "Click here to add a new row"; e.CellStyle.ForeColor = Color.Gray; e.FormattingApplied = true; }
+                    return;
+                }
                 var rowElement = new GridDataRowElement { RowInfo = row, TableElement = TableElement };
                 RowFormatting?.Invoke(this, new RowFormattingEventArgs(rowElement));
                 ViewRowFormatting?.Invoke(this, new RowFormattingEventArgs(rowElement));
@@ -771,23 +892,30 @@ namespace Telerik.WinControls.UI
                 ApplyStyle(cell, e.CellStyle);
                 if (master.EnableAlternatingRowColor && e.RowIndex % 2 == 1 && cell.BackColor.IsEmpty && rowElement.BackColor.IsEmpty) e.CellStyle.BackColor = TableElement.AlternatingRowColor;
                 if (!(col is GridViewCheckBoxColumn) && !(col is GridViewCommandColumn) && !(col is GridViewImageColumn) && cell.Text != col.FormatValue(cell.Value)) { e.Value = cell.Text; e.FormattingApplied = true; }
-                if (col is GridViewCommandColumn) { commandStates[(e.RowIndex, e.ColumnIndex)] = ((GridCommandCellElement)cell).CommandButton; }
+                if (col is GridViewCommandColumn)
+                {
+                    var button = ((GridCommandCellElement)cell).CommandButton;
+                    if (!cell.Enabled) button.Enabled = false;
+                    commandStates[(e.RowIndex, e.ColumnIndex)] = button;
+                }
             };
             view.CellPainting += (s, e) =>
             {
                 if (e.RowIndex < 0 || !(ColumnAt(e.ColumnIndex) is GridViewCommandColumn cc)) return;
+                if (e.RowIndex == NewRowViewIndex) { e.PaintBackground(e.CellBounds, false); e.Handled = true; return; }
                 if (!commandStates.TryGetValue((e.RowIndex, e.ColumnIndex), out var button)) return;
                 if (button.Visibility != ElementVisibility.Visible)
                 {
                     e.PaintBackground(e.CellBounds, true);
                     e.Handled = true;
                 }
-                else if (cc.Image != null || !button.Enabled)
+                else if (button.Image != null || cc.Image != null || !button.Enabled)
                 {
+                    var img = button.Image ?? cc.Image;
                     e.PaintBackground(e.CellBounds, true);
                     var r = Rectangle.Inflate(e.CellBounds, -2, -2);
                     ButtonRenderer.DrawButton(e.Graphics, r, button.Enabled ? System.Windows.Forms.VisualStyles.PushButtonState.Normal : System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
-                    if (cc.Image != null) e.Graphics.DrawImage(cc.Image, r.X + (r.Width - cc.Image.Width) / 2, r.Y + (r.Height - cc.Image.Height) / 2, cc.Image.Width, cc.Image.Height);
+                    if (img != null) e.Graphics.DrawImage(img, r.X + (r.Width - Math.Min(img.Width, r.Width)) / 2, r.Y + (r.Height - Math.Min(img.Height, r.Height)) / 2, Math.Min(img.Width, r.Width), Math.Min(img.Height, r.Height));
                     else TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, r, SystemColors.GrayText);
                     e.Handled = true;
                 }
@@ -808,8 +936,7 @@ namespace Telerik.WinControls.UI
             {
                 if (syncing) return;
                 if (!view.ContainsFocus && Control.MouseButtons == MouseButtons.None) { Later(SyncSelectionToView); return; }
-                var rows = master.ChildRows;
-                for (int i = 0; i < view.RowCount && i < rows.Count; i++) rows[i].SetSelectedQuiet(view.Rows[i].Selected);
+                for (int i = 0; i < view.RowCount; i++) RowAt(i)?.SetSelectedQuiet(view.Rows[i].Selected);
                 SelectionChanged?.Invoke(this, EventArgs.Empty);
             };
             view.CellClick += (s, e) =>
@@ -821,7 +948,7 @@ namespace Telerik.WinControls.UI
             view.CellContentClick += (s, e) =>
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
-                if (row == null || !(col is GridViewCommandColumn)) return;
+                if (row == null || row == newRow || !(col is GridViewCommandColumn)) return;
                 if (commandStates.TryGetValue((e.RowIndex, e.ColumnIndex), out var button) && (button.Visibility != ElementVisibility.Visible || !button.Enabled)) return;
                 var cell = (GridCommandCellElement)MakeCell(row, col, e.RowIndex);
                 CommandCellClick?.Invoke(cell, new GridViewCellEventArgs(row, col, null));
@@ -840,6 +967,7 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 if (row == null || col == null) return;
+                if (row != newRow && !EditRows) { e.Cancel = true; return; }
                 var a = new GridViewCellCancelEventArgs(row, col, null);
                 CellBeginEdit?.Invoke(this, a);
                 e.Cancel = a.Cancel;
@@ -871,6 +999,9 @@ namespace Telerik.WinControls.UI
                 CellValidated?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
                 CellEndEdit?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
             };
+            view.RowValidated += (s, e) => { if (!syncing && e.RowIndex == NewRowViewIndex) Later(CommitNewRow); };
+            view.Leave += (s, e) => { if (newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); Later(CommitNewRow); } };
+            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); CommitNewRow(); e.Handled = true; } };
             view.DataError += (s, e) => { e.ThrowException = false; DataError?.Invoke(this, EventArgs.Empty); };
             view.ColumnHeaderMouseClick += (s, e) =>
             {
