@@ -9,11 +9,8 @@ using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using Telerik.WinControls.UI;
 using System.Data.SqlClient;
-using QuaneTia.Common.UserControls;
 using Telerik.WinControls;
-using QuaneTia.Common.Controls;
 using QuaneTia.Resources;
-using QuaneTia.Common.Interfaces;
 
 namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Model;
 using QuaneTia.DataAccess;
 using Telerik.WinControls.UI;
 using System.Drawing;

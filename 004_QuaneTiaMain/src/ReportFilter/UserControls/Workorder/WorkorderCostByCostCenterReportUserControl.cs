@@ -1,7 +1,6 @@
 using QuaneTia.BusinessObject;
 using QuaneTia.Common;
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Interfaces;
 using QuaneTia.DataAccess;
 using MultiSelectDropDown;
 using Microsoft.VisualBasic.PowerPacks;

@@ -43,7 +43,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             SetCriteria("Trade", WorkorderReportSql.Trades, "SelvaRen");
             Query = WorkorderReportSql.List + ", DATEDIFF(day, w.DateReceived, GETDATE()) AS Aging FROM WorkOrders w"
                 + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo) AND (@Criteria IS NULL OR w.SelvaRen = @Criteria)"
-                + " AND w.WorkStatus NOT IN ('Closed', 'Completed', 'Cancelled') ORDER BY Aging DESC";
+                + " AND w.ActDateEnd IS NULL AND w.WorkStatus NOT IN (2, 3) ORDER BY Aging DESC";
             CreateReport = () => new WorkOrderAgingReport();
         }
     }

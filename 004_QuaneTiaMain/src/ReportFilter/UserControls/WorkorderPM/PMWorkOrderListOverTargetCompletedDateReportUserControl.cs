@@ -19,7 +19,6 @@ using System.Linq;
 using TelerikControls = Telerik.WinControls.UI;
 using QuaneTia.Resources;
 using QuaneTia.Images.Properties;
-using QuaneTia.Common.Validation;
 
 namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
 {
