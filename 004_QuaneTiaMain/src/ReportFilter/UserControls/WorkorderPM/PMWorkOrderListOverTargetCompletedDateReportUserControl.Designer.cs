@@ -212,12 +212,12 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.radTextBoxAging.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.radTextBoxAging.Font = new System.Drawing.Font("Calibri", 9F);
             this.radTextBoxAging.Name = "radTextBoxAging";
-            this.radTextBoxAging.Size = new System.Drawing.Size(220, 20);
+            this.radTextBoxAging.Size = new System.Drawing.Size(60, 20);
             this.radTextBoxAging.TabIndex = 3;
             // 
             // radLabelDays
             // 
-            this.radLabelDays.Location = new System.Drawing.Point(105, 2);
+            this.radLabelDays.Location = new System.Drawing.Point(65, 2);
             this.radLabelDays.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.radLabelDays.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
             this.radLabelDays.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
@@ -247,7 +247,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             // 
             // radRadioButtonDateRange
             // 
-            this.radRadioButtonDateRange.Location = new System.Drawing.Point(105, 2);
+            this.radRadioButtonDateRange.Location = new System.Drawing.Point(65, 2);
             this.radRadioButtonDateRange.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.radRadioButtonDateRange.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
             this.radRadioButtonDateRange.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
@@ -283,7 +283,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.TextBoxDateFrom.CustomFormat = "dd/MM/yyyy";
             this.TextBoxDateFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.TextBoxDateFrom.Name = "TextBoxDateFrom";
-            this.TextBoxDateFrom.Size = new System.Drawing.Size(220, 20);
+            this.TextBoxDateFrom.Size = new System.Drawing.Size(100, 20);
             this.TextBoxDateFrom.TabIndex = 8;
             // 
             // radLabelDateTo
@@ -303,7 +303,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.TextBoxDateTo.CustomFormat = "dd/MM/yyyy";
             this.TextBoxDateTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.TextBoxDateTo.Name = "TextBoxDateTo";
-            this.TextBoxDateTo.Size = new System.Drawing.Size(220, 20);
+            this.TextBoxDateTo.Size = new System.Drawing.Size(100, 20);
             this.TextBoxDateTo.TabIndex = 10;
             // 
             // radLabelWOTrade
