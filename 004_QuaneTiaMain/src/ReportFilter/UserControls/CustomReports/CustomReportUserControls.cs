@@ -45,13 +45,13 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         public AssetSystemAvailabilityReportUserControl(int repNo)
             : base(repNo, "Asset System Availability", true)
         {
-            SetCriteria("Asset System", CustomReportSql.AssetSystems, "AssetSystem");
-            // Availability: the share of the period's asset hours that were not downtime.
-            Query = "SELECT a.AssetSystem, COUNT(DISTINCT a.AssetNumber) AS NoOfAssets, SUM(ISNULL(w.Downtime, 0)) AS TotalDowntime,"
-                + " 100 - SUM(ISNULL(w.Downtime, 0)) * 100.0 / (COUNT(DISTINCT a.AssetNumber) * (DATEDIFF(hour, @DateFrom, @DateTo) + 1)) AS Availability"
-                + " FROM Assets a LEFT JOIN WorkOrders w ON w.AssetNo = a.AssetNumber AND w.DateReceived BETWEEN @DateFrom AND @DateTo"
-                + " WHERE a.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR a.DepartmentNo = @DepartmentNo) AND (@Criteria IS NULL OR a.AssetSystem = @Criteria)"
-                + " AND ISNULL(a.AssetSystem, '') <> '' GROUP BY a.AssetSystem ORDER BY a.AssetSystem";
+            SetCriteria("Asset Category", "SELECT AssetCatCode, AssetCategory FROM AssetCategories ORDER BY AssetCategory", "AssetCatCode");
+            SetStatus("Breakdown Work Requests", "Excluded");
+            // The procedure of the first-commit Asset.GetAssetSystemAvailabilityReport, which hands
+            // it empty strings, not NULL, for no shift and no category.
+            Query = "DECLARE @Category nvarchar(50) = ISNULL(@Criteria, ''); DECLARE @Include bit = CASE WHEN @Status IS NULL THEN 1 ELSE 0 END;"
+                + " EXEC GetAssetSystemAvailabilityReport @SiteCode = @SiteCode, @StartDate = @DateFrom, @EndDate = @DateTo, @Shift = '',"
+                + " @AssetCategory = @Category, @IncludeBreakdownWorkRequests = @Include";
             CreateReport = () => new AssetSystemAvailabilityReport();
         }
     }

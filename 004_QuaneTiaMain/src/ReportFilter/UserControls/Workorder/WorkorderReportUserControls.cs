@@ -9,7 +9,20 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         internal const string WorkStatuses = "SELECT DISTINCT WorkStatus FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkStatus, '') <> '' ORDER BY WorkStatus";
         internal const string WorkTypes = "SELECT DISTINCT WorkType FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkType, '') <> '' ORDER BY WorkType";
         internal const string Employees = "SELECT EmpNo, EmpName FROM Employees WHERE SiteCode = @SiteCode ORDER BY EmpNo";
+        internal const string Locations = "SELECT LocationNo, LocationDescription FROM Location WHERE SiteCode = @SiteCode ORDER BY LocationNo";
         internal const string AccountCodes = "SELECT DISTINCT AccountCode FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(AccountCode, '') <> '' ORDER BY AccountCode";
+
+        /// <summary>
+        /// Runs the report procedure that the first-commit data access (Workorder.Add...Report)
+        /// calls, with the filter's dates, site and section (NULL for all) and the given arguments.
+        /// </summary>
+        internal static string Exec(string procedure, string arguments = "")
+        {
+            return "EXEC " + procedure + " @Date1 = @DateFrom, @Date2 = @DateTo, @stCode = @SiteCode, @secCode = @DepartmentNo" + arguments;
+        }
+
+        /// <summary>The labour cost option of the cost procedures: -1 with labour cost ("All" costs), 0 without.</summary>
+        internal const string LabourOption = "DECLARE @Labour smallint = CASE WHEN @Status IS NULL THEN -1 ELSE 0 END; ";
 
         /// <summary>Work orders of the site (and section) received in the date range.</summary>
         internal const string Where = " FROM WorkOrders w WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo)"
@@ -53,9 +66,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public WorkOrderStatusStatisticsReportUserControl(int repNo)
             : base(repNo, "Work Order Status Statistics", true)
         {
-            SetCriteria("Work Type", WorkorderReportSql.WorkTypes, "WorkType");
-            Query = "SELECT w.WorkStatus, COUNT(*) AS NoOfWorkOrders" + WorkorderReportSql.Where + " AND (@Criteria IS NULL OR w.WorkType = @Criteria)"
-                + " GROUP BY w.WorkStatus ORDER BY w.WorkStatus";
+            Query = WorkorderReportSql.Exec("WOStatus1");
             CreateReport = () => new WorkOrderStatusStatisticsReport();
         }
     }
@@ -65,9 +76,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public WorkOrderCostReportUserControl(int repNo)
             : base(repNo, "Work Order Cost", true)
         {
-            SetCriteria("Work Type", WorkorderReportSql.WorkTypes, "WorkType");
-            Query = "SELECT w.WorkOrderNo, w.AssetNo, w.LocationNo, w.WorkType, w.WorkStatus, w.DateReceived, w.LabourCost, w.MaterialCost, w.TotalCost"
-                + WorkorderReportSql.Where + " AND (@Criteria IS NULL OR w.WorkType = @Criteria) ORDER BY w.WorkOrderNo";
+            SetStatus("Cost", "Without Labour Cost");
+            Query = WorkorderReportSql.LabourOption + WorkorderReportSql.Exec("WoCostReport", ", @optLabor = @Labour");
             CreateReport = () => new WorkOrderCostReport();
         }
     }
@@ -77,8 +87,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public FailurePercentageAnalysisChartReportUserControl(int repNo)
             : base(repNo, "Failure Percentage Analysis", true)
         {
-            Query = "SELECT ISNULL(w.FailureCode, '') AS FailureCode, COUNT(*) AS NoOfFailures, COUNT(*) * 100.0 / SUM(COUNT(*)) OVER () AS Percentage"
-                + WorkorderReportSql.Where + " AND ISNULL(w.FailureCode, '') <> '' GROUP BY w.FailureCode ORDER BY NoOfFailures DESC";
+            SetCriteria("Location", WorkorderReportSql.Locations, "LocationNo");
+            Query = WorkorderReportSql.Exec("FailureTypeAnalysisByLine", ", @LocNo = @Criteria, @WoType = NULL");
             CreateReport = () => new FailurePercentageAnalysisChartReport();
         }
     }
@@ -88,7 +98,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public AllWorkOrderStatusReportUserControl(int repNo)
             : base(repNo, "All Work Order Status", true)
         {
-            Query = "SELECT w.WorkType, w.WorkStatus, COUNT(*) AS NoOfWorkOrders" + WorkorderReportSql.Where + " GROUP BY w.WorkType, w.WorkStatus ORDER BY w.WorkType, w.WorkStatus";
+            Query = WorkorderReportSql.Exec("AllWOStatus1");
             CreateReport = () => new AllWorkOrderStatusReport();
         }
     }
@@ -98,7 +108,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public AllWorkOrderStatusChartReportUserControl(int repNo)
             : base(repNo, "All Work Order Status Chart", true)
         {
-            Query = "SELECT w.WorkStatus, COUNT(*) AS NoOfWorkOrders" + WorkorderReportSql.Where + " GROUP BY w.WorkStatus ORDER BY w.WorkStatus";
+            Query = WorkorderReportSql.Exec("AllWorkOrderStatusChart");
             CreateReport = () => new AllWorkOrderStatusChartReport();
         }
     }
@@ -108,7 +118,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public WorkOrderManHourByLocationChartReportUserControl(int repNo)
             : base(repNo, "Work Order Man Hours By Location", true)
         {
-            Query = "SELECT w.LocationNo, SUM(ISNULL(w.LabourHoursTotal, 0)) AS ManHours" + WorkorderReportSql.Where + " GROUP BY w.LocationNo ORDER BY w.LocationNo";
+            // The option of the first-commit call, 0 as the sibling charts' unticked labour box.
+            Query = WorkorderReportSql.Exec("WorkOrderManHoursByLine", ", @Opt = 0");
             CreateReport = () => new WorkOrderManHourByLocationChartReport();
         }
     }
@@ -118,7 +129,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public WorkOrderCostByWorkTypeChartReportUserControl(int repNo)
             : base(repNo, "Work Order Cost By Work Type", true)
         {
-            Query = "SELECT w.WorkType, COUNT(*) AS NoOfWorkOrders, SUM(ISNULL(w.TotalCost, 0)) AS TotalCost" + WorkorderReportSql.Where + " GROUP BY w.WorkType ORDER BY w.WorkType";
+            SetCriteria("Location", WorkorderReportSql.Locations, "LocationNo");
+            SetStatus("Cost", "Without Labour Cost");
+            Query = WorkorderReportSql.LabourOption + WorkorderReportSql.Exec("WorkOrderCostbyWorkTypesProc", ", @LocNo = @Criteria, @lbCost = @Labour");
             CreateReport = () => new WorkOrderCostByWorkTypeChartReport();
         }
     }
@@ -128,8 +141,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public FailureDowntimeAnalysisReportUserControl(int repNo)
             : base(repNo, "Failure Downtime Analysis", true)
         {
-            Query = "SELECT ISNULL(w.FailureCode, '') AS FailureCode, COUNT(*) AS NoOfFailures, SUM(ISNULL(w.Downtime, 0)) AS TotalDowntime"
-                + WorkorderReportSql.Where + " AND ISNULL(w.Downtime, 0) > 0 GROUP BY w.FailureCode ORDER BY TotalDowntime DESC";
+            SetCriteria("Location", WorkorderReportSql.Locations, "LocationNo");
+            Query = WorkorderReportSql.Exec("FailureTypeAnalysisByLine", ", @LocNo = @Criteria, @WoType = NULL");
             CreateReport = () => new FailureDowntimeAnalysisReport();
         }
     }
@@ -139,8 +152,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public BreakDownFailureSummaryReportUserControl(int repNo)
             : base(repNo, "Breakdown Failure Summary", true)
         {
-            Query = "SELECT w.AssetNo, COUNT(*) AS NoOfBreakdowns, SUM(ISNULL(w.Downtime, 0)) AS TotalDowntime, SUM(ISNULL(w.TotalCost, 0)) AS TotalCost"
-                + WorkorderReportSql.Where + " AND ISNULL(w.Downtime, 0) > 0 GROUP BY w.AssetNo ORDER BY NoOfBreakdowns DESC";
+            SetCriteria("Trade", WorkorderReportSql.Trades, "SelvaRen");
+            Query = WorkorderReportSql.Exec("YearlyBreakdownFailure", ", @WoTrade = @Criteria, @WoType = NULL");
             CreateReport = () => new BreakDownFailureSummaryReport();
         }
     }
@@ -148,11 +161,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
     public class WorkOrdersByEmployeesReportUserControl : ReportFilterUserControl
     {
         public WorkOrdersByEmployeesReportUserControl(int repNo)
-            : base(repNo, "Work Orders By Employees", true)
+            : base(repNo, "Work Orders By Employees", false)
         {
             SetCriteria("Employee", WorkorderReportSql.Employees, "EmpNo");
-            Query = "SELECT e.EmpNo, m.EmpName, w.WorkOrderNo, w.WorkType, w.WorkStatus, w.DateReceived, w.ProblemDescription" + WorkorderReportSql.EmployeeWhere
-                + " ORDER BY e.EmpNo, w.WorkOrderNo";
+            Query = "EXEC WorkordersByEmployeeList @EmpNo = @Criteria";
             CreateReport = () => new WorkOrdersByEmployeesReport();
         }
     }
