@@ -104,7 +104,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "Report Filter";
+            this.radLabelReports.Text = "PM Task Estimated Vs Actual";
             // 
             // imgInfo
             // 
@@ -213,7 +213,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Tag = "radLabel2";
-            this.radLabel2.Text = "2";
+            this.radLabel2.Text = "* This report can only be exported to Excel";
             this.radLabel2.TabIndex = 6;
             // 
             // radLabelSelvaRen
@@ -223,7 +223,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.radLabelSelvaRen.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabelSelvaRen.Name = "radLabelSelvaRen";
             this.radLabelSelvaRen.Tag = "radLabelSelvaRen";
-            this.radLabelSelvaRen.Text = "Selva Ren";
+            this.radLabelSelvaRen.Text = "Trade";
             this.radLabelSelvaRen.TabIndex = 7;
             // 
             // drpSelvaRen

@@ -94,7 +94,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "Report Filter";
+            this.radLabelReports.Text = "PM Task List";
             // 
             // imgInfo
             // 

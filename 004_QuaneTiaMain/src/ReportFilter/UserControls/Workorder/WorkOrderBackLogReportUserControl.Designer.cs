@@ -96,7 +96,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "Report Filter";
+            this.radLabelReports.Text = "Work Order Back Log";
             // 
             // imgInfo
             // 
@@ -156,7 +156,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.radCheckBoxIncPreventiveWO.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radCheckBoxIncPreventiveWO.Name = "radCheckBoxIncPreventiveWO";
             this.radCheckBoxIncPreventiveWO.Tag = "radCheckBoxIncPreventiveWO";
-            this.radCheckBoxIncPreventiveWO.Text = "Inc Preventive WO";
+            this.radCheckBoxIncPreventiveWO.Text = "Include Preventive Work Orders";
             this.radCheckBoxIncPreventiveWO.TabIndex = 2;
             // 
             // tableLayoutPanel5

@@ -146,7 +146,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "Report Filter";
+            this.radLabelReports.Text = "Work Order Cost By Location And Trade Chart";
             // 
             // imgInfo
             // 

@@ -108,7 +108,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "Report Filter";
+            this.radLabelReports.Text = "Work Order Cost By Cost Center";
             // 
             // imgInfo
             // 
@@ -257,7 +257,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.radLabelRemarks.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabelRemarks.Name = "radLabelRemarks";
             this.radLabelRemarks.Tag = "radLabelRemarks";
-            this.radLabelRemarks.Text = "* This report can only be exported to Excel";
+            this.radLabelRemarks.Text = "* This report can only be previewed";
             this.radLabelRemarks.TabIndex = 10;
             // 
             // tableLayoutPanel5

@@ -118,7 +118,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "Report Filter";
+            this.radLabelReports.Text = "PM Work Order List Over Target Completed Date";
             // 
             // imgInfo
             // 
@@ -367,7 +367,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.radLabelRemarks.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabelRemarks.Name = "radLabelRemarks";
             this.radLabelRemarks.Tag = "radLabelRemarks";
-            this.radLabelRemarks.Text = "Remarks";
+            this.radLabelRemarks.Text = "* This report can only be previewed";
             this.radLabelRemarks.TabIndex = 17;
             // 
             // tableLayoutPanel5
