@@ -96,7 +96,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "PM Task Check List";
+            this.radLabelReports.Text = "PM Task Checklist";
             // 
             // imgInfo
             // 

@@ -104,7 +104,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.radLabelReports.Location = new System.Drawing.Point(60, 15);
             this.radLabelReports.Name = "radLabelReports";
             this.radLabelReports.Tag = "radLabelReports";
-            this.radLabelReports.Text = "PM Task Estimated Vs Actual";
+            this.radLabelReports.Text = "PM Task Estimated vs Actual";
             // 
             // imgInfo
             // 
@@ -151,9 +151,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.tableLayoutPanel3.Controls.Add(this.TextBoxDateFrom, 1, 0);
             this.tableLayoutPanel3.Controls.Add(this.radLabelDateTo, 0, 1);
             this.tableLayoutPanel3.Controls.Add(this.TextBoxDateTo, 1, 1);
-            this.tableLayoutPanel3.Controls.Add(this.radLabel2, 0, 2);
-            this.tableLayoutPanel3.Controls.Add(this.radLabelSelvaRen, 0, 3);
-            this.tableLayoutPanel3.Controls.Add(this.drpSelvaRen, 1, 3);
+            this.tableLayoutPanel3.Controls.Add(this.radLabelSelvaRen, 0, 2);
+            this.tableLayoutPanel3.Controls.Add(this.drpSelvaRen, 1, 2);
+            this.tableLayoutPanel3.Controls.Add(this.radLabel2, 0, 3);
             this.tableLayoutPanel3.ColumnCount = 2;
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 70F));
@@ -165,6 +165,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.SetColumnSpan(this.radLabel2, 2);
             // 
             // radLabelDateRangeFrom
             // 
@@ -206,16 +207,6 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.TextBoxDateTo.Size = new System.Drawing.Size(220, 20);
             this.TextBoxDateTo.TabIndex = 5;
             // 
-            // radLabel2
-            // 
-            this.radLabel2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.radLabel2.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
-            this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabel2.Name = "radLabel2";
-            this.radLabel2.Tag = "radLabel2";
-            this.radLabel2.Text = "* This report can only be exported to Excel";
-            this.radLabel2.TabIndex = 6;
-            // 
             // radLabelSelvaRen
             // 
             this.radLabelSelvaRen.Anchor = System.Windows.Forms.AnchorStyles.Left;
@@ -224,7 +215,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.radLabelSelvaRen.Name = "radLabelSelvaRen";
             this.radLabelSelvaRen.Tag = "radLabelSelvaRen";
             this.radLabelSelvaRen.Text = "Trade";
-            this.radLabelSelvaRen.TabIndex = 7;
+            this.radLabelSelvaRen.TabIndex = 6;
             // 
             // drpSelvaRen
             // 
@@ -233,7 +224,17 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.drpSelvaRen.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
             this.drpSelvaRen.Name = "drpSelvaRen";
             this.drpSelvaRen.Size = new System.Drawing.Size(220, 20);
-            this.drpSelvaRen.TabIndex = 8;
+            this.drpSelvaRen.TabIndex = 7;
+            // 
+            // radLabel2
+            // 
+            this.radLabel2.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.radLabel2.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
+            this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabel2.Name = "radLabel2";
+            this.radLabel2.Tag = "radLabel2";
+            this.radLabel2.Text = "* This report can only be exported to Excel";
+            this.radLabel2.TabIndex = 8;
             // 
             // tableLayoutPanel5
             // 

@@ -193,8 +193,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.tableLayoutPanel3.Controls.Add(this.TextBoxDateFrom, 1, 0);
             this.tableLayoutPanel3.Controls.Add(this.radLabelDateTo, 0, 1);
             this.tableLayoutPanel3.Controls.Add(this.TextBoxDateTo, 1, 1);
-            this.tableLayoutPanel3.Controls.Add(this.radLabelRemarks, 0, 2);
-            this.tableLayoutPanel3.Controls.Add(this.radCheckBoxIncludeLabourCost, 1, 3);
+            this.tableLayoutPanel3.Controls.Add(this.radCheckBoxIncludeLabourCost, 1, 2);
+            this.tableLayoutPanel3.Controls.Add(this.radLabelRemarks, 0, 3);
             this.tableLayoutPanel3.ColumnCount = 2;
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 70F));
@@ -206,6 +206,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.SetColumnSpan(this.radLabelRemarks, 2);
             // 
             // radLabelDateRangeFrom
             // 
@@ -247,6 +248,17 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.TextBoxDateTo.Size = new System.Drawing.Size(220, 20);
             this.TextBoxDateTo.TabIndex = 5;
             // 
+            // radCheckBoxIncludeLabourCost
+            // 
+            this.radCheckBoxIncludeLabourCost.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.radCheckBoxIncludeLabourCost.Size = new System.Drawing.Size(200, 18);
+            this.radCheckBoxIncludeLabourCost.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
+            this.radCheckBoxIncludeLabourCost.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radCheckBoxIncludeLabourCost.Name = "radCheckBoxIncludeLabourCost";
+            this.radCheckBoxIncludeLabourCost.Tag = "radCheckBoxIncludeLabourCost";
+            this.radCheckBoxIncludeLabourCost.Text = "Include Labour Cost";
+            this.radCheckBoxIncludeLabourCost.TabIndex = 6;
+            // 
             // radLabelRemarks
             // 
             this.radLabelRemarks.Anchor = System.Windows.Forms.AnchorStyles.Left;
@@ -255,17 +267,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.radLabelRemarks.Name = "radLabelRemarks";
             this.radLabelRemarks.Tag = "radLabelRemarks";
             this.radLabelRemarks.Text = "* This report can only be exported to Excel";
-            this.radLabelRemarks.TabIndex = 6;
-            // 
-            // radCheckBoxIncludeLabourCost
-            // 
-            this.radCheckBoxIncludeLabourCost.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.radCheckBoxIncludeLabourCost.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
-            this.radCheckBoxIncludeLabourCost.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radCheckBoxIncludeLabourCost.Name = "radCheckBoxIncludeLabourCost";
-            this.radCheckBoxIncludeLabourCost.Tag = "radCheckBoxIncludeLabourCost";
-            this.radCheckBoxIncludeLabourCost.Text = "Include Labour Cost";
-            this.radCheckBoxIncludeLabourCost.TabIndex = 7;
+            this.radLabelRemarks.TabIndex = 7;
             // 
             // tableLayoutPanel5
             // 

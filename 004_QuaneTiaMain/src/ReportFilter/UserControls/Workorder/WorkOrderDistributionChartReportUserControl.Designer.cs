@@ -153,9 +153,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.tableLayoutPanel3.Controls.Add(this.TextBoxDateFrom, 1, 0);
             this.tableLayoutPanel3.Controls.Add(this.radLabelDateTo, 0, 1);
             this.tableLayoutPanel3.Controls.Add(this.TextBoxDateTo, 1, 1);
-            this.tableLayoutPanel3.Controls.Add(this.radLabelRemarks, 0, 2);
-            this.tableLayoutPanel3.Controls.Add(this.radLabelWOTrade, 0, 3);
-            this.tableLayoutPanel3.Controls.Add(this.customDropDownListWOTrade, 1, 3);
+            this.tableLayoutPanel3.Controls.Add(this.radLabelWOTrade, 0, 2);
+            this.tableLayoutPanel3.Controls.Add(this.customDropDownListWOTrade, 1, 2);
+            this.tableLayoutPanel3.Controls.Add(this.radLabelRemarks, 0, 3);
             this.tableLayoutPanel3.ColumnCount = 2;
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 70F));
@@ -167,6 +167,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.SetColumnSpan(this.radLabelRemarks, 2);
             // 
             // radLabelDateRangeFrom
             // 
@@ -208,6 +209,24 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.TextBoxDateTo.Size = new System.Drawing.Size(220, 20);
             this.TextBoxDateTo.TabIndex = 5;
             // 
+            // radLabelWOTrade
+            // 
+            this.radLabelWOTrade.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.radLabelWOTrade.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
+            this.radLabelWOTrade.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.radLabelWOTrade.Name = "radLabelWOTrade";
+            this.radLabelWOTrade.Tag = "radLabelWOTrade";
+            this.radLabelWOTrade.Text = "Trade";
+            this.radLabelWOTrade.TabIndex = 6;
+            // 
+            // customDropDownListWOTrade
+            // 
+            this.customDropDownListWOTrade.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.customDropDownListWOTrade.Font = new System.Drawing.Font("Calibri", 9F);
+            this.customDropDownListWOTrade.Name = "customDropDownListWOTrade";
+            this.customDropDownListWOTrade.Size = new System.Drawing.Size(220, 20);
+            this.customDropDownListWOTrade.TabIndex = 7;
+            // 
             // radLabelRemarks
             // 
             this.radLabelRemarks.Anchor = System.Windows.Forms.AnchorStyles.Left;
@@ -216,25 +235,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.radLabelRemarks.Name = "radLabelRemarks";
             this.radLabelRemarks.Tag = "radLabelRemarks";
             this.radLabelRemarks.Text = "* This report can only be exported to Excel";
-            this.radLabelRemarks.TabIndex = 6;
-            // 
-            // radLabelWOTrade
-            // 
-            this.radLabelWOTrade.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.radLabelWOTrade.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
-            this.radLabelWOTrade.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.radLabelWOTrade.Name = "radLabelWOTrade";
-            this.radLabelWOTrade.Tag = "radLabelWOTrade";
-            this.radLabelWOTrade.Text = "WO Trade";
-            this.radLabelWOTrade.TabIndex = 7;
-            // 
-            // customDropDownListWOTrade
-            // 
-            this.customDropDownListWOTrade.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.customDropDownListWOTrade.Font = new System.Drawing.Font("Calibri", 9F);
-            this.customDropDownListWOTrade.Name = "customDropDownListWOTrade";
-            this.customDropDownListWOTrade.Size = new System.Drawing.Size(220, 20);
-            this.customDropDownListWOTrade.TabIndex = 8;
+            this.radLabelRemarks.TabIndex = 8;
             // 
             // tableLayoutPanel5
             // 

@@ -172,6 +172,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.SetColumnSpan(this.radLabelRemarks, 2);
             // 
             // radLabelWorkStatus
             // 

@@ -187,6 +187,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.tableLayoutPanel3.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
+            this.tableLayoutPanel3.SetColumnSpan(this.radLabelRemarks, 2);
             // 
             // radLabelAging
             // 
@@ -238,6 +239,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             // 
             this.radRadioButtonAll.Location = new System.Drawing.Point(0, 2);
             this.radRadioButtonAll.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.radRadioButtonAll.Size = new System.Drawing.Size(60, 18);
             this.radRadioButtonAll.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
             this.radRadioButtonAll.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radRadioButtonAll.Name = "radRadioButtonAll";
@@ -249,6 +251,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             // 
             this.radRadioButtonDateRange.Location = new System.Drawing.Point(65, 2);
             this.radRadioButtonDateRange.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.radRadioButtonDateRange.Size = new System.Drawing.Size(60, 18);
             this.radRadioButtonDateRange.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
             this.radRadioButtonDateRange.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radRadioButtonDateRange.Name = "radRadioButtonDateRange";
@@ -313,7 +316,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.radLabelWOTrade.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabelWOTrade.Name = "radLabelWOTrade";
             this.radLabelWOTrade.Tag = "radLabelWOTrade";
-            this.radLabelWOTrade.Text = "WO Trade";
+            this.radLabelWOTrade.Text = "Trade";
             this.radLabelWOTrade.TabIndex = 11;
             // 
             // customDropDownListWOTrade
@@ -331,7 +334,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             this.radLabelWOPriority.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radLabelWOPriority.Name = "radLabelWOPriority";
             this.radLabelWOPriority.Tag = "radLabelWOPriority";
-            this.radLabelWOPriority.Text = "WO Priority";
+            this.radLabelWOPriority.Text = "Priority";
             this.radLabelWOPriority.TabIndex = 13;
             // 
             // customDropDownListWOPriority
