@@ -46,7 +46,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
             : base(repNo, "Asset System Availability", true)
         {
             SetCriteria("Asset Category", "SELECT AssetCatCode, AssetCategory FROM AssetCategories ORDER BY AssetCategory", "AssetCatCode");
-            SetStatus("Breakdown Work Requests", "Excluded");
+            SetStatus("Breakdown Requests", "Excluded");
             // The procedure of the first-commit Asset.GetAssetSystemAvailabilityReport, which hands
             // it empty strings, not NULL, for no shift and no category.
             Query = "DECLARE @Category nvarchar(50) = ISNULL(@Criteria, ''); DECLARE @Include bit = CASE WHEN @Status IS NULL THEN 1 ELSE 0 END;"

@@ -152,7 +152,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             // radCheckBoxIncPreventiveWO
             // 
             this.radCheckBoxIncPreventiveWO.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.radCheckBoxIncPreventiveWO.Size = new System.Drawing.Size(200, 18);
+            this.radCheckBoxIncPreventiveWO.Size = new System.Drawing.Size(260, 18);
             this.radCheckBoxIncPreventiveWO.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
             this.radCheckBoxIncPreventiveWO.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radCheckBoxIncPreventiveWO.Name = "radCheckBoxIncPreventiveWO";

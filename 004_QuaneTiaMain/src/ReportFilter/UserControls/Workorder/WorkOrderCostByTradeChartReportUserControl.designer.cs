@@ -251,7 +251,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             // radCheckBoxIncludeLabourCost
             // 
             this.radCheckBoxIncludeLabourCost.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.radCheckBoxIncludeLabourCost.Size = new System.Drawing.Size(200, 18);
+            this.radCheckBoxIncludeLabourCost.Size = new System.Drawing.Size(260, 18);
             this.radCheckBoxIncludeLabourCost.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Bold);
             this.radCheckBoxIncludeLabourCost.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.radCheckBoxIncludeLabourCost.Name = "radCheckBoxIncludeLabourCost";
