@@ -5,7 +5,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
     /// <summary>The query parts that the custom report filters share.</summary>
     internal static class CustomReportSql
     {
-        internal const string AssetSystems = "SELECT DISTINCT AssetSystem FROM Assets WHERE SiteCode = @SiteCode AND ISNULL(AssetSystem, '') <> '' ORDER BY AssetSystem";
+        internal const string AssetSystems = "SELECT AssetSystem, COUNT(*) AS NoOfRows FROM Assets WHERE SiteCode = @SiteCode AND ISNULL(AssetSystem, '') <> '' GROUP BY AssetSystem ORDER BY AssetSystem";
 
         /// <summary>PM work orders done by cleaner groups, target start in the date range.</summary>
         internal const string CleanerWhere = " FROM PMWOList p WHERE p.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR p.DeptNo = @DepartmentNo)"
@@ -61,7 +61,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         public ResponseTimeReport(int repNo)
             : base(repNo, "Response Time", true)
         {
-            SetCriteria("Work Priority", "SELECT DISTINCT WorkPriority FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkPriority, '') <> '' ORDER BY WorkPriority", "WorkPriority");
+            SetCriteria("Work Priority", "SELECT WorkPriority, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkPriority, '') <> '' GROUP BY WorkPriority ORDER BY WorkPriority", "WorkPriority");
             Query = "SELECT w.WorkOrderNo, w.WorkPriority, w.WorkType, w.DateReceived, w.ActDateStart, DATEDIFF(minute, w.DateReceived, w.ActDateStart) AS ResponseTimeMinutes,"
                 + " w.ProblemDescription" + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR w.WorkPriority = @Criteria) ORDER BY w.WorkOrderNo";
             CreateReport = () => new QuaneTia.Reports.CustomReports.ResponseTimeReport();
@@ -73,7 +73,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         public WorkOrderListByCategoryAndType(int repNo)
             : base(repNo, "Work Order List By Category And Type", true)
         {
-            SetCriteria("Asset Category", "SELECT AssetCategory FROM AssetCategories ORDER BY AssetCategory", "AssetCategory");
+            SetCriteria("Asset Category", "SELECT AssetCategory, AssetCatCode FROM AssetCategories ORDER BY AssetCategory", "AssetCategory");
             Query = "SELECT a.AssetCategory, w.WorkType, w.WorkOrderNo, w.AssetNo, a.AssetDescription, w.WorkStatus, w.DateReceived, w.ProblemDescription"
                 + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR a.AssetCategory = @Criteria) ORDER BY a.AssetCategory, w.WorkType, w.WorkOrderNo";
             CreateReport = () => new WorkOrderListByCategoryAndTypeReport();

@@ -2,15 +2,17 @@ using QuaneTia.Reports.Workorder;
 
 namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
 {
-    /// <summary>The lists and query parts that the work order report filters share.</summary>
+    /// <summary>
+    /// The lists and query parts that the work order report filters share. A pick list has two
+    /// columns (the value and a second column) as the shared pick binds them.
+    /// </summary>
     internal static class WorkorderReportSql
     {
-        internal const string Trades = "SELECT DISTINCT SelvaRen FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(SelvaRen, '') <> '' ORDER BY SelvaRen";
-        internal const string WorkStatuses = "SELECT DISTINCT WorkStatus FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkStatus, '') <> '' ORDER BY WorkStatus";
-        internal const string WorkTypes = "SELECT DISTINCT WorkType FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkType, '') <> '' ORDER BY WorkType";
+        internal const string Trades = "SELECT SelvaRen, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(SelvaRen, '') <> '' GROUP BY SelvaRen ORDER BY SelvaRen";
+        internal const string WorkStatuses = "SELECT WorkStatus, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkStatus, '') <> '' GROUP BY WorkStatus ORDER BY WorkStatus";
         internal const string Employees = "SELECT EmpNo, EmpName FROM Employees WHERE SiteCode = @SiteCode ORDER BY EmpNo";
         internal const string Locations = "SELECT LocationNo, LocationDescription FROM Location WHERE SiteCode = @SiteCode ORDER BY LocationNo";
-        internal const string AccountCodes = "SELECT DISTINCT AccountCode FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(AccountCode, '') <> '' ORDER BY AccountCode";
+        internal const string AccountCodes = "SELECT AccountCode, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(AccountCode, '') <> '' GROUP BY AccountCode ORDER BY AccountCode";
 
         /// <summary>
         /// Runs the report procedure that the first-commit data access (Workorder.Add...Report)
@@ -210,7 +212,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public UtilityAccountReportUserControl(int repNo)
             : base(repNo, "Utility Account", true)
         {
-            SetCriteria("Utility Type", "SELECT DISTINCT UtilityType FROM UtilityAccount WHERE SiteCode = @SiteCode ORDER BY UtilityType", "UtilityType");
+            SetCriteria("Utility Type", "SELECT UtilityType, COUNT(*) AS NoOfRows FROM UtilityAccount WHERE SiteCode = @SiteCode GROUP BY UtilityType ORDER BY UtilityType", "UtilityType");
             Query = "SELECT u.AccountNumber, u.UtilityType, u.SupplierName, u.Meter, u.MeterReadDate, u.InvoiceDate, u.PaidDate, u.PaymentDate, u.PaymentMethod, u.Amount"
                 + " FROM UtilityAccount u WHERE u.SiteCode = @SiteCode AND u.InvoiceDate BETWEEN @DateFrom AND @DateTo AND (@Criteria IS NULL OR u.UtilityType = @Criteria)"
                 + " ORDER BY u.AccountNumber, u.InvoiceDate";

@@ -3,7 +3,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
     /// <summary>The query parts that the PM work order report filters share (view PMWOList).</summary>
     internal static class WorkorderPMReportSql
     {
-        internal const string Trades = "SELECT DISTINCT SelvaRen FROM PMWOList WHERE SiteCode = @SiteCode AND ISNULL(SelvaRen, '') <> '' ORDER BY SelvaRen";
+        internal const string Trades = "SELECT SelvaRen, COUNT(*) AS NoOfRows FROM PMWOList WHERE SiteCode = @SiteCode AND ISNULL(SelvaRen, '') <> '' GROUP BY SelvaRen ORDER BY SelvaRen";
 
         /// <summary>PM work orders of the site (and section) whose target start lies in the date range, of the picked trade or all.</summary>
         internal const string Where = " FROM PMWOList p WHERE p.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR p.DeptNo = @DepartmentNo)"
