@@ -1,5 +1,4 @@
 using QuaneTia.Common.Classes;
-using QuaneTia.Common.Forms;
 using QuaneTia.DataAccess;
 using System;
 using System.ComponentModel;
@@ -197,6 +196,22 @@ namespace QuaneTia.Main.Materials
                     RadMessageBox.Show(General.GetCaptionForMsgBox("File is being used by another process", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 }
             }
+        }
+
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            Import_Receive_Data();
+        }
+
+        private void btnViewFile_Click(object sender, EventArgs e)
+        {
+            if (File.Exists(txtFilePath.Text))
+                System.Diagnostics.Process.Start(txtFilePath.Text);
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
         }
 
         #endregion Events
