@@ -20,7 +20,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
         {
             SetCriteria("Trade", WorkorderPMReportSql.Trades, "SelvaRen");
             // The first-commit report shows the chosen filters from the first row (WOTrade ...).
-            Query = WorkorderPMReportSql.List + ", p.DeptNo AS deptno, ISNULL(@Criteria, 'ALL') AS WOTrade, 'ALL' AS WOPriority, 'ALL' AS WOType, 'ALL' AS WOStatus, '' AS WODesc"
+            Query = WorkorderPMReportSql.List + ", ISNULL(@Criteria, 'ALL') AS WOTrade, 'ALL' AS WOPriority, 'ALL' AS WOType, 'ALL' AS WOStatus, '' AS WODesc"
                 + WorkorderPMReportSql.Where + " ORDER BY p.WorkorderNo";
             CreateReport = () => new QuaneTia.Reports.WorkorderPM.PMWorkOrderListReport();
         }
