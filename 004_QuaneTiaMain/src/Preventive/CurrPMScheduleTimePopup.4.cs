@@ -3,11 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using System.Reflection;
+using Binder = QuaneTia.Common.Classes.Binder;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using QuaneTia.BusinessObject;
-using QuaneTia.BusinessObject.Classes;
-using QuaneTia.BusinessObject.Schemas;
 using QuaneTia.DataAccess;
 using QuaneTia.Resources;
 
