@@ -1,0 +1,6 @@
+CREATE TABLE [dbo].[SpellCheckerLanguages] (
+    [ID] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY DEFAULT NEWID(),
+    [Language] NVARCHAR(50) NULL,
+    [LocalName] NVARCHAR(20) NOT NULL
+)
+GO

@@ -1,0 +1,6 @@
+CREATE TABLE [dbo].[WORequest] (
+    [RequestNo] NVARCHAR(20) NOT NULL PRIMARY KEY,
+    [SiteCode] NVARCHAR(20) NULL,
+    [RequestStatus] INT NULL DEFAULT 1
+)
+GO

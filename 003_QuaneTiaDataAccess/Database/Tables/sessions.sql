@@ -1,0 +1,8 @@
+CREATE TABLE [dbo].[sessions] (
+    [SessionID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [EmpNo] NVARCHAR(20) NOT NULL,
+    [DeviceName] NVARCHAR(100) NULL,
+    [LoginTime] DATETIME NOT NULL DEFAULT GETDATE(),
+    [LastHeartBeat] DATETIME NOT NULL DEFAULT GETDATE()
+)
+GO
