@@ -27,6 +27,10 @@ namespace QuaneTia.Tests
             Assert.Equal("ADMIN", Convert.ToString(emp.Rows[0]["EmployeeNO"]));
             Assert.True(Convert.ToBoolean(emp.Rows[0]["Central"]));
             Assert.Equal("1", Convert.ToString(emp.Rows[0]["LANGUAGE"]));
+            foreach (string column in new[] { "EmpID", "IsOperationsUser", "IsCleanerOpsUser", "Auth", "ExecLevel", "OpenWorkorders", "ReopenWorkorders", "SiteCode",
+                "AllowAdjustment", "AllowCancelPO", "AllowCodeChange", "WebAccess", "hide_cost", "EmpDeptCode", "Limit_WOView_To_AssignedWOs",
+                "AllowAccessToCourseMaster", "AllowAccessToDynamicRiskAssessmentMaster", "IsSpellCheckerActivated", "SpellCheckerLanguageID" })
+                Assert.True(emp.Columns.Contains(column), column);
             Assert.Equal(0, LoginEmployee("admin", "wrong").Rows.Count);
             Assert.Equal(0, LoginEmployee("admin", "' OR '1' = '1").Rows.Count);
         }
