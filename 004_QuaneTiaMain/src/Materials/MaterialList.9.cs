@@ -1,4 +1,4 @@
-using QuaneTia.BusinessObject.Classes;
+using QuaneTia.Main.Assets;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.Masters;
