@@ -1,6 +1,7 @@
 -- The rows a first start needs: the company, one site, the administrator (UserID admin, password admin,
 -- kept as plain text as the login script compares it), the features the start reads (all off, which is the
--- program's default behaviour), the session time-out, the list-view fonts, the language and the database version.
+-- program's default behaviour), the session time-out, the list-view fonts, the language, the purchasing module's
+-- title (Purchase Order) and the database version.
 INSERT INTO [UserInfo] (CompanyName) VALUES (N'QuaneTia')
 GO
 INSERT INTO [Site] (SiteCode, Sitename, upsize_ts) VALUES (N'MAIN', N'Main site', GETDATE())
@@ -61,6 +62,8 @@ GO
 INSERT INTO [tbl_font] (FontName, Charset, SelectedValue) VALUES (N'@Arial Unicode MS', N'0', 1), (N'Arial Unicode MS', N'178', 0), (N'Arial (Arabic)', N'204', 0)
 GO
 INSERT INTO [tbl_language] (LanguageID, [Language]) VALUES (1, N'English')
+GO
+INSERT INTO [po_pr_indication] (po_or_pr) VALUES (0)
 GO
 INSERT INTO [PatchInfo] ([Version], PatchDate) VALUES (N'6.67.2.4', GETDATE())
 GO
