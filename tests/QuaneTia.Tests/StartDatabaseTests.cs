@@ -69,5 +69,22 @@ namespace QuaneTia.Tests
             Assert.False(Features.IsFeatureEnabled("219"));
             Assert.Equal(0, InnerQuery.IntegerQuery(Scripts.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "3")));
         }
+
+        [Fact]
+        public void ChangedPasswordIsTheOneTheLoginThenAccepts()
+        {
+            string check = Scripts.SQLScript_Administration.CheckValidUser.Replace("@UserID", "admin");
+            Assert.Equal("admin", InnerQuery.StringQuery(check.Replace("@Password", "admin")));
+            try
+            {
+                InnerQuery.VoidQuery(Scripts.SQLScript_Administration.UpdateEmployeePasswordByEmployeeNo.Replace("@Password", "n3w").Replace("@EmployeeNo", "ADMIN"));
+                Assert.Equal(string.Empty, InnerQuery.StringQuery(check.Replace("@Password", "admin")));
+                Assert.Equal(1, LoginEmployee("admin", "n3w").Rows.Count);
+            }
+            finally
+            {
+                InnerQuery.VoidQuery(Scripts.SQLScript_Administration.UpdateEmployeePasswordByEmployeeNo.Replace("@Password", "admin").Replace("@EmployeeNo", "ADMIN"));
+            }
+        }
     }
 }
