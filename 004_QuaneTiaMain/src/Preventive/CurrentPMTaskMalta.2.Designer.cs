@@ -619,10 +619,10 @@ namespace QuaneTia.Main.Preventive
             this.txtAcceptableLimits.Size = new System.Drawing.Size(361, 39);
             this.txtAcceptableLimits.TabIndex = 13;
             this.txtAcceptableLimits.Tag = "";
-            ((Telerik.WinControls.RadTextBoxItem)(this.txtAcceptableLimits.GetChildAt(0).GetChildAt(0))).StretchVertically = true;
+            ((Telerik.WinControls.UI.RadTextBoxItem)(this.txtAcceptableLimits.GetChildAt(0).GetChildAt(0))).StretchVertically = true;
             ((Telerik.WinControls.VisualElement)(this.txtAcceptableLimits.GetChildAt(0).GetChildAt(0))).BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             ((Telerik.WinControls.VisualElement)(this.txtAcceptableLimits.GetChildAt(0).GetChildAt(0))).Font = new System.Drawing.Font("Calibri", 9F);
-            ((Telerik.WinControls.RadTextBoxItem)(this.txtAcceptableLimits.GetChildAt(0).GetChildAt(0))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.Auto;
+            ((Telerik.WinControls.UI.RadTextBoxItem)(this.txtAcceptableLimits.GetChildAt(0).GetChildAt(0))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.Auto;
             ((Telerik.WinControls.VisualElement)(this.txtAcceptableLimits.GetChildAt(0).GetChildAt(2))).ForeColor = System.Drawing.Color.Gray;
             // 
             // btnCancel
@@ -672,10 +672,10 @@ namespace QuaneTia.Main.Preventive
             this.txtTaskDescription.Size = new System.Drawing.Size(361, 44);
             this.txtTaskDescription.TabIndex = 4;
             this.txtTaskDescription.Tag = "";
-            ((Telerik.WinControls.RadTextBoxItem)(this.txtTaskDescription.GetChildAt(0).GetChildAt(0))).StretchVertically = true;
+            ((Telerik.WinControls.UI.RadTextBoxItem)(this.txtTaskDescription.GetChildAt(0).GetChildAt(0))).StretchVertically = true;
             ((Telerik.WinControls.VisualElement)(this.txtTaskDescription.GetChildAt(0).GetChildAt(0))).BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             ((Telerik.WinControls.VisualElement)(this.txtTaskDescription.GetChildAt(0).GetChildAt(0))).Font = new System.Drawing.Font("Calibri", 9F);
-            ((Telerik.WinControls.RadTextBoxItem)(this.txtTaskDescription.GetChildAt(0).GetChildAt(0))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.Auto;
+            ((Telerik.WinControls.UI.RadTextBoxItem)(this.txtTaskDescription.GetChildAt(0).GetChildAt(0))).AutoSizeMode = Telerik.WinControls.RadAutoSizeMode.Auto;
             ((Telerik.WinControls.VisualElement)(this.txtTaskDescription.GetChildAt(0).GetChildAt(2))).ForeColor = System.Drawing.Color.Gray;
             // 
             // radLabel7

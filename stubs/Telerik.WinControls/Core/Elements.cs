@@ -182,7 +182,7 @@ namespace Telerik.WinControls
         public bool IsMouseOver => false;
         public bool IsCornerRounded { get => Get("IsCornerRounded", false); set => Set("IsCornerRounded", value); }
         public bool ApplyShapeToControl { get => Get("ApplyShapeToControl", false); set => Set("ApplyShapeToControl", value); }
-        public Rectangle ControlBounds => Bounds;
+        public Rectangle ControlBounds { get => Bounds; set => Bounds = value; }
         public bool RightToLeft { get => Get("RightToLeft", false); set => Set("RightToLeft", value); }
         public Cursor Cursor { get => Get<Cursor>("Cursor"); set => Set("Cursor", value); }
 

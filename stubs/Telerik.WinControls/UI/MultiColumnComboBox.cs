@@ -115,6 +115,9 @@ namespace Telerik.WinControls.UI
         }
         private string displayMember = "", valueMember = "";
         private bool settingText, typing;
+
+        /// <summary>The rows the drop-down offers.</summary>
+        public GridViewRowCollection Items => EditorControl.Rows;
         private GridViewRowInfo lastRow;
 
         public RadMultiColumnComboBox()
