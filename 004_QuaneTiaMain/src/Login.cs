@@ -72,8 +72,8 @@ namespace QuaneTia.Main
 
             FormBorderStyle = FormBorderStyle.None;
 
-            // rounded corners
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            // rounded corners (Gdi32 exists on Windows only)
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
 
             lblUserId.LabelElement.ForeColor = Color.FromArgb(211, 215, 226);
             lblPassword.LabelElement.ForeColor = Color.FromArgb(211, 215, 226);
