@@ -133,7 +133,7 @@ namespace Telerik.WinControls.UI
 
         public override Size GetPreferredSize(Size proposedSize)
         {
-            var s = TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : Text, Font);
+            var s = TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : TextMarkup.Plain(Text), Font);
             return new Size(s.Width + Padding.Horizontal + 2, s.Height + Padding.Vertical + 2);
         }
 
@@ -148,7 +148,19 @@ namespace Telerik.WinControls.UI
             var r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
             if (Image != null) { e.Graphics.DrawImage(Image, r.X, r.Y + (r.Height - Image.Height) / 2); r.X += Image.Width + 2; r.Width -= Image.Width + 2; }
             var flags = TextFormat.Of(TextAlignment) | (TextWrap || !AutoSize ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
-            TextRenderer.DrawText(e.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText, flags);
+            TextRenderer.DrawText(e.Graphics, TextMarkup.Plain(Text), Font, r, Enabled ? ForeColor : SystemColors.GrayText, flags);
+        }
+    }
+
+    /// <summary>Telerik's html-like text markup ("&lt;html&gt;...") shown as plain text lines: &lt;p&gt; and &lt;br&gt; end a line, other tags drop.</summary>
+    internal static class TextMarkup
+    {
+        public static string Plain(string text)
+        {
+            if (text == null || !text.TrimStart().StartsWith("<html>", StringComparison.OrdinalIgnoreCase)) return text;
+            string s = System.Text.RegularExpressions.Regex.Replace(text, @"<br\s*/?>|</p>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            s = System.Text.RegularExpressions.Regex.Replace(s, "<[^>]*>", "");
+            return s.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&amp;", "&").Trim('\n');
         }
     }
 
@@ -191,7 +203,7 @@ namespace Telerik.WinControls.UI
 
         protected virtual RadButtonElement CreateButtonElement() => new RadButtonElement();
 
-        public override string Text { get => button.Text; set { button.Text = value; base.Text = value; } }
+        public override string Text { get => base.Text; set { button.Text = TextMarkup.Plain(value); base.Text = value; } }
         public Image Image { get => button.Image; set => button.Image = value; }
         public ContentAlignment ImageAlignment { get => button.ImageAlign; set => button.ImageAlign = value; }
         public ContentAlignment TextAlignment { get => button.TextAlign; set => button.TextAlign = value; }

@@ -98,7 +98,7 @@ namespace Telerik.WinControls.UI
 
     public class RadDropDownButtonElement : RadButtonElement
     {
-        public RadItemOwnerCollection Items { get; } = new RadItemOwnerCollection();
+        public RadItemOwnerCollection Items => DropDownMenu.Items;
         public RadDropDownMenu DropDownMenu { get; } = new RadDropDownMenu();
         public ArrowPrimitive ArrowPrimitive { get; } = new ArrowPrimitive();
         public bool ShowArrow { get; set; } = true;
@@ -176,6 +176,9 @@ namespace Telerik.WinControls.UI
             RootElement.Children.Add(RibbonBarElement);
             RibbonBarElement.PropertyChanged += (s, e) => { if (e.PropertyName == "Text") caption.Text = RibbonBarElement.Text; };
             RibbonBarElement.CaptionFill.PropertyChanged += (s, e) => { if (e.PropertyName == "BackColor" && !RibbonBarElement.CaptionFill.BackColor.IsEmpty) caption.BackColor = tabStrip.BackColor = RibbonBarElement.CaptionFill.BackColor; };
+            // The bar's own ForeColor and Font style its caption; tabs and groups keep theirs (controls would inherit them).
+            tabStrip.Font = body.Font = Control.DefaultFont;
+            body.ForeColor = SystemColors.ControlText;
             Controls.Add(body);
             Controls.Add(tabStrip);
             Controls.Add(caption);
