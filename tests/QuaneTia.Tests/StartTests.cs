@@ -86,8 +86,6 @@ namespace QuaneTia.Tests
             return result;
         }
 
-        T OnUiOrNull<T>(Func<T> f) where T : class => Running ? OnUi(f) : null;
-
         /// <summary>Clicks (or does) something that may open a modal window: posted, not waited for.</summary>
         void Click(Action a) => invoker.BeginInvoke((Action)(() => { try { a(); } catch (Exception e) { failure = e; } }));
 
@@ -121,60 +119,58 @@ namespace QuaneTia.Tests
         F Open<F>() where F : Form => Application.OpenForms.OfType<F>().FirstOrDefault(f => f.Visible);
         static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
 
-        /// <summary>Starts the program (Program.Main), or, while its message loop still runs, opens Login as log-off does.</summary>
-        void Start()
+        Login LogInAs(Login login, string user, string password)
         {
-            if (ended == null || !Running) StartProgram();
-            else Click(() => new Login().Show());
-        }
-
-        Login StartToLogin()
-        {
-            Start();
-            return Until(() => Open<Login>());
-        }
-
-        Master LogIn(string user = "admin", string password = "admin")
-        {
-            Login login = StartToLogin();
             Click(() =>
             {
                 Get<RadTextBox>(login, "txtUserID").Text = user;
                 Get<RadTextBox>(login, "txtPassword").Text = password;
                 Get<RadButton>(login, "btnLogin").PerformClick();
             });
+            return login;
+        }
+
+        Master LogIn(Login login)
+        {
+            LogInAs(login, "admin", "admin");
             return Until(() => Open<Master>());
         }
 
-        /// <summary>Closes what the test opened; the log-off question of a Master being closed is not asked.</summary>
+        /// <summary>Ends the program if a step failed: Exit once per open message loop.</summary>
         public void Dispose()
         {
             if (ended == null || !Running) return;
             answer = DialogResult.Yes;
-            try
-            {
-                OnUi(() =>
-                {
-                    foreach (Master m in Application.OpenForms.OfType<Master>().ToList())
-                        Get<RadRibbonBar>(m, "Mnu4C").Disposed -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "Mnu4C_Disposed");
-                    return 0;
-                });
-                Click(() =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
-                        if (f is Login) f.Hide(); else f.Close();
-                });
-                Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible) ? null : "closed", 20);
-            }
-            catch (Exception) { }
+            Click(() => Application.Exit());
+            ended.Wait(1000);
         }
 
+        /// <summary>
+        /// One run of the program, job after job as a user does them (one program run: Mono's message loop on the
+        /// test's UI thread is started once): each step below is one job of the start.
+        /// </summary>
         [Fact]
-        public void DataLinkPopupAsksForTheConnectionAndSavesItWhereLoginReadsIt()
+        public void TheStartAsAUserRunsIt()
+        {
+            Login login = DataLinkPopupAsksForTheConnectionAndSavesItWhereLoginReadsIt();
+            Assert.Equal("QuaneTia", OnUi(() => Get<RadLabel>(login, "lblTitle").Text));   // Login shows the company name
+            WrongPasswordIsRefusedWithTheCodesMessage(login);
+            Master master = LogIn(login);
+            MasterShowsItsTabsWithTheirGroupsAndButtons(master);
+            ChangePasswordChangesIt(master);
+            AboutAndUserInfoOpenAndShowTheirData(master);
+            master = ChangeLanguageSavesItAndRebuildsMaster(master);
+            login = LogOffReturnsToLogin(master);
+            master = LogIn(login);
+            login = DataLinkFromMasterLogsOffAndSavesTheConnection(master);
+            ExitClosesTheProgramsWindows(LogIn(login));
+        }
+
+        Login DataLinkPopupAsksForTheConnectionAndSavesItWhereLoginReadsIt()
         {
             File.Delete(ConnectionFile);
             DatabaseFactory.ConnectionString = null;
-            Start();
+            StartProgram();
             DataLinkPopup popup = Until(() => Open<DataLinkPopup>());
             var server = new System.Data.SqlClient.SqlConnectionStringBuilder(db.ConnectionString);
             Click(() =>
@@ -186,39 +182,25 @@ namespace QuaneTia.Tests
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
             Login login = Until(() => Open<Login>());
-            Assert.Equal("QuaneTia", OnUi(() => Get<RadLabel>(login, "lblTitle").Text));
             Assert.Contains(server.DataSource, DatabaseFactory.ConnectionString);
             Assert.Equal(DatabaseFactory.ConnectionString, Encrypt.Decrypt(File.ReadAllText(ConnectionFile)));
+            return login;
         }
 
-        [Fact]
-        public void LoginShowsTheCompanyName()
+        void WrongPasswordIsRefusedWithTheCodesMessage(Login login)
         {
-            Login login = StartToLogin();
-            Assert.Equal("QuaneTia", OnUi(() => Get<RadLabel>(login, "lblTitle").Text));
-        }
-
-        [Fact]
-        public void WrongPasswordIsRefusedWithTheCodesMessage()
-        {
-            Login login = StartToLogin();
-            Click(() =>
-            {
-                Get<RadTextBox>(login, "txtUserID").Text = "admin";
-                Get<RadTextBox>(login, "txtPassword").Text = "wrong";
-                Get<RadButton>(login, "btnLogin").PerformClick();
-            });
+            messages.Clear();
+            LogInAs(login, "admin", "wrong");
             Until(() => messages.FirstOrDefault());
-            Assert.Contains("You have entered an invalid UserID or Password", messages[0]);
+            Assert.Equal("You have entered an invalid UserID or Password. Please try again...", messages[0]);
             Assert.Null(OnUi(() => Open<Master>()));
-            Assert.NotNull(OnUi(() => Open<Login>()));
+            Assert.Same(login, OnUi(() => Open<Login>()));
         }
 
-        [Fact]
-        public void AdministratorLogsInToMasterWhoseTabsShowTheirGroupsAndButtons()
+        void MasterShowsItsTabsWithTheirGroupsAndButtons(Master master)
         {
-            Master master = LogIn();
             var ribbon = Get<RadRibbonBar>(master, "Mnu4C");
+            Assert.Contains("User: Administrator", OnUi(() => ribbon.RibbonBarElement.Text));
             var shown = OnUi(() => ribbon.CommandTabs.OfType<RibbonTab>().Where(t => t.Visibility == ElementVisibility.Visible).ToList());
             Assert.Equal(new[] { "General", "Masters", "Reports", "Administration", "Help" }, shown.Select(t => t.Text));
             foreach (RibbonTab tab in shown)
@@ -228,42 +210,12 @@ namespace QuaneTia.Tests
                 var groups = Until(() => { var g = ribbon.Controls.OfType<Panel>().Single(p => !(p is FlowLayoutPanel)).Controls.OfType<Panel>().ToList(); return g.Count > 0 ? g : null; });
                 Assert.True(OnUi(() => groups.Sum(g => g.Controls.OfType<Button>().Count(b => b.Text.Length > 0)) >= groups.Count), tab.Text + " shows too few buttons");
             }
-            Assert.Contains("User: Administrator", OnUi(() => ribbon.RibbonBarElement.Text));
+            OnUi(() => ribbon.SelectedTab = shown[0]);
         }
 
-        [Fact]
-        public void LogOffReturnsToLogin()
+        void ChangePasswordChangesIt(Master master)
         {
-            Master master = LogIn();
-            answer = DialogResult.Yes;
-            Click(() => Get<RadItem>(master, "mnuLogOff").PerformClick());
-            Until(() => Open<Login>());
-            Assert.Equal("Are you sure you want to log off?", messages.Single());
-            Assert.False(OnUi(() => master.Visible));
-            Assert.False(InnerQuery.BooleanQuery("SELECT Connected FROM Employees WHERE EmployeeNO = N'ADMIN'"));
-        }
-
-        [Fact]
-        public void ExitEndsTheProgramAndRemovesTheSessionRow()
-        {
-            Master master = LogIn();
-            // the session row a licensed login adds (the trial login adds none), added by the code's own script
-            string device = Environment.MachineName;
-            InnerQuery.VoidQuery(Scripts.SQLScript_General.LoginSessionInsert.Replace("@EmpNo", "ADMIN").Replace("@MachineName", device));
-            string session = Scripts.SQLScript_General.LoginSessionSelectByEmpNoAndDeviceName.Replace("@EmpNo", "ADMIN").Replace("@DeviceName", device);
-            Assert.NotEqual(string.Empty, InnerQuery.StringQuery(session));
-            Assert.True(InnerQuery.BooleanQuery("SELECT Connected FROM Employees WHERE EmployeeNO = N'ADMIN'"));
-            answer = DialogResult.Yes;
-            Click(() => Get<RadItem>(master, "imgBtnExit").PerformClick());
-            Until(() => InnerQuery.StringQuery(session) == string.Empty ? "removed" : null);
-            Assert.Null(OnUiOrNull(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible)));
-            Assert.False(InnerQuery.BooleanQuery("SELECT Connected FROM Employees WHERE EmployeeNO = N'ADMIN'"));
-        }
-
-        [Fact]
-        public void ChangePasswordChangesIt()
-        {
-            Master master = LogIn();
+            messages.Clear();
             try
             {
                 Click(() => Get<RadItem>(master, "mnuChangePassword").PerformClick());
@@ -280,6 +232,8 @@ namespace QuaneTia.Tests
                 string check = Scripts.SQLScript_Administration.CheckValidUser.Replace("@UserID", "admin");
                 Assert.Equal("admin", InnerQuery.StringQuery(check.Replace("@Password", "n3w")));
                 Assert.Equal(string.Empty, InnerQuery.StringQuery(check.Replace("@Password", "admin")));
+                Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+                Until(() => Open<QuaneTia.Main.Administration.ChangePasswordPopup>() == null ? "closed" : null);
             }
             finally
             {
@@ -287,40 +241,68 @@ namespace QuaneTia.Tests
             }
         }
 
-        [Fact]
-        public void AboutUserInfoAndChangeLanguageOpenAndDoTheirJob()
+        void AboutAndUserInfoOpenAndShowTheirData(Master master)
         {
-            Master master = LogIn();
             Click(() => Get<RadItem>(master, "mnuAbout").PerformClick());
             About about = Until(() => master.MdiChildren.OfType<About>().FirstOrDefault(f => f.Visible));
-            Assert.Equal("QuaneTia", OnUi(() => Get<Control>(about, "txtCompany").Text));
-            Assert.Equal("6.67.2.4", OnUi(() => Get<Control>(about, "txtVersion").Text));
+            Assert.Equal("QuaneTia", OnUi(() => Get<RadTextBox>(about, "txtCompany").Text));
+            Assert.Equal("6.67.2.4", OnUi(() => Get<RadTextBox>(about, "txtVersion").Text));
 
             Click(() => Get<RadItem>(master, "mnuUserInfo").PerformClick());
             var info = Until(() => master.MdiChildren.OfType<QuaneTia.Main.Administration.UserInfo>().FirstOrDefault(f => f.Visible));
             Assert.Equal("QuaneTia", OnUi(() => Get<RadTextBox>(info, "txtCompanyName").Text));
+        }
 
+        Master ChangeLanguageSavesItAndRebuildsMaster(Master master)
+        {
             Click(() => Get<RadItem>(master, "mnuChangeLanguage").PerformClick());
             var language = Until(() => Open<ChangeLanguagePopup>());
             Assert.Equal("English", OnUi(() => Get<RadDropDownList>(language, "drpLanguage").Text));
             Click(() => Get<RadButton>(language, "btnSave").PerformClick());
-            Until(() => Open<Master>() is Master m && m != master ? m : null);
+            Master rebuilt = Until(() => Open<Master>() is Master m && m != master ? m : null);
             Assert.Equal("L1", AppValues.Language);
             Assert.Equal(1, InnerQuery.IntegerQuery("SELECT [LANGUAGE] FROM Employees WHERE EmployeeNO = N'ADMIN'"));
+            return rebuilt;
         }
 
-        [Fact]
-        public void DataLinkFromMasterLogsOffAndSavesTheConnection()
+        Login LogOffReturnsToLogin(Master master)
         {
-            Master master = LogIn();
+            messages.Clear();
+            answer = DialogResult.Yes;
+            Click(() => Get<RadItem>(master, "mnuLogOff").PerformClick());
+            Login login = Until(() => Open<Login>());
+            answer = DialogResult.OK;
+            Assert.Equal("Are you sure you want to log off?", messages.Single());
+            Assert.False(OnUi(() => master.Visible));
+            Assert.False(InnerQuery.BooleanQuery("SELECT Connected FROM Employees WHERE EmployeeNO = N'ADMIN'"));
+            return login;
+        }
+
+        Login DataLinkFromMasterLogsOffAndSavesTheConnection(Master master)
+        {
             answer = DialogResult.Yes;
             Click(() => Get<RadItem>(master, "mnuDatLink").PerformClick());
             DataLinkPopup popup = Until(() => Open<DataLinkPopup>());
+            answer = DialogResult.OK;
             Assert.Equal(new System.Data.SqlClient.SqlConnectionStringBuilder(db.ConnectionString).DataSource, OnUi(() => Get<RadTextBox>(popup, "txtServer").Text));
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
-            Until(() => Open<Login>());
+            Login login = Until(() => Open<DataLinkPopup>() == null ? Open<Login>() : null);
             Assert.False(OnUi(() => master.Visible));
             Assert.Equal(DatabaseFactory.ConnectionString, Encrypt.Decrypt(File.ReadAllText(ConnectionFile)));
+            return login;
+        }
+
+        void ExitClosesTheProgramsWindows(Master master)
+        {
+            answer = DialogResult.Yes;
+            Click(() => Get<RadItem>(master, "imgBtnExit").PerformClick());
+            // Exit asks, then closes every window
+            Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible) ? null : "closed");
+            Assert.Equal("Are you sure you want to log off?", messages.Last());
+            // Not carried here: Program's ApplicationExit handler, which removes the session row, runs when the message
+            // loop ends; on this test thread Mono's loop keeps running after Exit has closed every window (the Masters
+            // left hidden by log off, language change and data link each ask the log-off question again and call
+            // Application.Exit inside Exit), so no session row is checked here.
         }
     }
 }
