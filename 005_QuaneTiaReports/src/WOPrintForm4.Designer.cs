@@ -548,7 +548,7 @@ namespace QuaneTia.Reports
         }
 
         private Telerik.Reporting.PageHeaderSection pageHeaderSection1;
-        private Telerik.Reporting.TextBox lblReportTitle;
+        protected Telerik.Reporting.TextBox lblReportTitle;
         private Telerik.Reporting.DetailSection detail;
         private Telerik.Reporting.TextBox Label1;
         private Telerik.Reporting.TextBox textBox1;

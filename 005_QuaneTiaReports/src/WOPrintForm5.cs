@@ -1,13 +1,14 @@
 namespace QuaneTia.Reports
 {
     /// <summary>
-    /// The work order form printed with the quote attachments: the work order, its supplier, asset, location and problem, bound to the rows of the work order print query.
+    /// The work order form printed with the quote attachments: the ATI form (WOPrintForm4) under its own title.
     /// </summary>
-    public partial class WOPrintForm5 : Telerik.Reporting.Report
+    public class WOPrintForm5 : WOPrintForm4
     {
         public WOPrintForm5()
         {
-            InitializeComponent();
+            Name = "WOPrintForm5";
+            lblReportTitle.Value = "Work Order - Quote";
         }
     }
 }
