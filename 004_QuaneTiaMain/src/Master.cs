@@ -1230,7 +1230,9 @@ namespace QuaneTia.Main
                     LoneWorkingWOsAckWindow = null;
                 }
                 // The form is hidden, not closed, so its timers and handlers stay alive until the
-                // application exits.
+                // application exits; its Disposed handler is detached, as on the data link, so that
+                // disposing the hidden ribbon at exit does not ask the log-off question again.
+                this.Mnu4C.Disposed -= new System.EventHandler(this.Mnu4C_Disposed);
                 Login lg = new Login();
                 lg.Show();
                 this.Hide();
@@ -1574,6 +1576,7 @@ namespace QuaneTia.Main
                 // hidden.
                 Master busyMaster = new Master(false);
                 busyMaster.Show();
+                this.Mnu4C.Disposed -= new System.EventHandler(this.Mnu4C_Disposed);
                 this.Hide();
             }
         }

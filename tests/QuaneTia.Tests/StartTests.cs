@@ -296,13 +296,10 @@ namespace QuaneTia.Tests
         {
             answer = DialogResult.Yes;
             Click(() => Get<RadItem>(master, "imgBtnExit").PerformClick());
-            // Exit asks, then closes every window
-            Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible) ? null : "closed");
+            // Exit asks, then ends the program; Program's ApplicationExit handler marks the user not connected
+            Until(() => Running ? null : "ended");
             Assert.Equal("Are you sure you want to log off?", messages.Last());
-            // Not carried here: Program's ApplicationExit handler, which removes the session row, runs when the message
-            // loop ends; on this test thread Mono's loop keeps running after Exit has closed every window (the Masters
-            // left hidden by log off, language change and data link each ask the log-off question again and call
-            // Application.Exit inside Exit), so no session row is checked here.
+            Assert.False(InnerQuery.BooleanQuery("SELECT Connected FROM Employees WHERE EmployeeNO = N'ADMIN'"));
         }
     }
 }
