@@ -14,10 +14,11 @@ namespace QuaneTia.Main
         private static DbCommand Command(Database db, string sql, object[] nameValues)
         {
             DbCommand cmd = db.GetSqlStringCommand(sql);
+            cmd.CommandTimeout = 999999;
             for (int i = 0; i + 1 < nameValues.Length; i += 2)
             {
                 object value = nameValues[i + 1];
-                DbType type = value is System.DateTime ? DbType.DateTime : value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is byte[] ? DbType.Binary : DbType.String;
+                DbType type = value is System.DateTime ? DbType.DateTime : value is int ? DbType.Int32 : value is double ? DbType.Double : value is decimal ? DbType.Decimal : value is bool ? DbType.Boolean : value is byte[] ? DbType.Binary : DbType.String;
                 db.AddInParameter(cmd, (string)nameValues[i], type, value);
             }
             return cmd;

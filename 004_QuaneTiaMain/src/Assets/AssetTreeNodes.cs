@@ -33,7 +33,7 @@ namespace QuaneTia.Main.Assets
             if (node == null || node.Nodes.Count > 0) return;
             string kind = Convert.ToString(node.Tag);
             if (kind == Plant)
-                Add(node, Site, AssetQuery.Select(Resources.SQLScript_Location.AssetTreeSelectSiteByPlantNo, "@PlantNo", node.Name), "SiteCode", "SiteName");
+                Add(node, Site, ParamQuery.Select(Resources.SQLScript_Location.AssetTreeSelectSiteByPlantNo, "@PlantNo", node.Name), "SiteCode", "SiteName");
             else if (kind == Site)
                 Add(node, Section, Table(DataAccess.Site.SectionBySiteCode(General.GetTextForSP(node.Name))), "DepartmentNo", "DepartmentName");
             else if (kind == Section)
@@ -41,7 +41,7 @@ namespace QuaneTia.Main.Assets
             else if (kind == Location)
                 Add(node, Asset, Table(DataAccess.Asset.SelectAssetsByLocationNo(General.GetTextForSP(node.Name), false)), "AssetNumber", "AssetDescription");
             else if (kind == Asset)
-                Add(node, Asset, AssetQuery.Select(Resources.SQLScript_Location.AssetTreeSelectSiblingByAssetNo, "@AssetNo", node.Name), "Sibling", "AssetDescription");
+                Add(node, Asset, ParamQuery.Select(Resources.SQLScript_Location.AssetTreeSelectSiblingByAssetNo, "@AssetNo", node.Name), "Sibling", "AssetDescription");
         }
 
         /// <summary>

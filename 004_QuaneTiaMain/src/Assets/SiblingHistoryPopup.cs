@@ -36,7 +36,7 @@ namespace QuaneTia.Main.Assets
                 this.CancelButton = this.btnClose;
 
             txtAssetNo.Text = AssetNo;
-            DataTable dtSibling = AssetQuery.Select(Resources.SQLScript_Asset.SiblingHistoryPopupSelectSiblingByAssetNo, "@AssetNo", AssetNo);
+            DataTable dtSibling = ParamQuery.Select(Resources.SQLScript_Asset.SiblingHistoryPopupSelectSiblingByAssetNo, "@AssetNo", AssetNo);
             Binder.BindDataGridView(ref grdSibling, dtSibling, false);
             if (grdSibling.Rows.Count > 0)
                 BindHistory(Convert.ToString(grdSibling.Rows[0].Cells["Sibling"].Value));

@@ -30,29 +30,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.AssetCategorySelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.AssetCategorySelectAll);
             int index = 0;
             DataRow row = dt.Select("AssetCatCode = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -94,16 +74,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.AssetCategoryExists, "AssetCatCode", txtAssetCatCode.Text.Trim()).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.AssetCategoryExists, "AssetCatCode", txtAssetCatCode.Text.Trim()).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Asset category code already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.AssetCategoryInsert, "AssetCatCode", txtAssetCatCode.Text.Trim(), "AssetCategory", txtAssetCategory.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.AssetCategoryInsert, "AssetCatCode", txtAssetCatCode.Text.Trim(), "AssetCategory", txtAssetCategory.Text.Trim());
                 }
                 else
                 {
-                    Run(SQLScript_Master.AssetCategoryUpdate, "AssetCatCode", txtAssetCatCode.Text.Trim(), "AssetCategory", txtAssetCategory.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.AssetCategoryUpdate, "AssetCatCode", txtAssetCatCode.Text.Trim(), "AssetCategory", txtAssetCategory.Text.Trim());
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -134,14 +114,14 @@ namespace QuaneTia.Main.Masters
         private void grdAssetCategory_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             string key = Convert.ToString(e.Row.Cells["AssetCatCode"].Value);
-            if (Run(SQLScript_Master.AssetCategoryReferenceCheck, "AssetCatCode", key).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.AssetCategoryReferenceCheck, "AssetCatCode", key).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.AssetCategoryDelete, "AssetCatCode", key);
+            ParamQuery.Select(SQLScript_Master.AssetCategoryDelete, "AssetCatCode", key);
             BindGrid("");
             ClearControls();
         }

@@ -30,29 +30,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.AttachmentPathSelect);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.AttachmentPathSelect);
             int index = 0;
             DataRow row = dt.Select("AttachmentPath = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -86,12 +66,12 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    Run(SQLScript_Master.AttachmentPathInsert, "AttachmentPath", txtAttachmentPath.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.AttachmentPathInsert, "AttachmentPath", txtAttachmentPath.Text.Trim());
                 }
                 else
                 {
-                    Run(SQLScript_Master.AttachmentPathDelete, "ID", editKey);
-                    Run(SQLScript_Master.AttachmentPathInsert, "AttachmentPath", txtAttachmentPath.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.AttachmentPathDelete, "ID", editKey);
+                    ParamQuery.Select(SQLScript_Master.AttachmentPathInsert, "AttachmentPath", txtAttachmentPath.Text.Trim());
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -122,7 +102,7 @@ namespace QuaneTia.Main.Masters
             string key = Convert.ToString(e.Row.Cells["ID"].Value);
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.AttachmentPathDelete, "ID", key);
+            ParamQuery.Select(SQLScript_Master.AttachmentPathDelete, "ID", key);
             BindGrid("");
             ClearControls();
         }

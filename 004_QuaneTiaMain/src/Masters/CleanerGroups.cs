@@ -34,35 +34,15 @@ namespace QuaneTia.Main.Masters
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.ControlBox = false;
             this.Text = string.Empty;
-            drpSiteCode.DataSource = Run(SQLScript_Master.SectionSiteSelect);
+            drpSiteCode.DataSource = ParamQuery.Select(SQLScript_Master.SectionSiteSelect);
             drpSiteCode.DisplayMember = "SiteCode";
             drpSiteCode.ValueMember = "SiteCode";
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusValue)
         {
-            DataTable dt = Run(SQLScript_Master.CleanerGroupsSelectBySite, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
+            DataTable dt = ParamQuery.Select(SQLScript_Master.CleanerGroupsSelectBySite, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
             int index = 0;
             DataRow row = dt.Select("CleanerGroup = '" + focusValue.Replace("'", "''") + "'").LastOrDefault();
             if (row != null)
@@ -104,12 +84,12 @@ namespace QuaneTia.Main.Masters
             e.Rows[0].Cells["CleanerGroup"].Value = string.Empty;
             if (value.Length == 0)
                 return;
-            if (Run(SQLScript_Master.CleanerGroupsExists, "CleanerGroup", value, "ID", 0, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue)).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.CleanerGroupsExists, "CleanerGroup", value, "ID", 0, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue)).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Cleaner group already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            Run(SQLScript_Master.CleanerGroupsInsert, "CleanerGroup", value, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
+            ParamQuery.Select(SQLScript_Master.CleanerGroupsInsert, "CleanerGroup", value, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
             BindGrid(value);
         }
 
@@ -119,20 +99,20 @@ namespace QuaneTia.Main.Masters
                 return;
             string value = Convert.ToString(e.Value).Trim();
             int id = Convert.ToInt32(e.Row.Cells["ID"].Value);
-            if (value.Length == 0 || Run(SQLScript_Master.CleanerGroupsExists, "CleanerGroup", value, "ID", id, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue)).Rows.Count > 0)
+            if (value.Length == 0 || ParamQuery.Select(SQLScript_Master.CleanerGroupsExists, "CleanerGroup", value, "ID", id, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue)).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Cleaner group already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 BindGrid("");
                 return;
             }
-            Run(SQLScript_Master.CleanerGroupsUpdate, "CleanerGroup", value, "ID", id);
+            ParamQuery.Select(SQLScript_Master.CleanerGroupsUpdate, "CleanerGroup", value, "ID", id);
         }
 
         private void grdCleanerGroups_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.CleanerGroupsDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
+            ParamQuery.Select(SQLScript_Master.CleanerGroupsDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
             BindGrid("");
         }
     }

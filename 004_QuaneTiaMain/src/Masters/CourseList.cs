@@ -27,36 +27,16 @@ namespace QuaneTia.Main.Masters
             AppValues.SelectedModule = Enums.Module.Masters;
             btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
             btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
-            drpTrainingType.DataSource = Run(SQLScript_Master.CourseTrainingTypeSelect);
+            drpTrainingType.DataSource = ParamQuery.Select(SQLScript_Master.CourseTrainingTypeSelect);
             drpTrainingType.DisplayMember = "TrainingType";
             drpTrainingType.ValueMember = "TrainingTypeID";
             drpTrainingType.SelectedIndex = -1;
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.CourseSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.CourseSelectAll);
             int index = 0;
             DataRow row = dt.Select("CourseCode = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -107,16 +87,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.CourseExists, "CourseCode", txtCourseCode.Text.Trim()).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.CourseExists, "CourseCode", txtCourseCode.Text.Trim()).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Course code already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.CourseInsert, "CourseCode", txtCourseCode.Text.Trim(), "CourseName", txtCourseName.Text.Trim(), "TrainingTypeID", Convert.ToString(drpTrainingType.SelectedValue), "IsMandatory", chkIsMandatory.Checked, "ValidityInMonths", Convert.ToInt32("0" + txtValidityInMonths.Value), "ReminderIntervalDays", Convert.ToInt32("0" + txtReminderIntervalDays.Value));
+                    ParamQuery.Select(SQLScript_Master.CourseInsert, "CourseCode", txtCourseCode.Text.Trim(), "CourseName", txtCourseName.Text.Trim(), "TrainingTypeID", Convert.ToString(drpTrainingType.SelectedValue), "IsMandatory", chkIsMandatory.Checked, "ValidityInMonths", Convert.ToInt32("0" + txtValidityInMonths.Value), "ReminderIntervalDays", Convert.ToInt32("0" + txtReminderIntervalDays.Value));
                 }
                 else
                 {
-                    Run(SQLScript_Master.CourseUpdate, "CourseCode", txtCourseCode.Text.Trim(), "CourseName", txtCourseName.Text.Trim(), "TrainingTypeID", Convert.ToString(drpTrainingType.SelectedValue), "IsMandatory", chkIsMandatory.Checked, "ValidityInMonths", Convert.ToInt32("0" + txtValidityInMonths.Value), "ReminderIntervalDays", Convert.ToInt32("0" + txtReminderIntervalDays.Value), "CourseID", editKey);
+                    ParamQuery.Select(SQLScript_Master.CourseUpdate, "CourseCode", txtCourseCode.Text.Trim(), "CourseName", txtCourseName.Text.Trim(), "TrainingTypeID", Convert.ToString(drpTrainingType.SelectedValue), "IsMandatory", chkIsMandatory.Checked, "ValidityInMonths", Convert.ToInt32("0" + txtValidityInMonths.Value), "ReminderIntervalDays", Convert.ToInt32("0" + txtReminderIntervalDays.Value), "CourseID", editKey);
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -152,7 +132,7 @@ namespace QuaneTia.Main.Masters
             string key = Convert.ToString(e.Row.Cells["CourseID"].Value);
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.CourseDelete, "CourseID", key);
+            ParamQuery.Select(SQLScript_Master.CourseDelete, "CourseID", key);
             BindGrid("");
             ClearControls();
         }

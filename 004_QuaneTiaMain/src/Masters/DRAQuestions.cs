@@ -27,36 +27,16 @@ namespace QuaneTia.Main.Masters
             AppValues.SelectedModule = Enums.Module.Masters;
             btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
             btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
-            drpSiteCode.DataSource = Run(SQLScript_Master.SectionSiteSelect);
+            drpSiteCode.DataSource = ParamQuery.Select(SQLScript_Master.SectionSiteSelect);
             drpSiteCode.DisplayMember = "SiteCode";
             drpSiteCode.ValueMember = "SiteCode";
             drpSiteCode.SelectedIndex = -1;
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.DRAQuestionsSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.DRAQuestionsSelectAll);
             int index = 0;
             DataRow row = dt.Select("SiteQuestionNo = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -99,17 +79,17 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.DRAQuestionsExists, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SiteQuestionNo", Convert.ToInt32("0" + txtSiteQuestionNo.Value), "QuestionText", txtQuestionText.Text.Trim(), "Controls", txtControls.Text.Trim()).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.DRAQuestionsExists, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SiteQuestionNo", Convert.ToInt32("0" + txtSiteQuestionNo.Value), "QuestionText", txtQuestionText.Text.Trim(), "Controls", txtControls.Text.Trim()).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("This question already exists for the department", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.DRAQuestionsInsert, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SiteQuestionNo", Convert.ToInt32("0" + txtSiteQuestionNo.Value), "QuestionText", txtQuestionText.Text.Trim(), "Controls", txtControls.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.DRAQuestionsInsert, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SiteQuestionNo", Convert.ToInt32("0" + txtSiteQuestionNo.Value), "QuestionText", txtQuestionText.Text.Trim(), "Controls", txtControls.Text.Trim());
                 }
                 else
                 {
-                    Run(SQLScript_Master.DRAQuestionsDelete, "DRAID", editKey);
-                    Run(SQLScript_Master.DRAQuestionsInsert, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SiteQuestionNo", Convert.ToInt32("0" + txtSiteQuestionNo.Value), "QuestionText", txtQuestionText.Text.Trim(), "Controls", txtControls.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.DRAQuestionsDelete, "DRAID", editKey);
+                    ParamQuery.Select(SQLScript_Master.DRAQuestionsInsert, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SiteQuestionNo", Convert.ToInt32("0" + txtSiteQuestionNo.Value), "QuestionText", txtQuestionText.Text.Trim(), "Controls", txtControls.Text.Trim());
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -144,7 +124,7 @@ namespace QuaneTia.Main.Masters
             string key = Convert.ToString(e.Row.Cells["DRAID"].Value);
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.DRAQuestionsDelete, "DRAID", key);
+            ParamQuery.Select(SQLScript_Master.DRAQuestionsDelete, "DRAID", key);
             BindGrid("");
             ClearControls();
         }

@@ -27,36 +27,16 @@ namespace QuaneTia.Main.Masters
             AppValues.SelectedModule = Enums.Module.Masters;
             btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
             btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
-            drpSiteCode.DataSource = Run(SQLScript_Master.SectionSiteSelect);
+            drpSiteCode.DataSource = ParamQuery.Select(SQLScript_Master.SectionSiteSelect);
             drpSiteCode.DisplayMember = "SiteCode";
             drpSiteCode.ValueMember = "SiteCode";
             drpSiteCode.SelectedIndex = -1;
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.DeliverToSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.DeliverToSelectAll);
             int index = 0;
             DataRow row = dt.Select("DeliverTo = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -98,16 +78,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.DeliverToExists, "DeliverTo", txtDeliverTo.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "IsDefault", chkIsDefault.Checked).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.DeliverToExists, "DeliverTo", txtDeliverTo.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "IsDefault", chkIsDefault.Checked).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Deliver to already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.DeliverToInsert, "DeliverTo", txtDeliverTo.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "IsDefault", chkIsDefault.Checked);
+                    ParamQuery.Select(SQLScript_Master.DeliverToInsert, "DeliverTo", txtDeliverTo.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "IsDefault", chkIsDefault.Checked);
                 }
                 else
                 {
-                    Run(SQLScript_Master.DeliverToUpdate, "DeliverTo", txtDeliverTo.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "IsDefault", chkIsDefault.Checked, "DeliverId", editKey);
+                    ParamQuery.Select(SQLScript_Master.DeliverToUpdate, "DeliverTo", txtDeliverTo.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "IsDefault", chkIsDefault.Checked, "DeliverId", editKey);
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -140,7 +120,7 @@ namespace QuaneTia.Main.Masters
             string key = Convert.ToString(e.Row.Cells["DeliverId"].Value);
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.DeliverToDelete, "DeliverId", key);
+            ParamQuery.Select(SQLScript_Master.DeliverToDelete, "DeliverId", key);
             BindGrid("");
             ClearControls();
         }

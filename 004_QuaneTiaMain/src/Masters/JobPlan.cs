@@ -30,29 +30,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.JobPlanSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.JobPlanSelectAll);
             int index = 0;
             DataRow row = dt.Select("JobPlanNo = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -95,16 +75,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.JobPlanExists, "JobPlanNo", txtJobPlanNo.Text.Trim()).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.JobPlanExists, "JobPlanNo", txtJobPlanNo.Text.Trim()).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Job plan already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.JobPlanInsert, "JobPlanNo", txtJobPlanNo.Text.Trim(), "JobPlanDescription", txtJobPlanDescription.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.JobPlanInsert, "JobPlanNo", txtJobPlanNo.Text.Trim(), "JobPlanDescription", txtJobPlanDescription.Text.Trim());
                 }
                 else
                 {
-                    Run(SQLScript_Master.JobPlanUpdate, "JobPlanNo", txtJobPlanNo.Text.Trim(), "JobPlanDescription", txtJobPlanDescription.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.JobPlanUpdate, "JobPlanNo", txtJobPlanNo.Text.Trim(), "JobPlanDescription", txtJobPlanDescription.Text.Trim());
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -136,14 +116,14 @@ namespace QuaneTia.Main.Masters
         private void grdJobPlan_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             string key = Convert.ToString(e.Row.Cells["JobPlanNo"].Value);
-            if (Run(SQLScript_Master.JobPlanReferenceCheck, "JobPlanNo", key).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.JobPlanReferenceCheck, "JobPlanNo", key).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.JobPlanDelete, "JobPlanNo", key);
+            ParamQuery.Select(SQLScript_Master.JobPlanDelete, "JobPlanNo", key);
             BindGrid("");
             ClearControls();
         }
@@ -154,7 +134,7 @@ namespace QuaneTia.Main.Masters
         /// </summary>
         private void BindItems()
         {
-            Binder.BindDataGridView(ref grdJobPlanItems, Run(SQLScript_Master.JobPlanItemsSelectAll, "JobPlanNo", editKey), false);
+            Binder.BindDataGridView(ref grdJobPlanItems, ParamQuery.Select(SQLScript_Master.JobPlanItemsSelectAll, "JobPlanNo", editKey), false);
         }
 
         private void grdJobPlanItems_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -164,7 +144,7 @@ namespace QuaneTia.Main.Masters
             e.Rows[0].Cells["ItemDescription"].Value = string.Empty;
             if (editKey.Length == 0 || text.Length == 0)
                 return;
-            Run(SQLScript_Master.JobPlanItemsInsert, "JobPlanNo", editKey, "ItemDescription", text);
+            ParamQuery.Select(SQLScript_Master.JobPlanItemsInsert, "JobPlanNo", editKey, "ItemDescription", text);
             BindItems();
         }
 
@@ -172,14 +152,14 @@ namespace QuaneTia.Main.Masters
         {
             if (e.RowIndex < 0 || e.Column == null || e.Column.Name != "ItemDescription")
                 return;
-            Run(SQLScript_Master.JobPlanItemsUpdate, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value), "ItemDescription", Convert.ToString(e.Value).Trim());
+            ParamQuery.Select(SQLScript_Master.JobPlanItemsUpdate, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value), "ItemDescription", Convert.ToString(e.Value).Trim());
         }
 
         private void grdJobPlanItems_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.JobPlanItemsDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
+            ParamQuery.Select(SQLScript_Master.JobPlanItemsDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
             BindItems();
         }
     }

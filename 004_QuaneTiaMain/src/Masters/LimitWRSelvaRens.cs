@@ -36,40 +36,20 @@ namespace QuaneTia.Main.Masters
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.ControlBox = false;
             this.Text = string.Empty;
-            drpEmployee.DataSource = Run(SQLScript_Master.SelvaRenSupervisorsEmployeeSelect);
+            drpEmployee.DataSource = ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsEmployeeSelect);
             drpEmployee.DisplayMember = "FirstName";
             drpEmployee.ValueMember = "EmployeeNo";
             drpEmployee.SelectedIndex = -1;
-            drpSelvaRen.DataSource = Run(SQLScript_Master.SelvaRenSupervisorsSelvaRenSelect);
+            drpSelvaRen.DataSource = ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsSelvaRenSelect);
             drpSelvaRen.DisplayMember = "SelvaRen";
             drpSelvaRen.ValueMember = "SelvaRenID";
             drpSelvaRen.SelectedIndex = -1;
             BindGrid();
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid()
         {
-            Binder.BindDataGridView(ref grdLimitWRSelvaRens, Run(SQLScript_Master.LimitWRSelvaRensSelectAll), false);
+            Binder.BindDataGridView(ref grdLimitWRSelvaRens, ParamQuery.Select(SQLScript_Master.LimitWRSelvaRensSelectAll), false);
         }
 
         private void imgClose_Click(object sender, EventArgs e)
@@ -102,12 +82,12 @@ namespace QuaneTia.Main.Masters
                 return;
             }
             object[] values = { "EmployeeNo", Convert.ToString(drpEmployee.SelectedValue), "SelvaRenID", Convert.ToInt32(drpSelvaRen.SelectedValue) };
-            if (Run(SQLScript_Master.LimitWRSelvaRensExists, values).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.LimitWRSelvaRensExists, values).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This SelvaRen is already in the employee's list", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            Run(SQLScript_Master.LimitWRSelvaRensInsert, values);
+            ParamQuery.Select(SQLScript_Master.LimitWRSelvaRensInsert, values);
             BindGrid();
         }
 
@@ -115,7 +95,7 @@ namespace QuaneTia.Main.Masters
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.LimitWRSelvaRensDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
+            ParamQuery.Select(SQLScript_Master.LimitWRSelvaRensDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
             BindGrid();
         }
     }

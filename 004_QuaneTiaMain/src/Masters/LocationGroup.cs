@@ -30,29 +30,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.LocationGroupSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.LocationGroupSelectAll);
             int index = 0;
             DataRow row = dt.Select("LocationGroupCode = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -88,16 +68,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.LocationGroupExists, "LocationGroupCode", txtLocationGroupCode.Text.Trim()).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.LocationGroupExists, "LocationGroupCode", txtLocationGroupCode.Text.Trim()).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Location Group Code already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.LocationGroupInsert, "LocationGroupCode", txtLocationGroupCode.Text.Trim(), "LocationGroupDescription", txtLocationGroupDescription.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.LocationGroupInsert, "LocationGroupCode", txtLocationGroupCode.Text.Trim(), "LocationGroupDescription", txtLocationGroupDescription.Text.Trim());
                 }
                 else
                 {
-                    Run(SQLScript_Master.LocationGroupUpdate, "LocationGroupCode", txtLocationGroupCode.Text.Trim(), "LocationGroupDescription", txtLocationGroupDescription.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.LocationGroupUpdate, "LocationGroupCode", txtLocationGroupCode.Text.Trim(), "LocationGroupDescription", txtLocationGroupDescription.Text.Trim());
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -130,7 +110,7 @@ namespace QuaneTia.Main.Masters
             string key = Convert.ToString(e.Row.Cells["LocationGroupCode"].Value);
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.LocationGroupDelete, "LocationGroupCode", key);
+            ParamQuery.Select(SQLScript_Master.LocationGroupDelete, "LocationGroupCode", key);
             BindGrid("");
             ClearControls();
         }

@@ -30,29 +30,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.SafetyInstructionsSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.SafetyInstructionsSelectAll);
             int index = 0;
             DataRow row = dt.Select("SafetyNo = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -95,16 +75,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.SafetyInstructionsExists, "SafetyNo", txtSafetyNo.Text.Trim()).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.SafetyInstructionsExists, "SafetyNo", txtSafetyNo.Text.Trim()).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Safety instruction already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.SafetyInstructionsInsert, "SafetyNo", txtSafetyNo.Text.Trim(), "SafetyDescription", txtSafetyDescription.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.SafetyInstructionsInsert, "SafetyNo", txtSafetyNo.Text.Trim(), "SafetyDescription", txtSafetyDescription.Text.Trim());
                 }
                 else
                 {
-                    Run(SQLScript_Master.SafetyInstuctionsUpdate, "SafetyNo", txtSafetyNo.Text.Trim(), "SafetyDescription", txtSafetyDescription.Text.Trim());
+                    ParamQuery.Select(SQLScript_Master.SafetyInstuctionsUpdate, "SafetyNo", txtSafetyNo.Text.Trim(), "SafetyDescription", txtSafetyDescription.Text.Trim());
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -136,14 +116,14 @@ namespace QuaneTia.Main.Masters
         private void grdSafetyInstructions_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             string key = Convert.ToString(e.Row.Cells["SafetyNo"].Value);
-            if (Run(SQLScript_Master.SafetyInstructionsReferenceCheck, "SafetyNo", key).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.SafetyInstructionsReferenceCheck, "SafetyNo", key).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.SafetyInstructionsDelete, "SafetyNo", key);
+            ParamQuery.Select(SQLScript_Master.SafetyInstructionsDelete, "SafetyNo", key);
             BindGrid("");
             ClearControls();
         }
@@ -154,7 +134,7 @@ namespace QuaneTia.Main.Masters
         /// </summary>
         private void BindItems()
         {
-            Binder.BindDataGridView(ref grdSafetyInstructionItems, Run(SQLScript_Master.SafetyInstructionItemsSelectBySafetyNo, "SafetyNo", editKey), false);
+            Binder.BindDataGridView(ref grdSafetyInstructionItems, ParamQuery.Select(SQLScript_Master.SafetyInstructionItemsSelectBySafetyNo, "SafetyNo", editKey), false);
         }
 
         private void grdSafetyInstructionItems_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -164,7 +144,7 @@ namespace QuaneTia.Main.Masters
             e.Rows[0].Cells["Instruction"].Value = string.Empty;
             if (editKey.Length == 0 || text.Length == 0)
                 return;
-            Run(SQLScript_Master.SafetyInstructionItemsInsert, "SafetyNo", editKey, "Instruction", text);
+            ParamQuery.Select(SQLScript_Master.SafetyInstructionItemsInsert, "SafetyNo", editKey, "Instruction", text);
             BindItems();
         }
 
@@ -172,14 +152,14 @@ namespace QuaneTia.Main.Masters
         {
             if (e.RowIndex < 0 || e.Column == null || e.Column.Name != "Instruction")
                 return;
-            Run(SQLScript_Master.SafetyInsturctionItemsUpdate, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value), "Instruction", Convert.ToString(e.Value).Trim());
+            ParamQuery.Select(SQLScript_Master.SafetyInsturctionItemsUpdate, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value), "Instruction", Convert.ToString(e.Value).Trim());
         }
 
         private void grdSafetyInstructionItems_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.SafetyInstructionItemsDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
+            ParamQuery.Select(SQLScript_Master.SafetyInstructionItemsDelete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
             BindItems();
         }
     }

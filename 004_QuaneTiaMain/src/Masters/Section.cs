@@ -27,36 +27,16 @@ namespace QuaneTia.Main.Masters
             AppValues.SelectedModule = Enums.Module.Masters;
             btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
             btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
-            drpSiteCode.DataSource = Run(SQLScript_Master.SectionSiteSelect);
+            drpSiteCode.DataSource = ParamQuery.Select(SQLScript_Master.SectionSiteSelect);
             drpSiteCode.DisplayMember = "SiteCode";
             drpSiteCode.ValueMember = "SiteCode";
             drpSiteCode.SelectedIndex = -1;
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.SectionSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.SectionSelectAll);
             int index = 0;
             DataRow row = dt.Select("SectionCode = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -105,16 +85,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.SectionExists, "SectionCode", txtSectionCode.Text.Trim()).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.SectionExists, "SectionCode", txtSectionCode.Text.Trim()).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Section code already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.SectionInsert, "SectionCode", txtSectionCode.Text.Trim(), "SectionName", txtSectionName.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
+                    ParamQuery.Select(SQLScript_Master.SectionInsert, "SectionCode", txtSectionCode.Text.Trim(), "SectionName", txtSectionName.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
                 }
                 else
                 {
-                    Run(SQLScript_Master.SectionUpdate, "SectionCode", txtSectionCode.Text.Trim(), "SectionName", txtSectionName.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
+                    ParamQuery.Select(SQLScript_Master.SectionUpdate, "SectionCode", txtSectionCode.Text.Trim(), "SectionName", txtSectionName.Text.Trim(), "SiteCode", Convert.ToString(drpSiteCode.SelectedValue));
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -146,14 +126,14 @@ namespace QuaneTia.Main.Masters
         private void grdSection_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             string key = Convert.ToString(e.Row.Cells["SectionCode"].Value);
-            if (Run(SQLScript_Master.SectionReferenceCheck, "SectionCode", key).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.SectionReferenceCheck, "SectionCode", key).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.SectionDelete, "SectionCode", key);
+            ParamQuery.Select(SQLScript_Master.SectionDelete, "SectionCode", key);
             BindGrid("");
             ClearControls();
         }

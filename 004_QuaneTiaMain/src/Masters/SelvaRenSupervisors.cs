@@ -27,44 +27,24 @@ namespace QuaneTia.Main.Masters
             AppValues.SelectedModule = Enums.Module.Masters;
             btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
             btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
-            drpSiteCode.DataSource = Run(SQLScript_Master.SectionSiteSelect);
+            drpSiteCode.DataSource = ParamQuery.Select(SQLScript_Master.SectionSiteSelect);
             drpSiteCode.DisplayMember = "SiteCode";
             drpSiteCode.ValueMember = "SiteCode";
             drpSiteCode.SelectedIndex = -1;
-            drpSelvaRen.DataSource = Run(SQLScript_Master.SelvaRenSupervisorsSelvaRenSelect);
+            drpSelvaRen.DataSource = ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsSelvaRenSelect);
             drpSelvaRen.DisplayMember = "SelvaRen";
             drpSelvaRen.ValueMember = "SelvaRenID";
             drpSelvaRen.SelectedIndex = -1;
-            drpSupervisor.DataSource = Run(SQLScript_Master.SelvaRenSupervisorsEmployeeSelect);
+            drpSupervisor.DataSource = ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsEmployeeSelect);
             drpSupervisor.DisplayMember = "FirstName";
             drpSupervisor.ValueMember = "EmployeeNo";
             drpSupervisor.SelectedIndex = -1;
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.SelvaRenSupervisorsSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsSelectAll);
             int index = 0;
             DataRow row = dt.Select("SiteCode = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -112,16 +92,16 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (Run(SQLScript_Master.SelvaRenSupervisorsExists, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SelvaRenID", Convert.ToString(drpSelvaRen.SelectedValue), "SupervisorEmpNo", Convert.ToString(drpSupervisor.SelectedValue)).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsExists, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SelvaRenID", Convert.ToString(drpSelvaRen.SelectedValue), "SupervisorEmpNo", Convert.ToString(drpSupervisor.SelectedValue)).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("This supervisor is already set for the SelvaRen", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.SelvaRenSupervisorsInsert, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SelvaRenID", Convert.ToString(drpSelvaRen.SelectedValue), "SupervisorEmpNo", Convert.ToString(drpSupervisor.SelectedValue));
+                    ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsInsert, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SelvaRenID", Convert.ToString(drpSelvaRen.SelectedValue), "SupervisorEmpNo", Convert.ToString(drpSupervisor.SelectedValue));
                 }
                 else
                 {
-                    Run(SQLScript_Master.SelvaRenSupervisorsUpdate, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SelvaRenID", Convert.ToString(drpSelvaRen.SelectedValue), "SupervisorEmpNo", Convert.ToString(drpSupervisor.SelectedValue), "ID", editKey);
+                    ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsUpdate, "SiteCode", Convert.ToString(drpSiteCode.SelectedValue), "SelvaRenID", Convert.ToString(drpSelvaRen.SelectedValue), "SupervisorEmpNo", Convert.ToString(drpSupervisor.SelectedValue), "ID", editKey);
                 }
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
@@ -154,7 +134,7 @@ namespace QuaneTia.Main.Masters
             string key = Convert.ToString(e.Row.Cells["ID"].Value);
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            Run(SQLScript_Master.SelvaRenSupervisorsDelete, "ID", key);
+            ParamQuery.Select(SQLScript_Master.SelvaRenSupervisorsDelete, "ID", key);
             BindGrid("");
             ClearControls();
         }

@@ -31,29 +31,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusKey)
         {
-            DataTable dt = Run(SQLScript_Master.StandardEmailKeyValueSelect);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.StandardEmailKeyValueSelect);
             int index = 0;
             DataRow row = dt.Select("Key = '" + focusKey.Replace("'", "''") + "'").FirstOrDefault();
             if (row != null)
@@ -87,7 +67,7 @@ namespace QuaneTia.Main.Masters
             }
             try
             {
-                Run(SQLScript_Master.StandardEmailKeyValueUpdate, "Key", editKey, "Value", txtEmailText.Text);
+                ParamQuery.Select(SQLScript_Master.StandardEmailKeyValueUpdate, "Key", editKey, "Value", txtEmailText.Text);
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Saved successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
             catch

@@ -45,29 +45,9 @@ namespace QuaneTia.Main.Masters
                 FillControls();
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void FillControls()
         {
-            DataTable dt = Run(SQLScript_Master.SupplierContractorsSelectBySupplierNo, "SupplierNo", strSupplierNo);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.SupplierContractorsSelectBySupplierNo, "SupplierNo", strSupplierNo);
             if (dt.Rows.Count == 0)
                 return;
             DataRow row = dt.Rows[0];
@@ -109,15 +89,15 @@ namespace QuaneTia.Main.Masters
             {
                 if (strSupplierNo.Length == 0)
                 {
-                    if (Run(SQLScript_Master.SupplierContractExists, "SupplierNo", supplierNo).Rows.Count > 0)
+                    if (ParamQuery.Select(SQLScript_Master.SupplierContractExists, "SupplierNo", supplierNo).Rows.Count > 0)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Supplier no already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
-                    Run(SQLScript_Master.SupplierContractorsInsert, values);
+                    ParamQuery.Select(SQLScript_Master.SupplierContractorsInsert, values);
                 }
                 else
-                    Run(SQLScript_Master.SupplierContractorsUpdate, values);
+                    ParamQuery.Select(SQLScript_Master.SupplierContractorsUpdate, values);
             }
             catch
             {

@@ -37,29 +37,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusValue)
         {
-            DataTable dt = Run(SQLScript_Master.TrainingTypeSelectAll);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.TrainingTypeSelectAll);
             int index = 0;
             DataRow row = dt.Select("TrainingType = '" + focusValue.Replace("'", "''") + "'").LastOrDefault();
             if (row != null)
@@ -96,12 +76,12 @@ namespace QuaneTia.Main.Masters
             e.Rows[0].Cells["TrainingType"].Value = string.Empty;
             if (value.Length == 0)
                 return;
-            if (Run(SQLScript_Master.TrainingTypeExists, "TrainingType", value, "TrainingTypeID", 0).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.TrainingTypeExists, "TrainingType", value, "TrainingTypeID", 0).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Training type already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            Run(SQLScript_Master.TrainingTypeInsert, "TrainingType", value);
+            ParamQuery.Select(SQLScript_Master.TrainingTypeInsert, "TrainingType", value);
             BindGrid(value);
         }
 
@@ -111,25 +91,25 @@ namespace QuaneTia.Main.Masters
                 return;
             string value = Convert.ToString(e.Value).Trim();
             int id = Convert.ToInt32(e.Row.Cells["TrainingTypeID"].Value);
-            if (value.Length == 0 || Run(SQLScript_Master.TrainingTypeExists, "TrainingType", value, "TrainingTypeID", id).Rows.Count > 0)
+            if (value.Length == 0 || ParamQuery.Select(SQLScript_Master.TrainingTypeExists, "TrainingType", value, "TrainingTypeID", id).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Training type already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 BindGrid("");
                 return;
             }
-            Run(SQLScript_Master.TrainingTypeUpdate, "TrainingType", value, "TrainingTypeID", id);
+            ParamQuery.Select(SQLScript_Master.TrainingTypeUpdate, "TrainingType", value, "TrainingTypeID", id);
         }
 
         private void grdTrainingType_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            if (Run(SQLScript_Master.TrainingTypeReferenceCheck, "TrainingTypeID", Convert.ToInt32(e.Row.Cells["TrainingTypeID"].Value)).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.TrainingTypeReferenceCheck, "TrainingTypeID", Convert.ToInt32(e.Row.Cells["TrainingTypeID"].Value)).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            Run(SQLScript_Master.TrainingTypeDelete, "TrainingTypeID", Convert.ToInt32(e.Row.Cells["TrainingTypeID"].Value));
+            ParamQuery.Select(SQLScript_Master.TrainingTypeDelete, "TrainingTypeID", Convert.ToInt32(e.Row.Cells["TrainingTypeID"].Value));
             BindGrid("");
         }
     }

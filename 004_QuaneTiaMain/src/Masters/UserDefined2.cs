@@ -37,29 +37,9 @@ namespace QuaneTia.Main.Masters
             BindGrid("");
         }
 
-        /// <summary>
-        /// Runs a script with its values as parameters (name, value, name, value ...) and returns
-        /// the rows it selects.
-        /// </summary>
-        private static DataTable Run(string script, params object[] parameters)
-        {
-            Database db = DatabaseFactory.CreateDatabase();
-            using (DbCommand cmd = db.GetSqlStringCommand(script))
-            {
-                for (int i = 0; i < parameters.Length; i += 2)
-                {
-                    object value = parameters[i + 1] ?? DBNull.Value;
-                    DbType type = value is int ? DbType.Int32 : value is bool ? DbType.Boolean : value is decimal ? DbType.Decimal : DbType.String;
-                    db.AddInParameter(cmd, (string)parameters[i], type, value);
-                }
-                DataSet ds = db.ExecuteDataSet(cmd);
-                return ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable();
-            }
-        }
-
         private void BindGrid(string focusValue)
         {
-            DataTable dt = Run(SQLScript_Master.SelectAllUserDefined2);
+            DataTable dt = ParamQuery.Select(SQLScript_Master.SelectAllUserDefined2);
             int index = 0;
             DataRow row = dt.Select("UserDefined2 = '" + focusValue.Replace("'", "''") + "'").LastOrDefault();
             if (row != null)
@@ -96,12 +76,12 @@ namespace QuaneTia.Main.Masters
             e.Rows[0].Cells["UserDefined2"].Value = string.Empty;
             if (value.Length == 0)
                 return;
-            if (Run(SQLScript_Master.UserDefined2ExistsCheckUpdateCase, "UserDefined2", value, "ID", 0).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.UserDefined2ExistsCheckUpdateCase, "UserDefined2", value, "ID", 0).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("User Defined 2 already exists in the list", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            Run(SQLScript_Master.AddNewUserDefined2, "UserDefined2", value);
+            ParamQuery.Select(SQLScript_Master.AddNewUserDefined2, "UserDefined2", value);
             BindGrid(value);
         }
 
@@ -111,25 +91,25 @@ namespace QuaneTia.Main.Masters
                 return;
             string value = Convert.ToString(e.Value).Trim();
             int id = Convert.ToInt32(e.Row.Cells["ID"].Value);
-            if (value.Length == 0 || Run(SQLScript_Master.UserDefined2ExistsCheckUpdateCase, "UserDefined2", value, "ID", id).Rows.Count > 0)
+            if (value.Length == 0 || ParamQuery.Select(SQLScript_Master.UserDefined2ExistsCheckUpdateCase, "UserDefined2", value, "ID", id).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("User Defined 2 already exists in the list", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 BindGrid("");
                 return;
             }
-            Run(SQLScript_Master.UpdateUserDefined2, "UserDefined2", value, "ID", id);
+            ParamQuery.Select(SQLScript_Master.UpdateUserDefined2, "UserDefined2", value, "ID", id);
         }
 
         private void grdUserDefined2_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            if (Run(SQLScript_Master.MiscUserDefined2ReferenceCheck, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value)).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_Master.MiscUserDefined2ReferenceCheck, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value)).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            Run(SQLScript_Master.MiscUserDefined2Delete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
+            ParamQuery.Select(SQLScript_Master.MiscUserDefined2Delete, "ID", Convert.ToInt32(e.Row.Cells["ID"].Value));
             BindGrid("");
         }
     }

@@ -41,7 +41,7 @@ namespace QuaneTia.Main.Preventive
 
         private void BindMultipleGrid()
         {
-            dtMultipleList = WorkOrderQuery.Select(SQLScript_Preventive.PMMeterSelectMultiple, "@MeterNo", strPMMeter);
+            dtMultipleList = ParamQuery.Select(SQLScript_Preventive.PMMeterSelectMultiple, "@MeterNo", strPMMeter);
             if (!dtMultipleList.Columns.Contains("Type"))
             {
                 dtMultipleList.Columns.Add("Type");
@@ -170,7 +170,7 @@ namespace QuaneTia.Main.Preventive
             DataRow row = dtMultipleList.Rows[grdMultiple.CurrentRow.Index];
             if (Convert.ToString(row["Type"]) == "OLD")
             {
-                WorkOrderQuery.Execute(SQLScript_Preventive.PMMeterDeleteMultiple, "@MeterNo", strPMMeter, "@MSeq", Convert.ToString(row["MSeq"]));
+                ParamQuery.Execute(SQLScript_Preventive.PMMeterDeleteMultiple, "@MeterNo", strPMMeter, "@MSeq", Convert.ToString(row["MSeq"]));
             }
             dtMultipleList.Rows.Remove(row);
             Binder.BindDataGridView(ref grdMultiple, dtMultipleList);

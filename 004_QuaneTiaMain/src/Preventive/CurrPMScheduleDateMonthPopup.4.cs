@@ -59,8 +59,8 @@ namespace QuaneTia.Main.Preventive
         /// <summary>False (with the reason shown) when the asset now belongs to another site than the schedule.</summary>
         private bool isScheduledPMForAssetAmendable(string AssetNo, string PMNo)
         {
-            DataTable pmSite = WorkOrderQuery.Select(SQLScript_Preventive.PMScheduleSiteCodeByPMNo, "@PMNo", PMNo);
-            DataTable assetSite = WorkOrderQuery.Select(SQLScript_Preventive.AssetSiteCodeByAssetNo, "@AssetNo", AssetNo);
+            DataTable pmSite = ParamQuery.Select(SQLScript_Preventive.PMScheduleSiteCodeByPMNo, "@PMNo", PMNo);
+            DataTable assetSite = ParamQuery.Select(SQLScript_Preventive.AssetSiteCodeByAssetNo, "@AssetNo", AssetNo);
             if (pmSite.Rows.Count > 0 && assetSite.Rows.Count > 0 && Convert.ToString(pmSite.Rows[0][0]) != Convert.ToString(assetSite.Rows[0][0]))
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This PM cannot be amended because the asset it is refering to has been transfered to another site.", "MB1279", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);

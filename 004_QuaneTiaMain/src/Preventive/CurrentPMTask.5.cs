@@ -121,7 +121,7 @@ namespace QuaneTia.Main.Preventive
             Binder.BindDataGridView(ref grdCheckListDetails, dtSeqList);
             Binder.BindDataGridView(ref grdAssignTo, dtAssignToList);
             Binder.BindDataGridView(ref grdMaterialList, dtMaterialList);
-            Binder.BindDataGridView(ref grdRequiredCourses, QuaneTia.Main.WorkOrder.WorkOrderQuery.Select(QuaneTia.Resources.Resources.SQLScript_Preventive.PMTaskSelectRequiredCourses, "@ChecklistNo", strPmTaskNo));
+            Binder.BindDataGridView(ref grdRequiredCourses, QuaneTia.Main.ParamQuery.Select(QuaneTia.Resources.Resources.SQLScript_Preventive.PMTaskSelectRequiredCourses, "@ChecklistNo", strPmTaskNo));
             TrackChanges.ClearChanges();
         }
 

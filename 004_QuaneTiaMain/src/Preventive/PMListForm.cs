@@ -52,7 +52,7 @@ namespace QuaneTia.Main.Preventive
 
         private void BindGrid()
         {
-            DataTable dt = WorkOrderQuery.Select(ListQuery, "@EmpNo", AppValues.LoginEmpNo);
+            DataTable dt = ParamQuery.Select(ListQuery, "@EmpNo", AppValues.LoginEmpNo);
             grdList.DataSource = dt;
             txtNoOfRecords.Text = Convert.ToString(dt.Rows.Count);
         }

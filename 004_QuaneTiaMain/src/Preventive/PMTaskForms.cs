@@ -20,13 +20,13 @@ namespace QuaneTia.Main.Preventive
     {
         public static void BindLocation(ref MCCB drp)
         {
-            Binder.FillMultiColumnComboMCCB(ref drp, WorkOrderQuery.Select(SQLScript_Preventive.PMTaskSelectLocations), "LocationNo", "LocationNo", -1);
+            Binder.FillMultiColumnComboMCCB(ref drp, ParamQuery.Select(SQLScript_Preventive.PMTaskSelectLocations), "LocationNo", "LocationNo", -1);
             drp.SelectedIndex = -1;
         }
 
         public static void BindSafetyInstruction(ref MCCB drp)
         {
-            Binder.FillMultiColumnComboMCCB(ref drp, WorkOrderQuery.Select(SQLScript_Preventive.PMTaskSelectSafetyInstructions), "SafetyNo", "SafetyNo", -1);
+            Binder.FillMultiColumnComboMCCB(ref drp, ParamQuery.Select(SQLScript_Preventive.PMTaskSelectSafetyInstructions), "SafetyNo", "SafetyNo", -1);
             drp.SelectedIndex = -1;
         }
 
@@ -39,7 +39,7 @@ namespace QuaneTia.Main.Preventive
         /// <summary>Parts by number (byDescription false) or by description; the value is the part number's column.</summary>
         public static void BindPart(ref MCCB drp, bool byDescription)
         {
-            DataTable parts = WorkOrderQuery.Select(SQLScript_Preventive.PMTaskSelectParts);
+            DataTable parts = ParamQuery.Select(SQLScript_Preventive.PMTaskSelectParts);
             if (byDescription)
             {
                 parts.Columns["StockDescription"].SetOrdinal(0);
@@ -61,7 +61,7 @@ namespace QuaneTia.Main.Preventive
 
         public static void BindAsset(ref MCCB drp, object locationNo)
         {
-            Binder.FillMultiColumnComboMCCB(ref drp, WorkOrderQuery.Select(SQLScript_Preventive.PMTaskSelectAssetsByLocation, "@LocationNo", Convert.ToString(locationNo)), "AssetNo", "AssetNo", -1);
+            Binder.FillMultiColumnComboMCCB(ref drp, ParamQuery.Select(SQLScript_Preventive.PMTaskSelectAssetsByLocation, "@LocationNo", Convert.ToString(locationNo)), "AssetNo", "AssetNo", -1);
             drp.SelectedIndex = -1;
         }
 
@@ -131,14 +131,14 @@ namespace QuaneTia.Main.Preventive
             Fill(dtSeqList, SQLScript_Preventive.PMTaskSelectElements, checklistNo);
             Fill(dtAssignToList, SQLScript_Preventive.PMTaskSelectAssignTo, checklistNo);
             Fill(dtMaterialList, SQLScript_Preventive.PMTaskSelectMaterials, checklistNo);
-            DataTable header = WorkOrderQuery.Select(SQLScript_Preventive.PMTaskSelectHeader, "@ChecklistNo", checklistNo);
+            DataTable header = ParamQuery.Select(SQLScript_Preventive.PMTaskSelectHeader, "@ChecklistNo", checklistNo);
             return header.Rows.Count > 0 ? header.Rows[0] : null;
         }
 
         private static void Fill(DataTable target, string script, string checklistNo)
         {
             target.Rows.Clear();
-            foreach (DataRow source in WorkOrderQuery.Select(script, "@ChecklistNo", checklistNo).Rows)
+            foreach (DataRow source in ParamQuery.Select(script, "@ChecklistNo", checklistNo).Rows)
             {
                 DataRow row = target.NewRow();
                 foreach (DataColumn column in target.Columns)
@@ -153,14 +153,14 @@ namespace QuaneTia.Main.Preventive
         /// <summary>Whether the task is active; the argument is the task number as General.GetText escapes it.</summary>
         public static bool IsActive(string escapedChecklistNo)
         {
-            DataTable dt = WorkOrderQuery.Select(SQLScript_Preventive.PMTaskIsActive, "@ChecklistNo", escapedChecklistNo.Replace("''", "'"));
+            DataTable dt = ParamQuery.Select(SQLScript_Preventive.PMTaskIsActive, "@ChecklistNo", escapedChecklistNo.Replace("''", "'"));
             return dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value && Convert.ToInt32(dt.Rows[0][0]) != 0;
         }
 
         /// <summary>Whether a PM schedule or PM meter uses the task; the argument is escaped as for IsActive.</summary>
         public static bool IsInUse(string escapedChecklistNo)
         {
-            DataTable dt = WorkOrderQuery.Select(SQLScript_Preventive.PMTaskIsInUse, "@ChecklistNo", escapedChecklistNo.Replace("''", "'"));
+            DataTable dt = ParamQuery.Select(SQLScript_Preventive.PMTaskIsInUse, "@ChecklistNo", escapedChecklistNo.Replace("''", "'"));
             return dt.Rows.Count > 0 && Convert.ToInt32(dt.Rows[0][0]) > 0;
         }
 

@@ -39,7 +39,7 @@ namespace QuaneTia.Main.Assets
 
         private void BindGrid()
         {
-            DataTable dt = WorkOrderQuery.Select(SQLScript_Preventive.SupplierListSelect, "@Search", "%" + txtSearch.Text.Trim() + "%");
+            DataTable dt = ParamQuery.Select(SQLScript_Preventive.SupplierListSelect, "@Search", "%" + txtSearch.Text.Trim() + "%");
             grdSupplier.DataSource = dt;
             txtNoOfRecords.Text = Convert.ToString(dt.Rows.Count);
         }
@@ -59,7 +59,7 @@ namespace QuaneTia.Main.Assets
             strSupplierName = Convert.ToString(grdSupplier.CurrentRow.Cells["SupplierName"].Value);
             if (formCode == "CWO")
             {
-                dtEmpList = WorkOrderQuery.Select(SQLScript_Preventive.SupplierEmployeesSelect, "@SupplierNo", strSupplierNo);
+                dtEmpList = ParamQuery.Select(SQLScript_Preventive.SupplierEmployeesSelect, "@SupplierNo", strSupplierNo);
             }
             DialogResult = DialogResult.OK;
         }

@@ -41,8 +41,8 @@ namespace QuaneTia.Main.Preventive
             int count = 0;
             foreach (string site in sites)
             {
-                WorkOrderQuery.Execute(SQLScript_Preventive.ViewPMWoClearGenList, "@SiteCode", site);
-                DataTable pms = WorkOrderQuery.Select(SQLScript_Preventive.ViewPMWoSelectDuePMs, "@SiteCode", site, "@PMWOTrade", trade, "@ToDate", untilDate);
+                ParamQuery.Execute(SQLScript_Preventive.ViewPMWoClearGenList, "@SiteCode", site);
+                DataTable pms = ParamQuery.Select(SQLScript_Preventive.ViewPMWoSelectDuePMs, "@SiteCode", site, "@PMWOTrade", trade, "@ToDate", untilDate);
                 foreach (DataRow pm in pms.Rows)
                 {
                     if (pm["TargetStartDate"] == DBNull.Value) continue;
@@ -53,7 +53,7 @@ namespace QuaneTia.Main.Preventive
                     {
                         if (start >= fromDate)
                         {
-                            WorkOrderQuery.Execute(SQLScript_Preventive.ViewPMWoInsertGenList, "@PMNo", Convert.ToString(pm["PMNo"]), "@SiteCode", site,
+                            ParamQuery.Execute(SQLScript_Preventive.ViewPMWoInsertGenList, "@PMNo", Convert.ToString(pm["PMNo"]), "@SiteCode", site,
                                 "@TargetStartDate", start, "@TargetCompDate", start.AddDays(periodDays - 1), "@NextDate", start.AddDays(everyDays));
                             count++;
                         }

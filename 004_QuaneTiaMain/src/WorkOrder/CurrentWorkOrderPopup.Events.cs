@@ -234,7 +234,7 @@ namespace QuaneTia.Main.WorkOrder
             double cost = 0;
             if (drpEmployee.SelectedIndex >= 0)
             {
-                DataTable rates = WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectEmployeeRatesByEmpNo, "@EmpNo", Convert.ToString(drpEmployee.SelectedValue));
+                DataTable rates = ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectEmployeeRatesByEmpNo, "@EmpNo", Convert.ToString(drpEmployee.SelectedValue));
                 if (rates.Rows.Count > 0)
                 {
                     DataRow rate = rates.Rows[0];
@@ -542,7 +542,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private static bool WasWOClosedEver(string WorkOrderNo)
         {
-            return WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectClosedAuditByWoNo, "@WorkOrderNo", WorkOrderNo).Rows.Count > 0;
+            return ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectClosedAuditByWoNo, "@WorkOrderNo", WorkOrderNo).Rows.Count > 0;
         }
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private void NotifyWORequesterOnWOClose(string WorkOrderNo)
         {
-            SendNotice(WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectRequesterEmailByWoNo, "@WorkOrderNo", WorkOrderNo),
+            SendNotice(ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectRequesterEmailByWoNo, "@WorkOrderNo", WorkOrderNo),
                 "Work Order " + WorkOrderNo + " closed", "The Work Order - " + WorkOrderNo + " you requested has been closed.");
         }
 
@@ -593,7 +593,7 @@ namespace QuaneTia.Main.WorkOrder
             {
                 return;
             }
-            SendNotice(WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectAssetCategoryOwnerEmails, "@AssetNo", Convert.ToString(drpAssetNo.SelectedValue)),
+            SendNotice(ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectAssetCategoryOwnerEmails, "@AssetNo", Convert.ToString(drpAssetNo.SelectedValue)),
                 "Work Order " + strWorkOrder + " closed", "The Work Order - " + strWorkOrder + " of Asset - " + Convert.ToString(drpAssetNo.SelectedValue) + " has been closed.");
         }
 
@@ -602,7 +602,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private void EmailWOUsingOutlookAPIMethod()
         {
-            DataTable to = WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectAssigneeEmailsByWoNo, "@WorkOrderNo", strWorkOrder);
+            DataTable to = ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectAssigneeEmailsByWoNo, "@WorkOrderNo", strWorkOrder);
             Outlook.Application outlook = new Outlook.Application();
             Outlook.MailItem mail = (Outlook.MailItem)outlook.CreateItem(Outlook.OlItemType.olMailItem);
             foreach (string address in to.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Email"])).Where(m => m.Length > 0))
@@ -672,7 +672,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private void BindOwner()
         {
-            DataTable owners = WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectOwners);
+            DataTable owners = ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectOwners);
             drpOwner.SelectedIndexChanged -= new EventHandler(drpOwner_SelectedIndexChanged);
             Binder.FillMultiColumnComboMCCB(ref drpOwner, owners, "SupplierNo", "SupplierNo", -1, true, true);
             drpOwner.SelectedIndex = -1;
@@ -723,7 +723,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private static bool IsWorkTypereadOnly(int WorkStatus, string EmpNo)
         {
-            DataTable ids = WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectReadOnlyTypeIDsByEmpNo, "@EmpNo", EmpNo);
+            DataTable ids = ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectReadOnlyTypeIDsByEmpNo, "@EmpNo", EmpNo);
             return ids.Rows.Count > 0 && Convert.ToString(ids.Rows[0]["ReadOnlyTypeIDs"]).Split(',').Select(s => s.Trim()).Contains(WorkStatus.ToString());
         }
 
@@ -753,7 +753,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private string SecurityClearenceCondition()
         {
-            DataTable level = WorkOrderQuery.Select(SQLScript_WorkOrder.CurrWoSelectSecurityClearanceByAssetNo, "@AssetNo", Convert.ToString(drpAssetNo.SelectedValue));
+            DataTable level = ParamQuery.Select(SQLScript_WorkOrder.CurrWoSelectSecurityClearanceByAssetNo, "@AssetNo", Convert.ToString(drpAssetNo.SelectedValue));
             int required = level.Rows.Count > 0 ? (int)NumberOf(Convert.ToString(level.Rows[0][0])) : 0;
             return required > 0 ? " AND ISNULL(employees.SecurityClearance, 0) >= " + required : string.Empty;
         }

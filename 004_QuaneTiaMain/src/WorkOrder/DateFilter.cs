@@ -43,7 +43,7 @@ namespace QuaneTia.Main.WorkOrder
             }
             Cursor.Current = Cursors.WaitCursor;
             string query = "SELECT" + strTop + " * FROM (" + strQuery + " AND workorders.DateReceived >= @FromDate AND workorders.DateReceived < @ToDate) AS tblExport";
-            DataTable data = WorkOrderQuery.Select(query, "@FromDate", datFromDate.Value.Date, "@ToDate", datToDate.Value.Date.AddDays(1));
+            DataTable data = ParamQuery.Select(query, "@FromDate", datFromDate.Value.Date, "@ToDate", datToDate.Value.Date.AddDays(1));
             string OutputPath = Utility.GetExcelFilePathInAppData("rawdata.xls");
             if (!OutputPath.Equals(string.Empty))
             {

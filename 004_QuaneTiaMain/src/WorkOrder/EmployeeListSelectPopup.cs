@@ -18,7 +18,7 @@ namespace QuaneTia.Main
         {
             this.Tag = "EmployeeListSelectPopup";
             string query = SQLScript_WorkOrder.EmployeeListSelectPopupSelectEmployees + " " + strCondition + " ORDER BY employees.EmployeeNo";
-            ShowRows("Select Employee", WorkOrderQuery.Select(query), true);
+            ShowRows("Select Employee", ParamQuery.Select(query), true);
         }
 
         protected override void OnRowPicked(DataRow row)

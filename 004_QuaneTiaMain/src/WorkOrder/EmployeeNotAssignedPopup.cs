@@ -15,7 +15,7 @@ namespace QuaneTia.Main.WorkOrder
         public EmployeeNotAssignedPopup(string strSiteCode)
         {
             this.Tag = "EmployeeNotAssignedPopup";
-            ShowRows("Employees Not Assigned", WorkOrderQuery.Select(SQLScript_WorkOrder.EmployeeNotAssignedPopupSelectBySiteCode, "@SiteCode", strSiteCode), true);
+            ShowRows("Employees Not Assigned", ParamQuery.Select(SQLScript_WorkOrder.EmployeeNotAssignedPopupSelectBySiteCode, "@SiteCode", strSiteCode), true);
         }
 
         protected override void OnRowPicked(DataRow row)

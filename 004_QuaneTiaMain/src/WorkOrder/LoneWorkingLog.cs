@@ -10,7 +10,7 @@ namespace QuaneTia.Main.WorkOrder
         public LoneWorkingLog(string strWorkOrder)
         {
             this.Tag = "LoneWorkingLog";
-            ShowRows("Lone Working Log : " + strWorkOrder, WorkOrderQuery.Select(SQLScript_WorkOrder.LoneWorkingLogSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
+            ShowRows("Lone Working Log : " + strWorkOrder, ParamQuery.Select(SQLScript_WorkOrder.LoneWorkingLogSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace QuaneTia.Main.WorkOrder
         public LoneWorkingMgmtWOLog(string strWorkOrder)
         {
             this.Tag = "LoneWorkingMgmtWOLog";
-            ShowRows("Lone Working Audit Trail : " + strWorkOrder, WorkOrderQuery.Select(SQLScript_WorkOrder.LoneWorkingMgmtWOLogSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
+            ShowRows("Lone Working Audit Trail : " + strWorkOrder, ParamQuery.Select(SQLScript_WorkOrder.LoneWorkingMgmtWOLogSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
         }
     }
 }

@@ -39,7 +39,7 @@ namespace QuaneTia.Main.WorkOrder
             drpAssetNo.Enabled = !IsAssetFixed;
             drpLocationNo.Enabled = !IsLocationFixed;
 
-            Binder.FillCombo(ref drpDeptCode, WorkOrderQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectSites, "@EmpNo", AppValues.LoginEmpNo), "SiteCode", "SiteCode", -1);
+            Binder.FillCombo(ref drpDeptCode, ParamQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectSites, "@EmpNo", AppValues.LoginEmpNo), "SiteCode", "SiteCode", -1);
             Binder.FillCombo(ref drpWorkType, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoWorkTypeSelectAll).Tables[0], "WorkTypeDescription", "WorkTypeID", -1);
             Binder.FillCombo(ref drpWorkPriority, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoWorkPrioritySelectAll).Tables[0], "WorkPriority", "WorkPriorityID", -1);
             Binder.FillCombo(ref drpSelvaRen, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoSelvaRenSelectAll).Tables[0], "SelvaRen", "SelvaRenID", -1);
@@ -56,14 +56,14 @@ namespace QuaneTia.Main.WorkOrder
 
         private void BindLocations()
         {
-            Binder.FillCombo(ref drpLocationNo, WorkOrderQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectLocations, "@SiteCode", Convert.ToString(drpDeptCode.SelectedValue)), "LocationNo", "LocationNo", -1);
+            Binder.FillCombo(ref drpLocationNo, ParamQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectLocations, "@SiteCode", Convert.ToString(drpDeptCode.SelectedValue)), "LocationNo", "LocationNo", -1);
             if (!string.IsNullOrEmpty(strLocationNo)) drpLocationNo.SelectedValue = strLocationNo;
             BindAssets();
         }
 
         private void BindAssets()
         {
-            Binder.FillCombo(ref drpAssetNo, WorkOrderQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectAssets, "@SiteCode", Convert.ToString(drpDeptCode.SelectedValue), "@LocationNo", Convert.ToString(drpLocationNo.SelectedValue)), "AssetNumber", "AssetNumber", -1);
+            Binder.FillCombo(ref drpAssetNo, ParamQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectAssets, "@SiteCode", Convert.ToString(drpDeptCode.SelectedValue), "@LocationNo", Convert.ToString(drpLocationNo.SelectedValue)), "AssetNumber", "AssetNumber", -1);
             if (!string.IsNullOrEmpty(strAssetNo)) drpAssetNo.SelectedValue = strAssetNo;
         }
 
@@ -91,7 +91,7 @@ namespace QuaneTia.Main.WorkOrder
             string siteCode = Convert.ToString(drpDeptCode.SelectedValue);
             DateTime received = General.GetServerDate();
             string workOrderNo = siteCode + received.ToString("yy") + General.GetNonPMWorkorderNoWO(siteCode);
-            WorkOrderQuery.Execute(SQLScript_WorkOrder.NewWorkOrderPopupInsert,
+            ParamQuery.Execute(SQLScript_WorkOrder.NewWorkOrderPopupInsert,
                 "@WorkorderNo", workOrderNo, "@SiteCode", siteCode, "@WorkStatus", 1,
                 "@WorkType", Convert.ToInt32(drpWorkType.SelectedValue), "@WorkPriority", Convert.ToInt32(drpWorkPriority.SelectedValue),
                 "@WOTrade", drpSelvaRen.SelectedIndex < 0 ? null : (object)Convert.ToInt32(drpSelvaRen.SelectedValue),

@@ -28,7 +28,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private void BindGrid()
         {
-            grdUtilityType.DataSource = WorkOrderQuery.Select(SQLScript_WorkOrder.UtilityTypeSelectAll);
+            grdUtilityType.DataSource = ParamQuery.Select(SQLScript_WorkOrder.UtilityTypeSelectAll);
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
@@ -39,12 +39,12 @@ namespace QuaneTia.Main.WorkOrder
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please enter the utility type", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            if (WorkOrderQuery.Select(SQLScript_WorkOrder.UtilityTypeSelectByName, "@UtilityType", utilityType).Rows.Count > 0)
+            if (ParamQuery.Select(SQLScript_WorkOrder.UtilityTypeSelectByName, "@UtilityType", utilityType).Rows.Count > 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This utility type already exists", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            WorkOrderQuery.Execute(SQLScript_WorkOrder.UtilityTypeInsert, "@UtilityType", utilityType);
+            ParamQuery.Execute(SQLScript_WorkOrder.UtilityTypeInsert, "@UtilityType", utilityType);
             txtUtilityType.Text = string.Empty;
             BindGrid();
         }
@@ -59,7 +59,7 @@ namespace QuaneTia.Main.WorkOrder
             string msg = General.GetCaptionForMsgBox("You are about to delete one or more records. Are you sure you want to delete?", "DMB9", true);
             if (RadMessageBox.Show(msg, "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "Yes")
             {
-                WorkOrderQuery.Execute(SQLScript_WorkOrder.UtilityTypeDelete, "@UtilityType", Convert.ToString(view.Row["UtilityType"]));
+                ParamQuery.Execute(SQLScript_WorkOrder.UtilityTypeDelete, "@UtilityType", Convert.ToString(view.Row["UtilityType"]));
                 BindGrid();
             }
         }

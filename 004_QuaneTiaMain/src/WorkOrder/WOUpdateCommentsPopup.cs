@@ -29,7 +29,7 @@ namespace QuaneTia.Main.WorkOrder
             lblTitle.LabelElement.ForeColor = Color.White;
 
             strWorkOrder = WorkOrderNo;
-            DataTable dt = WorkOrderQuery.Select(SQLScript_WorkOrder.WOUpdateCommentsPopupSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder);
+            DataTable dt = ParamQuery.Select(SQLScript_WorkOrder.WOUpdateCommentsPopupSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder);
             if (dt.Rows.Count > 0)
             {
                 txtActionTaken.Text = Convert.ToString(dt.Rows[0]["ActionTaken"]);
@@ -40,7 +40,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            WorkOrderQuery.Execute(SQLScript_WorkOrder.WOUpdateCommentsPopupUpdateByWorkOrderNo, "@WorkOrderNo", strWorkOrder,
+            ParamQuery.Execute(SQLScript_WorkOrder.WOUpdateCommentsPopupUpdateByWorkOrderNo, "@WorkOrderNo", strWorkOrder,
                 "@ActionTaken", txtActionTaken.Text, "@CauseDescription", txtCauseDescription.Text, "@PreventionTaken", txtPreventionTaken.Text);
             RadMessageBox.Show(General.GetCaptionForMsgBox("Work order has been updated", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             DialogResult = DialogResult.OK;

@@ -46,12 +46,12 @@ namespace QuaneTia.Main.WorkOrder
         {
             if (isClose)
             {
-                WorkOrderQuery.Execute(SQLScript_WorkOrder.WorkCloseCancelProgressDialogCloseWorkOrder, "@WorkOrderNo", workOrderNo, "@WorkStatus", strWorkStatus,
+                ParamQuery.Execute(SQLScript_WorkOrder.WorkCloseCancelProgressDialogCloseWorkOrder, "@WorkOrderNo", workOrderNo, "@WorkStatus", strWorkStatus,
                     "@ActualStart", actualStart, "@ActualEnd", actualEnd, "@Comments", strComments, "@EmpNo", strEmpNo);
             }
             else
             {
-                WorkOrderQuery.Execute(SQLScript_WorkOrder.WorkCloseCancelProgressDialogCancelWorkOrder, "@WorkOrderNo", workOrderNo, "@WorkStatus", strWorkStatus,
+                ParamQuery.Execute(SQLScript_WorkOrder.WorkCloseCancelProgressDialogCancelWorkOrder, "@WorkOrderNo", workOrderNo, "@WorkStatus", strWorkStatus,
                     "@Comments", strComments, "@EmpNo", strEmpNo);
             }
             QuaneTia.DataAccess.Workorder.UpdateWorkRequestWorkStatus(strWorkStatus, workOrderNo);

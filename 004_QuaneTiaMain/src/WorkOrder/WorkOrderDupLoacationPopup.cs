@@ -12,7 +12,7 @@ namespace QuaneTia.Main.WorkOrder
         {
             this.Tag = "WorkOrderDupLoacationPopup";
             ShowRows("Open Work Orders / Requests for Location " + strLocationNo + " " + strLocationDesc,
-                WorkOrderQuery.Select(SQLScript_WorkOrder.WorkOrderDupLocationPopupSelectByLocationNo, "@LocationNo", strLocationNo, "@WorkOrderNo", strWorkOrderNo, "@WorkRequestNo", strWorkRequestNo), false);
+                ParamQuery.Select(SQLScript_WorkOrder.WorkOrderDupLocationPopupSelectByLocationNo, "@LocationNo", strLocationNo, "@WorkOrderNo", strWorkOrderNo, "@WorkRequestNo", strWorkRequestNo), false);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace QuaneTia.Main.WorkOrder
         public WorkOrderPrinting(string strWorkOrder)
         {
             this.Tag = "WorkOrderPrinting";
-            ShowRows("Work Order Print History : " + strWorkOrder, WorkOrderQuery.Select(SQLScript_WorkOrder.WorkOrderPrintingSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
+            ShowRows("Work Order Print History : " + strWorkOrder, ParamQuery.Select(SQLScript_WorkOrder.WorkOrderPrintingSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
         }
     }
 }

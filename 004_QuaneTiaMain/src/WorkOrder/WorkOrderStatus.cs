@@ -10,7 +10,7 @@ namespace QuaneTia.Main.WorkOrder
         public WorkOrderStatus(string strWorkOrder)
         {
             this.Tag = "WorkOrderStatus";
-            ShowRows("Work Order Status History : " + strWorkOrder, WorkOrderQuery.Select(SQLScript_WorkOrder.WorkOrderStatusSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
+            ShowRows("Work Order Status History : " + strWorkOrder, ParamQuery.Select(SQLScript_WorkOrder.WorkOrderStatusSelectByWorkOrderNo, "@WorkOrderNo", strWorkOrder), false);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace QuaneTia.Main.WorkOrder
 
         protected override void UpdateWorkOrder(string workOrderNo)
         {
-            WorkOrderQuery.Execute(SQLScript_WorkOrder.WorkPriorityProgressDialogUpdateWorkPriority, "@WorkOrderNo", workOrderNo, "@WorkPriority", strWorkPriority);
+            ParamQuery.Execute(SQLScript_WorkOrder.WorkPriorityProgressDialogUpdateWorkPriority, "@WorkOrderNo", workOrderNo, "@WorkPriority", strWorkPriority);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace QuaneTia.Main.WorkRequest
             string section = keepSelection ? Convert.ToString(drpSection.SelectedValue) : string.Empty;
             string location = keepSelection ? Convert.ToString(drpLocationNo.SelectedValue) : string.Empty;
             RePopulateDropdown(location, section, strDeptNo);
-            Binder.FillCombo(ref drpRequester, WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesters, "@SiteCode", strDeptNo), "FirstName", "EmployeeNo", -1);
+            Binder.FillCombo(ref drpRequester, ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesters, "@SiteCode", strDeptNo), "FirstName", "EmployeeNo", -1);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace QuaneTia.Main.WorkRequest
                 strDeptNo = SiteCode;
             }
             drpSection.SelectedIndexChanged -= new EventHandler(drpSection_SelectedIndexChanged);
-            Binder.FillMultiColumnComboMCCB(ref drpSection, WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectSections, "@SiteCode", strDeptNo), "SectionNo", "SectionNo", -1, true, true);
+            Binder.FillMultiColumnComboMCCB(ref drpSection, ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectSections, "@SiteCode", strDeptNo), "SectionNo", "SectionNo", -1, true, true);
             drpSection.SelectedValue = SectionNo;
             drpSection.SelectedIndexChanged += new EventHandler(drpSection_SelectedIndexChanged);
             BindLocations(SectionNo);
@@ -58,7 +58,7 @@ namespace QuaneTia.Main.WorkRequest
         private void BindLocations(string SectionNo)
         {
             drpLocationNo.SelectedIndexChanged -= new EventHandler(drpLocationNo_SelectedIndexChanged);
-            Binder.FillMultiColumnComboMCCB(ref drpLocationNo, WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectLocations, "@SiteCode", strDeptNo, "@SectionNo", SectionNo), "LocationNo", "LocationNo", -1, true, true);
+            Binder.FillMultiColumnComboMCCB(ref drpLocationNo, ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectLocations, "@SiteCode", strDeptNo, "@SectionNo", SectionNo), "LocationNo", "LocationNo", -1, true, true);
             drpLocationNo.SelectedIndex = -1;
             drpLocationNo.SelectedIndexChanged += new EventHandler(drpLocationNo_SelectedIndexChanged);
         }
@@ -69,7 +69,7 @@ namespace QuaneTia.Main.WorkRequest
         private void AssetByLocationNo(string LocationNo)
         {
             drpAssetNo.SelectedIndexChanged -= new EventHandler(drpAssetNo_SelectedIndexChanged);
-            Binder.FillMultiColumnComboMCCB(ref drpAssetNo, WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectAssetsByLocationNo, "@SiteCode", strDeptNo, "@LocationNo", LocationNo ?? string.Empty), "AssetNumber", "AssetNumber", -1, true, true);
+            Binder.FillMultiColumnComboMCCB(ref drpAssetNo, ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectAssetsByLocationNo, "@SiteCode", strDeptNo, "@LocationNo", LocationNo ?? string.Empty), "AssetNumber", "AssetNumber", -1, true, true);
             drpAssetNo.SelectedIndex = -1;
             drpAssetNo.SelectedIndexChanged += new EventHandler(drpAssetNo_SelectedIndexChanged);
         }
@@ -122,7 +122,7 @@ namespace QuaneTia.Main.WorkRequest
             {
                 return;
             }
-            DataTable employee = WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesterByEmpNo, "@EmpNo", Convert.ToString(drpRequester.SelectedValue));
+            DataTable employee = ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesterByEmpNo, "@EmpNo", Convert.ToString(drpRequester.SelectedValue));
             if (employee.Rows.Count > 0)
             {
                 txtRequestor.Text = Convert.ToString(employee.Rows[0]["FirstName"]);
@@ -132,7 +132,7 @@ namespace QuaneTia.Main.WorkRequest
 
         private void BindCancelledByDropdown()
         {
-            Binder.FillCombo(ref drpCancelledBy, WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesters, "@SiteCode", strDeptNo), "FirstName", "EmployeeNo", -1);
+            Binder.FillCombo(ref drpCancelledBy, ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesters, "@SiteCode", strDeptNo), "FirstName", "EmployeeNo", -1);
         }
 
         private void BindWorkPriorityDropdown()
@@ -249,7 +249,7 @@ namespace QuaneTia.Main.WorkRequest
         /// </summary>
         private void ShowIncidentDetail()
         {
-            DataTable dt = WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectIncidentByRequestNo, "@RequestNo", strRequestNo);
+            DataTable dt = ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectIncidentByRequestNo, "@RequestNo", strRequestNo);
             if (dt.Rows.Count == 0)
             {
                 return;
@@ -340,7 +340,7 @@ namespace QuaneTia.Main.WorkRequest
             request.Update();
             if (FaultReport != null && FaultReport.Area != null)
             {
-                WorkOrderQuery.Execute(SQLScript_WorkRequest.CurrentWorkRequestUpdateFaultReport, "@RequestNo", txtRequestNo.Text, "@PressNumber", FaultReport.PressNumber ?? string.Empty,
+                ParamQuery.Execute(SQLScript_WorkRequest.CurrentWorkRequestUpdateFaultReport, "@RequestNo", txtRequestNo.Text, "@PressNumber", FaultReport.PressNumber ?? string.Empty,
                     "@TotalImpressions", FaultReport.TotalImpressions, "@AreaID", FaultReport.Area.AreaID,
                     "@DAreaID", FaultReport.DetailedArea == null ? null : (object)FaultReport.DetailedArea.DetailedAreaID,
                     "@FaultDescription", FaultReport.FaultDescription ?? string.Empty, "@RepeatEffort", FaultReport.RepeatEffort);
@@ -370,7 +370,7 @@ namespace QuaneTia.Main.WorkRequest
             {
                 return;
             }
-            DataTable owners = WorkOrderQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectLocationOwnerEmails, "@SiteCode", strDeptNo, "@LocationNo", Convert.ToString(drpLocationNo.SelectedValue));
+            DataTable owners = ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectLocationOwnerEmails, "@SiteCode", strDeptNo, "@LocationNo", Convert.ToString(drpLocationNo.SelectedValue));
             string[] emails = owners.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Email"]).Trim()).Where(m => m.Length > 0).Distinct().ToArray();
             if (emails.Length == 0)
             {

@@ -43,8 +43,8 @@ namespace QuaneTia.Main.WorkRequest
             strSiteCode = SiteCode;
             FaultReport = faultReport ?? new FaultReport();
 
-            Fill(drpSection, WorkOrderQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectSections, "@SiteCode", strSiteCode), "SectionNo");
-            Fill(drpArea, WorkOrderQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectAreas), "AreaDescription", "AreaID");
+            Fill(drpSection, ParamQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectSections, "@SiteCode", strSiteCode), "SectionNo");
+            Fill(drpArea, ParamQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectAreas), "AreaDescription", "AreaID");
             if (FaultReport.Section != null) drpSection.SelectedValue = FaultReport.Section.SectionNo;
             BindLocations();
             if (FaultReport.Location != null) drpLocation.SelectedValue = FaultReport.Location.LocationNo;
@@ -75,17 +75,17 @@ namespace QuaneTia.Main.WorkRequest
 
         private void BindLocations()
         {
-            Fill(drpLocation, WorkOrderQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectLocations, "@SiteCode", strSiteCode, "@SectionNo", Convert.ToString(drpSection.SelectedValue)), "LocationNo");
+            Fill(drpLocation, ParamQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectLocations, "@SiteCode", strSiteCode, "@SectionNo", Convert.ToString(drpSection.SelectedValue)), "LocationNo");
         }
 
         private void BindAssets()
         {
-            Fill(drpAsset, WorkOrderQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectAssets, "@SiteCode", strSiteCode, "@LocationNo", Convert.ToString(drpLocation.SelectedValue)), "AssetNo");
+            Fill(drpAsset, ParamQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectAssets, "@SiteCode", strSiteCode, "@LocationNo", Convert.ToString(drpLocation.SelectedValue)), "AssetNo");
         }
 
         private void BindDetailedAreas()
         {
-            Fill(drpDetailedArea, WorkOrderQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectDetailedAreas, "@AreaID", Convert.ToString(drpArea.SelectedValue)), "DetailedArea", "DAreaID");
+            Fill(drpDetailedArea, ParamQuery.Select(SQLScript_WorkOrder.FaultReportPopupSelectDetailedAreas, "@AreaID", Convert.ToString(drpArea.SelectedValue)), "DetailedArea", "DAreaID");
         }
 
         private void drpSection_SelectedIndexChanged(object sender, PositionChangedEventArgs e)

@@ -18,7 +18,7 @@ namespace QuaneTia.Main.WorkRequest
             {
                 title += " (Warranty : " + strWarranty + " " + strWarrantyDate + ")";
             }
-            ShowRows(title, WorkOrderQuery.Select(SQLScript_WorkOrder.WorkOrderDupAssetPopupSelectByAssetNo, "@AssetNo", strAssetNo, "@WorkOrderNo", strWorkOrderNo, "@WorkRequestNo", strWorkRequestNo), false);
+            ShowRows(title, ParamQuery.Select(SQLScript_WorkOrder.WorkOrderDupAssetPopupSelectByAssetNo, "@AssetNo", strAssetNo, "@WorkOrderNo", strWorkOrderNo, "@WorkRequestNo", strWorkRequestNo), false);
         }
     }
 }

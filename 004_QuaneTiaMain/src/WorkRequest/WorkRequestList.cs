@@ -35,7 +35,7 @@ namespace QuaneTia.Main.WorkRequest
 
         private void BindGrid()
         {
-            DataTable dt = WorkOrderQuery.Select(SQLScript_WorkRequest.WorkRequestListSelect, "@OpenOnly", ShowOpenWRs, "@EmpNo", AppValues.LoginEmpNo);
+            DataTable dt = ParamQuery.Select(SQLScript_WorkRequest.WorkRequestListSelect, "@OpenOnly", ShowOpenWRs, "@EmpNo", AppValues.LoginEmpNo);
             grdWorkRequest.DataSource = dt;
             txtNoOfRecords.Text = Convert.ToString(dt.Rows.Count);
         }
