@@ -17,133 +17,14 @@ using Scripts = QuaneTia.Resources.Resources;
 namespace QuaneTia.Tests
 {
     /// <summary>
-    /// The start as a user runs it: Program.Main on its own STA thread (under Xvfb), its windows driven through their
-    /// own buttons, the message boxes the code shows answered as a user would. HOME is fresh for the test run
-    /// (see the csproj), so the trial count and the saved connection start as on a new machine.
+    /// The start as a user runs it, through ProgramTest's driver: one run of the program, job after job, ended by Exit.
     /// </summary>
-    [Collection("SqlServer")]
-    public class StartTests : IDisposable
+    public class StartTests : ProgramTest
     {
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-        static readonly string ConnectionFile = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ConnectionString.txt";
-        readonly SqlServerFixture db;
-        readonly List<string> messages = new List<string>();   // texts of the message boxes answered
-        DialogResult answer = DialogResult.OK;                   // how the next message boxes are answered
+        public StartTests(SqlServerFixture db) : base(db) { }
 
-        public StartTests(SqlServerFixture db)
-        {
-            this.db = db;
-            DatabaseFactory.ConnectionString = db.ConnectionString;
-            // the connection as DataLinkPopup saves it, so Login reads it (the first test makes it through the popup)
-            Directory.CreateDirectory(Path.GetDirectoryName(ConnectionFile));
-            File.WriteAllText(ConnectionFile, Encrypt.EncryptString(db.ConnectionString));
-        }
-
-        // One STA thread for all runs of the program (Mono's X11 driver wants one UI thread): it runs Program.Main
-        // each time a test starts the program; a hidden control of that thread takes the test's calls.
-        static readonly BlockingCollection<ManualResetEventSlim> runs = new BlockingCollection<ManualResetEventSlim>();
-        static Control invoker;
-        static Thread ui;
-        ManualResetEventSlim ended;
-        static Exception failure;
-
-        void StartProgram()
-        {
-            if (ui == null)
-            {
-                var ready = new ManualResetEventSlim();
-                ui = new Thread(() =>
-                {
-                    invoker = new Control();
-                    invoker.CreateControl();
-                    ready.Set();
-                    foreach (var run in runs.GetConsumingEnumerable())
-                    {
-                        try { typeof(Login).Assembly.GetType("QuaneTia.Main.Program").GetMethod("Main", Any).Invoke(null, null); }
-                        catch (Exception e) { failure = e; }
-                        run.Set();
-                    }
-                }) { IsBackground = true };
-                ui.SetApartmentState(ApartmentState.STA);
-                ui.Start();
-                Assert.True(ready.Wait(20000), "the UI thread did not start");
-            }
-            failure = null;
-            ended = new ManualResetEventSlim();
-            runs.Add(ended);
-        }
-
-        bool Running => !ended.IsSet;
-
-        /// <summary>Runs f on the program's thread (also while a modal window is open) and returns its result.</summary>
-        T OnUi<T>(Func<T> f)
-        {
-            T result = default(T); Exception error = null;
-            var done = new ManualResetEventSlim();
-            invoker.BeginInvoke((Action)(() => { try { result = f(); } catch (Exception e) { error = e; } finally { done.Set(); } }));
-            if (!done.Wait(20000)) throw new TimeoutException("the program's thread did not answer");
-            if (error != null) throw new InvalidOperationException("on the program's thread: " + error.Message, error);
-            return result;
-        }
-
-        /// <summary>Clicks (or does) something that may open a modal window: posted, not waited for.</summary>
-        void Click(Action a) => invoker.BeginInvoke((Action)(() => { try { a(); } catch (Exception e) { failure = e; } }));
-
-        /// <summary>Waits until probe finds what it looks for, answering each message box on the way with the current answer.</summary>
-        T Until<T>(Func<T> probe, int seconds = 30) where T : class
-        {
-            var until = DateTime.UtcNow.AddSeconds(seconds);
-            while (true)
-            {
-                Assert.Null(failure);
-                T found = Running ? OnUi(() => { AnswerMessageBoxes(); return probe(); }) : probe();
-                if (found != null) return found;
-                if (DateTime.UtcNow > until) throw new TimeoutException("not seen in time; message boxes: " + string.Join(" | ", messages) + "; windows: "
-                    + (Running ? OnUi(() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text + (f.Visible ? "" : " (hidden)")))) : "none"));
-                Thread.Sleep(100);
-            }
-        }
-
-        void AnswerMessageBoxes()
-        {
-            // RadMessageBox's window: the one holding its lblMessage
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-            {
-                Control text = box.Controls.Find("lblMessage", true).FirstOrDefault();
-                if (text == null) continue;
-                messages.Add(text.Text.Trim());
-                box.DialogResult = answer;
-            }
-        }
-
-        F Open<F>() where F : Form => Application.OpenForms.OfType<F>().FirstOrDefault(f => f.Visible);
-        static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
-
-        Login LogInAs(Login login, string user, string password)
-        {
-            Click(() =>
-            {
-                Get<RadTextBox>(login, "txtUserID").Text = user;
-                Get<RadTextBox>(login, "txtPassword").Text = password;
-                Get<RadButton>(login, "btnLogin").PerformClick();
-            });
-            return login;
-        }
-
-        Master LogIn(Login login)
-        {
-            LogInAs(login, "admin", "admin");
-            return Until(() => Open<Master>());
-        }
-
-        /// <summary>Ends the program if a step failed: Exit once per open message loop.</summary>
-        public void Dispose()
-        {
-            if (ended == null || !Running) return;
-            answer = DialogResult.Yes;
-            Click(() => Application.Exit());
-            ended.Wait(1000);
-        }
+        /// <summary>Ends the program if a step failed.</summary>
+        public override void Dispose() => EndProgram();
 
         /// <summary>
         /// One run of the program, job after job as a user does them (one program run: Mono's message loop on the
@@ -168,6 +49,7 @@ namespace QuaneTia.Tests
 
         Login DataLinkPopupAsksForTheConnectionAndSavesItWhereLoginReadsIt()
         {
+            EndProgram();
             File.Delete(ConnectionFile);
             DatabaseFactory.ConnectionString = null;
             StartProgram();

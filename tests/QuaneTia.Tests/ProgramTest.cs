@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using QuaneTia.Main;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The program as a user runs it, for the start test and the module tests: Program.Main on its own STA thread
+    /// (under Xvfb), its windows driven through their own buttons, the message boxes the code shows answered as a user
+    /// would. HOME is fresh for the test run (see the csproj), so the trial count and the saved connection start as on a
+    /// new machine. A module test takes the running program's main window with LoggedIn(), opens its screen from the
+    /// ribbon with FromRibbon, and its screens are closed when it ends; the program keeps running for the next test.
+    /// </summary>
+    [Collection("SqlServer")]
+    public abstract class ProgramTest : IDisposable
+    {
+        protected const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        protected static readonly string ConnectionFile = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ConnectionString.txt";
+        static readonly string ErrorLog = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ApplicationErrors.txt";
+        protected readonly SqlServerFixture db;
+        protected readonly List<string> messages = new List<string>();   // texts of the message boxes answered
+        protected DialogResult answer = DialogResult.OK;                   // how the next message boxes are answered
+
+        protected ProgramTest(SqlServerFixture db)
+        {
+            this.db = db;
+            DatabaseFactory.ConnectionString = db.ConnectionString;
+            // the connection as DataLinkPopup saves it, so Login reads it
+            Directory.CreateDirectory(Path.GetDirectoryName(ConnectionFile));
+            File.WriteAllText(ConnectionFile, Encrypt.EncryptString(db.ConnectionString));
+        }
+
+        // One STA thread for all runs of the program (Mono's X11 driver wants one UI thread): it runs Program.Main
+        // each time a test starts the program; a hidden control of that thread takes the test's calls.
+        static readonly BlockingCollection<ManualResetEventSlim> runs = new BlockingCollection<ManualResetEventSlim>();
+        static Control invoker;
+        static Thread ui;
+        static ManualResetEventSlim ended;
+        static Exception failure;
+
+        protected void StartProgram()
+        {
+            if (ui == null)
+            {
+                var ready = new ManualResetEventSlim();
+                ui = new Thread(() =>
+                {
+                    invoker = new Control();
+                    invoker.CreateControl();
+                    ready.Set();
+                    foreach (var run in runs.GetConsumingEnumerable())
+                    {
+                        try { typeof(Login).Assembly.GetType("QuaneTia.Main.Program").GetMethod("Main", Any).Invoke(null, null); }
+                        catch (Exception e) { failure = e; }
+                        run.Set();
+                    }
+                }) { IsBackground = true };
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                Assert.True(ready.Wait(20000), "the UI thread did not start");
+            }
+            failure = null;
+            ended = new ManualResetEventSlim();
+            runs.Add(ended);
+        }
+
+        protected static bool Running => ended != null && !ended.IsSet;
+
+        /// <summary>Runs f on the program's thread (also while a modal window is open) and returns its result.</summary>
+        protected T OnUi<T>(Func<T> f)
+        {
+            T result = default(T); Exception error = null;
+            var done = new ManualResetEventSlim();
+            invoker.BeginInvoke((Action)(() => { try { result = f(); } catch (Exception e) { error = e; } finally { done.Set(); } }));
+            if (!done.Wait(20000)) throw new TimeoutException("the program's thread did not answer");
+            if (error != null) throw new InvalidOperationException("on the program's thread: " + error.Message, error);
+            return result;
+        }
+
+        protected void OnUi(Action a) => OnUi(() => { a(); return 0; });
+
+        /// <summary>Clicks (or does) something that may open a modal window: posted, not waited for.</summary>
+        protected void Click(Action a) => invoker.BeginInvoke((Action)(() => { try { a(); } catch (Exception e) { failure = e; } }));
+
+        /// <summary>
+        /// Waits until probe finds what it looks for, answering each message box on the way with the current answer.
+        /// The program's own error box (an exception caught by Program's handlers) fails the wait with the logged error.
+        /// </summary>
+        protected T Until<T>(Func<T> probe, int seconds = 30) where T : class
+        {
+            var until = DateTime.UtcNow.AddSeconds(seconds);
+            while (true)
+            {
+                Assert.Null(failure);
+                T found = Running ? OnUi(() => { AnswerMessageBoxes(); return probe(); }) : probe();
+                if (found != null) return found;
+                if (messages.Any(m => m.StartsWith("An error has occured in the application")))
+                    throw new InvalidOperationException("the program failed: " + (File.Exists(ErrorLog) ? File.ReadAllText(ErrorLog).Split(new[] { "--------------------------------" }, StringSplitOptions.None).Last() : "(no log)"));
+                if (DateTime.UtcNow > until) throw new TimeoutException("not seen in time; message boxes: " + string.Join(" | ", messages) + "; windows: "
+                    + (Running ? OnUi(() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " " + f.Text + (f.Visible ? "" : " (hidden)")))) : "none"));
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>Waits until the code has shown a message box (answered with the current answer) and returns its text.</summary>
+        protected string Message(int seconds = 30)
+        {
+            int seen = messages.Count;
+            return Until(() => messages.Count > seen ? messages[seen] : null, seconds);
+        }
+
+        void AnswerMessageBoxes()
+        {
+            // RadMessageBox's window: the one holding its lblMessage
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                Control text = box.Controls.Find("lblMessage", true).FirstOrDefault();
+                if (text == null || box.DialogResult != DialogResult.None) continue;
+                messages.Add(text.Text.Trim());
+                box.DialogResult = answer;
+            }
+        }
+
+        protected F Open<F>() where F : Form => Application.OpenForms.OfType<F>().FirstOrDefault(f => f.Visible);
+        protected static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (field != null) return (T)field.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        protected Login LogInAs(Login login, string user, string password)
+        {
+            Click(() =>
+            {
+                Get<RadTextBox>(login, "txtUserID").Text = user;
+                Get<RadTextBox>(login, "txtPassword").Text = password;
+                Get<RadButton>(login, "btnLogin").PerformClick();
+            });
+            return login;
+        }
+
+        protected Master LogIn(Login login)
+        {
+            LogInAs(login, "admin", "admin");
+            return Until(() => Open<Master>());
+        }
+
+        /// <summary>The running program's main window, logged in as admin: the program is started and logged in when it is not running.</summary>
+        protected Master LoggedIn()
+        {
+            Master master = Running ? OnUi(() => Open<Master>()) : null;
+            if (master != null) return master;
+            EndProgram();
+            StartProgram();
+            return LogIn(Until(() => Open<Login>()));
+        }
+
+        /// <summary>Clicks the ribbon item of Master named item, as the user does, and waits for the screen F it opens (a child window or a dialog).</summary>
+        protected F FromRibbon<F>(string item) where F : Form
+        {
+            Master master = LoggedIn();
+            Click(() => Get<RadItem>(master, item).PerformClick());
+            return Until(() => Open<F>());
+        }
+
+        /// <summary>Ends a running program through Master's Exit (or Application.Exit where no Master is open), answering its question.</summary>
+        protected void EndProgram()
+        {
+            if (!Running) return;
+            answer = DialogResult.Yes;
+            Master master = OnUi(() => Open<Master>());
+            Click(() => { if (master != null) Get<RadItem>(master, "imgBtnExit").PerformClick(); else Application.Exit(); });
+            Until(() => Running ? null : "ended", 20);
+            answer = DialogResult.OK;
+        }
+
+        /// <summary>Closes the screens a test left open (newest first), so the next test finds only the main window.</summary>
+        public virtual void Dispose()
+        {
+            if (!Running) return;
+            answer = DialogResult.OK;
+            try
+            {
+                OnUi(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => !(f is Master) && !(f is Login)).ToList())
+                        if (f.Modal) f.DialogResult = DialogResult.Cancel; else f.Close();
+                });
+                Until(() => OnUi(() => Application.OpenForms.Cast<Form>().All(f => f is Master || f is Login || !f.Visible)) ? "closed" : null, 10);
+            }
+            catch (Exception) { EndProgram(); }
+        }
+    }
+}
