@@ -169,3 +169,15 @@ INSERT INTO [ReportDB] (ReportNo, ReportName, ReportDesc, Hide) VALUES
     (331, N'Cleaners PM Estimated Labour vs Actual Report', N'Custom Reports', 1),
     (332, N'PM WO Returned By Target Completion Date Report', N'WorkOrderPM', 0)
 GO
+
+-- Work orders
+-- The work statuses the code switches on by number (2 closed, 3 cancelled, 7 parts on hold, 11 missed).
+IF NOT EXISTS (SELECT 1 FROM WorkStatus)
+INSERT INTO WorkStatus (WorkStatusID, WorkStatus) VALUES
+    (1, N'Open'),
+    (2, N'Closed'),
+    (3, N'Cancelled'),
+    (4, N'In Progress'),
+    (7, N'Parts On Hold'),
+    (11, N'Missed')
+GO
