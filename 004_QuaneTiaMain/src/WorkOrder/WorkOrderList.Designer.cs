@@ -67,6 +67,25 @@ namespace QuaneTia.Main.WorkOrder
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn59 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn60 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn61 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn62 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn63 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn64 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn65 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn66 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn67 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn68 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn69 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn70 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn71 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn72 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn73 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn74 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn75 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn76 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn77 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn78 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn79 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn80 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.pnlWorkOrder = new Telerik.WinControls.UI.RadPanel();
             this.customShape1 = new Telerik.WinControls.OldShapeEditor.CustomShape();
             this.grpBoxAssetList = new Telerik.WinControls.UI.RadGroupBox();
@@ -343,6 +362,63 @@ namespace QuaneTia.Main.WorkOrder
             gridViewTextBoxColumn61.FieldName = "Work Order #";
             gridViewTextBoxColumn61.HeaderText = "Work Order #";
             gridViewTextBoxColumn61.Name = "Work Order #";
+            gridViewTextBoxColumn62.FieldName = "Work Status";
+            gridViewTextBoxColumn62.HeaderText = "Work Status";
+            gridViewTextBoxColumn62.Name = "Work Status";
+            gridViewTextBoxColumn63.FieldName = "Work Type";
+            gridViewTextBoxColumn63.HeaderText = "Work Type";
+            gridViewTextBoxColumn63.Name = "Work Type";
+            gridViewTextBoxColumn64.FieldName = "SelvaRen";
+            gridViewTextBoxColumn64.HeaderText = "SelvaRen";
+            gridViewTextBoxColumn64.Name = "SelvaRen";
+            gridViewTextBoxColumn65.FieldName = "AssetNo";
+            gridViewTextBoxColumn65.HeaderText = "AssetNo";
+            gridViewTextBoxColumn65.Name = "AssetNo";
+            gridViewTextBoxColumn66.FieldName = "AssetDescription";
+            gridViewTextBoxColumn66.HeaderText = "AssetDescription";
+            gridViewTextBoxColumn66.Name = "AssetDescription";
+            gridViewTextBoxColumn67.FieldName = "LocationNo";
+            gridViewTextBoxColumn67.HeaderText = "LocationNo";
+            gridViewTextBoxColumn67.Name = "LocationNo";
+            gridViewTextBoxColumn68.FieldName = "LocationDescription";
+            gridViewTextBoxColumn68.HeaderText = "LocationDescription";
+            gridViewTextBoxColumn68.Name = "LocationDescription";
+            gridViewTextBoxColumn69.FieldName = "Work Description";
+            gridViewTextBoxColumn69.HeaderText = "Work Description";
+            gridViewTextBoxColumn69.Name = "Work Description";
+            gridViewTextBoxColumn70.FieldName = "Received Date";
+            gridViewTextBoxColumn70.HeaderText = "Received Date";
+            gridViewTextBoxColumn70.Name = "Received Date";
+            gridViewTextBoxColumn71.FieldName = "EstDateEnd";
+            gridViewTextBoxColumn71.HeaderText = "EstDateEnd";
+            gridViewTextBoxColumn71.Name = "EstDateEnd";
+            gridViewTextBoxColumn72.FieldName = "ActDateStart";
+            gridViewTextBoxColumn72.HeaderText = "ActDateStart";
+            gridViewTextBoxColumn72.Name = "ActDateStart";
+            gridViewTextBoxColumn73.FieldName = "ActDateEnd";
+            gridViewTextBoxColumn73.HeaderText = "ActDateEnd";
+            gridViewTextBoxColumn73.Name = "ActDateEnd";
+            gridViewTextBoxColumn74.FieldName = "DateHandover";
+            gridViewTextBoxColumn74.HeaderText = "DateHandover";
+            gridViewTextBoxColumn74.Name = "DateHandover";
+            gridViewTextBoxColumn75.FieldName = "Downtime";
+            gridViewTextBoxColumn75.HeaderText = "Downtime";
+            gridViewTextBoxColumn75.Name = "Downtime";
+            gridViewTextBoxColumn76.FieldName = "actiontaken";
+            gridViewTextBoxColumn76.HeaderText = "actiontaken";
+            gridViewTextBoxColumn76.Name = "actiontaken";
+            gridViewTextBoxColumn77.FieldName = "CauseDescription";
+            gridViewTextBoxColumn77.HeaderText = "CauseDescription";
+            gridViewTextBoxColumn77.Name = "CauseDescription";
+            gridViewTextBoxColumn78.FieldName = "PreventionTaken";
+            gridViewTextBoxColumn78.HeaderText = "PreventionTaken";
+            gridViewTextBoxColumn78.Name = "PreventionTaken";
+            gridViewTextBoxColumn79.FieldName = "AcceptedBy";
+            gridViewTextBoxColumn79.HeaderText = "AcceptedBy";
+            gridViewTextBoxColumn79.Name = "AcceptedBy";
+            gridViewTextBoxColumn80.FieldName = "AssetCategory";
+            gridViewTextBoxColumn80.HeaderText = "AssetCategory";
+            gridViewTextBoxColumn80.Name = "AssetCategory";
             this.grdWorkOrder.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
             gridViewTextBoxColumn1,
             gridViewTextBoxColumn2,
@@ -404,7 +480,26 @@ namespace QuaneTia.Main.WorkOrder
             gridViewTextBoxColumn58,
             gridViewTextBoxColumn59,
             gridViewTextBoxColumn60,
-            gridViewTextBoxColumn61});
+            gridViewTextBoxColumn61,
+            gridViewTextBoxColumn62,
+            gridViewTextBoxColumn63,
+            gridViewTextBoxColumn64,
+            gridViewTextBoxColumn65,
+            gridViewTextBoxColumn66,
+            gridViewTextBoxColumn67,
+            gridViewTextBoxColumn68,
+            gridViewTextBoxColumn69,
+            gridViewTextBoxColumn70,
+            gridViewTextBoxColumn71,
+            gridViewTextBoxColumn72,
+            gridViewTextBoxColumn73,
+            gridViewTextBoxColumn74,
+            gridViewTextBoxColumn75,
+            gridViewTextBoxColumn76,
+            gridViewTextBoxColumn77,
+            gridViewTextBoxColumn78,
+            gridViewTextBoxColumn79,
+            gridViewTextBoxColumn80});
             this.grdWorkOrder.RowFormatting += this.grdWorkOrder_RowFormatting;
             this.grdWorkOrder.ViewCellFormatting += this.grdWorkOrder_ViewCellFormatting;
             this.grdWorkOrder.CellDoubleClick += this.grdWorkOrder_CellDoubleClick;
@@ -611,6 +706,7 @@ namespace QuaneTia.Main.WorkOrder
             this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "WorkOrderList";
+            this.Tag = "WorkOrderList";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Work Order List";
             this.Load += this.WorkOrderList_Load;
