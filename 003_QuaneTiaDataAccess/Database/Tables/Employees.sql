@@ -62,6 +62,7 @@ CREATE TABLE [dbo].[Employees] (
     [ClearenceExpiryDate] DATETIME NULL,
     [Connected] BIT NULL DEFAULT 0,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
-    [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID()
+    [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
+    [SecurityClearance] INT NULL
 )
 GO

@@ -103,6 +103,9 @@ CREATE TABLE [dbo].[WorkOrders] (
     [InvoiceSentToAPDate] DATETIME NULL,
     [AdminFee] DECIMAL(18, 2) NULL,
     [CancelledBy] NVARCHAR(20) NULL,
-    [Remarks] NVARCHAR(MAX) NULL
+    [Remarks] NVARCHAR(MAX) NULL,
+    [WorkDescription] NVARCHAR(500) NULL,
+    [DateRaised] DATETIME NULL,
+    [PartCost] FLOAT NULL DEFAULT 0
 )
 GO

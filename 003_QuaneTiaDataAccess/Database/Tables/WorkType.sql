@@ -1,7 +1,6 @@
--- Work types, kept in Masters (Misc).
+-- A work type of work orders and PM schedules.
 CREATE TABLE [dbo].[WorkType] (
-    [WorkTypeID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
-    [WorkTypeDescription] NVARCHAR(100) NULL,
-    [IsDefault] BIT NULL DEFAULT 0
+    [WorkTypeID] INT NOT NULL PRIMARY KEY,
+    [WorkTypeDescription] NVARCHAR(100) NULL
 )
 GO

@@ -1,0 +1,6 @@
+-- The work statuses an employee may only read (Masters, Employee read-only work types).
+CREATE TABLE [dbo].[EmployeeReadOnlyWorkType] (
+    [emp_no] NVARCHAR(20) NOT NULL PRIMARY KEY,
+    [ReadOnlyTypeIDs] NVARCHAR(255) NULL
+)
+GO

@@ -1,0 +1,7 @@
+-- Fault code actions (Masters, Fault Code Action).
+CREATE TABLE [dbo].[FaultCodeAction] (
+    [ActionID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [ActionCode] NVARCHAR(50) NULL,
+    [ActionDescription] NVARCHAR(255) NULL
+)
+GO

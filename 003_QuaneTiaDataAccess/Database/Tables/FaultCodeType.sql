@@ -1,0 +1,7 @@
+-- Fault code types (Masters, Fault Code Type).
+CREATE TABLE [dbo].[FaultCodeType] (
+    [TypeID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [TypeCode] NVARCHAR(50) NULL,
+    [TypeDescription] NVARCHAR(255) NULL
+)
+GO
