@@ -32,7 +32,7 @@ namespace QuaneTia.Main
             FormBorderStyle = FormBorderStyle.FixedSingle;
             ControlBox = false;
             Text = string.Empty;
-            imgClose.Image = global::QuaneTia.Images.Properties.Resources.Close;
+            imgClose.Image = QuaneTia.Images.Properties.Resources.Close;
 
             lblTitle.Text = ReportTitle;
             foreach (string subTitle in new[] { SubTitle1, SubTitle2 })

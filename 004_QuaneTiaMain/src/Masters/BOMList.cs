@@ -6,6 +6,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
 
 namespace QuaneTia.Main.Masters
 {
@@ -229,32 +231,19 @@ namespace QuaneTia.Main.Masters
         /// <summary>
         /// The Delete button of a row: asks, then deletes the row and reloads the list.
         /// </summary>
-        private void grdBOMList_CommandCellClick(object sender, global::Telerik.WinControls.UI.GridViewCellEventArgs e)
+        private void grdBOMList_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (e.Column == null || !e.Column.Name.Equals("Delete"))
                 return;
-            global::Microsoft.Practices.EnterpriseLibrary.Data.Database db = global::QuaneTia.DataAccess.DatabaseFactory.CreateDatabase();
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.BOMListPartsListReferenceCheck))
+            if (ParamQuery.Select(Resources.Resources.SQLScript_Master.BOMListPartsListReferenceCheck, "@PartsListNo", System.Convert.ToString(e.Row.Cells["BOM No"].Value)).Rows.Count > 0)
             {
-                db.AddInParameter(cmd, "PartsListNo", global::System.Data.DbType.String, System.Convert.ToString(e.Row.Cells["BOM No"].Value));
-                if (db.ExecuteScalar(cmd) != null)
-                {
-                    global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", global::System.Windows.Forms.MessageBoxButtons.OK, global::Telerik.WinControls.RadMessageIcon.Info);
-                    return;
-                }
-            }
-            if (global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox(global::QuaneTia.Common.Classes.Messages.DeleteMsg, ""), "", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::Telerik.WinControls.RadMessageIcon.Question) != global::System.Windows.Forms.DialogResult.Yes)
+                RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.BOMListPartsListDetailsDeleteByBOMNo))
-            {
-                db.AddInParameter(cmd, "PartsListNo", global::System.Data.DbType.String, System.Convert.ToString(e.Row.Cells["BOM No"].Value));
-                db.ExecuteNonQuery(cmd);
             }
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.BOMListPartsListDelete))
-            {
-                db.AddInParameter(cmd, "PartsListNo", global::System.Data.DbType.String, System.Convert.ToString(e.Row.Cells["BOM No"].Value));
-                db.ExecuteNonQuery(cmd);
-            }
+            if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
+                return;
+            ParamQuery.Execute(Resources.Resources.SQLScript_Master.BOMListPartsListDetailsDeleteByBOMNo, "@PartsListNo", System.Convert.ToString(e.Row.Cells["BOM No"].Value));
+            ParamQuery.Execute(Resources.Resources.SQLScript_Master.BOMListPartsListDelete, "@PartsListNo", System.Convert.ToString(e.Row.Cells["BOM No"].Value));
             BindGrid();
         }
     }

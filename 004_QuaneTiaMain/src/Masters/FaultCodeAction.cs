@@ -19,8 +19,8 @@ namespace QuaneTia.Main.Masters
         public FaultCodeAction()
         {
             InitializeComponent();
-            btnSave.Image = global::QuaneTia.Images.Properties.Resources.Save2;
-            btnCancel.Image = global::QuaneTia.Images.Properties.Resources.cancel;
+            btnSave.Image = QuaneTia.Images.Properties.Resources.Save2;
+            btnCancel.Image = QuaneTia.Images.Properties.Resources.cancel;
             BindGrid();
         }
 
@@ -193,7 +193,7 @@ namespace QuaneTia.Main.Masters
                 commandCell.DisplayStyle = DisplayStyle.Image;
 
                 commandCell.ImageAlignment = ContentAlignment.MiddleCenter;
-                commandCell.Image = global::QuaneTia.Images.Properties.Resources.delete;
+                commandCell.Image = QuaneTia.Images.Properties.Resources.delete;
                 commandCell.AutoSize = true;
                 e.CellElement.Children[0].Visibility = ElementVisibility.Visible;
                 e.CellElement.Enabled = true;
@@ -221,18 +221,13 @@ namespace QuaneTia.Main.Masters
         /// <summary>
         /// The Delete button of a row: asks, then deletes the row and reloads the list.
         /// </summary>
-        private void grd_CommandCellClick(object sender, global::Telerik.WinControls.UI.GridViewCellEventArgs e)
+        private void grd_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (e.Column == null || !e.Column.Name.Equals("Delete"))
                 return;
-            global::Microsoft.Practices.EnterpriseLibrary.Data.Database db = global::QuaneTia.DataAccess.DatabaseFactory.CreateDatabase();
-            if (global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox(global::QuaneTia.Common.Classes.Messages.DeleteMsg, ""), "", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::Telerik.WinControls.RadMessageIcon.Question) != global::System.Windows.Forms.DialogResult.Yes)
+            if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand("DELETE FROM FaultCodeAction WHERE ActionID = @ActionID"))
-            {
-                db.AddInParameter(cmd, "ActionID", global::System.Data.DbType.Int32, System.Convert.ToInt32(e.Row.Cells["ActionID"].Value));
-                db.ExecuteNonQuery(cmd);
-            }
+            ParamQuery.Execute("DELETE FROM FaultCodeAction WHERE ActionID = @ActionID", "@ActionID", System.Convert.ToInt32(e.Row.Cells["ActionID"].Value));
             BindGrid();
         }
     }

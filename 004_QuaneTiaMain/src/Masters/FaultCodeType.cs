@@ -245,18 +245,13 @@ namespace QuaneTia.Main.Masters
         /// <summary>
         /// The Delete button of a row: asks, then deletes the row and reloads the list.
         /// </summary>
-        private void grd_CommandCellClick(object sender, global::Telerik.WinControls.UI.GridViewCellEventArgs e)
+        private void grd_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (e.Column == null || !e.Column.Name.Equals("Delete"))
                 return;
-            global::Microsoft.Practices.EnterpriseLibrary.Data.Database db = global::QuaneTia.DataAccess.DatabaseFactory.CreateDatabase();
-            if (global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox(global::QuaneTia.Common.Classes.Messages.DeleteMsg, ""), "", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::Telerik.WinControls.RadMessageIcon.Question) != global::System.Windows.Forms.DialogResult.Yes)
+            if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand("DELETE FROM FaultCodeType WHERE TypeID = @TypeID"))
-            {
-                db.AddInParameter(cmd, "TypeID", global::System.Data.DbType.Int32, System.Convert.ToInt32(e.Row.Cells["TypeID"].Value));
-                db.ExecuteNonQuery(cmd);
-            }
+            ParamQuery.Execute("DELETE FROM FaultCodeType WHERE TypeID = @TypeID", "@TypeID", System.Convert.ToInt32(e.Row.Cells["TypeID"].Value));
             BindGrid();
         }
     }

@@ -201,27 +201,18 @@ namespace QuaneTia.Main.Masters
         /// <summary>
         /// The Delete button of a row: asks, then deletes the row and reloads the list.
         /// </summary>
-        private void grdOrganisation_CommandCellClick(object sender, global::Telerik.WinControls.UI.GridViewCellEventArgs e)
+        private void grdOrganisation_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (e.Column == null || !e.Column.Name.Equals("Delete"))
                 return;
-            global::Microsoft.Practices.EnterpriseLibrary.Data.Database db = global::QuaneTia.DataAccess.DatabaseFactory.CreateDatabase();
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.PlantsReferenceCheck))
+            if (ParamQuery.Select(Resources.Resources.SQLScript_Master.PlantsReferenceCheck, "@PlantNo", System.Convert.ToString(e.Row.Cells["PlantNo"].Value)).Rows.Count > 0)
             {
-                db.AddInParameter(cmd, "PlantNo", global::System.Data.DbType.String, System.Convert.ToString(e.Row.Cells["PlantNo"].Value));
-                if (db.ExecuteScalar(cmd) != null)
-                {
-                    global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", global::System.Windows.Forms.MessageBoxButtons.OK, global::Telerik.WinControls.RadMessageIcon.Info);
-                    return;
-                }
-            }
-            if (global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox(global::QuaneTia.Common.Classes.Messages.DeleteMsg, ""), "", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::Telerik.WinControls.RadMessageIcon.Question) != global::System.Windows.Forms.DialogResult.Yes)
+                RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox("This record is in use and cannot be deleted", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.PlantsDelete))
-            {
-                db.AddInParameter(cmd, "PlantNo", global::System.Data.DbType.String, System.Convert.ToString(e.Row.Cells["PlantNo"].Value));
-                db.ExecuteNonQuery(cmd);
             }
+            if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
+                return;
+            ParamQuery.Execute(Resources.Resources.SQLScript_Master.PlantsDelete, "@PlantNo", System.Convert.ToString(e.Row.Cells["PlantNo"].Value));
             BindGrid();
         }
     }

@@ -312,54 +312,39 @@ namespace QuaneTia.Main.Masters
         /// <summary>
         /// The Delete button of a row: asks, then deletes the row and reloads the list.
         /// </summary>
-        private void grdWorkPriorityList_CommandCellClick(object sender, global::Telerik.WinControls.UI.GridViewCellEventArgs e)
+        private void grdWorkPriorityList_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (e.Column == null || !e.Column.Name.Equals("Delete"))
                 return;
-            global::Microsoft.Practices.EnterpriseLibrary.Data.Database db = global::QuaneTia.DataAccess.DatabaseFactory.CreateDatabase();
-            if (global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox(global::QuaneTia.Common.Classes.Messages.DeleteMsg, ""), "", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::Telerik.WinControls.RadMessageIcon.Question) != global::System.Windows.Forms.DialogResult.Yes)
+            if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.WorkOrderProjectWorkPriorityDelete))
-            {
-                db.AddInParameter(cmd, "ProjectPriorityID", global::System.Data.DbType.Int32, System.Convert.ToInt32(e.Row.Cells["ProjectPriorityID"].Value));
-                db.ExecuteNonQuery(cmd);
-            }
+            ParamQuery.Execute(Resources.Resources.SQLScript_Master.WorkOrderProjectWorkPriorityDelete, "@ProjectPriorityID", System.Convert.ToInt32(e.Row.Cells["ProjectPriorityID"].Value));
             BindWorkPriorityListGrid("");
         }
 
         /// <summary>
         /// The Delete button of a row: asks, then deletes the row and reloads the list.
         /// </summary>
-        private void grdImplementationStrategy_CommandCellClick(object sender, global::Telerik.WinControls.UI.GridViewCellEventArgs e)
+        private void grdImplementationStrategy_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (e.Column == null || !e.Column.Name.Equals("Delete"))
                 return;
-            global::Microsoft.Practices.EnterpriseLibrary.Data.Database db = global::QuaneTia.DataAccess.DatabaseFactory.CreateDatabase();
-            if (global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox(global::QuaneTia.Common.Classes.Messages.DeleteMsg, ""), "", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::Telerik.WinControls.RadMessageIcon.Question) != global::System.Windows.Forms.DialogResult.Yes)
+            if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.WorkOrderProjectImplementationStrategyDelete))
-            {
-                db.AddInParameter(cmd, "ImpStrategyID", global::System.Data.DbType.Int32, System.Convert.ToInt32(e.Row.Cells["ImplementationStrategyID"].Value));
-                db.ExecuteNonQuery(cmd);
-            }
+            ParamQuery.Execute(Resources.Resources.SQLScript_Master.WorkOrderProjectImplementationStrategyDelete, "@ImpStrategyID", System.Convert.ToInt32(e.Row.Cells["ImplementationStrategyID"].Value));
             BindImplementationStrategyGrid(0);
         }
 
         /// <summary>
         /// The Delete button of a row: asks, then deletes the row and reloads the list.
         /// </summary>
-        private void grdWorkCategoryList_CommandCellClick(object sender, global::Telerik.WinControls.UI.GridViewCellEventArgs e)
+        private void grdWorkCategoryList_CommandCellClick(object sender, GridViewCellEventArgs e)
         {
             if (e.Column == null || !e.Column.Name.Equals("Delete"))
                 return;
-            global::Microsoft.Practices.EnterpriseLibrary.Data.Database db = global::QuaneTia.DataAccess.DatabaseFactory.CreateDatabase();
-            if (global::Telerik.WinControls.RadMessageBox.Show(global::QuaneTia.Common.Classes.General.GetCaptionForMsgBox(global::QuaneTia.Common.Classes.Messages.DeleteMsg, ""), "", global::System.Windows.Forms.MessageBoxButtons.YesNo, global::Telerik.WinControls.RadMessageIcon.Question) != global::System.Windows.Forms.DialogResult.Yes)
+            if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            using (global::System.Data.Common.DbCommand cmd = db.GetSqlStringCommand(global::QuaneTia.Resources.Resources.SQLScript_Master.WorkOrderProjectProjectWorkCategoryDelete))
-            {
-                db.AddInParameter(cmd, "WorkCategoryID", global::System.Data.DbType.Int32, System.Convert.ToInt32(e.Row.Cells["WorkCategoryID"].Value));
-                db.ExecuteNonQuery(cmd);
-            }
+            ParamQuery.Execute(Resources.Resources.SQLScript_Master.WorkOrderProjectProjectWorkCategoryDelete, "@WorkCategoryID", System.Convert.ToInt32(e.Row.Cells["WorkCategoryID"].Value));
             BindWorkCategoryListGrid("");
         }
     }
