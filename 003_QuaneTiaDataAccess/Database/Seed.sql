@@ -169,3 +169,12 @@ INSERT INTO [ReportDB] (ReportNo, ReportName, ReportDesc, Hide) VALUES
     (331, N'Cleaners PM Estimated Labour vs Actual Report', N'Custom Reports', 1),
     (332, N'PM WO Returned By Target Completion Date Report', N'WorkOrderPM', 0)
 GO
+
+-- Assets: the asset statuses and warranty kinds the code switches on by number (1 Active ... 5 Disposed;
+-- 1 Warranty and 2 Contract need an expiry date).
+IF NOT EXISTS (SELECT 1 FROM [AssetStatus])
+INSERT INTO [AssetStatus] (AssetStatusDesc) VALUES (N'Active'), (N'In-Active'), (N'In-Storage'), (N'Sent for Repair'), (N'Disposed')
+GO
+IF NOT EXISTS (SELECT 1 FROM [WarrantyContract])
+INSERT INTO [WarrantyContract] (Warranty_contractID, Warranty_contract) VALUES (1, N'Warranty'), (2, N'Contract')
+GO

@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[DeleteExtFiles]
+    @Id INT
+AS
+BEGIN
+    SET NOCOUNT ON
+    DELETE FROM [ExtFiles] WHERE AutoID = @Id
+END
+GO
