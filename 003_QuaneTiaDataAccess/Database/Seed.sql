@@ -181,3 +181,11 @@ INSERT INTO WorkStatus (WorkStatusID, WorkStatus) VALUES
     (7, N'Parts On Hold'),
     (11, N'Missed')
 GO
+-- Assets: the asset statuses and warranty kinds the code switches on by number (1 Active ... 5 Disposed;
+-- 1 Warranty and 2 Contract need an expiry date).
+IF NOT EXISTS (SELECT 1 FROM [AssetStatus])
+INSERT INTO [AssetStatus] (AssetStatusDesc) VALUES (N'Active'), (N'In-Active'), (N'In-Storage'), (N'Sent for Repair'), (N'Disposed')
+GO
+IF NOT EXISTS (SELECT 1 FROM [WarrantyContract])
+INSERT INTO [WarrantyContract] (Warranty_contractID, Warranty_contract) VALUES (1, N'Warranty'), (2, N'Contract')
+GO
