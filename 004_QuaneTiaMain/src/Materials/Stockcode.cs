@@ -40,13 +40,13 @@ namespace QuaneTia.DataAccess
         /// <summary>Weighted average of the stock on hand at its average price and the received quantity at its price.</summary>
         public static double GetNewAvgPrice(string stockNo, double qty, double price)
         {
-            DataTable dt = Select("SELECT ISNULL(AvgPrice, 0), ISNULL(BalanceStock, 0) FROM StockCode WHERE StockNo = @StockNo", "@StockNo", stockNo);
+            DataTable dt = Select("SELECT ISNULL(AvgPrice, 0), ISNULL((SELECT SUM(BalanceStock) FROM StockBalanceBySubStore WHERE StockNo = @StockNo), 0) FROM StockCode WHERE StockNo = @StockNo", "@StockNo", stockNo);
             return Average(dt, qty, price);
         }
 
         public static double GetNewAvgPriceStoreLevel(string stockNo, string subStoreCode, double qty, double price)
         {
-            DataTable dt = Select("SELECT ISNULL(StoreLevelAvgPrice, 0), ISNULL(BalanceStock, 0) FROM stockcode_levels WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode", "@StockNo", stockNo, "@SubStoreCode", subStoreCode);
+            DataTable dt = Select("SELECT ISNULL(StoreLevelAvgPrice, 0), ISNULL((SELECT SUM(BalanceStock) FROM StockBalanceBySubStore WHERE StockNo = @StockNo AND SubStoreCode = @SubStoreCode), 0) FROM stockcode_levels WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode", "@StockNo", stockNo, "@SubStoreCode", subStoreCode);
             return Average(dt, qty, price);
         }
 
@@ -83,7 +83,7 @@ namespace QuaneTia.DataAccess
 
         public static double TotalInvByLocNoAndPart(string locationNo, string stockNo, string siteCode, string subStoreCode)
         {
-            return Number(IssueTotal + " AND LocationNo = @Key", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@SubStoreCode", subStoreCode);
+            return Number(IssueTotal + " AND Dept = @Key", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@SubStoreCode", subStoreCode);
         }
 
         public static double TotalInvByBatchNoAndWoNo(string woNo, string stockNo, string siteCode, string batchNo, string subStoreCode)
@@ -93,7 +93,7 @@ namespace QuaneTia.DataAccess
 
         public static double TotalInvByBatchNoAndLocNo(string locationNo, string stockNo, string siteCode, string batchNo, string subStoreCode)
         {
-            return Number(IssueTotal + " AND LocationNo = @Key AND BatchNo = @BatchNo", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@BatchNo", batchNo, "@SubStoreCode", subStoreCode);
+            return Number(IssueTotal + " AND Dept = @Key AND BatchNo = @BatchNo", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@BatchNo", batchNo, "@SubStoreCode", subStoreCode);
         }
 
         public static double TotalReturnByWoNoAndPart(string woNo, string stockNo, string siteCode, string subStoreCode)
@@ -103,7 +103,7 @@ namespace QuaneTia.DataAccess
 
         public static double TotalReturnByLocationNoAndPart(string locationNo, string stockNo, string siteCode, string subStoreCode)
         {
-            return Number(ReturnTotal + " AND LocationNo = @Key", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@SubStoreCode", subStoreCode);
+            return Number(ReturnTotal + " AND Dept = @Key", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@SubStoreCode", subStoreCode);
         }
 
         public static double TotalReturnByBatchAndWoNo(string woNo, string stockNo, string siteCode, string batchNo, string subStoreCode)
@@ -113,7 +113,7 @@ namespace QuaneTia.DataAccess
 
         public static double TotalReturnByBatchAndLocNo(string locationNo, string stockNo, string siteCode, string batchNo, string subStoreCode)
         {
-            return Number(ReturnTotal + " AND LocationNo = @Key AND BatchNo = @BatchNo", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@BatchNo", batchNo, "@SubStoreCode", subStoreCode);
+            return Number(ReturnTotal + " AND Dept = @Key AND BatchNo = @BatchNo", "@Key", locationNo, "@StockNo", stockNo, "@SiteCode", siteCode, "@BatchNo", batchNo, "@SubStoreCode", subStoreCode);
         }
     }
 }

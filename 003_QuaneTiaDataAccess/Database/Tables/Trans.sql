@@ -1,0 +1,10 @@
+CREATE TABLE [dbo].[Trans] (
+    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [PONO] NVARCHAR(20) NULL,
+    [POItemId] INT NULL,
+    [Status] NVARCHAR(20) NULL,
+    [Qty] FLOAT NULL DEFAULT 0,
+    [UnitPrice] FLOAT NULL DEFAULT 0,
+    [RecDate] DATETIME NULL
+)
+GO
