@@ -106,5 +106,116 @@ namespace QuaneTia.Tests
             Assert.Equal("PCS", OnUi(() => Get<RadTextBox>(form, "txtUOM").Text));
             Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));
         }
+
+        /// <summary>Saves with the button, answering the code's questions Yes, and returns the message boxes shown.</summary>
+        string[] Save(MaterialList form, string button, Action set)
+        {
+            answer = DialogResult.Yes;
+            int seen = messages.Count;
+            bool done = false;
+            Click(() =>
+            {
+                // the button's tab is shown first, as a user sees it before clicking
+                Control page = Get<RadButton>(form, button);
+                while (!(page is RadPageViewPage) && page != null) page = page.Parent;
+                if (page != null) Get<RadPageView>(form, "Tabs").SelectedPage = (RadPageViewPage)page;
+                set();
+                Get<RadButton>(form, button).Select();   // the focus moves to the button as the user clicks it
+                Get<RadButton>(form, button).PerformClick();
+                done = true;
+            });
+            Until(() => done ? "done" : null);
+            answer = DialogResult.OK;
+            return messages.Skip(seen).ToArray();
+        }
+
+        double SubBalance(MaterialList form) => OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtSubTotalBalance").Text));
+        static double Balance(string part, string subStore) => Convert.ToDouble("0" + Scalar("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + subStore + "'"));
+
+        [Fact]
+        public void ReceiveIssueReturnAdjustAndTransferChangeTheBalance()
+        {
+            string part = "P" + Run + "T", s1 = "S" + Run + "1", s2 = "S" + Run + "2", wo = "W" + Run, supplier = "V" + Run;
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Vendor " + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, WorkDescription, SiteCode, WorkStatus, DateRaised) VALUES (N'" + wo + "', N'Pump repair', N'MAIN', N'1', GETDATE())");
+            var form = OpenMaterials();
+            SubStores(form, s1, s2);
+            NewPart(form, part, "Seal kit", "10");
+            Select(form, part, s1);
+
+            // receive: the vendor is required; then 10 at 10.0 into the first sub-store
+            Assert.Contains("Please select a vendor", Save(form, "btnReceiveSave", () => { Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "10"; }));
+            var shown = Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "10";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "10";
+            });
+            Assert.Contains("Do you wish to save this transaction?", shown);
+            Assert.Equal(10, Balance(part, s1));
+            Assert.Equal(10, SubBalance(form));
+            Assert.Equal(1, OnUi(() => Get<RadGridView>(form, "grdReceive").Rows.Count));
+
+            // issue to the work order: more than the balance is refused; 4 are issued and costed to the work order
+            Assert.Contains("Number of issues more than balance of Stock", Save(form, "btnIssueSave", () =>
+            {
+                Get<RadTextBox>(form, "txtIssueWONo").Text = wo;
+                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "100";
+            }));
+            Save(form, "btnIssueSave", () =>
+            {
+                Get<RadTextBox>(form, "txtIssueWONo").Text = wo;
+                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "4";
+            });
+            Assert.Equal(6, Balance(part, s1));
+            Assert.Equal(6, SubBalance(form));
+            Assert.Equal(40, Convert.ToDouble(Scalar("SELECT PartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
+
+            // return from the work order: not more than was issued; 1 comes back
+            Assert.Contains("Quantity Return is more than quantity issued", Save(form, "btnReturnSave", () =>
+            {
+                Get<RadTextBox>(form, "txtReturnWONo").Text = wo;
+                Get<RadMaskedEditBox>(form, "txtReturnQuantity").Text = "5";
+            }));
+            Save(form, "btnReturnSave", () =>
+            {
+                Get<RadTextBox>(form, "txtReturnWONo").Text = wo;
+                Get<RadMaskedEditBox>(form, "txtReturnQuantity").Text = "1";
+            });
+            Assert.Equal(7, Balance(part, s1));
+
+            // adjustment: not below zero; -2 counted out
+            Assert.Contains("Not enough stock to make this adjustment", Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-8"; }));
+            Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-2"; });
+            Assert.Equal(5, Balance(part, s1));
+            Assert.Equal(5, SubBalance(form));
+
+            // transfer between the sub-stores: not to the same one; 3 move from the first to the second
+            Assert.Contains("You have selected the same sub stores for transfer", Save(form, "btnSubStoreTransferSave", () =>
+            {
+                Get<MCCB>(form, "drpSubStoreToDeptCode").SelectedValue = "MAIN";
+                Get<MCCB>(form, "drpSubStoreToSubStore").SelectedValue = s1;
+                Get<RadMaskedEditBox>(form, "txtSubStoreQuantity").Text = "3";
+            }));
+            Save(form, "btnSubStoreTransferSave", () =>
+            {
+                Get<MCCB>(form, "drpSubStoreToDeptCode").SelectedValue = "MAIN";
+                Get<MCCB>(form, "drpSubStoreToSubStore").SelectedValue = s2;
+                Get<RadMaskedEditBox>(form, "txtSubStoreQuantity").Text = "3";
+            });
+            Assert.Equal(2, Balance(part, s1));
+            Assert.Equal(3, Balance(part, s2));
+            Assert.Equal(1, OnUi(() => Get<RadGridView>(form, "grdSubStoreTransfer").Rows.Count));
+
+            // the transaction list shows each of them
+            Click(() => Get<RadButton>(form, "btnTransactionList").PerformClick());
+            var list = Until(() => Open<TransactionListPopup>());
+            var types = Until(() =>
+            {
+                var rows = Get<RadGridView>(list, "grdList").Rows.Where(r => Convert.ToString(r.Cells["StockNo"].Value) == part).Select(r => Convert.ToString(r.Cells["TransType"].Value)).ToList();
+                return rows.Count >= 6 ? rows : null;
+            });
+            Assert.Equal(new[] { "Adjustment", "Issue", "Receive", "Return" }, types.Distinct().OrderBy(t => t));
+        }
     }
 }

@@ -33,8 +33,8 @@ namespace QuaneTia.DataAccess
 
         public static string GetStoreLevelAvgPrice(string stockNo, string subStoreCode)
         {
-            DataTable dt = Select("SELECT StoreLevelAvgPrice FROM stockcode_levels WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode", "@StockNo", stockNo, "@SubStoreCode", subStoreCode);
-            return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : string.Empty;
+            DataTable dt = Select("SELECT ISNULL(StoreLevelAvgPrice, 0) FROM stockcode_levels WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode", "@StockNo", stockNo, "@SubStoreCode", subStoreCode);
+            return dt.Rows.Count > 0 ? Convert.ToString(dt.Rows[0][0]) : "0";
         }
 
         /// <summary>Weighted average of the stock on hand at its average price and the received quantity at its price.</summary>
