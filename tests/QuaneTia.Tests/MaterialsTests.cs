@@ -24,26 +24,28 @@ namespace QuaneTia.Tests
 
         static string Scalar(string sql) => InnerQuery.StringQuery(sql);
 
-        /// <summary>Two sub-stores of the site MAIN, made in the screen's sub-store list (its New and Save).</summary>
+        /// <summary>Opens the list the screen's button opens, adds a row with the given column values (New, Save) and closes it.</summary>
+        void AddInList<L>(MaterialList form, string button, params string[] columnValues) where L : PickListPopup
+        {
+            Click(() => Get<RadButton>(form, button).PerformClick());
+            var list = Until(() => Open<L>());
+            OnUi(() =>
+            {
+                Get<RadButton>(list, "btnNew").PerformClick();
+                var row = Get<RadGridView>(list, "grdList").CurrentRow;
+                for (int i = 0; i + 1 < columnValues.Length; i += 2) row.Cells[columnValues[i]].Value = columnValues[i + 1];
+                Get<RadButton>(list, "btnSave").PerformClick();
+                Get<RadButton>(list, "btnClose").PerformClick();
+            });
+            Until(() => Open<L>() == null ? "closed" : null);
+        }
+
+        /// <summary>Sub-stores of the site MAIN, made in the screen's sub-store list.</summary>
         void SubStores(MaterialList form, params string[] codes)
         {
             foreach (string code in codes)
-            {
-                if (Scalar("SELECT SubStoreCode FROM SubStore WHERE SubStoreCode = N'" + code + "'") != string.Empty) continue;
-                Click(() => Get<RadButton>(form, "btnSubStore").PerformClick());
-                var list = Until(() => Open<SubStoreListPopup>());
-                OnUi(() =>
-                {
-                    Get<RadButton>(list, "btnNew").PerformClick();
-                    var grid = Get<RadGridView>(list, "grdList");
-                    grid.CurrentRow.Cells["SubStoreCode"].Value = code;
-                    grid.CurrentRow.Cells["SubStoreDesc"].Value = "Store " + code;
-                    grid.CurrentRow.Cells["SiteCode"].Value = "MAIN";
-                    Get<RadButton>(list, "btnSave").PerformClick();
-                    Get<RadButton>(list, "btnClose").PerformClick();
-                });
-                Until(() => Open<SubStoreListPopup>() == null ? "closed" : null);
-            }
+                if (Scalar("SELECT SubStoreCode FROM SubStore WHERE SubStoreCode = N'" + code + "'") == string.Empty)
+                    AddInList<SubStoreListPopup>(form, "btnSubStore", "SubStoreCode", code, "SubStoreDesc", "Store " + code, "SiteCode", "MAIN");
         }
 
         /// <summary>A new part made with the screen's New Part window.</summary>
@@ -216,6 +218,44 @@ namespace QuaneTia.Tests
                 return rows.Count >= 6 ? rows : null;
             });
             Assert.Equal(new[] { "Adjustment", "Issue", "Receive", "Return" }, types.Distinct().OrderBy(t => t));
+        }
+
+        [Fact]
+        public void ListsKeepAttributesLocationsAndToolsAndPickAPart()
+        {
+            string part = "P" + Run + "L", attr = "G" + Run, location = "BIN" + Run, tool = "T" + Run;
+            var form = OpenMaterials();
+            NewPart(form, part, "V-belt");
+            AddInList<QuaneTia.Main.Assets.AttributePopup>(form, "btnAttributeGroup", "Attr", attr, "Description", "Belts");
+            AddInList<QuaneTia.Main.Assets.PartLocationPopup>(form, "btnPartLocation", "PartLocation", location, "Description", "Shelf 4");
+            AddInList<ToolListPopup>(form, "btnTools", "ToolNo", tool, "ToolDescription", "Torque wrench", "SiteCode", "MAIN");
+            Assert.Equal("Torque wrench", Scalar("SELECT ToolDescription FROM Tools WHERE ToolNo = N'" + tool + "'"));
+
+            // the part picked in the stock list is selected on the screen
+            Click(() => Get<RadButton>(form, "btnPartNoBrowse").PerformClick());
+            var stock = Until(() => Open<QuaneTia.Main.Assets.StockListPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(stock, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["StockNo"].Value) == part);
+                Get<RadButton>(stock, "btnOk").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(form, "txtPartDescription").Text == "V-belt" ? "picked" : null);
+
+            // Update Part offers the new group and location, and saves them
+            Click(() => Get<RadButton>(form, "btnUpdatePart").PerformClick());
+            var popup = Until(() => Open<StockMasterPopup>());
+            Assert.Equal(part, OnUi(() => Get<RadTextBox>(popup, "txtStockNo").Text));
+            Click(() =>
+            {
+                Get<RadDropDownList>(popup, "drpAttrGroup").SelectedValue = attr;
+                Get<RadDropDownList>(popup, "drpLocation").SelectedValue = location;
+                Get<RadTextBox>(popup, "txtStockDescription").Text = "V-belt A42";
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(form, "txtPartDescription").Text == "V-belt A42" ? "saved" : null);
+            Assert.Equal(attr, OnUi(() => Get<RadTextBox>(form, "txtAttributeGroup").Text));
+            Assert.Equal(location, Scalar("SELECT Location FROM StockCode WHERE StockNo = N'" + part + "'"));
         }
     }
 }
