@@ -169,3 +169,23 @@ INSERT INTO [ReportDB] (ReportNo, ReportName, ReportDesc, Hide) VALUES
     (331, N'Cleaners PM Estimated Labour vs Actual Report', N'Custom Reports', 1),
     (332, N'PM WO Returned By Target Completion Date Report', N'WorkOrderPM', 0)
 GO
+-- Materials
+-- The features the material list reads (all off, the program's default behaviour), so the features screen can switch them.
+INSERT INTO [tblFeatures] (featureid, featureDesc, [status])
+SELECT f.id, f.descr, 0 FROM (
+    SELECT 4 AS id, N'Import received materials' AS descr UNION ALL
+    SELECT 8, N'Receive at the last purchase price' UNION ALL
+    SELECT 11, N'SAP part numbers' UNION ALL
+    SELECT 12, N'Material list opens on the login department' UNION ALL
+    SELECT 14, N'Default site and sub-store of a part' UNION ALL
+    SELECT 23, N'Part barcode labels' UNION ALL
+    SELECT 28, N'Hide negative balance' UNION ALL
+    SELECT 29, N'Hide tools' UNION ALL
+    SELECT 30, N'Hide department totals' UNION ALL
+    SELECT 156, N'Issue to a work order or a location' UNION ALL
+    SELECT 203, N'Order parts from the purchase proposal' UNION ALL
+    SELECT 227, N'No new parts from the material list' UNION ALL
+    SELECT 230, N'Store-level average price' UNION ALL
+    SELECT 259, N'Bulk work order issue'
+) f WHERE NOT EXISTS (SELECT 1 FROM [tblFeatures] t WHERE t.featureid = f.id)
+GO

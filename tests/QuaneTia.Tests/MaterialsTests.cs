@@ -257,5 +257,48 @@ namespace QuaneTia.Tests
             Assert.Equal(attr, OnUi(() => Get<RadTextBox>(form, "txtAttributeGroup").Text));
             Assert.Equal(location, Scalar("SELECT Location FROM StockCode WHERE StockNo = N'" + part + "'"));
         }
+
+        /// <summary>Switches a feature of the material list (as the features screen does) for the screens opened in action.</summary>
+        static void WithFeature(string id, Action action)
+        {
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = " + id);
+            try { action(); }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = " + id); }
+        }
+
+        [Fact]
+        public void ImportedSheetBecomesReceiptsAndABadRowIsMarkedInTheSheet()
+        {
+            string part = "P" + Run + "I", s1 = "S" + Run + "1", supplier = "V" + Run + "I";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Importer')");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "receive-" + Run + ".xls");
+            string date = DateTime.Today.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture);
+            Func<string, string> sheet = stock => "Receipts\nPart\tDate\tMRN\tVendor\tQty\tPO\tPrice\tSite\tSub store\tBatch\tExpiry\tComments\tTransaction\n"
+                + string.Join("\t", stock, date, "GRN1", supplier, "5", "PO1", "8", "MAIN", s1, "", "", "imported", "") + "\n";
+            WithFeature("4", () =>
+            {
+                var form = OpenMaterials();
+                SubStores(form, s1);
+                NewPart(form, part, "Filter cartridge");
+                Click(() => Get<RadButton>(form, "btnImportReceivedMaterials").PerformClick());
+                var popup = Until(() => Open<ImportMaterialPopup>());
+
+                // a row naming no known part: the sheet gets the code's message in column N and nothing is received
+                System.IO.File.WriteAllText(file, sheet("NO-SUCH-" + Run));
+                bool done = false;
+                Click(() => { Get<RadTextBox>(popup, "txtFilePath").Text = file; Get<RadButton>(popup, "btnImport").PerformClick(); done = true; });
+                Until(() => done ? "done" : null);
+                string marked = System.IO.File.ReadAllText(file);
+                Assert.Contains("Stock Code not found", marked);
+                Assert.Equal("0", Scalar("SELECT COUNT(*) FROM Receive WHERE Supplier = N'" + supplier + "'"));
+
+                System.IO.File.WriteAllText(file, sheet(part));
+                int seen = messages.Count;
+                Click(() => Get<RadButton>(popup, "btnImport").PerformClick());
+                Assert.Equal("Data has been saved", Message());
+                Assert.Equal(5, Balance(part, s1));
+                Assert.Equal("8", Scalar("SELECT Price1 FROM Receive WHERE StockNo = N'" + part + "'"));
+            });
+        }
     }
 }

@@ -18,6 +18,7 @@ CREATE TABLE [dbo].[Receive] (
     [FromSiteCode] NVARCHAR(20) NULL,
     [FromSubStore] NVARCHAR(20) NULL,
     [EmpID] INT NULL,
+    [External_Sys_Tran_ID] NVARCHAR(50) NULL,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE()
 )
 GO

@@ -159,16 +159,19 @@ namespace QuaneTia.Main.Materials
                     excel.Quit();
                 }
 
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
-                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(excel)) // the Office stand-in is no COM object
+                {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+                }
 
-                if (workbook != null)
+                if (workbook != null && System.Runtime.InteropServices.Marshal.IsComObject(workbook))
                 {
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
                     System.Runtime.InteropServices.Marshal.FinalReleaseComObject(workbook);
                 }
 
-                if (worksheet != null)
+                if (worksheet != null && System.Runtime.InteropServices.Marshal.IsComObject(worksheet))
                 {
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
                     System.Runtime.InteropServices.Marshal.FinalReleaseComObject(worksheet);

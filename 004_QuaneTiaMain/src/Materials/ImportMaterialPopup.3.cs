@@ -163,7 +163,7 @@ namespace QuaneTia.Main.Materials
                 ds = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Materials.ImportMaterialPopupSelectReceiveByBatchNo.Replace("@BatchNo", EscapeSqlValue(BatchBarCode)));
                 if (ds.Tables.Count > 0)
                 {
-                    if (ds.Tables[0].Rows.Count == 0)
+                    if (ds.Tables[0].Rows.Count > 0)
                     {
                         (range.Cells[iCurRow, "N"] as Microsoft.Office.Interop.Excel.Range).Value2 = Convert.ToString((range.Cells[iCurRow, "N"] as Microsoft.Office.Interop.Excel.Range).Value2) + "\n" + General.GetCaptionForMsgBox("Batch No already exsists", "MB1195", true);
                         Proceed = false;
