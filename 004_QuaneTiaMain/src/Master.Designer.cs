@@ -722,12 +722,14 @@ namespace QuaneTia.Main
             this.mnuItemPurchaseReq.Name = "mnuItemPurchaseReq";
             this.mnuItemPurchaseReq.Tag = "mnuItemPurchaseReq";
             this.mnuItemPurchaseReq.Text = "Purchase Requisition";
+            this.mnuItemPurchaseReq.Click += new System.EventHandler(this.mnuItemPurchaseReq_Click);
             // 
             // mnuItemGoodsReceipt
             // 
             this.mnuItemGoodsReceipt.Name = "mnuItemGoodsReceipt";
             this.mnuItemGoodsReceipt.Tag = "mnuItemGoodsReceipt";
             this.mnuItemGoodsReceipt.Text = "Goods Receipt";
+            this.mnuItemGoodsReceipt.Click += new System.EventHandler(this.mnuItemGoodsReceipt_Click);
             // 
             // radSplitButtonElement1
             // 

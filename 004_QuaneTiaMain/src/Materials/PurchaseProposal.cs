@@ -42,7 +42,8 @@ namespace QuaneTia.Main.Materials
             if (path == null)
                 return;
             Telerik.Reporting.Report report = new QuaneTia.Reports.PurchaseReq();
-            report.DataSource = Stockcode.Select("SELECT m.*, d.* FROM purchase_req_master m INNER JOIN purchase_req_details d ON d.po_req_no = m.pr_no WHERE m.pr_no = @PRNo", "@PRNo", prNo);
+            report.DataSource = Stockcode.Select("SELECT m.*, s.SupplierName, s.ContactName, s.PhoneNumber, s.FaxNumber, s.Email AS EmailAddress, p.pay_term_desc FROM purchase_req_master m " +
+                "LEFT JOIN Suppliers s ON s.SupplierNo = m.supplier_no LEFT JOIN payment_term p ON p.pay_term_id = m.pay_term_id WHERE m.pr_no = @PRNo", "@PRNo", prNo);
             Telerik.Reporting.InstanceReportSource source = new Telerik.Reporting.InstanceReportSource { ReportDocument = report };
             Telerik.Reporting.Processing.RenderingResult result = new Telerik.Reporting.Processing.ReportProcessor().RenderReport("PDF", source, new Hashtable());
             File.WriteAllBytes(path, result.DocumentBytes);

@@ -1,0 +1,9 @@
+CREATE PROCEDURE [dbo].[ExtDocsBySourceID]
+    @SourceID NVARCHAR(50),
+    @Source INT
+AS
+BEGIN
+    SET NOCOUNT ON
+    SELECT AutoId, FileLink, FileDescription FROM ExtFiles WHERE SourceID = @SourceID AND Source = @Source ORDER BY AutoId
+END
+GO

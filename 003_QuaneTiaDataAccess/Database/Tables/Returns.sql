@@ -1,0 +1,16 @@
+CREATE TABLE [dbo].[Returns] (
+    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [StockNo] NVARCHAR(50) NOT NULL,
+    [Date] DATETIME NULL,
+    [Qty] FLOAT NULL DEFAULT 0,
+    [RetPrice] FLOAT NULL DEFAULT 0,
+    [WONo] NVARCHAR(20) NULL,
+    [Dept] NVARCHAR(50) NULL,
+    [Comment] NVARCHAR(500) NULL,
+    [SiteCode] NVARCHAR(20) NULL,
+    [Sub_store_code] NVARCHAR(20) NULL,
+    [BatchNo] NVARCHAR(50) NULL,
+    [CreatedByEmpNo] NVARCHAR(20) NULL,
+    [upsize_ts] DATETIME NULL DEFAULT GETDATE()
+)
+GO

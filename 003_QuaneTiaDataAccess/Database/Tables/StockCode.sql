@@ -1,0 +1,25 @@
+CREATE TABLE [dbo].[StockCode] (
+    [StockNo] NVARCHAR(50) NOT NULL PRIMARY KEY,
+    [StockDescription] NVARCHAR(255) NULL,
+    [Specification] NVARCHAR(255) NULL,
+    [Manufacturer] NVARCHAR(100) NULL,
+    [UOM] NVARCHAR(20) NULL,
+    [AttrGroup] NVARCHAR(50) NULL,
+    [Location] NVARCHAR(50) NULL,
+    [Status] NVARCHAR(10) NULL DEFAULT 'A',
+    [LeadTime] FLOAT NULL,
+    [Price2] FLOAT NULL DEFAULT 0,
+    [AvgPrice] FLOAT NULL DEFAULT 0,
+    [SapNo] NVARCHAR(50) NULL,
+    [BarcodeId] NVARCHAR(50) NULL,
+    [SupplierNo] NVARCHAR(20) NULL,
+    [Criticality] INT NULL DEFAULT 0,
+    [ShelfItem] INT NULL DEFAULT 0,
+    [allow_negative_value] INT NULL DEFAULT 0,
+    [Repairable] INT NULL DEFAULT 0,
+    [cost_center_no] NVARCHAR(20) NULL,
+    [cost_center_id] BIGINT NULL,
+    [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
+    [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID()
+)
+GO

@@ -1,0 +1,4 @@
+CREATE TABLE [dbo].[tblTaxRate] (
+    [TaxRate] FLOAT NULL DEFAULT 0
+)
+GO

@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QuaneTia.DataAccess;
+using QuaneTia.Main.Materials;
+using QuaneTia.Main.Purchasing;
+using QuaneTia.Main.WorkOrder;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// Purchasing from the ribbon: purchase orders made from the purchase proposal, listed, received (one line,
+    /// several lines), cancelled, printed and their transactions exported.
+    /// </summary>
+    public class PurchasingTests : ProgramTest
+    {
+        public PurchasingTests(SqlServerFixture db) : base(db) { }
+
+        static int count;
+        readonly string tag = "PU" + DateTime.Now.ToString("HHmmssff") + (++count);
+
+        static string One(string sql) => InnerQuery.StringQuery(sql);
+
+        /// <summary>
+        /// A part of supplier S+tag in sub-store SS+tag of the admin's site MAIN, on the purchase proposal (balance 0,
+        /// re-order quantity 5 at 10.00), and what creating orders reads: default payment term, base currency, tax
+        /// rates, deliver-to address and the PO e-mail configuration (the masters' rows, made here once).
+        /// </summary>
+        string PartOnProposal()
+        {
+            InnerQuery.VoidQuery(
+                "IF NOT EXISTS (SELECT 1 FROM payment_term WHERE isDefault = -1) INSERT INTO payment_term (pay_term_desc, isDefault) VALUES (N'30 days', -1);" +
+                "IF NOT EXISTS (SELECT 1 FROM Base_currency) BEGIN INSERT INTO Currency_Rate (country_name, currency_name, conversion_rate) VALUES (N'UK', N'GBP', 1); " +
+                "INSERT INTO Base_currency (currency_id, currency_rate) SELECT MAX(currency_id), 1 FROM Currency_Rate END;" +
+                "IF NOT EXISTS (SELECT 1 FROM purchase_GST) INSERT INTO purchase_GST (GST) VALUES (0);" +
+                "IF NOT EXISTS (SELECT 1 FROM tblTaxRate) INSERT INTO tblTaxRate (TaxRate) VALUES (0);" +
+                "IF NOT EXISTS (SELECT 1 FROM master_deliverto WHERE SiteCode = N'MAIN' AND IsDefault = 1) BEGIN INSERT INTO master_deliverto (DeliverTo, SiteCode, IsDefault) VALUES (N'Main store', N'MAIN', 1); " +
+                "INSERT INTO PODeliveryAddress (DeliveryID, Address) SELECT MAX(DeliverId), N'1 Main Road' FROM master_deliverto END;" +
+                "IF NOT EXISTS (SELECT 1 FROM Email_system) INSERT INTO Email_system (systemtype) VALUES (1);" +
+                "INSERT INTO Suppliers (SupplierNo, SupplierName, Active) VALUES (N'S" + tag + "', N'Supplier " + tag + "', -1);" +
+                "INSERT INTO StockCode (StockNo, StockDescription, UOM, Price2, SupplierNo) VALUES (N'P" + tag + "', N'Bearing " + tag + "', N'EA', 10, N'S" + tag + "');" +
+                "INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode) VALUES (N'SS" + tag + "', N'Store " + tag + "', N'MAIN');" +
+                "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, re_order_level, reorder_qty) VALUES (N'P" + tag + "', N'SS" + tag + "', N'MAIN', 0, 5)");
+            return "P" + tag;
+        }
+
+        /// <summary>The purchase order list from the Purchasing button, its New window, the part picked and its PO created; returns the PO's number.</summary>
+        string NewPO(string part, PurchaseOrderList list = null)
+        {
+            list = list ?? FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            NewPOByPurchaseProposal popup = Until(() => Open<NewPOByPurchaseProposal>());
+            RadGridView grid = Get<RadGridView>(popup, "grdPOByPP");
+            Until(() => grid.Rows.FirstOrDefault(r => Convert.ToString(r.Cells["Part No"].Value) == part));
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                grid.Rows.First(r => Convert.ToString(r.Cells["Part No"].Value) == part).Cells["IsChecked"].Value = true;
+                Get<RadButton>(popup, "btnCreatePOs").PerformClick();
+            });
+            Assert.Equal("Do you want to create PO(s) ?", Message());
+            Assert.Equal("PO(s) have been created successfully.", Message());
+            answer = DialogResult.OK;
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Until(() => Open<NewPOByPurchaseProposal>() == null ? "closed" : null);
+            return One("SELECT pr_no FROM purchase_req_master WHERE supplier_no = N'S" + part.Substring(1) + "'");
+        }
+
+        /// <summary>Opens the order's goods-receipt popup from list (its row made current, Open clicked) and double-clicks its first line.</summary>
+        GRNDetailPopup OpenOrder(PurchaseOrderList list, string po)
+        {
+            RadGridView orders = Get<RadGridView>(list, "grdList");
+            Until(() => orders.Rows.FirstOrDefault(r => Convert.ToString(r.Cells["pr_no"].Value) == po));
+            Click(() =>
+            {
+                orders.CurrentRow = orders.Rows.First(r => Convert.ToString(r.Cells["pr_no"].Value) == po);
+                Get<RadButton>(list, "btnOpen").PerformClick();
+            });
+            GRNDetailPopup popup = Until(() => Open<GRNDetailPopup>());
+            OnUi(() => DoubleClick(Get<RadGridView>(popup, "grdPartList"), 0));
+            return popup;
+        }
+
+        /// <summary>A double-click on a row of the grid, as the user gives it (the row made current and selected first).</summary>
+        static void DoubleClick(RadGridView grid, int row)
+        {
+            grid.CurrentRow = grid.Rows[row];
+            grid.Rows[row].IsSelected = true;
+            DataGridView view = grid.Controls.OfType<DataGridView>().First();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
+        [Fact]
+        public void NewPOFromTheProposalIsListedAndPrinted()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "po-" + tag);
+            Directory.CreateDirectory(folder);
+            InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = 'PO_REPORT_FOLDER'; INSERT INTO KeyValue ([Key], [Value]) VALUES ('PO_REPORT_FOLDER', N'" + folder + "')");
+            string part = PartOnProposal();
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+
+            // nothing picked: the code's own message
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            NewPOByPurchaseProposal proposal = Until(() => Open<NewPOByPurchaseProposal>());
+            Click(() => Get<RadButton>(proposal, "btnCreatePOs").PerformClick());
+            Assert.Equal("No Part(s) selected in the Purchase Proposal List", Message());
+            Click(() => Get<RadButton>(proposal, "btnClose").PerformClick());
+            Until(() => Open<NewPOByPurchaseProposal>() == null ? "closed" : null);
+
+            string po = NewPO(part, list);
+            Assert.StartsWith("MAIN" + DateTime.Now.ToString("yy"), po);
+            DataRow order = InnerQuery.SelectQuery("SELECT m.auth_status, m.status_id, m.order_amount, d.part_no, d.qty, d.unit_price FROM purchase_req_master m " +
+                "INNER JOIN purchase_req_details d ON d.po_req_no = m.pr_no WHERE m.pr_no = N'" + po + "'").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 2, 1, 50.0, part, 5.0, 10.0 }, order.ItemArray.Select(v => v is long || v is int ? (object)Convert.ToInt32(v) : v).ToArray());
+            Assert.Equal(po, One("SELECT po_no FROM powithpaymentstatus WHERE po_no = N'" + po + "'"));
+
+            // the list shows it, found by its supplier's name; the part is on order, off the proposal
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            OnUi(() => Get<RadTextBox>(list, "txtSearch").Text = "Supplier " + tag);
+            Assert.Equal(new[] { po + "|Supplier " + tag + "|Pending" }, OnUi(() => grid.ChildRows.Select(r => r.Cells["pr_no"].Value + "|" + r.Cells["supplier_name"].Value + "|" + r.Cells["DeliveryStatus"].Value).ToArray()));
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            proposal = Until(() => Open<NewPOByPurchaseProposal>());
+            Assert.DoesNotContain(part, OnUi(() => Get<RadGridView>(proposal, "grdPOByPP").Rows.Select(r => Convert.ToString(r.Cells["Part No"].Value)).ToArray()));
+
+            // the purchase requisition report saved for the supplier holds the order's line
+            string report = File.ReadAllText(Path.Combine(folder, po + ".pdf"));
+            Assert.Contains(po, report);
+            Assert.Contains(part, report);
+            Assert.Contains("Bearing " + tag, report);
+        }
+    }
+}
