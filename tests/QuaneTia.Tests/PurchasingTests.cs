@@ -133,5 +133,91 @@ namespace QuaneTia.Tests
             Assert.Contains(part, report);
             Assert.Contains("Bearing " + tag, report);
         }
+        [Fact]
+        public void GoodsReceiptReceivesALineThenTheRestAndClosesTheOrder()
+        {
+            string part = PartOnProposal();
+            string po = NewPO(part);
+            string balance = "SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'SS" + tag + "'";
+            string status = "SELECT status_id FROM purchase_req_master WHERE pr_no = N'" + po + "'";
+            GoodsReceiveGRNList list = FromRibbon<GoodsReceiveGRNList>("mnuItemGoodsReceipt");
+            GRNDetailPopup popup = OpenOrder(list, po);
+
+            Click(() => Get<RadButton>(popup, "btnUpdateReceive").PerformClick());
+            Assert.Equal("Receive Qty cannot be 0", Message());
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(popup, "txtReceiveItemQty").Value = 2;
+                Get<RadDateTimePicker>(popup, "datReceiveItemRecvDate").Value = DateTime.Today;
+                Get<RadMultiColumnComboBox>(popup, "drpReceiveItemSubStore").SelectedValue = "SS" + tag;
+                Get<RadButton>(popup, "btnUpdateReceive").PerformClick();
+            });
+            Assert.Equal("Quantity Receive Has Been Updated", Message());
+            Assert.Equal("2", One(balance));
+            Assert.Equal("2", One(status));
+            Assert.Equal("Partial Delivery", OnUi(() => Get<RadTextBox>(popup, "txtDeliveryStatus").Text));
+
+            // the other 3 with the several-lines receipt, the line's balance filled in
+            Click(() => Get<RadButton>(popup, "btnReceiveMultipleItem").PerformClick());
+            GRNMultipleReceive several = Until(() => Open<GRNMultipleReceive>());
+            Click(() =>
+            {
+                Get<RadDropDownList>(several, "drpSubStore").SelectedValue = "SS" + tag;
+                Get<RadButton>(several, "btnReceive").PerformClick();
+            });
+            Until(() => Open<GRNMultipleReceive>() == null ? "closed" : null);
+            Assert.Equal("5", One(balance));
+            Assert.Equal("3", One(status));
+            Assert.Equal("Completed", OnUi(() => Get<RadTextBox>(popup, "txtDeliveryStatus").Text));
+            Assert.NotEqual("", One("SELECT grn_no FROM purchase_req_master WHERE pr_no = N'" + po + "'"));
+
+            // received in full, the order leaves the goods-receipt list
+            Click(() => Get<RadButton>(popup, "btnclose").PerformClick());
+            Until(() => Open<GRNDetailPopup>() == null ? "closed" : null);
+            Assert.DoesNotContain(po, OnUi(() => Get<RadGridView>(list, "grdList").Rows.Select(r => Convert.ToString(r.Cells["pr_no"].Value)).ToArray()));
+        }
+
+        [Fact]
+        public void CancellingAllOfAnOrderCancelsIt()
+        {
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            string po = NewPO(PartOnProposal(), list);
+            GRNDetailPopup popup = OpenOrder(list, po);
+            Click(() =>
+            {
+                Get<RadPageView>(popup, "tabItemOperations").SelectedPage = Get<RadPageViewPage>(popup, "tabCancelItem");   // the Cancel tab, as the user picks it
+                Get<RadMaskedEditBox>(popup, "txtCancelItemCancelQty").Value = 5;
+                Get<RadButton>(popup, "btnCancelItem").PerformClick();
+            });
+            Assert.Equal("Please Enter Cancel Date", Message());
+            Click(() =>
+            {
+                Get<RadDateTimePicker>(popup, "datCancelDate").Value = DateTime.Today;
+                Get<RadButton>(popup, "btnCancelItem").PerformClick();
+            });
+            Assert.Equal("Quantity Cancel Has Been Updated", Message());
+            Assert.Equal("4|3", One("SELECT CONVERT(NVARCHAR(5), status_id) + '|' + CONVERT(NVARCHAR(5), auth_status) FROM purchase_req_master WHERE pr_no = N'" + po + "'"));
+            Assert.Equal("Cancelled", OnUi(() => Get<RadTextBox>(popup, "txtOrderStatus").Text));
+        }
+
+        [Fact]
+        public void TransactionsListTheReceiptsOfTheOrders()
+        {
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            string part = PartOnProposal();
+            string po = NewPO(part, list);
+            InnerQuery.VoidQuery("INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, RecTime, DoNo, DirectOrPart) " +
+                "SELECT po_req_no, pr_id, 'Received', 1, 10, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '10:00:00', N'DO" + tag + "', 0 FROM purchase_req_details WHERE po_req_no = N'" + po + "'");
+            Click(() => Get<RadButton>(list, "btnTransactions").PerformClick());
+            TransactionPopup popup = Until(() => Open<TransactionPopup>());
+            RadGridView grid = Get<RadGridView>(popup, "grdTransactionList");
+            Click(() =>
+            {
+                Get<RadDropDownList>(popup, "drpTransactionType").SelectedValue = "2";
+                Get<RadButton>(popup, "btnSearch").PerformClick();
+            });
+            Assert.Equal(po + "|" + part + "|Bearing " + tag + "|Received|1|DO" + tag, Until(() => grid.Rows.Where(r => Convert.ToString(r.Cells["PONumber"].Value) == po)
+                .Select(r => string.Join("|", new[] { "PONumber", "PartNo", "Description", "Status", "Quatity", "DoNo" }.Select(c => Convert.ToString(r.Cells[c].Value)))).FirstOrDefault()));
+        }
     }
 }

@@ -40,13 +40,13 @@ namespace QuaneTia.DataAccess
         /// <summary>Weighted average of the stock on hand at its average price and the received quantity at its price.</summary>
         public static double GetNewAvgPrice(string stockNo, double qty, double price)
         {
-            DataTable dt = Select("SELECT ISNULL(AvgPrice, 0), ISNULL(BalanceStock, 0) FROM StockCode WHERE StockNo = @StockNo", "@StockNo", stockNo);
+            DataTable dt = Select("SELECT ISNULL(AvgPrice, 0), ISNULL((SELECT SUM(BalanceStock) FROM StockBalanceBySubStore WHERE StockNo = @StockNo), 0) FROM StockCode WHERE StockNo = @StockNo", "@StockNo", stockNo);
             return Average(dt, qty, price);
         }
 
         public static double GetNewAvgPriceStoreLevel(string stockNo, string subStoreCode, double qty, double price)
         {
-            DataTable dt = Select("SELECT ISNULL(StoreLevelAvgPrice, 0), ISNULL(BalanceStock, 0) FROM stockcode_levels WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode", "@StockNo", stockNo, "@SubStoreCode", subStoreCode);
+            DataTable dt = Select("SELECT ISNULL(StoreLevelAvgPrice, 0), ISNULL((SELECT SUM(BalanceStock) FROM StockBalanceBySubStore WHERE StockNo = @StockNo AND SubStoreCode = @SubStoreCode), 0) FROM stockcode_levels WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode", "@StockNo", stockNo, "@SubStoreCode", subStoreCode);
             return Average(dt, qty, price);
         }
 

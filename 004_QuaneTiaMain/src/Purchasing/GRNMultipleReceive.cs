@@ -14,7 +14,8 @@ namespace QuaneTia.Main.WorkOrder
     /// Receives several open lines of a purchase order at once under its GRN number: the user
     /// enters a quantity per line (the part the caller had picked is filled with its balance);
     /// each quantity is recorded as a receipt of the order and taken into the chosen sub-store at
-    /// the line's price times the order's rate. GrnNo is the number given.
+    /// the line's price times the order's rate; the order is then completed (all received or
+    /// cancelled) or partly delivered, as a single receipt sets it. GrnNo is the number given.
     /// </summary>
     public partial class GRNMultipleReceive : Form
     {
@@ -92,6 +93,9 @@ namespace QuaneTia.Main.WorkOrder
                 Stockcode.UpdateAvgPrice(partNo, site);
                 Stockcode.UpdateAvgPriceAtStoreLevel(partNo, subStore, store);
             }
+            double ordered = Convert.ToDouble(Stockcode.Select("SELECT ISNULL(SUM(qty), 0) FROM purchase_req_details WHERE po_req_no = @PONo", "@PONo", poNo).Rows[0][0]);
+            double done = Convert.ToDouble(Stockcode.Select("SELECT ISNULL(SUM(Qty), 0) FROM Trans WHERE PONO = @PONo", "@PONo", poNo).Rows[0][0]);
+            Stockcode.Select("UPDATE purchase_req_master SET status_id = @Status WHERE pr_no = @PONo", "@Status", done == ordered ? "3" : "2", "@PONo", poNo);
             GrnNo = grn;
             DialogResult = DialogResult.OK;
         }
