@@ -30,6 +30,7 @@ namespace QuaneTia.Main.Purchasing
             this.btnRefresh = new Telerik.WinControls.UI.RadButton();
             this.btnNew = new Telerik.WinControls.UI.RadButton();
             this.btnOpen = new Telerik.WinControls.UI.RadButton();
+            this.btnTransactions = new Telerik.WinControls.UI.RadButton();
             this.grdList = new Telerik.WinControls.UI.RadGridView();
             ((System.ComponentModel.ISupportInitialize)(this.grpBoxList)).BeginInit();
             this.grpBoxList.SuspendLayout();
@@ -39,6 +40,7 @@ namespace QuaneTia.Main.Purchasing
             ((System.ComponentModel.ISupportInitialize)(this.btnRefresh)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnNew)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnOpen)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnTransactions)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList.MasterTemplate)).BeginInit();
             this.SuspendLayout();
@@ -51,6 +53,7 @@ namespace QuaneTia.Main.Purchasing
             this.grpBoxList.Controls.Add(this.btnRefresh);
             this.grpBoxList.Controls.Add(this.btnNew);
             this.grpBoxList.Controls.Add(this.btnOpen);
+            this.grpBoxList.Controls.Add(this.btnTransactions);
             this.grpBoxList.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.grpBoxList.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.grpBoxList.Location = new System.Drawing.Point(10, 6);
@@ -131,6 +134,19 @@ namespace QuaneTia.Main.Purchasing
             this.btnOpen.Tag = "btnOpen";
             this.btnOpen.Click += new System.EventHandler(this.btnOpen_Click);
             // 
+            // btnTransactions
+            // 
+            this.btnTransactions.BackColor = System.Drawing.Color.FromArgb(232, 241, 252);
+            this.btnTransactions.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnTransactions.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.btnTransactions.Location = new System.Drawing.Point(148, 54);
+            this.btnTransactions.Name = "btnTransactions";
+            this.btnTransactions.Size = new System.Drawing.Size(130, 26);
+            this.btnTransactions.TabIndex = 8;
+            this.btnTransactions.Text = "Transactions";
+            this.btnTransactions.Tag = "btnTransactions";
+            this.btnTransactions.Click += new System.EventHandler(this.btnTransactions_Click);
+            // 
             // grdList
             // 
             this.grdList.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -173,7 +189,7 @@ namespace QuaneTia.Main.Purchasing
             this.grdList.ShowGroupPanel = false;
             this.grdList.Name = "grdList";
             this.grdList.Size = new System.Drawing.Size(1080, 520);
-            this.grdList.TabIndex = 8;
+            this.grdList.TabIndex = 9;
             this.grdList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.grdList.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.grdList_CellDoubleClick);
             // 
@@ -194,6 +210,7 @@ namespace QuaneTia.Main.Purchasing
             this.Load += new System.EventHandler(this.PurchaseOrderList_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grdList.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnTransactions)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnOpen)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnNew)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnRefresh)).EndInit();
@@ -216,6 +233,7 @@ namespace QuaneTia.Main.Purchasing
         private Telerik.WinControls.UI.RadButton btnRefresh;
         private Telerik.WinControls.UI.RadButton btnNew;
         private Telerik.WinControls.UI.RadButton btnOpen;
+        private Telerik.WinControls.UI.RadButton btnTransactions;
         private Telerik.WinControls.UI.RadGridView grdList;
     }
 }

@@ -13,7 +13,8 @@ namespace QuaneTia.Main.Purchasing
     /// <summary>
     /// The purchase order list window: every order with its supplier, amount and delivery status,
     /// searchable; Open (or a double-click) opens the order in the goods-receipt popup, New
-    /// creates orders from the purchase proposal of the user's department.
+    /// creates orders from the purchase proposal of the user's department, Transactions lists
+    /// the receipts and cancellations of all orders.
     /// </summary>
     public partial class PurchaseOrderList : Form
     {
@@ -104,6 +105,15 @@ namespace QuaneTia.Main.Purchasing
         {
             if (e.RowIndex >= 0)
                 OpenSelected();
+        }
+
+        private void btnTransactions_Click(object sender, EventArgs e)
+        {
+            TransactionPopup popup = new TransactionPopup();
+            PopupOverLay overlay = new PopupOverLay();
+            popup.ShowDialog(overlay);
+            overlay.Close();
+            popup.Dispose();
         }
 
         private void btnNew_Click(object sender, EventArgs e)
