@@ -112,7 +112,7 @@ namespace QuaneTia.Common.Classes
             string toFilePath = string.Empty;
 
             //From File Path (program data location)
-            fromFilePath = AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty) + "\\ExcelReport\\" + fileName;
+            fromFilePath = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport", fileName);
 
             // The missing template is reported here and the method returns early. Because of that,
             // the FileNotFound case in the switch below is never reached with the current flow.

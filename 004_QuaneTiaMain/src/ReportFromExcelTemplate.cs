@@ -72,8 +72,7 @@ namespace QuaneTia.Main
             finally
             {
                 excel.Quit();
-                Marshal.ReleaseComObject(workbook);
-                Marshal.ReleaseComObject(excel);
+                if (Marshal.IsComObject(excel)) { Marshal.ReleaseComObject(workbook); Marshal.ReleaseComObject(excel); }
                 MessageFilter.Revoke();
                 Cursor.Current = Cursors.Default;
             }
