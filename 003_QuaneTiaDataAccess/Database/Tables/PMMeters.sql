@@ -1,11 +1,36 @@
--- Metered PMs: a time-based meter whose target start date has come is offered for generation at login (Master).
+-- A PM meter: an asset's meter whose readings (lower/upper limits or every IncFreq units) or, when
+-- TimeBased, whose dates make PM work orders of its tasks.
 CREATE TABLE [dbo].[PMMeters] (
     [MeterNo] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [MeterDescription] NVARCHAR(255) NULL,
     [AssetNo] NVARCHAR(50) NULL,
     [SiteCode] NVARCHAR(20) NULL,
+    [PMType] NVARCHAR(20) NULL,
+    [Lowerlimit] INT NULL DEFAULT 0,
+    [Upperlimit] INT NULL DEFAULT 0,
+    [StartMeterReading] INT NULL DEFAULT 0,
+    [LastPMreading] INT NULL DEFAULT 0,
+    [DailyReading] INT NULL DEFAULT 0,
+    [PMLowTaskNo] NVARCHAR(50) NULL,
+    [PMUppTaskNo] NVARCHAR(50) NULL,
+    [PMIncTaskNo] NVARCHAR(50) NULL,
+    [Units] NVARCHAR(20) NULL,
+    [IncFreq] INT NULL DEFAULT 0,
+    [IncPMDue] INT NULL DEFAULT 0,
+    [PeriodDays] INT NULL DEFAULT 0,
+    [FreqUnits] INT NULL,
+    [Frequency] INT NULL,
+    [InitialDate] DATETIME NULL,
+    [TargetStartDate] DATETIME NULL,
+    [TargetCompDate] DATETIME NULL,
+    [NextDate] DATETIME NULL,
+    [PMCounter] INT NULL DEFAULT 0,
+    [PMWOTrade] NVARCHAR(50) NULL,
     [TimeBased] BIT NULL DEFAULT 0,
-    [PMActive] BIT NULL DEFAULT 1,
-    [TargetStartDate] DATETIME NULL
+    [ActualPM] NVARCHAR(50) NULL,
+    [ScheduledPM] INT NULL DEFAULT 0,
+    [AsWO] INT NULL DEFAULT 0,
+    [SupplierNo] NVARCHAR(20) NULL,
+    [PMActive] BIT NULL DEFAULT 1
 )
 GO
