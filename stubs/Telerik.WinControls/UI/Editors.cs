@@ -345,8 +345,9 @@ namespace Telerik.WinControls.UI
         public RadDateTimePickerElement DateTimePickerElement { get; }
         public DateTime NullDate { get; set; } = new DateTime(1980, 1, 1);
         public string NullText { get; set; } = "";
-        public DateTime MinDate { get => picker.MinDate; set => picker.MinDate = value; }
-        public DateTime MaxDate { get => picker.MaxDate; set => picker.MaxDate = value; }
+        // Telerik takes any date as a bound; the WinForms picker only its own range, so a bound outside it is kept at its edge
+        public DateTime MinDate { get => picker.MinDate; set => picker.MinDate = value < DateTimePicker.MinimumDateTime ? DateTimePicker.MinimumDateTime : value; }
+        public DateTime MaxDate { get => picker.MaxDate; set => picker.MaxDate = value > DateTimePicker.MaximumDateTime ? DateTimePicker.MaximumDateTime : value; }
         public bool ShowUpDown { get => picker.ShowUpDown; set => picker.ShowUpDown = value; }
         public bool ShowCheckBox { get; set; }
         public bool ReadOnly { get; set; }
