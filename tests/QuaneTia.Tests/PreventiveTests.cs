@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.Preventive;
 using Telerik.WinControls.UI;
@@ -57,6 +58,31 @@ namespace QuaneTia.Tests
             return Until(() => Open<CurrentPMTask>());
         }
 
+        /// <summary>A PM task, an asset of site MAIN, a work trade and the work types, of the test's own, for the schedule windows' pick lists.</summary>
+        static (string task, string asset, int trade) ScheduleData()
+        {
+            string task = Unique("T"), asset = Unique("A"), trade = Unique("Trade");
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + task + "', N'Lubricate', -1, 1.5)");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Pump', N'MAIN', 1)");
+            InnerQuery.VoidQuery("INSERT INTO SelvaRen (SelvaRen) VALUES (N'" + trade + "')");
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType) INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) VALUES (1, N'Breakdown'), (2, N'Preventive'), (3, N'Project')");
+            return (task, asset, InnerQuery.IntegerQuery("SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = N'" + trade + "'"));
+        }
+
+        /// <summary>Schedule Time, New: the site and the schedule type picked in PMScheduleTypePopup; returns the new-schedule window it opens.</summary>
+        F NewSchedule<F>(PMScheduleList list, string type) where F : Form
+        {
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            PMScheduleTypePopup pick = Until(() => Open<PMScheduleTypePopup>());
+            Click(() =>
+            {
+                Get<RadDropDownList>(pick, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadRadioButton>(pick, type).IsChecked = true;
+                Get<RadButton>(pick, "btnOK").PerformClick();
+            });
+            return Until(() => Open<F>());
+        }
+
         [Fact]
         public void TaskListMakesShowsAndEditsAPMTask()
         {
@@ -86,6 +112,50 @@ namespace QuaneTia.Tests
             // closed, the list shows the task
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(taskNo) ? "listed" : null);
+        }
+    
+
+        [Fact]
+        public void ScheduleTimeMakesATimeScheduleOnAnAssetAndListsIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please enter PMNo and PM Name", Message());
+            DateTime start = DateTime.Today.AddDays(3);
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "Pump lubrication";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 2;
+                Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;   // weeks
+                Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
+                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Time Saved", Message());
+            answer = DialogResult.OK;
+            DataRow pm = Rows("SELECT * FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(asset, pm["AssetNo"]);
+            Assert.Equal(task, pm["ChecklistNo"]);
+            Assert.Equal(start, Convert.ToDateTime(pm["TargetStartDate"]));
+            Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["NextDate"]));   // two weeks on
+            Assert.Equal("1", Convert.ToString(pm["TypePM"]));                    // on an asset
+
+            // the current-schedule window shows it; closed, the list shows it
+            CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+            Assert.Equal("Pump lubrication", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            Assert.Equal(asset, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpAssetNo").SelectedValue)));
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
         }
     }
 }

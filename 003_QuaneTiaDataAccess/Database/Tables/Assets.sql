@@ -8,6 +8,7 @@ CREATE TABLE [dbo].[Assets] (
     [SecCode] NVARCHAR(20) NULL,
     [SerialNumber] NVARCHAR(100) NULL,
     [AssetCatCode] NVARCHAR(20) NULL,
-    [EmployeeNo] NVARCHAR(20) NULL
+    [EmployeeNo] NVARCHAR(20) NULL,
+    [Status] INT NULL DEFAULT 1
 )
 GO

@@ -1,5 +1,6 @@
 -- A PM schedule: the task (checklist) done on an asset, location or section, its frequency and type
--- (TypePMGen: the generation type, see Enums.PMType), its dates and the next date generation reads.
+-- (TypePM: 1 asset, 2 location, 3 section; TypePMGen: 1 time by schedule, 2 time by actual completion, 3 day of
+-- week, 4 date, 5 month), its dates and the next date generation reads.
 CREATE TABLE [dbo].[PMSchedule] (
     [PMNo] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [PMName] NVARCHAR(255) NULL,
@@ -18,7 +19,7 @@ CREATE TABLE [dbo].[PMSchedule] (
     [NextDate] DATETIME NULL,
     [BackDatedDate] DATETIME NULL,
     [TypePMGen] NVARCHAR(10) NULL,
-    [CheckSource] NVARCHAR(10) NULL,
+    [WorkType] INT NULL,
     [CategoryModel] NVARCHAR(50) NULL,
     [CategoryType] NVARCHAR(50) NULL,
     [PMCounter] INT NULL DEFAULT 0,

@@ -100,9 +100,9 @@ namespace QuaneTia.DataAccess
             bool? loneWorking, string remarks, bool? showInOpsDisplay = null)
         {
             return Save("AddPmSchedule", "PMNo", pmNo, "PMName", pmName, "AssetNo", assetNo, "PhyLocationNo", locationNo, "SectionNo", sectionNo,
-                "ChecklistNo", checklistNo, "PeriodDays", periodDays, "TypePM", typePM, "FreqUnits", freqUnits, "Frequency", frequency,
+                "ChecklistNo", checklistNo, "PeriodDays", periodDays, "WorkType", typePM, "FreqUnits", freqUnits, "Frequency", frequency,
                 "StartDate", startDate, "TargetStartDate", targetStartDate, "TargetCompDate", targetCompDate, "NextDate", nextDate,
-                "TypePMGen", typePMGen, "CheckSource", checkSource, "PMCounter", pmCounter, "PMMultiple", pmMultiple, "PMWOTrade", pmWOTrade,
+                "TypePMGen", typePMGen, "TypePM", checkSource, "PMCounter", pmCounter, "PMMultiple", pmMultiple, "PMWOTrade", pmWOTrade,
                 "SiteCode", siteCode, "SupplierNo", supplierNo, "WeekofMonth", weekOfMonth, "DayofWeek", dayOfWeek, "CleanerGroupIDs", cleanerGroupIDs,
                 "StandardTimeFrom", standardTimeFrom, "StandardTimeTo", standardTimeTo, "LoneWorking", loneWorking, "Remarks", remarks,
                 "ShowInOpsDisplay", showInOpsDisplay);

@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[DeleteMultiplePM]
+    @PMNo NVARCHAR(50)
+AS
+BEGIN
+    SET NOCOUNT ON
+    DELETE FROM [multiplepm] WHERE PMNo = @PMNo
+END
+GO

@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[SectionBySiteCode]
+    @stCode NVARCHAR(20)
+AS
+BEGIN
+    SET NOCOUNT ON
+    SELECT DepartmentNo, DepartmentDescription FROM [Department] WHERE SiteCode = @stCode ORDER BY DepartmentNo
+END
+GO

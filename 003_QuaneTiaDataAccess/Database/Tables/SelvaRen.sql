@@ -1,0 +1,6 @@
+-- A work trade (SelvaRen): the trade a work order or PM schedule is for.
+CREATE TABLE [dbo].[SelvaRen] (
+    [SelvaRenID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [SelvaRen] NVARCHAR(100) NULL
+)
+GO
