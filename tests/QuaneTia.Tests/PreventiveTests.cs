@@ -157,5 +157,43 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
         }
+    
+
+        [Fact]
+        public void PMGenerationMakesTheDueWorkOrdersAndMovesTheScheduleOn()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            DateTime start = DateTime.Today.AddDays(1);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
+                + start.AddDays(7).ToString("yyyy-MM-dd") + "', '1', '1', N'" + trade + "', N'MAIN', 1)");
+            PMGenerationPopup popup = FromRibbon<PMGenerationPopup>("mnuItemPMGeneration");
+            Click(() =>
+            {
+                Get<MCCB>(popup, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = Convert.ToString(trade);
+                Get<RadDateTimePicker>(popup, "datGeneratedUntil").Value = start.AddDays(10);
+                Get<RadButton>(popup, "btnViewPM").PerformClick();
+            });
+            // due on the start date and a week later
+            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMNo").Count(n => n == pmNo) == 2 ? "listed" : null);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
+
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
+            Assert.Equal("Do you want to generate and open PM WO ?", Message());
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM pmgendates WHERE SiteCode = N'MAIN' AND PMWOTrade = " + trade) > 0 ? "done" : null);
+            answer = DialogResult.OK;
+            DataTable orders = Rows("SELECT AssetNo, ChecklistNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + pmNo + "' ORDER BY PMTarStartDate");
+            Assert.Equal(new[] { start, start.AddDays(7) }, orders.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
+            Assert.Equal(asset, orders.Rows[0]["AssetNo"]);
+            Assert.Equal(task, orders.Rows[0]["ChecklistNo"]);
+            DataRow pm = Rows("SELECT TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
+            Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));
+            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(pmNo + "-" + start.ToString("yyyyMMdd")) ? "shown" : null);
+        }
     }
 }

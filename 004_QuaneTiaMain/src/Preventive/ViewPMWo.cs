@@ -14,7 +14,9 @@ namespace QuaneTia.Main.Preventive
     /// the generate-until date, for the chosen site (or all sites) and trade: each active PM of
     /// those sites falls due at its target start date and again every Frequency x FreqUnits
     /// days; each fall within the range is written to the generation list that the
-    /// generation window's schedule and actual grids then read. False when nothing falls due.
+    /// generation window's schedule and actual grids then read. False when nothing falls due, or
+    /// when another user holds a site's PM lock: each site's lock is taken here (InsertIntoPmLock,
+    /// one row a site) and the generation window releases it (DeleteFromPmLockBySiteCode).
     /// </summary>
     public class ViewPMWo
     {
@@ -41,6 +43,14 @@ namespace QuaneTia.Main.Preventive
             int count = 0;
             foreach (string site in sites)
             {
+                try
+                {
+                    InnerQuery.VoidQuery(SQLScript_Preventive.InsertIntoPmLock.Replace("@sitecode", General.GetText(site)).Replace("@empno", General.GetText(AppValues.LoginEmpNo)));
+                }
+                catch (System.Data.SqlClient.SqlException)
+                {
+                    return false;
+                }
                 ParamQuery.Execute(SQLScript_Preventive.ViewPMWoClearGenList, "@SiteCode", site);
                 DataTable pms = ParamQuery.Select(SQLScript_Preventive.ViewPMWoSelectDuePMs, "@SiteCode", site, "@PMWOTrade", trade, "@ToDate", untilDate);
                 foreach (DataRow pm in pms.Rows)
