@@ -195,5 +195,48 @@ namespace QuaneTia.Tests
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));
             Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(pmNo + "-" + start.ToString("yyyyMMdd")) ? "shown" : null);
         }
+    
+
+        [Fact]
+        public void ScheduleMetersMakesAnIncrementalMeterAndShowsIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string meterNo = Unique("M");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            NewPMMeter meter = Until(() => Open<NewPMMeter>());
+            Click(() => Get<RadButton>(meter, "btnSave").PerformClick());
+            Assert.Equal("Please Enter Meter No.", Message());
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadTextBox>(meter, "txtMeterNo").Text = meterNo;
+                Get<RadTextBox>(meter, "txtDescription").Text = "Pump hours";
+                Get<RadDropDownList>(meter, "drpSelvaRen").SelectedValue = trade;
+                Get<RadTextBox>(meter, "txtMeterUnits").Text = "hours";
+                Get<MCCB>(meter, "drpAssetNo").SelectedValue = asset;
+                Get<RadCheckBox>(meter, "chkIncrementalMeter").Checked = true;
+                Get<MCCB>(meter, "drpPMTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(meter, "txtMeterReading").Value = 100;
+                Get<RadMaskedEditBox>(meter, "txtMeterFrequency").Value = 500;
+                Get<RadMaskedEditBox>(meter, "txtPMDueAt").Value = 600;
+                Get<RadButton>(meter, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("New PM Meter Inserted Successfully", Message());
+            answer = DialogResult.OK;
+            DataRow saved = Rows("SELECT * FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(asset, saved["AssetNo"]);
+            Assert.Equal("2", saved["MeterType"]);   // incremental
+            Assert.Equal(task, saved["PMIncTaskNo"]);
+            Assert.Equal(500, Convert.ToInt32(saved["IncFreq"]));
+            Assert.Equal(600, Convert.ToInt32(saved["IncPMDue"]));
+
+            CurrPMMeter current = Until(() => Open<CurrPMMeter>());
+            Assert.Equal("Pump hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
+            Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkIncrementalMeter").Checked));
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Cells(Get<RadGridView>(list, "grdList"), "MeterNo").Contains(meterNo) ? "listed" : null);
+        }
     }
 }

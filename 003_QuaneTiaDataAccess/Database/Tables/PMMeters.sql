@@ -1,16 +1,20 @@
--- A PM meter: an asset's meter whose readings (lower/upper limits or every IncFreq units) or, when
--- TimeBased, whose dates make PM work orders of its tasks.
+-- A PM meter: an asset's meter whose readings (MeterType 1: outside the lower/upper limits; 2: every IncFreq units,
+-- first at IncPMDue) or, when TimeBased, whose dates make PM work orders of its tasks. PMType: 1 the next PM counts
+-- from the actual completion (ActCompPMReading Yes), 2 from the schedule.
 CREATE TABLE [dbo].[PMMeters] (
     [MeterNo] NVARCHAR(50) NOT NULL PRIMARY KEY,
     [MeterDescription] NVARCHAR(255) NULL,
     [AssetNo] NVARCHAR(50) NULL,
     [SiteCode] NVARCHAR(20) NULL,
-    [PMType] NVARCHAR(20) NULL,
+    [MeterType] NVARCHAR(10) NULL,
+    [PMType] INT NULL DEFAULT 2,
     [Lowerlimit] INT NULL DEFAULT 0,
     [Upperlimit] INT NULL DEFAULT 0,
     [StartMeterReading] INT NULL DEFAULT 0,
     [LastPMreading] INT NULL DEFAULT 0,
-    [DailyReading] INT NULL DEFAULT 0,
+    [max_daily_reading] FLOAT NULL DEFAULT 0,
+    [LastReading] INT NULL,
+    [LastReadingDate] DATETIME NULL,
     [PMLowTaskNo] NVARCHAR(50) NULL,
     [PMUppTaskNo] NVARCHAR(50) NULL,
     [PMIncTaskNo] NVARCHAR(50) NULL,
@@ -27,8 +31,7 @@ CREATE TABLE [dbo].[PMMeters] (
     [PMCounter] INT NULL DEFAULT 0,
     [PMWOTrade] NVARCHAR(50) NULL,
     [TimeBased] BIT NULL DEFAULT 0,
-    [ActualPM] NVARCHAR(50) NULL,
-    [ScheduledPM] INT NULL DEFAULT 0,
+    [ActCompPMReading] NVARCHAR(10) NULL,
     [AsWO] INT NULL DEFAULT 0,
     [SupplierNo] NVARCHAR(20) NULL,
     [PMActive] BIT NULL DEFAULT 1
