@@ -238,5 +238,42 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "MeterNo").Contains(meterNo) ? "listed" : null);
         }
+    
+
+        /// <summary>An incremental meter of site MAIN on a new asset, started at 100, a PM every 500 from 600 on.</summary>
+        static string MeterData(string task)
+        {
+            string meterNo = Unique("M"), asset = Unique("A");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Compressor', N'MAIN', 1)");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 0, N'1', 0, 1)");
+            return meterNo;
+        }
+
+        [Fact]
+        public void MeterReadingRecordsAReadingThatMakesAPMDue()
+        {
+            string meterNo = MeterData(ScheduleData().task);
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnSave").PerformClick());
+            Assert.Equal("Meter No cannot be null", Message());
+            Click(() =>
+            {
+                Get<MCCB>(reading, "drpMeterNo").SelectedValue = meterNo;
+                Get<RadMaskedEditBox>(reading, "txtCurrentReading").Value = 650;
+                Get<RadDateTimePicker>(reading, "datReadingDate").Value = DateTime.Now.AddMinutes(-1);
+                Get<RadButton>(reading, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this new record ?", Message());
+            answer = DialogResult.OK;
+            Until(() => Cells(Get<RadGridView>(reading, "grdMeterReading"), "MeterNo").Contains(meterNo) ? "shown" : null);
+            DataRow saved = Rows("SELECT Reading, LastReading, LastPMDue, GenStatus FROM Readings WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(650, Convert.ToDouble(saved["Reading"]));
+            Assert.Equal(100, Convert.ToDouble(saved["LastReading"]));
+            Assert.Equal("Yes", saved["GenStatus"]);   // past the 600 the PM is due at
+        }
     }
 }

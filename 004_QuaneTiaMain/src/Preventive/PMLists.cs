@@ -50,12 +50,17 @@ namespace QuaneTia.Main.Preventive
 
     /// <summary>
     /// The PM meter list (Master, Preventive, Schedule Meters): opens a meter in CurrPMMeter;
-    /// New opens NewPMMeter for the site of the selected row (else the first site).
+    /// New opens NewPMMeter for the site of the selected row (else the first site); Meter
+    /// Reading opens MeterReadingPopup for that site, whose View PM opens the meter generation.
     /// </summary>
     public class PMMeterList : PMListForm
     {
+        private readonly RadButton btnMeterReading = new RadButton { Name = "btnMeterReading", Text = "Meter Reading", Location = new System.Drawing.Point(490, 8), Size = new System.Drawing.Size(130, 28) };
+
         public PMMeterList()
         {
+            btnMeterReading.Click += btnMeterReading_Click;
+            Controls.Add(btnMeterReading);
             Name = "PMMeterList";
             Text = "PM Meter List";
             AddColumn("MeterNo", "Meter No", 150);
@@ -74,8 +79,19 @@ namespace QuaneTia.Main.Preventive
 
         protected override void NewItem()
         {
-            string siteCode = CurrentListRow != null ? Convert.ToString(CurrentListRow.Cells["SiteCode"].Value) : InnerQuery.StringQuery(SQLScript_Preventive.SelectAllDept);
-            ShowPopup(new NewPMMeter(siteCode));
+            ShowPopup(new NewPMMeter(SiteCode));
+        }
+
+        private string SiteCode
+        {
+            get { return CurrentListRow != null ? Convert.ToString(CurrentListRow.Cells["SiteCode"].Value) : InnerQuery.StringQuery(SQLScript_Preventive.SelectAllDept); }
+        }
+
+        private void btnMeterReading_Click(object sender, EventArgs e)
+        {
+            string siteCode = SiteCode;
+            System.Data.DataRow[] site = InnerQuery.SelectQuery(SQLScript_Preventive.SelectAllDept).Tables[0].Select("SiteCode = '" + siteCode.Replace("'", "''") + "'");
+            ShowPopup(new MeterReadingPopup(siteCode, site.Length > 0 ? Convert.ToString(site[0]["Sitename"]) : string.Empty));
         }
     }
 
