@@ -116,7 +116,7 @@ namespace QuaneTia.Tests
     
 
         [Fact]
-        public void ScheduleTimeMakesATimeScheduleOnAnAssetAndListsIt()
+        public void ScheduleTimeForecastsAndMakesATimeScheduleOnAnAssetAndListsIt()
         {
             var (task, asset, trade) = ScheduleData();
             string pmNo = Unique("PM");
@@ -137,8 +137,17 @@ namespace QuaneTia.Tests
                 Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;   // weeks
                 Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
                 Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
-                Get<RadButton>(popup, "btnSave").PerformClick();
+                Get<RadButton>(popup, "btnViewPMSchedule").PerformClick();
             });
+            // the forecast plan: due every two weeks from the target start date
+            PMForecastPlanPopup plan = Until(() => Open<PMForecastPlanPopup>());
+            string[] due = OnUi(() => Get<RadGridView>(plan, "grdForecastList").Rows.Where(r => Convert.ToString(r.Cells["PMCount"].Value) != "0")
+                .Take(3).Select(r => Convert.ToString(r.Cells["PMTargetDate"].Value)).ToArray());
+            string format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            Assert.Equal(new[] { start, start.AddDays(14), start.AddDays(28) }.Select(d => d.ToString(format)), due);
+            Click(() => Get<RadButton>(plan, "btnclose").PerformClick());
+            Until(() => Open<PMForecastPlanPopup>() == null ? "closed" : null);
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             answer = DialogResult.Yes;
             Assert.Equal("Do you want to save this record ?", Message());
             Assert.Equal("New PM Schedule Time Saved", Message());

@@ -8,6 +8,7 @@ CREATE TABLE [dbo].[multiplepm] (
     [MTaskSeq] INT NULL,
     [MTaskNo] NVARCHAR(50) NULL,
     [MStartDateCount] INT NULL,
+    [MSCount] INT NULL,
     [SiteCode] NVARCHAR(20) NULL
 )
 GO
