@@ -284,5 +284,32 @@ namespace QuaneTia.Tests
             Assert.Equal(100, Convert.ToDouble(saved["LastReading"]));
             Assert.Equal("Yes", saved["GenStatus"]);   // past the 600 the PM is due at
         }
+    
+
+        [Fact]
+        public void ManHoursShowsTheWeeklyHoursOfTheYearsPMs()
+        {
+            var (task, asset, trade) = ScheduleData();   // the task takes 1.5 hours
+            int year = DateTime.Today.Year + 1;
+            DateTime start = new DateTime(year, 1, 5);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + Unique("PM") + "', N'Four-weekly check', N'" + asset + "', N'" + task + "', 1, 7, 4, '" + start.ToString("yyyy-MM-dd") + "', '1', '1', N'" + trade + "', N'MAIN', 1)");
+            PMManHours hours = FromRibbon<PMManHours>("mnuItemManHours");
+            Click(() =>
+            {
+                Get<MCCB>(hours, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(hours, "drpSelvaRen").SelectedValue = trade;
+                Get<RadMaskedEditBox>(hours, "txtYear").Value = year;
+                Get<RadButton>(hours, "btnView").PerformClick();
+            });
+            // due in weeks 1, 5, 9 ... of the year
+            double[] weeks = Until(() =>
+            {
+                RadGridView grid = Get<RadGridView>(hours, "grdManHours");
+                return grid.Rows.Count == 1 ? Enumerable.Range(0, 9).Select(i => Convert.ToDouble(grid.Rows[0].Cells[i].Value)).ToArray() : null;
+            });
+            Assert.Equal(new[] { 1.5, 0, 0, 0, 1.5, 0, 0, 0, 1.5 }, weeks);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
+        }
     }
 }
