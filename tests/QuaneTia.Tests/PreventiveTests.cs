@@ -311,5 +311,45 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { 1.5, 0, 0, 0, 1.5, 0, 0, 0, 1.5 }, weeks);
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
         }
+    
+
+        [Fact]
+        public void ScheduleTimeMakesADayOfWeekSchedule()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            int year = DateTime.Today.Year + 1;
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleDayWeekPopup popup = NewSchedule<NewPMScheduleDayWeekPopup>(list, "rbDayWeek");
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please enter a PMNo", Message());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "First Monday check";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                Get<RadMaskedEditBox>(popup, "txtYear").Value = year;
+                Get<RadDropDownList>(popup, "drpWeekMonth").SelectedIndex = 0;   // the first week
+                Get<RadDropDownList>(popup, "drpDayWeek").SelectedIndex = 1;     // Monday
+                Get<RadDropDownList>(popup, "drpStartMonth").SelectedIndex = 0;  // January
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Saved", Message());
+            answer = DialogResult.OK;
+            DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            DateTime firstMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 1, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            DateTime nextMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 2, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            Assert.Equal("3", pm["TypePMGen"]);
+            Assert.Equal(firstMonday, Convert.ToDateTime(pm["TargetStartDate"]));
+            Assert.Equal(nextMonday, Convert.ToDateTime(pm["NextDate"]));
+            CurrPMScheduleDayWeekPopup current = Until(() => Open<CurrPMScheduleDayWeekPopup>());
+            Assert.Equal("First Monday check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+        }
     }
 }
