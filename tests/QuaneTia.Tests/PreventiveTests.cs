@@ -351,5 +351,41 @@ namespace QuaneTia.Tests
             CurrPMScheduleDayWeekPopup current = Until(() => Open<CurrPMScheduleDayWeekPopup>());
             Assert.Equal("First Monday check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
         }
+    
+
+        [Fact]
+        public void ScheduleTimeMakesAMonthlyDateSchedule()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            DateTime start = DateTime.Today.AddDays(2);
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleDateMonthPopup popup = NewSchedule<NewPMScheduleDateMonthPopup>(list, "rbDateMonth");
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please enter a PMNo", Message());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "Monthly check";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                Get<RadCheckBox>(popup, "chkMonthly").Checked = true;
+                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Time Saved", Message());
+            answer = DialogResult.OK;
+            DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal("5", pm["TypePMGen"]);
+            Assert.Equal(start, Convert.ToDateTime(pm["TargetStartDate"]));
+            Assert.Equal(start.AddMonths(1), Convert.ToDateTime(pm["NextDate"]));
+            CurrPMScheduleDateMonthPopup current = Until(() => Open<CurrPMScheduleDateMonthPopup>());
+            Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+        }
     }
 }
