@@ -75,6 +75,7 @@ CREATE TABLE [dbo].[Assets] (
     [SPOCStopFrom] DATETIME NULL,
     [SPOCStopTo] DATETIME NULL,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
-    [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID()
+    [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
+    [SecCode] NVARCHAR(20) NULL
 )
 GO
