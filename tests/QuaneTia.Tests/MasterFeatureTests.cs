@@ -56,11 +56,15 @@ namespace QuaneTia.Tests
         protected static void Type(RadGridView grid, GridViewRowInfo row, string column, string text)
         {
             DataGridView view = View(grid);
-            view.CurrentCell = view.Rows[ViewRow(grid, row)].Cells[column];
-            view.BeginEdit(false);
-            if (view.EditingControl is ComboBox combo) combo.Text = text; else view.EditingControl.Text = text;
-            view.NotifyCurrentCellDirty(true);
-            view.EndEdit();
+            DataGridViewCell cell = view.Rows[ViewRow(grid, row)].Cells[column];
+            view.Focus();
+            view.CurrentCell = cell;
+            // the view's own steps of an edit in virtual mode: begin, the typed value pushed, end
+            var begin = new DataGridViewCellCancelEventArgs(cell.ColumnIndex, cell.RowIndex);
+            Invoke(view, "OnCellBeginEdit", begin);
+            if (begin.Cancel) return;
+            Invoke(view, "OnCellValuePushed", new DataGridViewCellValueEventArgs(cell.ColumnIndex, cell.RowIndex) { Value = text });
+            Invoke(view, "OnCellEndEdit", new DataGridViewCellEventArgs(cell.ColumnIndex, cell.RowIndex));
         }
 
         /// <summary>Presses a key in the grid (Enter on the new-row line adds it, Delete deletes the current row).</summary>
@@ -79,6 +83,22 @@ namespace QuaneTia.Tests
             grid.ChildRows.FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == value);
 
         protected static DataTable Query(string sql) => InnerQuery.SelectQuery(sql).Tables[0];
+
+        /// <summary>Does something on the program's thread (posted) and returns the texts of the count message boxes it shows.</summary>
+        protected string[] Messages(Action a, int count = 1)
+        {
+            int seen = messages.Count;
+            Click(a);
+            Until(() => messages.Count >= seen + count ? "shown" : null);
+            return messages.Skip(seen).ToArray();
+        }
+
+        /// <summary>Whether the ribbon item shows (the features decide it when Master is built).</summary>
+        protected bool Shows(string item)
+        {
+            Master master = LoggedIn();
+            return OnUi(() => Get<RadItem>(master, item).Visibility == ElementVisibility.Visible);
+        }
 
         // ---- the jobs ----
 
@@ -125,6 +145,59 @@ namespace QuaneTia.Tests
             Until(() => Row(grid, name + "Code", key) == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM " + name + " WHERE " + name + "Code = '" + key + "'").Rows.Count);
             OnUi(() => form.Close());
+        }
+    
+        /// <summary>
+        /// Training Type (a typed new row adds a type, a duplicate is refused, a changed cell renames it, a type in use by a
+        /// course is not deleted) and Courses (required fields, a course saved with its type, edited, deleted).
+        /// </summary>
+        [Fact]
+        public void TrainingTypesAndCoursesAreKept()
+        {
+            Assert.True(Shows("mnuTrainingType") && Shows("mnuCoursesMaster"));
+            string type = "Type" + Unique, course = "C" + Unique;
+            TrainingType types = FromRibbon<TrainingType>("mnuTrainingType");
+            RadGridView grid = Get<RadGridView>(types, "grdTrainingType");
+            OnUi(() => { Type(grid, null, "TrainingType", type); Press(grid, Keys.Enter); });
+            Until(() => Row(grid, "TrainingType", type));
+            Assert.Equal(new[] { "Training type already exists" }, Messages(() => { Type(grid, null, "TrainingType", type); Press(grid, Keys.Enter); }));
+            OnUi(() => Type(grid, Row(grid, "TrainingType", type), "TrainingType", type + "X"));
+            Assert.Equal(1, Query("SELECT * FROM TrainingType WHERE TrainingType = '" + type + "X'").Rows.Count);
+            OnUi(() => types.DialogResult = DialogResult.OK);
+
+            CourseList courses = FromRibbon<CourseList>("mnuCoursesMaster");
+            RadGridView list = Get<RadGridView>(courses, "grdCourse");
+            RadButton save = Get<RadButton>(courses, "btnSave");
+            Assert.Equal(new[] { "Please provide a course code" }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Please provide a course name" }, Messages(() => { Get<RadTextBox>(courses, "txtCourseCode").Text = course; save.PerformClick(); }));
+            Assert.Equal(new[] { "Please select a training type" }, Messages(() => { Get<RadTextBox>(courses, "txtCourseName").Text = "Safety"; save.PerformClick(); }));
+            Assert.Equal(new[] { "Saved successfully" }, Messages(() =>
+            {
+                RadDropDownList types2 = Get<RadDropDownList>(courses, "drpTrainingType");
+                types2.SelectedIndex = types2.FindStringExact(type + "X");
+                Get<RadCheckBox>(courses, "chkIsMandatory").Checked = true;
+                Get<RadMaskedEditBox>(courses, "txtValidityInMonths").Text = "12";
+                save.PerformClick();
+            }));
+            GridViewRowInfo row = Until(() => Row(list, "CourseCode", course));
+            Assert.Equal(new object[] { type + "X", "Yes", "12" }, OnUi(() => new object[] { row.Cells["TrainingType"].Value, row.Cells["IsMandatory"].Value, Convert.ToString(row.Cells["ValidityInMonths"].Value) }));
+            OnUi(() => DoubleClick(list, row, "CourseName"));
+            Assert.Equal(new[] { "Saved successfully" }, Messages(() => { Get<RadTextBox>(courses, "txtCourseName").Text = "Safety 2"; save.PerformClick(); }));
+            Assert.Equal("Safety 2", Query("SELECT CourseName FROM Course WHERE CourseCode = '" + course + "'").Rows[0][0]);
+
+            // the type is in use by the course: kept; then the course is deleted and the type with it
+            answer = DialogResult.Yes;
+            types = FromRibbon<TrainingType>("mnuTrainingType");
+            grid = Get<RadGridView>(types, "grdTrainingType");
+            Assert.Equal("This record is in use and cannot be deleted", Messages(() => ClickCell(grid, Row(grid, "TrainingType", type + "X"), "Delete"), 2)[1]);
+            OnUi(() => types.DialogResult = DialogResult.OK);
+            Messages(() => ClickCell(list, Row(list, "CourseCode", course), "Delete"));
+            Until(() => Row(list, "CourseCode", course) == null ? "gone" : null);
+            types = FromRibbon<TrainingType>("mnuTrainingType");
+            grid = Get<RadGridView>(types, "grdTrainingType");
+            Messages(() => ClickCell(grid, Row(grid, "TrainingType", type + "X"), "Delete"));
+            Until(() => Row(grid, "TrainingType", type + "X") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM TrainingType WHERE TrainingType = '" + type + "X'").Rows.Count);
         }
     }
 }
