@@ -199,5 +199,89 @@ namespace QuaneTia.Tests
             Until(() => Row(grid, "TrainingType", type + "X") == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM TrainingType WHERE TrainingType = '" + type + "X'").Rows.Count);
         }
+    
+        /// <summary>
+        /// Lists typed into their grids: Cleaner Group (Integration tab; per site: added, a duplicate refused, renamed,
+        /// deleted) and Employee Work Type (an employee picked in the new row with his read-only work types, a second
+        /// row for him refused, the types changed, the row deleted with the Delete key).
+        /// </summary>
+        [Fact]
+        public void CleanerGroupsAndEmployeeWorkTypesAreTypedIntoTheirGrids()
+        {
+            string group = "CG" + Unique;
+            CleanerGroups groups = FromRibbon<CleanerGroups>("btnCleanerGroup");
+            RadGridView grid = Get<RadGridView>(groups, "grdCleanerGroups");
+            Assert.Equal("MAIN", OnUi(() => Convert.ToString(Get<RadDropDownList>(groups, "drpSiteCode").SelectedValue)));
+            OnUi(() => { Type(grid, null, "CleanerGroup", group); Press(grid, Keys.Enter); });
+            Until(() => Row(grid, "CleanerGroup", group));
+            Assert.Equal(new[] { "Cleaner group already exists" }, Messages(() => { Type(grid, null, "CleanerGroup", group); Press(grid, Keys.Enter); }));
+            OnUi(() => Type(grid, Row(grid, "CleanerGroup", group), "CleanerGroup", group + "X"));
+            Assert.Equal("MAIN", Query("SELECT SiteCode FROM CleanerGroups WHERE CleanerGroup = '" + group + "X'").Rows[0][0]);
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, "CleanerGroup", group + "X"), "Delete"));
+            Until(() => Row(grid, "CleanerGroup", group + "X") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM CleanerGroups WHERE CleanerGroup LIKE '" + group + "%'").Rows.Count);
+            OnUi(() => groups.DialogResult = DialogResult.OK);
+
+            Assert.True(Shows("mnuItemEmpWorkType"));
+            EmployeeReadOnlyWorkTypePopup types = FromRibbon<EmployeeReadOnlyWorkTypePopup>("mnuItemEmpWorkType");
+            grid = Get<RadGridView>(types, "grdWorkType");
+            OnUi(() => { Type(grid, null, "emp_no", "ADMIN"); Type(grid, null, "ReadOnlyTypeIDs", "1,2"); Press(grid, Keys.Enter); });
+            Until(() => Row(grid, "emp_no", "ADMIN"));
+            Assert.Equal(new[] { "Employee Already Exist" }, Messages(() => { Type(grid, null, "emp_no", "ADMIN"); Type(grid, null, "ReadOnlyTypeIDs", "3"); Press(grid, Keys.Enter); }));
+            OnUi(() => Type(grid, Row(grid, "emp_no", "ADMIN"), "ReadOnlyTypeIDs", "4,5"));
+            Assert.Equal("4,5", Query("SELECT ReadOnlyTypeIDs FROM EmployeeReadOnlyWorkType WHERE emp_no = 'ADMIN'").Rows[0][0]);
+            OnUi(() => { grid.CurrentRow = Row(grid, "emp_no", "ADMIN"); Press(grid, Keys.Delete); });
+            Until(() => Row(grid, "emp_no", "ADMIN") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM EmployeeReadOnlyWorkType").Rows.Count);
+        }
+
+        /// <summary>
+        /// Trades for employees: Limit WR SelvaRens (an employee and a trade added, both required, a duplicate refused,
+        /// deleted) and SelvaRen Supervisors (site, trade and supervisor required, saved, a duplicate refused,
+        /// deleted). The trade is the test's own row of the SelvaRen master.
+        /// </summary>
+        [Fact]
+        public void SelvaRensAreLimitedAndSupervisedPerEmployee()
+        {
+            string trade = "Trade" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO SelvaRen (SelvaRen) VALUES ('" + trade + "')");
+            Assert.True(Shows("mnuItemLimitSelvaRen") && Shows("mnuSelvaRenSupervisors"));
+            LimitWRSelvaRens limits = FromRibbon<LimitWRSelvaRens>("mnuItemLimitSelvaRen");
+            RadGridView grid = Get<RadGridView>(limits, "grdLimitWRSelvaRens");
+            RadDropDownList employee = Get<RadDropDownList>(limits, "drpEmployee"), selvaRen = Get<RadDropDownList>(limits, "drpSelvaRen");
+            RadButton add = Get<RadButton>(limits, "btnAdd");
+            Assert.Equal(new[] { "Please select an employee and a SelvaRen" }, Messages(() => add.PerformClick()));
+            OnUi(() => { employee.SelectedIndex = employee.FindStringExact("Administrator"); selvaRen.SelectedIndex = selvaRen.FindStringExact(trade); add.PerformClick(); });
+            GridViewRowInfo row = Until(() => Row(grid, "SelvaRen", trade));
+            Assert.Equal("ADMIN", OnUi(() => row.Cells["EmployeeNo"].Value));
+            Assert.Equal(new[] { "This SelvaRen is already in the employee's list" }, Messages(() => add.PerformClick()));
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, "SelvaRen", trade), "Delete"));
+            Until(() => Row(grid, "SelvaRen", trade) == null ? "gone" : null);
+            answer = DialogResult.OK;
+            OnUi(() => limits.DialogResult = DialogResult.OK);
+
+            SelvaRenSupervisors supervisors = FromRibbon<SelvaRenSupervisors>("mnuSelvaRenSupervisors");
+            grid = Get<RadGridView>(supervisors, "grdSelvaRenSupervisors");
+            RadDropDownList site = Get<RadDropDownList>(supervisors, "drpSiteCode"), supervisor = Get<RadDropDownList>(supervisors, "drpSupervisor");
+            selvaRen = Get<RadDropDownList>(supervisors, "drpSelvaRen");
+            RadButton save = Get<RadButton>(supervisors, "btnSave");
+            Assert.Equal(new[] { "Please select a department" }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Please select a SelvaRen" }, Messages(() => { site.SelectedIndex = site.FindStringExact("MAIN"); save.PerformClick(); }));
+            Assert.Equal(new[] { "Please select a supervisor" }, Messages(() => { selvaRen.SelectedIndex = selvaRen.FindStringExact(trade); save.PerformClick(); }));
+            Assert.Equal(new[] { "Saved successfully" }, Messages(() => { supervisor.SelectedIndex = supervisor.FindStringExact("Administrator"); save.PerformClick(); }));
+            row = Until(() => Row(grid, "SelvaRen", trade));
+            Assert.Equal(new object[] { "MAIN", "ADMIN", "Administrator" }, OnUi(() => new[] { row.Cells["SiteCode"].Value, row.Cells["SupervisorEmpNo"].Value, row.Cells["FirstName"].Value }));
+            Assert.Equal(new[] { "This supervisor is already set for the SelvaRen" }, Messages(() =>
+            {
+                site.SelectedIndex = site.FindStringExact("MAIN"); selvaRen.SelectedIndex = selvaRen.FindStringExact(trade); supervisor.SelectedIndex = supervisor.FindStringExact("Administrator");
+                save.PerformClick();
+            }));
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, "SelvaRen", trade), "Delete"));
+            Until(() => Row(grid, "SelvaRen", trade) == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM SelvaRenSupervisors").Rows.Count);
+        }
     }
 }

@@ -1,0 +1,6 @@
+CREATE TABLE [dbo].[LimitWRSelvaRens] (
+    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [EmployeeNo] NVARCHAR(20) NOT NULL,
+    [SelvaRenID] INT NOT NULL
+)
+GO
