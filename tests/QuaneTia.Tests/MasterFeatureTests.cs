@@ -283,5 +283,72 @@ namespace QuaneTia.Tests
             Until(() => Row(grid, "SelvaRen", trade) == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM SelvaRenSupervisors").Rows.Count);
         }
+    
+        /// <summary>
+        /// Fault Code Group, Type and Action share one screen's code: code and description required, saved, a duplicate
+        /// code refused, the double-clicked (selected) row edited, deleted.
+        /// </summary>
+        [Fact]
+        public void FaultCodeGroupsTypesAndActionsAreKept()
+        {
+            Assert.True(Shows("mnuFaultCodes"));
+            FaultCodes<FaultCodeGroup>("mnuFaultCodeGroup", "Group");
+            FaultCodes<FaultCodeType>("mnuFaultCodeType", "Type");
+            FaultCodes<FaultCodeAction>("mnuFaultCodeAction", "Action");
+        }
+
+        void FaultCodes<F>(string item, string kind) where F : Form
+        {
+            F form = FromRibbon<F>(item);
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            RadTextBox code = Get<RadTextBox>(form, "txt" + kind + "Code"), description = Get<RadTextBox>(form, "txt" + kind + "Desc");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            string key = kind[0] + Unique, table = "FaultCode" + kind;
+            Assert.Equal(new[] { kind + " Code/Desc not entered." }, Messages(() => { code.Text = key; save.PerformClick(); }));
+            Assert.Equal(new[] { kind + " information inserted" }, Messages(() => { description.Text = "First"; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, kind + "Code", key));
+            Assert.Equal(new[] { kind + " code already exists!" }, Messages(() => { code.Text = key; description.Text = "Again"; save.PerformClick(); }));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, kind + "Description"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { description.Text = "Second"; save.PerformClick(); }));
+            Assert.Equal("Second", Query("SELECT " + kind + "Description FROM " + table + " WHERE " + kind + "Code = '" + key + "'").Rows[0][0]);
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, kind + "Code", key), "Delete"));
+            answer = DialogResult.OK;
+            Until(() => Row(grid, kind + "Code", key) == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM " + table + " WHERE " + kind + "Code = '" + key + "'").Rows.Count);
+            OnUi(() => form.Close());
+        }
+
+        /// <summary>Foreman: each field required, saved, a second entry for the same foreman and employee refused, the last name and e-mail edited, deleted.</summary>
+        [Fact]
+        public void ForemenAreKept()
+        {
+            Assert.True(Shows("mnuForeman"));
+            Foreman form = FromRibbon<Foreman>("mnuForeman");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            string employee = "E" + Unique;
+            Assert.Equal(new[] { "Foreman ID not entered." }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Employee ID not entered." }, Messages(() => { Get<RadMaskedEditBox>(form, "txtForemanID").Value = 7; save.PerformClick(); }));
+            Assert.Equal(new[] { "Employee Last Name not entered." }, Messages(() => { Get<RadTextBox>(form, "txtEmployeeID").Text = employee; save.PerformClick(); }));
+            Assert.Equal(new[] { "Employee Email not entered." }, Messages(() => { Get<RadTextBox>(form, "txtEmployeeLastName").Text = "Smith"; save.PerformClick(); }));
+            Assert.Equal(new[] { "Foreman ID/Employee ID information inserted" }, Messages(() => { Get<RadTextBox>(form, "txtEmployeeEmail").Text = "smith@example.com"; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "EmployeeID", employee));
+            Assert.Equal("7", OnUi(() => Convert.ToString(row.Cells["ForemanID"].Value)));
+            Assert.Equal(new[] { "Entry for Foreman ID and Employee ID already exists!" }, Messages(() =>
+            {
+                Get<RadMaskedEditBox>(form, "txtForemanID").Value = 7; Get<RadTextBox>(form, "txtEmployeeID").Text = employee;
+                Get<RadTextBox>(form, "txtEmployeeLastName").Text = "Smith"; Get<RadTextBox>(form, "txtEmployeeEmail").Text = "x@example.com";
+                save.PerformClick();
+            }));
+            row = Until(() => Row(grid, "EmployeeID", employee));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "EmployeeLastName"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { Get<RadTextBox>(form, "txtEmployeeLastName").Text = "Jones"; save.PerformClick(); }));
+            Assert.Equal("Jones", Query("SELECT EmployeeLastName FROM SGYForeman WHERE EmployeeID = '" + employee + "'").Rows[0][0]);
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, "EmployeeID", employee), "Delete"));
+            Until(() => Row(grid, "EmployeeID", employee) == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM SGYForeman WHERE EmployeeID = '" + employee + "'").Rows.Count);
+        }
     }
 }
