@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
 using QuaneTia.Main.Masters;
@@ -349,6 +350,37 @@ namespace QuaneTia.Tests
             Messages(() => ClickCell(grid, Row(grid, "EmployeeID", employee), "Delete"));
             Until(() => Row(grid, "EmployeeID", employee) == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM SGYForeman WHERE EmployeeID = '" + employee + "'").Rows.Count);
+        }
+    
+        /// <summary>
+        /// Standard Site Shifts: the login's site preselected, shift and both times required, saved as 24-hour times,
+        /// a second shift of that code in the site refused, the double-clicked shift's times changed.
+        /// </summary>
+        [Fact]
+        public void StandardSiteShiftsAreKept()
+        {
+            StandardSiteShifts form = FromRibbon<StandardSiteShifts>("mnuStandardSiteShifts");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            RadTimePicker from = Get<RadTimePicker>(form, "tpTimeFrom"), to = Get<RadTimePicker>(form, "tpTimeTo");
+            string shift = "S" + Unique;
+            Assert.Equal("MAIN", OnUi(() => Convert.ToString(Get<MCCB>(form, "drpDeptCode").SelectedValue)));
+            Assert.Equal(new[] { "Shift not entered." }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Please enter the Time From" }, Messages(() => { Get<RadTextBox>(form, "txtShiftCode").Text = shift; from.Value = null; save.PerformClick(); }));
+            Assert.Equal(new[] { "Please enter the Time To" }, Messages(() => { from.Value = DateTime.Today.AddHours(14).AddMinutes(5); to.Value = null; save.PerformClick(); }));
+            Assert.Equal(new[] { "Shift information inserted" }, Messages(() => { to.Value = DateTime.Today.AddHours(22); save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "ShiftCode", shift));
+            Assert.Equal(new object[] { "MAIN", "14:05", "22:00" }, OnUi(() => new[] { row.Cells["SiteCode"].Value, row.Cells["TimeFrom"].Value, row.Cells["TimeTo"].Value }));
+            Assert.Equal(new[] { "Shift already exists!" }, Messages(() =>
+            {
+                Get<RadTextBox>(form, "txtShiftCode").Text = shift; from.Value = DateTime.Today.AddHours(6); to.Value = DateTime.Today.AddHours(14);
+                save.PerformClick();
+            }));
+            row = Until(() => Row(grid, "ShiftCode", shift));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "ShiftCode"); });
+            Assert.Equal(DateTime.Today.AddHours(14).AddMinutes(5), OnUi(() => from.Value));
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { to.Value = DateTime.Today.AddHours(23).AddMinutes(30); save.PerformClick(); }));
+            Assert.Equal("23:30", Query("SELECT TimeTo FROM StandardSiteShifts WHERE ShiftCode = '" + shift + "'").Rows[0][0]);
         }
     }
 }

@@ -18,6 +18,11 @@ namespace QuaneTia.Main.Masters
         {
             System.Windows.Forms.Label lblDeptCode;
             Telerik.WinControls.UI.TableViewDefinition tableViewDefinition5 = new Telerik.WinControls.UI.TableViewDefinition();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.pnlAssetCatOwnerMapping = new Telerik.WinControls.UI.RadPanel();
             this.lblTimeTo = new Telerik.WinControls.UI.RadLabel();
             this.tpTimeTo = new Telerik.WinControls.UI.RadTimePicker();
@@ -323,6 +328,39 @@ namespace QuaneTia.Main.Masters
             // 
             // 
             // 
+            this.grd.MasterTemplate.AutoGenerateColumns = false;
+            this.grd.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+            gridViewTextBoxColumn1.FieldName = "SiteCode";
+            gridViewTextBoxColumn1.HeaderText = "Department";
+            gridViewTextBoxColumn1.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn1.Name = "SiteCode";
+            gridViewTextBoxColumn1.Width = 150;
+            gridViewTextBoxColumn2.FieldName = "ShiftCode";
+            gridViewTextBoxColumn2.HeaderText = "Shift";
+            gridViewTextBoxColumn2.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn2.Name = "ShiftCode";
+            gridViewTextBoxColumn2.Width = 150;
+            gridViewTextBoxColumn3.FieldName = "TimeFrom";
+            gridViewTextBoxColumn3.HeaderText = "Time From";
+            gridViewTextBoxColumn3.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn3.Name = "TimeFrom";
+            gridViewTextBoxColumn3.Width = 150;
+            gridViewTextBoxColumn4.FieldName = "TimeTo";
+            gridViewTextBoxColumn4.HeaderText = "Time To";
+            gridViewTextBoxColumn4.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn4.Name = "TimeTo";
+            gridViewTextBoxColumn4.Width = 150;
+            gridViewTextBoxColumn5.FieldName = "ID";
+            gridViewTextBoxColumn5.HeaderText = "ID";
+            gridViewTextBoxColumn5.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn5.IsVisible = false;
+            gridViewTextBoxColumn5.Name = "ID";
+            gridViewTextBoxColumn5.Width = 150;
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn1);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn2);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn3);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn4);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn5);
             this.grd.MasterTemplate.EnableGrouping = false;
             this.grd.Name = "grd";
             // 
