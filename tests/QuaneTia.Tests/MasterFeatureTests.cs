@@ -382,5 +382,43 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { "Record Updated" }, Messages(() => { to.Value = DateTime.Today.AddHours(23).AddMinutes(30); save.PerformClick(); }));
             Assert.Equal("23:30", Query("SELECT TimeTo FROM StandardSiteShifts WHERE ShiftCode = '" + shift + "'").Rows[0][0]);
         }
+    
+        /// <summary>
+        /// Notification Configuration for materials and for work orders: a recipient required, added with his e-mail
+        /// and sites, a second time refused, deleted; the work orders' lead days required and saved.
+        /// </summary>
+        [Fact]
+        public void NotificationRecipientsAndLeadDaysAreKept()
+        {
+            Assert.True(Shows("mnuNotificationConfigurationMaterial") && Shows("mnuNotificationConfigurationWorkOrders"));
+            InnerQuery.VoidQuery("UPDATE Employees SET Email = 'admin@example.com' WHERE EmployeeNO = 'ADMIN'");
+            Recipients<NotificationConfigurationMaterials>("mnuNotificationConfigurationMaterial", "M");
+            NotificationConfigurationWorkOrders form = Recipients<NotificationConfigurationWorkOrders>("mnuNotificationConfigurationWorkOrders", "W");
+            RadTextBox days = Get<RadTextBox>(form, "txtLeadDays");
+            Assert.Equal(new[] { "Lead days not entered." }, Messages(() => { days.Text = ""; Get<RadButton>(form, "btnSave").PerformClick(); }));
+            Assert.Equal(new[] { "Successfully saved configuration settings" }, Messages(() => { days.Text = "5"; Get<RadButton>(form, "btnSave").PerformClick(); }));
+            OnUi(() => form.Close());
+            form = FromRibbon<NotificationConfigurationWorkOrders>("mnuNotificationConfigurationWorkOrders");
+            Assert.Equal("5", OnUi(() => Get<RadTextBox>(form, "txtLeadDays").Text));
+        }
+
+        F Recipients<F>(string item, string module) where F : Form
+        {
+            F form = FromRibbon<F>(item);
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            MCCB employees = Get<MCCB>(form, "drpEmployees");
+            RadButton add = Get<RadButton>(form, "btnAdd");
+            Assert.Equal(new[] { "Please select a recipient" }, Messages(() => add.PerformClick()));
+            Assert.Equal(new[] { "Successfully added recipient" }, Messages(() => { employees.SelectedValue = "Administrator"; add.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "EmployeeNo", "ADMIN"));
+            Assert.Equal(new object[] { "Administrator", "admin@example.com", "MAIN" }, OnUi(() => new[] { row.Cells["EmployeeName"].Value, row.Cells["E-Mail"].Value, row.Cells["Sites"].Value }));
+            Assert.Equal(new[] { "This employee has already been added into the list!" }, Messages(() => { employees.SelectedValue = "Administrator"; add.PerformClick(); }));
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, "EmployeeNo", "ADMIN"), "Delete"));
+            answer = DialogResult.OK;
+            Until(() => Row(grid, "EmployeeNo", "ADMIN") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM email_recipient WHERE module = '" + module + "'").Rows.Count);
+            return form;
+        }
     }
 }
