@@ -420,5 +420,61 @@ namespace QuaneTia.Tests
             Assert.Equal(0, Query("SELECT * FROM email_recipient WHERE module = '" + module + "'").Rows.Count);
             return form;
         }
+    
+        /// <summary>
+        /// The event log mappings of the Integration tab: Event Log Failure Code Mapping and Event Log Authorised
+        /// Employee Mapping (a failure code / employee picked and a definition typed, both required, saved, a duplicate
+        /// refused, the double-clicked mapping's definition changed), Event Log SelvaRen Mapping (typed into its grid:
+        /// both required, added, a duplicate refused, the definition changed in the cell, deleted).
+        /// </summary>
+        [Fact]
+        public void EventLogDefinitionsAreMapped()
+        {
+            string definition = "EVT" + Unique, code = "F" + Unique, trade = "ETrade" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO FailureCause (FailureCauseCode, FailureCauseDescription) VALUES ('" + code + "', 'Broken " + code + "')");
+            InnerQuery.VoidQuery("INSERT INTO SelvaRen (SelvaRen) VALUES ('" + trade + "')");
+            Mapping<EventLogFailureCodeMapping>("btnEventLogDefFailureCodeMapping", "drpFailureCauseDescription", code, "EventLogDef", "FailureCauseCode",
+                "spoc_EventLogDefFailureCodeMapping", definition, new[] { "Failure Cause not selected.", "Event Log Def. and Failure Cause mapping information inserted", "Event Log Def. and Failure Cause mapping already exists!" });
+            Mapping<EventLogAuthEmployeeMapping>("btnEventLogDefAuthEmployeeMapping", "drpEmpName", "ADMIN", "EventLogDefinition", "EmployeeNo",
+                "AuthEmpEventLogDef", definition, new[] { "Failure Cause not selected.", "Event Log Def. and Employee mapping information inserted", "Event Log Def. and employee mapping already exists!" });
+
+            SelvaRenEventLogMapping form = FromRibbon<SelvaRenEventLogMapping>("btnEventLogDefSelvaRenMapping");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            Assert.Equal(new[] { "Event Log Def. or SelvaRen not selected" }, Messages(() => { Type(grid, null, "EventLogDefinition", definition); Press(grid, Keys.Enter); }));
+            OnUi(() => { Type(grid, null, "SelvaRenID", trade); Press(grid, Keys.Enter); });
+            Until(() => Query("SELECT * FROM spoc_SelvaRenEventLogDefinitionMapping WHERE EventLogDefinition = '" + definition + "'").Rows.Count == 1 ? "saved" : null);
+            Assert.Equal(new[] { "Event Log Def. and SelvaRen mapping already exists!" }, Messages(() => { Type(grid, null, "EventLogDefinition", definition); Type(grid, null, "SelvaRenID", trade); Press(grid, Keys.Enter); }));
+            OnUi(() => form.DialogResult = DialogResult.OK);
+            form = FromRibbon<SelvaRenEventLogMapping>("btnEventLogDefSelvaRenMapping");
+            grid = Get<RadGridView>(form, "grd");
+            GridViewRowInfo row = Until(() => Row(grid, "EventLogDefinition", definition));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; Type(grid, row, "EventLogDefinition", definition + "B"); });
+            Assert.Equal(1, Query("SELECT * FROM spoc_SelvaRenEventLogDefinitionMapping WHERE EventLogDefinition = '" + definition + "B'").Rows.Count);
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, "EventLogDefinition", definition + "B"), "Delete"));
+            Until(() => Row(grid, "EventLogDefinition", definition + "B") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM spoc_SelvaRenEventLogDefinitionMapping WHERE EventLogDefinition LIKE '" + definition + "%'").Rows.Count);
+        }
+
+        /// <summary>The save, duplicate and edit path of a mapping screen with a picker and an event log definition box.</summary>
+        void Mapping<F>(string button, string picker, string value, string definitionColumn, string valueColumn, string table, string definition, string[] texts) where F : Form
+        {
+            F form = FromRibbon<F>(button);
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            MCCB pick = Get<MCCB>(form, picker);
+            RadTextBox text = Get<RadTextBox>(form, "txtEventLogDef");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            Assert.Equal(new[] { texts[0] }, Messages(() => { text.Text = definition; save.PerformClick(); }));
+            Assert.Equal(new[] { "Event log def not entered." }, Messages(() => { pick.SelectedValue = value; text.Text = ""; save.PerformClick(); }));
+            Assert.Equal(new[] { texts[1] }, Messages(() => { pick.SelectedValue = value; text.Text = definition; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, definitionColumn, definition));
+            Assert.Equal(value, OnUi(() => row.Cells[valueColumn].Value));
+            Assert.Equal(new[] { texts[2] }, Messages(() => { pick.SelectedValue = value; text.Text = definition; save.PerformClick(); }));
+            row = Until(() => Row(grid, definitionColumn, definition));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, definitionColumn); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { text.Text = definition + "A"; save.PerformClick(); }));
+            Assert.Equal(value, Query("SELECT " + valueColumn + " FROM " + table + " WHERE " + definitionColumn + " = '" + definition + "A'").Rows[0][0]);
+            OnUi(() => form.Close());
+        }
     }
 }
