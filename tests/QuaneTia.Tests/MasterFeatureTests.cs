@@ -476,5 +476,33 @@ namespace QuaneTia.Tests
             Assert.Equal(value, Query("SELECT " + valueColumn + " FROM " + table + " WHERE " + definitionColumn + " = '" + definition + "A'").Rows[0][0]);
             OnUi(() => form.Close());
         }
+    
+        /// <summary>
+        /// Lone Working With Prompt Event Log Def (Integration tab): a definition typed into the new row is added, a
+        /// duplicate refused, the cell renamed (the new row's and, after reopening, by its ID), the row deleted with Delete.
+        /// </summary>
+        [Fact]
+        public void LoneWorkingEventLogDefinitionsAreKept()
+        {
+            string definition = "LW" + Unique;
+            LoneWorkingWithPromptEventLogDef form = FromRibbon<LoneWorkingWithPromptEventLogDef>("btnLoneWorkingWithPromptEventLogDef");
+            RadGridView grid = Get<RadGridView>(form, "grdSelvaRen");
+            OnUi(() => { Type(grid, null, "EventLogDef", definition); Press(grid, Keys.Enter); });
+            Until(() => Query("SELECT * FROM spoc_EventLogDefinitionsLW WHERE EventLogDef = '" + definition + "'").Rows.Count == 1 ? "saved" : null);
+            Assert.Equal(new[] { "EventLogDef. already exists in the list" }, Messages(() => { Type(grid, null, "EventLogDef", definition); Press(grid, Keys.Enter); }));
+            OnUi(() => Type(grid, null, "EventLogDef", ""));   // the refused new row is cleared
+            OnUi(() => Type(grid, Row(grid, "EventLogDef", definition), "EventLogDef", definition + "A"));
+            Assert.Equal(1, Query("SELECT * FROM spoc_EventLogDefinitionsLW WHERE EventLogDef = '" + definition + "A'").Rows.Count);
+            OnUi(() => form.DialogResult = DialogResult.OK);
+
+            form = FromRibbon<LoneWorkingWithPromptEventLogDef>("btnLoneWorkingWithPromptEventLogDef");
+            grid = Get<RadGridView>(form, "grdSelvaRen");
+            GridViewRowInfo row = Until(() => Row(grid, "EventLogDef", definition + "A"));
+            OnUi(() => Type(grid, row, "EventLogDef", definition + "B"));
+            Assert.Equal(1, Query("SELECT * FROM spoc_EventLogDefinitionsLW WHERE EventLogDef = '" + definition + "B'").Rows.Count);
+            OnUi(() => { grid.CurrentRow = Row(grid, "EventLogDef", definition + "B"); Press(grid, Keys.Delete); });
+            Until(() => Row(grid, "EventLogDef", definition + "B") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM spoc_EventLogDefinitionsLW WHERE EventLogDef LIKE '" + definition + "%'").Rows.Count);
+        }
     }
 }
