@@ -504,5 +504,29 @@ namespace QuaneTia.Tests
             Until(() => Row(grid, "EventLogDef", definition + "B") == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM spoc_EventLogDefinitionsLW WHERE EventLogDef LIKE '" + definition + "%'").Rows.Count);
         }
+    
+        /// <summary>Site WR Email: the login's site preselected, site and employee required, saved with the employee's name, a duplicate refused, the double-clicked row moved to another employee.</summary>
+        [Fact]
+        public void SiteWorkRequestEmailRecipientsAreKept()
+        {
+            Assert.True(Shows("mnuSiteWREmail"));
+            string employee = "W" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, SiteCode) VALUES ('" + employee + "', 'Walker " + employee + "', 'MAIN')");
+            SiteWREmail form = FromRibbon<SiteWREmail>("mnuSiteWREmail");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            MCCB site = Get<MCCB>(form, "drpDeptCode"), employees = Get<MCCB>(form, "drpEmpCode");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            Assert.Equal("MAIN", OnUi(() => Convert.ToString(site.SelectedValue)));   // the login's site
+            Assert.Equal(new[] { "Employee not selected." }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Site not selected." }, Messages(() => { site.SelectedIndex = -1; employees.SelectedValue = "ADMIN"; save.PerformClick(); }));
+            Assert.Equal(new[] { "Information has been saved" }, Messages(() => { site.SelectedValue = "MAIN"; employees.SelectedValue = "ADMIN"; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "EmployeeNo", "ADMIN"));
+            Assert.Equal(new object[] { "MAIN", "Administrator" }, OnUi(() => new[] { row.Cells["SiteCode"].Value, row.Cells["FirstName"].Value }));
+            Assert.Equal(new[] { "The selected Employee No already exists against the Site Code!" }, Messages(() => { site.SelectedValue = "MAIN"; employees.SelectedValue = "ADMIN"; save.PerformClick(); }));
+            row = Until(() => Row(grid, "EmployeeNo", "ADMIN"));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "SiteCode"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { employees.SelectedValue = employee; save.PerformClick(); }));
+            Assert.Equal(employee, Query("SELECT EmployeeNo FROM SiteWREmail WHERE SiteCode = 'MAIN'").Rows[0][0]);
+        }
     }
 }

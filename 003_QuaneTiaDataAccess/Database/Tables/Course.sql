@@ -4,7 +4,7 @@ CREATE TABLE [dbo].[Course] (
     [CourseName] NVARCHAR(255) NULL,
     [TrainingTypeID] INT NULL,
     [IsMandatory] BIT NULL DEFAULT 0,
-    [ValidityInMonths] INT NULL,
-    [ReminderIntervalDays] INT NULL
+    [ValidityInMonths] INT NULL DEFAULT 0,
+    [ReminderIntervalDays] INT NULL DEFAULT 0
 )
 GO

@@ -201,7 +201,7 @@ namespace QuaneTia.Main.Masters
             gridViewTextBoxColumn2.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             gridViewTextBoxColumn2.Name = "EmployeeNo";
             gridViewTextBoxColumn2.Width = 150;
-            gridViewTextBoxColumn3.FieldName = "FirstName";
+            gridViewTextBoxColumn3.FieldName = "EmployeeName";
             gridViewTextBoxColumn3.HeaderText = "Employee Name";
             gridViewTextBoxColumn3.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             gridViewTextBoxColumn3.Name = "FirstName";
