@@ -528,5 +528,46 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { "Record Updated" }, Messages(() => { employees.SelectedValue = employee; save.PerformClick(); }));
             Assert.Equal(employee, Query("SELECT EmployeeNo FROM SiteWREmail WHERE SiteCode = 'MAIN'").Rows[0][0]);
         }
+    
+        /// <summary>
+        /// DRA Questions: department and question required, saved, the same question in the department refused; the
+        /// double-clicked question opens DRAQuestionEdit, which saves the changed text and controls after asking;
+        /// Delete removes the question.
+        /// </summary>
+        [Fact]
+        public void DRAQuestionsAreAskedAndEdited()
+        {
+            Assert.True(Shows("mnuDRAQuestions"));
+            string question = "Is the area safe " + Unique + "?";
+            DRAQuestions form = FromRibbon<DRAQuestions>("mnuDRAQuestions");
+            RadGridView grid = Get<RadGridView>(form, "grdDRAQuestions");
+            RadDropDownList site = Get<RadDropDownList>(form, "drpSiteCode");
+            RadTextBox text = Get<RadTextBox>(form, "txtQuestionText");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            Assert.Equal(new[] { "Please select a department" }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Please provide the question" }, Messages(() => { site.SelectedIndex = site.FindStringExact("MAIN"); save.PerformClick(); }));
+            Assert.Equal(new[] { "Saved successfully" }, Messages(() =>
+            {
+                site.SelectedIndex = site.FindStringExact("MAIN"); text.Text = question;
+                Get<RadMaskedEditBox>(form, "txtSiteQuestionNo").Value = 1; Get<RadTextBox>(form, "txtControls").Text = "Barriers";
+                save.PerformClick();
+            }));
+            GridViewRowInfo row = Until(() => Row(grid, "QuestionText", question));
+            Assert.Equal(new[] { "This question already exists for the department" }, Messages(() => { site.SelectedIndex = site.FindStringExact("MAIN"); text.Text = question; save.PerformClick(); }));
+
+            Click(() => DoubleClick(grid, row, "QuestionText"));
+            DRAQuestionEdit edit = Until(() => Open<DRAQuestionEdit>());
+            Assert.Equal(new object[] { "MAIN", question, "Barriers" }, OnUi(() => new object[] { Convert.ToString(Get<MCCB>(edit, "drpDeptCode").SelectedValue), Get<RadTextBox>(edit, "txtQuestionText").Text, Get<RadTextBox>(edit, "txtControls").Text }));
+            answer = DialogResult.Yes;
+            string[] shown = Messages(() => { Get<RadTextBox>(edit, "txtQuestionText").Text = question + " Yes"; Get<RadTextBox>(edit, "txtControls").Text = "Fences"; Get<RadButton>(edit, "btnSave").PerformClick(); }, 2);
+            Assert.Equal(new[] { "Do you wish to save this record?", "DRA Question Updated" }, shown);
+            Assert.Equal("Fences", Query("SELECT Controls FROM DRAQuestions WHERE QuestionText = '" + question + " Yes'").Rows[0][0]);
+            OnUi(() => edit.DialogResult = DialogResult.OK);
+
+            row = Until(() => Row(grid, "QuestionText", question + " Yes"));
+            Messages(() => ClickCell(grid, row, "Delete"));
+            Until(() => Row(grid, "QuestionText", question + " Yes") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM DRAQuestions WHERE QuestionText LIKE 'Is the area safe " + Unique + "%'").Rows.Count);
+        }
     }
 }
