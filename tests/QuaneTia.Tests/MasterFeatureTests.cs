@@ -569,5 +569,43 @@ namespace QuaneTia.Tests
             Until(() => Row(grid, "QuestionText", question + " Yes") == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM DRAQuestions WHERE QuestionText LIKE 'Is the area safe " + Unique + "%'").Rows.Count);
         }
+    
+        /// <summary>
+        /// User Defined 1 and 2: a value typed into the new row is added, a duplicate refused, (2) renamed in its cell; a
+        /// value a work order uses is kept, an unused one deleted.
+        /// </summary>
+        [Fact]
+        public void UserDefinedValuesAreKept()
+        {
+            Assert.True(Shows("mnuItemUserDefined1") && Shows("mnuItemUserDefined2"));
+            string value = "UD" + Unique;
+            UserDefined1 first = FromRibbon<UserDefined1>("mnuItemUserDefined1");
+            RadGridView grid = Get<RadGridView>(first, "grdUserDefined1");
+            OnUi(() => { Type(grid, null, "UserDefined1", value); Press(grid, Keys.Enter); });
+            Until(() => Row(grid, "UserDefined1", value));
+            Assert.Equal(new[] { "User Defined 1 already exists in the list" }, Messages(() => { Type(grid, null, "UserDefined1", value); Press(grid, Keys.Enter); }));
+            OnUi(() => { Type(grid, null, "UserDefined1", value + "U"); Press(grid, Keys.Enter); });
+            Until(() => Row(grid, "UserDefined1", value + "U"));
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, UserDefined1) SELECT 'WO" + Unique + "', ID FROM UserDefined1 WHERE UserDefined1 = '" + value + "U'");
+            answer = DialogResult.Yes;
+            Assert.Equal(new[] { "This record is in use and cannot be deleted" }, Messages(() => ClickCell(grid, Row(grid, "UserDefined1", value + "U"), "Delete")));
+            Messages(() => ClickCell(grid, Row(grid, "UserDefined1", value), "Delete"));
+            Until(() => Row(grid, "UserDefined1", value) == null ? "gone" : null);
+            Assert.Equal(new object[] { value + "U" }, Query("SELECT UserDefined1 FROM UserDefined1 WHERE UserDefined1 LIKE '" + value + "%'").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            answer = DialogResult.OK;
+            OnUi(() => first.DialogResult = DialogResult.OK);
+
+            UserDefined2 second = FromRibbon<UserDefined2>("mnuItemUserDefined2");
+            grid = Get<RadGridView>(second, "grdUserDefined2");
+            OnUi(() => { Type(grid, null, "UserDefined2", value); Press(grid, Keys.Enter); });
+            Until(() => Row(grid, "UserDefined2", value));
+            Assert.Equal(new[] { "User Defined 2 already exists in the list" }, Messages(() => { Type(grid, null, "UserDefined2", value); Press(grid, Keys.Enter); }));
+            OnUi(() => Type(grid, Row(grid, "UserDefined2", value), "UserDefined2", value + "R"));
+            Assert.Equal(1, Query("SELECT * FROM UserDefined2 WHERE UserDefined2 = '" + value + "R'").Rows.Count);
+            answer = DialogResult.Yes;
+            Messages(() => ClickCell(grid, Row(grid, "UserDefined2", value + "R"), "Delete"));
+            Until(() => Row(grid, "UserDefined2", value + "R") == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM UserDefined2 WHERE UserDefined2 LIKE '" + value + "%'").Rows.Count);
+        }
     }
 }
