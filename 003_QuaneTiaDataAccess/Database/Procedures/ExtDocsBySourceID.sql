@@ -10,5 +10,6 @@ BEGIN
     ORDER BY AutoID
 GO
     SELECT AutoId, FileLink, FileDescription FROM ExtFiles WHERE SourceID = @SourceID AND Source = @Source ORDER BY AutoId
+GO
 END
 GO
