@@ -181,3 +181,31 @@ INSERT INTO WorkStatus (WorkStatusID, WorkStatus) VALUES
     (7, N'Parts On Hold'),
     (11, N'Missed')
 GO
+-- Assets: the asset statuses and warranty kinds the code switches on by number (1 Active ... 5 Disposed;
+-- 1 Warranty and 2 Contract need an expiry date).
+IF NOT EXISTS (SELECT 1 FROM [AssetStatus])
+INSERT INTO [AssetStatus] (AssetStatusDesc) VALUES (N'Active'), (N'In-Active'), (N'In-Storage'), (N'Sent for Repair'), (N'Disposed')
+GO
+IF NOT EXISTS (SELECT 1 FROM [WarrantyContract])
+INSERT INTO [WarrantyContract] (Warranty_contractID, Warranty_contract) VALUES (1, N'Warranty'), (2, N'Contract')
+GO
+-- Materials
+-- The features the material list reads (all off, the program's default behaviour), so the features screen can switch them.
+INSERT INTO [tblFeatures] (featureid, featureDesc, [status])
+SELECT f.id, f.descr, 0 FROM (
+    SELECT 4 AS id, N'Import received materials' AS descr UNION ALL
+    SELECT 8, N'Receive at the last purchase price' UNION ALL
+    SELECT 11, N'SAP part numbers' UNION ALL
+    SELECT 12, N'Material list opens on the login department' UNION ALL
+    SELECT 14, N'Default site and sub-store of a part' UNION ALL
+    SELECT 23, N'Part barcode labels' UNION ALL
+    SELECT 28, N'Hide negative balance' UNION ALL
+    SELECT 29, N'Hide tools' UNION ALL
+    SELECT 30, N'Hide department totals' UNION ALL
+    SELECT 156, N'Issue to a work order or a location' UNION ALL
+    SELECT 203, N'Order parts from the purchase proposal' UNION ALL
+    SELECT 227, N'No new parts from the material list' UNION ALL
+    SELECT 230, N'Store-level average price' UNION ALL
+    SELECT 259, N'Bulk work order issue'
+) f WHERE NOT EXISTS (SELECT 1 FROM [tblFeatures] t WHERE t.featureid = f.id)
+GO

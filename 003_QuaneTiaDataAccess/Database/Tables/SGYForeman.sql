@@ -1,6 +1,8 @@
--- Foremen a work order or request names (Masters, Foreman).
 CREATE TABLE [dbo].[SGYForeman] (
-    [ForemanID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
-    [EmployeeLastName] NVARCHAR(100) NULL
+    [ForemanID] INT NOT NULL,
+    [EmployeeID] NVARCHAR(50) NOT NULL,
+    [EmployeeLastName] NVARCHAR(100) NULL,
+    [EmployeeEmail] NVARCHAR(255) NULL,
+    PRIMARY KEY ([ForemanID], [EmployeeID])
 )
 GO

@@ -1,0 +1,391 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using QuaneTia.Main.Preventive;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The preventive maintenance jobs from the General tab's Preventive drop-down: PM tasks, schedules, meters,
+    /// PM generation and man hours, each opened from the ribbon and worked through its own buttons.
+    /// </summary>
+    public class PreventiveTests : ProgramTest
+    {
+        public PreventiveTests(SqlServerFixture db) : base(db) { }
+
+        static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+        static DataTable Rows(string sql) => InnerQuery.SelectQuery(sql).Tables[0];
+
+        static string[] Cells(RadGridView grid, string column) =>
+            grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        /// <summary>A location and a part of the test's own, for the task's pick lists.</summary>
+        static (string location, string part) TaskData()
+        {
+            string location = Unique("L"), part = Unique("P");
+            InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + location + "', N'Plant room', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Filter')");
+            return (location, part);
+        }
+
+        /// <summary>Makes a PM task through Task List, New: its number, name, hours and one step; returns the current-task window it opens.</summary>
+        CurrentPMTask NewTask(PMTaskListForm list, string taskNo, string name)
+        {
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            NewPMTask task = Until(() => Open<NewPMTask>());
+            Click(() => Get<RadButton>(task, "btnSave").PerformClick());
+            Assert.Equal("Please provide data to the field", Message());   // no task number
+            Click(() =>
+            {
+                Get<RadTextBox>(task, "txtPMTaskNo").Text = taskNo;
+                Get<RadTextBox>(task, "txtTaskName").Text = name;
+                Get<RadMaskedEditBox>(task, "txtEstManHours").Text = "2.5";
+                Get<RadMaskedEditBox>(task, "txtSeqNo").Value = 1;
+                Get<RadTextBox>(task, "txtTaskDescription").Text = "Change the filter";
+                Get<RadButton>(task, "btnAdd").PerformClick();
+                Get<RadButton>(task, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("PM Task Inserted Successfully", Message());
+            answer = DialogResult.OK;
+            return Until(() => Open<CurrentPMTask>());
+        }
+
+        /// <summary>A PM task, an asset of site MAIN, a work trade and the work types, of the test's own, for the schedule windows' pick lists.</summary>
+        static (string task, string asset, int trade) ScheduleData()
+        {
+            string task = Unique("T"), asset = Unique("A"), trade = Unique("Trade");
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + task + "', N'Lubricate', -1, 1.5)");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Pump', N'MAIN', 1)");
+            InnerQuery.VoidQuery("INSERT INTO SelvaRen (SelvaRen) VALUES (N'" + trade + "')");
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType) INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) VALUES (1, N'Breakdown'), (2, N'Preventive'), (3, N'Project')");
+            return (task, asset, InnerQuery.IntegerQuery("SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = N'" + trade + "'"));
+        }
+
+        /// <summary>Schedule Time, New: the site and the schedule type picked in PMScheduleTypePopup; returns the new-schedule window it opens.</summary>
+        F NewSchedule<F>(PMScheduleList list, string type) where F : Form
+        {
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            PMScheduleTypePopup pick = Until(() => Open<PMScheduleTypePopup>());
+            Click(() =>
+            {
+                Get<RadDropDownList>(pick, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadRadioButton>(pick, type).IsChecked = true;
+                Get<RadButton>(pick, "btnOK").PerformClick();
+            });
+            return Until(() => Open<F>());
+        }
+
+        [Fact]
+        public void TaskListMakesShowsAndEditsAPMTask()
+        {
+            string taskNo = Unique("T");
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            CurrentPMTask current = NewTask(list, taskNo, "Monthly filter change");
+            DataRow saved = Rows("SELECT ChecklistName, EstManHours, Active FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'").Rows[0];
+            Assert.Equal("Monthly filter change", saved["ChecklistName"]);
+            Assert.Equal(2.5, Convert.ToDouble(saved["EstManHours"]));
+            Assert.Equal("Change the filter", InnerQuery.StringQuery("SELECT TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' AND SeqNo = 1"));
+
+            // the current task shows it; a changed name is saved
+            Assert.Equal("Monthly filter change", OnUi(() => Get<RadTextBox>(current, "txtTaskName").Text));
+            Assert.Equal(new[] { "Change the filter" }, OnUi(() => Cells(Get<RadGridView>(current, "grdCheckListDetails"), "TaskDescription")));
+            Click(() =>
+            {
+                Get<RadTextBox>(current, "txtTaskName").Text = "Filter change";
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("Checklist Updated", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("Filter change", InnerQuery.StringQuery("SELECT ChecklistName FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+            Assert.Equal("Change the filter", InnerQuery.StringQuery("SELECT TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'"));
+
+            // closed, the list shows the task
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(taskNo) ? "listed" : null);
+        }
+    
+
+        [Fact]
+        public void ScheduleTimeForecastsAndMakesATimeScheduleOnAnAssetAndListsIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please enter PMNo and PM Name", Message());
+            DateTime start = DateTime.Today.AddDays(3);
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "Pump lubrication";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 2;
+                Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;   // weeks
+                Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
+                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
+                Get<RadButton>(popup, "btnViewPMSchedule").PerformClick();
+            });
+            // the forecast plan: due every two weeks from the target start date
+            PMForecastPlanPopup plan = Until(() => Open<PMForecastPlanPopup>());
+            string[] due = OnUi(() => Get<RadGridView>(plan, "grdForecastList").Rows.Where(r => Convert.ToString(r.Cells["PMCount"].Value) != "0")
+                .Take(3).Select(r => Convert.ToString(r.Cells["PMTargetDate"].Value)).ToArray());
+            string format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            Assert.Equal(new[] { start, start.AddDays(14), start.AddDays(28) }.Select(d => d.ToString(format)), due);
+            Click(() => Get<RadButton>(plan, "btnclose").PerformClick());
+            Until(() => Open<PMForecastPlanPopup>() == null ? "closed" : null);
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Time Saved", Message());
+            answer = DialogResult.OK;
+            DataRow pm = Rows("SELECT * FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(asset, pm["AssetNo"]);
+            Assert.Equal(task, pm["ChecklistNo"]);
+            Assert.Equal(start, Convert.ToDateTime(pm["TargetStartDate"]));
+            Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["NextDate"]));   // two weeks on
+            Assert.Equal("1", Convert.ToString(pm["TypePM"]));                    // on an asset
+
+            // the current-schedule window shows it; closed, the list shows it
+            CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+            Assert.Equal("Pump lubrication", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            Assert.Equal(asset, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpAssetNo").SelectedValue)));
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
+        }
+    
+
+        [Fact]
+        public void PMGenerationMakesTheDueWorkOrdersAndMovesTheScheduleOn()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            DateTime start = DateTime.Today.AddDays(1);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
+                + start.AddDays(7).ToString("yyyy-MM-dd") + "', '1', '1', N'" + trade + "', N'MAIN', 1)");
+            PMGenerationPopup popup = FromRibbon<PMGenerationPopup>("mnuItemPMGeneration");
+            Click(() =>
+            {
+                Get<MCCB>(popup, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = Convert.ToString(trade);
+                Get<RadDateTimePicker>(popup, "datGeneratedUntil").Value = start.AddDays(10);
+                Get<RadButton>(popup, "btnViewPM").PerformClick();
+            });
+            // due on the start date and a week later
+            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMNo").Count(n => n == pmNo) == 2 ? "listed" : null);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
+
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
+            Assert.Equal("Do you want to generate and open PM WO ?", Message());
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM pmgendates WHERE SiteCode = N'MAIN' AND PMWOTrade = " + trade) > 0 ? "done" : null);
+            answer = DialogResult.OK;
+            DataTable orders = Rows("SELECT AssetNo, ChecklistNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + pmNo + "' ORDER BY PMTarStartDate");
+            Assert.Equal(new[] { start, start.AddDays(7) }, orders.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
+            Assert.Equal(asset, orders.Rows[0]["AssetNo"]);
+            Assert.Equal(task, orders.Rows[0]["ChecklistNo"]);
+            DataRow pm = Rows("SELECT TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
+            Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));
+            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(pmNo + "-" + start.ToString("yyyyMMdd")) ? "shown" : null);
+        }
+    
+
+        [Fact]
+        public void ScheduleMetersMakesAnIncrementalMeterAndShowsIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string meterNo = Unique("M");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            NewPMMeter meter = Until(() => Open<NewPMMeter>());
+            Click(() => Get<RadButton>(meter, "btnSave").PerformClick());
+            Assert.Equal("Please Enter Meter No.", Message());
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadTextBox>(meter, "txtMeterNo").Text = meterNo;
+                Get<RadTextBox>(meter, "txtDescription").Text = "Pump hours";
+                Get<RadDropDownList>(meter, "drpSelvaRen").SelectedValue = trade;
+                Get<RadTextBox>(meter, "txtMeterUnits").Text = "hours";
+                Get<MCCB>(meter, "drpAssetNo").SelectedValue = asset;
+                Get<RadCheckBox>(meter, "chkIncrementalMeter").Checked = true;
+                Get<MCCB>(meter, "drpPMTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(meter, "txtMeterReading").Value = 100;
+                Get<RadMaskedEditBox>(meter, "txtMeterFrequency").Value = 500;
+                Get<RadMaskedEditBox>(meter, "txtPMDueAt").Value = 600;
+                Get<RadButton>(meter, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("New PM Meter Inserted Successfully", Message());
+            answer = DialogResult.OK;
+            DataRow saved = Rows("SELECT * FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(asset, saved["AssetNo"]);
+            Assert.Equal("2", saved["MeterType"]);   // incremental
+            Assert.Equal(task, saved["PMIncTaskNo"]);
+            Assert.Equal(500, Convert.ToInt32(saved["IncFreq"]));
+            Assert.Equal(600, Convert.ToInt32(saved["IncPMDue"]));
+
+            CurrPMMeter current = Until(() => Open<CurrPMMeter>());
+            Assert.Equal("Pump hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
+            Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkIncrementalMeter").Checked));
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Cells(Get<RadGridView>(list, "grdList"), "MeterNo").Contains(meterNo) ? "listed" : null);
+        }
+    
+
+        /// <summary>An incremental meter of site MAIN on a new asset, started at 100, a PM every 500 from 600 on.</summary>
+        static string MeterData(string task)
+        {
+            string meterNo = Unique("M"), asset = Unique("A");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Compressor', N'MAIN', 1)");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 0, N'1', 0, 1)");
+            return meterNo;
+        }
+
+        [Fact]
+        public void MeterReadingRecordsAReadingThatMakesAPMDue()
+        {
+            string meterNo = MeterData(ScheduleData().task);
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnSave").PerformClick());
+            Assert.Equal("Meter No cannot be null", Message());
+            Click(() =>
+            {
+                Get<MCCB>(reading, "drpMeterNo").SelectedValue = meterNo;
+                Get<RadMaskedEditBox>(reading, "txtCurrentReading").Value = 650;
+                Get<RadDateTimePicker>(reading, "datReadingDate").Value = DateTime.Now.AddMinutes(-1);
+                Get<RadButton>(reading, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this new record ?", Message());
+            answer = DialogResult.OK;
+            Until(() => Cells(Get<RadGridView>(reading, "grdMeterReading"), "MeterNo").Contains(meterNo) ? "shown" : null);
+            DataRow saved = Rows("SELECT Reading, LastReading, LastPMDue, GenStatus FROM Readings WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(650, Convert.ToDouble(saved["Reading"]));
+            Assert.Equal(100, Convert.ToDouble(saved["LastReading"]));
+            Assert.Equal("Yes", saved["GenStatus"]);   // past the 600 the PM is due at
+        }
+    
+
+        [Fact]
+        public void ManHoursShowsTheWeeklyHoursOfTheYearsPMs()
+        {
+            var (task, asset, trade) = ScheduleData();   // the task takes 1.5 hours
+            int year = DateTime.Today.Year + 1;
+            DateTime start = new DateTime(year, 1, 5);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + Unique("PM") + "', N'Four-weekly check', N'" + asset + "', N'" + task + "', 1, 7, 4, '" + start.ToString("yyyy-MM-dd") + "', '1', '1', N'" + trade + "', N'MAIN', 1)");
+            PMManHours hours = FromRibbon<PMManHours>("mnuItemManHours");
+            Click(() =>
+            {
+                Get<MCCB>(hours, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(hours, "drpSelvaRen").SelectedValue = trade;
+                Get<RadMaskedEditBox>(hours, "txtYear").Value = year;
+                Get<RadButton>(hours, "btnView").PerformClick();
+            });
+            // due in weeks 1, 5, 9 ... of the year
+            double[] weeks = Until(() =>
+            {
+                RadGridView grid = Get<RadGridView>(hours, "grdManHours");
+                return grid.Rows.Count == 1 ? Enumerable.Range(0, 9).Select(i => Convert.ToDouble(grid.Rows[0].Cells[i].Value)).ToArray() : null;
+            });
+            Assert.Equal(new[] { 1.5, 0, 0, 0, 1.5, 0, 0, 0, 1.5 }, weeks);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
+        }
+    
+
+        [Fact]
+        public void ScheduleTimeMakesADayOfWeekSchedule()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            int year = DateTime.Today.Year + 1;
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleDayWeekPopup popup = NewSchedule<NewPMScheduleDayWeekPopup>(list, "rbDayWeek");
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please enter a PMNo", Message());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "First Monday check";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                Get<RadMaskedEditBox>(popup, "txtYear").Value = year;
+                Get<RadDropDownList>(popup, "drpWeekMonth").SelectedIndex = 0;   // the first week
+                Get<RadDropDownList>(popup, "drpDayWeek").SelectedIndex = 1;     // Monday
+                Get<RadDropDownList>(popup, "drpStartMonth").SelectedIndex = 0;  // January
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Saved", Message());
+            answer = DialogResult.OK;
+            DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            DateTime firstMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 1, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            DateTime nextMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 2, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            Assert.Equal("3", pm["TypePMGen"]);
+            Assert.Equal(firstMonday, Convert.ToDateTime(pm["TargetStartDate"]));
+            Assert.Equal(nextMonday, Convert.ToDateTime(pm["NextDate"]));
+            CurrPMScheduleDayWeekPopup current = Until(() => Open<CurrPMScheduleDayWeekPopup>());
+            Assert.Equal("First Monday check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+        }
+    
+
+        [Fact]
+        public void ScheduleTimeMakesAMonthlyDateSchedule()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            DateTime start = DateTime.Today.AddDays(2);
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleDateMonthPopup popup = NewSchedule<NewPMScheduleDateMonthPopup>(list, "rbDateMonth");
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please enter a PMNo", Message());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "Monthly check";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                Get<RadCheckBox>(popup, "chkMonthly").Checked = true;
+                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Time Saved", Message());
+            answer = DialogResult.OK;
+            DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal("5", pm["TypePMGen"]);
+            Assert.Equal(start, Convert.ToDateTime(pm["TargetStartDate"]));
+            Assert.Equal(start.AddMonths(1), Convert.ToDateTime(pm["NextDate"]));
+            CurrPMScheduleDateMonthPopup current = Until(() => Open<CurrPMScheduleDateMonthPopup>());
+            Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+        }
+    }
+}
