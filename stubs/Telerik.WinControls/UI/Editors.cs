@@ -33,7 +33,11 @@ namespace Telerik.WinControls
                     case "BackColor": if ((Color)v != Color.Empty) c.BackColor = (Color)v; else c.ResetBackColor(); break;
                     case "ForeColor": if ((Color)v != Color.Empty) c.ForeColor = (Color)v; else c.ResetForeColor(); break;
                     case "Font": if (v != null) c.Font = (Font)v; break;
-                    case "Text": c.Text = (string)v; break;
+                    case "Text":
+                        // a date picker's text in another pattern than its format: its date taken, as the text box shows it
+                        if (c is DateTimePicker picker && !string.IsNullOrEmpty((string)v)) { if (DateTime.TryParse((string)v, out DateTime d)) picker.Value = d; }
+                        else c.Text = (string)v;
+                        break;
                     case "Enabled": c.Enabled = (bool)v; break;
                 }
             };
