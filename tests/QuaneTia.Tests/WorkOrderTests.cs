@@ -24,7 +24,7 @@ namespace QuaneTia.Tests
         /// <summary>The work type, priority, trade, location and asset a work order picks (master lists the test makes).</summary>
         static void Masters()
         {
-            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeDescription = N'Breakdown') INSERT INTO WorkType (WorkTypeDescription) VALUES (N'Breakdown');"
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeDescription = N'Breakdown') INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) SELECT ISNULL(MAX(WorkTypeID), 0) + 1, N'Breakdown' FROM WorkType;"
                 + "IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Urgent') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent', 1);"
                 + "IF NOT EXISTS (SELECT 1 FROM SelvaRen WHERE SelvaRen = N'Electrical') INSERT INTO SelvaRen (SelvaRen) VALUES (N'Electrical');"
                 + "IF NOT EXISTS (SELECT 1 FROM Location WHERE LocationNo = N'L" + Tag + "') INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'L" + Tag + "', N'Boiler room', N'MAIN');"
@@ -34,6 +34,28 @@ namespace QuaneTia.Tests
         /// <summary>The values of one column over the grid's rows (on the program's thread, as inside Until).</summary>
         static string[] Column(RadGridView grid, string column) =>
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        /// <summary>Double-clicks the grid's row whose column holds value, as the user does (the grid's CellDoubleClick).</summary>
+        void DoubleClick(RadGridView grid, string column, string value)
+        {
+            Click(() =>
+            {
+                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells[column].Value) == value);
+                var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
+                handler(grid, new GridViewCellEventArgs(row, grid.Columns[column], null));
+            });
+        }
+
+        /// <summary>A new work order, listed, opened from the list as the current work order.</summary>
+        CurrentWorkOrderPopup OpenNewWorkOrder(out WorkOrderList list, out string number)
+        {
+            list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            string no = number = NewWorkOrder(list, "Boiler leaks " + Tag);
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => Column(grid, "Work Order #").Contains(no) ? "listed" : null);
+            DoubleClick(grid, "Work Order #", no);
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
 
         static void Pick(RadDropDownList list, string text) =>
             list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
@@ -70,6 +92,12 @@ namespace QuaneTia.Tests
             Until(() => Column(grid, "Work Order #").Contains(number) ? "listed" : null);
             Assert.Equal("A" + Tag, InnerQuery.StringQuery("SELECT AssetNo FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
             Assert.Equal("Open", OnUi(() => Column(grid, "Work Status")[Array.IndexOf(Column(grid, "Work Order #"), number)]));
+        }
+    
+        [Fact]
+        public void CurrentWorkOrderOpensAndSaves()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
         }
     }
 }

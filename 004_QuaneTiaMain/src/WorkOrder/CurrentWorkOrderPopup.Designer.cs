@@ -845,6 +845,7 @@ namespace QuaneTia.Main.WorkOrder
             this.lblTitle.ForeColor = System.Drawing.Color.White;
             this.lblTitle.Location = new System.Drawing.Point(18, 5);
             this.lblTitle.Text = "Work Order";
+            this.lblTitle.Tag = "frmCurrentWorkOrder";
             this.radPanel6.Name = "radPanel6";
             this.btnSave.Name = "btnSave";
             this.btnSave.Text = "Save";
@@ -4323,6 +4324,7 @@ namespace QuaneTia.Main.WorkOrder
             this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "CurrentWorkOrderPopup";
+            this.Tag = "frmCurrentWorkOrder";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Work Order";
             this.Load += this.CurrentWorkOrderPopup_Load;
