@@ -98,6 +98,11 @@ namespace QuaneTia.Tests
         public void CurrentWorkOrderOpensAndSaves()
         {
             CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            Assert.Equal("Boiler leaks " + Tag, OnUi(() => Get<RadTextBox>(current, "txtProblemDesc").Text));
+            OnUi(() => Get<RadTextBox>(current, "txtProblemDesc").Text = "Boiler leaks at the valve " + Tag);
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Work order has been saved", Message());
+            Assert.Equal("Boiler leaks at the valve " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
         }
     }
 }

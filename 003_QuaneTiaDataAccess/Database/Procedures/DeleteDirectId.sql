@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[DeleteDirectId]
+    @Id NVARCHAR(20)
+AS
+BEGIN
+    SET NOCOUNT ON
+    DELETE FROM WODirect WHERE ID = @Id
+END
+GO

@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[SafetyInstByWorkorderNo]
+    @WoNo NVARCHAR(20)
+AS
+BEGIN
+    SET NOCOUNT ON
+    SELECT AutoId, SeqId, Details FROM SITask WITH (NOLOCK) WHERE WoNo = @WoNo ORDER BY SeqId
+END
+GO
