@@ -34,9 +34,9 @@ namespace Telerik.WinControls
                     case "ForeColor": if ((Color)v != Color.Empty) c.ForeColor = (Color)v; else c.ResetForeColor(); break;
                     case "Font": if (v != null) c.Font = (Font)v; break;
                     case "Text":
-                        // a date picker's text in another pattern than its format: its date taken, as the text box shows it
-                        if (c is DateTimePicker picker && !string.IsNullOrEmpty((string)v)) { if (DateTime.TryParse((string)v, out DateTime d)) picker.Value = d; }
-                        else c.Text = (string)v;
+                        // a date picker's text element only shows a text (General.SetDefaultTime writes a short date into it):
+                        // the hosted WinForms picker can show no free text, so its date stays
+                        if (!(c is DateTimePicker)) c.Text = (string)v;
                         break;
                     case "Enabled": c.Enabled = (bool)v; break;
                 }
