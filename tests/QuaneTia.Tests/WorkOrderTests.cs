@@ -104,5 +104,44 @@ namespace QuaneTia.Tests
             Assert.Equal("Work order has been saved", Message());
             Assert.Equal("Boiler leaks at the valve " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
         }
+    
+        /// <summary>Clicks a button of the current work order and returns the message it gives, answered with reply.</summary>
+        string Press(CurrentWorkOrderPopup current, string button, DialogResult reply = DialogResult.OK)
+        {
+            answer = reply;
+            Click(() =>
+            {
+                if (button == "btnCloseWo")   // on the closing page, where the user clicks it
+                    Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabWorkOrderClosing");
+                Get<RadButton>(current, button).PerformClick();
+            });
+            string message = Message();
+            answer = DialogResult.OK;
+            return message;
+        }
+
+        [Fact]
+        public void CloseAndCancelWithTheCodesChecks()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string closed);
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Closed"));
+            Assert.Equal("Please select selvaren", Press(current, "btnCloseWo"));
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpSelvaRen"), "Electrical"));
+            Assert.Equal("Please provide an Actual Start Date", Press(current, "btnCloseWo"));
+            OnUi(() =>
+            {
+                Get<RadDateTimePicker>(current, "datActualStart").Value = DateTime.Today.AddHours(8);
+                Get<RadDateTimePicker>(current, "datActualEnd").Value = DateTime.Today.AddHours(10);
+                Get<RadDateTimePicker>(current, "datHandoverDate").Value = DateTime.Today.AddHours(11);
+            });
+            Press(current, "btnCloseWo", DialogResult.Yes);
+            Until(() => current.Visible ? null : "closed");
+            Assert.Equal(2, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + closed + "'"));
+
+            current = OpenNewWorkOrder(out list, out string cancelled);
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal(3, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + cancelled + "'"));
+        }
     }
 }
