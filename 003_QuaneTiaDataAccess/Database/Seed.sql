@@ -181,6 +181,13 @@ INSERT INTO WorkStatus (WorkStatusID, WorkStatus) VALUES
     (7, N'Parts On Hold'),
     (11, N'Missed')
 GO
+-- The work request statuses the code switches on by number.
+IF NOT EXISTS (SELECT 1 FROM WORequestStatus)
+INSERT INTO WORequestStatus (RequestStatusID, RequestStatus) VALUES
+    (1, N'Open'),
+    (2, N'Work Order Generated'),
+    (4, N'Cancelled')
+GO
 -- Assets: the asset statuses and warranty kinds the code switches on by number (1 Active ... 5 Disposed;
 -- 1 Warranty and 2 Contract need an expiry date).
 IF NOT EXISTS (SELECT 1 FROM [AssetStatus])

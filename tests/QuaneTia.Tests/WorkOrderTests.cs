@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
+using QuaneTia.Main;
 using QuaneTia.Main.WorkOrder;
 using QuaneTia.Main.WorkRequest;
 using Telerik.WinControls;
@@ -142,6 +143,46 @@ namespace QuaneTia.Tests
             OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
             Assert.Equal(3, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + cancelled + "'"));
+        }
+    
+        /// <summary>An open work request of the main site (the program has no screen that raises one by hand).</summary>
+        static string OpenRequest(string problem)
+        {
+            Masters();
+            string no = "MAINR" + Tag + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpper();
+            InnerQuery.VoidQuery("INSERT INTO WORequest (RequestNo, SiteCode, RequestStatus, ProblemDesc, ReceivedDate, EmployeeNo, LocationNo, AssetNo) VALUES (N'"
+                + no + "', N'MAIN', 1, N'" + problem + "', GETDATE(), N'ADMIN', N'L" + Tag + "', N'A" + Tag + "')");
+            return no;
+        }
+
+        [Fact]
+        public void OpenRequestsAreCountedListedAndTurnedIntoAWorkOrder()
+        {
+            string request = OpenRequest("Door jams " + Tag);
+            Master master = LoggedIn();
+            int open = InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WORequest WHERE RequestStatus = 1");
+            Until(() => Get<RadItem>(master, "mnuOpenWRs").Text == "[" + open + "] opened Work Request(s)" ? "counted" : null, 45);
+            WorkRequestList list = FromRibbon<WorkRequestList>("mnuOpenWRs");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkRequest");
+            Until(() => Column(grid, "RequestNo").Contains(request) ? "listed" : null);
+            Assert.All(OnUi(() => Column(grid, "RequestStatus")), status => Assert.Equal("Open", status));
+
+            DoubleClick(grid, "RequestNo", request);
+            CurrentWorkRequestPopup popup = Until(() => Open<CurrentWorkRequestPopup>());
+            Assert.Equal("Door jams " + Tag, OnUi(() => Get<RadTextBox>(popup, "txtProblemDesc").Text));
+            OnUi(() =>
+            {
+                Pick(Get<RadDropDownList>(popup, "drpWorkType"), "Breakdown");
+                Pick(Get<RadDropDownList>(popup, "drpWorkPriority"), "Urgent");
+                Pick(Get<RadDropDownList>(popup, "drpSelvaRen"), "Electrical");
+            });
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnGenerateWO").PerformClick());
+            Assert.Equal("Are you sure you want to generate a workorder", Message());
+            CurrentWorkOrderPopup order = Until(() => Open<CurrentWorkOrderPopup>());
+            answer = DialogResult.OK;
+            string number = InnerQuery.StringQuery("SELECT WorkorderNo FROM WORequest WHERE RequestNo = N'" + request + "' AND RequestStatus = 2");
+            Assert.Equal("Door jams " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
         }
     }
 }

@@ -3,9 +3,11 @@ CREATE PROCEDURE [dbo].[WorkRequestByWorkorderNo]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT WORequest.*, Requester.FirstName AS EmpFirstName, Requester.Email, Requester.Telephone AS WorkPhone
+    SELECT WORequest.*, WORequest.DepartmentNo AS Sec, Requester.FirstName AS EmpFirstName, Requester.Email, Requester.Telephone AS WorkPhone,
+        WorkOrders.ActDateEnd, WorkOrders.ActionTaken
     FROM WORequest WITH (NOLOCK)
     LEFT JOIN Employees AS Requester ON WORequest.EmployeeNo = Requester.EmployeeNO
+    LEFT JOIN WorkOrders WITH (NOLOCK) ON WorkOrders.WorkorderNo = WORequest.WorkorderNo
     WHERE WORequest.WorkorderNo = @WorkorderNo
 END
 GO
