@@ -183,6 +183,23 @@ namespace QuaneTia.Tests
             answer = DialogResult.OK;
             string number = InnerQuery.StringQuery("SELECT WorkorderNo FROM WORequest WHERE RequestNo = N'" + request + "' AND RequestStatus = 2");
             Assert.Equal("Door jams " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            OnUi(() => { order.DialogResult = DialogResult.Cancel; popup.DialogResult = DialogResult.Cancel; });
+
+            // a request cancelled: refused without a remark, then cancelled with one
+            string rejected = OpenRequest("Window cracked " + Tag);
+            Click(() => Get<RadButton>(list, "btnRefresh").PerformClick());
+            Until(() => Column(grid, "RequestNo").Contains(rejected) ? "listed" : null);
+            DoubleClick(grid, "RequestNo", rejected);
+            popup = Until(() => Open<CurrentWorkRequestPopup>());
+            Click(() => Get<RadButton>(popup, "btnCancelWR").PerformClick());
+            Assert.Equal("Please enter a remark for cancellation", Message());
+            OnUi(() => Get<RadTextBox>(popup, "txtRemark").Text = "Not ours");
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnCancelWR").PerformClick());
+            Assert.StartsWith("Are you sure you want to cancel this request", Message());
+            Assert.Equal("Request has been updated", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("4|Not ours|ADMIN", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(5), RequestStatus) + '|' + Remarks + '|' + CancelledBy FROM WORequest WHERE RequestNo = N'" + rejected + "'"));
         }
     }
 }
