@@ -100,22 +100,33 @@ namespace QuaneTia.Tests
         {
             CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
             Assert.Equal("Boiler leaks " + Tag, OnUi(() => Get<RadTextBox>(current, "txtProblemDesc").Text));
-            OnUi(() => Get<RadTextBox>(current, "txtProblemDesc").Text = "Boiler leaks at the valve " + Tag);
+            OnUi(() =>
+            {
+                Get<RadTextBox>(current, "txtProblemDesc").Text = "Boiler leaks at the valve " + Tag;
+                Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "In Progress");
+            });
             Click(() => Get<RadButton>(current, "btnSave").PerformClick());
             Assert.Equal("Work order has been saved", Message());
             Assert.Equal("Boiler leaks at the valve " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            ClickOnItsPage(current, "btnWorkStatusBrowse");   // the status history
+            WorkOrderStatus history = Until(() => Open<WorkOrderStatus>());
+            Assert.Equal(new[] { "In Progress" }, OnUi(() => Column(Get<RadGridView>(history, "grdList"), "Work Status")));
         }
     
+        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
+        void ClickOnItsPage(Form form, string button) => Click(() =>
+        {
+            RadButton b = Get<RadButton>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
+            b.PerformClick();
+        });
+
         /// <summary>Clicks a button of the current work order and returns the message it gives, answered with reply.</summary>
         string Press(CurrentWorkOrderPopup current, string button, DialogResult reply = DialogResult.OK)
         {
             answer = reply;
-            Click(() =>
-            {
-                if (button == "btnCloseWo")   // on the closing page, where the user clicks it
-                    Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabWorkOrderClosing");
-                Get<RadButton>(current, button).PerformClick();
-            });
+            ClickOnItsPage(current, button);
             string message = Message();
             answer = DialogResult.OK;
             return message;
