@@ -35,6 +35,7 @@ namespace QuaneTia.Tests
         protected ProgramTest(SqlServerFixture db)
         {
             this.db = db;
+            failure = null;   // a failure of an earlier test's click is that test's
             DatabaseFactory.ConnectionString = db.ConnectionString;
             // the connection as DataLinkPopup saves it, so Login reads it
             Directory.CreateDirectory(Path.GetDirectoryName(ConnectionFile));

@@ -7,7 +7,5 @@ BEGIN
     FROM [Department] WITH (NOLOCK)
     WHERE SiteCode = @stCode
     ORDER BY DepartmentNo
-GO
-    SELECT DepartmentNo, DepartmentDescription FROM [Department] WHERE SiteCode = @stCode ORDER BY DepartmentNo
 END
 GO
