@@ -627,8 +627,11 @@ namespace Telerik.WinControls.UI
                 case "Name": dc.Name = c.Name; break;
             }
             syncing = false;
-            InvalidateView();
+            // a column's width, caption or visibility leaves the current row as it is (also none)
+            columnChange = true;
+            try { InvalidateView(); } finally { columnChange = false; }
         }
+        private bool columnChange;
 
         private static DataGridViewContentAlignment Align(ContentAlignment a) => (DataGridViewContentAlignment)(int)a;
 
@@ -661,7 +664,7 @@ namespace Telerik.WinControls.UI
                 }
                 finally { syncing = false; }
                 if (current != null && current != newRow && !rows.Contains(current)) SetCurrentRow(rows.Count > 0 ? rows[0] : null, false);
-                else if (current == null && rows.Count > 0 && initDepth == 0) SetCurrentRow(rows[0], false);
+                else if (current == null && rows.Count > 0 && initDepth == 0 && !columnChange) SetCurrentRow(rows[0], false);
                 SyncCurrentCell();
                 SyncSelectionToView();
             }
