@@ -171,10 +171,10 @@ INSERT INTO [ReportDB] (ReportNo, ReportName, ReportDesc, Hide) VALUES
 GO
 
 -- Assets: the asset statuses and warranty kinds the code switches on by number (1 Active ... 5 Disposed;
--- 1 Warranty and 2 Contract need an expiry date).
+-- 1 Warranty and 2 Contract need an expiry date, None none).
 IF NOT EXISTS (SELECT 1 FROM [AssetStatus])
 INSERT INTO [AssetStatus] (AssetStatusDesc) VALUES (N'Active'), (N'In-Active'), (N'In-Storage'), (N'Sent for Repair'), (N'Disposed')
 GO
 IF NOT EXISTS (SELECT 1 FROM [WarrantyContract])
-INSERT INTO [WarrantyContract] (Warranty_contractID, Warranty_contract) VALUES (1, N'Warranty'), (2, N'Contract')
+INSERT INTO [WarrantyContract] (Warranty_contractID, Warranty_contract) VALUES (1, N'Warranty'), (2, N'Contract'), (3, N'None')
 GO

@@ -84,26 +84,119 @@ namespace QuaneTia.Tests
             OnUi(() => popup.DialogResult = DialogResult.Cancel);
             Until(() => Open<LocationPopup>() == null ? "closed" : null);
 
-            NewLocation(list, "L" + Tag, "Boiler room");
-            Until(() => Column(grid, "LocationNo").Contains("L" + Tag) ? "listed" : null);
+            NewLocation(list, "K" + Tag, "Boiler room");
+            Until(() => Column(grid, "LocationNo").Contains("K" + Tag) ? "listed" : null);
             Assert.Equal("S" + Tag, InnerQuery.StringQuery("SELECT DeptNo FROM Location WHERE LocationNo = N'L" + Tag + "'"));
 
             // the same number again is refused
             Click(() => Get<RadButton>(list, "btnNewLocation").PerformClick());
             popup = Until(() => Open<LocationPopup>());
-            OnUi(() => Get<RadTextBox>(popup, "txtLocationNo").Text = "L" + Tag);
+            OnUi(() => Get<RadTextBox>(popup, "txtLocationNo").Text = "K" + Tag);
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             Assert.Equal("This location no already exists", Message());
             OnUi(() => popup.DialogResult = DialogResult.Cancel);
             Until(() => Open<LocationPopup>() == null ? "closed" : null);
 
             // double-click opens it; the edited description is saved and listed
-            DoubleClickRow(grid, "LocationNo", "L" + Tag);
+            DoubleClickRow(grid, "LocationNo", "K" + Tag);
             popup = Until(() => Open<LocationPopup>());
             Assert.Equal("Boiler room", OnUi(() => Get<RadTextBox>(popup, "txtLocationDesc").Text));
             OnUi(() => Get<RadTextBox>(popup, "txtLocationDesc").Text = "Boiler house");
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             Until(() => Column(grid, "LocationDescription").Contains("Boiler house") ? "listed" : null);
+        }
+    
+
+        /// <summary>Location L{Tag} in section S{Tag} of MAIN, made through the location list as a user does.</summary>
+        void LocationMadeThroughItsScreen()
+        {
+            if (InnerQuery.StringQuery("SELECT LocationNo FROM Location WHERE LocationNo = N'L" + Tag + "'") == "L" + Tag) return;
+            NewLocation(FromRibbon<LocationList>("imgBtnLocations"), "L" + Tag, "Boiler room");
+            Dispose();
+        }
+
+        /// <summary>A new asset through AssetList's New Asset button: NewAssetPopup saves it and opens it in CurrentAssetPopup.</summary>
+        CurrentAssetPopup NewAsset(AssetList list, string number, string description)
+        {
+            Click(() => Get<RadButton>(list, "btnNewAsset").PerformClick());
+            NewAssetPopup popup = Until(() => Open<NewAssetPopup>());
+            OnUi(() =>
+            {
+                Get<RadTextBox>(popup, "txtAssetNo").Text = number;
+                Get<RadTextBox>(popup, "txtAssetDesc").Text = description;
+                Pick(Get<RadMultiColumnComboBox>(popup, "drpAssetCategory"), "C" + Tag);
+                Pick(Get<RadDropDownList>(popup, "drpAssetStatus"), "1");
+                Pick(Get<RadMultiColumnComboBox>(popup, "drpLocation"), "L" + Tag);
+                Pick(Get<RadDropDownList>(popup, "drpCriticality"), "High");
+                Pick(Get<RadDropDownList>(popup, "drpWarrantyContract"), "None");
+            });
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            return Until(() => Open<CurrentAssetPopup>());
+        }
+
+        [Fact]
+        public void NewAssetIsSavedOpenedAndListed()
+        {
+            Masters();
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            RadGridView grid = Get<RadGridView>(list, "grdAssetList");
+
+            // the code's required-field and duplicate checks
+            Click(() => Get<RadButton>(list, "btnNewAsset").PerformClick());
+            NewAssetPopup popup = Until(() => Open<NewAssetPopup>());
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please provide asset number", Message());
+            OnUi(() => Get<RadTextBox>(popup, "txtAssetNo").Text = "A" + Tag);
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please select a Description", Message());
+            OnUi(() => popup.DialogResult = DialogResult.Cancel);
+            Until(() => Open<NewAssetPopup>() == null ? "closed" : null);
+
+            CurrentAssetPopup current = NewAsset(list, "A" + Tag, "Feed pump");
+            Assert.Equal("A" + Tag, OnUi(() => Get<RadTextBox>(current, "txtAssetNo").Text));
+            Assert.Equal("Feed pump", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
+            Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'A" + Tag + "'"));
+            Assert.Equal("New Registered Asset", InnerQuery.StringQuery("SELECT Remarks FROM AssetTransfer WHERE AssetNo = N'A" + Tag + "'"));
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Column(grid, "AssetNumber").Contains("A" + Tag) ? "listed" : null);
+            Assert.Equal("Active", Column(grid, "AssetStatusDesc")[Array.IndexOf(Column(grid, "AssetNumber"), "A" + Tag)]);
+
+            // the number is taken now
+            Click(() => Get<RadButton>(list, "btnNewAsset").PerformClick());
+            popup = Until(() => Open<NewAssetPopup>());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtAssetNo").Text = "A" + Tag;
+                typeof(NewAssetPopup).GetMethod("txtAssetNo_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });
+            });
+            Assert.Equal("Assets No. already exists", Message());
+        }
+
+        [Fact]
+        public void CurrentAssetIsEditedAndSaved()
+        {
+            Masters();
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            RadGridView grid = Get<RadGridView>(list, "grdAssetList");
+            CurrentAssetPopup current = NewAsset(list, "E" + Tag, "Air compressor");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Column(grid, "AssetNumber").Contains("E" + Tag) ? "listed" : null);
+
+            DoubleClickRow(grid, "AssetNumber", "E" + Tag);
+            current = Until(() => Open<CurrentAssetPopup>());
+            Assert.Equal("Air compressor", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
+            OnUi(() =>
+            {
+                Get<RadTextBox>(current, "txtAssetDesc").Text = "Air compressor 2";
+                Get<RadTextBox>(current, "txtModelNo").Text = "GA-30";
+            });
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("Air compressor 2", InnerQuery.StringQuery("SELECT AssetDescription FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+            Assert.Equal("GA-30", InnerQuery.StringQuery("SELECT ModelNumber FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+            Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
         }
     }
 }

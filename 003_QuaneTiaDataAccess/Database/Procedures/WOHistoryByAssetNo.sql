@@ -1,0 +1,18 @@
+-- The work orders of an asset, newest first; with IncludeChildAssetHistory also those of its child assets (Sibling).
+CREATE PROCEDURE [dbo].[WOHistoryByAssetNo]
+    @AssetNo NVARCHAR(50),
+    @IncludeChildAssetHistory BIT = 0
+AS
+BEGIN
+    SET NOCOUNT ON
+    SELECT WorkOrders.AssetNo, WorkOrders.WorkorderNo, WorkOrders.DateReceived, WorkType.WorkTypeDescription, WorkStatus.WorkStatus,
+        WorkOrders.ProblemDescription, WorkOrders.ActDateEnd, ISNULL(WorkOrders.InternalLaborHours, 0) + ISNULL(WorkOrders.ExternalLaborHours, 0) AS TotalManHours,
+        WorkOrders.WOLaborCost, WorkOrders.WOPartCost, WorkOrders.WODICost
+    FROM [WorkOrders] WITH (NOLOCK)
+    LEFT JOIN [WorkType] WITH (NOLOCK) ON WorkType.WorkTypeID = WorkOrders.WorkType
+    LEFT JOIN [WorkStatus] WITH (NOLOCK) ON WorkStatus.WorkStatusID = WorkOrders.WorkStatus
+    WHERE WorkOrders.AssetNo = @AssetNo
+        OR (@IncludeChildAssetHistory = 1 AND WorkOrders.AssetNo IN (SELECT Sibling FROM [Sibling] WHERE AssetNo = @AssetNo))
+    ORDER BY WorkOrders.DateReceived DESC
+END
+GO

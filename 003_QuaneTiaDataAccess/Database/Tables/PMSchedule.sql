@@ -1,0 +1,40 @@
+-- A PM schedule: the task (checklist) done on an asset, location or section, its frequency and type
+-- (TypePM: 1 asset, 2 location, 3 section; TypePMGen: 1 time by schedule, 2 time by actual completion, 3 day of
+-- week, 4 date, 5 month), its dates and the next date generation reads.
+CREATE TABLE [dbo].[PMSchedule] (
+    [PMNo] NVARCHAR(50) NOT NULL PRIMARY KEY,
+    [PMName] NVARCHAR(255) NULL,
+    [AssetNo] NVARCHAR(50) NULL,
+    [PhyLocationNo] NVARCHAR(50) NULL,
+    [SectionNo] NVARCHAR(20) NULL,
+    [ChecklistNo] NVARCHAR(50) NULL,
+    [PeriodDays] INT NULL DEFAULT 0,
+    [TypePM] INT NULL,
+    [FreqUnits] INT NULL,
+    [Frequency] INT NULL,
+    [StartDate] DATETIME NULL,
+    [TargetStartDate] DATETIME NULL,
+    [TargetCompDate] DATETIME NULL,
+    [ActualCompDate] DATETIME NULL,
+    [NextDate] DATETIME NULL,
+    [BackDatedDate] DATETIME NULL,
+    [TypePMGen] NVARCHAR(10) NULL,
+    [WorkType] INT NULL,
+    [CategoryModel] NVARCHAR(50) NULL,
+    [CategoryType] NVARCHAR(50) NULL,
+    [PMCounter] INT NULL DEFAULT 0,
+    [PMMultiple] INT NULL DEFAULT 0,
+    [PMWOTrade] NVARCHAR(50) NULL,
+    [SiteCode] NVARCHAR(20) NULL,
+    [SupplierNo] NVARCHAR(20) NULL,
+    [PMActive] INT NULL DEFAULT 1,
+    [WeekofMonth] INT NULL,
+    [DayofWeek] INT NULL,
+    [CleanerGroupIDs] NVARCHAR(255) NULL,
+    [StandardTimeFrom] NVARCHAR(20) NULL,
+    [StandardTimeTo] NVARCHAR(20) NULL,
+    [LoneWorking] BIT NULL DEFAULT 0,
+    [Remarks] NVARCHAR(MAX) NULL,
+    [ShowInOpsDisplay] BIT NULL DEFAULT 0
+)
+GO
