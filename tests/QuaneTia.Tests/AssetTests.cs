@@ -180,12 +180,11 @@ namespace QuaneTia.Tests
             LocationMadeThroughItsScreen();
             AssetList list = FromRibbon<AssetList>("imgBtnAssets");
             RadGridView grid = Get<RadGridView>(list, "grdAssetList");
-            CurrentAssetPopup current = NewAsset(list, "E" + Tag, "Air compressor");
-            OnUi(() => current.DialogResult = DialogResult.OK);
+            AssetMadeThroughItsScreen(list);
             Until(() => Column(grid, "AssetNumber").Contains("E" + Tag) ? "listed" : null);
 
             DoubleClickRow(grid, "AssetNumber", "E" + Tag);
-            current = Until(() => Open<CurrentAssetPopup>());
+            CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
             Assert.Equal("Air compressor", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
             OnUi(() =>
             {
@@ -197,6 +196,38 @@ namespace QuaneTia.Tests
             Assert.Equal("Air compressor 2", InnerQuery.StringQuery("SELECT AssetDescription FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
             Assert.Equal("GA-30", InnerQuery.StringQuery("SELECT ModelNumber FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
             Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+        }
+    
+
+        /// <summary>Asset E{Tag} at location L{Tag}, made through the asset list's New Asset button when it is not there yet.</summary>
+        void AssetMadeThroughItsScreen(AssetList list)
+        {
+            Masters();
+            if (InnerQuery.StringQuery("SELECT AssetNumber FROM Assets WHERE AssetNumber = N'E" + Tag + "'") == "E" + Tag) return;
+            CurrentAssetPopup current = NewAsset(list, "E" + Tag, "Air compressor");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+        }
+
+        [Fact]
+        public void ScanAssetNoOpensTheAssetOrRefusesAnUnknownNumber()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            Click(() => Get<RadButton>(list, "btnScanAssetNo").PerformClick());
+            ScanAssetNoPopup scan = Until(() => Open<ScanAssetNoPopup>());
+            Action<string> type = number => Click(() =>
+            {
+                Get<RadTextBox>(scan, "txtAssetNo").Text = number;
+                typeof(ScanAssetNoPopup).GetMethod("txtAssetNo_KeyPress", Any).Invoke(scan, new object[] { scan, new KeyPressEventArgs((char)Keys.Enter) });
+            });
+            type("NONE" + Tag);
+            Assert.Equal("Asset no. is not valid.", Message());
+            type("E" + Tag);
+            CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
+            Assert.Equal("E" + Tag, OnUi(() => Get<RadTextBox>(current, "txtAssetNo").Text));
+            Assert.Equal("L" + Tag, OnUi(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "drpLocation").SelectedValue)));
         }
     }
 }

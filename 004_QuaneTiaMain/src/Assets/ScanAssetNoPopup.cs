@@ -37,7 +37,7 @@ namespace QuaneTia.Main.Assets
             FormBorderStyle = FormBorderStyle.None;
             // The region is cut from the size at this point, so a later resize keeps the old
             // rounded outline. The border must already be removed for the corners to line up.
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
             ControlBox = false;
             imgClose.Image = Resources.Close;
             radButtonClose.Image = Resources.cancel;
