@@ -229,5 +229,32 @@ namespace QuaneTia.Tests
             Assert.Equal("E" + Tag, OnUi(() => Get<RadTextBox>(current, "txtAssetNo").Text));
             Assert.Equal("L" + Tag, OnUi(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "drpLocation").SelectedValue)));
         }
+    
+
+        [Fact]
+        public void AssetTransferMovesTheAssetToAnotherLocationAndRecordsTheMove()
+        {
+            LocationMadeThroughItsScreen();
+            NewLocation(FromRibbon<LocationList>("imgBtnLocations"), "M" + Tag, "Store room");
+            Dispose();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            CurrentAssetPopup current = NewAsset(list, "T" + Tag, "Welding set");
+
+            answer = DialogResult.Yes;   // "save your work before proceeding?", "make this transfer?"
+            Click(() => Get<RadButton>(current, "btnTransfer").PerformClick());
+            AssetTransferPopup transfer = Until(() => Open<AssetTransferPopup>());
+            Assert.Equal("L" + Tag, OnUi(() => Get<RadTextBox>(transfer, "txtCurrentLocation").Text));
+            Click(() => Get<RadButton>(transfer, "btnOperatingTransfer").PerformClick());
+            Assert.Equal("Please select a Location", Message());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(transfer, "drpLocation"), "M" + Tag));
+            OnUi(() => Get<RadTextBox>(transfer, "txtOperatingRemark").Text = "Moved for repair");
+            Click(() => Get<RadButton>(transfer, "btnOperatingTransfer").PerformClick());
+            Until(() => Open<AssetTransferPopup>() == null ? "closed" : null);
+
+            Assert.Equal("M" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'T" + Tag + "'"));
+            Assert.Equal("S" + Tag, InnerQuery.StringQuery("SELECT DepartmentNo FROM Assets WHERE AssetNumber = N'T" + Tag + "'"));
+            Assert.Equal("Operating|L" + Tag + "|Moved for repair", InnerQuery.StringQuery("SELECT TOP 1 TransferType + N'|' + LocationNo + N'|' + Remarks FROM AssetTransfer WHERE AssetNo = N'T" + Tag + "' ORDER BY AutoID DESC"));
+            Assert.Equal("M" + Tag, Until(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "drpLocation").SelectedValue) is string v && v == "M" + Tag ? v : null));
+        }
     }
 }
