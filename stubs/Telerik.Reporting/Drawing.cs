@@ -85,9 +85,10 @@ namespace Telerik.Reporting.Drawing
     {
         public PageSettings() { }
 
-        /// <summary>Takes paper, orientation and margins (hundredths of an inch) from a printer's page settings.</summary>
+        /// <summary>Takes paper, orientation and margins (hundredths of an inch) from a printer's page settings; with no printer installed the defaults stay.</summary>
         public PageSettings(System.Drawing.Printing.PageSettings pageSettings, PrinterSettings printerSettings)
         {
+            if (printerSettings != null && !printerSettings.IsValid) return;
             PaperKind = pageSettings.PaperSize.Kind;
             PaperSize = new SizeU(Unit.Inch(pageSettings.PaperSize.Width / 100.0), Unit.Inch(pageSettings.PaperSize.Height / 100.0));
             Landscape = pageSettings.Landscape;
