@@ -256,5 +256,23 @@ namespace QuaneTia.Tests
             Assert.Equal("Operating|L" + Tag + "|Moved for repair", InnerQuery.StringQuery("SELECT TOP 1 TransferType + N'|' + LocationNo + N'|' + Remarks FROM AssetTransfer WHERE AssetNo = N'T" + Tag + "' ORDER BY AutoID DESC"));
             Assert.Equal("M" + Tag, Until(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "drpLocation").SelectedValue) is string v && v == "M" + Tag ? v : null));
         }
+    
+
+        [Fact]
+        public void PrintLabelShowsTheAssetsBarcodeLabel()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 147; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (147, N'Asset label', 1)");   // the Asset Label button
+            DoubleClickRow(Get<RadGridView>(list, "grdAssetList"), "AssetNumber", "E" + Tag);
+            CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 147");
+            Click(() => Get<RadButton>(current, "btnPrintLabel").PerformClick());
+            ReportViewerPopup viewer = Until(() => Open<ReportViewerPopup>());
+            string report = Until(() => Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text is string t && t.Contains("E" + Tag) ? t : null);
+            Assert.Contains("*E" + Tag + "*", report);   // no BARCODE_ENCODING set: the number between asterisks
+            Assert.Contains("Air compressor", report);
+        }
     }
 }
