@@ -7,6 +7,8 @@ CREATE TABLE [dbo].[Location] (
     [LocCriticality] NVARCHAR(50) NULL,
     [NotetoTech] NVARCHAR(MAX) NULL,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
-    [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID()
+    [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
+    [DepartmentNo] NVARCHAR(20) NULL,
+    [SecCode] NVARCHAR(20) NULL
 )
 GO

@@ -17,6 +17,9 @@ CREATE TABLE [dbo].[Suppliers] (
     [ContactPerson] NVARCHAR(100) NULL,
     [GlobalPODiscount] DECIMAL(18, 4) NULL DEFAULT 0,
     [std_deliverycost] DECIMAL(18, 4) NULL DEFAULT 0,
-    [upsize_ts] DATETIME NULL DEFAULT GETDATE()
+    [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
+    [ContactName] NVARCHAR(100) NULL,
+    [PhoneNumber] NVARCHAR(50) NULL,
+    [FaxNumber] NVARCHAR(50) NULL
 )
 GO

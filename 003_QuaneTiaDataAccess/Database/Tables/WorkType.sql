@@ -1,6 +1,7 @@
--- A work type of work orders and PM schedules.
+-- Work types, kept in Masters (Misc).
 CREATE TABLE [dbo].[WorkType] (
-    [WorkTypeID] INT NOT NULL PRIMARY KEY,
-    [WorkTypeDescription] NVARCHAR(100) NULL
+    [WorkTypeID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [WorkTypeDescription] NVARCHAR(100) NULL,
+    [IsDefault] BIT NULL DEFAULT 0
 )
 GO
