@@ -274,5 +274,33 @@ namespace QuaneTia.Tests
             Assert.Contains("*E" + Tag + "*", report);   // no BARCODE_ENCODING set: the number between asterisks
             Assert.Contains("Air compressor", report);
         }
+    
+
+        [Fact]
+        public void ChildAssetIsAttachedAndItsHistoryShownInSiblingHistory()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            CurrentAssetPopup current = NewAsset(list, "Q" + Tag, "Gearbox");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, ProblemDescription, DateReceived, WorkStatus) VALUES (N'W" + Tag + "', N'Q" + Tag + "', N'Oil leak', GETDATE(), 2)");
+            current = NewAsset(list, "P" + Tag, "Conveyor");
+
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabRelationship"));
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(current, "drpChildAsset"), "Q" + Tag));
+            Click(() => Get<RadButton>(current, "btnRelationShipAdd").PerformClick());
+            Until(() => Column(Get<RadGridView>(current, "grdRelationShip"), "Sibling").Contains("Q" + Tag) ? "added" : null);
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAsset"));
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("P" + Tag, InnerQuery.StringQuery("SELECT AssetNo FROM Sibling WHERE Sibling = N'Q" + Tag + "'"));
+
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabWorkOrderHistory"));
+            Click(() => Get<RadButton>(current, "btnViewChildHistory").PerformClick());
+            SiblingHistoryPopup history = Until(() => Open<SiblingHistoryPopup>());
+            Assert.Equal(new[] { "Q" + Tag }, Column(Get<RadGridView>(history, "grdSibling"), "Sibling"));
+            Assert.Equal(new[] { "W" + Tag }, Column(Get<RadGridView>(history, "grdWorkOrderHistory"), "WorkorderNo"));
+        }
     }
 }

@@ -23,6 +23,27 @@ namespace QuaneTia.Main.Assets
         int intOldstatus;
         int intSavedStatus;
 
+        #region Tab pages
+
+        /// <summary>
+        /// Fills a page's grid the first time the page is shown (relationship, external documents,
+        /// meters, assigned employees, work order history); isLoaded holds the pages already filled.
+        /// </summary>
+        private void Tabs_SelectedPageChanged(object sender, System.EventArgs e)
+        {
+            RadPageViewPage page = Tabs.SelectedPage;
+            if (page == null || string.IsNullOrEmpty(strAssetNo) || isLoaded.ContainsKey(page.Name)) return;
+            if (page == tabRelationship) BindRelationShip();
+            else if (page == tabExternalDocument) BindExternalDocument();
+            else if (page == tabPMMeter) BindPMMeter();
+            else if (page == tabAssignedEmployees) BindEmployeeList();
+            else if (page == tabWorkOrderHistory) BindWorkOrderHistory();
+            else return;
+            isLoaded.Add(page.Name, true);
+        }
+
+        #endregion
+
         #region Multi column combo events
 
         private void drpCostCenter_EditorControl_CurrentRowChanging(object sender, CurrentRowChangingEventArgs e)

@@ -164,6 +164,8 @@ namespace QuaneTia.Main.Assets
             #region "Load Details on Page load"
 
             this.BindOnPageLoad();
+            this.Tabs.SelectedPageChanged += new EventHandler(this.Tabs_SelectedPageChanged);
+            this.Tabs_SelectedPageChanged(this.Tabs, EventArgs.Empty);
 
             #endregion           
 
