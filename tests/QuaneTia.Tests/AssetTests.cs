@@ -5,6 +5,8 @@ using QuaneTia.DataAccess;
 using QuaneTia.Main;
 using QuaneTia.Main.Assets;
 using QuaneTia.Main.Locations;
+using QuaneTia.Main.Masters;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -301,6 +303,39 @@ namespace QuaneTia.Tests
             SiblingHistoryPopup history = Until(() => Open<SiblingHistoryPopup>());
             Assert.Equal(new[] { "Q" + Tag }, Column(Get<RadGridView>(history, "grdSibling"), "Sibling"));
             Assert.Equal(new[] { "W" + Tag }, Column(Get<RadGridView>(history, "grdWorkOrderHistory"), "WorkorderNo"));
+        }
+    
+
+        [Fact]
+        public void LocationOwnersAreSavedAndListedWhenTheFeatureIsOn()
+        {
+            LocationMadeThroughItsScreen();
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 255; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (255, N'Location owners', 1)");
+            try
+            {
+                EndProgram();   // Master shows the menu item by the feature as it starts
+                Master master = LoggedIn();
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadMenuItem>(master, "mnuLocationOwners").Visibility));
+                LocationOwners owners = FromRibbon<LocationOwners>("mnuLocationOwners");
+                Click(() => Get<RadButton>(owners, "btnSave").PerformClick());
+                Assert.Equal("Employee not selected.", Message());
+                Action save = () =>
+                {
+                    OnUi(() =>
+                    {
+                        Pick(Get<RadMultiColumnComboBox>(owners, "drpDeptCode"), "MAIN");   // the site is cleared after each save
+                        Pick(Get<RadMultiColumnComboBox>(owners, "drpEmpCode"), "ADMIN");
+                        Pick(Get<RadMultiColumnComboBox>(owners, "drpLocationNo"), "L" + Tag);
+                    });
+                    Click(() => Get<RadButton>(owners, "btnSave").PerformClick());
+                };
+                save();
+                Assert.Equal("Information has been saved", Message());
+                Assert.Contains("L" + Tag, Column(Get<RadGridView>(owners, "grd"), "LocationNo"));
+                save();
+                Assert.Equal("The selected Employee No already exists against the Site Code or Location No.!", Message());
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255"); }
         }
     }
 }
