@@ -63,6 +63,7 @@ CREATE TABLE [dbo].[Employees] (
     [Connected] BIT NULL DEFAULT 0,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
     [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
-    [SecurityClearance] INT NULL
+    [SecurityClearance] INT NULL,
+    [SelvaRen] AS ([SelvaRenID])
 )
 GO
