@@ -169,3 +169,14 @@ INSERT INTO [ReportDB] (ReportNo, ReportName, ReportDesc, Hide) VALUES
     (331, N'Cleaners PM Estimated Labour vs Actual Report', N'Custom Reports', 1),
     (332, N'PM WO Returned By Target Completion Date Report', N'WorkOrderPM', 0)
 GO
+-- Masters
+-- The standard e-mail texts that Standard Email Text edits (it changes these rows and adds none).
+IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'NEW_WO_SELVAREN_EMAIL_TEXT')
+INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'NEW_WO_SELVAREN_EMAIL_TEXT', N'A new work order has been raised.', N'Text of the e-mail sent when a work order is raised')
+GO
+IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'CLOSE_WO_SELVAREN_EMAIL_TEXT')
+INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'CLOSE_WO_SELVAREN_EMAIL_TEXT', N'The work order has been closed.', N'Text of the e-mail sent when a work order is closed')
+GO
+IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE')
+INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE', N'The status of a work order on your location has changed.', N'Text of the e-mail sent to a location owner when a work order changes status')
+GO

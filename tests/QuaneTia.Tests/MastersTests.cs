@@ -1,0 +1,290 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QuaneTia.DataAccess;
+using QuaneTia.Main.Masters;
+using Telerik.WinControls.UI;
+using Xunit;
+using Scripts = QuaneTia.Resources.Resources;
+using DepartmentForm = QuaneTia.Main.Masters.Department;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The master screens of the Masters tab, each opened from its ribbon button as Master's handler opens it,
+    /// worked through its own controls; the list and the database are read back after each action.
+    /// </summary>
+    public class MastersTests : ProgramTest
+    {
+        public MastersTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string run = DateTime.UtcNow.ToString("HHmmss");
+        static int serial;
+        /// <summary>A code no other test uses.</summary>
+        static string Code(string prefix) => prefix + run + (++serial);
+
+        static string Scalar(string sql) => Convert.ToString(InnerQuery.SelectQuery(sql).Tables[0].Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault());
+
+        void Set(Form form, string textBox, string text) => Get<Control>(form, textBox).Text = text;
+        void Press(Form form, string button) => Get<RadButton>(form, button).PerformClick();
+
+        /// <summary>Raises a control's own event as the user's action does (Leave when the user tabs out).</summary>
+        static void Raise(Control control, string onEvent) =>
+            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+
+        static GridViewRowInfo Row(RadGridView grid, string column, string value) =>
+            grid.Rows.FirstOrDefault(r => Convert.ToString(r.Cells[column].Value) == value);
+
+        /// <summary>The rows' values of one column as the list shows them now (on the program's thread, as Until's probes run).</summary>
+        static string[] Column(Form form, string grid, string column) =>
+            Get<RadGridView>(form, grid).Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        string[] Listed(Form form, string grid, string column) => OnUi(() => Column(form, grid, column));
+
+        /// <summary>Waits until the list shows (or, with shown false, no longer shows) value in column.</summary>
+        void UntilListed(Form form, string grid, string column, string value, bool shown = true) =>
+            Until(() => Column(form, grid, column).Contains(value) == shown ? "seen" : null);
+
+        /// <summary>Double-clicks (or clicks the button cell of) the row whose column holds value, in the grid's own view.</summary>
+        void GridClick(Form form, string gridName, string keyColumn, string value, string clickColumn = null)
+        {
+            Click(() =>
+            {
+                RadGridView grid = Get<RadGridView>(form, gridName);
+                GridViewRowInfo row = Row(grid, keyColumn, value);
+                DataGridView view = grid.Controls.OfType<DataGridView>().First();
+                int rowIndex = (int)typeof(RadGridView).GetMethod("ViewIndexOf", Any).Invoke(grid, new object[] { row });
+                var shown = (System.Collections.IList)typeof(RadGridView).GetField("shown", Any).GetValue(grid);
+                int columnIndex = shown.IndexOf(grid.Columns[clickColumn ?? keyColumn]);
+                MethodInfo raise = typeof(DataGridView).GetMethod(clickColumn == null ? "OnCellDoubleClick" : "OnCellContentClick", Any, null, new[] { typeof(DataGridViewCellEventArgs) }, null);
+                raise.Invoke(view, new object[] { new DataGridViewCellEventArgs(columnIndex, rowIndex) });
+            });
+        }
+
+        void Delete(Form form, string grid, string keyColumn, string value) => GridClick(form, grid, keyColumn, value, "Delete");
+
+        [Fact]
+        public void OrganisationCodeAddsEditsAndDeletesAPlantWithTheCodesChecks()
+        {
+            Plants form = FromRibbon<Plants>("mnuOrganisationCode");
+            string code = Code("PL");
+            Click(() => Press(form, "btnSave"));
+            Assert.Equal("Please enter plant code", Message());
+            Click(() => { Set(form, "txtOrganisationCode", "central"); Set(form, "txtOrganisationName", "Central"); Press(form, "btnSave"); });
+            Assert.Equal("You are not allowed to create this code", Message());
+            Click(() => { Set(form, "txtOrganisationCode", code); Set(form, "txtOrganisationName", "North plant"); Press(form, "btnSave"); });
+            Assert.Equal("Plant information inserted", Message());
+            Assert.Contains(code, Listed(form, "grdOrganisation", "PlantNo"));
+
+            Click(() => { Set(form, "txtOrganisationCode", code.ToLower()); Raise(Get<Control>(form, "txtOrganisationCode"), "OnLeave"); });
+            Assert.Equal("Plant Code already exists", Message());
+            Assert.Equal("", OnUi(() => Get<Control>(form, "txtOrganisationCode").Text));
+
+            GridClick(form, "grdOrganisation", "PlantNo", code);
+            Click(() => { Set(form, "txtOrganisationName", "North plant 2"); Press(form, "btnSave"); });
+            Assert.Equal("Plant information updated", Message());
+            Assert.Equal("North plant 2", Scalar("SELECT PlantName FROM Plants WHERE PlantNo = '" + code + "'"));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdOrganisation", "PlantNo", code);
+            Until(() => Column(form, "grdOrganisation", "PlantNo").Contains(code) ? null : "gone");
+            Assert.Equal("", Scalar("SELECT PlantNo FROM Plants WHERE PlantNo = '" + code + "'"));
+        }
+
+        [Fact]
+        public void SectionAddsASectionThatTheSitesSectionListShowsAndDeletesIt()
+        {
+            Section form = FromRibbon<Section>("mnuSection");
+            string code = Code("SC");
+            Click(() => { Set(form, "txtSectionCode", code); Set(form, "txtSectionName", "Boilers"); Press(form, "btnSave"); });
+            Assert.Equal("Please select a department", Message());
+            Click(() => { Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Assert.Contains(code, Listed(form, "grdSection", "SectionCode"));
+            Assert.Contains(code, Site.SectionBySiteCode("MAIN").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["DepartmentNo"])));
+
+            Click(() => { Set(form, "txtSectionCode", code); Set(form, "txtSectionName", "Again"); Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
+            Assert.Equal("Section code already exists", Message());
+
+            GridClick(form, "grdSection", "SectionCode", code);
+            Click(() => { Set(form, "txtSectionName", "Boiler house"); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Assert.Equal("Boiler house", Scalar("SELECT DepartmentDescription FROM Department WHERE DepartmentNo = '" + code + "'"));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdSection", "SectionCode", code);
+            Until(() => Column(form, "grdSection", "SectionCode").Contains(code) ? null : "gone");
+        }
+
+        [Fact]
+        public void AssetCategoryAddsEditsAndDeletesACategory()
+        {
+            AssetCategoryForm form = FromRibbon<AssetCategoryForm>("mnuAssetCategory");
+            string code = Code("AC");
+            Click(() => { Set(form, "txtAssetCatCode", code); Press(form, "btnSave"); });
+            Assert.Equal("Please provide a description", Message());
+            Click(() => { Set(form, "txtAssetCategory", "Pumps"); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Click(() => { Set(form, "txtAssetCatCode", code); Set(form, "txtAssetCategory", "Pumps"); Press(form, "btnSave"); });
+            Assert.Equal("Asset category code already exists", Message());
+            // the category pick list of the other modules
+            Assert.Contains("Pumps", InnerQuery.SelectQuery("SELECT AssetCategory FROM AssetCategories ORDER BY AssetCategory").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["AssetCategory"])));
+
+            GridClick(form, "grdAssetCategory", "AssetCatCode", code);
+            Click(() => { Set(form, "txtAssetCategory", "Pumps and fans"); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Assert.Equal("Pumps and fans", Scalar("SELECT AssetCategory FROM AssetCategories WHERE AssetCatCode = '" + code + "'"));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdAssetCategory", "AssetCatCode", code);
+            Until(() => Column(form, "grdAssetCategory", "AssetCatCode").Contains(code) ? null : "gone");
+        }
+
+        [Fact]
+        public void FailureCodeAddsEditsAndDeletesACode()
+        {
+            FailureCode form = FromRibbon<FailureCode>("mnuFailureCode");
+            string code = Code("FC");
+            Click(() => { Set(form, "txtFailureCode", code); Press(form, "btnSave"); });
+            Assert.Equal("Please provide failure cause description", Message());
+            Click(() => { Set(form, "txtFailureDesc", "Bearing worn"); Press(form, "btnSave"); });
+            Assert.Equal("Failure cause information inserted", Message());
+            Assert.Contains(code, Listed(form, "grdFailureCode", "failurecausecode"));
+            Click(() => { Set(form, "txtFailureCode", code); Raise(Get<Control>(form, "txtFailureCode"), "OnLeave"); });
+            Assert.Equal("Failure Code already exists", Message());
+
+            GridClick(form, "grdFailureCode", "failurecausecode", code);
+            Click(() => { Set(form, "txtFailureDesc", "Bearing seized"); Press(form, "btnSave"); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("Bearing seized", Scalar("SELECT FailureCauseDescription FROM FailureCause WHERE FailureCauseCode = '" + code + "'"));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdFailureCode", "failurecausecode", code);
+            Until(() => Column(form, "grdFailureCode", "failurecausecode").Contains(code) ? null : "gone");
+        }
+
+        [Fact]
+        public void SuppliersContractorsAddsASupplierInItsPopupEditsItAndDeletesIt()
+        {
+            SupplierContractors form = FromRibbon<SupplierContractors>("mnuSuppliersContractors");
+            string code = Code("SU");
+            Click(() => Press(form, "btnNewSupplier"));
+            SupplierContractorsPopup popup = Until(() => Open<SupplierContractorsPopup>());
+            Click(() => { Set(popup, "txtSupplierNo", code); Press(popup, "btnSave"); });
+            Assert.Equal("Please provide the supplier no and name", Message());
+            Click(() => { Set(popup, "txtSupplierName", "Acme pumps"); Set(popup, "txtType", "Supplier"); Get<RadCheckBox>(popup, "chkActive").Checked = true; Press(popup, "btnSave"); });
+            UntilListed(form, "grdSupplier", "SupplierNo", code);
+            Assert.Equal("Supplier", Convert.ToString(OnUi(() => Row(Get<RadGridView>(form, "grdSupplier"), "SupplierNo", code).Cells["Type"].Value)));
+            // the purchasing pick list of active suppliers
+            Assert.Equal("Acme pumps", Scalar("SELECT SupplierName FROM Suppliers WHERE Active=-1 AND SupplierNo = '" + code + "'"));
+
+            GridClick(form, "grdSupplier", "SupplierNo", code);
+            popup = Until(() => Open<SupplierContractorsPopup>());
+            Assert.Equal("Acme pumps", OnUi(() => Get<Control>(popup, "txtSupplierName").Text));
+            Click(() => { Set(popup, "txtSupplierName", "Acme pumps ltd"); Press(popup, "btnSave"); });
+            Until(() => Scalar("SELECT SupplierName FROM Suppliers WHERE SupplierNo = '" + code + "'") == "Acme pumps ltd" ? "saved" : null);
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdSupplier", "SupplierNo", code);
+            Until(() => Column(form, "grdSupplier", "SupplierNo").Contains(code) ? null : "gone");
+        }
+
+        [Fact]
+        public void CurrencyCodeAddsACurrencyEditsItsRateMakesItTheBaseAndDeletesIt()
+        {
+            CurrencyCode form = FromRibbon<CurrencyCode>("mnuCurrencyCode");
+            string name = Code("CU");
+            Click(() => { Set(form, "txtCurrencyName", name); Set(form, "txtConversionRate", "2.5"); Press(form, "btnSave"); });
+            Assert.Equal("Please provide country name", Message());
+            Click(() => { Set(form, "txtCountryName", "Freedonia"); Press(form, "btnSave"); });
+            Assert.Equal("Currency information inserted", Message());
+            Assert.Contains(name, Listed(form, "grdCurrencyCode", "Currency Name"));
+
+            GridClick(form, "grdCurrencyCode", "Currency Name", name);
+            Click(() => { Set(form, "txtConversionRate", "3"); Press(form, "btnSave"); });
+            Assert.Equal("Currency has been updated", Message());
+            string id = Scalar("SELECT currency_id FROM currency_rate WHERE currency_name = '" + name + "'");
+            Assert.Equal("3", Scalar("SELECT conversion_rate FROM currency_rate WHERE currency_id = " + id));
+
+            answer = DialogResult.Yes;
+            Click(() => { Get<RadDropDownList>(form, "drpBaseCurrency").SelectedValue = Convert.ToInt32(id); Press(form, "btnSaveBaseCurrency"); });
+            Assert.Equal("This will update the conversion rate of this currency to a value of 1. Do you wish to proceed?", Message());
+            Assert.Equal("Base currency detail saved", Message());
+            Assert.Equal(id, Scalar("SELECT currency_id FROM base_currency"));
+            Assert.Equal("1", Scalar("SELECT conversion_rate FROM currency_rate WHERE currency_id = " + id));
+
+            Delete(form, "grdCurrencyCode", "Currency Name", name);
+            Until(() => Column(form, "grdCurrencyCode", "Currency Name").Contains(name) ? null : "gone");
+        }
+
+        [Fact]
+        public void DeliverToAddsEditsAndDeletesAnAddress()
+        {
+            DeliverTo form = FromRibbon<DeliverTo>("mnuDeliverTo");
+            string text = Code("Gate ");
+            Click(() => { Set(form, "txtDeliverTo", text); Press(form, "btnSave"); });
+            Assert.Equal("Please select a department", Message());
+            Click(() => { Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Assert.Contains(text, Listed(form, "grdDeliverTo", "DeliverTo"));
+            Click(() => { Set(form, "txtDeliverTo", text); Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
+            Assert.Equal("Deliver to already exists", Message());
+
+            GridClick(form, "grdDeliverTo", "DeliverTo", text);
+            Click(() => { Set(form, "txtDeliverTo", text + " north"); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Assert.Contains(text + " north", Listed(form, "grdDeliverTo", "DeliverTo"));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdDeliverTo", "DeliverTo", text + " north");
+            Until(() => Column(form, "grdDeliverTo", "DeliverTo").Contains(text + " north") ? null : "gone");
+        }
+
+        [Fact]
+        public void PaymentStatusAddsAStatusFromTheNewRowRefusesItTwiceAndDeletesIt()
+        {
+            PaymentStatus form = FromRibbon<PaymentStatus>("mnuPaymentStatus");
+            string status = Code("Paid ");
+            // typed into the grid's new-row line and committed as Enter does
+            Action add = () =>
+            {
+                RadGridView grid = Get<RadGridView>(form, "grdPaymentStatus");
+                grid.NewRowInfo.Cells["paymentdetails_status"].Value = status;
+                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+            };
+            OnUi(add);
+            Assert.Contains(status, Listed(form, "grdPaymentStatus", "paymentdetails_status"));
+            Click(add);
+            Assert.Equal("Payment status already exists", Message());
+            Assert.Equal(1, Listed(form, "grdPaymentStatus", "paymentdetails_status").Count(s => s == status));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdPaymentStatus", "paymentdetails_status", status);
+            Until(() => Column(form, "grdPaymentStatus", "paymentdetails_status").Contains(status) ? null : "gone");
+        }
+
+        [Fact]
+        public void StandardEmailTextSavesTheTextOfAPickedKey()
+        {
+            StandardEmailText form = FromRibbon<StandardEmailText>("mnuStdEmailText");
+            Click(() => Press(form, "btnSave"));
+            Assert.Equal("Please pick a text from the list", Message());
+            string text = Code("Closed: ");
+            GridClick(form, "grdStandardEmailText", "Key", "CLOSE_WO_SELVAREN_EMAIL_TEXT");
+            Click(() => { Set(form, "txtEmailText", text); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Assert.Equal(text, Scalar("SELECT [Value] FROM KeyValue WHERE [Key] = 'CLOSE_WO_SELVAREN_EMAIL_TEXT'"));
+        }
+
+        [Fact]
+        public void DepartmentListsTheSitesAndKeepsItsPlantAndLicenceChecks()
+        {
+            DepartmentForm form = FromRibbon<DepartmentForm>("mnuDepartment");
+            Assert.Contains("MAIN", Listed(form, "grdDepartment", "SiteCode"));
+            Click(() => { Set(form, "txtDeptCode", Code("D")); Set(form, "txtDeptName", "Dept"); Set(form, "txtTax1", "0"); Set(form, "txtTax2", "0"); Press(form, "btnSave"); });
+            Assert.Equal("Please select a Plant Code", Message());
+        }
+    }
+}
