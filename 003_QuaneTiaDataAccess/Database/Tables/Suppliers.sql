@@ -10,12 +10,16 @@ CREATE TABLE [dbo].[Suppliers] (
     [ClearanceExpiryDate] DATETIME NULL,
     [ClearanceStatus] NVARCHAR(100) NULL,
     [ClearanceCertificate] NVARCHAR(100) NULL,
-    [ContactName] NVARCHAR(100) NULL,
-    [PhoneNumber] NVARCHAR(50) NULL,
-    [FaxNumber] NVARCHAR(50) NULL,
+    [Address] NVARCHAR(255) NULL,
+    [Telephone] NVARCHAR(50) NULL,
+    [Fax] NVARCHAR(50) NULL,
     [Email] NVARCHAR(255) NULL,
+    [ContactPerson] NVARCHAR(100) NULL,
     [GlobalPODiscount] DECIMAL(18, 4) NULL DEFAULT 0,
     [std_deliverycost] DECIMAL(18, 4) NULL DEFAULT 0,
-    [upsize_ts] DATETIME NULL DEFAULT GETDATE()
+    [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
+    [ContactName] NVARCHAR(100) NULL,
+    [PhoneNumber] NVARCHAR(50) NULL,
+    [FaxNumber] NVARCHAR(50) NULL
 )
 GO
