@@ -65,6 +65,14 @@ namespace QuaneTia.Tests
 
         void Delete(Form form, string grid, string keyColumn, string value) => GridClick(form, grid, keyColumn, value, "Delete");
 
+        /// <summary>Types value into the grid's new-row line and commits it as Enter does (on the program's thread).</summary>
+        static void AddRow(Form form, string gridName, string column, string value)
+        {
+            RadGridView grid = Get<RadGridView>(form, gridName);
+            grid.NewRowInfo.Cells[column].Value = value;
+            typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+        }
+
         [Fact]
         public void OrganisationCodeAddsEditsAndDeletesAPlantWithTheCodesChecks()
         {
@@ -247,13 +255,7 @@ namespace QuaneTia.Tests
         {
             PaymentStatus form = FromRibbon<PaymentStatus>("mnuPaymentStatus");
             string status = Code("Paid ");
-            // typed into the grid's new-row line and committed as Enter does
-            Action add = () =>
-            {
-                RadGridView grid = Get<RadGridView>(form, "grdPaymentStatus");
-                grid.NewRowInfo.Cells["paymentdetails_status"].Value = status;
-                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
-            };
+            Action add = () => AddRow(form, "grdPaymentStatus", "paymentdetails_status", status);
             OnUi(add);
             Assert.Contains(status, Listed(form, "grdPaymentStatus", "paymentdetails_status"));
             Click(add);
@@ -285,6 +287,108 @@ namespace QuaneTia.Tests
             Assert.Contains("MAIN", Listed(form, "grdDepartment", "SiteCode"));
             Click(() => { Set(form, "txtDeptCode", Code("D")); Set(form, "txtDeptName", "Dept"); Set(form, "txtTax1", "0"); Set(form, "txtTax2", "0"); Press(form, "btnSave"); });
             Assert.Equal("Please select a Plant Code", Message());
+        }
+
+
+        [Fact]
+        public void CostCenterAddsACostCenterAndAnAccountCodeOfIt()
+        {
+            CostCenter form = FromRibbon<CostCenter>("mnuCostCenter");
+            string no = Code("CC");
+            Click(() => { Set(form, "txtCostCenterNo", no); Press(form, "btnSaveCostCenters"); });
+            Assert.Equal("Please enter Cost Center description.", Message());
+            Click(() => { Set(form, "txtCostCenterDesc", "Workshop"); Get<RadMultiColumnComboBox>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSaveCostCenters"); });
+            Assert.Equal("Cost center information inserted", Message());
+            Assert.Contains(no, Listed(form, "grdCost", "CostCenterNo"));
+            Click(() => { Set(form, "txtCostCenterNo", no); Raise(Get<Control>(form, "txtCostCenterNo"), "OnLeave"); });
+            Assert.Equal("Cost center no already exists", Message());
+
+            Click(() => Press(form, "btnSave"));
+            Assert.Equal("Please select Cost Center.", Message());
+            Click(() =>
+            {
+                Get<RadMultiColumnComboBox>(form, "drpSiteCodeAccount").SelectedValue = "MAIN";
+                Get<RadMultiColumnComboBox>(form, "drpCostCenter").SelectedValue = no;
+                Set(form, "txtAccCode", "4100"); Set(form, "txtAccDesc", "Spares"); Press(form, "btnSave");
+            });
+            Assert.Equal("Account code information inserted", Message());
+            Assert.Contains(no, Listed(form, "grdCostCenter", "CostCenterNo"));
+            Assert.Equal("Spares", Scalar("SELECT Description FROM CostCenterElements WHERE CostCenterNo = '" + no + "' AND Cost_Center_Code = '4100'"));
+        }
+
+        [Fact]
+        public void JobPlanAddsAPlanWithAStepAndDeletesIt()
+        {
+            JobPlan form = FromRibbon<JobPlan>("mnuJobPlan");
+            string no = Code("JP");
+            Click(() => { Set(form, "txtJobPlanNo", no); Press(form, "btnSave"); });
+            Assert.Equal("Please provide a description", Message());
+            Click(() => { Set(form, "txtJobPlanDescription", "Pump overhaul"); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Click(() => { Set(form, "txtJobPlanNo", no); Set(form, "txtJobPlanDescription", "Again"); Press(form, "btnSave"); });
+            Assert.Equal("Job plan already exists", Message());
+
+            GridClick(form, "grdJobPlan", "JobPlanNo", no);
+            Until(() => Get<Control>(form, "txtJobPlanNo").Enabled ? null : "editing");
+            OnUi(() => AddRow(form, "grdJobPlanItems", "ItemDescription", "Isolate the pump"));
+            Assert.Contains("Isolate the pump", Listed(form, "grdJobPlanItems", "ItemDescription"));
+            Assert.Equal("Isolate the pump", Scalar("SELECT ItemDescription FROM JobPlanItems WHERE JobPlanNo = '" + no + "'"));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdJobPlan", "JobPlanNo", no);
+            UntilListed(form, "grdJobPlan", "JobPlanNo", no, false);
+            Assert.Equal("", Scalar("SELECT ItemDescription FROM JobPlanItems WHERE JobPlanNo = '" + no + "'"));
+        }
+
+        [Fact]
+        public void SafetyInstructionAddsAnInstructionWithItsLinesAndEditsIt()
+        {
+            SafetyInstructions form = FromRibbon<SafetyInstructions>("mnuSafetyInstruction");
+            string no = Code("SI");
+            Click(() => Press(form, "btnSave"));
+            Assert.Equal("Please provide a safety no", Message());
+            Click(() => { Set(form, "txtSafetyNo", no); Set(form, "txtSafetyDescription", "Hot work"); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+
+            GridClick(form, "grdSafetyInstructions", "SafetyNo", no);
+            Until(() => Get<Control>(form, "txtSafetyNo").Enabled ? null : "editing");
+            OnUi(() => AddRow(form, "grdSafetyInstructionItems", "Instruction", "Permit signed"));
+            Assert.Contains("Permit signed", Listed(form, "grdSafetyInstructionItems", "Instruction"));
+            Click(() => { Set(form, "txtSafetyDescription", "Hot work permit"); Press(form, "btnSave"); });
+            Assert.Equal("Saved successfully", Message());
+            Assert.Equal("Hot work permit", Scalar("SELECT SafetyDescription FROM SafetyInstructions WHERE SafetyNo = '" + no + "'"));
+            Assert.Equal("Permit signed", Scalar("SELECT Instruction FROM SafetyInstructionItems WHERE SafetyNo = '" + no + "'"));
+        }
+
+        [Fact]
+        public void WorkOrderProjectKeepsPrioritiesStrategiesAndCategories()
+        {
+            WorkOrderProject form = FromRibbon<WorkOrderProject>("mnuWorkOrderProject");
+            string code = Code("WP");
+            answer = DialogResult.Yes;
+            Click(() => { Set(form, "txtWorkPriorityCode", code); Press(form, "btnSaveWorkPriorityList"); });
+            Assert.Equal("Please provide project work priority description", Message());
+            Click(() => { Set(form, "txtWorkPriorityDesc", "Urgent"); Press(form, "btnSaveWorkPriorityList"); });
+            Assert.Equal("Do you want to save this record ?", Message());
+            UntilListed(form, "grdWorkPriorityList", "ProjectPriorityCode", code);
+            Click(() => { Set(form, "txtWorkPriorityCode", code); Raise(Get<Control>(form, "txtWorkPriorityCode"), "OnLeave"); });
+            Assert.Equal("Work priority code already exists", Message());
+
+            string strategy = Code("Tender ");
+            // a strategy starts at the highest price of the last one
+            double from = double.Parse(OnUi(() => Get<Control>(form, "txtMinROMPrice").Text).Replace(",", ""));
+            Click(() => { Set(form, "txtImplStrategy", strategy); Set(form, "txtMaxROMPrice", (from + 1000).ToString()); Press(form, "btnSaveImplementationStrategy"); });
+            Assert.Equal("Do you want to save this record ?", Message());
+            UntilListed(form, "grdImplementationStrategy", "ImplementationStrategy", strategy);
+            Until(() => double.Parse(Get<Control>(form, "txtMinROMPrice").Text.Replace(",", "")) == from + 1000 ? "next" : null);
+            Click(() => { Set(form, "txtImplStrategy", strategy + "b"); Set(form, "txtMaxROMPrice", from.ToString()); Press(form, "btnSaveImplementationStrategy"); });
+            Assert.Equal("Min ROM price can not be less than the Max ROM price", Message());
+
+            string category = Code("Civil ");
+            OnUi(() => AddRow(form, "grdWorkCategoryList", "WorkCategoryDesc", category));
+            Assert.Contains(category, Listed(form, "grdWorkCategoryList", "WorkCategoryDesc"));
+            Click(() => AddRow(form, "grdWorkCategoryList", "WorkCategoryDesc", category));
+            Assert.Equal("Work category already exists", Message());
         }
     }
 }

@@ -1,7 +1,7 @@
--- Failure codes allowed per asset category (Masters drop-down, asset category / failure code mapping).
+-- Integration: the failure codes of an asset category.
 CREATE TABLE [dbo].[spoc_AssetCategoryFailureCodeMapping] (
     [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
-    [AssetCatCode] NVARCHAR(20) NULL,
-    [FailureCauseCode] NVARCHAR(20) NULL
+    [AssetCatCode] NVARCHAR(20) NOT NULL,
+    [FailureCauseCode] NVARCHAR(20) NOT NULL
 )
 GO
