@@ -390,5 +390,36 @@ namespace QuaneTia.Tests
             Click(() => AddRow(form, "grdWorkCategoryList", "WorkCategoryDesc", category));
             Assert.Equal("Work category already exists", Message());
         }
+
+        [Fact]
+        public void MiscAddsAListRowRefusesItTwiceSetsTheDefaultAndDeletesIt()
+        {
+            Misc form = FromRibbon<Misc>("mnuMisc");
+            string trade = Code("Fitter ");
+            OnUi(() => AddRow(form, "grdSelvaRen", "SelvaRen", trade));
+            string id = Scalar("SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = '" + trade + "'");
+            Assert.NotEqual("", id);
+            Click(() => AddRow(form, "grdSelvaRen", "SelvaRen", trade));
+            Assert.Equal("SelvaRen already exists!", Message());
+
+            // the default trade is picked from the drop-down the new row joined
+            OnUi(() => Get<RadDropDownList>(form, "drpSelvaRen").SelectedValue = Convert.ToInt32(id));
+            Assert.Equal("-1", Scalar("SELECT isDefault FROM SelvaRen WHERE SelvaRenID = " + id));
+
+            string term = Code("FOB ");
+            OnUi(() => AddRow(form, "grdTermOfSale", "term_name", term));
+            Assert.Equal(term, Scalar("SELECT term_name FROM term_of_sale WHERE term_name = '" + term + "'"));
+
+            OnUi(() => form.Close());
+            form = FromRibbon<Misc>("mnuMisc");
+            Assert.Contains(trade, Listed(form, "grdSelvaRen", "SelvaRen"));
+            Assert.Contains(term, Listed(form, "grdTermOfSale", "term_name"));
+            Assert.Equal(Convert.ToInt32(id), OnUi(() => Get<RadDropDownList>(form, "drpSelvaRen").SelectedValue));
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdSelvaRen", "SelvaRen", trade);
+            UntilListed(form, "grdSelvaRen", "SelvaRen", trade, false);
+            Assert.Equal("", Scalar("SELECT SelvaRen FROM SelvaRen WHERE SelvaRenID = " + id));
+        }
     }
 }

@@ -1,4 +1,5 @@
 CREATE TABLE [dbo].[tblTaxRate] (
-    [TaxRate] FLOAT NULL DEFAULT 0
+    [TaxRate] FLOAT NULL DEFAULT 0,
+    [AutoId] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY
 )
 GO
