@@ -421,5 +421,41 @@ namespace QuaneTia.Tests
             UntilListed(form, "grdSelvaRen", "SelvaRen", trade, false);
             Assert.Equal("", Scalar("SELECT SelvaRen FROM SelvaRen WHERE SelvaRenID = " + id));
         }
+
+        [Fact]
+        public void AreaAndDetailedAreaAddAnAreaOfACategoryAndADetailedAreaOfIt()
+        {
+            string category = Code("AR");
+            InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES ('" + category + "', 'Conveyors')");
+            AreaForm form = FromRibbon<AreaForm>("mnuArea");
+            string area = Code("Line ");
+            Click(() => { Set(form, "txtAreaDesc", area); Press(form, "btnSave"); });
+            Assert.Equal("Please select the Asset Category.", Message());
+            Click(() => { Get<RadMultiColumnComboBox>(form, "drpAssetCategory").SelectedValue = category; Press(form, "btnSave"); });
+            Assert.Equal("Area information inserted", Message());
+            Assert.Contains(area, Listed(form, "grd", "AreaDescription"));
+            Click(() => { Set(form, "txtAreaDesc", area); Raise(Get<Control>(form, "txtAreaDesc"), "OnLeave"); });
+            Assert.Equal("Area already exists.", Message());
+            OnUi(() => form.Close());
+
+            DetailedAreaForm detailed = FromRibbon<DetailedAreaForm>("mnuDetailedArea");
+            Click(() =>
+            {
+                Get<RadMultiColumnComboBox>(detailed, "drpAssetCategory").SelectedValue = category;
+                Get<RadDropDownList>(detailed, "drpArea").SelectedIndex = 0;
+                Set(detailed, "txtDetailedArea", "Belt 1");
+                Press(detailed, "btnSave");
+            });
+            Assert.Equal("Detailed Area information inserted", Message());
+            Assert.Equal(area, Scalar("SELECT AreaDescription FROM DetailedArea JOIN Area ON Area.AreaID = DetailedArea.AreaID WHERE DetailedArea = 'Belt 1' AND AssetCategoryCode = '" + category + "'"));
+            Click(() =>
+            {
+                Get<RadMultiColumnComboBox>(detailed, "drpAssetCategory").SelectedValue = category;
+                Get<RadDropDownList>(detailed, "drpArea").SelectedIndex = 0;
+                Set(detailed, "txtDetailedArea", "Belt 1");
+                Press(detailed, "btnSave");
+            });
+            Assert.Equal("Detailed Area already exists.", Message());
+        }
     }
 }
