@@ -387,7 +387,8 @@ namespace Telerik.WinControls.UI
                 {
                     var v = value.Value;
                     if (v < picker.MinDate) v = picker.MinDate; else if (v > picker.MaxDate) v = picker.MaxDate;
-                    picker.Format = format;
+                    // a custom format without its pattern shows the long date, as the Windows picker does
+                    picker.Format = format == DateTimePickerFormat.Custom && string.IsNullOrEmpty(customFormat) ? DateTimePickerFormat.Long : format;
                     picker.CustomFormat = customFormat;
                     picker.Value = v;
                 }
