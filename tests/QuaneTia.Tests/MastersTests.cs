@@ -457,5 +457,27 @@ namespace QuaneTia.Tests
             });
             Assert.Equal("Detailed Area already exists.", Message());
         }
+
+        [Fact]
+        public void YearlyShiftAddsAShiftForADateRangeAndRefusesTheRangeTwice()
+        {
+            YearlyShift form = FromRibbon<YearlyShift>("mnuYearlyShift");
+            Click(() => Press(form, "btnSave"));
+            Assert.Equal("Shift/Start Date/End Date Time not entered.", Message());
+            // a year of its own for this run, far from the other runs' ranges
+            DateTime start = new DateTime(2100 + int.Parse(run) % 800, 3, 1, 6, 0, 0);
+            Action fill = () =>
+            {
+                Get<RadDropDownList>(form, "drpShift").SelectedIndex = 1;
+                Get<RadDateTimePicker>(form, "txtStartDateTime").Value = start;
+                Get<RadDateTimePicker>(form, "txtEndDateTime").Value = start.AddDays(7);
+                Press(form, "btnSave");
+            };
+            Click(fill);
+            Assert.Equal("Shift information inserted", Message());
+            Assert.Equal("B", Scalar("SELECT Shift FROM YearlyShift WHERE YEAR(StartDateTime) = " + start.Year));
+            Click(fill);
+            Assert.Equal("Date Range already exists!", Message());
+        }
     }
 }
