@@ -220,3 +220,7 @@ GO
 IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE')
 INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE', N'The status of a work order on your location has changed.', N'Text of the e-mail sent to a location owner when a work order changes status')
 GO
+-- The Yes/No choices Asset Category Owner's status drop-down lists (its save compares with 'Yes').
+IF NOT EXISTS (SELECT 1 FROM [YesNo])
+INSERT INTO [YesNo] (Description) VALUES (N'Yes'), (N'No')
+GO

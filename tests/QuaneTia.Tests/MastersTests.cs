@@ -479,5 +479,33 @@ namespace QuaneTia.Tests
             Click(fill);
             Assert.Equal("Date Range already exists!", Message());
         }
+
+        [Fact]
+        public void AssetCategoryOwnerMapsAnEmployeeToACategoryOnceAndDeactivatesIt()
+        {
+            string category = Code("OW");
+            InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES ('" + category + "', 'Chillers')");
+            AssetCategoryOwner form = FromRibbon<AssetCategoryOwner>("mnuAssetCategoryOwner");
+            Click(() => Press(form, "btnSave"));
+            Assert.Equal("Asset category/owner not selected.", Message());
+            Action map = () =>
+            {
+                Get<RadMultiColumnComboBox>(form, "drpAssetCategoryDesc").SelectedValue = category;
+                Get<RadMultiColumnComboBox>(form, "drpEmpName").SelectedValue = "ADMIN";
+                Get<RadMultiColumnComboBox>(form, "drpDepartment").SelectedValue = "MAIN";
+                Press(form, "btnSave");
+            };
+            Click(map);
+            Assert.Equal("Asset category owner information inserted", Message());
+            Assert.Contains(category, Listed(form, "grdAssetCategoryOwner", "AssetCategoryCode"));
+            Assert.Equal("Yes", OnUi(() => Convert.ToString(Row(Get<RadGridView>(form, "grdAssetCategoryOwner"), "AssetCategoryCode", category).Cells["Active"].Value)));
+            Click(map);
+            Assert.Equal("Asset category owner mapping already exists!", Message());
+
+            GridClick(form, "grdAssetCategoryOwner", "AssetCategoryCode", category);
+            Click(() => { Get<RadDropDownList>(form, "drpStatus").SelectedValue = "No"; Press(form, "btnSave"); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("0", Scalar("SELECT Active FROM AssetCategoryOwners WHERE AssetCategoryCode = '" + category + "'"));
+        }
     }
 }
