@@ -507,5 +507,51 @@ namespace QuaneTia.Tests
             Assert.Equal("Record Updated", Message());
             Assert.Equal("0", Scalar("SELECT Active FROM AssetCategoryOwners WHERE AssetCategoryCode = '" + category + "'"));
         }
+
+        [Fact]
+        public void BomListAddsABillOfMaterialWithItsPartEditsItAndDeletesIt()
+        {
+            string part = Code("PT");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES ('" + part + "', 'Seal kit')");
+            BOMList form = FromRibbon<BOMList>("mnuBOMList");
+            string bom = Code("BOM");
+            Click(() => Press(form, "btnNewBOMList"));
+            BOMListPopup popup = Until(() => Open<BOMListPopup>());
+            Click(() => Press(popup, "btnSavePart"));
+            Assert.Equal("Please select a part first", Message());
+            Click(() =>
+            {
+                Set(popup, "txtBOMListNo", bom); Set(popup, "txtBOMListDesc", "Pump seals");
+                Get<RadMultiColumnComboBox>(popup, "drpBOMList").SelectedValue = part;
+                Set(popup, "txtQuantity", "2");
+                Press(popup, "btnSavePart");
+                Press(popup, "btnSave");
+            });
+            Assert.Equal("Bom List has been saved", Message());
+            Assert.Equal("2", Scalar("SELECT PartsQty FROM partslistdetails WHERE BOMNo = '" + bom + "' AND PartsNo = '" + part + "'"));
+            Click(() => Raise(Get<PictureBox>(popup, "imgClose"), "OnClick"));
+            UntilListed(form, "grdBOMList", "BOM No", bom);
+
+            // reopened from the list: the part is listed and its quantity changes
+            GridClick(form, "grdBOMList", "BOM No", bom);
+            popup = Until(() => Open<BOMListPopup>());
+            Assert.Contains(part, Listed(popup, "grdBomList", "PartsNo"));
+            Click(() =>
+            {
+                Get<RadMultiColumnComboBox>(popup, "drpBOMList").SelectedValue = part;
+                Set(popup, "txtQuantity", "5");
+                Press(popup, "btnSavePart");
+                Press(popup, "btnSave");
+            });
+            Assert.Equal("Bom List has been saved", Message());
+            Assert.Equal("5", Scalar("SELECT PartsQty FROM partslistdetails WHERE BOMNo = '" + bom + "' AND PartsNo = '" + part + "'"));
+            Click(() => Raise(Get<PictureBox>(popup, "imgClose"), "OnClick"));
+            Until(() => Open<BOMListPopup>() == null ? "closed" : null);
+
+            answer = DialogResult.Yes;
+            Delete(form, "grdBOMList", "BOM No", bom);
+            UntilListed(form, "grdBOMList", "BOM No", bom, false);
+            Assert.Equal("", Scalar("SELECT PartsNo FROM partslistdetails WHERE BOMNo = '" + bom + "'"));
+        }
     }
 }

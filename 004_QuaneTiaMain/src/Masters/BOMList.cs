@@ -242,7 +242,6 @@ namespace QuaneTia.Main.Masters
             }
             if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            ParamQuery.Execute(Resources.Resources.SQLScript_Master.BOMListPartsListDetailsDeleteByBOMNo, "@PartsListNo", System.Convert.ToString(e.Row.Cells["BOM No"].Value));
             ParamQuery.Execute(Resources.Resources.SQLScript_Master.BOMListPartsListDelete, "@PartsListNo", System.Convert.ToString(e.Row.Cells["BOM No"].Value));
             BindGrid();
         }

@@ -93,6 +93,7 @@ namespace QuaneTia.Main.Masters
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Size = new System.Drawing.Size(850, 24);
             this.lblTitle.TabIndex = 2;
+            this.lblTitle.Tag = "lblTitle";
             this.lblTitle.Text = "BOM List";
             // 
             // imgClose
