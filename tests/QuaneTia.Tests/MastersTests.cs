@@ -553,5 +553,25 @@ namespace QuaneTia.Tests
             UntilListed(form, "grdBOMList", "BOM No", bom, false);
             Assert.Equal("", Scalar("SELECT PartsNo FROM partslistdetails WHERE BOMNo = '" + bom + "'"));
         }
+
+        [Fact]
+        public void SupplierDocumentsAddsADocumentAndDeletesIt()
+        {
+            SupplierContractors form = FromRibbon<SupplierContractors>("mnuSuppliersContractors");
+            Click(() => Press(form, "btnDocuments"));
+            SupplierDocumentsPopup popup = Until(() => Open<SupplierDocumentsPopup>());
+            Click(() => Press(popup, "btnExternalDocumentSave"));
+            Assert.Equal("Please select a file before saving the record", Message());
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Code("contract") + ".txt");
+            System.IO.File.WriteAllText(file, "terms");
+            Click(() => { Set(popup, "txtExternalFilePath", file); Set(popup, "txtExternalDocDesc", "Service contract"); Press(popup, "btnExternalDocumentSave"); });
+            UntilListed(popup, "grdExternalDoc", "FileLink", file);
+            Assert.Equal("Service contract", OnUi(() => Convert.ToString(Row(Get<RadGridView>(popup, "grdExternalDoc"), "FileLink", file).Cells["FileDescription"].Value)));
+
+            answer = DialogResult.Yes;   // delete the row, and the file as well
+            Delete(popup, "grdExternalDoc", "FileLink", file);
+            UntilListed(popup, "grdExternalDoc", "FileLink", file, false);
+            Assert.False(System.IO.File.Exists(file));
+        }
     }
 }
