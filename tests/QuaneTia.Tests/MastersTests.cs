@@ -287,6 +287,21 @@ namespace QuaneTia.Tests
             Assert.Contains("MAIN", Listed(form, "grdDepartment", "SiteCode"));
             Click(() => { Set(form, "txtDeptCode", Code("D")); Set(form, "txtDeptName", "Dept"); Set(form, "txtTax1", "0"); Set(form, "txtTax2", "0"); Press(form, "btnSave"); });
             Assert.Equal("Please select a Plant Code", Message());
+            OnUi(() => form.Close());
+
+            // with a plant picked the licence check (no licence row here) refuses the new site, as it refuses an edit
+            string plant = Code("PD");
+            InnerQuery.VoidQuery("INSERT INTO Plants (PlantNo, PlantName) VALUES ('" + plant + "', 'Plant')");
+            form = FromRibbon<DepartmentForm>("mnuDepartment");
+            Click(() =>
+            {
+                Set(form, "txtDeptCode", Code("D")); Set(form, "txtDeptName", "Dept"); Set(form, "txtTax1", "0"); Set(form, "txtTax2", "0");
+                Get<RadMultiColumnComboBox>(form, "drpPlant").SelectedValue = plant;
+                Press(form, "btnSave");
+            });
+            Assert.Equal("There is a problem with your license settings. Please contact the system administrator.", Message());
+            Click(() => { Set(form, "txtDeptCode", "main"); Raise(Get<Control>(form, "txtDeptCode"), "OnLeave"); });
+            Assert.Equal("Department Code already exists", Message());
         }
 
 
