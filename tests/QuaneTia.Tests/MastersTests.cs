@@ -84,7 +84,7 @@ namespace QuaneTia.Tests
             Assert.Equal("You are not allowed to create this code", Message());
             Click(() => { Set(form, "txtOrganisationCode", code); Set(form, "txtOrganisationName", "North plant"); Press(form, "btnSave"); });
             Assert.Equal("Plant information inserted", Message());
-            Assert.Contains(code, Listed(form, "grdOrganisation", "PlantNo"));
+            UntilListed(form, "grdOrganisation", "PlantNo", code);
 
             Click(() => { Set(form, "txtOrganisationCode", code.ToLower()); Raise(Get<Control>(form, "txtOrganisationCode"), "OnLeave"); });
             Assert.Equal("Plant Code already exists", Message());
@@ -110,7 +110,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Please select a department", Message());
             Click(() => { Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
             Assert.Equal("Saved successfully", Message());
-            Assert.Contains(code, Listed(form, "grdSection", "SectionCode"));
+            UntilListed(form, "grdSection", "SectionCode", code);
             Assert.Contains(code, Site.SectionBySiteCode("MAIN").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["DepartmentNo"])));
 
             Click(() => { Set(form, "txtSectionCode", code); Set(form, "txtSectionName", "Again"); Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
@@ -159,7 +159,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Please provide failure cause description", Message());
             Click(() => { Set(form, "txtFailureDesc", "Bearing worn"); Press(form, "btnSave"); });
             Assert.Equal("Failure cause information inserted", Message());
-            Assert.Contains(code, Listed(form, "grdFailureCode", "failurecausecode"));
+            UntilListed(form, "grdFailureCode", "failurecausecode", code);
             Click(() => { Set(form, "txtFailureCode", code); Raise(Get<Control>(form, "txtFailureCode"), "OnLeave"); });
             Assert.Equal("Failure Code already exists", Message());
 
@@ -208,7 +208,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Please provide country name", Message());
             Click(() => { Set(form, "txtCountryName", "Freedonia"); Press(form, "btnSave"); });
             Assert.Equal("Currency information inserted", Message());
-            Assert.Contains(name, Listed(form, "grdCurrencyCode", "Currency Name"));
+            UntilListed(form, "grdCurrencyCode", "Currency Name", name);
 
             GridClick(form, "grdCurrencyCode", "Currency Name", name);
             Click(() => { Set(form, "txtConversionRate", "3"); Press(form, "btnSave"); });
@@ -236,14 +236,14 @@ namespace QuaneTia.Tests
             Assert.Equal("Please select a department", Message());
             Click(() => { Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
             Assert.Equal("Saved successfully", Message());
-            Assert.Contains(text, Listed(form, "grdDeliverTo", "DeliverTo"));
+            UntilListed(form, "grdDeliverTo", "DeliverTo", text);
             Click(() => { Set(form, "txtDeliverTo", text); Get<RadDropDownList>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSave"); });
             Assert.Equal("Deliver to already exists", Message());
 
             GridClick(form, "grdDeliverTo", "DeliverTo", text);
             Click(() => { Set(form, "txtDeliverTo", text + " north"); Press(form, "btnSave"); });
             Assert.Equal("Saved successfully", Message());
-            Assert.Contains(text + " north", Listed(form, "grdDeliverTo", "DeliverTo"));
+            UntilListed(form, "grdDeliverTo", "DeliverTo", text + " north");
 
             answer = DialogResult.Yes;
             Delete(form, "grdDeliverTo", "DeliverTo", text + " north");
@@ -257,7 +257,7 @@ namespace QuaneTia.Tests
             string status = Code("Paid ");
             Action add = () => AddRow(form, "grdPaymentStatus", "paymentdetails_status", status);
             OnUi(add);
-            Assert.Contains(status, Listed(form, "grdPaymentStatus", "paymentdetails_status"));
+            UntilListed(form, "grdPaymentStatus", "paymentdetails_status", status);
             Click(add);
             Assert.Equal("Payment status already exists", Message());
             Assert.Equal(1, Listed(form, "grdPaymentStatus", "paymentdetails_status").Count(s => s == status));
@@ -284,7 +284,7 @@ namespace QuaneTia.Tests
         public void DepartmentListsTheSitesAndKeepsItsPlantAndLicenceChecks()
         {
             DepartmentForm form = FromRibbon<DepartmentForm>("mnuDepartment");
-            Assert.Contains("MAIN", Listed(form, "grdDepartment", "SiteCode"));
+            UntilListed(form, "grdDepartment", "SiteCode", "MAIN");
             Click(() => { Set(form, "txtDeptCode", Code("D")); Set(form, "txtDeptName", "Dept"); Set(form, "txtTax1", "0"); Set(form, "txtTax2", "0"); Press(form, "btnSave"); });
             Assert.Equal("Please select a Plant Code", Message());
             OnUi(() => form.Close());
@@ -314,7 +314,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Please enter Cost Center description.", Message());
             Click(() => { Set(form, "txtCostCenterDesc", "Workshop"); Get<RadMultiColumnComboBox>(form, "drpSiteCode").SelectedValue = "MAIN"; Press(form, "btnSaveCostCenters"); });
             Assert.Equal("Cost center information inserted", Message());
-            Assert.Contains(no, Listed(form, "grdCost", "CostCenterNo"));
+            UntilListed(form, "grdCost", "CostCenterNo", no);
             Click(() => { Set(form, "txtCostCenterNo", no); Raise(Get<Control>(form, "txtCostCenterNo"), "OnLeave"); });
             Assert.Equal("Cost center no already exists", Message());
 
@@ -327,7 +327,7 @@ namespace QuaneTia.Tests
                 Set(form, "txtAccCode", "4100"); Set(form, "txtAccDesc", "Spares"); Press(form, "btnSave");
             });
             Assert.Equal("Account code information inserted", Message());
-            Assert.Contains(no, Listed(form, "grdCostCenter", "CostCenterNo"));
+            UntilListed(form, "grdCostCenter", "CostCenterNo", no);
             Assert.Equal("Spares", Scalar("SELECT Description FROM CostCenterElements WHERE CostCenterNo = '" + no + "' AND Cost_Center_Code = '4100'"));
         }
 
@@ -346,7 +346,7 @@ namespace QuaneTia.Tests
             GridClick(form, "grdJobPlan", "JobPlanNo", no);
             Until(() => Get<Control>(form, "txtJobPlanNo").Enabled ? null : "editing");
             OnUi(() => AddRow(form, "grdJobPlanItems", "ItemDescription", "Isolate the pump"));
-            Assert.Contains("Isolate the pump", Listed(form, "grdJobPlanItems", "ItemDescription"));
+            UntilListed(form, "grdJobPlanItems", "ItemDescription", "Isolate the pump");
             Assert.Equal("Isolate the pump", Scalar("SELECT ItemDescription FROM JobPlanItems WHERE JobPlanNo = '" + no + "'"));
 
             answer = DialogResult.Yes;
@@ -368,7 +368,7 @@ namespace QuaneTia.Tests
             GridClick(form, "grdSafetyInstructions", "SafetyNo", no);
             Until(() => Get<Control>(form, "txtSafetyNo").Enabled ? null : "editing");
             OnUi(() => AddRow(form, "grdSafetyInstructionItems", "Instruction", "Permit signed"));
-            Assert.Contains("Permit signed", Listed(form, "grdSafetyInstructionItems", "Instruction"));
+            UntilListed(form, "grdSafetyInstructionItems", "Instruction", "Permit signed");
             Click(() => { Set(form, "txtSafetyDescription", "Hot work permit"); Press(form, "btnSave"); });
             Assert.Equal("Saved successfully", Message());
             Assert.Equal("Hot work permit", Scalar("SELECT SafetyDescription FROM SafetyInstructions WHERE SafetyNo = '" + no + "'"));
@@ -401,7 +401,7 @@ namespace QuaneTia.Tests
 
             string category = Code("Civil ");
             OnUi(() => AddRow(form, "grdWorkCategoryList", "WorkCategoryDesc", category));
-            Assert.Contains(category, Listed(form, "grdWorkCategoryList", "WorkCategoryDesc"));
+            UntilListed(form, "grdWorkCategoryList", "WorkCategoryDesc", category);
             Click(() => AddRow(form, "grdWorkCategoryList", "WorkCategoryDesc", category));
             Assert.Equal("Work category already exists", Message());
         }
@@ -427,8 +427,8 @@ namespace QuaneTia.Tests
 
             OnUi(() => form.Close());
             form = FromRibbon<Misc>("mnuMisc");
-            Assert.Contains(trade, Listed(form, "grdSelvaRen", "SelvaRen"));
-            Assert.Contains(term, Listed(form, "grdTermOfSale", "term_name"));
+            UntilListed(form, "grdSelvaRen", "SelvaRen", trade);
+            UntilListed(form, "grdTermOfSale", "term_name", term);
             Assert.Equal(Convert.ToInt32(id), OnUi(() => Get<RadDropDownList>(form, "drpSelvaRen").SelectedValue));
 
             answer = DialogResult.Yes;
@@ -448,7 +448,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Please select the Asset Category.", Message());
             Click(() => { Get<RadMultiColumnComboBox>(form, "drpAssetCategory").SelectedValue = category; Press(form, "btnSave"); });
             Assert.Equal("Area information inserted", Message());
-            Assert.Contains(area, Listed(form, "grd", "AreaDescription"));
+            UntilListed(form, "grd", "AreaDescription", area);
             Click(() => { Set(form, "txtAreaDesc", area); Raise(Get<Control>(form, "txtAreaDesc"), "OnLeave"); });
             Assert.Equal("Area already exists.", Message());
             OnUi(() => form.Close());
@@ -512,7 +512,7 @@ namespace QuaneTia.Tests
             };
             Click(map);
             Assert.Equal("Asset category owner information inserted", Message());
-            Assert.Contains(category, Listed(form, "grdAssetCategoryOwner", "AssetCategoryCode"));
+            UntilListed(form, "grdAssetCategoryOwner", "AssetCategoryCode", category);
             Assert.Equal("Yes", OnUi(() => Convert.ToString(Row(Get<RadGridView>(form, "grdAssetCategoryOwner"), "AssetCategoryCode", category).Cells["Active"].Value)));
             Click(map);
             Assert.Equal("Asset category owner mapping already exists!", Message());
@@ -550,7 +550,7 @@ namespace QuaneTia.Tests
             // reopened from the list: the part is listed and its quantity changes
             GridClick(form, "grdBOMList", "BOM No", bom);
             popup = Until(() => Open<BOMListPopup>());
-            Assert.Contains(part, Listed(popup, "grdBomList", "PartsNo"));
+            UntilListed(popup, "grdBomList", "PartsNo", part);
             Click(() =>
             {
                 Get<RadMultiColumnComboBox>(popup, "drpBOMList").SelectedValue = part;
