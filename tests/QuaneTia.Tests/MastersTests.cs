@@ -95,6 +95,13 @@ namespace QuaneTia.Tests
             Assert.Equal("Plant information updated", Message());
             Assert.Equal("North plant 2", Scalar("SELECT PlantName FROM Plants WHERE PlantNo = '" + code + "'"));
 
+            // a plant a site belongs to is kept
+            string site = Code("S");
+            InnerQuery.VoidQuery("INSERT INTO [Site] (SiteCode, Sitename, PlantNo) VALUES ('" + site + "', 'Site', '" + code + "')");
+            Delete(form, "grdOrganisation", "PlantNo", code);
+            Assert.Equal("This record is in use and cannot be deleted", Message());
+            InnerQuery.VoidQuery("DELETE FROM [Site] WHERE SiteCode = '" + site + "'");
+
             answer = DialogResult.Yes;
             Delete(form, "grdOrganisation", "PlantNo", code);
             Until(() => Column(form, "grdOrganisation", "PlantNo").Contains(code) ? null : "gone");
