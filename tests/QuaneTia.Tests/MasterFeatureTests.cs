@@ -607,5 +607,33 @@ namespace QuaneTia.Tests
             Until(() => Row(grid, "UserDefined2", value + "R") == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM UserDefined2 WHERE UserDefined2 LIKE '" + value + "%'").Rows.Count);
         }
+    
+        /// <summary>
+        /// Shift Report Asset Categories: a site and an asset category typed into the new row with their weightage are
+        /// added, the pair again refused, a weightage that leaves the sum short of 100% saved once the user agrees, deleted.
+        /// </summary>
+        [Fact]
+        public void ShiftReportAssetCategoriesAreWeighted()
+        {
+            string category = "SC" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES ('" + category + "', 'Pumps " + category + "')");
+            ShiftReportAssetCategories form = FromRibbon<ShiftReportAssetCategories>("mnuReportAssetCategories");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            OnUi(() => { Type(grid, null, "SiteCode", "MAIN"); Type(grid, null, "AssetCatCode", category); Type(grid, null, "Weightage", "100"); Press(grid, Keys.Enter); });
+            Until(() => Query("SELECT Weightage FROM ShiftReportAssetCategories WHERE AssetCatCode = '" + category + "'").Rows.Count == 1 ? "saved" : null);
+            Assert.Equal(new[] { "Site Code/Asset category already exists!" }, Messages(() => { Type(grid, null, "SiteCode", "MAIN"); Type(grid, null, "AssetCatCode", category); Type(grid, null, "Weightage", "10"); Press(grid, Keys.Enter); }));
+            OnUi(() => { Type(grid, null, "SiteCode", ""); Type(grid, null, "AssetCatCode", ""); Type(grid, null, "Weightage", ""); });
+            OnUi(() => form.DialogResult = DialogResult.OK);
+
+            form = FromRibbon<ShiftReportAssetCategories>("mnuReportAssetCategories");
+            grid = Get<RadGridView>(form, "grd");
+            GridViewRowInfo row = Until(() => Row(grid, "AssetCatCode", category));
+            answer = DialogResult.Yes;
+            Assert.Equal(new[] { "The sum of weightage is not 100%. Do you wish to proceed ?" }, Messages(() => { row.IsSelected = true; grid.CurrentRow = row; Type(grid, row, "Weightage", "60"); }));
+            Until(() => Convert.ToString(Query("SELECT Weightage FROM ShiftReportAssetCategories WHERE AssetCatCode = '" + category + "'").Rows[0][0]) == "60" ? "updated" : null);
+            Messages(() => ClickCell(grid, Row(grid, "AssetCatCode", category), "Delete"));
+            Until(() => Row(grid, "AssetCatCode", category) == null ? "gone" : null);
+            Assert.Equal(0, Query("SELECT * FROM ShiftReportAssetCategories WHERE AssetCatCode = '" + category + "'").Rows.Count);
+        }
     }
 }
