@@ -103,6 +103,14 @@ CREATE TABLE [dbo].[WorkOrders] (
     [InvoiceSentToAPDate] DATETIME NULL,
     [AdminFee] DECIMAL(18, 2) NULL,
     [CancelledBy] NVARCHAR(20) NULL,
-    [Remarks] NVARCHAR(MAX) NULL
+    [Remarks] NVARCHAR(MAX) NULL,
+    [WorkDescription] NVARCHAR(500) NULL,
+    [DateRaised] DATETIME NULL,
+    [PartCost] FLOAT NULL DEFAULT 0,
+    [Description] NVARCHAR(MAX) NULL,
+    [ChecklistNo] NVARCHAR(50) NULL,
+    [MeterNo] NVARCHAR(50) NULL,
+    [SupplierNo] NVARCHAR(20) NULL,
+    [EstManHours] FLOAT NULL
 )
 GO
