@@ -8,8 +8,5 @@ BEGIN
     FROM [ExtFiles] WITH (NOLOCK)
     WHERE SourceID = @SourceID AND Source = @Source
     ORDER BY AutoID
-GO
-    SELECT AutoId, FileLink, FileDescription FROM ExtFiles WHERE SourceID = @SourceID AND Source = @Source ORDER BY AutoId
-GO
 END
 GO

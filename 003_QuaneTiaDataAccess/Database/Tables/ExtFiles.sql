@@ -4,7 +4,6 @@ CREATE TABLE [dbo].[ExtFiles] (
     [SourceID] NVARCHAR(50) NOT NULL,
     [Source] INT NOT NULL,
     [FileLink] NVARCHAR(500) NULL,
-    [FileDescription] NVARCHAR(255) NULL,
-    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY
+    [FileDescription] NVARCHAR(255) NULL
 )
 GO
