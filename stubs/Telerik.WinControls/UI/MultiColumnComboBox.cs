@@ -93,7 +93,11 @@ namespace Telerik.WinControls.UI
         }
         internal void CheckMatch() => CheckForCompleteMatchAndUpdateText();
     }
-    public class RadMultiColumnComboBoxElement : MultiColumnComboBoxElement { }
+    public class RadMultiColumnComboBoxElement : MultiColumnComboBoxElement, ISupportInitialize
+    {
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
 
     /// <summary>The grid a multi-column combo drops down.</summary>
     public class MultiColumnComboGridView : RadGridView { }
