@@ -635,5 +635,114 @@ namespace QuaneTia.Tests
             Until(() => Row(grid, "AssetCatCode", category) == null ? "gone" : null);
             Assert.Equal(0, Query("SELECT * FROM ShiftReportAssetCategories WHERE AssetCatCode = '" + category + "'").Rows.Count);
         }
+    
+        /// <summary>
+        /// Downtime Limit: the login's site preselected, a trade and the limit required, saved, the site's trade again
+        /// refused, the double-clicked limit changed.
+        /// </summary>
+        [Fact]
+        public void SelvaRenDowntimeLimitsAreKept()
+        {
+            string trade = "DTrade" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO SelvaRen (SelvaRen) VALUES ('" + trade + "')");
+            SiteSelvaRenDowntimeLimit form = FromRibbon<SiteSelvaRenDowntimeLimit>("mnuDowntimeLimit");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            RadDropDownList selvaRen = Get<RadDropDownList>(form, "drpSelvaRen");
+            RadMaskedEditBox limit = Get<RadMaskedEditBox>(form, "txtDowntimeLimit");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            Assert.Equal("MAIN", OnUi(() => Convert.ToString(Get<MCCB>(form, "drpDeptCode").SelectedValue)));
+            Assert.Equal(new[] { "SelvaRen not selected." }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Downtime Limit not entered." }, Messages(() => { selvaRen.SelectedIndex = selvaRen.FindStringExact(trade); limit.Text = ""; save.PerformClick(); }));
+            Assert.Equal(new[] { "SelvaRen downtime information inserted" }, Messages(() => { selvaRen.SelectedIndex = selvaRen.FindStringExact(trade); limit.Text = "45"; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "SelvaRen", trade));
+            Assert.Equal(new[] { "MAIN", "45" }, OnUi(() => new[] { Convert.ToString(row.Cells["SiteCode"].Value), Convert.ToString(row.Cells["DowntimeLimitInMinutes"].Value) }));
+            Assert.Equal(new[] { "SelvaRen downtime limit already exists!" }, Messages(() => { selvaRen.SelectedIndex = selvaRen.FindStringExact(trade); limit.Text = "30"; save.PerformClick(); }));
+            row = Until(() => Row(grid, "SelvaRen", trade));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "SelvaRen"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { limit.Text = "90"; save.PerformClick(); }));
+            Assert.Equal(90, Convert.ToInt32(Query("SELECT DowntimeLimitInMinutes FROM SelvaRenDowntimeLimit JOIN SelvaRen ON SelvaRenDowntimeLimit.SelvaRenID = SelvaRen.SelvaRenID WHERE SelvaRen.SelvaRen = '" + trade + "'").Rows[0][0]));
+        }
+    
+        /// <summary>
+        /// Asset Category Failure Code Mapping (Integration tab): failure code and asset category required, the mapping
+        /// saved, the same mapping refused, the double-clicked mapping moved to another category.
+        /// </summary>
+        [Fact]
+        public void AssetCategoriesAreMappedToFailureCodes()
+        {
+            string code = "AF" + Unique, category = "AC" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO FailureCause (FailureCauseCode, FailureCauseDescription) VALUES ('" + code + "', 'Leak " + code + "')");
+            InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES ('" + category + "', 'Valves'), ('" + category + "B', 'Valves B')");
+            AssetCatCodeFailureCodeMapping form = FromRibbon<AssetCatCodeFailureCodeMapping>("btnAssetCategoryFailureCodeMapping");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            MCCB cause = Get<MCCB>(form, "drpFailureCauseDescription"), categories = Get<MCCB>(form, "drpAssetCategory");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            Assert.Equal(new[] { "Failure Cause not selected." }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Asset Category not selected." }, Messages(() => { cause.SelectedValue = code; save.PerformClick(); }));
+            Assert.Equal(new[] { "Asset Category and Failure Cause mapping information inserted" }, Messages(() => { cause.SelectedValue = code; categories.SelectedValue = category; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "FailureCauseCode", code));
+            Assert.Equal(new[] { category, "Leak " + code }, OnUi(() => new[] { Convert.ToString(row.Cells["AssetCatCode"].Value), Convert.ToString(row.Cells["FailureCauseDescription"].Value) }));
+            Assert.Equal(new[] { "Asset Category and Failure Cause mapping already exists!" }, Messages(() => { cause.SelectedValue = code; categories.SelectedValue = category; save.PerformClick(); }));
+            row = Until(() => Row(grid, "FailureCauseCode", code));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "AssetCatCode"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { categories.SelectedValue = category + "B"; save.PerformClick(); }));
+            Assert.Equal(category + "B", Query("SELECT AssetCatCode FROM spoc_AssetCategoryFailureCodeMapping WHERE FailureCauseCode = '" + code + "'").Rows[0][0]);
+        }
+    
+        /// <summary>
+        /// Asset No Event Log Def IoA and Variance (Integration tab): the login site's assets listed, an asset required
+        /// (and for the variance at least 7 mean and assessment days), the mapping saved with the asset's description, the
+        /// same asset and definition refused, the double-clicked mapping changed.
+        /// </summary>
+        [Fact]
+        public void AssetEventLogDefinitionsAreMapped()
+        {
+            string asset = "EA" + Unique, definition = "AEV" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode) VALUES ('" + asset + "', 'Press " + asset + "', 'MAIN')");
+
+            AssetNoEventLogDefIoAMapping ioa = FromRibbon<AssetNoEventLogDefIoAMapping>("btnAssetNoEventLogDefIoAMapping");
+            RadGridView grid = Get<RadGridView>(ioa, "grd");
+            MCCB assets = Get<MCCB>(ioa, "drpAssetNo");
+            RadTextBox text = Get<RadTextBox>(ioa, "txtEventLogDef");
+            RadButton save = Get<RadButton>(ioa, "btnSave");
+            Assert.Equal(new[] { "Asset not selected." }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Event Log Def. not entered." }, Messages(() => { assets.SelectedValue = asset; save.PerformClick(); }));
+            Assert.Equal("Press " + asset, OnUi(() => Get<RadTextBox>(ioa, "txtAssetNo").Text));
+            Assert.Equal(new[] { "Asset and Event Log Def. mapping information inserted" }, Messages(() => { assets.SelectedValue = asset; text.Text = definition; Get<RadMaskedEditBox>(ioa, "txtImpactOnAvailability").Text = "25"; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "EventLogDef", definition));
+            Assert.Equal(new[] { asset, "Press " + asset, "25" }, OnUi(() => new[] { Convert.ToString(row.Cells["AssetNo"].Value), Convert.ToString(row.Cells["AssetDescription"].Value), Convert.ToDecimal(row.Cells["IoA"].Value).ToString("0") }));
+            Assert.Equal(new[] { "Asset and Event Log Def. mapping already exists!" }, Messages(() => { assets.SelectedValue = asset; text.Text = definition; save.PerformClick(); }));
+            row = Until(() => Row(grid, "EventLogDef", definition));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "EventLogDef"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { Get<RadMaskedEditBox>(ioa, "txtImpactOnAvailability").Text = "40"; save.PerformClick(); }));
+            Assert.Equal(40m, Convert.ToDecimal(Query("SELECT IoA FROM spoc_AssetNoEventLogDefIoA WHERE EventLogDef = '" + definition + "'").Rows[0][0]));
+            OnUi(() => ioa.Close());
+
+            AssetNoEventLogDefVariance variance = FromRibbon<AssetNoEventLogDefVariance>("btnAssetNoEventLogDefVariance");
+            grid = Get<RadGridView>(variance, "grd");
+            assets = Get<MCCB>(variance, "drpAssetNo");
+            save = Get<RadButton>(variance, "btnSave");
+            RadMaskedEditBox mean = Get<RadMaskedEditBox>(variance, "txtCalcMeanDays"), assessment = Get<RadMaskedEditBox>(variance, "txtAssessmentDays");
+            Assert.Equal(new[] { "Asset not selected." }, Messages(() => save.PerformClick()));
+            Assert.Equal(new[] { "Calc Mean Days can not be less than 7." }, Messages(() => { assets.SelectedValue = asset; mean.Text = "3"; save.PerformClick(); }));
+            Assert.Equal(new[] { "Assessment Days can not be less than 7." }, Messages(() => { mean.Text = "30"; assessment.Text = "2"; save.PerformClick(); }));
+            Assert.Equal(new[] { "Asset and Event Log Def. variance information inserted" }, Messages(() =>
+            {
+                assessment.Text = "14"; Get<RadTextBox>(variance, "txtEventLogDef").Text = definition;
+                Get<RadMaskedEditBox>(variance, "txtTriggerVariance").Text = "5"; Get<RadMaskedEditBox>(variance, "txtIgnoreDays").Text = "1";
+                save.PerformClick();
+            }));
+            row = Until(() => Row(grid, "EventLogDef", definition));
+            Assert.Equal(new[] { asset, "30", "14" }, OnUi(() => new[] { Convert.ToString(row.Cells["AssetNo"].Value), Convert.ToString(row.Cells["CalcMeanDays"].Value), Convert.ToString(row.Cells["AssessmentDays"].Value) }));
+            Assert.Equal(new[] { "Asset and Event Log Def. variance information already exists!" }, Messages(() =>
+            {
+                assets.SelectedValue = asset; mean.Text = "30"; assessment.Text = "14"; Get<RadTextBox>(variance, "txtEventLogDef").Text = definition;
+                save.PerformClick();
+            }));
+            row = Until(() => Row(grid, "EventLogDef", definition));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "EventLogDef"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { assessment.Text = "21"; save.PerformClick(); }));
+            Assert.Equal(21, Convert.ToInt32(Query("SELECT AssessmentDays FROM spoc_AssetNoEventLogDefVariance WHERE EventLogDef = '" + definition + "'").Rows[0][0]));
+        }
     }
 }

@@ -47,6 +47,11 @@ namespace QuaneTia.Main.Masters
         private void InitializeComponent()
         {
             Telerik.WinControls.UI.GridViewRelation gridViewRelation1 = new Telerik.WinControls.UI.GridViewRelation();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewDecimalColumn gridViewDecimalColumn1 = new Telerik.WinControls.UI.GridViewDecimalColumn();
             Telerik.WinControls.UI.GridViewDecimalColumn gridViewDecimalColumn2 = new Telerik.WinControls.UI.GridViewDecimalColumn();
             Telerik.WinControls.UI.GridViewComboBoxColumn gridViewComboBoxColumn1 = new Telerik.WinControls.UI.GridViewComboBoxColumn();
@@ -336,6 +341,42 @@ namespace QuaneTia.Main.Masters
             this.grd.EnableSearchRow = true;
             this.grd.HierarchyDataProvider = new Telerik.WinControls.UI.GridViewEventDataProvider(this.NestedRadGridView);
             this.grd.Location = new System.Drawing.Point(0, 0);
+            this.grd.MasterTemplate.AllowAddNewRow = false;
+            this.grd.MasterTemplate.AllowDeleteRow = false;
+            this.grd.MasterTemplate.AllowEditRow = false;
+            this.grd.MasterTemplate.AutoGenerateColumns = false;
+            this.grd.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+            gridViewTextBoxColumn1.FieldName = "AssetNo";
+            gridViewTextBoxColumn1.HeaderText = "Asset No";
+            gridViewTextBoxColumn1.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn1.Name = "AssetNo";
+            gridViewTextBoxColumn1.Width = 150;
+            gridViewTextBoxColumn2.FieldName = "AssetDescription";
+            gridViewTextBoxColumn2.HeaderText = "Asset Description";
+            gridViewTextBoxColumn2.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn2.Name = "AssetDescription";
+            gridViewTextBoxColumn2.Width = 150;
+            gridViewTextBoxColumn3.FieldName = "EventLogDef";
+            gridViewTextBoxColumn3.HeaderText = "Event Log Def.";
+            gridViewTextBoxColumn3.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn3.Name = "EventLogDef";
+            gridViewTextBoxColumn3.Width = 150;
+            gridViewTextBoxColumn4.FieldName = "IoA";
+            gridViewTextBoxColumn4.HeaderText = "Impact On Availability";
+            gridViewTextBoxColumn4.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn4.Name = "IoA";
+            gridViewTextBoxColumn4.Width = 150;
+            gridViewTextBoxColumn5.FieldName = "ID";
+            gridViewTextBoxColumn5.HeaderText = "ID";
+            gridViewTextBoxColumn5.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridViewTextBoxColumn5.IsVisible = false;
+            gridViewTextBoxColumn5.Name = "ID";
+            gridViewTextBoxColumn5.Width = 150;
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn1);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn2);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn3);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn4);
+            this.grd.MasterTemplate.Columns.Add(gridViewTextBoxColumn5);
             this.grd.Name = "grd";
             // 
             // 
