@@ -744,5 +744,33 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { "Record Updated" }, Messages(() => { assessment.Text = "21"; save.PerformClick(); }));
             Assert.Equal(21, Convert.ToInt32(Query("SELECT AssessmentDays FROM spoc_AssetNoEventLogDefVariance WHERE EventLogDef = '" + definition + "'").Rows[0][0]));
         }
+    
+        /// <summary>
+        /// Contractor Supervisors (Integration tab): the site and a supervisor (from the site's employees)
+        /// required, saved for a supplier with the names listed, the same supervisor for that supplier refused, the
+        /// double-clicked row moved to the site's own work (no supplier).
+        /// </summary>
+        [Fact]
+        public void ContractorSupervisorsAreKept()
+        {
+            string supplier = "SUP" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES ('" + supplier + "', 'Contractor " + supplier + "')");
+            ContractorSupervisors form = FromRibbon<ContractorSupervisors>("btnContractorSupervisors");
+            RadGridView grid = Get<RadGridView>(form, "grd");
+            RadDropDownList suppliers = Get<RadDropDownList>(form, "drpSupplier");
+            MCCB names = Get<MCCB>(form, "drpEmpName");
+            RadButton save = Get<RadButton>(form, "btnSave");
+            MCCB site = Get<MCCB>(form, "drpDeptCode");
+            Assert.Equal(new[] { "Site not selected." }, Messages(() => { site.SelectedIndex = -1; save.PerformClick(); }));
+            Assert.Equal(new[] { "Employee not selected." }, Messages(() => { site.SelectedValue = "MAIN"; save.PerformClick(); }));
+            Assert.Equal(new[] { "Supplier Supervisor information inserted" }, Messages(() => { suppliers.SelectedValue = supplier; names.SelectedValue = "ADMIN"; save.PerformClick(); }));
+            GridViewRowInfo row = Until(() => Row(grid, "SupplierNo", supplier));
+            Assert.Equal(new[] { "MAIN", "Contractor " + supplier, "ADMIN", "Administrator" }, OnUi(() => new[] { "SiteCode", "SupplierName", "SupervisorEmpNo", "FirstName" }.Select(c => Convert.ToString(row.Cells[c].Value)).ToArray()));
+            Assert.Equal(new[] { "The selected Supervisor already exists against the Supplier in the dept!" }, Messages(() => { site.SelectedValue = "MAIN"; suppliers.SelectedValue = supplier; names.SelectedValue = "ADMIN"; save.PerformClick(); }));
+            row = Until(() => Row(grid, "SupplierNo", supplier));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "SupervisorEmpNo"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { suppliers.SelectedIndex = -1; save.PerformClick(); }));
+            Assert.Equal(DBNull.Value, Query("SELECT SupplierNo FROM ContractorSupervisors WHERE SupervisorEmpNo = 'ADMIN'").Rows[0][0]);
+        }
     }
 }

@@ -25,6 +25,13 @@ namespace QuaneTia.Main.Masters {
     private void InitializeComponent() {
       Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn1 = new Telerik.WinControls.UI.GridViewCommandColumn();
       Telerik.WinControls.UI.GridViewDateTimeColumn gridViewDateTimeColumn1 = new Telerik.WinControls.UI.GridViewDateTimeColumn();
+      Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+      Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+      Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+      Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+      Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+      Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn6 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+      Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn7 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
       System.Windows.Forms.Panel panel1;
       System.Windows.Forms.Panel panel2;
       System.Windows.Forms.Panel panel3;
@@ -128,6 +135,42 @@ namespace QuaneTia.Main.Masters {
       // 
       // 
       this.grd.MasterGridViewTemplate.AllowAddNewRow = false;
+      gridViewTextBoxColumn1.FieldName = "SiteCode";
+      gridViewTextBoxColumn1.HeaderText = "Site";
+      gridViewTextBoxColumn1.Name = "SiteCode";
+      gridViewTextBoxColumn1.Width = 120;
+      this.grd.MasterGridViewTemplate.Columns.Add(gridViewTextBoxColumn1);
+      gridViewTextBoxColumn2.FieldName = "SiteName";
+      gridViewTextBoxColumn2.HeaderText = "Site Name";
+      gridViewTextBoxColumn2.Name = "SiteName";
+      gridViewTextBoxColumn2.Width = 120;
+      this.grd.MasterGridViewTemplate.Columns.Add(gridViewTextBoxColumn2);
+      gridViewTextBoxColumn3.FieldName = "SupplierNo";
+      gridViewTextBoxColumn3.HeaderText = "Supplier No";
+      gridViewTextBoxColumn3.Name = "SupplierNo";
+      gridViewTextBoxColumn3.Width = 120;
+      this.grd.MasterGridViewTemplate.Columns.Add(gridViewTextBoxColumn3);
+      gridViewTextBoxColumn4.FieldName = "SupplierName";
+      gridViewTextBoxColumn4.HeaderText = "Supplier Name";
+      gridViewTextBoxColumn4.Name = "SupplierName";
+      gridViewTextBoxColumn4.Width = 120;
+      this.grd.MasterGridViewTemplate.Columns.Add(gridViewTextBoxColumn4);
+      gridViewTextBoxColumn5.FieldName = "SupervisorEmpNo";
+      gridViewTextBoxColumn5.HeaderText = "Supervisor";
+      gridViewTextBoxColumn5.Name = "SupervisorEmpNo";
+      gridViewTextBoxColumn5.Width = 120;
+      this.grd.MasterGridViewTemplate.Columns.Add(gridViewTextBoxColumn5);
+      gridViewTextBoxColumn6.FieldName = "FirstName";
+      gridViewTextBoxColumn6.HeaderText = "Supervisor Name";
+      gridViewTextBoxColumn6.Name = "FirstName";
+      gridViewTextBoxColumn6.Width = 120;
+      this.grd.MasterGridViewTemplate.Columns.Add(gridViewTextBoxColumn6);
+      gridViewTextBoxColumn7.FieldName = "ID";
+      gridViewTextBoxColumn7.HeaderText = "ID";
+      gridViewTextBoxColumn7.IsVisible = false;
+      gridViewTextBoxColumn7.Name = "ID";
+      gridViewTextBoxColumn7.Width = 120;
+      this.grd.MasterGridViewTemplate.Columns.Add(gridViewTextBoxColumn7);
       this.grd.MasterGridViewTemplate.Columns.Add(gridViewCommandColumn1);
       gridViewDateTimeColumn1.EnableExpressionEditor = false;
       gridViewDateTimeColumn1.HeaderText = "Verification Date";
@@ -395,6 +438,7 @@ namespace QuaneTia.Main.Masters {
       this.MaximizeBox = false;
       this.MinimizeBox = false;
       this.Name = "ContractorSupervisors";
+      this.Tag = "MasterList";
       this.Padding = new System.Windows.Forms.Padding(2, 3, 2, 2);
       this.ShowIcon = true;
       this.ShowInTaskbar = false;

@@ -481,7 +481,7 @@ namespace QuaneTia.Main.Masters
         #region Form load
         private void AssetCategoryOwner_Load(object sender, EventArgs e)
         {
-            // Tag must be set by the caller before the form loads; a null Tag throws here.
+            // The form's Tag (set in its designer) names its captions.
             DataSet ds = General.GetCaptionByFormAndType(this.Tag.ToString(), Enums.FromType.Window.ToString());
             if (ds.Tables.Count > 0)
             {
