@@ -40,6 +40,21 @@ namespace QuaneTia.Tests
             features.Started = true;
         }
 
+        /// <summary>
+        /// A dialog a test leaves open is closed as its close image closes it (OK), so Master's handler also closes the
+        /// overlay it opened under the dialog; then the screens are closed as ProgramTest does.
+        /// </summary>
+        public override void Dispose()
+        {
+            if (Running)
+                OnUi(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => f.Modal && f.Visible && !(f is Master) && !(f is Login) && f.GetType().Name != "PopupOverLay").ToList())
+                        f.DialogResult = DialogResult.OK;
+                });
+            base.Dispose();
+        }
+
         // ---- the grid as the user works it: typing into cells and the new-row line, the row's buttons ----
 
         static DataGridView View(RadGridView grid) => (DataGridView)typeof(RadGridView).GetField("view", Any).GetValue(grid);
