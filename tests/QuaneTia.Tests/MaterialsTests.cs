@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
+using QuaneTia.Main;
 using QuaneTia.Main.Materials;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -109,27 +110,32 @@ namespace QuaneTia.Tests
             Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));
         }
 
-        /// <summary>Saves with the button, answering the code's questions Yes, and returns the message boxes shown.</summary>
-        string[] Save(MaterialList form, string button, Action set)
+        /// <summary>
+        /// Clicks the screen's button as a user does (its tab shown, the focus on it) and, when wait, waits until its
+        /// handler has returned, answering the code's questions with Yes; returns the message boxes shown meanwhile.
+        /// </summary>
+        string[] Press(MaterialList form, string button, Action set = null, bool wait = true)
         {
             answer = DialogResult.Yes;
             int seen = messages.Count;
             bool done = false;
             Click(() =>
             {
-                // the button's tab is shown first, as a user sees it before clicking
                 Control page = Get<RadButton>(form, button);
                 while (!(page is RadPageViewPage) && page != null) page = page.Parent;
                 if (page != null) Get<RadPageView>(form, "Tabs").SelectedPage = (RadPageViewPage)page;
-                set();
-                Get<RadButton>(form, button).Select();   // the focus moves to the button as the user clicks it
+                set?.Invoke();
+                Get<RadButton>(form, button).Select();
                 Get<RadButton>(form, button).PerformClick();
                 done = true;
             });
+            if (!wait) return null;
             Until(() => done ? "done" : null);
             answer = DialogResult.OK;
             return messages.Skip(seen).ToArray();
         }
+
+        string[] Save(MaterialList form, string button, Action set) => Press(form, button, set);
 
         double SubBalance(MaterialList form) => OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtSubTotalBalance").Text));
         static double Balance(string part, string subStore) => Convert.ToDouble("0" + Scalar("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + subStore + "'"));
@@ -299,6 +305,48 @@ namespace QuaneTia.Tests
                 Assert.Equal(5, Balance(part, s1));
                 Assert.Equal("8", Scalar("SELECT Price1 FROM Receive WHERE StockNo = N'" + part + "'"));
             });
+        }
+
+        [Fact]
+        public void PurchaseProposalListsThePartsAtTheirReorderLevel()
+        {
+            string part = "P" + Run + "R", s1 = "S" + Run + "1", supplier = "V" + Run + "R";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Proposer')");
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Grease cartridge");
+            Assert.Contains("Please select a substore", Press(form, "btnGeneratePurchaseProposal"));
+            Select(form, part, s1);
+            Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "2";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "4";
+            });
+            // the store levels of the part, as Update Part would keep them: reorder at 5, order 10
+            InnerQuery.VoidQuery("UPDATE stockcode_levels SET re_order_level = 5, min_level = 1, reorder_qty = 10 WHERE stock_no = N'" + part + "'");
+
+            Press(form, "btnGeneratePurchaseProposal");
+            var normal = OnUi(() => Get<RadGridView>(form, "grdPurchaseNormal").Rows.Select(r => Convert.ToString(r.Cells["StockNo"].Value)).ToList());
+            Assert.Contains(part, normal);
+
+            // the report lists it with its balance
+            Press(form, "btnPurcNormalViewReport", wait: false);
+            var viewer = Until(() => Open<ReportViewerPopup>());
+            string text = Until(() => { string t = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return t.Contains(part) ? t : null; });
+            Assert.Contains(text.Split('\n'), l => l.Contains(part) && l.Contains("Grease cartridge") && l.Contains("2"));
+            OnUi(() => viewer.DialogResult = DialogResult.OK);
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+
+            // a part above its level is not proposed
+            Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "20";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "4";
+            });
+            Press(form, "btnGeneratePurchaseProposal");
+            Assert.DoesNotContain(part, OnUi(() => Get<RadGridView>(form, "grdPurchaseNormal").Rows.Select(r => Convert.ToString(r.Cells["StockNo"].Value)).ToList()));
         }
     }
 }

@@ -7,7 +7,5 @@ BEGIN
     FROM [SubStore] WITH (NOLOCK)
     WHERE SiteCode = @stCode
     ORDER BY SubStoreCode
-GO
-    SELECT SubStoreCode, SubStoreDesc FROM SubStore WHERE SiteCode = @stCode ORDER BY SubStoreCode
 END
 GO
