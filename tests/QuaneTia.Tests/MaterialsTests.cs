@@ -137,6 +137,17 @@ namespace QuaneTia.Tests
 
         string[] Save(MaterialList form, string button, Action set) => Press(form, button, set);
 
+        /// <summary>Receives qty of the selected part into its sub-store from the supplier, as the Receive tab does.</summary>
+        void Receive(MaterialList form, string supplier, string qty, string price)
+        {
+            Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = qty;
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = price;
+            });
+        }
+
         double SubBalance(MaterialList form) => OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtSubTotalBalance").Text));
         static double Balance(string part, string subStore) => Convert.ToDouble("0" + Scalar("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + subStore + "'"));
 
@@ -347,6 +358,54 @@ namespace QuaneTia.Tests
             });
             Press(form, "btnGeneratePurchaseProposal");
             Assert.DoesNotContain(part, OnUi(() => Get<RadGridView>(form, "grdPurchaseNormal").Rows.Select(r => Convert.ToString(r.Cells["StockNo"].Value)).ToList()));
+        }
+
+        [Fact]
+        public void BulkIssueIssuesSeveralPartsToAWorkOrder()
+        {
+            string a = "P" + Run + "B1", b = "P" + Run + "B2", s1 = "S" + Run + "1", wo = "W" + Run + "B", supplier = "V" + Run + "B";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Bulk')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, WorkDescription, ProblemDescription, SiteCode, WorkStatus, DateRaised) VALUES (N'" + wo + "', N'Overhaul', N'Overhaul', N'MAIN', N'1', GETDATE())");
+            WithFeature("259", () =>
+            {
+                var form = OpenMaterials();
+                SubStores(form, s1);
+                foreach (string part in new[] { a, b })
+                {
+                    NewPart(form, part, "Part " + part, "3");
+                    Select(form, part, s1);
+                    Receive(form, supplier, "5", "3");
+                }
+                Press(form, "btnBulkWOIssue", wait: false);
+                var choose = Until(() => Open<WOBulkIssueSiteSubStore>());
+                Click(() =>
+                {
+                    Get<MCCB>(choose, "drpDeptCode").SelectedValue = "MAIN";
+                    Get<MCCB>(choose, "drpSubStore").SelectedValue = s1;
+                    Get<RadButton>(choose, "btnOk").PerformClick();
+                });
+                var bulk = Until(() => Open<WOBulkIssue>());
+                // the work order, then a twice and b once: the grid holds 2 of a and 1 of b
+                OnUi(() =>
+                {
+                    Get<RadTextBox>(bulk, "txtWorkOrderNo").Text = wo;
+                    Get<MCCB>(bulk, "drpStockNo").SelectedValue = a;
+                    Get<MCCB>(bulk, "drpStockNo").SelectedValue = a;
+                    Get<MCCB>(bulk, "drpStockNo").SelectedValue = b;
+                });
+                Assert.Equal(new[] { a + " 2", b + " 1" }, OnUi(() => Get<RadGridView>(bulk, "grdIssue").Rows.Select(r => r.Cells["StockCode"].Value + " " + r.Cells["Quantity"].Value).ToArray()));
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(bulk, "btnSave").PerformClick());
+                Assert.Equal("Do you wish to save this transaction ?", Message());
+                Assert.Equal("Stocks has been issued", Message());
+                answer = DialogResult.OK;
+                Assert.Equal(3, Balance(a, s1));
+                Assert.Equal(4, Balance(b, s1));
+                Assert.Equal("2", Scalar("SELECT COUNT(*) FROM Issue WHERE WONo = N'" + wo + "'"));
+                Assert.Equal(9, Convert.ToDouble(Scalar("SELECT PartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
+                Click(() => Get<RadButton>(bulk, "btnClose").PerformClick());
+                Until(() => Open<WOBulkIssue>() == null ? "closed" : null);
+            });
         }
     }
 }

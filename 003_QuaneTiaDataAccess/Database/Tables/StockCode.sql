@@ -15,7 +15,7 @@ CREATE TABLE [dbo].[StockCode] (
     [SupplierNo] NVARCHAR(20) NULL,
     [Criticality] INT NULL DEFAULT 0,
     [ShelfItem] INT NULL DEFAULT 0,
-    [allow_negative_value] INT NULL DEFAULT 0,
+    [allow_negative_value] BIT NULL DEFAULT 0,
     [Repairable] INT NULL DEFAULT 0,
     [cost_center_no] NVARCHAR(20) NULL,
     [cost_center_id] BIGINT NULL,

@@ -49,9 +49,15 @@ namespace QuaneTia.Main.Materials
             txtLeadTime.Text = Convert.ToString(r["LeadTime"]);
             txtPrice2.Text = Convert.ToString(r["Price2"]);
             txtSapNo.Text = Convert.ToString(r["SapNo"]);
-            chkCriticality.Checked = Convert.ToString(r["Criticality"]) == "-1" || Convert.ToString(r["Criticality"]) == "1";
-            chkShelfItem.Checked = Convert.ToString(r["ShelfItem"]) == "-1" || Convert.ToString(r["ShelfItem"]) == "1";
-            chkAllowNegative.Checked = Convert.ToString(r["allow_negative_value"]) == "-1" || Convert.ToString(r["allow_negative_value"]) == "1";
+            chkCriticality.Checked = IsSet(r["Criticality"]);
+            chkShelfItem.Checked = IsSet(r["ShelfItem"]);
+            chkAllowNegative.Checked = IsSet(r["allow_negative_value"]);
+        }
+
+        /// <summary>A flag column: -1 or 1 (numbers), or true (bit).</summary>
+        private static bool IsSet(object value)
+        {
+            return value is bool ? (bool)value : Convert.ToString(value) == "-1" || Convert.ToString(value) == "1";
         }
 
         private static object Number(string text)
@@ -77,7 +83,7 @@ namespace QuaneTia.Main.Materials
                 "@Manufacturer", txtManufacturer.Text, "@UOM", txtUOM.Text, "@AttrGroup", drpAttrGroup.Text, "@Location", drpLocation.Text,
                 "@Status", txtStatus.Text, "@LeadTime", Number(txtLeadTime.Text), "@Price2", Number(txtPrice2.Text), "@SapNo", txtSapNo.Text,
                 "@Criticality", chkCriticality.Checked ? "-1" : "0", "@ShelfItem", chkShelfItem.Checked ? "-1" : "0",
-                "@AllowNegative", chkAllowNegative.Checked ? "-1" : "0" };
+                "@AllowNegative", chkAllowNegative.Checked ? "1" : "0" };
             if (isNew)
                 Stockcode.Select("INSERT INTO StockCode (" + Columns + ") VALUES (@StockNo, @StockDescription, @Specification, @Manufacturer, @UOM, @AttrGroup, @Location, @Status, @LeadTime, @Price2, @SapNo, @Criticality, @ShelfItem, @AllowNegative)", values);
             else
