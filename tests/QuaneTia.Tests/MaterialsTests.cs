@@ -407,5 +407,25 @@ namespace QuaneTia.Tests
                 Until(() => Open<WOBulkIssue>() == null ? "closed" : null);
             });
         }
+
+        [Fact]
+        public void PartLabelShowsTheBarcodeOfThePart()
+        {
+            string part = "P" + Run + "C", s1 = "S" + Run + "1";
+            WithFeature("23", () =>
+            {
+                var form = OpenMaterials();
+                SubStores(form, s1);
+                NewPart(form, part, "Label part");
+                Assert.Contains("Please select a stock item", Press(form, "btnPrintLabel"));
+                Select(form, part, s1);
+                Press(form, "btnPrintLabel", wait: false);
+                var viewer = Until(() => Open<ReportViewerPopup>());
+                string text = Until(() => { string t = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return t.Contains(part) ? t : null; });
+                Assert.Contains(text.Split('\n'), l => l.Contains("*" + part + "*") && l.Contains("Label part"));
+                OnUi(() => viewer.DialogResult = DialogResult.OK);
+                Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+            });
+        }
     }
 }
