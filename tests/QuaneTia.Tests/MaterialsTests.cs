@@ -50,7 +50,7 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>A new part made with the screen's New Part window.</summary>
-        void NewPart(MaterialList form, string code, string description, string price = "12.5")
+        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false)
         {
             Click(() => Get<RadButton>(form, "btnNewPart").PerformClick());
             var popup = Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>());
@@ -61,6 +61,7 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtUOM").Text = "PCS";
                 Get<RadTextBox>(popup, "txtStatus").Text = "A";
                 Get<RadTextBox>(popup, "txtPrice2").Text = price;
+                Get<RadCheckBox>(popup, "chkRepairable").Checked = repairable;
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
             Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>() == null ? "closed" : null);
@@ -426,6 +427,98 @@ namespace QuaneTia.Tests
                 OnUi(() => viewer.DialogResult = DialogResult.OK);
                 Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
             });
+        }
+
+        /// <summary>Clicks a button of a window (its tab shown) and waits until its handler returns, answering Yes.</summary>
+        void Do(Form window, string button, Action set = null)
+        {
+            answer = DialogResult.Yes;
+            bool done = false;
+            Click(() =>
+            {
+                Control page = Get<RadButton>(window, button);
+                while (!(page is RadPageViewPage) && page != null) page = page.Parent;
+                if (page != null) ((RadPageView)page.Parent).SelectedPage = (RadPageViewPage)page;
+                set?.Invoke();
+                Get<RadButton>(window, button).PerformClick();
+                done = true;
+            });
+            Until(() => done ? "done" : null);
+            answer = DialogResult.OK;
+        }
+
+        [Fact]
+        public void RepairableAssetGoesToAVendorComesBackAndIsIssuedToALocation()
+        {
+            string part = "P" + Run + "E", asset = "A" + Run + "E", loc = "L" + Run + "E", supplier = "V" + Run + "E", s1 = "S" + Run + "1";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Repair shop " + Run + "')");
+            InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + loc + "', N'Workshop', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, LocationNo) VALUES (N'" + asset + "', N'Gearbox', N'MAIN', N'" + loc + "')");
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Gearbox unit", repairable: true);
+
+            // the repairable parts list opens the part in its window
+            Press(form, "btnRepairable", wait: false);
+            var parts = Until(() => Open<frmPartsList>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(parts, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["StockNo"].Value) == part);
+                Get<RadButton>(parts, "btnOk").PerformClick();
+            });
+            var edit = Until(() => Open<EditRepairable>());
+            Assert.Equal("Gearbox unit", OnUi(() => Get<RadTextBox>(edit, "txtPartDescription").Text));
+
+            // an asset of the site's location is added to the part
+            Click(() => Get<RadButton>(edit, "btnAddItem").PerformClick());
+            var add = Until(() => Open<AddAssetPopup>());
+            OnUi(() => { Get<RadMultiColumnComboBox>(add, "drpDeptCode").SelectedIndex = -1; Get<RadMultiColumnComboBox>(add, "drpDeptCode").SelectedValue = "MAIN"; });
+            OnUi(() => Get<RadDropDownList>(add, "drpLocationNo").SelectedValue = loc);
+            OnUi(() => Get<RadMultiColumnComboBox>(add, "drpAssetNo").SelectedValue = asset);
+            Do(add, "btnAdd");
+            Assert.Equal(part, Scalar("SELECT PartNo FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Click(() => add.DialogResult = DialogResult.OK);
+            Until(() => Open<AddAssetPopup>() == null ? "closed" : null);
+
+            // issue to the vendor: the vendor is required; then picked from the supplier list
+            messages.Clear();
+            Do(edit, "btnIssueVendorSave", () => Get<MCCB>(edit, "drpIssueVendorAssetNo").SelectedValue = asset);
+            Assert.Contains("Please select a vendor", messages);
+            Click(() => Get<RadButton>(edit, "btnSupplierList").PerformClick());
+            var suppliers = Until(() => Open<QuaneTia.Main.Assets.SupplierListSelectPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(suppliers, "grdSupplier");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["SupplierNo"].Value) == supplier);
+                Get<RadButton>(suppliers, "btnSelect").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(edit, "txtIssueVendorName").Text != string.Empty ? "picked" : null);
+            Do(edit, "btnIssueVendorSave", () => Get<MCCB>(edit, "drpIssueVendorAssetNo").SelectedValue = asset);
+            Assert.Equal("1", Scalar("SELECT AtVendor FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Assert.Equal(1, OnUi(() => Get<RadGridView>(edit, "grdIssueVendorList").Rows.Count));
+
+            // received back from the vendor into the site
+            Do(edit, "btnReturnVendorSave", () =>
+            {
+                Get<MCCB>(edit, "drpReturnVendorAssetNo").SelectedValue = asset;
+                Get<MCCB>(edit, "drpReturnVendorDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(edit, "drpReturnVendorSubStore").SelectedValue = s1;
+            });
+            Assert.Equal("0", Scalar("SELECT AtVendor FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Assert.Equal(1, OnUi(() => Get<RadGridView>(edit, "grdReturnVendorList").Rows.Count));
+
+            // issued (transferred) to a location of the site
+            Do(edit, "btnIssueAssetSave", () =>
+            {
+                Get<MCCB>(edit, "drpIssueAssetAssetNo").SelectedValue = asset;
+                Get<MCCB>(edit, "drpIssueAssetDeptNo").SelectedValue = "MAIN";
+                Get<RadDropDownList>(edit, "drpIssueAssetLocationNo").SelectedValue = loc;
+            });
+            Assert.Equal("IssueAsset", Scalar("SELECT TOP 1 TransType FROM RepairableTransfer WHERE AssetNo = N'" + asset + "' ORDER BY ID DESC"));
+            Assert.Equal(loc, Scalar("SELECT LocationNo FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Click(() => edit.DialogResult = DialogResult.OK);
+            Until(() => Open<EditRepairable>() == null ? "closed" : null);
         }
     }
 }

@@ -163,7 +163,7 @@ namespace QuaneTia.Main.Materials
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please select asset no", "MB788", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            if (Convert.ToDateTime(datIssueVendor.Text) == DateTime.MinValue)
+            if (datIssueVendor.Value == DateTime.MinValue)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please enter issue date", "MB787", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
@@ -179,7 +179,7 @@ namespace QuaneTia.Main.Materials
                                             QuaneTia.Common.Classes.General.GetTextForSP(txtPartNo.Text),
                                             QuaneTia.Common.Classes.General.GetTextForSP(drpIssueVendorAssetNo.Text),
                                             SupplierNo,
-                                            Convert.ToDateTime(datIssueVendor.Text),
+                                            datIssueVendor.Value,
                                             QuaneTia.Common.Classes.General.GetTextForSP(txtIssueRemarks.Text),
                                             null,
                                             SiteCode,
@@ -308,7 +308,7 @@ namespace QuaneTia.Main.Materials
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please select asset no", "MB788", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            if (Convert.ToDateTime(datIssueAsset.Text) == DateTime.MinValue)
+            if (datIssueAsset.Value == DateTime.MinValue)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please enter issue date", "MB787", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
@@ -334,7 +334,7 @@ namespace QuaneTia.Main.Materials
                                             QuaneTia.Common.Classes.General.GetTextForSP(txtPartNo.Text),
                                             QuaneTia.Common.Classes.General.GetTextForSP(drpIssueAssetAssetNo.Text),
                                             null,
-                                            Convert.ToDateTime(datIssueAsset.Text),
+                                            datIssueAsset.Value,
                                             QuaneTia.Common.Classes.General.GetTextForSP(txtIssueAssetRemarks.Text),
                                             QuaneTia.Common.Classes.General.GetTextForSP(drpIssueAssetLocationNo.Text),
                                             QuaneTia.Common.Classes.General.GetTextForSP(drpIssueAssetDeptNo.Text),
@@ -368,7 +368,7 @@ namespace QuaneTia.Main.Materials
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please select asset no", "MB788", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            if (Convert.ToDateTime(datReturnVendor.Text) == DateTime.MinValue)
+            if (datReturnVendor.Value == DateTime.MinValue)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please enter date returned", "MB792", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
@@ -382,7 +382,7 @@ namespace QuaneTia.Main.Materials
                                             QuaneTia.Common.Classes.General.GetTextForSP(drpReturnVendorAssetNo.Text),
                                             QuaneTia.Common.Classes.General.GetTextForSP(drpReturnVendorDeptCode.Text),
                                             QuaneTia.Common.Classes.General.GetTextForSP(drpReturnVendorSubStore.Text),
-                                            Convert.ToDateTime(datReturnVendor.Text),
+                                            datReturnVendor.Value,
                                             supplierName,
                                             QuaneTia.Common.Classes.General.GetTextForSP(txtReturnVendorRemarks.Text),
                                             QuaneTia.Common.Classes.General.GetTextForSP(txtPartNo.Text)

@@ -129,7 +129,7 @@ namespace QuaneTia.Main.Materials
         /// <summary>The assets at the chosen location, one of which the issued asset goes under.</summary>
         private void BindAssetParentCombo()
         {
-            Binder.FillMultiColumnComboMCCB(ref drpIssueAssetParentNo, Stockcode.Select("SELECT AssetNo AS AssetNumber, AssetDescription FROM Assets WHERE SiteCode = @SiteCode AND LocationNo = @LocationNo ORDER BY AssetNo",
+            Binder.FillMultiColumnComboMCCB(ref drpIssueAssetParentNo, Stockcode.Select("SELECT AssetNumber, AssetDescription FROM Assets WHERE SiteCode = @SiteCode AND LocationNo = @LocationNo ORDER BY AssetNumber",
                 "@SiteCode", Convert.ToString(drpIssueAssetDeptNo.SelectedValue), "@LocationNo", Convert.ToString(drpIssueAssetLocationNo.SelectedValue)), "AssetNumber", "AssetNumber", -1);
             drpIssueAssetParentNo.SelectedIndex = -1;
         }

@@ -46,6 +46,7 @@ namespace QuaneTia.Main.Materials
             this.chkCriticality = new Telerik.WinControls.UI.RadCheckBox();
             this.chkShelfItem = new Telerik.WinControls.UI.RadCheckBox();
             this.chkAllowNegative = new Telerik.WinControls.UI.RadCheckBox();
+            this.chkRepairable = new Telerik.WinControls.UI.RadCheckBox();
             this.pnlButtons = new Telerik.WinControls.UI.RadPanel();
             this.btnSave = new Telerik.WinControls.UI.RadButton();
             this.btnClose = new Telerik.WinControls.UI.RadButton();
@@ -80,6 +81,7 @@ namespace QuaneTia.Main.Materials
             ((System.ComponentModel.ISupportInitialize)(this.chkCriticality)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkShelfItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkAllowNegative)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkRepairable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).BeginInit();
             this.pnlButtons.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).BeginInit();
@@ -145,6 +147,7 @@ namespace QuaneTia.Main.Materials
             this.pnlDetails.Controls.Add(this.chkCriticality);
             this.pnlDetails.Controls.Add(this.chkShelfItem);
             this.pnlDetails.Controls.Add(this.chkAllowNegative);
+            this.pnlDetails.Controls.Add(this.chkRepairable);
             this.pnlDetails.Location = new System.Drawing.Point(10, 36);
             this.pnlDetails.Name = "pnlDetails";
             this.pnlDetails.Size = new System.Drawing.Size(700, 390);
@@ -405,6 +408,17 @@ namespace QuaneTia.Main.Materials
             this.chkAllowNegative.Text = "Allow Negative Balance";
             this.chkAllowNegative.Tag = "chkAllowNegative";
             // 
+            // chkRepairable
+            // 
+            this.chkRepairable.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.chkRepairable.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.chkRepairable.Location = new System.Drawing.Point(408, 358);
+            this.chkRepairable.Name = "chkRepairable";
+            this.chkRepairable.Size = new System.Drawing.Size(180, 20);
+            this.chkRepairable.TabIndex = 29;
+            this.chkRepairable.Text = "Repairable";
+            this.chkRepairable.Tag = "chkRepairable";
+            // 
             // pnlButtons
             // 
             this.pnlButtons.Controls.Add(this.btnSave);
@@ -460,6 +474,7 @@ namespace QuaneTia.Main.Materials
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkAllowNegative)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkRepairable)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkShelfItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkCriticality)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPrice2)).EndInit();
@@ -529,6 +544,7 @@ namespace QuaneTia.Main.Materials
         private Telerik.WinControls.UI.RadCheckBox chkCriticality;
         private Telerik.WinControls.UI.RadCheckBox chkShelfItem;
         private Telerik.WinControls.UI.RadCheckBox chkAllowNegative;
+        private Telerik.WinControls.UI.RadCheckBox chkRepairable;
         private Telerik.WinControls.UI.RadPanel pnlButtons;
         private Telerik.WinControls.UI.RadButton btnSave;
         private Telerik.WinControls.UI.RadButton btnClose;

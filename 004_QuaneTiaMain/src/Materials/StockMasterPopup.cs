@@ -14,7 +14,7 @@ namespace QuaneTia.Main.Materials
     /// </summary>
     public partial class StockMasterPopup : Form
     {
-        private const string Columns = "StockNo, StockDescription, Specification, Manufacturer, UOM, AttrGroup, Location, Status, LeadTime, Price2, SapNo, Criticality, ShelfItem, allow_negative_value";
+        private const string Columns = "StockNo, StockDescription, Specification, Manufacturer, UOM, AttrGroup, Location, Status, LeadTime, Price2, SapNo, Criticality, ShelfItem, allow_negative_value, Repairable";
         private readonly bool isNew;
 
         public StockMasterPopup(string stockNo, bool allowEdit)
@@ -52,6 +52,7 @@ namespace QuaneTia.Main.Materials
             chkCriticality.Checked = IsSet(r["Criticality"]);
             chkShelfItem.Checked = IsSet(r["ShelfItem"]);
             chkAllowNegative.Checked = IsSet(r["allow_negative_value"]);
+            chkRepairable.Checked = IsSet(r["Repairable"]);
         }
 
         /// <summary>A flag column: -1 or 1 (numbers), or true (bit).</summary>
@@ -83,12 +84,13 @@ namespace QuaneTia.Main.Materials
                 "@Manufacturer", txtManufacturer.Text, "@UOM", txtUOM.Text, "@AttrGroup", drpAttrGroup.Text, "@Location", drpLocation.Text,
                 "@Status", txtStatus.Text, "@LeadTime", Number(txtLeadTime.Text), "@Price2", Number(txtPrice2.Text), "@SapNo", txtSapNo.Text,
                 "@Criticality", chkCriticality.Checked ? "-1" : "0", "@ShelfItem", chkShelfItem.Checked ? "-1" : "0",
-                "@AllowNegative", chkAllowNegative.Checked ? "1" : "0" };
+                "@AllowNegative", chkAllowNegative.Checked ? "1" : "0",
+                "@Repairable", chkRepairable.Checked ? "-1" : "0" };
             if (isNew)
-                Stockcode.Select("INSERT INTO StockCode (" + Columns + ") VALUES (@StockNo, @StockDescription, @Specification, @Manufacturer, @UOM, @AttrGroup, @Location, @Status, @LeadTime, @Price2, @SapNo, @Criticality, @ShelfItem, @AllowNegative)", values);
+                Stockcode.Select("INSERT INTO StockCode (" + Columns + ") VALUES (@StockNo, @StockDescription, @Specification, @Manufacturer, @UOM, @AttrGroup, @Location, @Status, @LeadTime, @Price2, @SapNo, @Criticality, @ShelfItem, @AllowNegative, @Repairable)", values);
             else
                 Stockcode.Select("UPDATE StockCode SET StockDescription = @StockDescription, Specification = @Specification, Manufacturer = @Manufacturer, UOM = @UOM, AttrGroup = @AttrGroup, Location = @Location, Status = @Status, " +
-                    "LeadTime = @LeadTime, Price2 = @Price2, SapNo = @SapNo, Criticality = @Criticality, ShelfItem = @ShelfItem, allow_negative_value = @AllowNegative WHERE StockNo = @StockNo", values);
+                    "LeadTime = @LeadTime, Price2 = @Price2, SapNo = @SapNo, Criticality = @Criticality, ShelfItem = @ShelfItem, allow_negative_value = @AllowNegative, Repairable = @Repairable WHERE StockNo = @StockNo", values);
             DialogResult = DialogResult.OK;
         }
 
