@@ -206,5 +206,13 @@ namespace QuaneTia.Tests
             }
             catch (Exception) { EndProgram(); }
         }
+
+        /// <summary>Double-clicks a cell of the grid's row, as the user does (posted: it may open a modal window).</summary>
+        protected void DoubleClickCell(RadGridView grid, int row, string column) => Click(() =>
+        {
+            DataGridView view = grid.Controls.OfType<DataGridView>().First();
+            int col = grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == column);
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(Math.Max(0, col), row) });
+        });
     }
 }
