@@ -50,7 +50,7 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>A new part made with the screen's New Part window.</summary>
-        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false)
+        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false, bool shelfItem = false)
         {
             Click(() => Get<RadButton>(form, "btnNewPart").PerformClick());
             var popup = Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>());
@@ -62,6 +62,7 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtStatus").Text = "A";
                 Get<RadTextBox>(popup, "txtPrice2").Text = price;
                 Get<RadCheckBox>(popup, "chkRepairable").Checked = repairable;
+                Get<RadCheckBox>(popup, "chkShelfItem").Checked = shelfItem;
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
             Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>() == null ? "closed" : null);
@@ -517,8 +518,82 @@ namespace QuaneTia.Tests
             });
             Assert.Equal("IssueAsset", Scalar("SELECT TOP 1 TransType FROM RepairableTransfer WHERE AssetNo = N'" + asset + "' ORDER BY ID DESC"));
             Assert.Equal(loc, Scalar("SELECT LocationNo FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+
+            // the asset's movements, from its row in the part's asset list
+            DoubleClickCell(Get<RadGridView>(edit, "grdRepairable"), 0, "Asset NO");
+            var history = Until(() => Open<RepairableAssetTransferPopup>());
+            Assert.Equal(new[] { "IssueAsset", "IssueVendor", "ReturnVendor" }, Until(() =>
+            {
+                var types = Get<RadGridView>(history, "grdList").Rows.Select(r => Convert.ToString(r.Cells["TransType"].Value)).OrderBy(t => t).ToArray();
+                return types.Length == 3 ? types : null;
+            }));
+            Click(() => history.DialogResult = DialogResult.OK);
+            Until(() => Open<RepairableAssetTransferPopup>() == null ? "closed" : null);
             Click(() => edit.DialogResult = DialogResult.OK);
             Until(() => Open<EditRepairable>() == null ? "closed" : null);
+        }
+
+        [Fact]
+        public void ShelfItemBatchesOrdersAndDirectIssuesAreListed()
+        {
+            string part = "P" + Run + "S", s1 = "S" + Run + "1", supplier = "V" + Run + "S", batch = "B" + Run, po = "PO" + Run, wo = "W" + Run + "S";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Shelf')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, WorkDescription, SiteCode, WorkStatus, DateRaised) VALUES (N'" + wo + "', N'Lube', N'MAIN', N'1', GETDATE())");
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Sealant", shelfItem: true);
+            Select(form, part, s1);
+
+            // a shelf-life item is received with its batch and expiry, the batch is required
+            Assert.Contains("Please enter Batch No", Press(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "6";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "2";
+            }));
+            Press(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "6";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "2";
+                Get<RadTextBox>(form, "txtReceiveBatchNo").Text = batch;
+                Get<RadDateTimePicker>(form, "datReceiveBatchExpdate").Value = DateTime.Today.AddYears(1);
+            });
+            Assert.Equal("6", Scalar("SELECT BalanceStock FROM StockShelfItem WHERE StockNo = N'" + part + "' AND BatchNo = N'" + batch + "'"));
+
+            // the issue takes its batch from the batch list
+            Press(form, "btnIssueBatchNoBrowse", wait: false);
+            var batches = Until(() => Open<BatchListPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(batches, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["BatchNo"].Value) == batch);
+                Get<RadButton>(batches, "btnOk").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(form, "txtIssueBatchNo").Text == batch ? "picked" : null);
+            Press(form, "btnIssueSave", () =>
+            {
+                Get<RadTextBox>(form, "txtIssueWONo").Text = wo;
+                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "2";
+            });
+            Assert.Equal("4", Scalar("SELECT BalanceStock FROM StockShelfItem WHERE StockNo = N'" + part + "' AND BatchNo = N'" + batch + "'"));
+
+            // an order line of the part (as purchasing writes it) is on order
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_master (pr_no, order_date, sitecode, supplier_no) VALUES (N'" + po + "', GETDATE(), N'MAIN', N'" + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, uprice) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 7, 2)");
+            Press(form, "btnOnOrder", wait: false);
+            var onOrder = Until(() => Open<OnOrderPopup>());
+            Assert.Equal("7", Until(() => Get<RadGridView>(onOrder, "grdList").Rows.Where(r => Convert.ToString(r.Cells["PONo"].Value) == po).Select(r => Convert.ToString(r.Cells["OnOrder"].Value)).FirstOrDefault()));
+            Click(() => onOrder.DialogResult = DialogResult.OK);
+            Until(() => Open<OnOrderPopup>() == null ? "closed" : null);
+
+            // a direct issue to the work order is listed
+            InnerQuery.VoidQuery("INSERT INTO WODirect (WONo, StockDesc, Qty, Price, Supplier, Date) VALUES (N'" + wo + "', N'Sealant spray', 3, 5, N'Shelf', GETDATE())");
+            Press(form, "btnDirectIssue", wait: false);
+            var direct = Until(() => Open<DirectIssueListPopup>());
+            Assert.Equal("15", Until(() => Get<RadGridView>(direct, "grdList").Rows.Where(r => Convert.ToString(r.Cells["WONo"].Value) == wo).Select(r => Convert.ToString(r.Cells["Total"].Value)).FirstOrDefault()));
+            Click(() => direct.DialogResult = DialogResult.OK);
+            Until(() => Open<DirectIssueListPopup>() == null ? "closed" : null);
         }
     }
 }

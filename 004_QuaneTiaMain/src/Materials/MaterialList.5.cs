@@ -170,7 +170,7 @@ namespace QuaneTia.Main.Materials
             }
             if (chkShelfItem.Checked)
             {
-                if (batchExpiryDate < Convert.ToDateTime(datIssueDate.Text))
+                if (batchExpiryDate < datIssueDate.Value)
                 {
                     RadMessageBox.Show(General.GetCaptionForMsgBox("Parts have expired", "MB1210", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                     return;
