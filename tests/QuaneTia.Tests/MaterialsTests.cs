@@ -275,6 +275,14 @@ namespace QuaneTia.Tests
             Until(() => Get<RadTextBox>(form, "txtPartDescription").Text == "V-belt A42" ? "saved" : null);
             Assert.Equal(attr, OnUi(() => Get<RadTextBox>(form, "txtAttributeGroup").Text));
             Assert.Equal(location, Scalar("SELECT Location FROM StockCode WHERE StockNo = N'" + part + "'"));
+
+            // the part's history report shows its master record
+            Press(form, "btnPartHistory", wait: false);
+            var viewer = Until(() => Open<ReportViewerPopup>());
+            string text = Until(() => { string t = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return t.Contains(part) ? t : null; });
+            Assert.Contains(text.Split('\n'), l => l.Contains(part) && l.Contains("V-belt A42"));
+            OnUi(() => viewer.DialogResult = DialogResult.OK);
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
         }
 
         /// <summary>Switches a feature of the material list (as the features screen does) for the screens opened in action.</summary>
