@@ -190,7 +190,7 @@ namespace QuaneTia.Tests
             });
             Assert.Equal(6, Balance(part, s1));
             Assert.Equal(6, SubBalance(form));
-            Assert.Equal(40, Convert.ToDouble(Scalar("SELECT PartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
+            Assert.Equal(40, Convert.ToDouble(Scalar("SELECT WOPartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
 
             // return from the work order: not more than was issued; 1 comes back
             Assert.Contains("Quantity Return is more than quantity issued", Save(form, "btnReturnSave", () =>
@@ -412,7 +412,7 @@ namespace QuaneTia.Tests
                 Assert.Equal(3, Balance(a, s1));
                 Assert.Equal(4, Balance(b, s1));
                 Assert.Equal("2", Scalar("SELECT COUNT(*) FROM Issue WHERE WONo = N'" + wo + "'"));
-                Assert.Equal(9, Convert.ToDouble(Scalar("SELECT PartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
+                Assert.Equal(9, Convert.ToDouble(Scalar("SELECT WOPartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
                 Click(() => Get<RadButton>(bulk, "btnClose").PerformClick());
                 Until(() => Open<WOBulkIssue>() == null ? "closed" : null);
             });
@@ -579,11 +579,17 @@ namespace QuaneTia.Tests
                 Get<RadButton>(batches, "btnOk").PerformClick();
             });
             Until(() => Get<RadTextBox>(form, "txtIssueBatchNo").Text == batch ? "picked" : null);
-            Press(form, "btnIssueSave", () =>
+            // and its work order from the department's open work orders
+            Press(form, "btnIssueWoBrowse", wait: false);
+            var orders = Until(() => Open<WOListInvPopup>());
+            Click(() =>
             {
-                Get<RadTextBox>(form, "txtIssueWONo").Text = wo;
-                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "2";
+                var grid = Get<RadGridView>(orders, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["WorkOrderNo"].Value) == wo);
+                Get<RadButton>(orders, "btnOk").PerformClick();
             });
+            Until(() => Get<RadTextBox>(form, "txtIssueWONo").Text == wo ? "picked" : null);
+            Press(form, "btnIssueSave", () => Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "2");
             Assert.Equal("4", Scalar("SELECT BalanceStock FROM StockShelfItem WHERE StockNo = N'" + part + "' AND BatchNo = N'" + batch + "'"));
 
             // an order line of the part (as purchasing writes it) is on order

@@ -5,7 +5,7 @@ CREATE PROCEDURE [dbo].[UpdateWoPartCost]
 AS
 BEGIN
     SET NOCOUNT ON
-    UPDATE [WorkOrders] SET PartCost =
+    UPDATE [WorkOrders] SET WOPartCost =
         ISNULL((SELECT SUM(ISNULL(QtyIssue, 0) * ISNULL(Price3, 0)) FROM Issue WHERE WONo = @WoNo), 0)
         - ISNULL((SELECT SUM(ISNULL(Qty, 0) * ISNULL(RetPrice, 0)) FROM Returns WHERE WONo = @WoNo), 0)
     WHERE WorkOrderNo = @WoNo

@@ -106,7 +106,6 @@ CREATE TABLE [dbo].[WorkOrders] (
     [Remarks] NVARCHAR(MAX) NULL,
     [WorkDescription] NVARCHAR(500) NULL,
     [DateRaised] DATETIME NULL,
-    [PartCost] FLOAT NULL DEFAULT 0,
     [Description] NVARCHAR(MAX) NULL,
     [ChecklistNo] NVARCHAR(50) NULL,
     [MeterNo] NVARCHAR(50) NULL,
