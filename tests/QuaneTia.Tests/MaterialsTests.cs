@@ -359,6 +359,24 @@ namespace QuaneTia.Tests
             OnUi(() => viewer.DialogResult = DialogResult.OK);
             Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
 
+            // the proposed part's order lines, from its row (an order as purchasing writes it)
+            string po = "PO" + Run + "R";
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_master (pr_no, order_date, sitecode, supplier_no) VALUES (N'" + po + "', GETDATE(), N'MAIN', N'" + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, uprice) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 2, 4)");
+            var grid = Get<RadGridView>(form, "grdPurchaseNormal");
+            DoubleClickCell(grid, OnUi(() => grid.Rows.ToList().FindIndex(r => Convert.ToString(r.Cells["StockNo"].Value) == part)), "StockNo");
+            var lines = Until(() => Open<PurchaseProposalByStockPopup>());
+            Assert.Equal("8", Until(() => Get<RadGridView>(lines, "grdPendinglist").Rows.Where(r => Convert.ToString(r.Cells["PONO"].Value) == po).Select(r => Convert.ToString(r.Cells["total_price"].Value)).FirstOrDefault()));
+            Click(() => lines.DialogResult = DialogResult.OK);
+            Until(() => Open<PurchaseProposalByStockPopup>() == null ? "closed" : null);
+
+            // the proposal list of the department and sub-store
+            Press(form, "btnPurchaseProposal", wait: false);
+            var proposal = Until(() => Open<PurchaseProposalPopup>());
+            Assert.Equal("2", Until(() => Get<RadGridView>(proposal, "grdList").Rows.Where(r => Convert.ToString(r.Cells["StockNo"].Value) == part).Select(r => Convert.ToString(r.Cells["BalanceStock"].Value)).FirstOrDefault()));
+            Click(() => proposal.DialogResult = DialogResult.OK);
+            Until(() => Open<PurchaseProposalPopup>() == null ? "closed" : null);
+
             // a part above its level is not proposed
             Save(form, "btnReceiveSave", () =>
             {
