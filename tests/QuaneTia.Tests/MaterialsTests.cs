@@ -344,8 +344,20 @@ namespace QuaneTia.Tests
                 Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "2";
                 Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "4";
             });
-            // the store levels of the part, as Update Part would keep them: reorder at 5, order 10
-            InnerQuery.VoidQuery("UPDATE stockcode_levels SET re_order_level = 5, min_level = 1, reorder_qty = 10 WHERE stock_no = N'" + part + "'");
+            // the part's levels in the sub-store, kept with Update Part: reorder at 5, order 10
+            Click(() => Get<RadButton>(form, "btnUpdatePart").PerformClick());
+            var master = Until(() => Open<StockMasterPopup>());
+            Click(() =>
+            {
+                Get<RadDropDownList>(master, "drpLevelSubStore").SelectedValue = s1;
+                Get<RadTextBox>(master, "txtMaxLevel").Text = "20";
+                Get<RadTextBox>(master, "txtMinLevel").Text = "1";
+                Get<RadTextBox>(master, "txtReorderLevel").Text = "5";
+                Get<RadTextBox>(master, "txtReorderQty").Text = "10";
+                Get<RadButton>(master, "btnSave").PerformClick();
+            });
+            Until(() => Open<StockMasterPopup>() == null ? "closed" : null);
+            Until(() => Get<RadMaskedEditBox>(form, "txtReorderLevel").Text.StartsWith("5") ? "shown" : null);
 
             Press(form, "btnGeneratePurchaseProposal");
             var normal = OnUi(() => Get<RadGridView>(form, "grdPurchaseNormal").Rows.Select(r => Convert.ToString(r.Cells["StockNo"].Value)).ToList());

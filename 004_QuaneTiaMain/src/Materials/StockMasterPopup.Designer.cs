@@ -47,6 +47,16 @@ namespace QuaneTia.Main.Materials
             this.chkShelfItem = new Telerik.WinControls.UI.RadCheckBox();
             this.chkAllowNegative = new Telerik.WinControls.UI.RadCheckBox();
             this.chkRepairable = new Telerik.WinControls.UI.RadCheckBox();
+            this.radLabel12 = new Telerik.WinControls.UI.RadLabel();
+            this.drpLevelSubStore = new Telerik.WinControls.UI.RadDropDownList();
+            this.radLabel13 = new Telerik.WinControls.UI.RadLabel();
+            this.txtMaxLevel = new Telerik.WinControls.UI.RadTextBox();
+            this.radLabel14 = new Telerik.WinControls.UI.RadLabel();
+            this.txtMinLevel = new Telerik.WinControls.UI.RadTextBox();
+            this.radLabel15 = new Telerik.WinControls.UI.RadLabel();
+            this.txtReorderLevel = new Telerik.WinControls.UI.RadTextBox();
+            this.radLabel16 = new Telerik.WinControls.UI.RadLabel();
+            this.txtReorderQty = new Telerik.WinControls.UI.RadTextBox();
             this.pnlButtons = new Telerik.WinControls.UI.RadPanel();
             this.btnSave = new Telerik.WinControls.UI.RadButton();
             this.btnClose = new Telerik.WinControls.UI.RadButton();
@@ -82,6 +92,16 @@ namespace QuaneTia.Main.Materials
             ((System.ComponentModel.ISupportInitialize)(this.chkShelfItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkAllowNegative)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkRepairable)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpLevelSubStore)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMaxLevel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMinLevel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReorderLevel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReorderQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).BeginInit();
             this.pnlButtons.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).BeginInit();
@@ -148,9 +168,19 @@ namespace QuaneTia.Main.Materials
             this.pnlDetails.Controls.Add(this.chkShelfItem);
             this.pnlDetails.Controls.Add(this.chkAllowNegative);
             this.pnlDetails.Controls.Add(this.chkRepairable);
+            this.pnlDetails.Controls.Add(this.radLabel12);
+            this.pnlDetails.Controls.Add(this.drpLevelSubStore);
+            this.pnlDetails.Controls.Add(this.radLabel13);
+            this.pnlDetails.Controls.Add(this.txtMaxLevel);
+            this.pnlDetails.Controls.Add(this.radLabel14);
+            this.pnlDetails.Controls.Add(this.txtMinLevel);
+            this.pnlDetails.Controls.Add(this.radLabel15);
+            this.pnlDetails.Controls.Add(this.txtReorderLevel);
+            this.pnlDetails.Controls.Add(this.radLabel16);
+            this.pnlDetails.Controls.Add(this.txtReorderQty);
             this.pnlDetails.Location = new System.Drawing.Point(10, 36);
             this.pnlDetails.Name = "pnlDetails";
-            this.pnlDetails.Size = new System.Drawing.Size(700, 390);
+            this.pnlDetails.Size = new System.Drawing.Size(700, 486);
             this.pnlDetails.TabIndex = 3;
             // 
             // radLabel1
@@ -419,11 +449,113 @@ namespace QuaneTia.Main.Materials
             this.chkRepairable.Text = "Repairable";
             this.chkRepairable.Tag = "chkRepairable";
             // 
+            // radLabel12
+            // 
+            this.radLabel12.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel12.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel12.Location = new System.Drawing.Point(8, 392);
+            this.radLabel12.Name = "radLabel12";
+            this.radLabel12.Size = new System.Drawing.Size(118, 18);
+            this.radLabel12.TabIndex = 31;
+            this.radLabel12.Text = "Sub Store";
+            this.radLabel12.Tag = "radLabel12";
+            // 
+            // drpLevelSubStore
+            // 
+            this.drpLevelSubStore.DropDownStyle = Telerik.WinControls.RadDropDownStyle.DropDownList;
+            this.drpLevelSubStore.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpLevelSubStore.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.drpLevelSubStore.Location = new System.Drawing.Point(130, 390);
+            this.drpLevelSubStore.Name = "drpLevelSubStore";
+            this.drpLevelSubStore.Size = new System.Drawing.Size(200, 24);
+            this.drpLevelSubStore.TabIndex = 32;
+            this.drpLevelSubStore.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(this.drpLevelSubStore_SelectedIndexChanged);
+            // 
+            // radLabel13
+            // 
+            this.radLabel13.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel13.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel13.Location = new System.Drawing.Point(350, 392);
+            this.radLabel13.Name = "radLabel13";
+            this.radLabel13.Size = new System.Drawing.Size(118, 18);
+            this.radLabel13.TabIndex = 33;
+            this.radLabel13.Text = "Max Level";
+            this.radLabel13.Tag = "radLabel13";
+            // 
+            // txtMaxLevel
+            // 
+            this.txtMaxLevel.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMaxLevel.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtMaxLevel.Location = new System.Drawing.Point(470, 390);
+            this.txtMaxLevel.Name = "txtMaxLevel";
+            this.txtMaxLevel.Size = new System.Drawing.Size(200, 24);
+            this.txtMaxLevel.TabIndex = 34;
+            // 
+            // radLabel14
+            // 
+            this.radLabel14.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel14.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel14.Location = new System.Drawing.Point(8, 424);
+            this.radLabel14.Name = "radLabel14";
+            this.radLabel14.Size = new System.Drawing.Size(118, 18);
+            this.radLabel14.TabIndex = 35;
+            this.radLabel14.Text = "Min Level";
+            this.radLabel14.Tag = "radLabel14";
+            // 
+            // txtMinLevel
+            // 
+            this.txtMinLevel.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMinLevel.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtMinLevel.Location = new System.Drawing.Point(130, 422);
+            this.txtMinLevel.Name = "txtMinLevel";
+            this.txtMinLevel.Size = new System.Drawing.Size(200, 24);
+            this.txtMinLevel.TabIndex = 36;
+            // 
+            // radLabel15
+            // 
+            this.radLabel15.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel15.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel15.Location = new System.Drawing.Point(350, 424);
+            this.radLabel15.Name = "radLabel15";
+            this.radLabel15.Size = new System.Drawing.Size(118, 18);
+            this.radLabel15.TabIndex = 37;
+            this.radLabel15.Text = "Reorder Level";
+            this.radLabel15.Tag = "radLabel15";
+            // 
+            // txtReorderLevel
+            // 
+            this.txtReorderLevel.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtReorderLevel.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtReorderLevel.Location = new System.Drawing.Point(470, 422);
+            this.txtReorderLevel.Name = "txtReorderLevel";
+            this.txtReorderLevel.Size = new System.Drawing.Size(200, 24);
+            this.txtReorderLevel.TabIndex = 38;
+            // 
+            // radLabel16
+            // 
+            this.radLabel16.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel16.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.radLabel16.Location = new System.Drawing.Point(8, 456);
+            this.radLabel16.Name = "radLabel16";
+            this.radLabel16.Size = new System.Drawing.Size(118, 18);
+            this.radLabel16.TabIndex = 39;
+            this.radLabel16.Text = "Reorder Qty";
+            this.radLabel16.Tag = "radLabel16";
+            // 
+            // txtReorderQty
+            // 
+            this.txtReorderQty.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtReorderQty.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
+            this.txtReorderQty.Location = new System.Drawing.Point(130, 454);
+            this.txtReorderQty.Name = "txtReorderQty";
+            this.txtReorderQty.Size = new System.Drawing.Size(200, 24);
+            this.txtReorderQty.TabIndex = 40;
+            // 
             // pnlButtons
             // 
             this.pnlButtons.Controls.Add(this.btnSave);
             this.pnlButtons.Controls.Add(this.btnClose);
-            this.pnlButtons.Location = new System.Drawing.Point(10, 432);
+            this.pnlButtons.Location = new System.Drawing.Point(10, 528);
             this.pnlButtons.Name = "pnlButtons";
             this.pnlButtons.Size = new System.Drawing.Size(700, 44);
             this.pnlButtons.TabIndex = 29;
@@ -460,7 +592,7 @@ namespace QuaneTia.Main.Materials
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(720, 492);
+            this.ClientSize = new System.Drawing.Size(720, 588);
             this.Controls.Add(this.pnlButtons);
             this.Controls.Add(this.pnlDetails);
             this.Controls.Add(this.pnlTitle);
@@ -475,6 +607,16 @@ namespace QuaneTia.Main.Materials
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkAllowNegative)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkRepairable)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.drpLevelSubStore)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMaxLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMinLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReorderLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.radLabel16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtReorderQty)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkShelfItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkCriticality)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPrice2)).EndInit();
@@ -545,6 +687,16 @@ namespace QuaneTia.Main.Materials
         private Telerik.WinControls.UI.RadCheckBox chkShelfItem;
         private Telerik.WinControls.UI.RadCheckBox chkAllowNegative;
         private Telerik.WinControls.UI.RadCheckBox chkRepairable;
+        private Telerik.WinControls.UI.RadLabel radLabel12;
+        private Telerik.WinControls.UI.RadDropDownList drpLevelSubStore;
+        private Telerik.WinControls.UI.RadLabel radLabel13;
+        private Telerik.WinControls.UI.RadTextBox txtMaxLevel;
+        private Telerik.WinControls.UI.RadLabel radLabel14;
+        private Telerik.WinControls.UI.RadTextBox txtMinLevel;
+        private Telerik.WinControls.UI.RadLabel radLabel15;
+        private Telerik.WinControls.UI.RadTextBox txtReorderLevel;
+        private Telerik.WinControls.UI.RadLabel radLabel16;
+        private Telerik.WinControls.UI.RadTextBox txtReorderQty;
         private Telerik.WinControls.UI.RadPanel pnlButtons;
         private Telerik.WinControls.UI.RadButton btnSave;
         private Telerik.WinControls.UI.RadButton btnClose;

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
@@ -9,8 +10,8 @@ using Binder = QuaneTia.Common.Classes.Binder;
 namespace QuaneTia.Main.Materials
 {
     /// <summary>
-    /// A part's master record (StockCode): shown, and saved when the caller allows editing.
-    /// With no part number it adds a new part. Closes with OK, which is what its callers wait for.
+    /// A part's master record (StockCode) and its levels in each sub-store it is assigned to: shown, and saved
+    /// when the caller allows editing. With no part number it adds a new part. Closes with OK, which is what its callers wait for.
     /// </summary>
     public partial class StockMasterPopup : Form
     {
@@ -30,6 +31,21 @@ namespace QuaneTia.Main.Materials
             btnSave.Enabled = allowEdit && !UserAccessLevel.MTReadOnly;
             if (!isNew)
                 Fill(stockNo);
+            levels = Stockcode.Select("SELECT sub_store_code, max_level, min_level, re_order_level, reorder_qty FROM stockcode_levels WHERE stock_no = @StockNo ORDER BY sub_store_code", "@StockNo", stockNo ?? string.Empty);
+            Binder.FillCombo(ref drpLevelSubStore, levels, "sub_store_code", "sub_store_code", -1);
+            drpLevelSubStore.SelectedIndex = levels.Rows.Count > 0 ? 0 : -1;
+        }
+
+        private DataTable levels;
+
+        /// <summary>The store levels of the part in the sub-store chosen (the stores it is assigned to).</summary>
+        private void drpLevelSubStore_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
+        {
+            DataRow r = levels == null ? null : levels.Rows.Cast<DataRow>().FirstOrDefault(l => Convert.ToString(l["sub_store_code"]) == Convert.ToString(drpLevelSubStore.SelectedValue));
+            txtMaxLevel.Text = r == null ? string.Empty : Convert.ToString(r["max_level"]);
+            txtMinLevel.Text = r == null ? string.Empty : Convert.ToString(r["min_level"]);
+            txtReorderLevel.Text = r == null ? string.Empty : Convert.ToString(r["re_order_level"]);
+            txtReorderQty.Text = r == null ? string.Empty : Convert.ToString(r["reorder_qty"]);
         }
 
         private void Fill(string stockNo)
@@ -91,6 +107,10 @@ namespace QuaneTia.Main.Materials
             else
                 Stockcode.Select("UPDATE StockCode SET StockDescription = @StockDescription, Specification = @Specification, Manufacturer = @Manufacturer, UOM = @UOM, AttrGroup = @AttrGroup, Location = @Location, Status = @Status, " +
                     "LeadTime = @LeadTime, Price2 = @Price2, SapNo = @SapNo, Criticality = @Criticality, ShelfItem = @ShelfItem, allow_negative_value = @AllowNegative, Repairable = @Repairable WHERE StockNo = @StockNo", values);
+            if (drpLevelSubStore.SelectedIndex >= 0)
+                Stockcode.Select("UPDATE stockcode_levels SET max_level = @MaxLevel, min_level = @MinLevel, re_order_level = @ReorderLevel, reorder_qty = @ReorderQty WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode",
+                    "@MaxLevel", Number(txtMaxLevel.Text) ?? 0.0, "@MinLevel", Number(txtMinLevel.Text) ?? 0.0, "@ReorderLevel", Number(txtReorderLevel.Text) ?? 0.0,
+                    "@ReorderQty", Number(txtReorderQty.Text) ?? 0.0, "@StockNo", stockNo, "@SubStoreCode", Convert.ToString(drpLevelSubStore.SelectedValue));
             DialogResult = DialogResult.OK;
         }
 
