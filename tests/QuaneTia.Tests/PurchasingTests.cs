@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
+using QuaneTia.Main;
 using QuaneTia.Main.Materials;
 using QuaneTia.Main.Purchasing;
 using QuaneTia.Main.WorkOrder;
@@ -169,7 +170,22 @@ namespace QuaneTia.Tests
             Assert.Equal("5", One(balance));
             Assert.Equal("3", One(status));
             Assert.Equal("Completed", OnUi(() => Get<RadTextBox>(popup, "txtDeliveryStatus").Text));
-            Assert.NotEqual("", One("SELECT grn_no FROM purchase_req_master WHERE pr_no = N'" + po + "'"));
+            string grn = One("SELECT grn_no FROM purchase_req_master WHERE pr_no = N'" + po + "'");
+            Assert.NotEqual("", grn);
+
+            // the order's receipts, and the goods receipt note showing both under the order's GRN number
+            Click(() => Get<RadButton>(popup, "btnViewPOTransactions").PerformClick());
+            ItemReceivedPopup received = Until(() => Open<ItemReceivedPopup>());
+            Assert.Equal("2|3", OnUi(() => string.Join("|", Get<RadGridView>(received, "grdList").Rows.Select(r => Convert.ToString(r.Cells["Qty"].Value)))));
+            Click(() => received.DialogResult = DialogResult.OK);
+            Until(() => Open<ItemReceivedPopup>() == null ? "closed" : null);
+            Click(() => Get<RadButton>(popup, "btnPrintGRN").PerformClick());
+            ReportViewerPopup note = Until(() => Open<ReportViewerPopup>());
+            string[] lines = Until(() => Get<Telerik.ReportViewer.WinForms.ReportViewer>(note, "rptViewer").Text is string t && t.Contains(part) ? t.Split('\n') : null);
+            Assert.Equal(new[] { "2", "3" }, lines.Where(l => l.Contains(part)).Select(l => l.Split('|').Select(c => c.Trim()).ElementAt(5)).ToArray());
+            Assert.All(lines.Where(l => l.Contains(part)), l => Assert.StartsWith(po + " | " + grn, l.Trim()));
+            Click(() => note.DialogResult = DialogResult.OK);   // as its close image does
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
 
             // received in full, the order leaves the goods-receipt list
             Click(() => Get<RadButton>(popup, "btnclose").PerformClick());
