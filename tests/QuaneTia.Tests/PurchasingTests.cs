@@ -194,6 +194,32 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ReceiveAllReceivesEveryOpenLine()
+        {
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            string part = PartOnProposal();
+            string po = NewPO(part, list);
+            GRNDetailPopup popup = OpenOrder(list, po);
+            Click(() =>
+            {
+                Get<RadPageView>(popup, "tabItemOperations").SelectedPage = Get<RadPageViewPage>(popup, "tabReceiveAllItem");
+                Get<RadButton>(popup, "btnReceiveAll").PerformClick();
+            });
+            Assert.Equal("Please Enter Receive Date!", Message());
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadDateTimePicker>(popup, "datReceiveAllRecvDate").Value = DateTime.Today;
+                Get<RadMultiColumnComboBox>(popup, "drpReceiveAllSubStore").SelectedValue = "SS" + tag;
+                Get<RadButton>(popup, "btnReceiveAll").PerformClick();
+            });
+            Assert.Equal("Are You Sure To Receive All The Item In This PO!", Message());
+            Assert.Equal("PO Has Been Received Successfully", Message());
+            Assert.Equal("3|5", One("SELECT CONVERT(NVARCHAR(5), m.status_id) + '|' + CONVERT(NVARCHAR(10), b.BalanceStock) FROM purchase_req_master m, StockBalanceBySubStore b " +
+                "WHERE m.pr_no = N'" + po + "' AND b.StockNo = N'" + part + "' AND b.SubStoreCode = N'SS" + tag + "'"));
+        }
+
+        [Fact]
         public void CancellingAllOfAnOrderCancelsIt()
         {
             PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
