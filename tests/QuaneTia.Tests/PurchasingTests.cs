@@ -105,11 +105,22 @@ namespace QuaneTia.Tests
             string part = PartOnProposal();
             PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
 
-            // nothing picked: the code's own message
+            // nothing picked, and a part without a supplier picked: the code's own messages
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, UOM, Price2) VALUES (N'N" + tag + "', N'No supplier', N'EA', 1);" +
+                "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, re_order_level, reorder_qty) VALUES (N'N" + tag + "', N'SS" + tag + "', N'MAIN', 0, 1)");
             Click(() => Get<RadButton>(list, "btnNew").PerformClick());
             NewPOByPurchaseProposal proposal = Until(() => Open<NewPOByPurchaseProposal>());
             Click(() => Get<RadButton>(proposal, "btnCreatePOs").PerformClick());
             Assert.Equal("No Part(s) selected in the Purchase Proposal List", Message());
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadGridView>(proposal, "grdPOByPP").Rows.First(r => Convert.ToString(r.Cells["Part No"].Value) == "N" + tag).Cells["IsChecked"].Value = true;
+                Get<RadButton>(proposal, "btnCreatePOs").PerformClick();
+            });
+            Assert.Equal("Do you want to create PO(s) ?", Message());
+            Assert.Equal("No part Supplier(s) found of the selected Part(s).", Message());
+            answer = DialogResult.OK;
             Click(() => Get<RadButton>(proposal, "btnClose").PerformClick());
             Until(() => Open<NewPOByPurchaseProposal>() == null ? "closed" : null);
 
