@@ -146,6 +146,29 @@ namespace QuaneTia.Tests
             Assert.Contains("Bearing " + tag, report);
         }
         [Fact]
+        public void NewPOIsMailedToItsSupplier()
+        {
+            using (var mail = new MailServer())
+            {
+                string part = PartOnProposal();
+                InnerQuery.VoidQuery("UPDATE Suppliers SET Email = N's" + tag + "@example.com' WHERE SupplierNo = N'S" + tag + "';" +
+                    "UPDATE Email_system SET systemtype = 2; DELETE FROM email_SMTPServer;" +
+                    "INSERT INTO email_SMTPServer (server, serverport, username, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'purchasing@example.com', 0, 0)");
+                try
+                {
+                    string po = NewPO(part);
+                    string received = mail.Received().Single();
+                    Assert.Contains("s" + tag + "@example.com", received);
+                    Assert.Contains("Purchase Order " + po, received);
+                }
+                finally
+                {
+                    InnerQuery.VoidQuery("UPDATE Email_system SET systemtype = 1");
+                }
+            }
+        }
+
+        [Fact]
         public void GoodsReceiptReceivesALineThenTheRestAndClosesTheOrder()
         {
             string part = PartOnProposal();
