@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
+using QuaneTia.Main;
 using QuaneTia.Main.Materials;
 using QuaneTia.Main.Purchasing;
 using QuaneTia.Main.WorkOrder;
@@ -104,11 +105,22 @@ namespace QuaneTia.Tests
             string part = PartOnProposal();
             PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
 
-            // nothing picked: the code's own message
+            // nothing picked, and a part without a supplier picked: the code's own messages
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, UOM, Price2) VALUES (N'N" + tag + "', N'No supplier', N'EA', 1);" +
+                "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, re_order_level, reorder_qty) VALUES (N'N" + tag + "', N'SS" + tag + "', N'MAIN', 0, 1)");
             Click(() => Get<RadButton>(list, "btnNew").PerformClick());
             NewPOByPurchaseProposal proposal = Until(() => Open<NewPOByPurchaseProposal>());
             Click(() => Get<RadButton>(proposal, "btnCreatePOs").PerformClick());
             Assert.Equal("No Part(s) selected in the Purchase Proposal List", Message());
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadGridView>(proposal, "grdPOByPP").Rows.First(r => Convert.ToString(r.Cells["Part No"].Value) == "N" + tag).Cells["IsChecked"].Value = true;
+                Get<RadButton>(proposal, "btnCreatePOs").PerformClick();
+            });
+            Assert.Equal("Do you want to create PO(s) ?", Message());
+            Assert.Equal("No part Supplier(s) found of the selected Part(s).", Message());
+            answer = DialogResult.OK;
             Click(() => Get<RadButton>(proposal, "btnClose").PerformClick());
             Until(() => Open<NewPOByPurchaseProposal>() == null ? "closed" : null);
 
@@ -133,6 +145,29 @@ namespace QuaneTia.Tests
             Assert.Contains(part, report);
             Assert.Contains("Bearing " + tag, report);
         }
+        [Fact]
+        public void NewPOIsMailedToItsSupplier()
+        {
+            using (var mail = new MailServer())
+            {
+                string part = PartOnProposal();
+                InnerQuery.VoidQuery("UPDATE Suppliers SET Email = N's" + tag + "@example.com' WHERE SupplierNo = N'S" + tag + "';" +
+                    "UPDATE Email_system SET systemtype = 2; DELETE FROM email_SMTPServer;" +
+                    "INSERT INTO email_SMTPServer (server, serverport, username, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'purchasing@example.com', 0, 0)");
+                try
+                {
+                    string po = NewPO(part);
+                    string received = mail.Received().Single();
+                    Assert.Contains("s" + tag + "@example.com", received);
+                    Assert.Contains("Purchase Order " + po, received);
+                }
+                finally
+                {
+                    InnerQuery.VoidQuery("UPDATE Email_system SET systemtype = 1");
+                }
+            }
+        }
+
         [Fact]
         public void GoodsReceiptReceivesALineThenTheRestAndClosesTheOrder()
         {
@@ -169,12 +204,53 @@ namespace QuaneTia.Tests
             Assert.Equal("5", One(balance));
             Assert.Equal("3", One(status));
             Assert.Equal("Completed", OnUi(() => Get<RadTextBox>(popup, "txtDeliveryStatus").Text));
-            Assert.NotEqual("", One("SELECT grn_no FROM purchase_req_master WHERE pr_no = N'" + po + "'"));
+            string grn = One("SELECT grn_no FROM purchase_req_master WHERE pr_no = N'" + po + "'");
+            Assert.NotEqual("", grn);
+
+            // the order's receipts, and the goods receipt note showing both under the order's GRN number
+            Click(() => Get<RadButton>(popup, "btnViewPOTransactions").PerformClick());
+            ItemReceivedPopup received = Until(() => Open<ItemReceivedPopup>());
+            Assert.Equal("2|3", OnUi(() => string.Join("|", Get<RadGridView>(received, "grdList").Rows.Select(r => Convert.ToString(r.Cells["Qty"].Value)))));
+            Click(() => received.DialogResult = DialogResult.OK);
+            Until(() => Open<ItemReceivedPopup>() == null ? "closed" : null);
+            Click(() => Get<RadButton>(popup, "btnPrintGRN").PerformClick());
+            ReportViewerPopup note = Until(() => Open<ReportViewerPopup>());
+            string[] lines = Until(() => Get<Telerik.ReportViewer.WinForms.ReportViewer>(note, "rptViewer").Text is string t && t.Contains(part) ? t.Split('\n') : null);
+            Assert.Equal(new[] { "2", "3" }, lines.Where(l => l.Contains(part)).Select(l => l.Split('|').Select(c => c.Trim()).ElementAt(5)).ToArray());
+            Assert.All(lines.Where(l => l.Contains(part)), l => Assert.StartsWith(po + " | " + grn, l.Trim()));
+            Click(() => note.DialogResult = DialogResult.OK);   // as its close image does
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
 
             // received in full, the order leaves the goods-receipt list
             Click(() => Get<RadButton>(popup, "btnclose").PerformClick());
             Until(() => Open<GRNDetailPopup>() == null ? "closed" : null);
             Assert.DoesNotContain(po, OnUi(() => Get<RadGridView>(list, "grdList").Rows.Select(r => Convert.ToString(r.Cells["pr_no"].Value)).ToArray()));
+        }
+
+        [Fact]
+        public void ReceiveAllReceivesEveryOpenLine()
+        {
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            string part = PartOnProposal();
+            string po = NewPO(part, list);
+            GRNDetailPopup popup = OpenOrder(list, po);
+            Click(() =>
+            {
+                Get<RadPageView>(popup, "tabItemOperations").SelectedPage = Get<RadPageViewPage>(popup, "tabReceiveAllItem");
+                Get<RadButton>(popup, "btnReceiveAll").PerformClick();
+            });
+            Assert.Equal("Please Enter Receive Date!", Message());
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadDateTimePicker>(popup, "datReceiveAllRecvDate").Value = DateTime.Today;
+                Get<RadMultiColumnComboBox>(popup, "drpReceiveAllSubStore").SelectedValue = "SS" + tag;
+                Get<RadButton>(popup, "btnReceiveAll").PerformClick();
+            });
+            Assert.Equal("Are You Sure To Receive All The Item In This PO!", Message());
+            Assert.Equal("PO Has Been Received Successfully", Message());
+            Assert.Equal("3|5", One("SELECT CONVERT(NVARCHAR(5), m.status_id) + '|' + CONVERT(NVARCHAR(10), b.BalanceStock) FROM purchase_req_master m, StockBalanceBySubStore b " +
+                "WHERE m.pr_no = N'" + po + "' AND b.StockNo = N'" + part + "' AND b.SubStoreCode = N'SS" + tag + "'"));
         }
 
         [Fact]
