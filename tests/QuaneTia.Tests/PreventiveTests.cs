@@ -387,5 +387,42 @@ namespace QuaneTia.Tests
             CurrPMScheduleDateMonthPopup current = Until(() => Open<CurrPMScheduleDateMonthPopup>());
             Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
         }
+    
+
+        [Fact]
+        public void PMMaterialsListsTheOpenPMWorkOrdersPartsAndForecastsThem()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string part = Unique("P"), pmNo = Unique("PM");
+            DateTime due = DateTime.Today.AddDays(5);
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, LeadTime) VALUES (N'" + part + "', N'Grease cartridge', 3)");
+            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 2)");
+            InnerQuery.VoidQuery("INSERT INTO stockcode_levels (stock_no, sub_store_code, BalanceStock) VALUES (N'" + part + "', N'MAIN', 5)");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, PMNo, ChecklistNo, AssetNo, SiteCode, WorkStatus, PMTarStartDate) VALUES (N'" + pmNo + "-1', N'" + pmNo + "', N'" + task + "', N'" + asset + "', N'MAIN', 1, '" + due.ToString("yyyy-MM-dd") + "')");
+
+            // PM Materials, opened as the work order list's PM Materials button opens it (that list is the work order module's)
+            LoggedIn();
+            Click(() => new PMMaterialsPopup().ShowDialog(new QuaneTia.Main.PopupOverLay()));
+            PMMaterialsPopup materials = Until(() => Open<PMMaterialsPopup>());
+            Click(() => { Get<MCCB>(materials, "drpDeptCode").SelectedIndex = -1; Get<MCCB>(materials, "drpDeptCode").SelectedValue = "MAIN"; });
+            var row = Until(() => Get<RadGridView>(materials, "grdPMMaterials").Rows.FirstOrDefault(r => Convert.ToString(r.Cells["PartNo"].Value) == part));
+            Assert.Equal(new[] { "2", "5", "3" }, OnUi(() => new[] { "SumTotal", "TtlBalance", "Variance" }.Select(c => Convert.ToString(row.Cells[c].Value)).ToArray()));
+
+            // the material requirement forecast: the work order's parts in the report
+            Click(() => Get<RadButton>(materials, "btnMaterialRequirementByWorkOrders").PerformClick());
+            PMForecastReportPopup forecast = Until(() => Open<PMForecastReportPopup>());
+            Click(() => Get<RadButton>(forecast, "btnViewReport").PerformClick());
+            Assert.Equal("Please select dept code", Message());
+            Click(() =>
+            {
+                Get<MCCB>(forecast, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDateTimePicker>(forecast, "datFromDate").Value = DateTime.Today;
+                Get<RadDateTimePicker>(forecast, "datToDate").Value = DateTime.Today.AddDays(30);
+                Get<RadButton>(forecast, "btnViewReport").PerformClick();
+            });
+            QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
+            Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Grease cartridge") && l.Contains("2"));
+        }
     }
 }
