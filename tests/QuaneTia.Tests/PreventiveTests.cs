@@ -194,10 +194,10 @@ namespace QuaneTia.Tests
             Assert.Equal("Do you want to generate and open PM WO ?", Message());
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM pmgendates WHERE SiteCode = N'MAIN' AND PMWOTrade = " + trade) > 0 ? "done" : null);
             answer = DialogResult.OK;
-            DataTable orders = Rows("SELECT AssetNo, ChecklistNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + pmNo + "' ORDER BY PMTarStartDate");
+            DataTable orders = Rows("SELECT AssetNo, TaskNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + pmNo + "' ORDER BY PMTarStartDate");
             Assert.Equal(new[] { start, start.AddDays(7) }, orders.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
             Assert.Equal(asset, orders.Rows[0]["AssetNo"]);
-            Assert.Equal(task, orders.Rows[0]["ChecklistNo"]);
+            Assert.Equal(task, orders.Rows[0]["TaskNo"]);
             DataRow pm = Rows("SELECT TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
@@ -255,7 +255,7 @@ namespace QuaneTia.Tests
             string meterNo = Unique("M"), asset = Unique("A");
             InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Compressor', N'MAIN', 1)");
             InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PMCounter, PMWOTrade, TimeBased, PMActive) "
-                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 0, N'1', 0, 1)");
+                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 0, N'1', 0, -1)");
             return meterNo;
         }
 
@@ -398,7 +398,7 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, LeadTime) VALUES (N'" + part + "', N'Grease cartridge', 3)");
             InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 2)");
             InnerQuery.VoidQuery("INSERT INTO stockcode_levels (stock_no, sub_store_code, BalanceStock) VALUES (N'" + part + "', N'MAIN', 5)");
-            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, PMNo, ChecklistNo, AssetNo, SiteCode, WorkStatus, PMTarStartDate) VALUES (N'" + pmNo + "-1', N'" + pmNo + "', N'" + task + "', N'" + asset + "', N'MAIN', 1, '" + due.ToString("yyyy-MM-dd") + "')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, PMNo, PMtype, TaskNo, AssetNo, SiteCode, WorkStatus, PMTarStartDate) VALUES (N'" + pmNo + "-1', N'" + pmNo + "', 1, N'" + task + "', N'" + asset + "', N'MAIN', 1, '" + due.ToString("yyyy-MM-dd") + "')");
 
             // PM Materials, opened as the work order list's PM Materials button opens it (that list is the work order module's)
             LoggedIn();

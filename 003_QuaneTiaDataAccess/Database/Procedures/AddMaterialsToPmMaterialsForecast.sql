@@ -10,7 +10,7 @@ BEGIN
     DELETE FROM [PmMaterialsForecast]
     INSERT INTO [PmMaterialsForecast] (PMNo, TargetStartDate, StockNo, PartDescription, Quantity, SiteCode)
     SELECT w.PMNo, w.PMTarStartDate, i.StockNo, s.StockDescription, i.Quantity, w.SiteCode
-    FROM [WorkOrders] w INNER JOIN [checklistinv] i ON i.ChecklistNo = w.ChecklistNo LEFT JOIN [StockCode] s ON s.StockNo = i.StockNo
+    FROM [WorkOrders] w INNER JOIN [checklistinv] i ON i.ChecklistNo = w.TaskNo LEFT JOIN [StockCode] s ON s.StockNo = i.StockNo
     WHERE w.SiteCode = @SiteCode AND w.PMNo IS NOT NULL AND w.ActDateEnd IS NULL
       AND CONVERT(DATE, w.PMTarStartDate) >= CONVERT(DATE, @FromDate) AND CONVERT(DATE, w.PMTarStartDate) <= CONVERT(DATE, @ToDate)
     INSERT INTO [PmMaterialsForecast] (PMNo, TargetStartDate, StockNo, PartDescription, Quantity, SiteCode)

@@ -17,6 +17,6 @@ BEGIN
         CASE WHEN ISNULL(@TargetStartDate, 'NULL') IN ('', 'NULL') THEN NULL ELSE CONVERT(DATETIME, @TargetStartDate) END,
         CASE WHEN ISNULL(@TargetCompDate, 'NULL') IN ('', 'NULL') THEN NULL ELSE CONVERT(DATETIME, @TargetCompDate) END,
         CASE WHEN ISNULL(@NextDate, 'NULL') IN ('', 'NULL') THEN NULL ELSE CONVERT(DATETIME, @NextDate) END,
-        @PMCounter, @PMWOTrade, CASE WHEN @TimeBased = 0 THEN 0 ELSE 1 END, @ActualPM, @ScheduledPM, @SiteCode, NULLIF(@SupplierNo, ''), 1)
+        @PMCounter, @PMWOTrade, CASE WHEN @TimeBased = 0 THEN 0 ELSE 1 END, @ActualPM, @ScheduledPM, @SiteCode, NULLIF(@SupplierNo, ''), -1)
 END
 GO

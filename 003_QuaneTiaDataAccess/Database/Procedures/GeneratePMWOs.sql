@@ -13,10 +13,10 @@ BEGIN
       AND (@SiteCode IS NULL OR [PMGenerate].SiteCode = @SiteCode)
       AND (ISNULL(@SelvaRen, 0) = 0 OR p.PMWOTrade = CONVERT(NVARCHAR(50), @SelvaRen))
 
-    INSERT INTO [WorkOrders] (WorkorderNo, [Description], PMNo, ChecklistNo, AssetNo, LocationNo, SiteCode, DeptNo, WorkStatus, WorkType,
-        WOTrade, SupplierNo, EmployeeNo, EstManHours, DateReceived, DateRequired, EstDateStart, PMTarStartDate, PMTarCompDate)
-    SELECT g.PMWONo, p.PMName, p.PMNo, p.ChecklistNo, p.AssetNo, ISNULL(p.PhyLocationNo, a.LocationNo), p.SiteCode, p.SectionNo, 1, p.WorkType,
-        p.PMWOTrade, p.SupplierNo, @EmpNo, c.EstManHours, GETDATE(), g.TargetCompDate, g.TargetStartDate, g.TargetStartDate, g.TargetCompDate
+    INSERT INTO [WorkOrders] (WorkorderNo, ProblemDescription, PMNo, PMtype, TaskNo, AssetNo, locationNo, SiteCode, DeptNo, WorkStatus, WorkType,
+        WorkPriority, WOTrade, EmployeeID2, EmployeeNo, EstManHours, DateReceived, DateRequired, EstDateStart, EstDateEnd, PMTarStartDate, PMTarCompDate)
+    SELECT g.PMWONo, p.PMName, p.PMNo, 1, p.ChecklistNo, p.AssetNo, ISNULL(p.PhyLocationNo, a.LocationNo), p.SiteCode, p.SectionNo, 1, p.WorkType,
+        1, p.PMWOTrade, p.SupplierNo, @EmpNo, c.EstManHours, GETDATE(), g.TargetCompDate, g.TargetStartDate, g.TargetCompDate, g.TargetStartDate, g.TargetCompDate
     FROM [PMGenerate] g
     INNER JOIN [PMSchedule] p ON p.PMNo = g.PMNo
     LEFT JOIN [PMChecklist] c ON c.ChecklistNo = p.ChecklistNo

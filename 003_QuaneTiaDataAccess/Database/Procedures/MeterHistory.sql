@@ -4,7 +4,7 @@ CREATE PROCEDURE [dbo].[MeterHistory]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT r.MeterNo AS [PM Meter No], r.MeterDescription AS [Description], m.AssetNo AS [Asset No], w.ChecklistNo AS [Task No],
+    SELECT r.MeterNo AS [PM Meter No], r.MeterDescription AS [Description], m.AssetNo AS [Asset No], w.TaskNo AS [Task No],
         r.LastReading AS [Last Reading], r.Reading AS [Current Reading], r.LastPMDue AS [PM Due at], r.WorkorderNo AS PMWONo
     FROM [Readings] r
     LEFT JOIN [PMMeters] m ON m.MeterNo = r.MeterNo

@@ -14,7 +14,7 @@ BEGIN
         TargetStartDate = CASE WHEN ISNULL(@TargetStartDate, 'NULL') IN ('', 'NULL') THEN NULL ELSE CONVERT(DATETIME, @TargetStartDate) END,
         TargetCompDate = CASE WHEN ISNULL(@TargetCompDate, 'NULL') IN ('', 'NULL') THEN NULL ELSE CONVERT(DATETIME, @TargetCompDate) END,
         NextDate = CASE WHEN ISNULL(@NextDate, 'NULL') IN ('', 'NULL') THEN NULL ELSE CONVERT(DATETIME, @NextDate) END,
-        AsWO = @AsWO, SupplierNo = NULLIF(@SupplierNo, ''), PMActive = CASE WHEN @PMActive = 0 THEN 0 ELSE 1 END
+        AsWO = @AsWO, SupplierNo = NULLIF(@SupplierNo, ''), PMActive = CASE WHEN @PMActive = 0 THEN 0 ELSE -1 END
     WHERE MeterNo = @MeterNo
 END
 GO

@@ -34,6 +34,6 @@ CREATE TABLE [dbo].[PMMeters] (
     [ActCompPMReading] NVARCHAR(10) NULL,
     [AsWO] INT NULL DEFAULT 0,
     [SupplierNo] NVARCHAR(20) NULL,
-    [PMActive] BIT NULL DEFAULT 1
+    [PMActive] SMALLINT NULL DEFAULT -1
 )
 GO
