@@ -254,8 +254,8 @@ namespace QuaneTia.Tests
         {
             string meterNo = Unique("M"), asset = Unique("A");
             InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Compressor', N'MAIN', 1)");
-            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PMCounter, PMWOTrade, TimeBased, PMActive) "
-                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 0, N'1', 0, -1)");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 1, 1, 0, 0, N'1', 0, -1)");
             return meterNo;
         }
 
@@ -423,6 +423,39 @@ namespace QuaneTia.Tests
             QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
             string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
             Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Grease cartridge") && l.Contains("2"));
+        }
+    
+
+        [Fact]
+        public void MeterGenerationMakesTheWorkOrderAReadingMadeDue()
+        {
+            string task = ScheduleData().task;
+            string meterNo = MeterData(task);
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
+            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadButton>(generation, "btnViewPM").PerformClick();
+            });
+            // View lists the PM the reading made due, without a work order yet
+            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "MeterNo").Contains(meterNo) ? "listed" : null, 60);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkOrders WHERE PMNo = N'" + meterNo + "'"));
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+            DataRow order = Rows("SELECT WorkorderNo, TaskNo, PMtype FROM WorkOrders WHERE PMNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(task, order["TaskNo"]);
+            Assert.Equal(2, Convert.ToInt32(order["PMtype"]));
+            Assert.StartsWith("PMMMAIN", Convert.ToString(order["WorkorderNo"]));
+            DataRow meter = Rows("SELECT IncPMDue, PMCounter FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(1150, Convert.ToDouble(meter["IncPMDue"]));   // the next PM after the reading of 650, every 500
+            Assert.Equal(1, Convert.ToInt32(meter["PMCounter"]));
+            Assert.Equal(order["WorkorderNo"], InnerQuery.StringQuery("SELECT WorkorderNo FROM Readings WHERE MeterNo = N'" + meterNo + "' AND GenStatus = 'No'"));
+            Assert.Contains(Convert.ToString(order["WorkorderNo"]), OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PMWono")));
         }
     }
 }
