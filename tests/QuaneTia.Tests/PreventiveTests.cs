@@ -397,7 +397,8 @@ namespace QuaneTia.Tests
             DateTime due = DateTime.Today.AddDays(5);
             InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, LeadTime) VALUES (N'" + part + "', N'Grease cartridge', 3)");
             InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 2)");
-            InnerQuery.VoidQuery("INSERT INTO stockcode_levels (stock_no, sub_store_code, BalanceStock) VALUES (N'" + part + "', N'MAIN', 5)");
+            InnerQuery.VoidQuery("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode) VALUES (N'" + part + "', N'MAIN', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Receive (StockNo, [Date], QtyRec, SiteCode, Sub_store_code) VALUES (N'" + part + "', GETDATE(), 5, N'MAIN', N'MAIN')");
             InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, PMNo, PMtype, TaskNo, AssetNo, SiteCode, WorkStatus, PMTarStartDate) VALUES (N'" + pmNo + "-1', N'" + pmNo + "', 1, N'" + task + "', N'" + asset + "', N'MAIN', 1, '" + due.ToString("yyyy-MM-dd") + "')");
 
             // PM Materials, opened as the work order list's PM Materials button opens it (that list is the work order module's)

@@ -3,6 +3,9 @@ CREATE PROCEDURE [dbo].[SectionBySiteCode]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT DepartmentNo, DepartmentDescription FROM [Department] WHERE SiteCode = @stCode ORDER BY DepartmentNo
+    SELECT DepartmentNo, DepartmentDescription, DepartmentDescription AS DepartmentName, SiteCode
+    FROM [Department] WITH (NOLOCK)
+    WHERE SiteCode = @stCode
+    ORDER BY DepartmentNo
 END
 GO

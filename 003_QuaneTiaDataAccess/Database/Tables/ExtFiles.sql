@@ -1,9 +1,10 @@
--- A file linked to a record: Source says which kind of record, SourceID which one (10: a PM task step).
+-- Files attached to a record (SourceID) of a kind (Source: the attachment type).
 CREATE TABLE [dbo].[ExtFiles] (
-    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
-    [SourceID] NVARCHAR(50) NULL,
+    [AutoID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [SourceID] NVARCHAR(50) NOT NULL,
+    [Source] INT NOT NULL,
     [FileLink] NVARCHAR(500) NULL,
     [FileDescription] NVARCHAR(255) NULL,
-    [Source] INT NULL
+    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY
 )
 GO
