@@ -860,7 +860,7 @@ namespace QuaneTia.Common.Classes
 
             if (!withN)
             {
-                if (InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.EmployeeSelectCentralEmployee))
+                if (InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.EmployeeSelectCentralEmployee.Replace("@EmpNo", GetText(empNo))))
                     return "ALL SITES";
                 else
                 {

@@ -187,7 +187,7 @@ namespace QuaneTia.Tests
             });
             // due on the start date and a week later
             Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMNo").Count(n => n == pmNo) == 2 ? "listed" : null);
-            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);   // the lock is released
 
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
@@ -201,8 +201,8 @@ namespace QuaneTia.Tests
             DataRow pm = Rows("SELECT TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
-            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));
             Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(pmNo + "-" + start.ToString("yyyyMMdd")) ? "shown" : null);
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
         }
     
 
@@ -457,6 +457,60 @@ namespace QuaneTia.Tests
             Assert.Equal(1, Convert.ToInt32(meter["PMCounter"]));
             Assert.Equal(order["WorkorderNo"], InnerQuery.StringQuery("SELECT WorkorderNo FROM Readings WHERE MeterNo = N'" + meterNo + "' AND GenStatus = 'No'"));
             Assert.Contains(Convert.ToString(order["WorkorderNo"]), OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PMWono")));
+        }
+    
+
+        [Fact]
+        public void NewPMTaskKeepsItsAssigneeMaterialAndSafetyAndCopyMakesASecondTask()
+        {
+            var (location, part) = TaskData();
+            string taskNo = Unique("T"), copyNo = Unique("T"), safety = Unique("S");
+            InnerQuery.VoidQuery("INSERT INTO SafetyInstructions (SafetyNo, SafetyDescription) VALUES (N'" + safety + "', N'Isolate the power')");
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            NewPMTask task = Until(() => Open<NewPMTask>());
+            Click(() =>
+            {
+                Get<RadTextBox>(task, "txtPMTaskNo").Text = taskNo;
+                Get<RadTextBox>(task, "txtTaskName").Text = "Pump overhaul";
+                Get<RadMaskedEditBox>(task, "txtEstManHours").Text = "4";
+                Get<MCCB>(task, "drpSafetyInstruction").SelectedValue = safety;
+                Get<RadPageView>(task, "Tabs").SelectedPage = Get<RadPageViewPage>(task, "tabAssignTo");
+                Get<MCCB>(task, "drpEmployeeNo").SelectedValue = "ADMIN";
+                Get<RadButton>(task, "btnAddAssignTo").PerformClick();
+                Get<RadPageView>(task, "Tabs").SelectedPage = Get<RadPageViewPage>(task, "tabMaterials");
+                Get<MCCB>(task, "drpPartNo").SelectedValue = part;
+                Get<RadMaskedEditBox>(task, "txtQuantity").Value = 3;
+                Get<RadButton>(task, "btnAddMaterials").PerformClick();
+            });
+            Assert.Equal(new[] { safety }, Until(() => { string[] ids = Cells(Get<RadGridView>(task, "grdSafetyInstruction"), "SafetyID"); return ids.Length > 0 ? ids : null; }));
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(task, "btnSave").PerformClick());
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("PM Task Inserted Successfully", Message());
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+            Assert.Equal(safety, InnerQuery.StringQuery("SELECT SafetyNo FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+            Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + taskNo + "'"));
+            Assert.Equal(3, Convert.ToDouble(InnerQuery.StringQuery("SELECT Quantity FROM checklistinv WHERE ChecklistNo = N'" + taskNo + "' AND StockNo = N'" + part + "'")));
+            Assert.Equal(new[] { part }, OnUi(() => Cells(Get<RadGridView>(current, "grdMaterialList"), "StockNo")));
+            Assert.Equal(new[] { "ADMIN" }, OnUi(() => Cells(Get<RadGridView>(current, "grdAssignTo"), "EmployeeNO")));
+
+            // Copy: a new task with the same assignee and material, shown in the current-task window
+            Click(() => Get<RadButton>(current, "btnCopy").PerformClick());
+            Assert.Equal("This function requires you to save your work before proceding.Do you wish to continue?", Message());
+            NewPMTask copy = Until(() => Open<NewPMTask>());
+            Click(() =>
+            {
+                Get<RadTextBox>(copy, "txtPMTaskNo").Text = copyNo;
+                Get<RadTextBox>(copy, "txtTaskName").Text = "Pump overhaul (copy)";
+                Get<RadButton>(copy, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("PM Task Inserted Successfully", Message());
+            answer = DialogResult.OK;
+            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == copyNo ? "reloaded" : null);
+            Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + copyNo + "'"));
+            Assert.Equal(part, InnerQuery.StringQuery("SELECT StockNo FROM checklistinv WHERE ChecklistNo = N'" + copyNo + "'"));
         }
     }
 }
