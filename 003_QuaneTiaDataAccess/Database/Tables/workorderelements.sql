@@ -11,6 +11,10 @@ CREATE TABLE [dbo].[workorderelements] (
     [readings] NVARCHAR(255) NULL,
     [findings] NVARCHAR(MAX) NULL,
     [assetno] NVARCHAR(50) NULL,
-    [RequestNo] NVARCHAR(20) NULL
+    [RequestNo] NVARCHAR(20) NULL,
+    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [TaskDescription] NVARCHAR(MAX) NULL,
+    [Document] NVARCHAR(500) NULL,
+    [Done] BIT NULL DEFAULT 0
 )
 GO
