@@ -66,7 +66,7 @@ namespace QuaneTia.Main.Administration
         private void BindPlant()
         {
             DataTable dt = ParamQuery.Select(Resources.Resources.SQLScript_Administration.EmployeeListPopupPlantSelectAll);
-            Binder.FillMultiColumnComboMCCB(ref drpDeptPlant, dt, "PlantNo", "PlantNo", null);
+            Binder.FillMultiColumnComboMCCB(ref drpDeptPlant, dt, "PlantNo", "PlantNo", null, false);
             drpDeptPlant.SelectedIndex = -1;
         }
 
@@ -218,7 +218,7 @@ namespace QuaneTia.Main.Administration
             drpDefaultDeptCode.SelectedValue = Value(row, "EmpDeptCode");
             BindSectionDropdown(Value(row, "EmpDeptCode"));
             drpSection.SelectedValue = Value(row, "SecCode");
-            if (!string.IsNullOrEmpty(Value(row, "SelvaRenID"))) drpSelvaRen.SelectedValue = Convert.ToInt32(row["SelvaRenID"]);
+            if (!string.IsNullOrEmpty(Value(row, "SelvaRen"))) drpSelvaRen.SelectedValue = Convert.ToInt32(row["SelvaRen"]);
             if (!string.IsNullOrEmpty(Value(row, "LANGUAGE"))) drpLanguage.SelectedValue = row["LANGUAGE"];
             if (!string.IsNullOrEmpty(Value(row, "CleanerGroupID"))) drpCleanerGroup.SelectedValue = row["CleanerGroupID"];
             if (!string.IsNullOrEmpty(Value(row, "SpellCheckerLanguageID"))) drpLocalName.SelectedValue = row["SpellCheckerLanguageID"];

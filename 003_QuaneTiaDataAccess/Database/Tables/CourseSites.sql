@@ -1,0 +1,6 @@
+CREATE TABLE [dbo].[CourseSites] (
+    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [CourseID] INT NOT NULL,
+    [SiteCode] NVARCHAR(20) NOT NULL
+)
+GO

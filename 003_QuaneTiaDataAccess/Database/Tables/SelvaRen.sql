@@ -1,0 +1,5 @@
+CREATE TABLE [dbo].[SelvaRen] (
+    [SelvaRenID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [SelvaRen] NVARCHAR(100) NOT NULL
+)
+GO

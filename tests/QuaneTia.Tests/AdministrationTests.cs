@@ -1,0 +1,206 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QuaneTia.DataAccess;
+using QuaneTia.Main;
+using QuaneTia.Main.Administration;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using Xunit;
+using Scripts = QuaneTia.Resources.Resources;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The Administration jobs (employees and users, training courses, the Administration tab's screens, help and the
+    /// error report), each opened from Master's ribbon in the running program and driven through its own buttons.
+    /// </summary>
+    public class AdministrationTests : ProgramTest
+    {
+        public AdministrationTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string Unique = DateTime.UtcNow.Ticks.ToString().Substring(10);
+
+        /// <summary>The grid's rows as the screen shows them: the value of column of each row (read on the program's thread, as Until's probes are).</summary>
+        protected static string[] Rows(RadGridView grid, string column) => grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        protected string[] Column(RadGridView grid, string column) => OnUi(() => Rows(grid, column));
+
+        /// <summary>The Windows Forms grid the Telerik stand-in shows a RadGridView in, where the user's clicks land.</summary>
+        static DataGridView View(RadGridView grid) => grid.Controls.OfType<DataGridView>().First();
+
+        static int ViewColumn(RadGridView grid, string column) =>
+            grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == column);
+
+        /// <summary>Double-clicks the row whose column holds value, as the user does (posted: it may open a modal window).</summary>
+        protected void DoubleClickRow(RadGridView grid, string column, string value)
+        {
+            int row = Array.IndexOf(Column(grid, column), value);
+            Assert.True(row >= 0, value + " is not listed");
+            Click(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(View(grid), new object[] { new DataGridViewCellEventArgs(Math.Max(0, ViewColumn(grid, column)), row) }));
+        }
+
+        /// <summary>Clicks the command button (column) of the row whose key column holds value (posted).</summary>
+        protected void CommandClick(RadGridView grid, string key, string value, string command = "Delete")
+        {
+            int row = Array.IndexOf(Column(grid, key), value);
+            Assert.True(row >= 0, value + " is not listed");
+            int col = OnUi(() => ViewColumn(grid, command));
+            Click(() => typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(View(grid), new object[] { new DataGridViewCellEventArgs(col, row) }));
+        }
+
+        T Closed<T>(T form) where T : Form => Until(() => form.Visible ? null : form);
+
+        [Fact]
+        public void EmployeesUsersNewSaveEditAndTheNewUserLogsIn()
+        {
+            string empNo = "E" + Unique, site = "S" + Unique, plant = "P" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'Test site', N'" + plant + "')");
+            InnerQuery.VoidQuery("INSERT INTO employees_sites (empno, sitecode) VALUES (N'ADMIN', N'" + site + "')");
+            var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
+            var grid = Get<RadGridView>(list, "grdEmployeeList");
+            Assert.Contains("ADMIN", Column(grid, "EmployeeNo"));
+
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            var popup = Until(() => Open<EmployeeListPopup>());
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please provide Employee No", Message());
+            Click(() => { Get<RadTextBox>(popup, "txtEmpNo").Text = empNo; Get<RadButton>(popup, "btnSave").PerformClick(); });
+            Assert.Equal("Please provide Employee Name", Message());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtEmpName").Text = "Test employee " + Unique;
+                Get<RadTextBox>(popup, "txtUserID").Text = "u" + Unique;
+                Get<RadTextBox>(popup, "txtPassword").Text = "pw" + Unique;
+                Get<RadTextBox>(popup, "txtEmailAddress").Text = "e" + Unique + "@example.org";
+                Get<RadCheckBox>(popup, "chkAllowCloseWorkOrders").Checked = true;
+                Get<RadCheckBox>(popup, "chkWorkOrder").Checked = true;
+                Get<RadCheckBox>(popup, "chkAdministration").Checked = true;
+                Get<RadCheckBox>(popup, "chkLimitWRlist").Checked = true;
+            });
+            // the sites of a plant, on the Departments tab
+            OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabDepartments"));
+            OnUi(() => Get<RadMultiColumnComboBox>(popup, "drpDeptPlant").SelectedValue = plant);
+            Until(() => Get<RadListControl>(popup, "lstAvailabelDept").Items.Count > 0 ? "sites" : null);
+            Click(() => { Get<RadButton>(popup, "btnAllMove").PerformClick(); Get<RadButton>(popup, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Closed(popup);
+            Assert.Contains(empNo, Until(() => Rows(grid, "EmployeeNo").Contains(empNo) ? Rows(grid, "EmployeeNo") : null));
+
+            DataRow row = InnerQuery.SelectQuery(Scripts.SQLScript_Administration.EmployeeListPopupSelectByEmpNo.Replace("@EmpNo", "N'" + empNo + "'")).Tables[0].Rows[0];
+            Assert.Equal("u" + Unique, row["UserID"]);
+            Assert.True(Convert.ToBoolean(row["CloseWorkorders"]));
+            Assert.Equal(-1, InnerQuery.IntegerQuery("SELECT access_module FROM employees_accessibility WHERE empno = N'" + empNo + "' AND module_name = N'WO'"));
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT access_module FROM employees_accessibility WHERE empno = N'" + empNo + "' AND module_name = N'PO'"));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT authorization_value FROM employees_authorization WHERE emp_no = N'" + empNo + "' AND authorization_key = N'LIMIT_WR_LIST_TO_OPEN_AND_WO_RAISED'"));
+            Assert.Equal(site, InnerQuery.StringQuery("SELECT sitecode FROM employees_sites WHERE empno = N'" + empNo + "'"));
+
+            // opened again from the list: the record is shown, edited and saved
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            popup = Until(() => Open<EmployeeListPopup>());
+            Assert.Equal("Test employee " + Unique, OnUi(() => Get<RadTextBox>(popup, "txtEmpName").Text));
+            Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkWorkOrder").Checked && !Get<RadCheckBox>(popup, "chkPurchaseOrder").Checked));
+            Assert.Equal(new[] { site }, OnUi(() => Get<RadListControl>(popup, "lstAssignDept").Items.Select(i => i.Text).ToArray()));
+            Click(() => { Get<RadTextBox>(popup, "txtDesignation").Text = "Fitter"; Get<RadButton>(popup, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("Fitter", InnerQuery.StringQuery("SELECT Designation FROM Employees WHERE EmployeeNO = N'" + empNo + "'"));
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Closed(popup);
+
+            // a second employee may not take the same user ID
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            popup = Until(() => Open<EmployeeListPopup>());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtEmpNo").Text = empNo + "B";
+                Get<RadTextBox>(popup, "txtEmpName").Text = "Second";
+                Get<RadTextBox>(popup, "txtUserID").Text = "u" + Unique;
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            Assert.Equal("User ID already exists", Message());
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Assert.Equal("Changes detected. Are you sure you want to exit this screen without saving?", Message());
+            Closed(popup);
+            answer = DialogResult.OK;
+
+            // the user made here logs in with the password given to it
+            Master master = LoggedIn();
+            answer = DialogResult.Yes;
+            Click(() => Get<RadItem>(master, "mnuLogOff").PerformClick());
+            Login login = Until(() => Open<Login>());
+            answer = DialogResult.OK;
+            LogInAs(login, "u" + Unique, "pw" + Unique);
+            master = Until(() => Open<Master>());
+            Assert.Contains("User: Test employee " + Unique, OnUi(() => Get<RadRibbonBar>(master, "Mnu4C").RibbonBarElement.Text));
+            EndProgram();
+        }
+        [Fact]
+        public void TrainingCoursesOfAnEmployeeAddedEditedDeletedAndAutoAdded()
+        {
+            string empNo = "T" + Unique, site = "TS" + Unique;
+            InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 237) UPDATE tblFeatures SET [status] = -1 WHERE featureid = 237 ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (237, N'Training', -1)");
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename) VALUES (N'" + site + "', N'Training site')");
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID, EmpDeptCode) VALUES (N'" + empNo + "', N'Trainee', N'tu" + Unique + "', N'" + site + "')");
+            InnerQuery.VoidQuery("INSERT INTO TrainingType (TrainingType) VALUES (N'Safety " + Unique + "')");
+            int type = InnerQuery.IntegerQuery("SELECT MAX(TrainingTypeID) FROM TrainingType");
+            InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName, TrainingTypeID, IsMandatory, ValidityInMonths, ReminderIntervalDays) VALUES (N'FA" + Unique + "', N'First aid " + Unique + "', " + type + ", 0, 12, 30)");
+            int firstAid = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
+            InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName, TrainingTypeID, IsMandatory, ValidityInMonths, ReminderIntervalDays) VALUES (N'LO" + Unique + "', N'Lock out " + Unique + "', " + type + ", 1, 0, 0)");
+            int lockOut = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
+            InnerQuery.VoidQuery("INSERT INTO CourseSites (CourseID, SiteCode) VALUES (" + lockOut + ", N'" + site + "')");
+            try
+            {
+                var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
+                DoubleClickRow(Get<RadGridView>(list, "grdEmployeeList"), "EmployeeNo", empNo);
+                var popup = Until(() => Open<EmployeeListPopup>());
+                var trainings = Get<RadGridView>(popup, "grdEmpTrainings");
+
+                // a course added with its acquired date expires after the course's validity
+                Click(() => Get<RadButton>(popup, "btnAddCourse").PerformClick());
+                var added = Until(() => Open<EmpTrainingCourseNew>());
+                Click(() => Get<RadButton>(added, "btnSave").PerformClick());
+                Assert.Equal("Please select a course", Message());
+                Click(() =>
+                {
+                    Get<RadDropDownList>(added, "drpCourse").SelectedValue = firstAid;
+                    Get<RadDateTimePicker>(added, "datAcquiredDate").Value = new DateTime(2026, 1, 15);
+                    Get<RadButton>(added, "btnSave").PerformClick();
+                });
+                Until(() => Rows(trainings, "CourseCode").Contains("FA" + Unique) ? "added" : null);
+                Assert.Equal(new DateTime(2027, 1, 15), InnerQuery.SelectQuery("SELECT ExpiryDate FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
+
+                // edited: a new acquired date moves the expiry
+                DoubleClickRow(trainings, "CourseCode", "FA" + Unique);
+                var edit = Until(() => Open<EmpTrainingCourseEdit>());
+                Click(() => { Get<RadDateTimePicker>(edit, "datAcquiredDate").Value = new DateTime(2026, 3, 1); Get<RadButton>(edit, "btnSave").PerformClick(); });
+                Closed(edit);
+                Assert.Equal(new DateTime(2027, 3, 1), InnerQuery.SelectQuery("SELECT ExpiryDate FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
+
+                // the site's mandatory course is offered, ticked, by auto-add
+                Click(() => Get<RadButton>(popup, "btnAutoAddCourse").PerformClick());
+                var auto = Until(() => Open<EmpTrainingAutoAddCourses>());
+                Assert.Equal(new[] { "LO" + Unique }, Column(Get<RadGridView>(auto, "grdCourses"), "CourseCode"));
+                Click(() => Get<RadButton>(auto, "btnAdd").PerformClick());
+                Until(() => Rows(trainings, "CourseCode").Contains("LO" + Unique) ? "auto-added" : null);
+
+                // deleted from its edit window
+                answer = DialogResult.Yes;
+                DoubleClickRow(trainings, "CourseCode", "FA" + Unique);
+                edit = Until(() => Open<EmpTrainingCourseEdit>());
+                Click(() => Get<RadButton>(edit, "btnDelete").PerformClick());
+                Assert.Equal("Are you sure you want to delete this record?", Message());
+                Until(() => Rows(trainings, "CourseCode").Contains("FA" + Unique) ? null : "deleted");
+                Assert.Equal(new[] { lockOut }, InnerQuery.SelectQuery("SELECT CourseID FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            }
+            finally
+            {
+                answer = DialogResult.OK;
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 237");
+            }
+        }
+    }
+}
