@@ -158,6 +158,7 @@ namespace QuaneTia.Tests
                 DoubleClickRow(Get<RadGridView>(list, "grdEmployeeList"), "EmployeeNo", empNo);
                 var popup = Until(() => Open<EmployeeListPopup>());
                 var trainings = Get<RadGridView>(popup, "grdEmpTrainings");
+                OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabTraining"));
 
                 // a course added with its acquired date expires after the course's validity
                 Click(() => Get<RadButton>(popup, "btnAddCourse").PerformClick());
