@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
 using QuaneTia.Main.Administration;
+using QuaneTia.Main.Masters;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -32,15 +33,15 @@ namespace QuaneTia.Tests
         /// <summary>The Windows Forms grid the Telerik stand-in shows a RadGridView in, where the user's clicks land.</summary>
         static DataGridView View(RadGridView grid) => grid.Controls.OfType<DataGridView>().First();
 
-        static int ViewColumn(RadGridView grid, string column) =>
-            grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == column);
+        static int ViewColumn(RadGridView grid, string column) => View(grid).Columns.Contains(column) ? View(grid).Columns[column].Index : -1;
 
         /// <summary>Double-clicks the row whose column holds value, as the user does (posted: it may open a modal window).</summary>
         protected void DoubleClickRow(RadGridView grid, string column, string value)
         {
             int row = Array.IndexOf(Column(grid, column), value);
             Assert.True(row >= 0, value + " is not listed");
-            Click(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(View(grid), new object[] { new DataGridViewCellEventArgs(Math.Max(0, ViewColumn(grid, column)), row) }));
+            int col = OnUi(() => Math.Max(0, ViewColumn(grid, column)));
+            Click(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(View(grid), new object[] { new DataGridViewCellEventArgs(col, row) }));
         }
 
         /// <summary>Clicks the command button (column) of the row whose key column holds value (posted).</summary>
@@ -201,6 +202,124 @@ namespace QuaneTia.Tests
             {
                 answer = DialogResult.OK;
                 InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 237");
+            }
+        }
+        [Fact]
+        public void RelabelingSavedListedEditedAndDeletedByItsOriginalText()
+        {
+            string original = "Shelf" + Unique;
+            var screen = FromRibbon<Relabeling>("mnuRelabeling");
+            var grid = Get<RadGridView>(screen, "grdRelabeling");
+            Click(() => Get<RadButton>(screen, "btnSave").PerformClick());
+            Assert.Equal("Please enter required detail", Message());
+            Click(() =>
+            {
+                Get<RadDropDownList>(screen, "drpOriginalText").Text = original;
+                Get<RadTextBox>(screen, "txtModifiedText").Text = "Rack";
+                Get<RadButton>(screen, "btnSave").PerformClick();
+            });
+            Assert.Equal("Record successfully added", Message());
+            Assert.Contains(original, Until(() => Rows(grid, "originaltext").Contains(original) ? Rows(grid, "originaltext") : null));
+            Assert.Equal("Rack", InnerQuery.StringQuery("SELECT ModifiedText FROM relable WHERE OriginalText = N'" + original + "'"));
+
+            DoubleClickRow(grid, "originaltext", original);
+            Until(() => Get<RadDropDownList>(screen, "drpOriginalText").Enabled ? null : "editing");
+            Click(() => { Get<RadTextBox>(screen, "txtModifiedText").Text = "Bin"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("Bin", InnerQuery.StringQuery("SELECT ModifiedText FROM relable WHERE OriginalText = N'" + original + "'"));
+
+            answer = DialogResult.Yes;
+            CommandClick(grid, "originaltext", original);
+            Message();
+            Until(() => Rows(grid, "originaltext").Contains(original) ? null : "deleted");
+            Assert.Equal(string.Empty, InnerQuery.StringQuery("SELECT OriginalText FROM relable WHERE OriginalText = N'" + original + "'"));
+        }
+
+        [Fact]
+        public void AttachmentPathSavedListedEditedAndDeleted()
+        {
+            string folder = "/tmp/attachments-" + Unique;
+            var screen = FromRibbon<AttachmentPath>("mnuAttachmentPath");
+            var grid = Get<RadGridView>(screen, "grdAttachmentPath");
+            Click(() => Get<RadButton>(screen, "btnSave").PerformClick());
+            Assert.Equal("Please provide a folder", Message());
+            Click(() => { Get<RadTextBox>(screen, "txtAttachmentPath").Text = folder; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Saved successfully", Message());
+            Until(() => Rows(grid, "AttachmentPath").Contains(folder) ? "listed" : null);
+
+            DoubleClickRow(grid, "AttachmentPath", folder);
+            Until(() => Get<RadTextBox>(screen, "txtAttachmentPath").Text == folder ? "editing" : null);
+            Click(() => { Get<RadTextBox>(screen, "txtAttachmentPath").Text = folder + "/b"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Saved successfully", Message());
+            Until(() => Rows(grid, "AttachmentPath").Contains(folder + "/b") && !Rows(grid, "AttachmentPath").Contains(folder) ? "edited" : null);
+
+            answer = DialogResult.Yes;
+            CommandClick(grid, "AttachmentPath", folder + "/b");
+            Message();
+            Until(() => Rows(grid, "AttachmentPath").Contains(folder + "/b") ? null : "deleted");
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM AttachmentPath WHERE AttachmentPath LIKE N'" + folder + "%'"));
+        }
+
+        [Fact]
+        public void ExternalReportsSavedListedSwitchedAndDeleted()
+        {
+            var screen = FromRibbon<ExternalReports>("mnuExternalReports");
+            var grid = Get<RadGridView>(screen, "grdExternalReport");
+            InnerQuery.VoidQuery("DELETE FROM ExternalReports WHERE name = N'WOPrintForm2'");
+            Click(() => { Get<RadTextBox>(screen, "txtReportName").Text = "NoSuchReport" + Unique; Get<RadTextBox>(screen, "txtReportDesc").Text = "x"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("The report is not found in this application", Message());
+            Click(() => { Get<RadTextBox>(screen, "txtReportName").Text = "WOPrintForm2"; Get<RadTextBox>(screen, "txtReportDesc").Text = "Our work order form"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("External report information inserted", Message());
+            Until(() => Rows(grid, "name").Contains("WOPrintForm2") ? "listed" : null);
+            Assert.Equal("Yes", Column(grid, "ExternalReport")[Array.IndexOf(Column(grid, "name"), "WOPrintForm2")]);
+            Assert.True(QuaneTia.Main.ExternalReport.IsExternalReport("WOPrintForm2.trdx"));
+
+            Click(() => { Get<RadTextBox>(screen, "txtReportName").Text = "woprintform2"; Get<RadTextBox>(screen, "txtReportDesc").Text = "again"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Report Exists", Message());
+
+            DoubleClickRow(grid, "name", "WOPrintForm2");   // switches it to built-in
+            Until(() => Rows(grid, "ExternalReport")[Array.IndexOf(Rows(grid, "name"), "WOPrintForm2")] == "No" ? "switched" : null);
+            Assert.False(QuaneTia.Main.ExternalReport.IsExternalReport("WOPrintForm2"));
+
+            answer = DialogResult.Yes;
+            CommandClick(grid, "name", "WOPrintForm2");
+            Message();
+            Until(() => Rows(grid, "name").Contains("WOPrintForm2") ? null : "deleted");
+        }
+
+        [Fact]
+        public void AutoEmailConfigurationSavedReadBackAndItsTestMailReceived()
+        {
+            using (var mail = new MailServer())
+            {
+                var screen = FromRibbon<WoAutoEmailConfiguration>("radButtonElement19");
+                Click(() =>
+                {
+                    Get<RadRadioButton>(screen, "rdbSMTPServer").IsChecked = true;
+                    Get<RadTextBox>(screen, "txtServer").Text = string.Empty;
+                    Get<RadButton>(screen, "btnSave").PerformClick();
+                });
+                Assert.Equal("Please enter SMTP server name", Message());
+                Click(() =>
+                {
+                    Get<RadTextBox>(screen, "txtServer").Text = "127.0.0.1";
+                    Get<RadTextBox>(screen, "txtServerPort").Text = mail.Port.ToString();
+                    Get<RadTextBox>(screen, "txtUserName").Text = "cmms@example.org";
+                    Get<RadButton>(screen, "btnSave").PerformClick();
+                });
+                Assert.Equal("Record Updated", Message());
+                Assert.Equal(mail.Port, InnerQuery.IntegerQuery("SELECT serverport FROM email_SMTPServer"));
+                Assert.Equal(2, InnerQuery.IntegerQuery("SELECT systemtype FROM email_system"));
+
+                OnUi(() => screen.Close());
+                screen = FromRibbon<WoAutoEmailConfiguration>("radButtonElement19");
+                Assert.Equal("127.0.0.1", OnUi(() => Get<RadTextBox>(screen, "txtServer").Text));
+                Assert.Equal(mail.Port.ToString(), OnUi(() => Get<RadTextBox>(screen, "txtServerPort").Text));
+
+                Click(() => { Get<RadTextBox>(screen, "txtTestRecipient").Text = "admin@example.org"; Get<RadButton>(screen, "btnTest").PerformClick(); });
+                string received = mail.Received().Single();
+                Assert.Contains("admin@example.org", received);
+                Assert.Contains("Test Message From 4PELVAREL Auto Email Configuration", received);
             }
         }
     }
