@@ -50,7 +50,7 @@ namespace QuaneTia.Main
         private Telerik.WinControls.UI.RibbonTab ribbonTab6;
         private Telerik.WinControls.UI.RadRibbonBarGroup radRibbonBarGroup10;
         private Telerik.WinControls.UI.RibbonTab mnuExitTab;
-        private Telerik.WinControls.UI.RadRibbonBar Mnu4C;
+        internal Telerik.WinControls.UI.RadRibbonBar Mnu4C;
         private Telerik.WinControls.UI.RibbonTab tabMasters;
         private Telerik.WinControls.UI.RadRibbonBarGroup radRibbonBarGroup2;
         private Telerik.WinControls.UI.RadRibbonBarButtonGroup grpMaster1;

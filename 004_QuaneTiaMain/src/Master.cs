@@ -967,7 +967,7 @@ namespace QuaneTia.Main
         /// Disposing the ribbon without detaching this handler asks for log-off confirmation.
         /// Choosing No opens a new Master instance, because this one is already being torn down.
         /// </summary>
-        private void Mnu4C_Disposed(object sender, EventArgs e)
+        internal void Mnu4C_Disposed(object sender, EventArgs e)
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox("Are you sure you want to log off?", "DMB1", true), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "Yes")
             {
@@ -2537,9 +2537,9 @@ namespace QuaneTia.Main
             if (AppValues.BrandName == QuaneTia.Common.Classes.Enums.Brand.ContractWork)
                 fileName = @"\UserGuideSQL.pdf";
                 
-            // This removes bin\Debug without the leading backslash, so the file name must keep its
-            // own leading backslash.
-            string pdfpath = AppValues.ApplicationPath.Replace(@"bin\Debug", string.Empty) + fileName;
+            // The guide sits in the project folder (bin\Debug removed) or beside the program; the file
+            // name's leading backslash is dropped so the path is joined with the system's separator.
+            string pdfpath = System.IO.Path.Combine(AppValues.ApplicationPath.Replace(@"bin\Debug", string.Empty), fileName.TrimStart('\\'));
             if (System.IO.File.Exists(pdfpath))
                 System.Diagnostics.Process.Start(pdfpath);
             else

@@ -322,5 +322,58 @@ namespace QuaneTia.Tests
                 Assert.Contains("Test Message From 4PELVAREL Auto Email Configuration", received);
             }
         }
+        [Fact]
+        public void AdditionalFeaturesSavedAndTheRibbonFollowsThemInTheNewMainWindow()
+        {
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 152");
+            Master before = LoggedIn();
+            try
+            {
+                var screen = FromRibbon<AdditionalFeatures>("mnuAdditionalFetures");
+                Assert.False(OnUi(() => Get<RadCheckBox>(screen, "chkAutoEmail").Checked));
+                Click(() => { Get<RadCheckBox>(screen, "chkAutoEmail").Checked = true; Get<RadButton>(screen, "btnSave").PerformClick(); });
+                Assert.Equal("Record Saved", Message());
+                // Master is built again with the features just saved: the Auto Email item (feature 152) shows
+                Master after = Until(() => Open<Master>() is Master m && m != before ? m : null);
+                Assert.False(OnUi(() => before.Visible));
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadItem>(after, "radButtonElement19").Visibility));
+                Assert.True(InnerQuery.BooleanQuery(Scripts.SQLScript_Master.AdditionalFeatureSelect.Replace("@featureid", "152")));
+
+                screen = FromRibbon<AdditionalFeatures>("mnuAdditionalFetures");
+                Assert.True(OnUi(() => Get<RadCheckBox>(screen, "chkAutoEmail").Checked));
+                Click(() => { Get<RadCheckBox>(screen, "chkAutoEmail").Checked = false; Get<RadButton>(screen, "btnSave").PerformClick(); });
+                Assert.Equal("Record Saved", Message());
+                Master third = Until(() => Open<Master>() is Master m && m != after ? m : null);
+                Assert.Equal(ElementVisibility.Collapsed, OnUi(() => Get<RadItem>(third, "radButtonElement19").Visibility));
+                Assert.Equal(0, InnerQuery.IntegerQuery("SELECT [status] FROM tblFeatures WHERE featureid = 152"));
+            }
+            finally { EndProgram(); }
+        }
+
+        [Fact]
+        public void SPOCIntegrationLogListedAndFilteredByWorkOrder()
+        {
+            InnerQuery.VoidQuery("INSERT INTO CMMSServiceCallAudit (MethodName, WorkOrderNo, AlarmKey, Status, ServiceURL, Comment) VALUES (N'RaiseAlarm', N'WO" + Unique + "', N'K1', N'Success', N'http://127.0.0.1:9/spoc', N'first')");
+            InnerQuery.VoidQuery("INSERT INTO CMMSServiceCallAudit (MethodName, WorkOrderNo, AlarmKey, Status, ServiceURL, Comment) VALUES (N'ClearAlarm', N'WX" + Unique + "', N'K2', N'Failed', N'http://127.0.0.1:9/spoc', N'second')");
+            var log = FromRibbon<SPOCIntegrationLog>("btnSPOCIntegrationLog");
+            var grid = Get<RadGridView>(log, "grdSPOCLog");
+            Assert.Contains("WO" + Unique, Column(grid, "WorkOrderNo"));
+            Assert.Contains("WX" + Unique, Column(grid, "WorkOrderNo"));
+            Click(() => { Get<RadTextBox>(log, "txtWorkOrderNo").Text = "WO" + Unique; Get<RadButton>(log, "btnSearch").PerformClick(); });
+            Until(() => Rows(grid, "WorkOrderNo").SequenceEqual(new[] { "WO" + Unique }) ? "filtered" : null);
+            Assert.Equal(new[] { "K1" }, Column(grid, "AlarmKey"));
+            Assert.Equal("1", OnUi(() => Get<RadTextBox>(log, "txtNoOfRecord").Text));
+        }
+
+        [Fact]
+        public void UserGuideMissingBesideTheProgramGivesTheCodesMessage()
+        {
+            // the guide ships in the program's folder (004_QuaneTiaMain/bin/Debug); the test host's folder has none
+            Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserGuideSQL.pdf")));
+            Assert.False(File.Exists(Path.Combine(QuaneTia.Common.Classes.AppValues.ApplicationPath, "UserGuideSQL.pdf")));
+            Master master = LoggedIn();
+            Click(() => Get<RadItem>(master, "mnuUserGuide").PerformClick());
+            Assert.Equal("User Guide - '\\UserGuideSQL.pdf' not found. Please contact the administrator.", Message());
+        }
     }
 }

@@ -195,7 +195,9 @@ namespace QuaneTia.Main.Masters
                 masterForm.Show();
                 // This needs the form to be hosted inside a parent form. If ParentForm is null,
                 // the exception is caught below and the save-problem message appears, even though
-                // all the writes have already been made.
+                // all the writes have already been made. The hidden window's Disposed handler is
+                // detached, as on log off, so that Exit does not ask the log-off question again.
+                ((Master)this.ParentForm).Mnu4C.Disposed -= ((Master)this.ParentForm).Mnu4C_Disposed;
                 this.ParentForm.Hide();
             }
             catch
