@@ -38,7 +38,7 @@ namespace QuaneTia.Main.CommonForms
             this.txtCc = new Telerik.WinControls.UI.RadTextBox();
             this.lblSubject = new Telerik.WinControls.UI.RadLabel();
             this.txtSubject = new Telerik.WinControls.UI.RadTextBox();
-            this.lblMessage = new Telerik.WinControls.UI.RadLabel();
+            this.lblMessageText = new Telerik.WinControls.UI.RadLabel();
             this.txtMessage = new Telerik.WinControls.UI.RadTextBox();
             this.lblAttachments = new Telerik.WinControls.UI.RadLabel();
             this.lstAttachments = new Telerik.WinControls.UI.RadListControl();
@@ -54,7 +54,7 @@ namespace QuaneTia.Main.CommonForms
             ((System.ComponentModel.ISupportInitialize)(this.txtCc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSubject)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSubject)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lblMessage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblMessageText)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMessage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblAttachments)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lstAttachments)).BeginInit();
@@ -147,15 +147,15 @@ namespace QuaneTia.Main.CommonForms
             this.txtSubject.Size = new System.Drawing.Size(440, 24);
             this.txtSubject.TabIndex = 8;
             // 
-            // lblMessage
+            // lblMessageText
             // 
-            this.lblMessage.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.lblMessage.Location = new System.Drawing.Point(20, 144);
-            this.lblMessage.Name = "lblMessage";
-            this.lblMessage.Size = new System.Drawing.Size(90, 18);
-            this.lblMessage.TabIndex = 9;
-            this.lblMessage.Tag = "lblMessage";
-            this.lblMessage.Text = "Message";
+            this.lblMessageText.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.lblMessageText.Location = new System.Drawing.Point(20, 144);
+            this.lblMessageText.Name = "lblMessageText";
+            this.lblMessageText.Size = new System.Drawing.Size(90, 18);
+            this.lblMessageText.TabIndex = 9;
+            this.lblMessageText.Tag = "lblMessageText";
+            this.lblMessageText.Text = "Message";
             // 
             // txtMessage
             // 
@@ -224,7 +224,7 @@ namespace QuaneTia.Main.CommonForms
             this.Controls.Add(this.lstAttachments);
             this.Controls.Add(this.lblAttachments);
             this.Controls.Add(this.txtMessage);
-            this.Controls.Add(this.lblMessage);
+            this.Controls.Add(this.lblMessageText);
             this.Controls.Add(this.txtSubject);
             this.Controls.Add(this.lblSubject);
             this.Controls.Add(this.txtCc);
@@ -246,7 +246,7 @@ namespace QuaneTia.Main.CommonForms
             ((System.ComponentModel.ISupportInitialize)(this.txtCc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblSubject)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSubject)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lblMessage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblMessageText)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMessage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblAttachments)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lstAttachments)).EndInit();
@@ -267,7 +267,7 @@ namespace QuaneTia.Main.CommonForms
         private Telerik.WinControls.UI.RadTextBox txtCc;
         private Telerik.WinControls.UI.RadLabel lblSubject;
         private Telerik.WinControls.UI.RadTextBox txtSubject;
-        private Telerik.WinControls.UI.RadLabel lblMessage;
+        private Telerik.WinControls.UI.RadLabel lblMessageText;
         private Telerik.WinControls.UI.RadTextBox txtMessage;
         private Telerik.WinControls.UI.RadLabel lblAttachments;
         private Telerik.WinControls.UI.RadListControl lstAttachments;

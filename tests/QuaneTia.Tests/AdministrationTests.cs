@@ -375,5 +375,65 @@ namespace QuaneTia.Tests
             Click(() => Get<RadItem>(master, "mnuUserGuide").PerformClick());
             Assert.Equal("User Guide - '\\UserGuideSQL.pdf' not found. Please contact the administrator.", Message());
         }
+        /// <summary>Hands an error to the program's own handler (Program.Application_ThreadException), as a failing screen does, and answers its question with answer.</summary>
+        void ProgramError(string text)
+        {
+            var error = new InvalidOperationException(text);
+            try { throw error; } catch (InvalidOperationException) { }   // thrown, so it carries its target and stack as a real one
+            Click(() => typeof(Login).Assembly.GetType("QuaneTia.Main.Program").GetMethod("Application_ThreadException", Any)
+                .Invoke(null, new object[] { null, new System.Threading.ThreadExceptionEventArgs(error) }));
+            // the error box fails the later waits by design: here it is the point, so it is read and set aside
+            Assert.StartsWith("An error has occured in the application", Message());
+            messages.Clear();
+        }
+
+        static void SetKey(string key, string value) =>
+            InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = N'" + key + "'; INSERT INTO KeyValue ([Key], [Value]) VALUES (N'" + key + "', N'" + value + "')");
+
+        [Fact]
+        public void ErrorLogEmailedThroughTheMailWebServiceOrOutlookAsTheKeyValueChooses()
+        {
+            string shared = Path.Combine(Path.GetTempPath(), "quanetia-master-files-" + Unique);
+            Directory.CreateDirectory(shared);
+            using (var mail = new MailServer())
+            using (var service = MailWebService.Start(db.ConnectionString))
+            {
+                InnerQuery.VoidQuery("DELETE FROM email_SMTPServer; INSERT INTO email_SMTPServer (server, serverport, username, [password], uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'cmms@example.org', N'', 0, 0)");
+                SetKey("USE_WEB_SERVICE_FOR_EMAIL", "1");
+                SetKey("4PELVARELWebServiceURL", service.Url);
+                SetKey("MASTER_FILE_PATH", shared);
+                try
+                {
+                    LoggedIn();
+                    answer = DialogResult.Yes;   // "Email Log"
+                    ProgramError("Test error " + Unique);
+                    answer = DialogResult.OK;
+                    var email = Until(() => Open<QuaneTia.Main.CommonForms.EmailUsingWebService>());
+                    Assert.Equal("support@helpdesk.example", OnUi(() => Get<RadTextBox>(email, "txtTo").Text));
+                    Click(() => { Get<RadTextBox>(email, "txtMessage").Text = "It failed on save " + Unique; Get<RadButton>(email, "btnSend").PerformClick(); });
+                    Assert.Equal("Email sent", Message());
+
+                    string received = mail.Received().Single();
+                    Assert.Contains("GALLEREN | Error Log", received);
+                    Assert.Contains("It failed on save " + Unique, received);
+                    Assert.Contains("ApplicationErrors.txt", received);
+                    var attached = System.Text.RegularExpressions.Regex.Match(received, "ApplicationErrors\\.txt[^\\n]*\\r?\\n(?:[^\\r\\n]+\\r?\\n)*\\r?\\n([A-Za-z0-9+/=\\r\\n]+)");
+                    Assert.Contains("Test error " + Unique, System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(attached.Groups[1].Value.Replace("\\r", "").Replace("\\n", ""))));
+                    Assert.Equal("Success", InnerQuery.StringQuery("SELECT TOP 1 Status FROM CMMSServiceCallAudit WHERE MethodName = N'SendEmail' ORDER BY ID DESC"));
+
+                    // with any other value the log goes to the desktop mail client, which must be running
+                    SetKey("USE_WEB_SERVICE_FOR_EMAIL", "0");
+                    answer = DialogResult.Yes;
+                    ProgramError("Second error " + Unique);
+                    answer = DialogResult.OK;
+                    Assert.Equal("This function requires Microsoft Outlook to be running. Please launch Microsoft Outlook and try again.", Message());
+                }
+                finally
+                {
+                    answer = DialogResult.OK;
+                    SetKey("USE_WEB_SERVICE_FOR_EMAIL", "0");
+                }
+            }
+        }
     }
 }
