@@ -3,7 +3,7 @@ CREATE PROCEDURE [dbo].[SectionBySiteCode]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT DepartmentNo, DepartmentDescription, SiteCode
+    SELECT DepartmentNo, DepartmentDescription, DepartmentDescription AS DepartmentName, SiteCode
     FROM [Department] WITH (NOLOCK)
     WHERE SiteCode = @stCode
     ORDER BY DepartmentNo

@@ -5,6 +5,7 @@ CREATE TABLE [dbo].[Course] (
     [TrainingTypeID] INT NULL,
     [IsMandatory] BIT NULL DEFAULT 0,
     [ValidityInMonths] INT NULL DEFAULT 0,
-    [ReminderIntervalDays] INT NULL DEFAULT 0
+    [ReminderIntervalDays] INT NULL DEFAULT 0,
+    [TrainingType] NVARCHAR(50) NULL
 )
 GO
