@@ -53,6 +53,16 @@ namespace QuaneTia.Tests
             Click(() => typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(View(grid), new object[] { new DataGridViewCellEventArgs(col, row) }));
         }
 
+        /// <summary>Types value into the cell (column) of the row whose key column holds key, and leaves the cell, as the user does.</summary>
+        protected void EditCell(RadGridView grid, string key, string keyValue, string column, string value) => OnUi(() =>
+        {
+            DataGridView view = View(grid);
+            view.CurrentCell = view[ViewColumn(grid, column), Array.IndexOf(Rows(grid, key), keyValue)];
+            Assert.True(view.BeginEdit(true), column + " can't be edited");
+            view.EditingControl.Text = value;
+            view.EndEdit();
+        });
+
         T Closed<T>(T form) where T : Form => Until(() => form.Visible ? null : form);
 
         [Fact]
@@ -433,6 +443,33 @@ namespace QuaneTia.Tests
                     answer = DialogResult.OK;
                     SetKey("USE_WEB_SERVICE_FOR_EMAIL", "0");
                 }
+            }
+        }
+        [Fact]
+        public void CaptionListEditedAndTheEditedCaptionShownWhereTheCodeReadsIt()
+        {
+            string caption = "Captions of objects " + Unique;
+            InnerQuery.VoidQuery("DELETE FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'; INSERT INTO ObjectCaptions (FormName, FormType, ObjectName, ObjectType, L1) VALUES (N'kraft_objectcaptions', N'Form', N'Label371', N'Label', N'Object Captions')");
+            string id = InnerQuery.StringQuery("SELECT id FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'");
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = 3");   // captions are read with multi-language on
+            try
+            {
+                EndProgram();
+                var list = FromRibbon<CaptionList>("mnuCaptionList");
+                var grid = Get<RadGridView>(list, "grdObjectCaption");
+                Assert.Equal("Object Captions", Column(grid, "L1")[Array.IndexOf(Column(grid, "id"), id)]);
+                Assert.Equal("Object Captions", OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
+                EditCell(grid, "id", id, "L1", caption);
+                Assert.Equal(caption, InnerQuery.StringQuery("SELECT L1 FROM ObjectCaptions WHERE id = " + id));
+                OnUi(() => list.Close());
+
+                list = FromRibbon<CaptionList>("mnuCaptionList");
+                Assert.Equal(caption, OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 3");
+                EndProgram();
             }
         }
     }
