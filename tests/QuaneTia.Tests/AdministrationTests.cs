@@ -472,5 +472,29 @@ namespace QuaneTia.Tests
                 EndProgram();
             }
         }
+        [Fact]
+        public void CodeChangeRenamesALocationAcrossItsTablesAndListsItInTheLog()
+        {
+            string oldNo = "L" + Unique, newNo = "LN" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + oldNo + "', N'Boiler room', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, LocationNo, SiteCode) VALUES (N'A" + Unique + "', N'Boiler', N'" + oldNo + "', N'MAIN')");
+            var screen = FromRibbon<CodeChange>("btnCodeChanges");
+            Click(() => Get<RadButton>(screen, "btnLocationUpdate").PerformClick());
+            Assert.Equal("New Location No cannot be empty", Message());
+
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpLocationSiteCode").SelectedValue = "MAIN");
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpLocationNo").SelectedValue = oldNo);
+            Assert.Equal("Boiler room", OnUi(() => Get<RadTextBox>(screen, "txtLocationDesc").Text));
+            Click(() => { Get<RadTextBox>(screen, "txtNewLocationNo").Text = newNo; Get<RadButton>(screen, "btnLocationUpdate").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal(newNo, InnerQuery.StringQuery("SELECT LocationNo FROM Location WHERE LocationDescription = N'Boiler room' AND LocationNo LIKE N'%" + Unique + "'"));
+            Assert.Equal(newNo, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'A" + Unique + "'"));
+
+            Click(() => Get<RadButton>(screen, "btnLocationNoChangeLog").PerformClick());
+            var log = Until(() => Open<CodeChangeLog>());
+            var grid = Get<RadGridView>(log, "grdCodeChangeLog");
+            Assert.Equal(newNo, Column(grid, "NewCode")[Array.IndexOf(Column(grid, "OldCode"), oldNo)]);
+            Assert.Equal("Administrator", Column(grid, "ChangedBy")[Array.IndexOf(Column(grid, "OldCode"), oldNo)]);
+        }
     }
 }
