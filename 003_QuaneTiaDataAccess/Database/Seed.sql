@@ -209,3 +209,8 @@ SELECT f.id, f.descr, 0 FROM (
     SELECT 259, N'Bulk work order issue'
 ) f WHERE NOT EXISTS (SELECT 1 FROM [tblFeatures] t WHERE t.featureid = f.id)
 GO
+-- Administration
+-- The languages the spell checker offers on the employee window (a fixed list the program reads and never makes).
+IF NOT EXISTS (SELECT 1 FROM [SpellCheckerLanguages])
+INSERT INTO [SpellCheckerLanguages] ([Language], LocalName) VALUES (N'English (United Kingdom)', N'en-GB'), (N'English (United States)', N'en-US'), (N'French (France)', N'fr-FR')
+GO

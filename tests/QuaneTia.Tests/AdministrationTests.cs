@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
 using QuaneTia.Main.Administration;
@@ -25,8 +26,8 @@ namespace QuaneTia.Tests
 
         static readonly string Unique = DateTime.UtcNow.Ticks.ToString().Substring(10);
 
-        /// <summary>The grid's rows as the screen shows them: the value of column of each row (read on the program's thread, as Until's probes are).</summary>
-        protected static string[] Rows(RadGridView grid, string column) => grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        /// <summary>The grid's rows as the screen shows them (filtered, in order): the value of column of each row (read on the program's thread, as Until's probes are).</summary>
+        protected static string[] Rows(RadGridView grid, string column) => grid.ChildRows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
         protected string[] Column(RadGridView grid, string column) => OnUi(() => Rows(grid, column));
 
@@ -495,6 +496,66 @@ namespace QuaneTia.Tests
             var grid = Get<RadGridView>(log, "grdCodeChangeLog");
             Assert.Equal(newNo, Column(grid, "NewCode")[Array.IndexOf(Column(grid, "OldCode"), oldNo)]);
             Assert.Equal("Administrator", Column(grid, "ChangedBy")[Array.IndexOf(Column(grid, "OldCode"), oldNo)]);
+        }
+        [Fact]
+        public void EmployeesListFiltersAndDeletes_UserWindowKeepsSignatureAndSpellCheckerLanguage()
+        {
+            string empNo = "G" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'User " + Unique + "', N'g" + Unique + "')");
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName) VALUES (N'" + empNo + "X', N'Leaver " + Unique + "')");
+            var signature = new System.IO.MemoryStream();
+            new System.Drawing.Bitmap(20, 10).Save(signature, System.Drawing.Imaging.ImageFormat.Png);
+            Database database = DatabaseFactory.CreateDatabase();
+            using (var cmd = database.GetSqlStringCommand("INSERT INTO EmployeeImage (EmployeeNo, Signature) VALUES (@EmpNo, @Signature)"))
+            {
+                database.AddInParameter(cmd, "EmpNo", DbType.String, empNo);
+                database.AddInParameter(cmd, "Signature", DbType.Binary, signature.ToArray());
+                database.ExecuteNonQuery(cmd);
+            }
+
+            // Employees (General tab) lists every employee, users or not; the filter row narrows the list
+            var list = FromRibbon<EmployeeList>("imgBtnEmployee");
+            var grid = Get<RadGridView>(list, "grdEmployeeList");
+            Assert.Contains(empNo, Column(grid, "EmployeeNo"));
+            OnUi(() => grid.FilterDescriptors.Add(new Telerik.WinControls.Data.FilterDescriptor("FirstName", Telerik.WinControls.Data.FilterOperator.Contains, Unique)));
+            Assert.Equal(new[] { empNo, empNo + "X" }, Column(grid, "EmployeeNo"));
+
+            // delete asks, then the row is gone
+            answer = DialogResult.Yes;
+            OnUi(() => grid.CurrentRow = grid.ChildRows.First(r => Convert.ToString(r.Cells["EmployeeNo"].Value) == empNo + "X"));
+            Click(() => Get<RadButton>(list, "btnDelete").PerformClick());
+            Assert.Equal("Are you sure you want to delete this record?", Message());
+            Until(() => Rows(grid, "EmployeeNo").Contains(empNo + "X") ? null : "deleted");
+            Assert.Equal(string.Empty, InnerQuery.StringQuery("SELECT EmployeeNO FROM Employees WHERE EmployeeNO = N'" + empNo + "X'"));
+            answer = DialogResult.OK;
+            OnUi(() => list.Close());
+
+            // a user's window (Employees/Users) shows the signature, deletes it and keeps the spell checker's language
+            list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
+            grid = Get<RadGridView>(list, "grdEmployeeList");
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            var popup = Until(() => Open<EmployeeListPopup>());
+            Assert.NotNull(OnUi(() => Get<PictureBox>(popup, "imgSignature").Image));
+            Click(() => Get<RadButton>(popup, "btnDeleteImage").PerformClick());
+            Until(() => Get<PictureBox>(popup, "imgSignature").Image == null ? "deleted" : null);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM EmployeeImage WHERE EmployeeNo = N'" + empNo + "'"));
+            Click(() =>
+            {
+                Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked = true;
+                var languages = Get<RadDropDownList>(popup, "drpLocalName");
+                languages.SelectedIndex = languages.Items.IndexOf(languages.Items.First(i => i.Text == "en-GB"));
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("en-GB", InnerQuery.StringQuery("SELECT LocalName FROM SpellCheckerLanguages WHERE ID = (SELECT SpellCheckerLanguageID FROM Employees WHERE EmployeeNO = N'" + empNo + "')"));
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Closed(popup);
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            popup = Until(() => Open<EmployeeListPopup>());
+            Assert.Equal("en-GB", OnUi(() => Get<RadDropDownList>(popup, "drpLocalName").Text));
+            Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked));
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Closed(popup);
         }
     }
 }
