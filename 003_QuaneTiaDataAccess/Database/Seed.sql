@@ -231,3 +231,8 @@ GO
 IF NOT EXISTS (SELECT 1 FROM [YesNo])
 INSERT INTO [YesNo] (Description) VALUES (N'Yes'), (N'No')
 GO
+-- Administration
+-- The languages the spell checker offers on the employee window (a fixed list the program reads and never makes).
+IF NOT EXISTS (SELECT 1 FROM [SpellCheckerLanguages])
+INSERT INTO [SpellCheckerLanguages] ([Language], LocalName) VALUES (N'English (United Kingdom)', N'en-GB'), (N'English (United States)', N'en-US'), (N'French (France)', N'fr-FR')
+GO
