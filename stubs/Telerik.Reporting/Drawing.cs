@@ -89,18 +89,6 @@ namespace Telerik.Reporting.Drawing
         public PageSettings(System.Drawing.Printing.PageSettings pageSettings, PrinterSettings printerSettings)
         {
             if (printerSettings != null && !printerSettings.IsValid) return;
-        /// <summary>
-        /// Takes paper, orientation and margins (hundredths of an inch) from a printer's page settings; with no printer
-        /// installed (the settings throw InvalidPrinterException) the defaults stay, as the report is only shown.
-        /// </summary>
-        public PageSettings(System.Drawing.Printing.PageSettings pageSettings, PrinterSettings printerSettings)
-        {
-            try { Take(pageSettings); }
-            catch (InvalidPrinterException) { }
-        }
-
-        private void Take(System.Drawing.Printing.PageSettings pageSettings)
-        {
             PaperKind = pageSettings.PaperSize.Kind;
             PaperSize = new SizeU(Unit.Inch(pageSettings.PaperSize.Width / 100.0), Unit.Inch(pageSettings.PaperSize.Height / 100.0));
             Landscape = pageSettings.Landscape;
