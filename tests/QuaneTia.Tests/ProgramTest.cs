@@ -49,6 +49,7 @@ namespace QuaneTia.Tests
         static Thread ui;
         static ManualResetEventSlim ended;
         static Exception failure;
+        static ManualResetEventSlim unanswered;
 
         protected void StartProgram()
         {
@@ -81,10 +82,12 @@ namespace QuaneTia.Tests
         /// <summary>Runs f on the program's thread (also while a modal window is open) and returns its result.</summary>
         protected T OnUi<T>(Func<T> f)
         {
+            // a thread that did not answer an earlier call is still stuck in what it was doing: fail at once
+            if (unanswered != null && !unanswered.IsSet) throw new TimeoutException("the program's thread is still stuck since an earlier call");
             T result = default(T); Exception error = null;
             var done = new ManualResetEventSlim();
             invoker.BeginInvoke((Action)(() => { try { result = f(); } catch (Exception e) { error = e; } finally { done.Set(); } }));
-            if (!done.Wait(20000)) throw new TimeoutException("the program's thread did not answer");
+            if (!done.Wait(20000)) { unanswered = done; throw new TimeoutException("the program's thread did not answer"); }
             if (error != null) throw new InvalidOperationException("on the program's thread: " + error.Message, error);
             return result;
         }
