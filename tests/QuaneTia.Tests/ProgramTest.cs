@@ -99,6 +99,7 @@ namespace QuaneTia.Tests
 
         /// <summary>
         /// Waits until probe finds what it looks for, answering each message box on the way with the current answer.
+        /// The probe runs on the program's thread already (it must not call OnUi).
         /// The program's own error box (an exception caught by Program's handlers) fails the wait with the logged error.
         /// </summary>
         protected T Until<T>(Func<T> probe, int seconds = 30) where T : class
@@ -182,6 +183,35 @@ namespace QuaneTia.Tests
             return Until(() => Open<F>());
         }
 
+        /// <summary>
+        /// Opens a report as the user does: the Reports tab's group button (drpAsset, drpAll ...), then the report's name in
+        /// ReportContainer's list; returns the names the list shows and the filter control the container shows for it.
+        /// </summary>
+        protected Control OpenReport(string groupButton, string reportName, out string[] listed)
+        {
+            ReportContainer container = FromRibbon<ReportContainer>(groupButton);
+            var list = Get<RadListControl>(container, "radListViewReportList");
+            string[] names = Until(() => list.Items.Count > 0 ? list.Items.Select(i => i.Text).ToArray() : null);
+            listed = names;
+            int index = Array.IndexOf(names, reportName);
+            Assert.True(index >= 0, reportName + " is not listed: " + string.Join(", ", names));
+            OnUi(() => list.SelectedIndex = index);
+            var panel = Get<TableLayoutPanel>(container, "tableLayoutPanel2");
+            return Until(() => panel.Controls.OfType<UserControl>().FirstOrDefault());
+        }
+
+        /// <summary>Clicks the filter's Preview button and returns the lines the report viewer shows; the viewer is closed again.</summary>
+        protected string[] Preview(Control filter, string button = "radButtonPreview")
+        {
+            Click(() => Get<RadButton>(filter, button).PerformClick());
+            ReportViewerPopup viewer = Until(() => Open<ReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            string text = Until(() => report.Text is string t && t.Length > 0 ? t : null);
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+            return text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        }
+
         /// <summary>Ends a running program through Master's Exit (or Application.Exit where no Master is open), answering its question.</summary>
         protected void EndProgram()
         {
@@ -205,7 +235,7 @@ namespace QuaneTia.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => !(f is Master) && !(f is Login)).ToList())
                         if (f.Modal) f.DialogResult = DialogResult.Cancel; else f.Close();
                 });
-                Until(() => OnUi(() => Application.OpenForms.Cast<Form>().All(f => f is Master || f is Login || !f.Visible)) ? "closed" : null, 10);
+                Until(() => Application.OpenForms.Cast<Form>().All(f => f is Master || f is Login || !f.Visible) ? "closed" : null, 10);
             }
             catch (Exception) { EndProgram(); }
         }

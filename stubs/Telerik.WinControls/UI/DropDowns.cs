@@ -123,6 +123,7 @@ namespace Telerik.WinControls.UI
         protected virtual void Rebind()
         {
             if (dataSource == null) { Items.Quiet = true; Items.Clear(); Items.Quiet = false; selectedIndex = -1; ItemsChanged(); return; }
+            int position = selectedIndex;
             binding = true;
             Items.Quiet = true;
             Items.Clear();
@@ -137,9 +138,10 @@ namespace Telerik.WinControls.UI
             }
             Items.Quiet = false;
             binding = false;
-            selectedIndex = -1;
+            // a rebind (DisplayMember or ValueMember set after DataSource) keeps the position without a second change event
+            selectedIndex = position >= 0 && position < Items.Count ? position : -1;
             ItemsChanged();
-            SetSelectedIndex(Items.Count > 0 ? 0 : -1, true);
+            SetSelectedIndex(selectedIndex >= 0 ? selectedIndex : Items.Count > 0 ? 0 : -1, true);
         }
 
         protected virtual RadListDataItem CreateItem() => new RadListDataItem();
