@@ -46,7 +46,7 @@ CREATE TABLE [dbo].[Employees] (
     [StopAlarms] BIT NULL DEFAULT 0,
     [IsSpellCheckerActivated] BIT NULL DEFAULT 0,
     [SpellCheckerLanguageID] UNIQUEIDENTIFIER NULL,
-    [SelvaRenID] INT NULL,
+    [SelvaRen] INT NULL,
     [CleanerGroupID] INT NULL,
     [SupplierNo] NVARCHAR(20) NULL,
     [CostCenterNo] NVARCHAR(20) NULL,
@@ -63,6 +63,7 @@ CREATE TABLE [dbo].[Employees] (
     [Connected] BIT NULL DEFAULT 0,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
     [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
+    [SecurityClearance] INT NULL,
     [SelvaRen] AS ([SelvaRenID])
 )
 GO

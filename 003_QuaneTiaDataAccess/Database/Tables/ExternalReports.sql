@@ -2,6 +2,7 @@
 CREATE TABLE [dbo].[ExternalReports] (
     [name] NVARCHAR(100) NOT NULL PRIMARY KEY,
     [description] NVARCHAR(255) NULL,
-    [isexternal] INT NULL DEFAULT -1
+    [isexternal] INT NULL DEFAULT -1,
+    [ExternalReport] INT NULL DEFAULT 0
 )
 GO
