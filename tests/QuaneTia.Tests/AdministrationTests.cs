@@ -322,8 +322,8 @@ namespace QuaneTia.Tests
                 Assert.Equal(mail.Port, InnerQuery.IntegerQuery("SELECT serverport FROM email_SMTPServer"));
                 Assert.Equal(2, InnerQuery.IntegerQuery("SELECT systemtype FROM email_system"));
 
-                OnUi(() => screen.Close());
-                screen = FromRibbon<WoAutoEmailConfiguration>("radButtonElement19");
+                // Reset reads the saved settings back
+                OnUi(() => { Get<RadTextBox>(screen, "txtServer").Text = "x"; Get<RadButton>(screen, "btnReset").PerformClick(); });
                 Assert.Equal("127.0.0.1", OnUi(() => Get<RadTextBox>(screen, "txtServer").Text));
                 Assert.Equal(mail.Port.ToString(), OnUi(() => Get<RadTextBox>(screen, "txtServerPort").Text));
 
