@@ -517,7 +517,7 @@ namespace QuaneTia.Tests
             var list = FromRibbon<EmployeeList>("imgBtnEmployee");
             var grid = Get<RadGridView>(list, "grdEmployeeList");
             Assert.Contains(empNo, Column(grid, "EmployeeNo"));
-            OnUi(() => grid.FilterDescriptors.Add(new Telerik.WinControls.Data.FilterDescriptor("FirstName", Telerik.WinControls.Data.FilterOperator.Contains, Unique)));
+            OnUi(() => grid.FilterDescriptors.Add(new Telerik.WinControls.Data.FilterDescriptor("EmployeeNo", Telerik.WinControls.Data.FilterOperator.StartsWith, empNo)));
             Assert.Equal(new[] { empNo, empNo + "X" }, Column(grid, "EmployeeNo"));
 
             // delete asks, then the row is gone
