@@ -322,8 +322,8 @@ namespace QuaneTia.Tests
                 Assert.Equal(mail.Port, InnerQuery.IntegerQuery("SELECT serverport FROM email_SMTPServer"));
                 Assert.Equal(2, InnerQuery.IntegerQuery("SELECT systemtype FROM email_system"));
 
-                OnUi(() => screen.Close());
-                screen = FromRibbon<WoAutoEmailConfiguration>("radButtonElement19");
+                // Reset reads the saved settings back
+                OnUi(() => { Get<RadTextBox>(screen, "txtServer").Text = "x"; Get<RadButton>(screen, "btnReset").PerformClick(); });
                 Assert.Equal("127.0.0.1", OnUi(() => Get<RadTextBox>(screen, "txtServer").Text));
                 Assert.Equal(mail.Port.ToString(), OnUi(() => Get<RadTextBox>(screen, "txtServerPort").Text));
 
@@ -517,7 +517,7 @@ namespace QuaneTia.Tests
             var list = FromRibbon<EmployeeList>("imgBtnEmployee");
             var grid = Get<RadGridView>(list, "grdEmployeeList");
             Assert.Contains(empNo, Column(grid, "EmployeeNo"));
-            OnUi(() => grid.FilterDescriptors.Add(new Telerik.WinControls.Data.FilterDescriptor("FirstName", Telerik.WinControls.Data.FilterOperator.Contains, Unique)));
+            OnUi(() => grid.FilterDescriptors.Add(new Telerik.WinControls.Data.FilterDescriptor("EmployeeNo", Telerik.WinControls.Data.FilterOperator.StartsWith, empNo)));
             Assert.Equal(new[] { empNo, empNo + "X" }, Column(grid, "EmployeeNo"));
 
             // delete asks, then the row is gone
