@@ -7,6 +7,8 @@ using Xunit;
 
 namespace QuaneTia.Tests
 {
+    // in the program tests' collection, so its form and DoEvents never run beside the program's UI thread
+    [Collection("SqlServer")]
     public class ReportViewerTests
     {
         [Fact]
