@@ -108,6 +108,16 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(current, "btnSave").PerformClick());
             Assert.Equal("Work order has been saved", Message());
             Assert.Equal("Boiler leaks at the valve " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            Assert.Equal("Please select an employee", Press(current, "btnAssignToAdd"));   // an employee assigned
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(current, "drpEmployeeNo").SelectedValue = "ADMIN";
+                Get<RadDateTimePicker>(current, "datEstStartDate").Value = DateTime.Today.AddHours(8);
+                Get<RadDateTimePicker>(current, "datEstEndDate").Value = DateTime.Today.AddHours(12);
+            });
+            ClickOnItsPage(current, "btnAssignToAdd");
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("ADMIN|Administrator", InnerQuery.StringQuery("SELECT a.EmployeeNo + '|' + w.assto FROM assigntoworkorder a JOIN WorkOrders w ON w.WorkorderNo = a.WorkorderNo WHERE a.WorkorderNo = N'" + number + "'"));
             ClickOnItsPage(current, "btnWorkStatusBrowse");   // the status history
             WorkOrderStatus history = Until(() => Open<WorkOrderStatus>());
             Assert.Equal(new[] { "In Progress" }, OnUi(() => Column(Get<RadGridView>(history, "grdList"), "Work Status")));

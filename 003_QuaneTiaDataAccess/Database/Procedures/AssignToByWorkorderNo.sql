@@ -3,6 +3,10 @@ CREATE PROCEDURE [dbo].[AssignToByWorkorderNo]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT AutoId, EmployeeNo, EstStartDate, EstEndDate FROM assigntoworkorder WITH (NOLOCK) WHERE WorkorderNo = @WoNo ORDER BY AutoId
+    SELECT assigntoworkorder.AutoId, assigntoworkorder.EmployeeNo, Employees.FirstName AS firstName, assigntoworkorder.EstStartDate, assigntoworkorder.EstEndDate
+    FROM assigntoworkorder WITH (NOLOCK)
+    LEFT JOIN Employees WITH (NOLOCK) ON Employees.EmployeeNO = assigntoworkorder.EmployeeNo
+    WHERE assigntoworkorder.WorkorderNo = @WoNo
+    ORDER BY assigntoworkorder.AutoId
 END
 GO
