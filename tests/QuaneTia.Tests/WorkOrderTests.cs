@@ -109,15 +109,28 @@ namespace QuaneTia.Tests
             Assert.Equal("Work order has been saved", Message());
             Assert.Equal("Boiler leaks at the valve " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
             Assert.Equal("Please select an employee", Press(current, "btnAssignToAdd"));   // an employee assigned
+            ClickOnItsPage(current, "btnAvailableEmployee");   // picked among the employees not assigned
+            EmployeeNotAssignedPopup available = Until(() => Open<EmployeeNotAssignedPopup>());
+            Click(() =>
+            {
+                RadGridView free = Get<RadGridView>(available, "grdList");
+                free.CurrentRow = free.Rows.First(r => Convert.ToString(r.Cells["EmployeeNo"].Value) == "ADMIN");
+                Get<RadButton>(available, "btnSelect").PerformClick();
+            });
+            Until(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "drpEmployeeNo").SelectedValue) == "ADMIN" ? "picked" : null);
             OnUi(() =>
             {
-                Get<RadMultiColumnComboBox>(current, "drpEmployeeNo").SelectedValue = "ADMIN";
                 Get<RadDateTimePicker>(current, "datEstStartDate").Value = DateTime.Today.AddHours(8);
                 Get<RadDateTimePicker>(current, "datEstEndDate").Value = DateTime.Today.AddHours(12);
             });
             ClickOnItsPage(current, "btnAssignToAdd");
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
             Assert.Equal("ADMIN|Administrator", InnerQuery.StringQuery("SELECT a.EmployeeNo + '|' + w.assto FROM assigntoworkorder a JOIN WorkOrders w ON w.WorkorderNo = a.WorkorderNo WHERE a.WorkorderNo = N'" + number + "'"));
+            OnUi(() => Get<RadMultiColumnComboBox>(current, "drpEmployeeNo").SelectedValue = "ADMIN");
+            ClickOnItsPage(current, "btnViewWorkorders");   // the employee's work orders
+            WorkOrderEmployeePopup orders = Until(() => Open<WorkOrderEmployeePopup>());
+            Assert.Contains(number, OnUi(() => Column(Get<RadGridView>(orders, "grdList"), "Work Order #")));
+            OnUi(() => orders.DialogResult = DialogResult.OK);
             ClickOnItsPage(current, "btnWorkStatusBrowse");   // the status history
             WorkOrderStatus history = Until(() => Open<WorkOrderStatus>());
             Assert.Equal(new[] { "In Progress" }, OnUi(() => Column(Get<RadGridView>(history, "grdList"), "Work Status")));
@@ -221,6 +234,44 @@ namespace QuaneTia.Tests
             Assert.Equal("Request has been updated", Message());
             answer = DialogResult.OK;
             Assert.Equal("4|Not ours|ADMIN", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(5), RequestStatus) + '|' + Remarks + '|' + CancelledBy FROM WORequest WHERE RequestNo = N'" + rejected + "'"));
+        }
+    
+        [Fact]
+        public void LoneWorkingLogsShowTheWorkOrdersCheckInsAndAuditTrail()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            InnerQuery.VoidQuery("INSERT INTO WOLoneWorkingLog (WorkorderNo, EmployeeNo, LogDate, Status) VALUES (N'" + number + "', N'ADMIN', GETDATE(), N'Checked in');"
+                + "INSERT INTO WOLoneWorkingMgmtLog (WorkorderNo, EmployeeNo, ActionDate, [Action]) VALUES (N'" + number + "', N'ADMIN', GETDATE(), N'Escalated')");
+            ClickOnItsPage(current, "btnLoneWorkingBrowse");
+            LoneWorkingLog log = Until(() => Open<LoneWorkingLog>());
+            Assert.Equal(new[] { "Checked in" }, OnUi(() => Column(Get<RadGridView>(log, "grdList"), "Status")));
+            OnUi(() => log.DialogResult = DialogResult.OK);
+            ClickOnItsPage(current, "btnAuditTrail");
+            LoneWorkingMgmtWOLog trail = Until(() => Open<LoneWorkingMgmtWOLog>());
+            Assert.Equal(new[] { "Escalated" }, OnUi(() => Column(Get<RadGridView>(trail, "grdList"), "Action")));
+        }
+
+        [Fact]
+        public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
+        {
+            // Update Comments is offered with feature 242, switched on for this work order as the features screen does
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 242) INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (242, N'Update comments', 0);"
+                + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 242");
+            CurrentWorkOrderPopup current;
+            string number;
+            try { current = OpenNewWorkOrder(out WorkOrderList list, out number); }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 242"); }
+            ClickOnItsPage(current, "btnUpdateComments");
+            WOUpdateCommentsPopup comments = Until(() => Open<WOUpdateCommentsPopup>());
+            OnUi(() =>
+            {
+                Get<RadTextBox>(comments, "txtActionTaken").Text = "Valve replaced";
+                Get<RadTextBox>(comments, "txtCauseDescription").Text = "Worn seal";
+            });
+            Click(() => Get<RadButton>(comments, "btnSave").PerformClick());
+            Assert.Equal("Work order has been updated", Message());
+            Until(() => Get<RadTextBox>(current, "txtActionTake").Text == "Valve replaced" ? "shown" : null);
+            Assert.Equal("Worn seal", InnerQuery.StringQuery("SELECT CauseDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
         }
     }
 }
