@@ -187,22 +187,22 @@ namespace QuaneTia.Tests
             });
             // due on the start date and a week later
             Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMNo").Count(n => n == pmNo) == 2 ? "listed" : null);
-            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);   // the lock is released
 
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
             Assert.Equal("Do you want to generate and open PM WO ?", Message());
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM pmgendates WHERE SiteCode = N'MAIN' AND PMWOTrade = " + trade) > 0 ? "done" : null);
             answer = DialogResult.OK;
-            DataTable orders = Rows("SELECT AssetNo, ChecklistNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + pmNo + "' ORDER BY PMTarStartDate");
+            DataTable orders = Rows("SELECT AssetNo, TaskNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + pmNo + "' ORDER BY PMTarStartDate");
             Assert.Equal(new[] { start, start.AddDays(7) }, orders.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
             Assert.Equal(asset, orders.Rows[0]["AssetNo"]);
-            Assert.Equal(task, orders.Rows[0]["ChecklistNo"]);
+            Assert.Equal(task, orders.Rows[0]["TaskNo"]);
             DataRow pm = Rows("SELECT TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
-            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));
             Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(pmNo + "-" + start.ToString("yyyyMMdd")) ? "shown" : null);
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
         }
     
 
@@ -254,8 +254,8 @@ namespace QuaneTia.Tests
         {
             string meterNo = Unique("M"), asset = Unique("A");
             InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Compressor', N'MAIN', 1)");
-            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PMCounter, PMWOTrade, TimeBased, PMActive) "
-                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 0, N'1', 0, 1)");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 1, 1, 0, 0, N'1', 0, -1)");
             return meterNo;
         }
 
@@ -386,6 +386,131 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddMonths(1), Convert.ToDateTime(pm["NextDate"]));
             CurrPMScheduleDateMonthPopup current = Until(() => Open<CurrPMScheduleDateMonthPopup>());
             Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+        }
+    
+
+        [Fact]
+        public void PMMaterialsListsTheOpenPMWorkOrdersPartsAndForecastsThem()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string part = Unique("P"), pmNo = Unique("PM");
+            DateTime due = DateTime.Today.AddDays(5);
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, LeadTime) VALUES (N'" + part + "', N'Grease cartridge', 3)");
+            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 2)");
+            InnerQuery.VoidQuery("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode) VALUES (N'" + part + "', N'MAIN', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Receive (StockNo, [Date], QtyRec, SiteCode, Sub_store_code) VALUES (N'" + part + "', GETDATE(), 5, N'MAIN', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, PMNo, PMtype, TaskNo, AssetNo, SiteCode, WorkStatus, PMTarStartDate) VALUES (N'" + pmNo + "-1', N'" + pmNo + "', 1, N'" + task + "', N'" + asset + "', N'MAIN', 1, '" + due.ToString("yyyy-MM-dd") + "')");
+
+            // PM Materials, opened as the work order list's PM Materials button opens it (that list is the work order module's)
+            LoggedIn();
+            Click(() => new PMMaterialsPopup().ShowDialog(new QuaneTia.Main.PopupOverLay()));
+            PMMaterialsPopup materials = Until(() => Open<PMMaterialsPopup>());
+            Click(() => { Get<MCCB>(materials, "drpDeptCode").SelectedIndex = -1; Get<MCCB>(materials, "drpDeptCode").SelectedValue = "MAIN"; });
+            var row = Until(() => Get<RadGridView>(materials, "grdPMMaterials").Rows.FirstOrDefault(r => Convert.ToString(r.Cells["PartNo"].Value) == part));
+            Assert.Equal(new[] { "2", "5", "3" }, OnUi(() => new[] { "SumTotal", "TtlBalance", "Variance" }.Select(c => Convert.ToString(row.Cells[c].Value)).ToArray()));
+
+            // the material requirement forecast: the work order's parts in the report
+            Click(() => Get<RadButton>(materials, "btnMaterialRequirementByWorkOrders").PerformClick());
+            PMForecastReportPopup forecast = Until(() => Open<PMForecastReportPopup>());
+            Click(() => Get<RadButton>(forecast, "btnViewReport").PerformClick());
+            Assert.Equal("Please select dept code", Message());
+            Click(() =>
+            {
+                Get<MCCB>(forecast, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDateTimePicker>(forecast, "datFromDate").Value = DateTime.Today;
+                Get<RadDateTimePicker>(forecast, "datToDate").Value = DateTime.Today.AddDays(30);
+                Get<RadButton>(forecast, "btnViewReport").PerformClick();
+            });
+            QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
+            Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Grease cartridge") && l.Contains("2"));
+        }
+    
+
+        [Fact]
+        public void MeterGenerationMakesTheWorkOrderAReadingMadeDue()
+        {
+            string task = ScheduleData().task;
+            string meterNo = MeterData(task);
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
+            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadButton>(generation, "btnViewPM").PerformClick();
+            });
+            // View lists the PM the reading made due, without a work order yet
+            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "MeterNo").Contains(meterNo) ? "listed" : null, 60);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkOrders WHERE PMNo = N'" + meterNo + "'"));
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+            DataRow order = Rows("SELECT WorkorderNo, TaskNo, PMtype FROM WorkOrders WHERE PMNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(task, order["TaskNo"]);
+            Assert.Equal(2, Convert.ToInt32(order["PMtype"]));
+            Assert.StartsWith("PMMMAIN", Convert.ToString(order["WorkorderNo"]));
+            DataRow meter = Rows("SELECT IncPMDue, PMCounter FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(1150, Convert.ToDouble(meter["IncPMDue"]));   // the next PM after the reading of 650, every 500
+            Assert.Equal(1, Convert.ToInt32(meter["PMCounter"]));
+            Assert.Equal(order["WorkorderNo"], InnerQuery.StringQuery("SELECT WorkorderNo FROM Readings WHERE MeterNo = N'" + meterNo + "' AND GenStatus = 'No'"));
+            Assert.Contains(Convert.ToString(order["WorkorderNo"]), OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PMWono")));
+        }
+    
+
+        [Fact]
+        public void NewPMTaskKeepsItsAssigneeMaterialAndSafetyAndCopyMakesASecondTask()
+        {
+            var (location, part) = TaskData();
+            string taskNo = Unique("T"), copyNo = Unique("T"), safety = Unique("S");
+            InnerQuery.VoidQuery("INSERT INTO SafetyInstructions (SafetyNo, SafetyDescription) VALUES (N'" + safety + "', N'Isolate the power')");
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            NewPMTask task = Until(() => Open<NewPMTask>());
+            Click(() =>
+            {
+                Get<RadTextBox>(task, "txtPMTaskNo").Text = taskNo;
+                Get<RadTextBox>(task, "txtTaskName").Text = "Pump overhaul";
+                Get<RadMaskedEditBox>(task, "txtEstManHours").Text = "4";
+                Get<MCCB>(task, "drpSafetyInstruction").SelectedValue = safety;
+                Get<RadPageView>(task, "Tabs").SelectedPage = Get<RadPageViewPage>(task, "tabAssignTo");
+                Get<MCCB>(task, "drpEmployeeNo").SelectedValue = "ADMIN";
+                Get<RadButton>(task, "btnAddAssignTo").PerformClick();
+                Get<RadPageView>(task, "Tabs").SelectedPage = Get<RadPageViewPage>(task, "tabMaterials");
+                Get<MCCB>(task, "drpPartNo").SelectedValue = part;
+                Get<RadMaskedEditBox>(task, "txtQuantity").Value = 3;
+                Get<RadButton>(task, "btnAddMaterials").PerformClick();
+            });
+            Assert.Equal(new[] { safety }, Until(() => { string[] ids = Cells(Get<RadGridView>(task, "grdSafetyInstruction"), "SafetyID"); return ids.Length > 0 ? ids : null; }));
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(task, "btnSave").PerformClick());
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("PM Task Inserted Successfully", Message());
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+            Assert.Equal(safety, InnerQuery.StringQuery("SELECT SafetyNo FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+            Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + taskNo + "'"));
+            Assert.Equal(3, Convert.ToDouble(InnerQuery.StringQuery("SELECT Quantity FROM checklistinv WHERE ChecklistNo = N'" + taskNo + "' AND StockNo = N'" + part + "'")));
+            Assert.Equal(new[] { part }, OnUi(() => Cells(Get<RadGridView>(current, "grdMaterialList"), "StockNo")));
+            Assert.Equal(new[] { "ADMIN" }, OnUi(() => Cells(Get<RadGridView>(current, "grdAssignTo"), "EmployeeNO")));
+
+            // Copy: a new task with the same assignee and material, shown in the current-task window
+            Click(() => Get<RadButton>(current, "btnCopy").PerformClick());
+            Assert.Equal("This function requires you to save your work before proceding.Do you wish to continue?", Message());
+            NewPMTask copy = Until(() => Open<NewPMTask>());
+            Click(() =>
+            {
+                Get<RadTextBox>(copy, "txtPMTaskNo").Text = copyNo;
+                Get<RadTextBox>(copy, "txtTaskName").Text = "Pump overhaul (copy)";
+                Get<RadButton>(copy, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("PM Task Inserted Successfully", Message());
+            answer = DialogResult.OK;
+            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == copyNo ? "reloaded" : null);
+            Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + copyNo + "'"));
+            Assert.Equal(part, InnerQuery.StringQuery("SELECT StockNo FROM checklistinv WHERE ChecklistNo = N'" + copyNo + "'"));
         }
     }
 }

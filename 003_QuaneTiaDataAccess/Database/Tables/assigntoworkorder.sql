@@ -1,9 +1,11 @@
--- The employees a work order is assigned to, with their estimated start and end.
+-- An employee assigned to a work order, with the dates the employee is to work it.
 CREATE TABLE [dbo].[assigntoworkorder] (
-    [AutoId] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
-    [WorkorderNo] NVARCHAR(20) NOT NULL,
-    [EmployeeNo] NVARCHAR(20) NULL,
+    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [WorkorderNo] NVARCHAR(50) NOT NULL,
+    [EmployeeNo] NVARCHAR(20) NOT NULL,
     [EstStartDate] DATETIME NULL,
-    [EstEndDate] DATETIME NULL
+    [EstEndDate] DATETIME NULL,
+    [SiteCode] NVARCHAR(20) NULL,
+    [AutoId] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY
 )
 GO
