@@ -205,7 +205,7 @@ namespace QuaneTia.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => !(f is Master) && !(f is Login)).ToList())
                         if (f.Modal) f.DialogResult = DialogResult.Cancel; else f.Close();
                 });
-                Until(() => OnUi(() => Application.OpenForms.Cast<Form>().All(f => f is Master || f is Login || !f.Visible)) ? "closed" : null, 10);
+                Until(() => Application.OpenForms.Cast<Form>().All(f => f is Master || f is Login || !f.Visible) ? "closed" : null, 10);   // Until runs the probe on the program's thread
             }
             catch (Exception) { EndProgram(); }
         }
