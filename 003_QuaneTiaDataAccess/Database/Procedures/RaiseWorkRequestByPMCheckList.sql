@@ -16,7 +16,7 @@ BEGIN
         SET @RequestNo = @SiteCode + 'R' + RIGHT(CONVERT(NVARCHAR(4), YEAR(GETDATE())), 2)
             + RIGHT('000000' + CONVERT(NVARCHAR(10), ISNULL(CONVERT(INT, RIGHT(@Last, 6)), 0) + 1), 6)
         INSERT INTO WORequest (RequestNo, SiteCode, RequestStatus, ProblemDesc, ReceivedDate, EmployeeNo, AssetNo, LocationNo, PMWorkorderNo)
-        SELECT @RequestNo, @SiteCode, 1, e.TaskDesc + CASE WHEN ISNULL(e.findings, '') = '' THEN '' ELSE ' : ' + e.findings END, @RecDate, @LoginEmpNo,
+        SELECT @RequestNo, @SiteCode, 1, COALESCE(e.TaskDesc, e.TaskDescription) + CASE WHEN ISNULL(e.findings, '') = '' THEN '' ELSE ' : ' + e.findings END, @RecDate, @LoginEmpNo,
             ISNULL(e.assetno, w.AssetNo), w.LocationNo, @PMWorkOrderNo
         FROM workorderelements e JOIN WorkOrders w ON w.WorkorderNo = e.WorkorderNo WHERE e.Woelementid = @ElementId
         UPDATE workorderelements SET RequestNo = @RequestNo WHERE Woelementid = @ElementId

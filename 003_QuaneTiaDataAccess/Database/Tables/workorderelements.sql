@@ -12,7 +12,6 @@ CREATE TABLE [dbo].[workorderelements] (
     [findings] NVARCHAR(MAX) NULL,
     [assetno] NVARCHAR(50) NULL,
     [RequestNo] NVARCHAR(20) NULL,
-    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
     [TaskDescription] NVARCHAR(MAX) NULL,
     [Document] NVARCHAR(500) NULL,
     [Done] BIT NULL DEFAULT 0
