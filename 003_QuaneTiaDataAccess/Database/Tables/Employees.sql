@@ -46,7 +46,7 @@ CREATE TABLE [dbo].[Employees] (
     [StopAlarms] BIT NULL DEFAULT 0,
     [IsSpellCheckerActivated] BIT NULL DEFAULT 0,
     [SpellCheckerLanguageID] UNIQUEIDENTIFIER NULL,
-    [SelvaRenID] INT NULL,
+    [SelvaRen] INT NULL,
     [CleanerGroupID] INT NULL,
     [SupplierNo] NVARCHAR(20) NULL,
     [CostCenterNo] NVARCHAR(20) NULL,
