@@ -22,6 +22,21 @@ namespace QuaneTia.Tests
     {
         public PurchasingTests(SqlServerFixture db) : base(db) { }
 
+        /// <summary>
+        /// Closes the screens the test left open with a posted call first, so a message box their closing shows is
+        /// answered by the wait in ProgramTest.Dispose rather than holding the program's thread.
+        /// </summary>
+        public override void Dispose()
+        {
+            if (Running)
+                Click(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => !(f is QuaneTia.Main.Master) && !(f is QuaneTia.Main.Login)).ToList())
+                        if (f.Modal) f.DialogResult = DialogResult.Cancel; else f.Close();
+                });
+            base.Dispose();
+        }
+
         static int count;
         readonly string tag = "PU" + DateTime.Now.ToString("HHmmssff") + (++count);
 
@@ -87,6 +102,13 @@ namespace QuaneTia.Tests
             return popup;
         }
 
+        /// <summary>Closes the popup with its own close button, as the user does, and waits until it is gone.</summary>
+        void Close<F>(F popup, string button) where F : Form
+        {
+            Click(() => Get<RadButton>(popup, button).PerformClick());
+            Until(() => Open<F>() == null ? "closed" : null);
+        }
+
         /// <summary>A double-click on a row of the grid, as the user gives it (the row made current and selected first).</summary>
         static void DoubleClick(RadGridView grid, int row)
         {
@@ -138,6 +160,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(list, "btnNew").PerformClick());
             proposal = Until(() => Open<NewPOByPurchaseProposal>());
             Assert.DoesNotContain(part, OnUi(() => Get<RadGridView>(proposal, "grdPOByPP").Rows.Select(r => Convert.ToString(r.Cells["Part No"].Value)).ToArray()));
+            Close(proposal, "btnClose");
 
             // the purchase requisition report saved for the supplier holds the order's line
             string report = File.ReadAllText(Path.Combine(folder, po + ".pdf"));
@@ -222,8 +245,7 @@ namespace QuaneTia.Tests
             Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
 
             // received in full, the order leaves the goods-receipt list
-            Click(() => Get<RadButton>(popup, "btnclose").PerformClick());
-            Until(() => Open<GRNDetailPopup>() == null ? "closed" : null);
+            Close(popup, "btnclose");
             Assert.DoesNotContain(po, OnUi(() => Get<RadGridView>(list, "grdList").Rows.Select(r => Convert.ToString(r.Cells["pr_no"].Value)).ToArray()));
         }
 
@@ -251,6 +273,7 @@ namespace QuaneTia.Tests
             Assert.Equal("PO Has Been Received Successfully", Message());
             Assert.Equal("3|5", One("SELECT CONVERT(NVARCHAR(5), m.status_id) + '|' + CONVERT(NVARCHAR(10), b.BalanceStock) FROM purchase_req_master m, StockBalanceBySubStore b " +
                 "WHERE m.pr_no = N'" + po + "' AND b.StockNo = N'" + part + "' AND b.SubStoreCode = N'SS" + tag + "'"));
+            Close(popup, "btnclose");
         }
 
         [Fact]
@@ -274,6 +297,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Quantity Cancel Has Been Updated", Message());
             Assert.Equal("4|3", One("SELECT CONVERT(NVARCHAR(5), status_id) + '|' + CONVERT(NVARCHAR(5), auth_status) FROM purchase_req_master WHERE pr_no = N'" + po + "'"));
             Assert.Equal("Cancelled", OnUi(() => Get<RadTextBox>(popup, "txtOrderStatus").Text));
+            Close(popup, "btnclose");
         }
 
         [Fact]
