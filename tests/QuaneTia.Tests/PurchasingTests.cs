@@ -22,21 +22,6 @@ namespace QuaneTia.Tests
     {
         public PurchasingTests(SqlServerFixture db) : base(db) { }
 
-        /// <summary>
-        /// Closes the screens the test left open with a posted call first, so a message box their closing shows is
-        /// answered by the wait in ProgramTest.Dispose rather than holding the program's thread.
-        /// </summary>
-        public override void Dispose()
-        {
-            if (Running)
-                Click(() =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => !(f is QuaneTia.Main.Master) && !(f is QuaneTia.Main.Login)).ToList())
-                        if (f.Modal) f.DialogResult = DialogResult.Cancel; else f.Close();
-                });
-            base.Dispose();
-        }
-
         static int count;
         readonly string tag = "PU" + DateTime.Now.ToString("HHmmssff") + (++count);
 
@@ -246,7 +231,7 @@ namespace QuaneTia.Tests
 
             // received in full, the order leaves the goods-receipt list
             Close(popup, "btnclose");
-            Assert.DoesNotContain(po, OnUi(() => Get<RadGridView>(list, "grdList").Rows.Select(r => Convert.ToString(r.Cells["pr_no"].Value)).ToArray()));
+            Until(() => Get<RadGridView>(list, "grdList").Rows.Any(r => Convert.ToString(r.Cells["pr_no"].Value) == po) ? null : "gone");
         }
 
         [Fact]
