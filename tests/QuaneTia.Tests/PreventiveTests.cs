@@ -192,8 +192,10 @@ namespace QuaneTia.Tests
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
             Assert.Equal("Do you want to generate and open PM WO ?", Message());
-            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM pmgendates WHERE SiteCode = N'MAIN' AND PMWOTrade = " + trade) > 0 ? "done" : null);
+            // the grid shows the work orders once the progress dialog has closed (no query meanwhile: the generation's transaction is open)
+            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(pmNo + "-" + start.ToString("yyyyMMdd")) ? "shown" : null, 90);
             answer = DialogResult.OK;
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM pmgendates WHERE SiteCode = N'MAIN' AND PMWOTrade = " + trade));
             DataTable orders = Rows("SELECT AssetNo, TaskNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + pmNo + "' ORDER BY PMTarStartDate");
             Assert.Equal(new[] { start, start.AddDays(7) }, orders.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
             Assert.Equal(asset, orders.Rows[0]["AssetNo"]);
@@ -201,7 +203,6 @@ namespace QuaneTia.Tests
             DataRow pm = Rows("SELECT TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
-            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(pmNo + "-" + start.ToString("yyyyMMdd")) ? "shown" : null);
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
         }
     

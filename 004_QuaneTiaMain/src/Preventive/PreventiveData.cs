@@ -8,8 +8,10 @@ namespace QuaneTia.DataAccess
     /// <summary>
     /// The stored procedures of the PM task, schedule and meter screens, joined to the partial
     /// DataAccess.Preventive: each method runs the procedure of its own name with its arguments
-    /// as parameters of the same names (a null argument is sent as NULL). Saves answer true once
-    /// the procedure has run; a fault comes back as the SqlException it raises.
+    /// as parameters of the same names (a null argument is sent as NULL), except where the
+    /// callers' meaning names the column: AddPmSchedule sends typePM as WorkType and checkSource
+    /// (asset, location or section) as TypePM, which the current-schedule windows read. Saves
+    /// answer true once the procedure has run; a fault comes back as the SqlException it raises.
     /// </summary>
     public partial class Preventive
     {
