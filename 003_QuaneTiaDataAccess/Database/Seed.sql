@@ -181,13 +181,20 @@ INSERT INTO WorkStatus (WorkStatusID, WorkStatus) VALUES
     (7, N'Parts On Hold'),
     (11, N'Missed')
 GO
+-- The work request statuses the code switches on by number.
+IF NOT EXISTS (SELECT 1 FROM WORequestStatus)
+INSERT INTO WORequestStatus (RequestStatusID, RequestStatus) VALUES
+    (1, N'Open'),
+    (2, N'Work Order Generated'),
+    (4, N'Cancelled')
+GO
 -- Assets: the asset statuses and warranty kinds the code switches on by number (1 Active ... 5 Disposed;
--- 1 Warranty and 2 Contract need an expiry date).
+-- 1 Warranty and 2 Contract need an expiry date, None none).
 IF NOT EXISTS (SELECT 1 FROM [AssetStatus])
 INSERT INTO [AssetStatus] (AssetStatusDesc) VALUES (N'Active'), (N'In-Active'), (N'In-Storage'), (N'Sent for Repair'), (N'Disposed')
 GO
 IF NOT EXISTS (SELECT 1 FROM [WarrantyContract])
-INSERT INTO [WarrantyContract] (Warranty_contractID, Warranty_contract) VALUES (1, N'Warranty'), (2, N'Contract')
+INSERT INTO [WarrantyContract] (Warranty_contractID, Warranty_contract) VALUES (1, N'Warranty'), (2, N'Contract'), (3, N'None')
 GO
 -- Materials
 -- The features the material list reads (all off, the program's default behaviour), so the features screen can switch them.
@@ -208,4 +215,24 @@ SELECT f.id, f.descr, 0 FROM (
     SELECT 230, N'Store-level average price' UNION ALL
     SELECT 259, N'Bulk work order issue'
 ) f WHERE NOT EXISTS (SELECT 1 FROM [tblFeatures] t WHERE t.featureid = f.id)
+GO
+-- Masters
+-- The standard e-mail texts that Standard Email Text edits (it changes these rows and adds none).
+IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'NEW_WO_SELVAREN_EMAIL_TEXT')
+INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'NEW_WO_SELVAREN_EMAIL_TEXT', N'A new work order has been raised.', N'Text of the e-mail sent when a work order is raised')
+GO
+IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'CLOSE_WO_SELVAREN_EMAIL_TEXT')
+INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'CLOSE_WO_SELVAREN_EMAIL_TEXT', N'The work order has been closed.', N'Text of the e-mail sent when a work order is closed')
+GO
+IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE')
+INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE', N'The status of a work order on your location has changed.', N'Text of the e-mail sent to a location owner when a work order changes status')
+GO
+-- The Yes/No choices Asset Category Owner's status drop-down lists (its save compares with 'Yes').
+IF NOT EXISTS (SELECT 1 FROM [YesNo])
+INSERT INTO [YesNo] (Description) VALUES (N'Yes'), (N'No')
+GO
+-- Administration
+-- The languages the spell checker offers on the employee window (a fixed list the program reads and never makes).
+IF NOT EXISTS (SELECT 1 FROM [SpellCheckerLanguages])
+INSERT INTO [SpellCheckerLanguages] ([Language], LocalName) VALUES (N'English (United Kingdom)', N'en-GB'), (N'English (United States)', N'en-US'), (N'French (France)', N'fr-FR')
 GO

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
+using QuaneTia.Main;
 using QuaneTia.Main.Materials;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -49,7 +50,7 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>A new part made with the screen's New Part window.</summary>
-        void NewPart(MaterialList form, string code, string description, string price = "12.5")
+        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false, bool shelfItem = false)
         {
             Click(() => Get<RadButton>(form, "btnNewPart").PerformClick());
             var popup = Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>());
@@ -60,6 +61,8 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtUOM").Text = "PCS";
                 Get<RadTextBox>(popup, "txtStatus").Text = "A";
                 Get<RadTextBox>(popup, "txtPrice2").Text = price;
+                Get<RadCheckBox>(popup, "chkRepairable").Checked = repairable;
+                Get<RadCheckBox>(popup, "chkShelfItem").Checked = shelfItem;
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
             Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>() == null ? "closed" : null);
@@ -109,26 +112,42 @@ namespace QuaneTia.Tests
             Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));
         }
 
-        /// <summary>Saves with the button, answering the code's questions Yes, and returns the message boxes shown.</summary>
-        string[] Save(MaterialList form, string button, Action set)
+        /// <summary>
+        /// Clicks the screen's button as a user does (its tab shown, the focus on it) and, when wait, waits until its
+        /// handler has returned, answering the code's questions with Yes; returns the message boxes shown meanwhile.
+        /// </summary>
+        string[] Press(MaterialList form, string button, Action set = null, bool wait = true)
         {
             answer = DialogResult.Yes;
             int seen = messages.Count;
             bool done = false;
             Click(() =>
             {
-                // the button's tab is shown first, as a user sees it before clicking
                 Control page = Get<RadButton>(form, button);
                 while (!(page is RadPageViewPage) && page != null) page = page.Parent;
                 if (page != null) Get<RadPageView>(form, "Tabs").SelectedPage = (RadPageViewPage)page;
-                set();
-                Get<RadButton>(form, button).Select();   // the focus moves to the button as the user clicks it
+                set?.Invoke();
+                Get<RadButton>(form, button).Select();
                 Get<RadButton>(form, button).PerformClick();
                 done = true;
             });
+            if (!wait) return null;
             Until(() => done ? "done" : null);
             answer = DialogResult.OK;
             return messages.Skip(seen).ToArray();
+        }
+
+        string[] Save(MaterialList form, string button, Action set) => Press(form, button, set);
+
+        /// <summary>Receives qty of the selected part into its sub-store from the supplier, as the Receive tab does.</summary>
+        void Receive(MaterialList form, string supplier, string qty, string price)
+        {
+            Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = qty;
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = price;
+            });
         }
 
         double SubBalance(MaterialList form) => OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtSubTotalBalance").Text));
@@ -171,7 +190,7 @@ namespace QuaneTia.Tests
             });
             Assert.Equal(6, Balance(part, s1));
             Assert.Equal(6, SubBalance(form));
-            Assert.Equal(40, Convert.ToDouble(Scalar("SELECT PartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
+            Assert.Equal(40, Convert.ToDouble(Scalar("SELECT WOPartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
 
             // return from the work order: not more than was issued; 1 comes back
             Assert.Contains("Quantity Return is more than quantity issued", Save(form, "btnReturnSave", () =>
@@ -256,6 +275,14 @@ namespace QuaneTia.Tests
             Until(() => Get<RadTextBox>(form, "txtPartDescription").Text == "V-belt A42" ? "saved" : null);
             Assert.Equal(attr, OnUi(() => Get<RadTextBox>(form, "txtAttributeGroup").Text));
             Assert.Equal(location, Scalar("SELECT Location FROM StockCode WHERE StockNo = N'" + part + "'"));
+
+            // the part's history report shows its master record
+            Press(form, "btnPartHistory", wait: false);
+            var viewer = Until(() => Open<ReportViewerPopup>());
+            string text = Until(() => { string t = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return t.Contains(part) ? t : null; });
+            Assert.Contains(text.Split('\n'), l => l.Contains(part) && l.Contains("V-belt A42"));
+            OnUi(() => viewer.DialogResult = DialogResult.OK);
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
         }
 
         /// <summary>Switches a feature of the material list (as the features screen does) for the screens opened in action.</summary>
@@ -299,6 +326,318 @@ namespace QuaneTia.Tests
                 Assert.Equal(5, Balance(part, s1));
                 Assert.Equal("8", Scalar("SELECT Price1 FROM Receive WHERE StockNo = N'" + part + "'"));
             });
+        }
+
+        [Fact]
+        public void PurchaseProposalListsThePartsAtTheirReorderLevel()
+        {
+            string part = "P" + Run + "R", s1 = "S" + Run + "1", supplier = "V" + Run + "R";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Proposer')");
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Grease cartridge");
+            Assert.Contains("Please select a substore", Press(form, "btnGeneratePurchaseProposal"));
+            Select(form, part, s1);
+            Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "2";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "4";
+            });
+            // the part's levels in the sub-store, kept with Update Part: reorder at 5, order 10
+            Click(() => Get<RadButton>(form, "btnUpdatePart").PerformClick());
+            var master = Until(() => Open<StockMasterPopup>());
+            Click(() =>
+            {
+                Get<RadDropDownList>(master, "drpLevelSubStore").SelectedValue = s1;
+                Get<RadTextBox>(master, "txtMaxLevel").Text = "20";
+                Get<RadTextBox>(master, "txtMinLevel").Text = "1";
+                Get<RadTextBox>(master, "txtReorderLevel").Text = "5";
+                Get<RadTextBox>(master, "txtReorderQty").Text = "10";
+                Get<RadButton>(master, "btnSave").PerformClick();
+            });
+            Until(() => Open<StockMasterPopup>() == null ? "closed" : null);
+            Until(() => Get<RadMaskedEditBox>(form, "txtReorderLevel").Text.StartsWith("5") ? "shown" : null);
+
+            Press(form, "btnGeneratePurchaseProposal");
+            var normal = OnUi(() => Get<RadGridView>(form, "grdPurchaseNormal").Rows.Select(r => Convert.ToString(r.Cells["StockNo"].Value)).ToList());
+            Assert.Contains(part, normal);
+
+            // the report lists it with its balance
+            Press(form, "btnPurcNormalViewReport", wait: false);
+            var viewer = Until(() => Open<ReportViewerPopup>());
+            string text = Until(() => { string t = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return t.Contains(part) ? t : null; });
+            Assert.Contains(text.Split('\n'), l => l.Contains(part) && l.Contains("Grease cartridge") && l.Contains("2"));
+            OnUi(() => viewer.DialogResult = DialogResult.OK);
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+
+            // the proposed part's order lines, from its row (an order as purchasing writes it)
+            string po = "PO" + Run + "R";
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_master (pr_no, order_date, sitecode, supplier_no) VALUES (N'" + po + "', GETDATE(), N'MAIN', N'" + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, uprice) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 2, 4)");
+            var grid = Get<RadGridView>(form, "grdPurchaseNormal");
+            DoubleClickCell(grid, OnUi(() => grid.Rows.ToList().FindIndex(r => Convert.ToString(r.Cells["StockNo"].Value) == part)), "StockNo");
+            var lines = Until(() => Open<PurchaseProposalByStockPopup>());
+            Assert.Equal("8", Until(() => Get<RadGridView>(lines, "grdPendinglist").Rows.Where(r => Convert.ToString(r.Cells["PONO"].Value) == po).Select(r => Convert.ToString(r.Cells["total_price"].Value)).FirstOrDefault()));
+            Click(() => lines.DialogResult = DialogResult.OK);
+            Until(() => Open<PurchaseProposalByStockPopup>() == null ? "closed" : null);
+
+            // the proposal list of the department and sub-store
+            Press(form, "btnPurchaseProposal", wait: false);
+            var proposal = Until(() => Open<PurchaseProposalPopup>());
+            Assert.Equal("2", Until(() => Get<RadGridView>(proposal, "grdList").Rows.Where(r => Convert.ToString(r.Cells["StockNo"].Value) == part).Select(r => Convert.ToString(r.Cells["BalanceStock"].Value)).FirstOrDefault()));
+            Click(() => proposal.DialogResult = DialogResult.OK);
+            Until(() => Open<PurchaseProposalPopup>() == null ? "closed" : null);
+
+            // a part above its level is not proposed
+            Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "20";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "4";
+            });
+            Press(form, "btnGeneratePurchaseProposal");
+            Assert.DoesNotContain(part, OnUi(() => Get<RadGridView>(form, "grdPurchaseNormal").Rows.Select(r => Convert.ToString(r.Cells["StockNo"].Value)).ToList()));
+        }
+
+        [Fact]
+        public void BulkIssueIssuesSeveralPartsToAWorkOrder()
+        {
+            string a = "P" + Run + "B1", b = "P" + Run + "B2", s1 = "S" + Run + "1", wo = "W" + Run + "B", supplier = "V" + Run + "B";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Bulk')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, WorkDescription, ProblemDescription, SiteCode, WorkStatus, DateRaised) VALUES (N'" + wo + "', N'Overhaul', N'Overhaul', N'MAIN', N'1', GETDATE())");
+            WithFeature("259", () =>
+            {
+                var form = OpenMaterials();
+                SubStores(form, s1);
+                foreach (string part in new[] { a, b })
+                {
+                    NewPart(form, part, "Part " + part, "3");
+                    Select(form, part, s1);
+                    Receive(form, supplier, "5", "3");
+                }
+                Press(form, "btnBulkWOIssue", wait: false);
+                var choose = Until(() => Open<WOBulkIssueSiteSubStore>());
+                Click(() =>
+                {
+                    Get<MCCB>(choose, "drpDeptCode").SelectedValue = "MAIN";
+                    Get<MCCB>(choose, "drpSubStore").SelectedValue = s1;
+                    Get<RadButton>(choose, "btnOk").PerformClick();
+                });
+                var bulk = Until(() => Open<WOBulkIssue>());
+                // the work order, then a twice and b once: the grid holds 2 of a and 1 of b
+                OnUi(() =>
+                {
+                    Get<RadTextBox>(bulk, "txtWorkOrderNo").Text = wo;
+                    Get<MCCB>(bulk, "drpStockNo").SelectedValue = a;
+                    Get<MCCB>(bulk, "drpStockNo").SelectedValue = a;
+                    Get<MCCB>(bulk, "drpStockNo").SelectedValue = b;
+                });
+                Assert.Equal(new[] { a + " 2", b + " 1" }, OnUi(() => Get<RadGridView>(bulk, "grdIssue").Rows.Select(r => r.Cells["StockCode"].Value + " " + r.Cells["Quantity"].Value).ToArray()));
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(bulk, "btnSave").PerformClick());
+                Assert.Equal("Do you wish to save this transaction ?", Message());
+                Assert.Equal("Stocks has been issued", Message());
+                answer = DialogResult.OK;
+                Assert.Equal(3, Balance(a, s1));
+                Assert.Equal(4, Balance(b, s1));
+                Assert.Equal("2", Scalar("SELECT COUNT(*) FROM Issue WHERE WONo = N'" + wo + "'"));
+                Assert.Equal(9, Convert.ToDouble(Scalar("SELECT WOPartCost FROM WorkOrders WHERE WorkOrderNo = N'" + wo + "'")));
+                Click(() => Get<RadButton>(bulk, "btnClose").PerformClick());
+                Until(() => Open<WOBulkIssue>() == null ? "closed" : null);
+            });
+        }
+
+        [Fact]
+        public void PartLabelShowsTheBarcodeOfThePart()
+        {
+            string part = "P" + Run + "C", s1 = "S" + Run + "1";
+            WithFeature("23", () =>
+            {
+                var form = OpenMaterials();
+                SubStores(form, s1);
+                NewPart(form, part, "Label part");
+                Assert.Contains("Please select a stock item", Press(form, "btnPrintLabel"));
+                Select(form, part, s1);
+                Press(form, "btnPrintLabel", wait: false);
+                var viewer = Until(() => Open<ReportViewerPopup>());
+                string text = Until(() => { string t = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return t.Contains(part) ? t : null; });
+                Assert.Contains(text.Split('\n'), l => l.Contains("*" + part + "*") && l.Contains("Label part"));
+                OnUi(() => viewer.DialogResult = DialogResult.OK);
+                Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+            });
+        }
+
+        /// <summary>Clicks a button of a window (its tab shown) and waits until its handler returns, answering Yes.</summary>
+        void Do(Form window, string button, Action set = null)
+        {
+            answer = DialogResult.Yes;
+            bool done = false;
+            Click(() =>
+            {
+                Control page = Get<RadButton>(window, button);
+                while (!(page is RadPageViewPage) && page != null) page = page.Parent;
+                if (page != null) ((RadPageView)page.Parent).SelectedPage = (RadPageViewPage)page;
+                set?.Invoke();
+                Get<RadButton>(window, button).PerformClick();
+                done = true;
+            });
+            Until(() => done ? "done" : null);
+            answer = DialogResult.OK;
+        }
+
+        [Fact]
+        public void RepairableAssetGoesToAVendorComesBackAndIsIssuedToALocation()
+        {
+            string part = "P" + Run + "E", asset = "A" + Run + "E", loc = "L" + Run + "E", supplier = "V" + Run + "E", s1 = "S" + Run + "1";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Repair shop " + Run + "')");
+            InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + loc + "', N'Workshop', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, LocationNo) VALUES (N'" + asset + "', N'Gearbox', N'MAIN', N'" + loc + "')");
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Gearbox unit", repairable: true);
+
+            // the repairable parts list opens the part in its window
+            Press(form, "btnRepairable", wait: false);
+            var parts = Until(() => Open<frmPartsList>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(parts, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["StockNo"].Value) == part);
+                Get<RadButton>(parts, "btnOk").PerformClick();
+            });
+            var edit = Until(() => Open<EditRepairable>());
+            Assert.Equal("Gearbox unit", OnUi(() => Get<RadTextBox>(edit, "txtPartDescription").Text));
+
+            // an asset of the site's location is added to the part
+            Click(() => Get<RadButton>(edit, "btnAddItem").PerformClick());
+            var add = Until(() => Open<AddAssetPopup>());
+            OnUi(() => { Get<RadMultiColumnComboBox>(add, "drpDeptCode").SelectedIndex = -1; Get<RadMultiColumnComboBox>(add, "drpDeptCode").SelectedValue = "MAIN"; });
+            OnUi(() => Get<RadDropDownList>(add, "drpLocationNo").SelectedValue = loc);
+            OnUi(() => Get<RadMultiColumnComboBox>(add, "drpAssetNo").SelectedValue = asset);
+            Do(add, "btnAdd");
+            Assert.Equal(part, Scalar("SELECT PartNo FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Click(() => add.DialogResult = DialogResult.OK);
+            Until(() => Open<AddAssetPopup>() == null ? "closed" : null);
+
+            // issue to the vendor: the vendor is required; then picked from the supplier list
+            messages.Clear();
+            Do(edit, "btnIssueVendorSave", () => Get<MCCB>(edit, "drpIssueVendorAssetNo").SelectedValue = asset);
+            Assert.Contains("Please select a vendor", messages);
+            Click(() => Get<RadButton>(edit, "btnSupplierList").PerformClick());
+            var suppliers = Until(() => Open<QuaneTia.Main.Assets.SupplierListSelectPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(suppliers, "grdSupplier");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["SupplierNo"].Value) == supplier);
+                Get<RadButton>(suppliers, "btnSelect").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(edit, "txtIssueVendorName").Text != string.Empty ? "picked" : null);
+            Do(edit, "btnIssueVendorSave", () => Get<MCCB>(edit, "drpIssueVendorAssetNo").SelectedValue = asset);
+            Assert.Equal("1", Scalar("SELECT AtVendor FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Assert.Equal(1, OnUi(() => Get<RadGridView>(edit, "grdIssueVendorList").Rows.Count));
+
+            // received back from the vendor into the site
+            Do(edit, "btnReturnVendorSave", () =>
+            {
+                Get<MCCB>(edit, "drpReturnVendorAssetNo").SelectedValue = asset;
+                Get<MCCB>(edit, "drpReturnVendorDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(edit, "drpReturnVendorSubStore").SelectedValue = s1;
+            });
+            Assert.Equal("0", Scalar("SELECT AtVendor FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Assert.Equal(1, OnUi(() => Get<RadGridView>(edit, "grdReturnVendorList").Rows.Count));
+
+            // issued (transferred) to a location of the site
+            Do(edit, "btnIssueAssetSave", () =>
+            {
+                Get<MCCB>(edit, "drpIssueAssetAssetNo").SelectedValue = asset;
+                Get<MCCB>(edit, "drpIssueAssetDeptNo").SelectedValue = "MAIN";
+                Get<RadDropDownList>(edit, "drpIssueAssetLocationNo").SelectedValue = loc;
+            });
+            Assert.Equal("IssueAsset", Scalar("SELECT TOP 1 TransType FROM RepairableTransfer WHERE AssetNo = N'" + asset + "' ORDER BY ID DESC"));
+            Assert.Equal(loc, Scalar("SELECT LocationNo FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+
+            // the asset's movements, from its row in the part's asset list
+            DoubleClickCell(Get<RadGridView>(edit, "grdRepairable"), 0, "Asset NO");
+            var history = Until(() => Open<RepairableAssetTransferPopup>());
+            Assert.Equal(new[] { "IssueAsset", "IssueVendor", "ReturnVendor" }, Until(() =>
+            {
+                var types = Get<RadGridView>(history, "grdList").Rows.Select(r => Convert.ToString(r.Cells["TransType"].Value)).OrderBy(t => t).ToArray();
+                return types.Length == 3 ? types : null;
+            }));
+            Click(() => history.DialogResult = DialogResult.OK);
+            Until(() => Open<RepairableAssetTransferPopup>() == null ? "closed" : null);
+            Click(() => edit.DialogResult = DialogResult.OK);
+            Until(() => Open<EditRepairable>() == null ? "closed" : null);
+        }
+
+        [Fact]
+        public void ShelfItemBatchesOrdersAndDirectIssuesAreListed()
+        {
+            string part = "P" + Run + "S", s1 = "S" + Run + "1", supplier = "V" + Run + "S", batch = "B" + Run, po = "PO" + Run, wo = "W" + Run + "S";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Shelf')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, WorkDescription, SiteCode, WorkStatus, DateRaised) VALUES (N'" + wo + "', N'Lube', N'MAIN', N'1', GETDATE())");
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Sealant", shelfItem: true);
+            Select(form, part, s1);
+
+            // a shelf-life item is received with its batch and expiry, the batch is required
+            Assert.Contains("Please enter Batch No", Press(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "6";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "2";
+            }));
+            Press(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "6";
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "2";
+                Get<RadTextBox>(form, "txtReceiveBatchNo").Text = batch;
+                Get<RadDateTimePicker>(form, "datReceiveBatchExpdate").Value = DateTime.Today.AddYears(1);
+            });
+            Assert.Equal("6", Scalar("SELECT BalanceStock FROM StockShelfItem WHERE StockNo = N'" + part + "' AND BatchNo = N'" + batch + "'"));
+
+            // the issue takes its batch from the batch list
+            Press(form, "btnIssueBatchNoBrowse", wait: false);
+            var batches = Until(() => Open<BatchListPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(batches, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["BatchNo"].Value) == batch);
+                Get<RadButton>(batches, "btnOk").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(form, "txtIssueBatchNo").Text == batch ? "picked" : null);
+            // and its work order from the department's open work orders
+            Press(form, "btnIssueWoBrowse", wait: false);
+            var orders = Until(() => Open<WOListInvPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(orders, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["WorkOrderNo"].Value) == wo);
+                Get<RadButton>(orders, "btnOk").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(form, "txtIssueWONo").Text == wo ? "picked" : null);
+            Press(form, "btnIssueSave", () => Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "2");
+            Assert.Equal("4", Scalar("SELECT BalanceStock FROM StockShelfItem WHERE StockNo = N'" + part + "' AND BatchNo = N'" + batch + "'"));
+
+            // an order line of the part (as purchasing writes it) is on order
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_master (pr_no, order_date, sitecode, supplier_no) VALUES (N'" + po + "', GETDATE(), N'MAIN', N'" + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, uprice) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 7, 2)");
+            Press(form, "btnOnOrder", wait: false);
+            var onOrder = Until(() => Open<OnOrderPopup>());
+            Assert.Equal("7", Until(() => Get<RadGridView>(onOrder, "grdList").Rows.Where(r => Convert.ToString(r.Cells["PONo"].Value) == po).Select(r => Convert.ToString(r.Cells["OnOrder"].Value)).FirstOrDefault()));
+            Click(() => onOrder.DialogResult = DialogResult.OK);
+            Until(() => Open<OnOrderPopup>() == null ? "closed" : null);
+
+            // a direct issue to the work order is listed
+            InnerQuery.VoidQuery("INSERT INTO WODirect (WONo, StockDesc, Qty, Price, Supplier, Date) VALUES (N'" + wo + "', N'Sealant spray', 3, 5, N'Shelf', GETDATE())");
+            Press(form, "btnDirectIssue", wait: false);
+            var direct = Until(() => Open<DirectIssueListPopup>());
+            Assert.Equal("15", Until(() => Get<RadGridView>(direct, "grdList").Rows.Where(r => Convert.ToString(r.Cells["WONo"].Value) == wo).Select(r => Convert.ToString(r.Cells["Total"].Value)).FirstOrDefault()));
+            Click(() => direct.DialogResult = DialogResult.OK);
+            Until(() => Open<DirectIssueListPopup>() == null ? "closed" : null);
         }
     }
 }

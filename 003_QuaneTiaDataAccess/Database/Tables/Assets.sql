@@ -76,6 +76,7 @@ CREATE TABLE [dbo].[Assets] (
     [SPOCStopTo] DATETIME NULL,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
     [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
-    [SecCode] NVARCHAR(20) NULL
+    [SecCode] NVARCHAR(20) NULL,
+    [SecurityClearance] INT NULL
 )
 GO

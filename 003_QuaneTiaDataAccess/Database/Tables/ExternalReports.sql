@@ -1,7 +1,8 @@
--- A report whose layout is an external .trdx file (ExternalReport on) rather than the built-in report of that name.
+-- Reports whose layout is read from an outside .trdx file (isexternal -1) instead of the built-in one.
 CREATE TABLE [dbo].[ExternalReports] (
-    [name] NVARCHAR(255) NOT NULL PRIMARY KEY,
+    [name] NVARCHAR(100) NOT NULL PRIMARY KEY,
     [description] NVARCHAR(255) NULL,
-    [ExternalReport] BIT NULL DEFAULT 0
+    [isexternal] INT NULL DEFAULT -1,
+    [ExternalReport] INT NULL DEFAULT 0
 )
 GO

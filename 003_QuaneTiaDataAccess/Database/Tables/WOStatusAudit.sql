@@ -1,11 +1,11 @@
--- Each status a work order was given, when, by whom and from where (Source).
+-- Each status a work order takes, when and by whom (ID: an eight-digit running number and the two-digit year).
 CREATE TABLE [dbo].[WOStatusAudit] (
-    [ID] NVARCHAR(20) NULL,
-    [WONo] NVARCHAR(50) NOT NULL,
+    [ID] NVARCHAR(10) NOT NULL PRIMARY KEY,
+    [WONo] NVARCHAR(20) NOT NULL,
     [WOStatus] INT NULL,
     [DT] DATETIME NULL,
     [EmpNo] NVARCHAR(20) NULL,
     [SiteCode] NVARCHAR(20) NULL,
-    [Source] NVARCHAR(50) NULL
+    [Source] NVARCHAR(10) NULL
 )
 GO

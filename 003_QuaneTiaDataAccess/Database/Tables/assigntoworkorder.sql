@@ -5,6 +5,7 @@ CREATE TABLE [dbo].[assigntoworkorder] (
     [EmployeeNo] NVARCHAR(20) NOT NULL,
     [EstStartDate] DATETIME NULL,
     [EstEndDate] DATETIME NULL,
-    [SiteCode] NVARCHAR(20) NULL
+    [SiteCode] NVARCHAR(20) NULL,
+    [AutoId] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY
 )
 GO

@@ -33,7 +33,11 @@ namespace Telerik.WinControls
                     case "BackColor": if ((Color)v != Color.Empty) c.BackColor = (Color)v; else c.ResetBackColor(); break;
                     case "ForeColor": if ((Color)v != Color.Empty) c.ForeColor = (Color)v; else c.ResetForeColor(); break;
                     case "Font": if (v != null) c.Font = (Font)v; break;
-                    case "Text": c.Text = (string)v; break;
+                    case "Text":
+                        // a date picker's text element only shows a text (General.SetDefaultTime writes a short date into it):
+                        // the hosted WinForms picker can show no free text, so its date stays
+                        if (!(c is DateTimePicker)) c.Text = (string)v;
+                        break;
                     case "Enabled": c.Enabled = (bool)v; break;
                 }
             };
@@ -387,7 +391,8 @@ namespace Telerik.WinControls.UI
                 {
                     var v = value.Value;
                     if (v < picker.MinDate) v = picker.MinDate; else if (v > picker.MaxDate) v = picker.MaxDate;
-                    picker.Format = format;
+                    // a custom format without its pattern shows the long date, as the Windows picker does
+                    picker.Format = format == DateTimePickerFormat.Custom && string.IsNullOrEmpty(customFormat) ? DateTimePickerFormat.Long : format;
                     picker.CustomFormat = customFormat;
                     picker.Value = v;
                 }

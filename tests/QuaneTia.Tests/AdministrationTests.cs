@@ -1,0 +1,561 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using QuaneTia.DataAccess;
+using QuaneTia.Main;
+using QuaneTia.Main.Administration;
+using QuaneTia.Main.Masters;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using Xunit;
+using Scripts = QuaneTia.Resources.Resources;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The Administration jobs (employees and users, training courses, the Administration tab's screens, help and the
+    /// error report), each opened from Master's ribbon in the running program and driven through its own buttons.
+    /// </summary>
+    public class AdministrationTests : ProgramTest
+    {
+        public AdministrationTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string Unique = DateTime.UtcNow.Ticks.ToString().Substring(10);
+
+        /// <summary>The grid's rows as the screen shows them (filtered, in order): the value of column of each row (read on the program's thread, as Until's probes are).</summary>
+        protected static string[] Rows(RadGridView grid, string column) => grid.ChildRows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        protected string[] Column(RadGridView grid, string column) => OnUi(() => Rows(grid, column));
+
+        /// <summary>The Windows Forms grid the Telerik stand-in shows a RadGridView in, where the user's clicks land.</summary>
+        static DataGridView View(RadGridView grid) => grid.Controls.OfType<DataGridView>().First();
+
+        static int ViewColumn(RadGridView grid, string column) => View(grid).Columns.Contains(column) ? View(grid).Columns[column].Index : -1;
+
+        /// <summary>Double-clicks the row whose column holds value, as the user does (posted: it may open a modal window).</summary>
+        protected void DoubleClickRow(RadGridView grid, string column, string value)
+        {
+            int row = Array.IndexOf(Column(grid, column), value);
+            Assert.True(row >= 0, value + " is not listed");
+            int col = OnUi(() => Math.Max(0, ViewColumn(grid, column)));
+            Click(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(View(grid), new object[] { new DataGridViewCellEventArgs(col, row) }));
+        }
+
+        /// <summary>Clicks the command button (column) of the row whose key column holds value (posted).</summary>
+        protected void CommandClick(RadGridView grid, string key, string value, string command = "Delete")
+        {
+            int row = Array.IndexOf(Column(grid, key), value);
+            Assert.True(row >= 0, value + " is not listed");
+            int col = OnUi(() => ViewColumn(grid, command));
+            Click(() => typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(View(grid), new object[] { new DataGridViewCellEventArgs(col, row) }));
+        }
+
+        /// <summary>Types value into the cell (column) of the row whose key column holds key, and leaves the cell, as the user does.</summary>
+        protected void EditCell(RadGridView grid, string key, string keyValue, string column, string value) => OnUi(() =>
+        {
+            DataGridView view = View(grid);
+            view.CurrentCell = view[ViewColumn(grid, column), Array.IndexOf(Rows(grid, key), keyValue)];
+            Assert.True(view.BeginEdit(true), column + " can't be edited");
+            view.EditingControl.Text = value;
+            view.EndEdit();
+        });
+
+        T Closed<T>(T form) where T : Form => Until(() => form.Visible ? null : form);
+
+        [Fact]
+        public void EmployeesUsersNewSaveEditAndTheNewUserLogsIn()
+        {
+            string empNo = "E" + Unique, site = "S" + Unique, plant = "P" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'Test site', N'" + plant + "')");
+            InnerQuery.VoidQuery("INSERT INTO employees_sites (empno, sitecode) VALUES (N'ADMIN', N'" + site + "')");
+            var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
+            var grid = Get<RadGridView>(list, "grdEmployeeList");
+            Assert.Contains("ADMIN", Column(grid, "EmployeeNo"));
+
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            var popup = Until(() => Open<EmployeeListPopup>());
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please provide Employee No", Message());
+            Click(() => { Get<RadTextBox>(popup, "txtEmpNo").Text = empNo; Get<RadButton>(popup, "btnSave").PerformClick(); });
+            Assert.Equal("Please provide Employee Name", Message());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtEmpName").Text = "Test employee " + Unique;
+                Get<RadTextBox>(popup, "txtUserID").Text = "u" + Unique;
+                Get<RadTextBox>(popup, "txtPassword").Text = "pw" + Unique;
+                Get<RadTextBox>(popup, "txtEmailAddress").Text = "e" + Unique + "@example.org";
+                Get<RadCheckBox>(popup, "chkAllowCloseWorkOrders").Checked = true;
+                Get<RadCheckBox>(popup, "chkWorkOrder").Checked = true;
+                Get<RadCheckBox>(popup, "chkAdministration").Checked = true;
+                Get<RadCheckBox>(popup, "chkLimitWRlist").Checked = true;
+            });
+            // the sites of a plant, on the Departments tab
+            OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabDepartments"));
+            OnUi(() => Get<RadMultiColumnComboBox>(popup, "drpDeptPlant").SelectedValue = plant);
+            Until(() => Get<RadListControl>(popup, "lstAvailabelDept").Items.Count > 0 ? "sites" : null);
+            Click(() => { Get<RadButton>(popup, "btnAllMove").PerformClick(); Get<RadButton>(popup, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Closed(popup);
+            Assert.Contains(empNo, Until(() => Rows(grid, "EmployeeNo").Contains(empNo) ? Rows(grid, "EmployeeNo") : null));
+
+            DataRow row = InnerQuery.SelectQuery(Scripts.SQLScript_Administration.EmployeeListPopupSelectByEmpNo.Replace("@EmpNo", "N'" + empNo + "'")).Tables[0].Rows[0];
+            Assert.Equal("u" + Unique, row["UserID"]);
+            Assert.True(Convert.ToBoolean(row["CloseWorkorders"]));
+            Assert.Equal(-1, InnerQuery.IntegerQuery("SELECT access_module FROM employees_accessibility WHERE empno = N'" + empNo + "' AND module_name = N'WO'"));
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT access_module FROM employees_accessibility WHERE empno = N'" + empNo + "' AND module_name = N'PO'"));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT authorization_value FROM employees_authorization WHERE emp_no = N'" + empNo + "' AND authorization_key = N'LIMIT_WR_LIST_TO_OPEN_AND_WO_RAISED'"));
+            Assert.Equal(site, InnerQuery.StringQuery("SELECT sitecode FROM employees_sites WHERE empno = N'" + empNo + "'"));
+
+            // opened again from the list: the record is shown, edited and saved
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            popup = Until(() => Open<EmployeeListPopup>());
+            Assert.Equal("Test employee " + Unique, OnUi(() => Get<RadTextBox>(popup, "txtEmpName").Text));
+            Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkWorkOrder").Checked && !Get<RadCheckBox>(popup, "chkPurchaseOrder").Checked));
+            Assert.Equal(new[] { site }, OnUi(() => Get<RadListControl>(popup, "lstAssignDept").Items.Select(i => i.Text).ToArray()));
+            Click(() => { Get<RadTextBox>(popup, "txtDesignation").Text = "Fitter"; Get<RadButton>(popup, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("Fitter", InnerQuery.StringQuery("SELECT Designation FROM Employees WHERE EmployeeNO = N'" + empNo + "'"));
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Closed(popup);
+
+            // a second employee may not take the same user ID
+            Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+            popup = Until(() => Open<EmployeeListPopup>());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtEmpNo").Text = empNo + "B";
+                Get<RadTextBox>(popup, "txtEmpName").Text = "Second";
+                Get<RadTextBox>(popup, "txtUserID").Text = "u" + Unique;
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            Assert.Equal("User ID already exists", Message());
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Assert.Equal("Changes detected. Are you sure you want to exit this screen without saving?", Message());
+            Closed(popup);
+            answer = DialogResult.OK;
+
+            // the user made here logs in with the password given to it
+            Master master = LoggedIn();
+            answer = DialogResult.Yes;
+            Click(() => Get<RadItem>(master, "mnuLogOff").PerformClick());
+            Login login = Until(() => Open<Login>());
+            answer = DialogResult.OK;
+            LogInAs(login, "u" + Unique, "pw" + Unique);
+            master = Until(() => Open<Master>());
+            Assert.Contains("User: Test employee " + Unique, OnUi(() => Get<RadRibbonBar>(master, "Mnu4C").RibbonBarElement.Text));
+            EndProgram();
+        }
+        [Fact]
+        public void TrainingCoursesOfAnEmployeeAddedEditedDeletedAndAutoAdded()
+        {
+            string empNo = "T" + Unique, site = "TS" + Unique;
+            InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 237) UPDATE tblFeatures SET [status] = -1 WHERE featureid = 237 ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (237, N'Training', -1)");
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename) VALUES (N'" + site + "', N'Training site')");
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID, EmpDeptCode) VALUES (N'" + empNo + "', N'Trainee', N'tu" + Unique + "', N'" + site + "')");
+            InnerQuery.VoidQuery("INSERT INTO TrainingType (TrainingType) VALUES (N'Safety " + Unique + "')");
+            int type = InnerQuery.IntegerQuery("SELECT MAX(TrainingTypeID) FROM TrainingType");
+            InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName, TrainingTypeID, IsMandatory, ValidityInMonths, ReminderIntervalDays) VALUES (N'FA" + Unique + "', N'First aid " + Unique + "', " + type + ", 0, 12, 30)");
+            int firstAid = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
+            InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName, TrainingTypeID, IsMandatory, ValidityInMonths, ReminderIntervalDays) VALUES (N'LO" + Unique + "', N'Lock out " + Unique + "', " + type + ", 1, 0, 0)");
+            int lockOut = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
+            InnerQuery.VoidQuery("INSERT INTO CourseSites (CourseID, SiteCode) VALUES (" + lockOut + ", N'" + site + "')");
+            try
+            {
+                var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
+                DoubleClickRow(Get<RadGridView>(list, "grdEmployeeList"), "EmployeeNo", empNo);
+                var popup = Until(() => Open<EmployeeListPopup>());
+                var trainings = Get<RadGridView>(popup, "grdEmpTrainings");
+                OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabTraining"));
+
+                // a course added with its acquired date expires after the course's validity
+                Click(() => Get<RadButton>(popup, "btnAddCourse").PerformClick());
+                var added = Until(() => Open<EmpTrainingCourseNew>());
+                Click(() => Get<RadButton>(added, "btnSave").PerformClick());
+                Assert.Equal("Please select a course", Message());
+                Click(() =>
+                {
+                    Get<RadDropDownList>(added, "drpCourse").SelectedValue = firstAid;
+                    Get<RadDateTimePicker>(added, "datAcquiredDate").Value = new DateTime(2026, 1, 15);
+                    Get<RadButton>(added, "btnSave").PerformClick();
+                });
+                Until(() => Rows(trainings, "CourseCode").Contains("FA" + Unique) ? "added" : null);
+                Assert.Equal(new DateTime(2027, 1, 15), InnerQuery.SelectQuery("SELECT ExpiryDate FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
+
+                // edited: a new acquired date moves the expiry
+                DoubleClickRow(trainings, "CourseCode", "FA" + Unique);
+                var edit = Until(() => Open<EmpTrainingCourseEdit>());
+                Click(() => { Get<RadDateTimePicker>(edit, "datAcquiredDate").Value = new DateTime(2026, 3, 1); Get<RadButton>(edit, "btnSave").PerformClick(); });
+                Closed(edit);
+                Assert.Equal(new DateTime(2027, 3, 1), InnerQuery.SelectQuery("SELECT ExpiryDate FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
+
+                // the site's mandatory course is offered, ticked, by auto-add
+                Click(() => Get<RadButton>(popup, "btnAutoAddCourse").PerformClick());
+                var auto = Until(() => Open<EmpTrainingAutoAddCourses>());
+                Assert.Equal(new[] { "LO" + Unique }, Column(Get<RadGridView>(auto, "grdCourses"), "CourseCode"));
+                Click(() => Get<RadButton>(auto, "btnAdd").PerformClick());
+                Until(() => Rows(trainings, "CourseCode").Contains("LO" + Unique) ? "auto-added" : null);
+
+                // deleted from its edit window
+                answer = DialogResult.Yes;
+                DoubleClickRow(trainings, "CourseCode", "FA" + Unique);
+                edit = Until(() => Open<EmpTrainingCourseEdit>());
+                Click(() => Get<RadButton>(edit, "btnDelete").PerformClick());
+                Assert.Equal("Are you sure you want to delete this record?", Message());
+                Until(() => Rows(trainings, "CourseCode").Contains("FA" + Unique) ? null : "deleted");
+                Assert.Equal(new[] { lockOut }, InnerQuery.SelectQuery("SELECT CourseID FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            }
+            finally
+            {
+                answer = DialogResult.OK;
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 237");
+            }
+        }
+        [Fact]
+        public void RelabelingSavedListedEditedAndDeletedByItsOriginalText()
+        {
+            string original = "Shelf" + Unique;
+            var screen = FromRibbon<Relabeling>("mnuRelabeling");
+            var grid = Get<RadGridView>(screen, "grdRelabeling");
+            Click(() => Get<RadButton>(screen, "btnSave").PerformClick());
+            Assert.Equal("Please enter required detail", Message());
+            Click(() =>
+            {
+                Get<RadDropDownList>(screen, "drpOriginalText").Text = original;
+                Get<RadTextBox>(screen, "txtModifiedText").Text = "Rack";
+                Get<RadButton>(screen, "btnSave").PerformClick();
+            });
+            Assert.Equal("Record successfully added", Message());
+            Assert.Contains(original, Until(() => Rows(grid, "originaltext").Contains(original) ? Rows(grid, "originaltext") : null));
+            Assert.Equal("Rack", InnerQuery.StringQuery("SELECT ModifiedText FROM relable WHERE OriginalText = N'" + original + "'"));
+
+            DoubleClickRow(grid, "originaltext", original);
+            Until(() => Get<RadDropDownList>(screen, "drpOriginalText").Enabled ? null : "editing");
+            Click(() => { Get<RadTextBox>(screen, "txtModifiedText").Text = "Bin"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("Bin", InnerQuery.StringQuery("SELECT ModifiedText FROM relable WHERE OriginalText = N'" + original + "'"));
+
+            answer = DialogResult.Yes;
+            CommandClick(grid, "originaltext", original);
+            Message();
+            Until(() => Rows(grid, "originaltext").Contains(original) ? null : "deleted");
+            Assert.Equal(string.Empty, InnerQuery.StringQuery("SELECT OriginalText FROM relable WHERE OriginalText = N'" + original + "'"));
+        }
+
+        [Fact]
+        public void AttachmentPathSavedListedEditedAndDeleted()
+        {
+            string folder = "/tmp/attachments-" + Unique;
+            var screen = FromRibbon<AttachmentPath>("mnuAttachmentPath");
+            var grid = Get<RadGridView>(screen, "grdAttachmentPath");
+            Click(() => Get<RadButton>(screen, "btnSave").PerformClick());
+            Assert.Equal("Please provide a folder", Message());
+            Click(() => { Get<RadTextBox>(screen, "txtAttachmentPath").Text = folder; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Saved successfully", Message());
+            Until(() => Rows(grid, "AttachmentPath").Contains(folder) ? "listed" : null);
+
+            DoubleClickRow(grid, "AttachmentPath", folder);
+            Until(() => Get<RadTextBox>(screen, "txtAttachmentPath").Text == folder ? "editing" : null);
+            Click(() => { Get<RadTextBox>(screen, "txtAttachmentPath").Text = folder + "/b"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Saved successfully", Message());
+            Until(() => Rows(grid, "AttachmentPath").Contains(folder + "/b") && !Rows(grid, "AttachmentPath").Contains(folder) ? "edited" : null);
+
+            answer = DialogResult.Yes;
+            CommandClick(grid, "AttachmentPath", folder + "/b");
+            Message();
+            Until(() => Rows(grid, "AttachmentPath").Contains(folder + "/b") ? null : "deleted");
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM AttachmentPath WHERE AttachmentPath LIKE N'" + folder + "%'"));
+        }
+
+        [Fact]
+        public void ExternalReportsSavedListedSwitchedAndDeleted()
+        {
+            var screen = FromRibbon<ExternalReports>("mnuExternalReports");
+            var grid = Get<RadGridView>(screen, "grdExternalReport");
+            InnerQuery.VoidQuery("DELETE FROM ExternalReports WHERE name = N'WOPrintForm2'");
+            Click(() => { Get<RadTextBox>(screen, "txtReportName").Text = "NoSuchReport" + Unique; Get<RadTextBox>(screen, "txtReportDesc").Text = "x"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("The report is not found in this application", Message());
+            Click(() => { Get<RadTextBox>(screen, "txtReportName").Text = "WOPrintForm2"; Get<RadTextBox>(screen, "txtReportDesc").Text = "Our work order form"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("External report information inserted", Message());
+            Until(() => Rows(grid, "name").Contains("WOPrintForm2") ? "listed" : null);
+            Assert.Equal("Yes", Column(grid, "ExternalReport")[Array.IndexOf(Column(grid, "name"), "WOPrintForm2")]);
+            Assert.True(QuaneTia.Main.ExternalReport.IsExternalReport("WOPrintForm2.trdx"));
+
+            Click(() => { Get<RadTextBox>(screen, "txtReportName").Text = "woprintform2"; Get<RadTextBox>(screen, "txtReportDesc").Text = "again"; Get<RadButton>(screen, "btnSave").PerformClick(); });
+            Assert.Equal("Report Exists", Message());
+
+            DoubleClickRow(grid, "name", "WOPrintForm2");   // switches it to built-in
+            Until(() => Rows(grid, "ExternalReport")[Array.IndexOf(Rows(grid, "name"), "WOPrintForm2")] == "No" ? "switched" : null);
+            Assert.False(QuaneTia.Main.ExternalReport.IsExternalReport("WOPrintForm2"));
+
+            answer = DialogResult.Yes;
+            CommandClick(grid, "name", "WOPrintForm2");
+            Message();
+            Until(() => Rows(grid, "name").Contains("WOPrintForm2") ? null : "deleted");
+        }
+
+        [Fact]
+        public void AutoEmailConfigurationSavedReadBackAndItsTestMailReceived()
+        {
+            using (var mail = new MailServer())
+            {
+                var screen = FromRibbon<WoAutoEmailConfiguration>("radButtonElement19");
+                Click(() =>
+                {
+                    Get<RadRadioButton>(screen, "rdbSMTPServer").IsChecked = true;
+                    Get<RadTextBox>(screen, "txtServer").Text = string.Empty;
+                    Get<RadButton>(screen, "btnSave").PerformClick();
+                });
+                Assert.Equal("Please enter SMTP server name", Message());
+                Click(() =>
+                {
+                    Get<RadTextBox>(screen, "txtServer").Text = "127.0.0.1";
+                    Get<RadTextBox>(screen, "txtServerPort").Text = mail.Port.ToString();
+                    Get<RadTextBox>(screen, "txtUserName").Text = "cmms@example.org";
+                    Get<RadButton>(screen, "btnSave").PerformClick();
+                });
+                Assert.Equal("Record Updated", Message());
+                Assert.Equal(mail.Port, InnerQuery.IntegerQuery("SELECT serverport FROM email_SMTPServer"));
+                Assert.Equal(2, InnerQuery.IntegerQuery("SELECT systemtype FROM email_system"));
+
+                OnUi(() => screen.Close());
+                screen = FromRibbon<WoAutoEmailConfiguration>("radButtonElement19");
+                Assert.Equal("127.0.0.1", OnUi(() => Get<RadTextBox>(screen, "txtServer").Text));
+                Assert.Equal(mail.Port.ToString(), OnUi(() => Get<RadTextBox>(screen, "txtServerPort").Text));
+
+                Click(() => { Get<RadTextBox>(screen, "txtTestRecipient").Text = "admin@example.org"; Get<RadButton>(screen, "btnTest").PerformClick(); });
+                string received = mail.Received().Single();
+                Assert.Contains("admin@example.org", received);
+                Assert.Contains("Test Message From 4PELVAREL Auto Email Configuration", received);
+            }
+        }
+        [Fact]
+        public void AdditionalFeaturesSavedAndTheRibbonFollowsThemInTheNewMainWindow()
+        {
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 152");
+            Master before = LoggedIn();
+            try
+            {
+                var screen = FromRibbon<AdditionalFeatures>("mnuAdditionalFetures");
+                Assert.False(OnUi(() => Get<RadCheckBox>(screen, "chkAutoEmail").Checked));
+                Click(() => { Get<RadCheckBox>(screen, "chkAutoEmail").Checked = true; Get<RadButton>(screen, "btnSave").PerformClick(); });
+                Assert.Equal("Record Saved", Message());
+                // Master is built again with the features just saved: the Auto Email item (feature 152) shows
+                Master after = Until(() => Open<Master>() is Master m && m != before ? m : null);
+                Assert.False(OnUi(() => before.Visible));
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadItem>(after, "radButtonElement19").Visibility));
+                Assert.True(InnerQuery.BooleanQuery(Scripts.SQLScript_Master.AdditionalFeatureSelect.Replace("@featureid", "152")));
+
+                screen = FromRibbon<AdditionalFeatures>("mnuAdditionalFetures");
+                Assert.True(OnUi(() => Get<RadCheckBox>(screen, "chkAutoEmail").Checked));
+                Click(() => { Get<RadCheckBox>(screen, "chkAutoEmail").Checked = false; Get<RadButton>(screen, "btnSave").PerformClick(); });
+                Assert.Equal("Record Saved", Message());
+                Master third = Until(() => Open<Master>() is Master m && m != after ? m : null);
+                Assert.Equal(ElementVisibility.Collapsed, OnUi(() => Get<RadItem>(third, "radButtonElement19").Visibility));
+                Assert.Equal(0, InnerQuery.IntegerQuery("SELECT [status] FROM tblFeatures WHERE featureid = 152"));
+            }
+            finally { EndProgram(); }
+        }
+
+        [Fact]
+        public void SPOCIntegrationLogListedAndFilteredByWorkOrder()
+        {
+            InnerQuery.VoidQuery("INSERT INTO CMMSServiceCallAudit (MethodName, WorkOrderNo, AlarmKey, Status, ServiceURL, Comment) VALUES (N'RaiseAlarm', N'WO" + Unique + "', N'K1', N'Success', N'http://127.0.0.1:9/spoc', N'first')");
+            InnerQuery.VoidQuery("INSERT INTO CMMSServiceCallAudit (MethodName, WorkOrderNo, AlarmKey, Status, ServiceURL, Comment) VALUES (N'ClearAlarm', N'WX" + Unique + "', N'K2', N'Failed', N'http://127.0.0.1:9/spoc', N'second')");
+            var log = FromRibbon<SPOCIntegrationLog>("btnSPOCIntegrationLog");
+            var grid = Get<RadGridView>(log, "grdSPOCLog");
+            Assert.Contains("WO" + Unique, Column(grid, "WorkOrderNo"));
+            Assert.Contains("WX" + Unique, Column(grid, "WorkOrderNo"));
+            Click(() => { Get<RadTextBox>(log, "txtWorkOrderNo").Text = "WO" + Unique; Get<RadButton>(log, "btnSearch").PerformClick(); });
+            Until(() => Rows(grid, "WorkOrderNo").SequenceEqual(new[] { "WO" + Unique }) ? "filtered" : null);
+            Assert.Equal(new[] { "K1" }, Column(grid, "AlarmKey"));
+            Assert.Equal("1", OnUi(() => Get<RadTextBox>(log, "txtNoOfRecord").Text));
+        }
+
+        [Fact]
+        public void UserGuideMissingBesideTheProgramGivesTheCodesMessage()
+        {
+            // the guide ships in the program's folder (004_QuaneTiaMain/bin/Debug); the test host's folder has none
+            Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserGuideSQL.pdf")));
+            Assert.False(File.Exists(Path.Combine(QuaneTia.Common.Classes.AppValues.ApplicationPath, "UserGuideSQL.pdf")));
+            Master master = LoggedIn();
+            Click(() => Get<RadItem>(master, "mnuUserGuide").PerformClick());
+            Assert.Equal("User Guide - '\\UserGuideSQL.pdf' not found. Please contact the administrator.", Message());
+        }
+        /// <summary>Hands an error to the program's own handler (Program.Application_ThreadException), as a failing screen does, and answers its question with answer.</summary>
+        void ProgramError(string text)
+        {
+            var error = new InvalidOperationException(text);
+            try { throw error; } catch (InvalidOperationException) { }   // thrown, so it carries its target and stack as a real one
+            Click(() => typeof(Login).Assembly.GetType("QuaneTia.Main.Program").GetMethod("Application_ThreadException", Any)
+                .Invoke(null, new object[] { null, new System.Threading.ThreadExceptionEventArgs(error) }));
+            // the error box fails the later waits by design: here it is the point, so it is read and set aside
+            Assert.StartsWith("An error has occured in the application", Message());
+            messages.Clear();
+        }
+
+        static void SetKey(string key, string value) =>
+            InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = N'" + key + "'; INSERT INTO KeyValue ([Key], [Value]) VALUES (N'" + key + "', N'" + value + "')");
+
+        [Fact]
+        public void ErrorLogEmailedThroughTheMailWebServiceOrOutlookAsTheKeyValueChooses()
+        {
+            string shared = Path.Combine(Path.GetTempPath(), "quanetia-master-files-" + Unique);
+            Directory.CreateDirectory(shared);
+            using (var mail = new MailServer())
+            using (var service = MailWebService.Start(db.ConnectionString))
+            {
+                InnerQuery.VoidQuery("DELETE FROM email_SMTPServer; INSERT INTO email_SMTPServer (server, serverport, username, [password], uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'cmms@example.org', N'', 0, 0)");
+                SetKey("USE_WEB_SERVICE_FOR_EMAIL", "1");
+                SetKey("4PELVARELWebServiceURL", service.Url);
+                SetKey("MASTER_FILE_PATH", shared);
+                try
+                {
+                    LoggedIn();
+                    answer = DialogResult.Yes;   // "Email Log"
+                    ProgramError("Test error " + Unique);
+                    answer = DialogResult.OK;
+                    var email = Until(() => Open<QuaneTia.Main.CommonForms.EmailUsingWebService>());
+                    Assert.Equal("support@helpdesk.example", OnUi(() => Get<RadTextBox>(email, "txtTo").Text));
+                    Click(() => { Get<RadTextBox>(email, "txtMessage").Text = "It failed on save " + Unique; Get<RadButton>(email, "btnSend").PerformClick(); });
+                    Assert.Equal("Email sent", Message());
+
+                    string received = mail.Received().Single();
+                    Assert.Contains("GALLEREN | Error Log", received);
+                    Assert.Contains("It failed on save " + Unique, received);
+                    Assert.Contains("ApplicationErrors.txt", received);
+                    var attached = System.Text.RegularExpressions.Regex.Match(received, "ApplicationErrors\\.txt[^\\n]*\\r?\\n(?:[^\\r\\n]+\\r?\\n)*\\r?\\n([A-Za-z0-9+/=\\r\\n]+)");
+                    Assert.Contains("Test error " + Unique, System.Text.Encoding.ASCII.GetString(Convert.FromBase64String(attached.Groups[1].Value.Replace("\\r", "").Replace("\\n", ""))));
+                    Assert.Equal("Success", InnerQuery.StringQuery("SELECT TOP 1 Status FROM CMMSServiceCallAudit WHERE MethodName = N'SendEmail' ORDER BY ID DESC"));
+
+                    // with any other value the log goes to the desktop mail client, which must be running
+                    SetKey("USE_WEB_SERVICE_FOR_EMAIL", "0");
+                    answer = DialogResult.Yes;
+                    ProgramError("Second error " + Unique);
+                    answer = DialogResult.OK;
+                    Assert.Equal("This function requires Microsoft Outlook to be running. Please launch Microsoft Outlook and try again.", Message());
+                }
+                finally
+                {
+                    answer = DialogResult.OK;
+                    SetKey("USE_WEB_SERVICE_FOR_EMAIL", "0");
+                }
+            }
+        }
+        [Fact]
+        public void CaptionListEditedAndTheEditedCaptionShownWhereTheCodeReadsIt()
+        {
+            string caption = "Captions of objects " + Unique;
+            InnerQuery.VoidQuery("DELETE FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'; INSERT INTO ObjectCaptions (FormName, FormType, ObjectName, ObjectType, L1) VALUES (N'kraft_objectcaptions', N'Form', N'Label371', N'Label', N'Object Captions')");
+            string id = InnerQuery.StringQuery("SELECT id FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'");
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = 3");   // captions are read with multi-language on
+            try
+            {
+                EndProgram();
+                var list = FromRibbon<CaptionList>("mnuCaptionList");
+                var grid = Get<RadGridView>(list, "grdObjectCaption");
+                Assert.Equal("Object Captions", Column(grid, "L1")[Array.IndexOf(Column(grid, "id"), id)]);
+                Assert.Equal("Object Captions", OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
+                EditCell(grid, "id", id, "L1", caption);
+                Assert.Equal(caption, InnerQuery.StringQuery("SELECT L1 FROM ObjectCaptions WHERE id = " + id));
+                OnUi(() => list.Close());
+
+                list = FromRibbon<CaptionList>("mnuCaptionList");
+                Assert.Equal(caption, OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 3");
+                EndProgram();
+            }
+        }
+        [Fact]
+        public void CodeChangeRenamesALocationAcrossItsTablesAndListsItInTheLog()
+        {
+            string oldNo = "L" + Unique, newNo = "LN" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + oldNo + "', N'Boiler room', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, LocationNo, SiteCode) VALUES (N'A" + Unique + "', N'Boiler', N'" + oldNo + "', N'MAIN')");
+            var screen = FromRibbon<CodeChange>("btnCodeChanges");
+            Click(() => Get<RadButton>(screen, "btnLocationUpdate").PerformClick());
+            Assert.Equal("New Location No cannot be empty", Message());
+
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpLocationSiteCode").SelectedValue = "MAIN");
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpLocationNo").SelectedValue = oldNo);
+            Assert.Equal("Boiler room", OnUi(() => Get<RadTextBox>(screen, "txtLocationDesc").Text));
+            Click(() => { Get<RadTextBox>(screen, "txtNewLocationNo").Text = newNo; Get<RadButton>(screen, "btnLocationUpdate").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal(newNo, InnerQuery.StringQuery("SELECT LocationNo FROM Location WHERE LocationDescription = N'Boiler room' AND LocationNo LIKE N'%" + Unique + "'"));
+            Assert.Equal(newNo, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'A" + Unique + "'"));
+
+            Click(() => Get<RadButton>(screen, "btnLocationNoChangeLog").PerformClick());
+            var log = Until(() => Open<CodeChangeLog>());
+            var grid = Get<RadGridView>(log, "grdCodeChangeLog");
+            Assert.Equal(newNo, Column(grid, "NewCode")[Array.IndexOf(Column(grid, "OldCode"), oldNo)]);
+            Assert.Equal("Administrator", Column(grid, "ChangedBy")[Array.IndexOf(Column(grid, "OldCode"), oldNo)]);
+        }
+        [Fact]
+        public void EmployeesListFiltersAndDeletes_UserWindowKeepsSignatureAndSpellCheckerLanguage()
+        {
+            string empNo = "G" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'User " + Unique + "', N'g" + Unique + "')");
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName) VALUES (N'" + empNo + "X', N'Leaver " + Unique + "')");
+            var signature = new System.IO.MemoryStream();
+            new System.Drawing.Bitmap(20, 10).Save(signature, System.Drawing.Imaging.ImageFormat.Png);
+            Database database = DatabaseFactory.CreateDatabase();
+            using (var cmd = database.GetSqlStringCommand("INSERT INTO EmployeeImage (EmployeeNo, Signature) VALUES (@EmpNo, @Signature)"))
+            {
+                database.AddInParameter(cmd, "EmpNo", DbType.String, empNo);
+                database.AddInParameter(cmd, "Signature", DbType.Binary, signature.ToArray());
+                database.ExecuteNonQuery(cmd);
+            }
+
+            // Employees (General tab) lists every employee, users or not; the filter row narrows the list
+            var list = FromRibbon<EmployeeList>("imgBtnEmployee");
+            var grid = Get<RadGridView>(list, "grdEmployeeList");
+            Assert.Contains(empNo, Column(grid, "EmployeeNo"));
+            OnUi(() => grid.FilterDescriptors.Add(new Telerik.WinControls.Data.FilterDescriptor("FirstName", Telerik.WinControls.Data.FilterOperator.Contains, Unique)));
+            Assert.Equal(new[] { empNo, empNo + "X" }, Column(grid, "EmployeeNo"));
+
+            // delete asks, then the row is gone
+            answer = DialogResult.Yes;
+            OnUi(() => grid.CurrentRow = grid.ChildRows.First(r => Convert.ToString(r.Cells["EmployeeNo"].Value) == empNo + "X"));
+            Click(() => Get<RadButton>(list, "btnDelete").PerformClick());
+            Assert.Equal("Are you sure you want to delete this record?", Message());
+            Until(() => Rows(grid, "EmployeeNo").Contains(empNo + "X") ? null : "deleted");
+            Assert.Equal(string.Empty, InnerQuery.StringQuery("SELECT EmployeeNO FROM Employees WHERE EmployeeNO = N'" + empNo + "X'"));
+            answer = DialogResult.OK;
+            OnUi(() => list.Close());
+
+            // a user's window (Employees/Users) shows the signature, deletes it and keeps the spell checker's language
+            list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
+            grid = Get<RadGridView>(list, "grdEmployeeList");
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            var popup = Until(() => Open<EmployeeListPopup>());
+            Assert.NotNull(OnUi(() => Get<PictureBox>(popup, "imgSignature").Image));
+            Click(() => Get<RadButton>(popup, "btnDeleteImage").PerformClick());
+            Until(() => Get<PictureBox>(popup, "imgSignature").Image == null ? "deleted" : null);
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM EmployeeImage WHERE EmployeeNo = N'" + empNo + "'"));
+            Click(() =>
+            {
+                Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked = true;
+                var languages = Get<RadDropDownList>(popup, "drpLocalName");
+                languages.SelectedIndex = languages.Items.IndexOf(languages.Items.First(i => i.Text == "en-GB"));
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("en-GB", InnerQuery.StringQuery("SELECT LocalName FROM SpellCheckerLanguages WHERE ID = (SELECT SpellCheckerLanguageID FROM Employees WHERE EmployeeNO = N'" + empNo + "')"));
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Closed(popup);
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            popup = Until(() => Open<EmployeeListPopup>());
+            Assert.Equal("en-GB", OnUi(() => Get<RadDropDownList>(popup, "drpLocalName").Text));
+            Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked));
+            Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+            Closed(popup);
+        }
+    }
+}
