@@ -63,7 +63,6 @@ CREATE TABLE [dbo].[Employees] (
     [Connected] BIT NULL DEFAULT 0,
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
     [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
-    [SecurityClearance] INT NULL,
-    [SelvaRen] AS ([SelvaRenID])
+    [SecurityClearance] INT NULL
 )
 GO
