@@ -1,11 +1,9 @@
--- An employee assigned to a work order, with the dates the employee is to work it.
+-- The employees a work order is assigned to, with their estimated start and end.
 CREATE TABLE [dbo].[assigntoworkorder] (
-    [ID] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
-    [WorkorderNo] NVARCHAR(50) NOT NULL,
-    [EmployeeNo] NVARCHAR(20) NOT NULL,
+    [AutoId] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY,
+    [WorkorderNo] NVARCHAR(20) NOT NULL,
+    [EmployeeNo] NVARCHAR(20) NULL,
     [EstStartDate] DATETIME NULL,
-    [EstEndDate] DATETIME NULL,
-    [SiteCode] NVARCHAR(20) NULL,
-    [AutoId] INT IDENTITY(1, 1) NOT NULL PRIMARY KEY
+    [EstEndDate] DATETIME NULL
 )
 GO
