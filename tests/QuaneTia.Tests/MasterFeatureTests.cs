@@ -41,18 +41,26 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>
-        /// A dialog a test leaves open is closed as its close image closes it (OK), so Master's handler also closes the
-        /// overlay it opened under the dialog; then the screens are closed as ProgramTest does.
+        /// Closes the screens a test left open, newest first: a dialog as its close image closes it (OK), so Master's
+        /// handler also closes the overlay it opened under the dialog; a child window with Close. The wait's probe runs
+        /// on the program's thread already (ProgramTest.Dispose calls OnUi inside it, which waits on itself until it
+        /// times out and then ends the program, so every test would start it again). The program ends only if a
+        /// screen stays open.
         /// </summary>
         public override void Dispose()
         {
-            if (Running)
+            if (!Running) return;
+            answer = DialogResult.OK;
+            try
+            {
                 OnUi(() =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => f.Modal && f.Visible && !(f is Master) && !(f is Login) && f.GetType().Name != "PopupOverLay").ToList())
-                        f.DialogResult = DialogResult.OK;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().Where(f => !(f is Master) && !(f is Login) && f.GetType().Name != "PopupOverLay").ToList())
+                        if (f.Modal) f.DialogResult = DialogResult.OK; else f.Close();
                 });
-            base.Dispose();
+                Until(() => Application.OpenForms.Cast<Form>().All(f => f is Master || f is Login || !f.Visible) ? "closed" : null, 10);
+            }
+            catch (Exception) { EndProgram(); }
         }
 
         // ---- the grid as the user works it: typing into cells and the new-row line, the row's buttons ----
