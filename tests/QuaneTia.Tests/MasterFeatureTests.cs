@@ -151,7 +151,8 @@ namespace QuaneTia.Tests
 
             Click(() => { code.Text = key; description.Text = "First"; save.PerformClick(); });
             Assert.Equal("Saved successfully", Message());
-            Assert.Equal("First", OnUi(() => Convert.ToString(Row(grid, name + "Code", key)?.Cells[name + "Description"].Value)));
+            GridViewRowInfo row = Until(() => Row(grid, name + "Code", key));
+            Assert.Equal("First", OnUi(() => Convert.ToString(row.Cells[name + "Description"].Value)));
 
             Click(() => { code.Text = key; description.Text = "Again"; save.PerformClick(); });
             Assert.EndsWith("already exists", Message());
