@@ -5,6 +5,8 @@ using QuaneTia.DataAccess;
 using QuaneTia.Main;
 using QuaneTia.Main.Assets;
 using QuaneTia.Main.Locations;
+using QuaneTia.Main.Masters;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -84,26 +86,256 @@ namespace QuaneTia.Tests
             OnUi(() => popup.DialogResult = DialogResult.Cancel);
             Until(() => Open<LocationPopup>() == null ? "closed" : null);
 
-            NewLocation(list, "L" + Tag, "Boiler room");
-            Until(() => Column(grid, "LocationNo").Contains("L" + Tag) ? "listed" : null);
+            NewLocation(list, "K" + Tag, "Boiler room");
+            Until(() => Column(grid, "LocationNo").Contains("K" + Tag) ? "listed" : null);
             Assert.Equal("S" + Tag, InnerQuery.StringQuery("SELECT DeptNo FROM Location WHERE LocationNo = N'L" + Tag + "'"));
 
             // the same number again is refused
             Click(() => Get<RadButton>(list, "btnNewLocation").PerformClick());
             popup = Until(() => Open<LocationPopup>());
-            OnUi(() => Get<RadTextBox>(popup, "txtLocationNo").Text = "L" + Tag);
+            OnUi(() => Get<RadTextBox>(popup, "txtLocationNo").Text = "K" + Tag);
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             Assert.Equal("This location no already exists", Message());
             OnUi(() => popup.DialogResult = DialogResult.Cancel);
             Until(() => Open<LocationPopup>() == null ? "closed" : null);
 
             // double-click opens it; the edited description is saved and listed
-            DoubleClickRow(grid, "LocationNo", "L" + Tag);
+            DoubleClickRow(grid, "LocationNo", "K" + Tag);
             popup = Until(() => Open<LocationPopup>());
             Assert.Equal("Boiler room", OnUi(() => Get<RadTextBox>(popup, "txtLocationDesc").Text));
             OnUi(() => Get<RadTextBox>(popup, "txtLocationDesc").Text = "Boiler house");
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             Until(() => Column(grid, "LocationDescription").Contains("Boiler house") ? "listed" : null);
+        }
+    
+
+        /// <summary>Location L{Tag} in section S{Tag} of MAIN, made through the location list as a user does.</summary>
+        void LocationMadeThroughItsScreen()
+        {
+            if (InnerQuery.StringQuery("SELECT LocationNo FROM Location WHERE LocationNo = N'L" + Tag + "'") == "L" + Tag) return;
+            NewLocation(FromRibbon<LocationList>("imgBtnLocations"), "L" + Tag, "Boiler room");
+            Dispose();
+        }
+
+        /// <summary>A new asset through AssetList's New Asset button: NewAssetPopup saves it and opens it in CurrentAssetPopup.</summary>
+        CurrentAssetPopup NewAsset(AssetList list, string number, string description)
+        {
+            Click(() => Get<RadButton>(list, "btnNewAsset").PerformClick());
+            NewAssetPopup popup = Until(() => Open<NewAssetPopup>());
+            OnUi(() =>
+            {
+                Get<RadTextBox>(popup, "txtAssetNo").Text = number;
+                Get<RadTextBox>(popup, "txtAssetDesc").Text = description;
+                Pick(Get<RadMultiColumnComboBox>(popup, "drpAssetCategory"), "C" + Tag);
+                Pick(Get<RadDropDownList>(popup, "drpAssetStatus"), "1");
+                Pick(Get<RadMultiColumnComboBox>(popup, "drpLocation"), "L" + Tag);
+                Pick(Get<RadDropDownList>(popup, "drpCriticality"), "High");
+                Pick(Get<RadDropDownList>(popup, "drpWarrantyContract"), "None");
+            });
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            return Until(() => Open<CurrentAssetPopup>());
+        }
+
+        [Fact]
+        public void NewAssetIsSavedOpenedAndListed()
+        {
+            Masters();
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            RadGridView grid = Get<RadGridView>(list, "grdAssetList");
+
+            // the code's required-field and duplicate checks
+            Click(() => Get<RadButton>(list, "btnNewAsset").PerformClick());
+            NewAssetPopup popup = Until(() => Open<NewAssetPopup>());
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please provide asset number", Message());
+            OnUi(() => Get<RadTextBox>(popup, "txtAssetNo").Text = "A" + Tag);
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Please select a Description", Message());
+            OnUi(() => popup.DialogResult = DialogResult.Cancel);
+            Until(() => Open<NewAssetPopup>() == null ? "closed" : null);
+
+            CurrentAssetPopup current = NewAsset(list, "A" + Tag, "Feed pump");
+            Assert.Equal("A" + Tag, OnUi(() => Get<RadTextBox>(current, "txtAssetNo").Text));
+            Assert.Equal("Feed pump", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
+            Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'A" + Tag + "'"));
+            Assert.Equal("New Registered Asset", InnerQuery.StringQuery("SELECT Remarks FROM AssetTransfer WHERE AssetNo = N'A" + Tag + "'"));
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Column(grid, "AssetNumber").Contains("A" + Tag) ? "listed" : null);
+            Assert.Equal("Active", Column(grid, "AssetStatusDesc")[Array.IndexOf(Column(grid, "AssetNumber"), "A" + Tag)]);
+
+            // the number is taken now
+            Click(() => Get<RadButton>(list, "btnNewAsset").PerformClick());
+            popup = Until(() => Open<NewAssetPopup>());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtAssetNo").Text = "A" + Tag;
+                typeof(NewAssetPopup).GetMethod("txtAssetNo_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });
+            });
+            Assert.Equal("Assets No. already exists", Message());
+        }
+
+        [Fact]
+        public void CurrentAssetIsEditedAndSaved()
+        {
+            Masters();
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            RadGridView grid = Get<RadGridView>(list, "grdAssetList");
+            AssetMadeThroughItsScreen(list);
+            Until(() => Column(grid, "AssetNumber").Contains("E" + Tag) ? "listed" : null);
+
+            DoubleClickRow(grid, "AssetNumber", "E" + Tag);
+            CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
+            Assert.Equal("Air compressor", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
+            OnUi(() =>
+            {
+                Get<RadTextBox>(current, "txtAssetDesc").Text = "Air compressor 2";
+                Get<RadTextBox>(current, "txtModelNo").Text = "GA-30";
+            });
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("Air compressor 2", InnerQuery.StringQuery("SELECT AssetDescription FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+            Assert.Equal("GA-30", InnerQuery.StringQuery("SELECT ModelNumber FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+            Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+        }
+    
+
+        /// <summary>Asset E{Tag} at location L{Tag}, made through the asset list's New Asset button when it is not there yet.</summary>
+        void AssetMadeThroughItsScreen(AssetList list)
+        {
+            Masters();
+            if (InnerQuery.StringQuery("SELECT AssetNumber FROM Assets WHERE AssetNumber = N'E" + Tag + "'") == "E" + Tag) return;
+            CurrentAssetPopup current = NewAsset(list, "E" + Tag, "Air compressor");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+        }
+
+        [Fact]
+        public void ScanAssetNoOpensTheAssetOrRefusesAnUnknownNumber()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            Click(() => Get<RadButton>(list, "btnScanAssetNo").PerformClick());
+            ScanAssetNoPopup scan = Until(() => Open<ScanAssetNoPopup>());
+            Action<string> type = number => Click(() =>
+            {
+                Get<RadTextBox>(scan, "txtAssetNo").Text = number;
+                typeof(ScanAssetNoPopup).GetMethod("txtAssetNo_KeyPress", Any).Invoke(scan, new object[] { scan, new KeyPressEventArgs((char)Keys.Enter) });
+            });
+            type("NONE" + Tag);
+            Assert.Equal("Asset no. is not valid.", Message());
+            type("E" + Tag);
+            CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
+            Assert.Equal("E" + Tag, OnUi(() => Get<RadTextBox>(current, "txtAssetNo").Text));
+            Assert.Equal("L" + Tag, OnUi(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "drpLocation").SelectedValue)));
+        }
+    
+
+        [Fact]
+        public void AssetTransferMovesTheAssetToAnotherLocationAndRecordsTheMove()
+        {
+            LocationMadeThroughItsScreen();
+            NewLocation(FromRibbon<LocationList>("imgBtnLocations"), "M" + Tag, "Store room");
+            Dispose();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            CurrentAssetPopup current = NewAsset(list, "T" + Tag, "Welding set");
+
+            answer = DialogResult.Yes;   // "save your work before proceeding?", "make this transfer?"
+            Click(() => Get<RadButton>(current, "btnTransfer").PerformClick());
+            AssetTransferPopup transfer = Until(() => Open<AssetTransferPopup>());
+            Assert.Equal("L" + Tag, OnUi(() => Get<RadTextBox>(transfer, "txtCurrentLocation").Text));
+            Click(() => Get<RadButton>(transfer, "btnOperatingTransfer").PerformClick());
+            Assert.Equal("Please select a Location", Message());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(transfer, "drpLocation"), "M" + Tag));
+            OnUi(() => Get<RadTextBox>(transfer, "txtOperatingRemark").Text = "Moved for repair");
+            Click(() => Get<RadButton>(transfer, "btnOperatingTransfer").PerformClick());
+            Until(() => Open<AssetTransferPopup>() == null ? "closed" : null);
+
+            Assert.Equal("M" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'T" + Tag + "'"));
+            Assert.Equal("S" + Tag, InnerQuery.StringQuery("SELECT DepartmentNo FROM Assets WHERE AssetNumber = N'T" + Tag + "'"));
+            Assert.Equal("Operating|L" + Tag + "|Moved for repair", InnerQuery.StringQuery("SELECT TOP 1 TransferType + N'|' + LocationNo + N'|' + Remarks FROM AssetTransfer WHERE AssetNo = N'T" + Tag + "' ORDER BY AutoID DESC"));
+            Assert.Equal("M" + Tag, Until(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "drpLocation").SelectedValue) is string v && v == "M" + Tag ? v : null));
+        }
+    
+
+        [Fact]
+        public void PrintLabelShowsTheAssetsBarcodeLabel()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 147; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (147, N'Asset label', 1)");   // the Asset Label button
+            DoubleClickRow(Get<RadGridView>(list, "grdAssetList"), "AssetNumber", "E" + Tag);
+            CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 147");
+            Click(() => Get<RadButton>(current, "btnPrintLabel").PerformClick());
+            ReportViewerPopup viewer = Until(() => Open<ReportViewerPopup>());
+            string report = Until(() => Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text is string t && t.Contains("E" + Tag) ? t : null);
+            Assert.Contains("*E" + Tag + "*", report);   // no BARCODE_ENCODING set: the number between asterisks
+            Assert.Contains("Air compressor", report);
+        }
+    
+
+        [Fact]
+        public void ChildAssetIsAttachedAndItsHistoryShownInSiblingHistory()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            CurrentAssetPopup current = NewAsset(list, "Q" + Tag, "Gearbox");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, ProblemDescription, DateReceived, WorkStatus) VALUES (N'W" + Tag + "', N'Q" + Tag + "', N'Oil leak', GETDATE(), 2)");
+            current = NewAsset(list, "P" + Tag, "Conveyor");
+
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabRelationship"));
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(current, "drpChildAsset"), "Q" + Tag));
+            Click(() => Get<RadButton>(current, "btnRelationShipAdd").PerformClick());
+            Until(() => Column(Get<RadGridView>(current, "grdRelationShip"), "Sibling").Contains("Q" + Tag) ? "added" : null);
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAsset"));
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("P" + Tag, InnerQuery.StringQuery("SELECT AssetNo FROM Sibling WHERE Sibling = N'Q" + Tag + "'"));
+
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabWorkOrderHistory"));
+            Click(() => Get<RadButton>(current, "btnViewChildHistory").PerformClick());
+            SiblingHistoryPopup history = Until(() => Open<SiblingHistoryPopup>());
+            Assert.Equal(new[] { "Q" + Tag }, Column(Get<RadGridView>(history, "grdSibling"), "Sibling"));
+            Assert.Equal(new[] { "W" + Tag }, Column(Get<RadGridView>(history, "grdWorkOrderHistory"), "WorkorderNo"));
+        }
+    
+
+        [Fact]
+        public void LocationOwnersAreSavedAndListedWhenTheFeatureIsOn()
+        {
+            LocationMadeThroughItsScreen();
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 255; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (255, N'Location owners', 1)");
+            try
+            {
+                EndProgram();   // Master shows the menu item by the feature as it starts
+                Master master = LoggedIn();
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadMenuItem>(master, "mnuLocationOwners").Visibility));
+                LocationOwners owners = FromRibbon<LocationOwners>("mnuLocationOwners");
+                Click(() => Get<RadButton>(owners, "btnSave").PerformClick());
+                Assert.Equal("Employee not selected.", Message());
+                Action save = () =>
+                {
+                    OnUi(() =>
+                    {
+                        Pick(Get<RadMultiColumnComboBox>(owners, "drpDeptCode"), "MAIN");   // the site is cleared after each save
+                        Pick(Get<RadMultiColumnComboBox>(owners, "drpEmpCode"), "ADMIN");
+                        Pick(Get<RadMultiColumnComboBox>(owners, "drpLocationNo"), "L" + Tag);
+                    });
+                    Click(() => Get<RadButton>(owners, "btnSave").PerformClick());
+                };
+                save();
+                Assert.Equal("Information has been saved", Message());
+                Assert.Contains("L" + Tag, Column(Get<RadGridView>(owners, "grd"), "LocationNo"));
+                save();
+                Assert.Equal("The selected Employee No already exists against the Site Code or Location No.!", Message());
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255"); }
         }
     }
 }

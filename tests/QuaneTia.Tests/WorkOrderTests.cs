@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
+using QuaneTia.Main;
 using QuaneTia.Main.WorkOrder;
 using QuaneTia.Main.WorkRequest;
 using Telerik.WinControls;
@@ -24,7 +25,7 @@ namespace QuaneTia.Tests
         /// <summary>The work type, priority, trade, location and asset a work order picks (master lists the test makes).</summary>
         static void Masters()
         {
-            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeDescription = N'Breakdown') INSERT INTO WorkType (WorkTypeDescription) VALUES (N'Breakdown');"
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeDescription = N'Breakdown') INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) SELECT ISNULL(MAX(WorkTypeID), 0) + 1, N'Breakdown' FROM WorkType;"
                 + "IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Urgent') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent', 1);"
                 + "IF NOT EXISTS (SELECT 1 FROM SelvaRen WHERE SelvaRen = N'Electrical') INSERT INTO SelvaRen (SelvaRen) VALUES (N'Electrical');"
                 + "IF NOT EXISTS (SELECT 1 FROM Location WHERE LocationNo = N'L" + Tag + "') INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'L" + Tag + "', N'Boiler room', N'MAIN');"
@@ -34,6 +35,28 @@ namespace QuaneTia.Tests
         /// <summary>The values of one column over the grid's rows (on the program's thread, as inside Until).</summary>
         static string[] Column(RadGridView grid, string column) =>
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        /// <summary>Double-clicks the grid's row whose column holds value, as the user does (the grid's CellDoubleClick).</summary>
+        void DoubleClick(RadGridView grid, string column, string value)
+        {
+            Click(() =>
+            {
+                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells[column].Value) == value);
+                var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
+                handler(grid, new GridViewCellEventArgs(row, grid.Columns[column], null));
+            });
+        }
+
+        /// <summary>A new work order, listed, opened from the list as the current work order.</summary>
+        CurrentWorkOrderPopup OpenNewWorkOrder(out WorkOrderList list, out string number)
+        {
+            list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            string no = number = NewWorkOrder(list, "Boiler leaks " + Tag);
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => Column(grid, "Work Order #").Contains(no) ? "listed" : null);
+            DoubleClick(grid, "Work Order #", no);
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
 
         static void Pick(RadDropDownList list, string text) =>
             list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
@@ -70,6 +93,124 @@ namespace QuaneTia.Tests
             Until(() => Column(grid, "Work Order #").Contains(number) ? "listed" : null);
             Assert.Equal("A" + Tag, InnerQuery.StringQuery("SELECT AssetNo FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
             Assert.Equal("Open", OnUi(() => Column(grid, "Work Status")[Array.IndexOf(Column(grid, "Work Order #"), number)]));
+        }
+    
+        [Fact]
+        public void CurrentWorkOrderOpensAndSaves()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            Assert.Equal("Boiler leaks " + Tag, OnUi(() => Get<RadTextBox>(current, "txtProblemDesc").Text));
+            OnUi(() =>
+            {
+                Get<RadTextBox>(current, "txtProblemDesc").Text = "Boiler leaks at the valve " + Tag;
+                Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "In Progress");
+            });
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Work order has been saved", Message());
+            Assert.Equal("Boiler leaks at the valve " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            ClickOnItsPage(current, "btnWorkStatusBrowse");   // the status history
+            WorkOrderStatus history = Until(() => Open<WorkOrderStatus>());
+            Assert.Equal(new[] { "In Progress" }, OnUi(() => Column(Get<RadGridView>(history, "grdList"), "Work Status")));
+        }
+    
+        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
+        void ClickOnItsPage(Form form, string button) => Click(() =>
+        {
+            RadButton b = Get<RadButton>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
+            b.PerformClick();
+        });
+
+        /// <summary>Clicks a button of the current work order and returns the message it gives, answered with reply.</summary>
+        string Press(CurrentWorkOrderPopup current, string button, DialogResult reply = DialogResult.OK)
+        {
+            answer = reply;
+            ClickOnItsPage(current, button);
+            string message = Message();
+            answer = DialogResult.OK;
+            return message;
+        }
+
+        [Fact]
+        public void CloseAndCancelWithTheCodesChecks()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string closed);
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Closed"));
+            Assert.Equal("Please select selvaren", Press(current, "btnCloseWo"));
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpSelvaRen"), "Electrical"));
+            Assert.Equal("Please provide an Actual Start Date", Press(current, "btnCloseWo"));
+            OnUi(() =>
+            {
+                Get<RadDateTimePicker>(current, "datActualStart").Value = DateTime.Today.AddHours(8);
+                Get<RadDateTimePicker>(current, "datActualEnd").Value = DateTime.Today.AddHours(10);
+                Get<RadDateTimePicker>(current, "datHandoverDate").Value = DateTime.Today.AddHours(11);
+            });
+            Press(current, "btnCloseWo", DialogResult.Yes);
+            Until(() => current.Visible ? null : "closed");
+            Assert.Equal(2, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + closed + "'"));
+
+            current = OpenNewWorkOrder(out list, out string cancelled);
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal(3, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + cancelled + "'"));
+        }
+    
+        /// <summary>An open work request of the main site (the program has no screen that raises one by hand).</summary>
+        static string OpenRequest(string problem)
+        {
+            Masters();
+            string no = "MAINR" + Tag + Guid.NewGuid().ToString("N").Substring(0, 4).ToUpper();
+            InnerQuery.VoidQuery("INSERT INTO WORequest (RequestNo, SiteCode, RequestStatus, ProblemDesc, ReceivedDate, EmployeeNo, LocationNo, AssetNo) VALUES (N'"
+                + no + "', N'MAIN', 1, N'" + problem + "', GETDATE(), N'ADMIN', N'L" + Tag + "', N'A" + Tag + "')");
+            return no;
+        }
+
+        [Fact]
+        public void OpenRequestsAreCountedListedAndTurnedIntoAWorkOrder()
+        {
+            string request = OpenRequest("Door jams " + Tag);
+            Master master = LoggedIn();
+            int open = InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WORequest WHERE RequestStatus = 1");
+            Until(() => Get<RadItem>(master, "mnuOpenWRs").Text == "[" + open + "] opened Work Request(s)" ? "counted" : null, 45);
+            WorkRequestList list = FromRibbon<WorkRequestList>("mnuOpenWRs");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkRequest");
+            Until(() => Column(grid, "RequestNo").Contains(request) ? "listed" : null);
+            Assert.All(OnUi(() => Column(grid, "RequestStatus")), status => Assert.Equal("Open", status));
+
+            DoubleClick(grid, "RequestNo", request);
+            CurrentWorkRequestPopup popup = Until(() => Open<CurrentWorkRequestPopup>());
+            Assert.Equal("Door jams " + Tag, OnUi(() => Get<RadTextBox>(popup, "txtProblemDesc").Text));
+            OnUi(() =>
+            {
+                Pick(Get<RadDropDownList>(popup, "drpWorkType"), "Breakdown");
+                Pick(Get<RadDropDownList>(popup, "drpWorkPriority"), "Urgent");
+                Pick(Get<RadDropDownList>(popup, "drpSelvaRen"), "Electrical");
+            });
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnGenerateWO").PerformClick());
+            Assert.Equal("Are you sure you want to generate a workorder", Message());
+            CurrentWorkOrderPopup order = Until(() => Open<CurrentWorkOrderPopup>());
+            answer = DialogResult.OK;
+            string number = InnerQuery.StringQuery("SELECT WorkorderNo FROM WORequest WHERE RequestNo = N'" + request + "' AND RequestStatus = 2");
+            Assert.Equal("Door jams " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            OnUi(() => { order.DialogResult = DialogResult.Cancel; popup.DialogResult = DialogResult.Cancel; });
+
+            // a request cancelled: refused without a remark, then cancelled with one
+            string rejected = OpenRequest("Window cracked " + Tag);
+            Click(() => Get<RadButton>(list, "btnRefresh").PerformClick());
+            Until(() => Column(grid, "RequestNo").Contains(rejected) ? "listed" : null);
+            DoubleClick(grid, "RequestNo", rejected);
+            popup = Until(() => Open<CurrentWorkRequestPopup>());
+            Click(() => Get<RadButton>(popup, "btnCancelWR").PerformClick());
+            Assert.Equal("Please enter a remark for cancellation", Message());
+            OnUi(() => Get<RadTextBox>(popup, "txtRemark").Text = "Not ours");
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnCancelWR").PerformClick());
+            Assert.StartsWith("Are you sure you want to cancel this request", Message());
+            Assert.Equal("Request has been updated", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("4|Not ours|ADMIN", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(5), RequestStatus) + '|' + Remarks + '|' + CancelledBy FROM WORequest WHERE RequestNo = N'" + rejected + "'"));
         }
     }
 }

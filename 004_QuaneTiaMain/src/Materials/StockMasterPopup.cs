@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
@@ -9,12 +10,12 @@ using Binder = QuaneTia.Common.Classes.Binder;
 namespace QuaneTia.Main.Materials
 {
     /// <summary>
-    /// A part's master record (StockCode): shown, and saved when the caller allows editing.
-    /// With no part number it adds a new part. Closes with OK, which is what its callers wait for.
+    /// A part's master record (StockCode) and its levels in each sub-store it is assigned to: shown, and saved
+    /// when the caller allows editing. With no part number it adds a new part. Closes with OK, which is what its callers wait for.
     /// </summary>
     public partial class StockMasterPopup : Form
     {
-        private const string Columns = "StockNo, StockDescription, Specification, Manufacturer, UOM, AttrGroup, Location, Status, LeadTime, Price2, SapNo, Criticality, ShelfItem, allow_negative_value";
+        private const string Columns = "StockNo, StockDescription, Specification, Manufacturer, UOM, AttrGroup, Location, Status, LeadTime, Price2, SapNo, Criticality, ShelfItem, allow_negative_value, Repairable";
         private readonly bool isNew;
 
         public StockMasterPopup(string stockNo, bool allowEdit)
@@ -30,6 +31,21 @@ namespace QuaneTia.Main.Materials
             btnSave.Enabled = allowEdit && !UserAccessLevel.MTReadOnly;
             if (!isNew)
                 Fill(stockNo);
+            levels = Stockcode.Select("SELECT sub_store_code, max_level, min_level, re_order_level, reorder_qty FROM stockcode_levels WHERE stock_no = @StockNo ORDER BY sub_store_code", "@StockNo", stockNo ?? string.Empty);
+            Binder.FillCombo(ref drpLevelSubStore, levels, "sub_store_code", "sub_store_code", -1);
+            drpLevelSubStore.SelectedIndex = levels.Rows.Count > 0 ? 0 : -1;
+        }
+
+        private DataTable levels;
+
+        /// <summary>The store levels of the part in the sub-store chosen (the stores it is assigned to).</summary>
+        private void drpLevelSubStore_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)
+        {
+            DataRow r = levels == null ? null : levels.Rows.Cast<DataRow>().FirstOrDefault(l => Convert.ToString(l["sub_store_code"]) == Convert.ToString(drpLevelSubStore.SelectedValue));
+            txtMaxLevel.Text = r == null ? string.Empty : Convert.ToString(r["max_level"]);
+            txtMinLevel.Text = r == null ? string.Empty : Convert.ToString(r["min_level"]);
+            txtReorderLevel.Text = r == null ? string.Empty : Convert.ToString(r["re_order_level"]);
+            txtReorderQty.Text = r == null ? string.Empty : Convert.ToString(r["reorder_qty"]);
         }
 
         private void Fill(string stockNo)
@@ -49,9 +65,16 @@ namespace QuaneTia.Main.Materials
             txtLeadTime.Text = Convert.ToString(r["LeadTime"]);
             txtPrice2.Text = Convert.ToString(r["Price2"]);
             txtSapNo.Text = Convert.ToString(r["SapNo"]);
-            chkCriticality.Checked = Convert.ToString(r["Criticality"]) == "-1" || Convert.ToString(r["Criticality"]) == "1";
-            chkShelfItem.Checked = Convert.ToString(r["ShelfItem"]) == "-1" || Convert.ToString(r["ShelfItem"]) == "1";
-            chkAllowNegative.Checked = Convert.ToString(r["allow_negative_value"]) == "-1" || Convert.ToString(r["allow_negative_value"]) == "1";
+            chkCriticality.Checked = IsSet(r["Criticality"]);
+            chkShelfItem.Checked = IsSet(r["ShelfItem"]);
+            chkAllowNegative.Checked = IsSet(r["allow_negative_value"]);
+            chkRepairable.Checked = IsSet(r["Repairable"]);
+        }
+
+        /// <summary>A flag column: -1 or 1 (numbers), or true (bit).</summary>
+        private static bool IsSet(object value)
+        {
+            return value is bool ? (bool)value : Convert.ToString(value) == "-1" || Convert.ToString(value) == "1";
         }
 
         private static object Number(string text)
@@ -77,12 +100,17 @@ namespace QuaneTia.Main.Materials
                 "@Manufacturer", txtManufacturer.Text, "@UOM", txtUOM.Text, "@AttrGroup", drpAttrGroup.Text, "@Location", drpLocation.Text,
                 "@Status", txtStatus.Text, "@LeadTime", Number(txtLeadTime.Text), "@Price2", Number(txtPrice2.Text), "@SapNo", txtSapNo.Text,
                 "@Criticality", chkCriticality.Checked ? "-1" : "0", "@ShelfItem", chkShelfItem.Checked ? "-1" : "0",
-                "@AllowNegative", chkAllowNegative.Checked ? "-1" : "0" };
+                "@AllowNegative", chkAllowNegative.Checked ? "1" : "0",
+                "@Repairable", chkRepairable.Checked ? "-1" : "0" };
             if (isNew)
-                Stockcode.Select("INSERT INTO StockCode (" + Columns + ") VALUES (@StockNo, @StockDescription, @Specification, @Manufacturer, @UOM, @AttrGroup, @Location, @Status, @LeadTime, @Price2, @SapNo, @Criticality, @ShelfItem, @AllowNegative)", values);
+                Stockcode.Select("INSERT INTO StockCode (" + Columns + ") VALUES (@StockNo, @StockDescription, @Specification, @Manufacturer, @UOM, @AttrGroup, @Location, @Status, @LeadTime, @Price2, @SapNo, @Criticality, @ShelfItem, @AllowNegative, @Repairable)", values);
             else
                 Stockcode.Select("UPDATE StockCode SET StockDescription = @StockDescription, Specification = @Specification, Manufacturer = @Manufacturer, UOM = @UOM, AttrGroup = @AttrGroup, Location = @Location, Status = @Status, " +
-                    "LeadTime = @LeadTime, Price2 = @Price2, SapNo = @SapNo, Criticality = @Criticality, ShelfItem = @ShelfItem, allow_negative_value = @AllowNegative WHERE StockNo = @StockNo", values);
+                    "LeadTime = @LeadTime, Price2 = @Price2, SapNo = @SapNo, Criticality = @Criticality, ShelfItem = @ShelfItem, allow_negative_value = @AllowNegative, Repairable = @Repairable WHERE StockNo = @StockNo", values);
+            if (drpLevelSubStore.SelectedIndex >= 0)
+                Stockcode.Select("UPDATE stockcode_levels SET max_level = @MaxLevel, min_level = @MinLevel, re_order_level = @ReorderLevel, reorder_qty = @ReorderQty WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode",
+                    "@MaxLevel", Number(txtMaxLevel.Text) ?? 0.0, "@MinLevel", Number(txtMinLevel.Text) ?? 0.0, "@ReorderLevel", Number(txtReorderLevel.Text) ?? 0.0,
+                    "@ReorderQty", Number(txtReorderQty.Text) ?? 0.0, "@StockNo", stockNo, "@SubStoreCode", Convert.ToString(drpLevelSubStore.SelectedValue));
             DialogResult = DialogResult.OK;
         }
 
