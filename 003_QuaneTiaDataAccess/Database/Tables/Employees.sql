@@ -64,6 +64,6 @@ CREATE TABLE [dbo].[Employees] (
     [upsize_ts] DATETIME NULL DEFAULT GETDATE(),
     [msrepl_tran_version] UNIQUEIDENTIFIER NOT NULL DEFAULT NEWID(),
     [SecurityClearance] INT NULL,
-    [SelvaRen] AS ([SelvaRenID])
+    [SelvaRenID] AS ([SelvaRen])
 )
 GO
