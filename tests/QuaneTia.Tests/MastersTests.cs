@@ -50,6 +50,7 @@ namespace QuaneTia.Tests
         /// <summary>Double-clicks (or clicks the button cell of) the row whose column holds value, in the grid's own view.</summary>
         void GridClick(Form form, string gridName, string keyColumn, string value, string clickColumn = null)
         {
+            UntilListed(form, gridName, keyColumn, value);
             Click(() =>
             {
                 RadGridView grid = Get<RadGridView>(form, gridName);
