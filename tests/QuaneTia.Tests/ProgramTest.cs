@@ -82,8 +82,8 @@ namespace QuaneTia.Tests
         /// <summary>Runs f on the program's thread (also while a modal window is open) and returns its result.</summary>
         protected T OnUi<T>(Func<T> f)
         {
-            // a thread that did not answer an earlier call is still stuck in what it was doing: fail at once
-            if (unanswered != null && !unanswered.IsSet) throw new TimeoutException("the program's thread is still stuck since an earlier call");
+            // a thread that did not answer an earlier call may still be stuck in what it was doing (a database lock waits up to a minute)
+            if (unanswered != null && !unanswered.Wait(60000)) throw new TimeoutException("the program's thread is still stuck since an earlier call");
             T result = default(T); Exception error = null;
             var done = new ManualResetEventSlim();
             invoker.BeginInvoke((Action)(() => { try { result = f(); } catch (Exception e) { error = e; } finally { done.Set(); } }));
