@@ -71,8 +71,13 @@ namespace QuaneTia.Tests
         /// <summary>Selects the part and the site MAIN with the sub-store as a user does in the screen's drop-downs.</summary>
         void Select(MaterialList form, string part, string subStore)
         {
-            OnUi(() => Get<MCCB>(form, "mccbPartNo").SelectedValue = part);
-            Until(() => Get<RadTextBox>(form, "txtPartDescription").Text != string.Empty ? "shown" : null);
+            // the part list refills in the background after a save: the part is picked once the list holds it
+            Until(() =>
+            {
+                var parts = Get<MCCB>(form, "mccbPartNo");
+                if (!Equals(parts.SelectedValue, part)) parts.SelectedValue = part;
+                return Get<RadTextBox>(form, "txtPartDescription").Text != string.Empty ? "shown" : null;
+            });
             OnUi(() => Get<MCCB>(form, "drpDeptCode").SelectedValue = "MAIN");
             OnUi(() => Get<MCCB>(form, "drpSubStore").SelectedValue = subStore);
         }
