@@ -162,11 +162,11 @@ INSERT INTO [ReportDB] (ReportNo, ReportName, ReportDesc, Hide) VALUES
     (315, N'Yearly WO Cost Monitoring By Account Code Report', N'WorkOrder', 0),
     (316, N'Stock Balance Report By Opening And Closing Dates Report', N'Materials', 0),
     (317, N'Part Stock Levels', N'Materials', 0),
-    (327, N'Asset System Availability Report', N'Custom Reports', 1),
-    (328, N'Response Time Report', N'Custom Reports', 1),
-    (329, N'Work Order List By Category And Type', N'Custom Reports', 1),
-    (330, N'Height Error Report', N'Custom Reports', 1),
-    (331, N'Cleaners PM Estimated Labour vs Actual Report', N'Custom Reports', 1),
+    (327, N'Asset System Availability Report', N'Custom Reports', 0),
+    (328, N'Response Time Report', N'Custom Reports', 0),
+    (329, N'Work Order List By Category And Type', N'Custom Reports', 0),
+    (330, N'Height Error Report', N'Custom Reports', 0),
+    (331, N'Cleaners PM Estimated Labour vs Actual Report', N'Custom Reports', 0),
     (332, N'PM WO Returned By Target Completion Date Report', N'WorkOrderPM', 0)
 GO
 

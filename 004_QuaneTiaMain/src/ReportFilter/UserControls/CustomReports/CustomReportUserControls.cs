@@ -11,7 +11,13 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         internal const string CleanerWhere = " FROM PMWOList p WHERE p.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR p.DeptNo = @DepartmentNo)"
             + " AND p.PMTarStartDate BETWEEN @DateFrom AND @DateTo AND ISNULL(p.CleanerGroups, '') <> ''";
 
-        internal const string WorkOrderWhere = " FROM WorkOrders w LEFT JOIN Assets a ON a.AssetNumber = w.AssetNo"
+        /// <summary>PM work orders (work type 2) with the labour that cleaners (employees of a cleaner group) booked, target start in the date range.</summary>
+        internal const string CleanerPMWhere = " FROM WorkOrders w INNER JOIN WorkorderLabor l ON l.WorkorderNo = w.WorkorderNo INNER JOIN Employees e ON e.EmployeeNO = l.EmployeeNo"
+            + " INNER JOIN CleanerGroups g ON g.ID = e.CleanerGroupID WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo)"
+            + " AND w.WorkType = 2 AND w.PMTarStartDate BETWEEN @DateFrom AND @DateTo";
+
+        internal const string WorkOrderWhere = " FROM WorkOrders w LEFT JOIN Assets a ON a.AssetNumber = w.AssetNo LEFT JOIN AssetCategories c ON c.AssetCatCode = a.AssetCatCode"
+            + " LEFT JOIN WorkType wt ON wt.WorkTypeID = w.WorkType LEFT JOIN WorkStatus ws ON ws.WorkStatusID = w.WorkStatus LEFT JOIN WorkPriority wp ON wp.WorkPriorityID = w.WorkPriority"
             + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo) AND w.DateReceived BETWEEN @DateFrom AND @DateTo";
     }
 
@@ -61,9 +67,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         public ResponseTimeReport(int repNo)
             : base(repNo, "Response Time", true)
         {
-            SetCriteria("Work Priority", "SELECT WorkPriority, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkPriority, '') <> '' GROUP BY WorkPriority ORDER BY WorkPriority", "WorkPriority");
-            Query = "SELECT w.WorkOrderNo, w.WorkPriority, w.WorkType, w.DateReceived, w.ActDateStart, DATEDIFF(minute, w.DateReceived, w.ActDateStart) AS ResponseTimeMinutes,"
-                + " w.ProblemDescription" + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR w.WorkPriority = @Criteria) ORDER BY w.WorkOrderNo";
+            SetCriteria("Work Priority", "SELECT WorkPriority, WorkPriorityID FROM WorkPriority ORDER BY PriorityOrder", "WorkPriority");
+            Query = "SELECT w.WorkorderNo, wp.WorkPriority, wt.WorkTypeDescription AS WorkType, w.DateReceived, w.ActDateStart, DATEDIFF(minute, w.DateReceived, w.ActDateStart) AS ResponseTimeMinutes,"
+                + " w.ProblemDescription" + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR wp.WorkPriority = @Criteria) ORDER BY w.WorkorderNo";
             CreateReport = () => new QuaneTia.Reports.CustomReports.ResponseTimeReport();
         }
     }
@@ -74,8 +80,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
             : base(repNo, "Work Order List By Category And Type", true)
         {
             SetCriteria("Asset Category", "SELECT AssetCategory, AssetCatCode FROM AssetCategories ORDER BY AssetCategory", "AssetCategory");
-            Query = "SELECT a.AssetCategory, w.WorkType, w.WorkOrderNo, w.AssetNo, a.AssetDescription, w.WorkStatus, w.DateReceived, w.ProblemDescription"
-                + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR a.AssetCategory = @Criteria) ORDER BY a.AssetCategory, w.WorkType, w.WorkOrderNo";
+            Query = "SELECT c.AssetCategory, wt.WorkTypeDescription AS WorkType, w.WorkorderNo, w.AssetNo, a.AssetDescription, ws.WorkStatus, w.DateReceived, w.ProblemDescription"
+                + CustomReportSql.WorkOrderWhere + " AND (@Criteria IS NULL OR c.AssetCategory = @Criteria) ORDER BY c.AssetCategory, wt.WorkTypeDescription, w.WorkorderNo";
             CreateReport = () => new WorkOrderListByCategoryAndTypeReport();
         }
     }
@@ -85,9 +91,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         public HeightErrorReportFilter(int repNo)
             : base(repNo, "Height Error", true)
         {
-            // Work orders whose failure code names a height error.
-            Query = "SELECT w.WorkOrderNo, w.AssetNo, a.AssetDescription, w.LocationNo, w.FailureCode, w.WorkStatus, w.DateReceived, w.ActDateEnd, w.ProblemDescription"
-                + CustomReportSql.WorkOrderWhere + " AND w.FailureCode LIKE '%Height%' ORDER BY w.AssetNo, w.DateReceived";
+            // Work orders whose failure cause names a height error.
+            Query = "SELECT w.WorkorderNo, w.AssetNo, a.AssetDescription, w.LocationNo, w.FailureCauseCode, f.FailureCauseDescription, ws.WorkStatus, w.DateReceived, w.ActDateEnd, w.ProblemDescription"
+                + CustomReportSql.WorkOrderWhere.Replace(" WHERE ", " LEFT JOIN FailureCause f ON f.FailureCauseCode = w.FailureCauseCode WHERE ")
+                + " AND f.FailureCauseDescription LIKE '%Height%' ORDER BY w.AssetNo, w.DateReceived";
             CreateReport = () => new HeightErrorReport();
         }
     }
@@ -97,9 +104,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         public CleanersPMEstimatedLabourvsActualReport(int repNo)
             : base(repNo, "Cleaners PM Estimated Labour vs Actual", true)
         {
-            Query = "SELECT p.CleanerGroups, p.WorkorderNo, p.LocationNo, p.PMTarStartDate, p.ActDateEnd, ISNULL(p.EstimatedDuration, 0) AS EstimatedHours,"
-                + " ISNULL(p.LabourHoursTotal, 0) AS ActualHours, ISNULL(p.LabourHoursTotal, 0) - ISNULL(p.EstimatedDuration, 0) AS Variance"
-                + CustomReportSql.CleanerWhere + " ORDER BY p.CleanerGroups, p.WorkorderNo";
+            Query = "SELECT g.CleanerGroup AS CleanerGroups, w.WorkorderNo, w.LocationNo, w.PMTarStartDate, w.ActDateEnd, ISNULL(w.EstManHours, 0) AS EstimatedHours,"
+                + " SUM(ISNULL(l.TotHour, 0)) AS ActualHours, SUM(ISNULL(l.TotHour, 0)) - ISNULL(w.EstManHours, 0) AS Variance" + CustomReportSql.CleanerPMWhere
+                + " GROUP BY g.CleanerGroup, w.WorkorderNo, w.LocationNo, w.PMTarStartDate, w.ActDateEnd, w.EstManHours ORDER BY g.CleanerGroup, w.WorkorderNo";
             CreateReport = () => new QuaneTia.Reports.CustomReports.CleanersPMEstimatedLabourvsActualReport();
         }
     }

@@ -8,11 +8,11 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
     /// </summary>
     internal static class WorkorderReportSql
     {
-        internal const string Trades = "SELECT SelvaRen, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(SelvaRen, '') <> '' GROUP BY SelvaRen ORDER BY SelvaRen";
-        internal const string WorkStatuses = "SELECT WorkStatus, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkStatus, '') <> '' GROUP BY WorkStatus ORDER BY WorkStatus";
-        internal const string Employees = "SELECT EmpNo, EmpName FROM Employees WHERE SiteCode = @SiteCode ORDER BY EmpNo";
+        internal const string Trades = "SELECT SelvaRen, SelvaRenID FROM SelvaRen ORDER BY SelvaRen";
+        internal const string WorkStatuses = "SELECT WorkStatus, WorkStatusID FROM WorkStatus ORDER BY WorkStatusID";
+        internal const string Employees = "SELECT EmployeeNO, FirstName FROM Employees WHERE SiteCode = @SiteCode ORDER BY EmployeeNO";
         internal const string Locations = "SELECT LocationNo, LocationDescription FROM Location WHERE SiteCode = @SiteCode ORDER BY LocationNo";
-        internal const string AccountCodes = "SELECT AccountCode, COUNT(*) AS NoOfRows FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(AccountCode, '') <> '' GROUP BY AccountCode ORDER BY AccountCode";
+        internal const string AccountCodes = "SELECT Cost_Center_Code, Description FROM CostCenterElements ORDER BY Cost_Center_Code";
 
         /// <summary>
         /// Runs the report procedure that the first-commit data access (Workorder.Add...Report)
@@ -27,16 +27,25 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         internal const string LabourOption = "DECLARE @Labour smallint = CASE WHEN @Status IS NULL THEN -1 ELSE 0 END; ";
 
         /// <summary>Work orders of the site (and section) received in the date range.</summary>
-        internal const string Where = " FROM WorkOrders w WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo)"
+        internal const string Where = " FROM WorkOrders w LEFT JOIN WorkType wt ON wt.WorkTypeID = w.WorkType LEFT JOIN WorkStatus ws ON ws.WorkStatusID = w.WorkStatus"
+            + " LEFT JOIN WorkPriority wp ON wp.WorkPriorityID = w.WorkPriority LEFT JOIN SelvaRen s ON s.SelvaRenID = w.WOTrade WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo)"
             + " AND w.DateReceived BETWEEN @DateFrom AND @DateTo";
 
-        internal const string List = "SELECT w.WorkOrderNo, w.DeptNo, w.AssetNo, w.LocationNo, w.WorkType, w.WorkStatus, w.WorkPriority, w.SelvaRen, w.DateReceived,"
-            + " w.TargetStartDate, w.TargetCompDate, w.ActDateStart, w.ActDateEnd, w.ProblemDescription";
+        internal const string List = "SELECT w.WorkorderNo, w.DeptNo, w.AssetNo, w.LocationNo, wt.WorkTypeDescription AS WorkType, ws.WorkStatus, wp.WorkPriority, s.SelvaRen AS Trade,"
+            + " w.DateReceived, w.EstDateStart, w.EstDateEnd, w.ActDateStart, w.ActDateEnd, w.ProblemDescription";
 
-        /// <summary>Hours an employee booked on a work order (WOEmployee) in the date range.</summary>
-        internal const string EmployeeWhere = " FROM WOEmployee e INNER JOIN WorkOrders w ON w.WorkOrderNo = e.WorkOrderNo LEFT JOIN Employees m ON m.EmpNo = e.EmpNo"
+        /// <summary>The parts, direct and labour cost of the work orders.</summary>
+        internal const string TotalCost = " SUM(ISNULL(w.WOPartCost, 0) + ISNULL(w.WODICost, 0) + ISNULL(w.WOLaborCost, 0)) AS TotalCost";
+
+        /// <summary>Work orders of the date range by the account code (cost center element) they are charged to.</summary>
+        internal const string AccountWhere = " FROM WorkOrders w INNER JOIN CostCenterElements a ON a.cost_center_id = w.cost_center_id"
             + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo) AND w.DateReceived BETWEEN @DateFrom AND @DateTo"
-            + " AND (@Criteria IS NULL OR e.EmpNo = @Criteria)";
+            + " AND (@Criteria IS NULL OR a.Cost_Center_Code = @Criteria)";
+
+        /// <summary>Hours an employee booked on a work order (WorkorderLabor) in the date range.</summary>
+        internal const string EmployeeWhere = " FROM WorkorderLabor e INNER JOIN WorkOrders w ON w.WorkorderNo = e.WorkorderNo LEFT JOIN Employees m ON m.EmployeeNO = e.EmployeeNo"
+            + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo) AND w.DateReceived BETWEEN @DateFrom AND @DateTo"
+            + " AND (@Criteria IS NULL OR e.EmployeeNo = @Criteria)";
     }
 
     public class WorkOrderListReportUserControl : ReportFilterUserControl
@@ -45,7 +54,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             : base(repNo, "Work Order List", true)
         {
             SetCriteria("Work Status", WorkorderReportSql.WorkStatuses, "WorkStatus");
-            Query = WorkorderReportSql.List + WorkorderReportSql.Where + " AND (@Criteria IS NULL OR w.WorkStatus = @Criteria) ORDER BY w.WorkOrderNo";
+            Query = WorkorderReportSql.List + WorkorderReportSql.Where + " AND (@Criteria IS NULL OR ws.WorkStatus = @Criteria) ORDER BY w.WorkorderNo";
             CreateReport = () => new WorkOrderListReport();
         }
     }
@@ -56,9 +65,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             : base(repNo, "Work Order Aging", false)
         {
             SetCriteria("Trade", WorkorderReportSql.Trades, "SelvaRen");
-            Query = WorkorderReportSql.List + ", DATEDIFF(day, w.DateReceived, GETDATE()) AS Aging FROM WorkOrders w"
-                + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo) AND (@Criteria IS NULL OR w.SelvaRen = @Criteria)"
-                + " AND w.ActDateEnd IS NULL AND w.WorkStatus NOT IN (2, 3) ORDER BY Aging DESC";
+            Query = WorkorderReportSql.List + ", DATEDIFF(day, w.DateReceived, GETDATE()) AS Aging" + WorkorderReportSql.Where.Substring(0, WorkorderReportSql.Where.IndexOf(" AND w.DateReceived"))
+                + " AND (@Criteria IS NULL OR s.SelvaRen = @Criteria) AND w.ActDateEnd IS NULL AND w.WorkStatus NOT IN (2, 3, 7) ORDER BY Aging DESC";
             CreateReport = () => new WorkOrderAgingReport();
         }
     }
@@ -165,7 +173,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public WorkOrdersByEmployeesReportUserControl(int repNo)
             : base(repNo, "Work Orders By Employees", false)
         {
-            SetCriteria("Employee", WorkorderReportSql.Employees, "EmpNo");
+            SetCriteria("Employee", WorkorderReportSql.Employees, "EmployeeNO");
             Query = "EXEC WorkordersByEmployeeList @EmpNo = @Criteria";
             CreateReport = () => new WorkOrdersByEmployeesReport();
         }
@@ -176,9 +184,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public EmployeeWorkOrderManHoursReportUserControl(int repNo)
             : base(repNo, "Employee Work Order Man Hours", true)
         {
-            SetCriteria("Employee", WorkorderReportSql.Employees, "EmpNo");
-            Query = "SELECT e.EmpNo, m.EmpName, COUNT(DISTINCT w.WorkOrderNo) AS NoOfWorkOrders, SUM(ISNULL(e.Hours, 0)) AS ManHours" + WorkorderReportSql.EmployeeWhere
-                + " GROUP BY e.EmpNo, m.EmpName ORDER BY e.EmpNo";
+            SetCriteria("Employee", WorkorderReportSql.Employees, "EmployeeNO");
+            Query = "SELECT e.EmployeeNo, m.FirstName, COUNT(DISTINCT w.WorkorderNo) AS NoOfWorkOrders, SUM(ISNULL(e.TotHour, 0)) AS ManHours" + WorkorderReportSql.EmployeeWhere
+                + " GROUP BY e.EmployeeNo, m.FirstName ORDER BY e.EmployeeNo";
             CreateReport = () => new EmployeeWorkOrderManHoursReport();
         }
     }
@@ -188,8 +196,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public WorkOrderRatingReportUserControl(int repNo)
             : base(repNo, "Work Order Rating", true)
         {
-            Query = "SELECT w.WorkOrderNo, w.WorkType, w.DateReceived, w.ActDateEnd, r.Rating, r.Comments" + WorkorderReportSql.Where.Replace("FROM WorkOrders w", "FROM WorkOrders w INNER JOIN WORating r ON r.WorkOrderNo = w.WorkOrderNo")
-                + " ORDER BY w.WorkOrderNo";
+            // The customer feedback that the current work order screen picks from the ratings (WorkOrders.CustFeedback, Rating.Rate).
+            Query = "SELECT w.WorkorderNo, wt.WorkTypeDescription AS WorkType, w.DateReceived, w.ActDateEnd, r.Rate AS Rating, r.Description AS Comments"
+                + WorkorderReportSql.Where.Replace("FROM WorkOrders w", "FROM WorkOrders w INNER JOIN Rating r ON r.Rate = w.CustFeedback") + " ORDER BY w.WorkorderNo";
             CreateReport = () => new WorkOrderRatingReport();
         }
     }
@@ -201,7 +210,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         {
             Query = "SELECT DATEPART(year, w.DateReceived) AS Year, DATEPART(week, w.DateReceived) AS Week, COUNT(*) AS Received,"
                 + " SUM(CASE WHEN w.ActDateEnd IS NOT NULL THEN 1 ELSE 0 END) AS Completed,"
-                + " SUM(CASE WHEN w.ActDateEnd IS NOT NULL AND w.ActDateEnd <= w.TargetCompDate THEN 1 ELSE 0 END) AS CompletedOnTime"
+                + " SUM(CASE WHEN w.ActDateEnd IS NOT NULL AND w.ActDateEnd <= w.EstDateEnd THEN 1 ELSE 0 END) AS CompletedOnTime"
                 + WorkorderReportSql.Where + " GROUP BY DATEPART(year, w.DateReceived), DATEPART(week, w.DateReceived) ORDER BY Year, Week";
             CreateReport = () => new WorkOrdersWeeklyKPIReport();
         }
@@ -225,10 +234,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public MonthlyWOCostMonitoringByAccountCodeReportUserControl(int repNo)
             : base(repNo, "Monthly Work Order Cost Monitoring By Account Code", true)
         {
-            SetCriteria("Account Code", WorkorderReportSql.AccountCodes, "AccountCode");
-            Query = "SELECT w.AccountCode, DATEPART(year, w.DateReceived) AS Year, DATEPART(month, w.DateReceived) AS Month, COUNT(*) AS NoOfWorkOrders, SUM(ISNULL(w.TotalCost, 0)) AS TotalCost"
-                + WorkorderReportSql.Where + " AND (@Criteria IS NULL OR w.AccountCode = @Criteria)"
-                + " GROUP BY w.AccountCode, DATEPART(year, w.DateReceived), DATEPART(month, w.DateReceived) ORDER BY w.AccountCode, Year, Month";
+            SetCriteria("Account Code", WorkorderReportSql.AccountCodes, "Cost_Center_Code");
+            Query = "SELECT a.Cost_Center_Code AS AccountCode, DATEPART(year, w.DateReceived) AS Year, DATEPART(month, w.DateReceived) AS Month, COUNT(*) AS NoOfWorkOrders,"
+                + WorkorderReportSql.TotalCost + WorkorderReportSql.AccountWhere
+                + " GROUP BY a.Cost_Center_Code, DATEPART(year, w.DateReceived), DATEPART(month, w.DateReceived) ORDER BY AccountCode, Year, Month";
             CreateReport = () => new MonthlyWOCostMonitoringByAccountCodeReport();
         }
     }
@@ -238,10 +247,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         public YearlyWOCostMonitoringByAccountCodeReportUserControl(int repNo)
             : base(repNo, "Yearly Work Order Cost Monitoring By Account Code", true)
         {
-            SetCriteria("Account Code", WorkorderReportSql.AccountCodes, "AccountCode");
-            Query = "SELECT w.AccountCode, DATEPART(year, w.DateReceived) AS Year, COUNT(*) AS NoOfWorkOrders, SUM(ISNULL(w.TotalCost, 0)) AS TotalCost"
-                + WorkorderReportSql.Where + " AND (@Criteria IS NULL OR w.AccountCode = @Criteria)"
-                + " GROUP BY w.AccountCode, DATEPART(year, w.DateReceived) ORDER BY w.AccountCode, Year";
+            SetCriteria("Account Code", WorkorderReportSql.AccountCodes, "Cost_Center_Code");
+            Query = "SELECT a.Cost_Center_Code AS AccountCode, DATEPART(year, w.DateReceived) AS Year, COUNT(*) AS NoOfWorkOrders,"
+                + WorkorderReportSql.TotalCost + WorkorderReportSql.AccountWhere
+                + " GROUP BY a.Cost_Center_Code, DATEPART(year, w.DateReceived) ORDER BY AccountCode, Year";
             CreateReport = () => new YearlyWOCostMonitoringByAccountCodeReport();
         }
     }

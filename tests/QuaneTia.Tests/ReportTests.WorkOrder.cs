@@ -1,0 +1,165 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using QuaneTia.Main.ReportFilter;
+using QuaneTia.Main.ReportFilter.UserControls;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The work order and custom reports, opened from the Reports tab's Work Order and Custom Reports buttons as a user does,
+    /// their filters set to this test's own section, previewed through the viewer or exported through the Office stand-in.
+    /// </summary>
+    public class WorkOrderReportTests : ProgramTest
+    {
+        public WorkOrderReportTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string T = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+        static readonly string Dept = "D" + T;
+        static bool made;
+
+        /// <summary>
+        /// The test's section of site MAIN with its location, asset (category), trade, failure cause, cleaner, cost center and account
+        /// code, three work orders received five days ago (1 corrective open, 2 breakdown closed, 3 preventive not started) with
+        /// costs, downtime, labour and a rating, an assignment and a utility bill.
+        /// </summary>
+        static void Data()
+        {
+            if (made) return;
+            made = true;
+            string day = "DATEADD(day, -5, CAST(CAST(GETDATE() AS DATE) AS DATETIME))";
+            string trade = "(SELECT MAX(SelvaRenID) FROM SelvaRen WHERE SelvaRen = N'Trade " + T + "')";
+            InnerQuery.VoidQuery(
+                "IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeID = 1) INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) VALUES (1, N'Corrective');"
+                + "IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeID = 2) INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) VALUES (2, N'Preventive');"
+                + "IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeID = 3) INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) VALUES (3, N'Breakdown');"
+                + "INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'" + Dept + "', N'Section " + T + "', N'MAIN');"
+                + "INSERT INTO Location (LocationNo, LocationDescription, SiteCode, DeptNo) VALUES (N'L" + T + "', N'Line " + T + "', N'MAIN', N'" + Dept + "');"
+                + "INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES (N'C" + T + "', N'Category " + T + "');"
+                + "INSERT INTO Assets (AssetNumber, AssetDescription, LocationNo, SiteCode, AssetCatCode, DepartmentNo) VALUES (N'A" + T + "', N'Lift " + T + "', N'L" + T + "', N'MAIN', N'C" + T + "', N'" + Dept + "');"
+                + "INSERT INTO SelvaRen (SelvaRen) VALUES (N'Trade " + T + "');"
+                + "INSERT INTO FailureCause (FailureCauseCode, FailureCauseDescription) VALUES (N'F" + T + "', N'Height error " + T + "');"
+                + "INSERT INTO CleanerGroups (CleanerGroup, SiteCode) VALUES (N'Cleaners " + T + "', N'MAIN');"
+                + "INSERT INTO Employees (EmployeeNO, FirstName, SiteCode, CleanerGroupID) SELECT N'E" + T + "', N'Cleaner " + T + "', N'MAIN', MAX(ID) FROM CleanerGroups WHERE CleanerGroup = N'Cleaners " + T + "';"
+                + "INSERT INTO CostCenter (CostCenterNo, CostCenterName, SiteCode) VALUES (N'CC" + T + "', N'Center " + T + "', N'MAIN');"
+                + "INSERT INTO CostCenterElements (Cost_Center_Code, Description, CostCenterNo) VALUES (N'AC" + T + "', N'Account " + T + "', N'CC" + T + "');"
+                + "INSERT INTO Rating (Rate, Description) VALUES (N'R" + T + "', N'Very good " + T + "');"
+                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, AssetNo, WorkType, WorkStatus, WOTrade, ProblemDescription, DateReceived, ActDateStart, EstDateEnd,"
+                + " WOPartCost, WODICost, WOLaborCost, FailureCauseCode, DownTime, cost_center_no, cost_center_id, CustFeedback, EstDuration) SELECT N'W" + T + "1', N'MAIN', N'" + Dept + "', N'L" + T + "', N'A" + T + "', 1, 1, " + trade
+                + ", N'Lift stuck " + T + "', " + day + ", DATEADD(hour, 2, " + day + "), DATEADD(day, 1, " + day + "), 100, 20, 30, N'F" + T + "', 4, N'CC" + T + "', MAX(cost_center_id), N'R" + T + "', 2"
+                + " FROM CostCenterElements WHERE Cost_Center_Code = N'AC" + T + "';"
+                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, AssetNo, WorkType, WorkStatus, WOTrade, ProblemDescription, DateReceived, ActDateStart, ActDateEnd, WOPartCost, WOLaborCost, FailureCauseCode, DownTime)"
+                + " VALUES (N'W" + T + "2', N'MAIN', N'" + Dept + "', N'L" + T + "', N'A" + T + "', 3, 2, " + trade + ", N'Motor burnt " + T + "', " + day + ", " + day + ", DATEADD(day, 1, " + day + "), 50, 10, N'F" + T + "', 2);"
+                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, WorkType, WorkStatus, ProblemDescription, DateReceived, PMTarStartDate, EstManHours, EstDuration)"
+                + " VALUES (N'W" + T + "3', N'MAIN', N'" + Dept + "', N'L" + T + "', 2, 1, N'Clean hall " + T + "', " + day + ", " + day + ", 3, 3);"
+                + "INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, TotHour, TotCost) VALUES (N'W" + T + "1', N'E" + T + "', 2.5, 30), (N'W" + T + "3', N'E" + T + "', 4, 40);"
+                + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo, EstStartDate, SiteCode) VALUES (N'W" + T + "1', N'E" + T + "', " + day + ", N'MAIN');"
+                + "INSERT INTO UtilityAccount (SiteCode, DepartmentNo, Meter, UtilityType, AccountNumber, SupplierName, InvoiceDate, Amount) VALUES (N'MAIN', N'" + Dept + "', N'M1', N'Water " + T + "', N'U" + T + "', N'Water board', " + day + ", 99.5)");
+        }
+
+        /// <summary>Opens the report of the group and sets its filter to the test's section (site MAIN, the last month).</summary>
+        Control Filter(string group, string report)
+        {
+            Data();
+            Control filter = OpenReport(group, report, out _);
+            var site = Get<SiteSectionFilter>(filter, "siteSectionFilter1");
+            OnUi(() => { site.SiteComboBox.SelectedValue = "MAIN"; site.SectionComboBox.SelectedValue = Dept; });
+            Assert.Equal(Dept, OnUi(() => Convert.ToString(site.SectionComboBox.SelectedValue)));
+            return filter;
+        }
+
+        /// <summary>Picks value in the filter's pick list (its list filled from the database).</summary>
+        void Pick(Control filter, string value)
+        {
+            var pick = Get<MCCB>(filter, "mccbCriteria");
+            Until(() => pick.EditorControl.Rows.Any(r => r.Cells.Cast<GridViewCellInfo>().Any(c => Convert.ToString(c.Value) == value)) ? "listed" : null);
+            OnUi(() => pick.SelectedValue = value);
+        }
+
+        static string Excel(string file) => File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file);
+
+        /// <summary>Clicks the export button and waits until the Office stand-in has written the file with text in it.</summary>
+        string Export(Control filter, string file)
+        {
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
+            if (File.Exists(path)) File.Delete(path);
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            return Until(() => File.Exists(path) && File.ReadAllText(path).Contains(T) ? File.ReadAllText(path) : null);
+        }
+
+        static bool Row(string[] lines, params string[] parts) => lines.Any(l => parts.All(l.Contains));
+
+        [Fact]
+        public void WorkOrderReportsOfTheSharedFilterPreviewTheirRows()
+        {
+            Control filter = Filter("drpWorkOrder", "Work Order List Report");
+            Pick(filter, "Open");
+            string[] lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains("Work Order List"));
+            Assert.True(Row(lines, "W" + T + "1", "Corrective", "Open", "Trade " + T), string.Join("\n", lines));
+            Assert.True(Row(lines, "W" + T + "3", "Preventive"));
+            Assert.False(Row(lines, "W" + T + "2"));   // closed
+
+            filter = Filter("drpWorkOrder", "Work Order Aging Report");
+            Pick(filter, "Trade " + T);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "W" + T + "1", "Lift stuck", "5"), string.Join("\n", lines));
+            Assert.False(Row(lines, "W" + T + "2"));
+
+            lines = Preview(Filter("drpWorkOrder", "Work Order Status Statistics Report"));
+            Assert.True(Row(lines, "Open", "1") && Row(lines, "Closed", "1"), string.Join("\n", lines));
+
+            filter = Filter("drpWorkOrder", "Work Order Cost Report");
+            lines = Preview(filter);
+            Assert.True(Row(lines, "W" + T + "1", "150") && Row(lines, "W" + T + "2", "60"), string.Join("\n", lines));
+
+            lines = Preview(Filter("drpWorkOrder", "Failure Percentage Analysis Chart Report"));
+            Assert.True(Row(lines, "L" + T, "F" + T, "Height error", "100"), string.Join("\n", lines));
+            lines = Preview(Filter("drpWorkOrder", "Failure Downtime Analysis Report"));
+            Assert.True(Row(lines, "L" + T, "F" + T, "6"), string.Join("\n", lines));
+
+            lines = Preview(Filter("drpWorkOrder", "All Work Order Status Report"));
+            Assert.True(Row(lines, "Preventive", "Open", "1") && Row(lines, "Breakdown", "Closed", "1"), string.Join("\n", lines));
+            lines = Preview(Filter("drpWorkOrder", "All Work Order Status Chart Report"));
+            Assert.True(Row(lines, "Open", "2") && Row(lines, "Closed", "1"), string.Join("\n", lines));
+
+            lines = Preview(Filter("drpWorkOrder", "Work Order Man Hour By Location Chart Report"));
+            Assert.True(Row(lines, "L" + T, "6.5"), string.Join("\n", lines));
+            filter = Filter("drpWorkOrder", "Work Order Cost By Work Type Chart Report");
+            Pick(filter, "L" + T);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "Corrective", "150") && Row(lines, "Breakdown", "60"), string.Join("\n", lines));
+
+            lines = Preview(Filter("drpWorkOrder", "Break Down Failure Summary Report"));
+            Assert.True(Row(lines, "Trade " + T, "F" + T, "1", "2"), string.Join("\n", lines));
+
+            filter = Filter("drpWorkOrder", "Work Orders By Employees Report");
+            Pick(filter, "E" + T);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "W" + T + "1", "Open", "Lift stuck"), string.Join("\n", lines));
+            lines = Preview(Filter("drpWorkOrder", "Employee Work Order Man Hours Report"));
+            Assert.True(Row(lines, "E" + T, "Cleaner " + T, "2", "6.5"), string.Join("\n", lines));
+
+            lines = Preview(Filter("drpWorkOrder", "Work Order Rating Report"));
+            Assert.True(Row(lines, "W" + T + "1", "R" + T, "Very good"), string.Join("\n", lines));
+            lines = Preview(Filter("drpWorkOrder", "Work Orders Weekly KPI Report"));
+            Assert.True(Row(lines, "3", "1"), string.Join("\n", lines));
+
+            filter = Filter("drpWorkOrder", "Utility Account Report");
+            Pick(filter, "Water " + T);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "U" + T, "Water " + T, "99.5"), string.Join("\n", lines));
+
+            lines = Preview(Filter("drpWorkOrder", "Monthly WO Cost Monitoring By Account Code Report"));
+            Assert.True(Row(lines, "AC" + T, "150"), string.Join("\n", lines));
+            lines = Preview(Filter("drpWorkOrder", "Yearly WO Cost Monitoring By Account Code Report"));
+            Assert.True(Row(lines, "AC" + T, "150"), string.Join("\n", lines));
+        }
+    }
+}
