@@ -76,7 +76,7 @@ namespace QuaneTia.Main
                 MessageFilter.Revoke();
                 Cursor.Current = Cursors.Default;
             }
-            System.Diagnostics.Process.Start(reportPath);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(reportPath);
         }
     }
 }
