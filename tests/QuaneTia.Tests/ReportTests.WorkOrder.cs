@@ -5,7 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
-using QuaneTia.Main.ReportFilter;
+using QuaneTia.Main;
 using QuaneTia.Main.ReportFilter.UserControls;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -63,13 +63,18 @@ namespace QuaneTia.Tests
                 + "INSERT INTO UtilityAccount (SiteCode, DepartmentNo, Meter, UtilityType, AccountNumber, SupplierName, InvoiceDate, Amount) VALUES (N'MAIN', N'" + Dept + "', N'M1', N'Water " + T + "', N'U" + T + "', N'Water board', " + day + ", 99.5)");
         }
 
-        /// <summary>Opens the report of the group and sets its filter to the test's section (site MAIN, the last month).</summary>
+        /// <summary>Opens the report of the group and sets its filter to the test's section (site MAIN, from a month ago).</summary>
         Control Filter(string group, string report)
         {
             Data();
             Control filter = OpenReport(group, report, out _);
             var site = Get<SiteSectionFilter>(filter, "siteSectionFilter1");
-            OnUi(() => { site.SiteComboBox.SelectedValue = "MAIN"; site.SectionComboBox.SelectedValue = Dept; });
+            OnUi(() =>
+            {
+                site.SiteComboBox.SelectedValue = "MAIN";
+                site.SectionComboBox.SelectedValue = Dept;
+                if (filter.Controls.Find("TextBoxDateFrom", true).FirstOrDefault() is RadDateTimePicker from) from.Value = DateTime.Today.AddMonths(-1);
+            });
             Assert.Equal(Dept, OnUi(() => Convert.ToString(site.SectionComboBox.SelectedValue)));
             return filter;
         }
@@ -82,15 +87,26 @@ namespace QuaneTia.Tests
             OnUi(() => pick.SelectedValue = value);
         }
 
-        static string Excel(string file) => File.ReadAllText(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file);
+        /// <summary>
+        /// The Excel templates where the program looks for them, beside its executable: in a test run that is the test host's folder,
+        /// so the templates the build puts beside the tests are copied there.
+        /// </summary>
+        static void Templates()
+        {
+            string to = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport");
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExcelReport")))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
+        }
 
-        /// <summary>Clicks the export button and waits until the Office stand-in has written the file with text in it.</summary>
+        /// <summary>Clicks the export button and waits until the Office stand-in has written the file with its rows.</summary>
         string Export(Control filter, string file)
         {
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
             if (File.Exists(path)) File.Delete(path);
+            Templates();
             Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
-            return Until(() => File.Exists(path) && File.ReadAllText(path).Contains(T) ? File.ReadAllText(path) : null);
+            return Until(() => File.Exists(path) && File.ReadAllText(path).Contains("\t") ? File.ReadAllText(path) : null);
         }
 
         static bool Row(string[] lines, params string[] parts) => lines.Any(l => parts.All(l.Contains));
@@ -160,6 +176,97 @@ namespace QuaneTia.Tests
             Assert.True(Row(lines, "AC" + T, "150"), string.Join("\n", lines));
             lines = Preview(Filter("drpWorkOrder", "Yearly WO Cost Monitoring By Account Code Report"));
             Assert.True(Row(lines, "AC" + T, "150"), string.Join("\n", lines));
+        }
+
+        [Fact]
+        public void SharedFilterChecksItsDatesExportsItsRowsAndShowsItsHelp()
+        {
+            Control filter = OpenReport("drpWorkOrder", "Work Order Cost Report", out string[] listed);
+            Assert.Equal(25, listed.Length);
+            Assert.Contains("Yearly WO Cost Monitoring By Account Code Report", listed);
+            filter = Filter("drpWorkOrder", "Work Order Cost Report");
+
+            var from = Get<RadDateTimePicker>(filter, "TextBoxDateFrom");
+            DateTime start = OnUi(() => from.Value);
+            OnUi(() => from.Value = DateTime.Today.AddDays(1));
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Start date should not be greater than end date", Message());
+            OnUi(() => from.Value = start);
+
+            int seen = messages.Count;
+            string sheet = Export(filter, "rawdata.xls");
+            Assert.Equal(seen, messages.Count);
+            Assert.Contains("[Sheet1]", sheet);
+            Assert.Contains(sheet.Split('\n'), l => l.Contains("W" + T + "1") && l.Contains("150"));
+
+            var info = Get<PictureBox>(filter, "imgInfo");
+            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(info, new object[] { EventArgs.Empty }));
+            ReportHelpPopup help = Until(() => Open<ReportHelpPopup>());
+            Assert.Contains("Work Order Cost Report", OnUi(() => Get<RadTextBox>(help, "txtHelp").Text));
+        }
+
+        [Fact]
+        public void ChartReportsExportTheirSeriesToExcel()
+        {
+            Control filter = Filter("drpWorkOrder", "Work Order Status Chart Report");
+            string sheet = Export(filter, "WorkOrderStatusChart.xls");
+            Assert.Contains("Open\tCorrective", sheet);
+            Assert.Contains("Closed\tBreakdown", sheet);
+
+            filter = Filter("drpWorkOrder", "Work Order Cost By Location Chart Report");
+            Assert.Contains("L" + T + "\t170", Export(filter, "WorkOrderCostbyLine.xls"));   // without labour
+            filter = Filter("drpWorkOrder", "Work Order Cost By Trade Chart Report");
+            OnUi(() => Get<RadCheckBox>(filter, "radCheckBoxIncludeLabourCost").Checked = true);
+            Assert.Contains("Trade " + T + "\t210", Export(filter, "WorkOrderCostByTrade.xls"));
+            filter = Filter("drpWorkOrder", "Work Order Cost By Location And Trade Chart Report");
+            Assert.Contains("L" + T + "\tTrade " + T + "\t170", Export(filter, "WorkOrderCostByLineAndTrade.xls"));
+
+            filter = Filter("drpWorkOrder", "Work Order Distribution Chart Report");
+            sheet = Export(filter, "WorkOrderDistribution.xls");
+            Assert.Contains("Corrective\t2.5", sheet);
+            Assert.Contains("Breakdown\t1", sheet);
+        }
+
+        [Fact]
+        public void BacklogAndCostByCostCenterReportsPreviewTheirRows()
+        {
+            Control filter = Filter("drpWorkOrder", "Work Order Back Log Report");
+            string[] lines = Preview(filter);
+            Assert.True(Row(lines, "W" + T + "1", "Corrective", "Lift stuck") == false && !Row(lines, "W" + T + "3"), string.Join("\n", lines));
+            OnUi(() => Get<RadCheckBox>(filter, "radCheckBoxIncPreventiveWO").Checked = true);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "W" + T + "3", "Preventive", "Clean hall"), string.Join("\n", lines));
+            string sheet = Export(filter, "WorkOrderBacklog.xls");
+            Assert.Contains(sheet.Split('\n'), l => l.Contains("W" + T + "3") && l.Contains("Clean hall"));
+
+            filter = Filter("drpWorkOrder", "Workorder Cost By Cost Center Report");
+            var center = Get<MCCB>(filter, "mccbCostCenter");
+            Until(() => center.EditorControl.Rows.Any(r => Convert.ToString(r.Cells["CostCenterNo"].Value) == "CC" + T) ? "listed" : null);
+            OnUi(() => center.SelectedValue = "CC" + T);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "CC" + T, "Center " + T, "W" + T + "1", "150"), string.Join("\n", lines));
+        }
+
+        [Fact]
+        public void CustomReportsAreListedAndPreviewTheirRows()
+        {
+            Control filter = Filter("drpCustomReports", "Asset System Availability Report");
+            Pick(filter, "C" + T);
+            string[] lines = Preview(filter);
+            Assert.True(Row(lines, "A" + T, "Lift " + T, "Category " + T, "6"), string.Join("\n", lines));
+            OpenReport("drpCustomReports", "Response Time Report", out string[] listed);
+            Assert.Equal(new[] { "Asset System Availability Report", "Cleaners PM Estimated Labour vs Actual Report", "Height Error Report", "Response Time Report", "Work Order List By Category And Type" }, listed);
+
+            lines = Preview(Filter("drpCustomReports", "Response Time Report"));
+            Assert.True(Row(lines, "W" + T + "1", "Corrective", "120"), string.Join("\n", lines));
+            filter = Filter("drpCustomReports", "Work Order List By Category And Type");
+            Pick(filter, "Category " + T);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "Category " + T, "Breakdown", "W" + T + "2", "Lift " + T), string.Join("\n", lines));
+            lines = Preview(Filter("drpCustomReports", "Height Error Report"));
+            Assert.True(Row(lines, "W" + T + "1", "Height error " + T) && Row(lines, "W" + T + "2", "F" + T), string.Join("\n", lines));
+            lines = Preview(Filter("drpCustomReports", "Cleaners PM Estimated Labour vs Actual Report"));
+            Assert.True(Row(lines, "Cleaners " + T, "W" + T + "3", "3", "4", "1"), string.Join("\n", lines));
         }
     }
 }
