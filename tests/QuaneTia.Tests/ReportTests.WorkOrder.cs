@@ -109,6 +109,19 @@ namespace QuaneTia.Tests
             return Until(() => File.Exists(path) && File.ReadAllText(path).Contains("\t") ? File.ReadAllText(path) : null);
         }
 
+        /// <summary>The reports of issue 30: the work order group's 25, then the custom reports' 5.</summary>
+        static readonly string[] Reports =
+        {
+            "Work Order List Report", "Work Order Aging Report", "Work Order Status Chart Report", "Work Order Status Statistics Report", "Work Order Cost Report",
+            "Failure Percentage Analysis Chart Report", "Work Order Distribution Chart Report", "Work Order Cost By Location Chart Report", "All Work Order Status Report",
+            "All Work Order Status Chart Report", "Work Order Cost By Trade Chart Report", "Work Order Cost By Location And Trade Chart Report",
+            "Work Order Man Hour By Location Chart Report", "Work Order Cost By Work Type Chart Report", "Failure Downtime Analysis Report", "Break Down Failure Summary Report",
+            "Workorder Cost By Cost Center Report", "Work Orders By Employees Report", "Employee Work Order Man Hours Report", "Work Order Rating Report",
+            "Work Order Back Log Report", "Work Orders Weekly KPI Report", "Utility Account Report", "Monthly WO Cost Monitoring By Account Code Report",
+            "Yearly WO Cost Monitoring By Account Code Report",
+            "Asset System Availability Report", "Response Time Report", "Work Order List By Category And Type", "Height Error Report", "Cleaners PM Estimated Labour vs Actual Report"
+        };
+
         static bool Row(string[] lines, params string[] parts) => lines.Any(l => parts.All(l.Contains));
 
         [Fact]
@@ -181,9 +194,16 @@ namespace QuaneTia.Tests
         [Fact]
         public void SharedFilterChecksItsDatesExportsItsRowsAndShowsItsHelp()
         {
+            OpenReport("drpAll", "Work Order Cost Report", out string[] all);
+            Assert.Empty(Reports.Except(all));
             Control filter = OpenReport("drpWorkOrder", "Work Order Cost Report", out string[] listed);
             Assert.Equal(25, listed.Length);
-            Assert.Contains("Yearly WO Cost Monitoring By Account Code Report", listed);
+            Assert.Empty(Reports.Take(25).Except(listed));
+
+            var site = Get<SiteSectionFilter>(filter, "siteSectionFilter1");
+            OnUi(() => site.SiteComboBox.SelectedIndex = -1);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.StartsWith("Please select any", Message());
             filter = Filter("drpWorkOrder", "Work Order Cost Report");
 
             var from = Get<RadDateTimePicker>(filter, "TextBoxDateFrom");
@@ -255,7 +275,7 @@ namespace QuaneTia.Tests
             string[] lines = Preview(filter);
             Assert.True(Row(lines, "A" + T, "Lift " + T, "Category " + T, "6"), string.Join("\n", lines));
             OpenReport("drpCustomReports", "Response Time Report", out string[] listed);
-            Assert.Equal(new[] { "Asset System Availability Report", "Cleaners PM Estimated Labour vs Actual Report", "Height Error Report", "Response Time Report", "Work Order List By Category And Type" }, listed);
+            Assert.Equal(Reports.Skip(25).OrderBy(r => r), listed);
 
             lines = Preview(Filter("drpCustomReports", "Response Time Report"));
             Assert.True(Row(lines, "W" + T + "1", "Corrective", "120"), string.Join("\n", lines));
