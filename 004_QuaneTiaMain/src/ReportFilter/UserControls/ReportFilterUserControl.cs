@@ -116,8 +116,6 @@ namespace QuaneTia.Main.ReportFilter.UserControls
                 General.TranslateFromControls(this, ds.Tables[0]);
             else
                 General.TranslateFromControls(this, null);
-            // The site is chosen before the control subscribes to its changes: the pick list is filled for it here.
-            siteSectionFilter1_SiteComboSelectionChanged(this, EventArgs.Empty);
         }
 
         private void siteSectionFilter1_SiteComboSelectionChanged(object sender, EventArgs e)
