@@ -17,7 +17,7 @@ namespace Telerik.Reporting
     public class Report : ReportItemBase, IReportDocument, ISupportInitialize
     {
         public object DataSource { get; set; }
-        public string DocumentName { get; set; } = string.Empty;
+        public string DocumentName { get; set; }
         public List<Group> Groups { get; } = new List<Group>();
         public List<Filter> Filters { get; } = new List<Filter>();
         public List<Sorting> Sortings { get; } = new List<Sorting>();
