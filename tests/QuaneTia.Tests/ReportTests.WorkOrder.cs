@@ -23,6 +23,8 @@ namespace QuaneTia.Tests
         static readonly string T = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
         static readonly string Dept = "D" + T;
         static bool made;
+        // the work types the code switches on (2 preventive, 3 breakdown) under the names the database gives them
+        static string Corrective, Preventive, Breakdown;
 
         /// <summary>
         /// The test's section of site MAIN with its location, asset (category), trade, failure cause, cleaner, cost center and account
@@ -61,6 +63,8 @@ namespace QuaneTia.Tests
                 + "INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, TotHour, TotCost) VALUES (N'W" + T + "1', N'E" + T + "', 2.5, 30), (N'W" + T + "3', N'E" + T + "', 4, 40);"
                 + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo, EstStartDate, SiteCode) VALUES (N'W" + T + "1', N'E" + T + "', " + day + ", N'MAIN');"
                 + "INSERT INTO UtilityAccount (SiteCode, DepartmentNo, Meter, UtilityType, AccountNumber, SupplierName, InvoiceDate, Amount) VALUES (N'MAIN', N'" + Dept + "', N'M1', N'Water " + T + "', N'U" + T + "', N'Water board', " + day + ", 99.5)");
+            string Type(int id) => Convert.ToString(InnerQuery.SelectQuery("SELECT WorkTypeDescription FROM WorkType WHERE WorkTypeID = " + id).Tables[0].Rows[0][0]);
+            Corrective = Type(1); Preventive = Type(2); Breakdown = Type(3);
         }
 
         /// <summary>Opens the report of the group and sets its filter to the test's section (site MAIN, from a month ago).</summary>
@@ -131,8 +135,8 @@ namespace QuaneTia.Tests
             Pick(filter, "Open");
             string[] lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains("Work Order List"));
-            Assert.True(Row(lines, "W" + T + "1", "Corrective", "Open", "Trade " + T), string.Join("\n", lines));
-            Assert.True(Row(lines, "W" + T + "3", "Preventive"));
+            Assert.True(Row(lines, "W" + T + "1", Corrective, "Open", "Trade " + T), string.Join("\n", lines));
+            Assert.True(Row(lines, "W" + T + "3", Preventive));
             Assert.False(Row(lines, "W" + T + "2"));   // closed
 
             filter = Filter("drpWorkOrder", "Work Order Aging Report");
@@ -154,7 +158,7 @@ namespace QuaneTia.Tests
             Assert.True(Row(lines, "L" + T, "F" + T, "6"), string.Join("\n", lines));
 
             lines = Preview(Filter("drpWorkOrder", "All Work Order Status Report"));
-            Assert.True(Row(lines, "Preventive", "Open", "1") && Row(lines, "Breakdown", "Closed", "1"), string.Join("\n", lines));
+            Assert.True(Row(lines, Preventive, "Open", "1") && Row(lines, Breakdown, "Closed", "1"), string.Join("\n", lines));
             lines = Preview(Filter("drpWorkOrder", "All Work Order Status Chart Report"));
             Assert.True(Row(lines, "Open", "2") && Row(lines, "Closed", "1"), string.Join("\n", lines));
 
@@ -163,7 +167,7 @@ namespace QuaneTia.Tests
             filter = Filter("drpWorkOrder", "Work Order Cost By Work Type Chart Report");
             Pick(filter, "L" + T);
             lines = Preview(filter);
-            Assert.True(Row(lines, "Corrective", "150") && Row(lines, "Breakdown", "60"), string.Join("\n", lines));
+            Assert.True(Row(lines, Corrective, "150") && Row(lines, Breakdown, "60"), string.Join("\n", lines));
 
             lines = Preview(Filter("drpWorkOrder", "Break Down Failure Summary Report"));
             Assert.True(Row(lines, "Trade " + T, "F" + T, "1", "2"), string.Join("\n", lines));
@@ -230,8 +234,8 @@ namespace QuaneTia.Tests
         {
             Control filter = Filter("drpWorkOrder", "Work Order Status Chart Report");
             string sheet = Export(filter, "WorkOrderStatusChart.xls");
-            Assert.Contains("Open\tCorrective", sheet);
-            Assert.Contains("Closed\tBreakdown", sheet);
+            Assert.Contains("Open\t" + Corrective, sheet);
+            Assert.Contains("Closed\t" + Breakdown, sheet);
 
             filter = Filter("drpWorkOrder", "Work Order Cost By Location Chart Report");
             Assert.Contains("L" + T + "\t170", Export(filter, "WorkOrderCostbyLine.xls"));   // without labour
@@ -243,8 +247,8 @@ namespace QuaneTia.Tests
 
             filter = Filter("drpWorkOrder", "Work Order Distribution Chart Report");
             sheet = Export(filter, "WorkOrderDistribution.xls");
-            Assert.Contains("Corrective\t2.5", sheet);
-            Assert.Contains("Breakdown\t1", sheet);
+            Assert.Contains(Corrective + "\t2.5", sheet);
+            Assert.Contains(Breakdown + "\t1", sheet);
         }
 
         [Fact]
@@ -252,10 +256,10 @@ namespace QuaneTia.Tests
         {
             Control filter = Filter("drpWorkOrder", "Work Order Back Log Report");
             string[] lines = Preview(filter);
-            Assert.True(Row(lines, "W" + T + "1", "Corrective", "Lift stuck") == false && !Row(lines, "W" + T + "3"), string.Join("\n", lines));
+            Assert.True(Row(lines, "W" + T + "1", Corrective, "Lift stuck") == false && !Row(lines, "W" + T + "3"), string.Join("\n", lines));
             OnUi(() => Get<RadCheckBox>(filter, "radCheckBoxIncPreventiveWO").Checked = true);
             lines = Preview(filter);
-            Assert.True(Row(lines, "W" + T + "3", "Preventive", "Clean hall"), string.Join("\n", lines));
+            Assert.True(Row(lines, "W" + T + "3", Preventive, "Clean hall"), string.Join("\n", lines));
             string sheet = Export(filter, "WorkOrderBacklog.xls");
             Assert.Contains(sheet.Split('\n'), l => l.Contains("W" + T + "3") && l.Contains("Clean hall"));
 
@@ -278,11 +282,11 @@ namespace QuaneTia.Tests
             Assert.Equal(Reports.Skip(25).OrderBy(r => r), listed);
 
             lines = Preview(Filter("drpCustomReports", "Response Time Report"));
-            Assert.True(Row(lines, "W" + T + "1", "Corrective", "120"), string.Join("\n", lines));
+            Assert.True(Row(lines, "W" + T + "1", Corrective, "120"), string.Join("\n", lines));
             filter = Filter("drpCustomReports", "Work Order List By Category And Type");
             Pick(filter, "Category " + T);
             lines = Preview(filter);
-            Assert.True(Row(lines, "Category " + T, "Breakdown", "W" + T + "2", "Lift " + T), string.Join("\n", lines));
+            Assert.True(Row(lines, "Category " + T, Breakdown, "W" + T + "2", "Lift " + T), string.Join("\n", lines));
             lines = Preview(Filter("drpCustomReports", "Height Error Report"));
             Assert.True(Row(lines, "W" + T + "1", "Height error " + T) && Row(lines, "W" + T + "2", "F" + T), string.Join("\n", lines));
             lines = Preview(Filter("drpCustomReports", "Cleaners PM Estimated Labour vs Actual Report"));
