@@ -28,7 +28,7 @@ namespace QuaneTia.Tests
 
         /// <summary>
         /// The test's section of site MAIN with its location, asset (category), trade, failure cause, cleaner, cost center and account
-        /// code, three work orders received five days ago (1 corrective open, 2 breakdown closed, 3 preventive not started) with
+        /// code, four work orders received five days ago (1 corrective open, 2 breakdown closed, 3 preventive and 4 corrective in progress, neither started) with
         /// costs, downtime, labour and a rating, an assignment and a utility bill.
         /// </summary>
         static void Data()
@@ -60,6 +60,8 @@ namespace QuaneTia.Tests
                 + " VALUES (N'W" + T + "2', N'MAIN', N'" + Dept + "', N'L" + T + "', N'A" + T + "', 3, 2, " + trade + ", N'Motor burnt " + T + "', " + day + ", " + day + ", DATEADD(day, 1, " + day + "), 50, 10, N'F" + T + "', 2);"
                 + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, WorkType, WorkStatus, ProblemDescription, DateReceived, PMTarStartDate, EstManHours, EstDuration)"
                 + " VALUES (N'W" + T + "3', N'MAIN', N'" + Dept + "', N'L" + T + "', 2, 1, N'Clean hall " + T + "', " + day + ", " + day + ", 3, 3);"
+                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, WorkType, WorkStatus, ProblemDescription, DateReceived, EstDateStart)"
+                + " VALUES (N'W" + T + "4', N'MAIN', N'" + Dept + "', N'L" + T + "', 1, 4, N'Paint door " + T + "', " + day + ", DATEADD(day, 2, " + day + "));"
                 + "INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, TotHour, TotCost) VALUES (N'W" + T + "1', N'E" + T + "', 2.5, 30), (N'W" + T + "3', N'E" + T + "', 4, 40);"
                 + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo, EstStartDate, SiteCode) VALUES (N'W" + T + "1', N'E" + T + "', " + day + ", N'MAIN');"
                 + "INSERT INTO UtilityAccount (SiteCode, DepartmentNo, Meter, UtilityType, AccountNumber, SupplierName, InvoiceDate, Amount) VALUES (N'MAIN', N'" + Dept + "', N'M1', N'Water " + T + "', N'U" + T + "', N'Water board', " + day + ", 99.5)");
@@ -182,7 +184,7 @@ namespace QuaneTia.Tests
             lines = Preview(Filter("drpWorkOrder", "Work Order Rating Report"));
             Assert.True(Row(lines, "W" + T + "1", "R" + T, "Very good"), string.Join("\n", lines));
             lines = Preview(Filter("drpWorkOrder", "Work Orders Weekly KPI Report"));
-            Assert.True(Row(lines, "3", "1"), string.Join("\n", lines));
+            Assert.True(Row(lines, "| 4 | 1 | 0"), string.Join("\n", lines));   // received, completed, on time
 
             filter = Filter("drpWorkOrder", "Utility Account Report");
             Pick(filter, "Water " + T);
@@ -256,7 +258,7 @@ namespace QuaneTia.Tests
         {
             Control filter = Filter("drpWorkOrder", "Work Order Back Log Report");
             string[] lines = Preview(filter);
-            Assert.True(Row(lines, "W" + T + "1", Corrective, "Lift stuck") == false && !Row(lines, "W" + T + "3"), string.Join("\n", lines));
+            Assert.True(Row(lines, "W" + T + "4", Corrective, "Paint door") && !Row(lines, "W" + T + "1") && !Row(lines, "W" + T + "3"), string.Join("\n", lines));
             OnUi(() => Get<RadCheckBox>(filter, "radCheckBoxIncPreventiveWO").Checked = true);
             lines = Preview(filter);
             Assert.True(Row(lines, "W" + T + "3", Preventive, "Clean hall"), string.Join("\n", lines));
