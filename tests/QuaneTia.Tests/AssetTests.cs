@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
@@ -38,17 +39,44 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>Double-clicks the row whose column holds value, as the user does (posted: it opens a modal window).</summary>
-        void DoubleClickRow(RadGridView grid, string column, string value)
+        void DoubleClickRow(RadGridView grid, string column, string value) => ClickRow(grid, column, value, column, "OnCellDoubleClick");
+
+        /// <summary>Clicks (raise: the grid view's OnCellClick, OnCellContentClick ...) the cell of column at on the row whose column holds value.</summary>
+        void ClickRow(RadGridView grid, string column, string value, string at, string raise)
         {
             int row = Array.IndexOf(Column(grid, column), value);
             Assert.True(row >= 0, value + " is not listed");
             Click(() =>
             {
                 DataGridView view = grid.Controls.OfType<DataGridView>().First();
-                int col = grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == column);
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(Math.Max(0, col), row) });
+                int col = grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == at);
+                if (raise != "OnCellDoubleClick") view.CurrentCell = view.Rows[row].Cells[Math.Max(0, col)];
+                typeof(DataGridView).GetMethod(raise, Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(Math.Max(0, col), row) });
             });
         }
+
+        /// <summary>Answers the file dialog the program shows (Mono's own window) with path, typed into its file name box, and its Open/Save button.</summary>
+        void AnswerFileDialog(string path)
+        {
+            Form dialog = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"));
+            OnUi(() =>
+            {
+                object owner = dialog.GetType().GetField("owner", Any).GetValue(dialog);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(owner)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(owner)).PerformClick();
+            });
+        }
+
+        /// <summary>A new asset made through the asset list (at location L{Tag}), open in CurrentAssetPopup.</summary>
+        CurrentAssetPopup NewCurrentAsset(string number, string description)
+        {
+            LocationMadeThroughItsScreen();
+            Masters();
+            return NewAsset(FromRibbon<AssetList>("imgBtnAssets"), number, description);
+        }
+
+        void ShowPage(CurrentAssetPopup current, string page) =>
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, page));
 
         static void Pick(RadDropDownList list, string value) =>
             list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => Convert.ToString(i.Value) == value || i.Text == value));
@@ -336,6 +364,118 @@ namespace QuaneTia.Tests
                 Assert.Equal("The selected Employee No already exists against the Site Code or Location No.!", Message());
             }
             finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255"); }
+        }
+        [Fact]
+        public void MetersListTheirReadingsAndTheHistoryIsExported()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("R" + Tag, "Diesel generator");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType) VALUES (N'H" + Tag + "', N'Run hours', N'R" + Tag + "', N'MAIN', N'2');"
+                + "INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, [Date]) VALUES (N'H" + Tag + "', N'Run hours', 1250, 1000, 1500, GETDATE())");
+            ShowPage(current, "tabPMMeter");
+            RadGridView meters = Get<RadGridView>(current, "grdPMMeter"), history = Get<RadGridView>(current, "grdMeterHistory");
+            Assert.Equal(new[] { "H" + Tag }, Column(meters, "MeterNo"));
+            ClickRow(meters, "MeterNo", "H" + Tag, "MeterNo", "OnCellClick");
+            Until(() => Column(history, "Current Reading").SequenceEqual(new[] { "1250" }) ? "shown" : null);
+
+            string file = Path.Combine(Path.GetTempPath(), "meters-" + Tag + ".xls");
+            Click(() => Get<RadButton>(current, "btnPMMeterExportToExcel").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            Assert.Contains("H" + Tag + "\tRun hours\tR" + Tag, File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void AttachmentIsPickedSavedAndListed()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("D" + Tag, "Pillar drill");
+            ShowPage(current, "tabExternalDocument");
+            Click(() => Get<RadButton>(current, "btnExternalDocumentSave").PerformClick());
+            Assert.Equal("Please select a file before saving the record", Message());
+
+            string file = Path.Combine(Path.GetTempPath(), "wiring-" + Tag + ".pdf");
+            File.WriteAllText(file, "diagram");
+            Click(() => Get<RadButton>(current, "btnBrowse").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal(file, Until(() => Get<RadTextBox>(current, "txtExternalFilePath").Text is string t && t.Length > 0 ? t : null));
+            OnUi(() => Get<RadTextBox>(current, "txtExternalDocDesc").Text = "Wiring diagram");
+            Click(() => Get<RadButton>(current, "btnExternalDocumentSave").PerformClick());
+            RadGridView grid = Get<RadGridView>(current, "grdExternalDoc");
+            Until(() => Column(grid, "FileLink").Contains(file) ? "listed" : null);
+            Assert.Equal("Wiring diagram", InnerQuery.StringQuery("SELECT FileDescription FROM ExtFiles WHERE SourceID = N'D" + Tag + "' AND Source = 1"));
+        }
+
+        [Fact]
+        public void ObjectIDsAreAddedAndShownOnTheAsset()
+        {
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 201; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (201, N'Object ID', 1)");
+            try
+            {
+                CurrentAssetPopup current = NewCurrentAsset("O" + Tag, "Chiller");
+                Click(() => Get<RadButton>(current, "btnSelectObjectID").PerformClick());
+                AssetObjectIDs ids = Until(() => Open<AssetObjectIDs>());
+                RadGridView grid = Get<RadGridView>(ids, "grdObjectIDs");
+                Action<string> add = id =>   // typed into the new-row line (on the program's thread)
+                {
+                    grid.NewRowInfo.Cells["ObjectID"].Value = id;
+                    typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+                };
+                OnUi(() => add("X" + Tag + "1"));
+                OnUi(() => add("X" + Tag + "2"));
+                Assert.Equal("X" + Tag + "1", InnerQuery.StringQuery("SELECT ObjectID FROM AssetObjectIDs WHERE AssetNo = N'O" + Tag + "' ORDER BY ObjectID"));
+                Click(() => add("X" + Tag + "1"));
+                Assert.Equal("Object ID already mapped to another Asset", Message());
+                Click(() => Get<PictureBox>(ids, "imgClose").GetType().GetMethod("OnClick", Any).Invoke(Get<PictureBox>(ids, "imgClose"), new object[] { EventArgs.Empty }));
+                Until(() => Open<AssetObjectIDs>() == null ? "closed" : null);
+                Assert.Equal("X" + Tag + "1, X" + Tag + "2", OnUi(() => Get<RadTextBox>(current, "txtObjectID").Text));
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 201"); }
+        }
+
+        [Fact]
+        public void BillOfMaterialListsThePartsOfTheChosenBOMAndIsExported()
+        {
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'V" + Tag + "', N'V-belt');"
+                + "INSERT INTO partslist (PartsListNo, PartsListDescription) VALUES (N'B" + Tag + "', N'Fan spares');"
+                + "INSERT INTO partslistdetails (BOMNo, PartsNo, PartsQty) VALUES (N'B" + Tag + "', N'V" + Tag + "', 4)");
+            CurrentAssetPopup current = NewCurrentAsset("F" + Tag, "Extract fan");
+            ShowPage(current, "tabBillMaterialList");
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(current, "drpBoMNo"), "B" + Tag));
+            RadGridView grid = Get<RadGridView>(current, "grdBillMaterial");
+            Until(() => Column(grid, "PartsNo").SequenceEqual(new[] { "V" + Tag }) ? "listed" : null);
+            Assert.Equal(new[] { "V-belt" }, Column(grid, "StockDescription"));
+
+            string file = Path.Combine(Path.GetTempPath(), "bom-" + Tag + ".xls");
+            Click(() => Get<RadButton>(current, "btnBillMaterialExport").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            Assert.Contains("V" + Tag + "\tV-belt\t4", File.ReadAllText(file));
+        }
+        [Fact]
+        public void MaintenanceHistoryOfAnAssetIsPreviewed()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, ProblemDescription, DateReceived, ActDateStart, ActDateEnd, WorkStatus, WOLaborCost, WOPartCost, WODICost) "
+                + "VALUES (N'M" + Tag + "', N'E" + Tag + "', N'Belt worn', GETDATE(), GETDATE(), GETDATE(), 2, 100, 50, 0)");
+            Click(() => Get<RadButton>(list, "btnMaintenanceHistory").PerformClick());
+            AssetMaintHistoryPopUp history = Until(() => Open<AssetMaintHistoryPopUp>());
+            Click(() => Get<RadButton>(history, "radButtonPreview").PerformClick());
+            Assert.Equal("Please Select any one of the option", Message());
+            OnUi(() => Get<RadRadioButton>(history, "radRadioButtonByAsset").Controls.OfType<RadioButton>().First().PerformClick());
+            Click(() => Get<RadButton>(history, "radButtonPreview").PerformClick());
+            Assert.Equal("Please select any Asset to continue", Message());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(history, "mccbByAsset"), "E" + Tag));
+            Assert.StartsWith("Air compressor", OnUi(() => Get<RadTextBox>(history, "radTextBoxAssetDesc").Text));
+            Click(() => Get<RadButton>(history, "radButtonPreview").PerformClick());
+            Assert.Equal("A date range is required to run this report", Message());
+            OnUi(() =>
+            {
+                Get<RadDateTimePicker>(history, "TextBoxDateFromByAsset").Value = DateTime.Today.AddDays(-1);
+                Get<RadDateTimePicker>(history, "TextBoxDateToByAsset").Value = DateTime.Today.AddDays(1);
+            });
+            string[] lines = Preview(history);
+            Assert.Contains(lines, l => l.Contains("M" + Tag) && l.Contains("Belt worn"));
         }
     }
 }

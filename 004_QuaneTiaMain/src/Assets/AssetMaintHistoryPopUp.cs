@@ -60,7 +60,7 @@ namespace QuaneTia.Main.Assets
             FormBorderStyle = FormBorderStyle.None;
             // Rounds the form corners with a 20-pixel ellipse. The region uses the size at
             // construction time, so a later resize is not reflected.
-            Region = System.Drawing.Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20)); 
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) Region = System.Drawing.Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20)); 
             ControlBox = false;
             // Sets the Images
             imgClose.Image = ImageResources.Close;

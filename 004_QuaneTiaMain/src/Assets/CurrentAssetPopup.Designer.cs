@@ -1283,6 +1283,7 @@ namespace QuaneTia.Main.Assets
             this.btnSelectObjectID.TabIndex = 33;
             this.btnSelectObjectID.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSelectObjectID.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.btnSelectObjectID.Click += new System.EventHandler(this.btnSelectObjectID_Click);
             // 
             // radLabel16
             // 

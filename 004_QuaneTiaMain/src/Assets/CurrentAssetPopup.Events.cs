@@ -1,6 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
+using QuaneTia.Main.Masters;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 
@@ -182,6 +183,23 @@ namespace QuaneTia.Main.Assets
         {
             cboAuthEmpName.MultiColumnComboBoxElement.DropDownWidth = General.MultiColumComboWidth(cboAuthEmpName);
             General.MultiColumnCellFormat(e);
+        }
+        #endregion
+
+        #region Buttons
+
+        /// <summary>
+        /// The Object ID button (feature 201) opens the asset's object IDs; the IDs it hands back
+        /// when it closes are shown in txtObjectID.
+        /// </summary>
+        private void btnSelectObjectID_Click(object sender, System.EventArgs e)
+        {
+            AssetObjectIDs frmObjectIDs = new AssetObjectIDs(strAssetNo);
+            PopupOverLay popupOverLay = new PopupOverLay();
+            if (frmObjectIDs.ShowDialog(popupOverLay) == DialogResult.OK)
+                txtObjectID.Text = frmObjectIDs.ObjectIDs;
+            popupOverLay.Close();
+            frmObjectIDs.Dispose();
         }
         #endregion
 
