@@ -225,6 +225,7 @@ namespace QuaneTia.Reports
             this.pageHeaderSection1,
             this.detail,
             this.pageFooterSection1});
+            this.DocumentName = "AssetMaintenanceHistory";
             this.Name = "AssetMaintenanceHistory";
             this.PageSettings.Landscape = true;
             this.PageSettings.Margins = new Telerik.Reporting.Drawing.MarginsU(Telerik.Reporting.Drawing.Unit.Inch(0.5D), Telerik.Reporting.Drawing.Unit.Inch(0.5D), Telerik.Reporting.Drawing.Unit.Inch(0.5D), Telerik.Reporting.Drawing.Unit.Inch(0.5D));
