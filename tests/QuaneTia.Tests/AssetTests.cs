@@ -477,5 +477,66 @@ namespace QuaneTia.Tests
             string[] lines = Preview(history);
             Assert.Contains(lines, l => l.Contains("M" + Tag) && l.Contains("Belt worn"));
         }
+        [Fact]
+        public void RepairableAssetIsTransferredToAStoreAndTheMoveRecorded()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("U" + Tag, "Hydraulic pump");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, Repairable) VALUES (N'Y" + Tag + "', N'Pump unit', 1);"
+                + "UPDATE Assets SET StockNo = N'Y" + Tag + "' WHERE AssetNumber = N'U" + Tag + "';"
+                + "INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode) VALUES (N'Z" + Tag + "', N'Spares store', N'MAIN')");
+            AssetList list = Open<AssetList>() ?? FromRibbon<AssetList>("imgBtnAssets");
+            Until(() => Column(Get<RadGridView>(list, "grdAssetList"), "AssetNumber").Contains("U" + Tag) ? "listed" : null);
+            DoubleClickRow(Get<RadGridView>(list, "grdAssetList"), "AssetNumber", "U" + Tag);
+            current = Until(() => Open<CurrentAssetPopup>());
+
+            answer = DialogResult.Yes;   // "save your work before proceeding?", "make this transfer?"
+            Click(() => Get<RadButton>(current, "btnTransfer").PerformClick());
+            AssetTransferPopup transfer = Until(() => Open<AssetTransferPopup>());
+            OnUi(() => Get<RadPageView>(transfer, "tab").SelectedPage = Get<RadPageViewPage>(transfer, "tabStore"));
+            Click(() => Get<RadButton>(transfer, "btnStoreTransfer").PerformClick());
+            Assert.Equal("Please select a department code", Message());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(transfer, "drpStoreDeptCode"), "MAIN"));
+            Click(() => Get<RadButton>(transfer, "btnStoreTransfer").PerformClick());
+            Assert.Equal("Please select a sub store location", Message());
+            OnUi(() =>
+            {
+                Pick(Get<RadMultiColumnComboBox>(transfer, "drpStoreSubStore"), "Z" + Tag);
+                Get<RadTextBox>(transfer, "txtStoreRemarks").Text = "Sent for overhaul";
+            });
+            Click(() => Get<RadButton>(transfer, "btnStoreTransfer").PerformClick());
+            Until(() => Open<AssetTransferPopup>() == null ? "closed" : null);
+
+            Assert.Equal("3|MAIN|", InnerQuery.StringQuery("SELECT CAST(Status AS NVARCHAR(5)) + N'|' + SiteCode + N'|' + ISNULL(LocationNo, N'') FROM Assets WHERE AssetNumber = N'U" + Tag + "'"));
+            Assert.Equal("Store|Z" + Tag + "|Sent for overhaul", InnerQuery.StringQuery("SELECT TOP 1 TransferType + N'|' + SubStoreCode + N'|' + Remarks FROM AssetTransfer WHERE AssetNo = N'U" + Tag + "' ORDER BY AutoID DESC"));
+            Assert.Equal("ReceiveStore|Y" + Tag + "|Z" + Tag, InnerQuery.StringQuery("SELECT TransType + N'|' + PartNo + N'|' + SubStore FROM RepairableTransfer WHERE AssetNo = N'U" + Tag + "'"));
+        }
+        [Fact]
+        public void TransferOfAnAssetWithActivePMsAsksWhatBecomesOfThemAndDeactivatesThem()
+        {
+            LocationMadeThroughItsScreen();
+            if (InnerQuery.StringQuery("SELECT LocationNo FROM Location WHERE LocationNo = N'N" + Tag + "'") != "N" + Tag)
+            {
+                NewLocation(FromRibbon<LocationList>("imgBtnLocations"), "N" + Tag, "Pump house");
+                Dispose();
+            }
+            CurrentAssetPopup current = NewCurrentAsset("G" + Tag, "Boiler feed pump");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMActive) VALUES (N'J" + Tag + "', N'Run hours', N'G" + Tag + "', N'MAIN', N'2', -1);"
+                + "INSERT INTO PMSchedule (PMNo, AssetNo, SiteCode, PMActive) VALUES (N'K" + Tag + "', N'G" + Tag + "', N'MAIN', 1)");
+
+            answer = DialogResult.Yes;   // "save your work before proceeding?", "make this transfer?"
+            Click(() => Get<RadButton>(current, "btnTransfer").PerformClick());
+            AssetTransferPopup transfer = Until(() => Open<AssetTransferPopup>());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(transfer, "drpLocation"), "N" + Tag));
+            Click(() => Get<RadButton>(transfer, "btnOperatingTransfer").PerformClick());
+            AssetTransferSelectPopup select = Until(() => Open<AssetTransferSelectPopup>());
+            OnUi(() => Get<RadRadioButton>(select, "rdoDisablePMs").IsChecked = true);
+            Click(() => Get<RadButton>(select, "btnContinue").PerformClick());
+            Until(() => Open<AssetTransferPopup>() == null ? "closed" : null);
+
+            Assert.Equal("N" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'G" + Tag + "'"));
+            Assert.Equal("0|0", InnerQuery.StringQuery("SELECT CAST(m.PMActive AS NVARCHAR(5)) + N'|' + CAST(s.PMActive AS NVARCHAR(5)) FROM PMMeters m, PMSchedule s WHERE m.MeterNo = N'J" + Tag + "' AND s.PMNo = N'K" + Tag + "'"));
+        }
     }
 }

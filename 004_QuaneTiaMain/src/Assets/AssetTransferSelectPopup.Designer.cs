@@ -30,7 +30,7 @@ namespace QuaneTia.Main.Assets
             this.pnlTitle = new Telerik.WinControls.UI.RadPanel();
             this.lblTitle = new Telerik.WinControls.UI.RadLabel();
             this.imgClose = new System.Windows.Forms.PictureBox();
-            this.lblMessage = new Telerik.WinControls.UI.RadLabel();
+            this.lblQuestion = new Telerik.WinControls.UI.RadLabel();
             this.rdoDisablePMs = new Telerik.WinControls.UI.RadRadioButton();
             this.rdoMovePMs = new Telerik.WinControls.UI.RadRadioButton();
             this.btnContinue = new Telerik.WinControls.UI.RadButton();
@@ -39,7 +39,7 @@ namespace QuaneTia.Main.Assets
             this.pnlTitle.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.imgClose)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lblMessage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblQuestion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoDisablePMs)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoMovePMs)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnContinue)).BeginInit();
@@ -83,15 +83,15 @@ namespace QuaneTia.Main.Assets
             this.imgClose.TabStop = false;
             this.imgClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
-            // lblMessage
+            // lblQuestion
             // 
-            this.lblMessage.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
-            this.lblMessage.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
-            this.lblMessage.Location = new System.Drawing.Point(20, 44);
-            this.lblMessage.Name = "lblMessage";
-            this.lblMessage.Size = new System.Drawing.Size(480, 18);
-            this.lblMessage.TabIndex = 1;
-            this.lblMessage.Text = "This asset has active PMs. What should happen to them?";
+            this.lblQuestion.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.lblQuestion.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.lblQuestion.Location = new System.Drawing.Point(20, 44);
+            this.lblQuestion.Name = "lblQuestion";
+            this.lblQuestion.Size = new System.Drawing.Size(480, 18);
+            this.lblQuestion.TabIndex = 1;
+            this.lblQuestion.Text = "This asset has active PMs. What should happen to them?";
             // 
             // rdoDisablePMs
             // 
@@ -152,7 +152,7 @@ namespace QuaneTia.Main.Assets
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(520, 210);
             this.Controls.Add(this.pnlTitle);
-            this.Controls.Add(this.lblMessage);
+            this.Controls.Add(this.lblQuestion);
             this.Controls.Add(this.rdoDisablePMs);
             this.Controls.Add(this.rdoMovePMs);
             this.Controls.Add(this.btnContinue);
@@ -165,7 +165,7 @@ namespace QuaneTia.Main.Assets
             ((System.ComponentModel.ISupportInitialize)(this.btnContinue)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoMovePMs)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdoDisablePMs)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lblMessage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblQuestion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imgClose)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblTitle)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlTitle)).EndInit();
@@ -179,7 +179,7 @@ namespace QuaneTia.Main.Assets
         private Telerik.WinControls.UI.RadPanel pnlTitle;
         private Telerik.WinControls.UI.RadLabel lblTitle;
         private System.Windows.Forms.PictureBox imgClose;
-        private Telerik.WinControls.UI.RadLabel lblMessage;
+        private Telerik.WinControls.UI.RadLabel lblQuestion;
         private Telerik.WinControls.UI.RadRadioButton rdoDisablePMs;
         private Telerik.WinControls.UI.RadRadioButton rdoMovePMs;
         private Telerik.WinControls.UI.RadButton btnContinue;
