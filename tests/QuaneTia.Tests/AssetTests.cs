@@ -7,6 +7,7 @@ using QuaneTia.Main;
 using QuaneTia.Main.Assets;
 using QuaneTia.Main.Locations;
 using QuaneTia.Main.Masters;
+using QuaneTia.Main.WorkOrder;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -537,6 +538,73 @@ namespace QuaneTia.Tests
 
             Assert.Equal("N" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'G" + Tag + "'"));
             Assert.Equal("0|0", InnerQuery.StringQuery("SELECT CAST(m.PMActive AS NVARCHAR(5)) + N'|' + CAST(s.PMActive AS NVARCHAR(5)) FROM PMMeters m, PMSchedule s WHERE m.MeterNo = N'J" + Tag + "' AND s.PMNo = N'K" + Tag + "'"));
+        }
+        /// <summary>A work order of asset E{Tag} at L{Tag}, raised through the work order list's New button and opened from the list.</summary>
+        CurrentWorkOrderPopup WorkOrderOfTheAsset()
+        {
+            LocationMadeThroughItsScreen();
+            AssetMadeThroughItsScreen(FromRibbon<AssetList>("imgBtnAssets"));
+            Dispose();
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeDescription = N'Breakdown') INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) SELECT ISNULL(MAX(WorkTypeID), 0) + 1, N'Breakdown' FROM WorkType;"
+                + "IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Urgent') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent', 1)");
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnNewWorkOrder").PerformClick());
+            NewWorkOrderPopup popup = Until(() => Open<NewWorkOrderPopup>());
+            OnUi(() =>
+            {
+                Pick(Get<RadDropDownList>(popup, "drpLocationNo"), "L" + Tag);
+                Pick(Get<RadDropDownList>(popup, "drpAssetNo"), "E" + Tag);
+                Pick(Get<RadDropDownList>(popup, "drpWorkType"), "Breakdown");
+                Pick(Get<RadDropDownList>(popup, "drpWorkPriority"), "Urgent");
+                Get<RadTextBox>(popup, "txtProblemDesc").Text = "Noisy bearing";
+            });
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            string number = Message().Split(':')[1].Trim();   // "Work order has been created : ..."
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => Column(grid, "Work Order #").Contains(number) ? "listed" : null);
+            Click(() =>   // the list's CellDoubleClick on the order's row, as WorkOrderTests raise it
+            {
+                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == number);
+                ((GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid))(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
+            });
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
+
+        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
+        void ClickOnItsPage(Form form, string button) => Click(() =>
+        {
+            RadButton b = Get<RadButton>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
+            b.PerformClick();
+        });
+
+        [Fact]
+        public void NotesToTechniciansOfTheAssetAndItsLocationAreSavedFromTheWorkOrder()
+        {
+            CurrentWorkOrderPopup order = WorkOrderOfTheAsset();
+            OnUi(() =>   // the location and asset, as the user picks them on the order
+            {
+                Pick(Get<RadMultiColumnComboBox>(order, "drpLocationNo"), "L" + Tag);
+                Pick(Get<RadMultiColumnComboBox>(order, "drpAssetNo"), "E" + Tag);
+            });
+            ClickOnItsPage(order, "btnNotesAssetBrowse");
+            NotesToTechAssetPopup asset = Until(() => Open<NotesToTechAssetPopup>());
+            Assert.Equal("E" + Tag, OnUi(() => Get<RadTextBox>(asset, "txtNo").Text));
+            OnUi(() => Get<RadTextBox>(asset, "txtNote").Text = "Isolate the supply first");
+            Click(() => Get<RadButton>(asset, "btnSave").PerformClick());
+            Until(() => Open<NotesToTechAssetPopup>() == null ? "closed" : null);
+            Assert.Equal("Isolate the supply first", InnerQuery.StringQuery("SELECT NotesToTech FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+            Assert.Equal("Isolate the supply first", OnUi(() => Get<RadTextBox>(order, "txtNotesAsset").Text));
+
+            ClickOnItsPage(order, "btnNotesLocation");
+            NotesToTechLocationPopup location = Until(() => Open<NotesToTechLocationPopup>());
+            Assert.Equal("L" + Tag, OnUi(() => Get<RadTextBox>(location, "txtNo").Text));
+            OnUi(() => Get<RadTextBox>(location, "txtNote").Text = "Ear protection");
+            Click(() => Get<RadButton>(location, "btnSave").PerformClick());
+            Until(() => Open<NotesToTechLocationPopup>() == null ? "closed" : null);
+            Assert.Equal("Ear protection", InnerQuery.StringQuery("SELECT NotetoTech FROM Location WHERE LocationNo = N'L" + Tag + "'"));
+            Assert.Equal("Ear protection", OnUi(() => Get<RadTextBox>(order, "txtNotesLocation").Text));
         }
     }
 }
