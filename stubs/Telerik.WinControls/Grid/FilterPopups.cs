@@ -96,7 +96,7 @@ namespace Telerik.WinControls.UI
             RootElement.Children.Add(TreeViewElement);
             Host(tree);
             tree.AfterCheck += (s, e) => { if (!syncing && map.TryGetValue(e.Node, out var n)) n.Checked = e.Node.Checked; };
-            tree.AfterSelect += (s, e) => { if (!syncing && map.TryGetValue(e.Node, out var n)) { SelectedNode = n; SelectedNodeChanged?.Invoke(this, new RadTreeViewEventArgs(n)); } };
+            tree.AfterSelect += (s, e) => { if (!syncing && map.TryGetValue(e.Node, out var n)) SelectedNode = n; };
             tree.NodeMouseDoubleClick += (s, e) => { if (map.TryGetValue(e.Node, out var n)) NodeMouseDoubleClick?.Invoke(this, new RadTreeViewEventArgs(n)); };
         }
 
@@ -104,7 +104,13 @@ namespace Telerik.WinControls.UI
         public RadTreeViewElement TreeViewElement { get; }
         public bool CheckBoxes { get => tree.CheckBoxes; set => tree.CheckBoxes = value; }
         public bool TriStateMode { get; set; }
-        public RadTreeNode SelectedNode { get; set; }
+        private RadTreeNode selected;
+        /// <summary>The selected node; a change (by the user or by code, as in Telerik) raises SelectedNodeChanged.</summary>
+        public RadTreeNode SelectedNode
+        {
+            get => selected;
+            set { if (selected == value) return; selected = value; SelectedNodeChanged?.Invoke(this, new RadTreeViewEventArgs(value)); }
+        }
         public RadTreeNode TopNode => Nodes.FirstOrDefault(n => n.Visible);
         public bool ShowLines { get => tree.ShowLines; set => tree.ShowLines = value; }
         public event TreeNodeCheckedEventHandler NodeCheckedChanged;
