@@ -158,6 +158,7 @@ namespace QuaneTia.Tests
                 Pick(Get<RadMultiColumnComboBox>(popup, "drpAssetCategory"), "C" + Tag);
                 Pick(Get<RadDropDownList>(popup, "drpAssetStatus"), "1");
                 Pick(Get<RadMultiColumnComboBox>(popup, "drpLocation"), "L" + Tag);
+                typeof(NewAssetPopup).GetMethod("drpLocation_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });   // leaving it fills the section
                 Pick(Get<RadDropDownList>(popup, "drpCriticality"), "High");
                 Pick(Get<RadDropDownList>(popup, "drpWarrantyContract"), "None");
             });
@@ -605,6 +606,36 @@ namespace QuaneTia.Tests
             Until(() => Open<NotesToTechLocationPopup>() == null ? "closed" : null);
             Assert.Equal("Ear protection", InnerQuery.StringQuery("SELECT NotetoTech FROM Location WHERE LocationNo = N'L" + Tag + "'"));
             Assert.Equal("Ear protection", OnUi(() => Get<RadTextBox>(order, "txtNotesLocation").Text));
+        }
+        [Fact]
+        public void AssetTreePicksTheWorkOrdersAssetAndTheExpandedTreeOpensAtIt()
+        {
+            CurrentWorkOrderPopup order = WorkOrderOfTheAsset();
+            ClickOnItsPage(order, "btnAssetTree");
+            AssetTreePopup tree = Until(() => Open<AssetTreePopup>());
+            Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
+            Assert.Equal("Please select an asset", Message());
+            OnUi(() =>   // the section, location and asset opened under the department, as the user opens them
+            {
+                RadTreeView view = Get<RadTreeView>(tree, "tvAssetTree");
+                RadTreeNode node = view.Nodes[0];
+                foreach (string key in new[] { "S" + Tag, "L" + Tag, "E" + Tag })
+                    view.SelectedNode = node = node.Nodes.Cast<RadTreeNode>().First(n => n.Name == key);
+            });
+            Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
+            Until(() => Open<AssetTreePopup>() == null ? "closed" : null);
+            Assert.Equal("L" + Tag + "|E" + Tag, OnUi(() => Get<RadMultiColumnComboBox>(order, "drpLocationNo").SelectedValue + "|" + Get<RadMultiColumnComboBox>(order, "drpAssetNo").SelectedValue));
+
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 179; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (179, N'Expanded asset tree', 1)");
+            try
+            {
+                ClickOnItsPage(order, "btnAssetTree");
+                AssetTreeExpandedPopup expanded = Until(() => Open<AssetTreeExpandedPopup>());
+                Assert.Equal("E" + Tag, OnUi(() => Get<RadTreeView>(expanded, "tvAssetTree").SelectedNode.Name));
+                Click(() => Get<RadButton>(expanded, "btnSelect").PerformClick());
+                Until(() => Open<AssetTreeExpandedPopup>() == null ? "closed" : null);
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 179"); }
         }
     }
 }
