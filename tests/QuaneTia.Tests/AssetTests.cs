@@ -540,12 +540,9 @@ namespace QuaneTia.Tests
             Assert.Equal("N" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'G" + Tag + "'"));
             Assert.Equal("0|0", InnerQuery.StringQuery("SELECT CAST(m.PMActive AS NVARCHAR(5)) + N'|' + CAST(s.PMActive AS NVARCHAR(5)) FROM PMMeters m, PMSchedule s WHERE m.MeterNo = N'J" + Tag + "' AND s.PMNo = N'K" + Tag + "'"));
         }
-        /// <summary>A work order of asset E{Tag} at L{Tag}, raised through the work order list's New button and opened from the list.</summary>
-        CurrentWorkOrderPopup WorkOrderOfTheAsset()
+        /// <summary>A work order of the asset (at L{Tag}), raised through the work order list's New button and opened from the list.</summary>
+        CurrentWorkOrderPopup WorkOrderOfTheAsset(string asset)
         {
-            LocationMadeThroughItsScreen();
-            AssetMadeThroughItsScreen(FromRibbon<AssetList>("imgBtnAssets"));
-            Dispose();
             InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeDescription = N'Breakdown') INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) SELECT ISNULL(MAX(WorkTypeID), 0) + 1, N'Breakdown' FROM WorkType;"
                 + "IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Urgent') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent', 1)");
             WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
@@ -554,7 +551,7 @@ namespace QuaneTia.Tests
             OnUi(() =>
             {
                 Pick(Get<RadDropDownList>(popup, "drpLocationNo"), "L" + Tag);
-                Pick(Get<RadDropDownList>(popup, "drpAssetNo"), "E" + Tag);
+                Pick(Get<RadDropDownList>(popup, "drpAssetNo"), asset);
                 Pick(Get<RadDropDownList>(popup, "drpWorkType"), "Breakdown");
                 Pick(Get<RadDropDownList>(popup, "drpWorkPriority"), "Urgent");
                 Get<RadTextBox>(popup, "txtProblemDesc").Text = "Noisy bearing";
@@ -583,7 +580,10 @@ namespace QuaneTia.Tests
         [Fact]
         public void NotesToTechniciansOfTheAssetAndItsLocationAreSavedFromTheWorkOrder()
         {
-            CurrentWorkOrderPopup order = WorkOrderOfTheAsset();
+            LocationMadeThroughItsScreen();
+            AssetMadeThroughItsScreen(FromRibbon<AssetList>("imgBtnAssets"));
+            Dispose();
+            CurrentWorkOrderPopup order = WorkOrderOfTheAsset("E" + Tag);
             OnUi(() =>   // the location and asset, as the user picks them on the order
             {
                 Pick(Get<RadMultiColumnComboBox>(order, "drpLocationNo"), "L" + Tag);
@@ -610,7 +610,10 @@ namespace QuaneTia.Tests
         [Fact]
         public void AssetTreePicksTheWorkOrdersAssetAndTheExpandedTreeOpensAtIt()
         {
-            CurrentWorkOrderPopup order = WorkOrderOfTheAsset();
+            CurrentAssetPopup current = NewCurrentAsset("I" + Tag, "Cooling tower");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Dispose();
+            CurrentWorkOrderPopup order = WorkOrderOfTheAsset("I" + Tag);
             ClickOnItsPage(order, "btnAssetTree");
             AssetTreePopup tree = Until(() => Open<AssetTreePopup>());
             Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
@@ -619,19 +622,19 @@ namespace QuaneTia.Tests
             {
                 RadTreeView view = Get<RadTreeView>(tree, "tvAssetTree");
                 RadTreeNode node = view.Nodes[0];
-                foreach (string key in new[] { "S" + Tag, "L" + Tag, "E" + Tag })
+                foreach (string key in new[] { "S" + Tag, "L" + Tag, "I" + Tag })
                     view.SelectedNode = node = node.Nodes.Cast<RadTreeNode>().First(n => n.Name == key);
             });
             Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
             Until(() => Open<AssetTreePopup>() == null ? "closed" : null);
-            Assert.Equal("L" + Tag + "|E" + Tag, OnUi(() => Get<RadMultiColumnComboBox>(order, "drpLocationNo").SelectedValue + "|" + Get<RadMultiColumnComboBox>(order, "drpAssetNo").SelectedValue));
+            Assert.Equal("L" + Tag + "|I" + Tag, OnUi(() => Get<RadMultiColumnComboBox>(order, "drpLocationNo").SelectedValue + "|" + Get<RadMultiColumnComboBox>(order, "drpAssetNo").SelectedValue));
 
             InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 179; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (179, N'Expanded asset tree', 1)");
             try
             {
                 ClickOnItsPage(order, "btnAssetTree");
                 AssetTreeExpandedPopup expanded = Until(() => Open<AssetTreeExpandedPopup>());
-                Assert.Equal("E" + Tag, OnUi(() => Get<RadTreeView>(expanded, "tvAssetTree").SelectedNode.Name));
+                Assert.Equal("I" + Tag, OnUi(() => Get<RadTreeView>(expanded, "tvAssetTree").SelectedNode.Name));
                 Click(() => Get<RadButton>(expanded, "btnSelect").PerformClick());
                 Until(() => Open<AssetTreeExpandedPopup>() == null ? "closed" : null);
             }

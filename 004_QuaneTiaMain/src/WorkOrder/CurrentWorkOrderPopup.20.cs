@@ -427,9 +427,9 @@ namespace QuaneTia.Main.WorkOrder
             }
             else
             {
-                // The plant number is looked up from the site code shown in lblDeptBasicInfo.
-                string strPlantNo = QuaneTia.DataAccess.InnerQuery.StringQuery("Select PlantNo From Site Where SiteCode = '" + Convert.ToString(lblDeptBasicInfo.Text).Replace("'", "''") + "'");
-                AssetTreeExpandedPopup _AssetTreeExpandedPopup = new AssetTreeExpandedPopup(strPlantNo, Convert.ToString(lblDeptBasicInfo.Text), Convert.ToString(drpSection.SelectedValue), Convert.ToString(drpLocationNo.SelectedValue), Convert.ToString(drpAssetNo.SelectedValue));
+                // The plant number is looked up from the site code (lblDeptBasicInfo shows it with the site name).
+                string strPlantNo = QuaneTia.DataAccess.InnerQuery.StringQuery("Select PlantNo From Site Where SiteCode = '" + Convert.ToString(strDeptCode).Replace("'", "''") + "'");
+                AssetTreeExpandedPopup _AssetTreeExpandedPopup = new AssetTreeExpandedPopup(strPlantNo, Convert.ToString(strDeptCode), Convert.ToString(drpSection.SelectedValue), Convert.ToString(drpLocationNo.SelectedValue), Convert.ToString(drpAssetNo.SelectedValue));
                 _AssetTreeExpandedPopup.IsWOEnable = true;
                 _AssetTreeExpandedPopup.Height = this.Height;
                 PopupOverLay _PopupOverLay = new PopupOverLay();
