@@ -7,6 +7,7 @@ using QuaneTia.Main;
 using QuaneTia.Main.Assets;
 using QuaneTia.Main.Locations;
 using QuaneTia.Main.Masters;
+using QuaneTia.Main.Materials;
 using QuaneTia.Main.WorkOrder;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
@@ -50,9 +51,11 @@ namespace QuaneTia.Tests
             Click(() =>
             {
                 DataGridView view = grid.Controls.OfType<DataGridView>().First();
-                int col = grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == at);
-                if (raise != "OnCellDoubleClick") view.CurrentCell = view.Rows[row].Cells[Math.Max(0, col)];
-                typeof(DataGridView).GetMethod(raise, Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(Math.Max(0, col), row) });
+                // the view's row: after the new-row line when it is on top
+                bool onTop = grid.AllowAddNewRow && (bool)typeof(RadGridView).GetProperty("NewRowOnTop", Any).GetValue(grid);
+                int r = grid.ChildRows.IndexOf(grid.Rows[row]) + (onTop ? 1 : 0), col = view.Columns[at].Index;
+                if (raise != "OnCellDoubleClick") view.CurrentCell = view.Rows[r].Cells[col];
+                typeof(DataGridView).GetMethod(raise, Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(col, r) });
             });
         }
 
@@ -423,12 +426,15 @@ namespace QuaneTia.Tests
                 };
                 OnUi(() => add("X" + Tag + "1"));
                 OnUi(() => add("X" + Tag + "2"));
+                OnUi(() => add("X" + Tag + "3"));
                 Assert.Equal("X" + Tag + "1", InnerQuery.StringQuery("SELECT ObjectID FROM AssetObjectIDs WHERE AssetNo = N'O" + Tag + "' ORDER BY ObjectID"));
                 Click(() => add("X" + Tag + "1"));
                 Assert.Equal("Object ID already mapped to another Asset", Message());
+                answer = DialogResult.Yes;   // "delete?"
+                ClickRow(grid, "ObjectID", "X" + Tag + "3", "Delete", "OnCellContentClick");
+                Until(() => Column(grid, "ObjectID").Contains("X" + Tag + "3") ? null : "deleted");
                 Click(() => Get<PictureBox>(ids, "imgClose").GetType().GetMethod("OnClick", Any).Invoke(Get<PictureBox>(ids, "imgClose"), new object[] { EventArgs.Empty }));
-                Until(() => Open<AssetObjectIDs>() == null ? "closed" : null);
-                Assert.Equal("X" + Tag + "1, X" + Tag + "2", OnUi(() => Get<RadTextBox>(current, "txtObjectID").Text));
+                Until(() => Get<RadTextBox>(current, "txtObjectID").Text == "X" + Tag + "1, X" + Tag + "2" ? "shown" : null);
             }
             finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 201"); }
         }
@@ -445,6 +451,11 @@ namespace QuaneTia.Tests
             RadGridView grid = Get<RadGridView>(current, "grdBillMaterial");
             Until(() => Column(grid, "PartsNo").SequenceEqual(new[] { "V" + Tag }) ? "listed" : null);
             Assert.Equal(new[] { "V-belt" }, Column(grid, "StockDescription"));
+            DoubleClickRow(grid, "PartsNo", "V" + Tag);   // the part opens in the stock master
+            StockMasterPopup part = Until(() => Open<StockMasterPopup>());
+            Assert.Equal("V" + Tag, OnUi(() => Get<RadTextBox>(part, "txtStockNo").Text));
+            OnUi(() => part.DialogResult = DialogResult.Cancel);
+            Until(() => Open<StockMasterPopup>() == null ? "closed" : null);
 
             string file = Path.Combine(Path.GetTempPath(), "bom-" + Tag + ".xls");
             Click(() => Get<RadButton>(current, "btnBillMaterialExport").PerformClick());
@@ -540,24 +551,13 @@ namespace QuaneTia.Tests
             Assert.Equal("N" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'G" + Tag + "'"));
             Assert.Equal("0|0", InnerQuery.StringQuery("SELECT CAST(m.PMActive AS NVARCHAR(5)) + N'|' + CAST(s.PMActive AS NVARCHAR(5)) FROM PMMeters m, PMSchedule s WHERE m.MeterNo = N'J" + Tag + "' AND s.PMNo = N'K" + Tag + "'"));
         }
-        /// <summary>A work order of the asset (at L{Tag}), raised through the work order list's New button and opened from the list.</summary>
+        /// <summary>An open work order of the asset at L{Tag} in MAIN (the test's own row, numbered as the code numbers them), opened from the work order list.</summary>
         CurrentWorkOrderPopup WorkOrderOfTheAsset(string asset)
         {
-            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkType WHERE WorkTypeDescription = N'Breakdown') INSERT INTO WorkType (WorkTypeID, WorkTypeDescription) SELECT ISNULL(MAX(WorkTypeID), 0) + 1, N'Breakdown' FROM WorkType;"
-                + "IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Urgent') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent', 1)");
+            string number = "MAIN" + DateTime.Now.ToString("yy") + new Random().Next(500000, 999999);
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, LocationNo, SiteCode, ProblemDescription, DateReceived, WorkStatus) "
+                + "VALUES (N'" + number + "', N'" + asset + "', N'L" + Tag + "', N'MAIN', N'Noisy bearing', GETDATE(), 1)");
             WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
-            Click(() => Get<RadButton>(list, "btnNewWorkOrder").PerformClick());
-            NewWorkOrderPopup popup = Until(() => Open<NewWorkOrderPopup>());
-            OnUi(() =>
-            {
-                Pick(Get<RadDropDownList>(popup, "drpLocationNo"), "L" + Tag);
-                Pick(Get<RadDropDownList>(popup, "drpAssetNo"), asset);
-                Pick(Get<RadDropDownList>(popup, "drpWorkType"), "Breakdown");
-                Pick(Get<RadDropDownList>(popup, "drpWorkPriority"), "Urgent");
-                Get<RadTextBox>(popup, "txtProblemDesc").Text = "Noisy bearing";
-            });
-            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
-            string number = Message().Split(':')[1].Trim();   // "Work order has been created : ..."
             RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
             Until(() => Column(grid, "Work Order #").Contains(number) ? "listed" : null);
             Click(() =>   // the list's CellDoubleClick on the order's row, as WorkOrderTests raise it
@@ -596,7 +596,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(asset, "btnSave").PerformClick());
             Until(() => Open<NotesToTechAssetPopup>() == null ? "closed" : null);
             Assert.Equal("Isolate the supply first", InnerQuery.StringQuery("SELECT NotesToTech FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
-            Assert.Equal("Isolate the supply first", OnUi(() => Get<RadTextBox>(order, "txtNotesAsset").Text));
+            Until(() => Get<RadTextBox>(order, "txtNotesAsset").Text == "Isolate the supply first" ? "shown" : null);   // set once the popup has returned
 
             ClickOnItsPage(order, "btnNotesLocation");
             NotesToTechLocationPopup location = Until(() => Open<NotesToTechLocationPopup>());
@@ -605,7 +605,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(location, "btnSave").PerformClick());
             Until(() => Open<NotesToTechLocationPopup>() == null ? "closed" : null);
             Assert.Equal("Ear protection", InnerQuery.StringQuery("SELECT NotetoTech FROM Location WHERE LocationNo = N'L" + Tag + "'"));
-            Assert.Equal("Ear protection", OnUi(() => Get<RadTextBox>(order, "txtNotesLocation").Text));
+            Until(() => Get<RadTextBox>(order, "txtNotesLocation").Text == "Ear protection" ? "shown" : null);
         }
         [Fact]
         public void AssetTreePicksTheWorkOrdersAssetAndTheExpandedTreeOpensAtIt()
@@ -627,7 +627,7 @@ namespace QuaneTia.Tests
             });
             Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
             Until(() => Open<AssetTreePopup>() == null ? "closed" : null);
-            Assert.Equal("L" + Tag + "|I" + Tag, OnUi(() => Get<RadMultiColumnComboBox>(order, "drpLocationNo").SelectedValue + "|" + Get<RadMultiColumnComboBox>(order, "drpAssetNo").SelectedValue));
+            Until(() => Get<RadMultiColumnComboBox>(order, "drpLocationNo").SelectedValue + "|" + Get<RadMultiColumnComboBox>(order, "drpAssetNo").SelectedValue == "L" + Tag + "|I" + Tag ? "picked" : null);
 
             InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 179; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (179, N'Expanded asset tree', 1)");
             try

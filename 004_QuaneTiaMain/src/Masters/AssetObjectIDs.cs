@@ -182,7 +182,10 @@ namespace QuaneTia.Main.Masters
                 return;
             if (RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.Messages.DeleteMsg, ""), "", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes)
                 return;
-            ParamQuery.Execute("DELETE FROM AssetObjectIDs WHERE ID = @ID", "@ID", System.Convert.ToInt32(e.Row.Cells["ID"].Value));
+            // By the asset and the ID's text (a row added since the window opened has no ID yet); the asset's
+            // joined IDs (AssetObjectIDs, read when the window closes) follow the delete.
+            ParamQuery.Execute("DELETE FROM AssetObjectIDs WHERE AssetNo = @AssetNo AND ObjectID = @ObjectID; UPDATE AssetObjectIDs SET AssetObjectIDs = STUFF((SELECT N', ' + o.ObjectID FROM AssetObjectIDs AS o WHERE o.AssetNo = @AssetNo ORDER BY o.ObjectID FOR XML PATH('')), 1, 2, N'') WHERE AssetNo = @AssetNo",
+                "@AssetNo", AssetNumber ?? string.Empty, "@ObjectID", System.Convert.ToString(e.Row.Cells["ObjectID"].Value));
             BindGrid("");
         }
     }
