@@ -554,7 +554,7 @@ namespace QuaneTia.Tests
         /// <summary>An open work order of the asset at L{Tag} in MAIN (the test's own row, numbered as the code numbers them), opened from the work order list.</summary>
         CurrentWorkOrderPopup WorkOrderOfTheAsset(string asset)
         {
-            string number = "MAIN" + DateTime.Now.ToString("yy") + new Random().Next(500000, 999999);
+            string number = "MAIN" + DateTime.Now.ToString("yy") + new Random().Next(500000, 900000);
             InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, LocationNo, SiteCode, ProblemDescription, DateReceived, WorkStatus) "
                 + "VALUES (N'" + number + "', N'" + asset + "', N'L" + Tag + "', N'MAIN', N'Noisy bearing', GETDATE(), 1)");
             WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
