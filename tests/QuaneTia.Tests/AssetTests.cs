@@ -457,6 +457,15 @@ namespace QuaneTia.Tests
             OnUi(() => part.DialogResult = DialogResult.Cancel);
             Until(() => Open<StockMasterPopup>() == null ? "closed" : null);
 
+            // the asset page's BOM button opens the BOM list, which lists it
+            ShowPage(current, "tabAsset");
+            Click(() => Get<RadButton>(current, "btnBOMTab").PerformClick());
+            BOMList boms = Until(() => Open<BOMList>());
+            Until(() => Column(Get<RadGridView>(boms, "grdBOMList"), "BOM No").Contains("B" + Tag) ? "listed" : null);
+            OnUi(() => boms.DialogResult = DialogResult.OK);
+            Until(() => Open<BOMList>() == null ? "closed" : null);
+
+            ShowPage(current, "tabBillMaterialList");
             string file = Path.Combine(Path.GetTempPath(), "bom-" + Tag + ".xls");
             Click(() => Get<RadButton>(current, "btnBillMaterialExport").PerformClick());
             AnswerFileDialog(file);
