@@ -212,6 +212,18 @@ namespace QuaneTia.Tests
             return text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
         }
 
+        /// <summary>
+        /// The Excel templates (004_QuaneTiaMain/ExcelReport, copied to the test's output) where the program looks for them:
+        /// beside its executable, which in a test run is the test host's.
+        /// </summary>
+        protected static void ExcelTemplatesBesideTheProgram()
+        {
+            string to = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport");
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExcelReport")))
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
+        }
+
         /// <summary>Ends a running program through Master's Exit (or Application.Exit where no Master is open), answering its question.</summary>
         protected void EndProgram()
         {

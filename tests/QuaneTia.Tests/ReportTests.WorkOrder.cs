@@ -93,24 +93,13 @@ namespace QuaneTia.Tests
             OnUi(() => pick.SelectedValue = value);
         }
 
-        /// <summary>
-        /// The Excel templates where the program looks for them, beside its executable: in a test run that is the test host's folder,
-        /// so the templates the build puts beside the tests are copied there.
-        /// </summary>
-        static void Templates()
-        {
-            string to = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport");
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExcelReport")))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-        }
 
         /// <summary>Clicks the export button and waits until the Office stand-in has written the file with its rows.</summary>
         string Export(Control filter, string file)
         {
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
             if (File.Exists(path)) File.Delete(path);
-            Templates();
+            ExcelTemplatesBesideTheProgram();
             Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
             return Until(() => File.Exists(path) && File.ReadAllText(path).Contains("\t") ? File.ReadAllText(path) : null);
         }
