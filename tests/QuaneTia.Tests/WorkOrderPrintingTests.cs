@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using QuaneTia.DataAccess;
+using QuaneTia.Main.WorkOrder;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The work order list's bulk operations, printing, summaries and exports, opened from the list (or the current work
+    /// order) as the user opens them, on work orders the test inserts.
+    /// </summary>
+    public class WorkOrderPrintingTests : ProgramTest
+    {
+        public WorkOrderPrintingTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+
+        /// <summary>Open work orders of the main site (priority Urgent), numbered from the test's tag; returns their numbers.</summary>
+        static string[] WorkOrders(string name, int count)
+        {
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Urgent') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent', 1);"
+                + "IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Low') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Low', 9)");
+            string[] numbers = Enumerable.Range(1, count).Select(i => "W" + Tag + name + i).ToArray();
+            foreach (string no in numbers)
+                InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, WorkStatus, ProblemDescription, DateReceived, SiteCode, WorkPriority) SELECT N'" + no
+                    + "', 1, N'Pump check " + no + "', GETDATE(), N'MAIN', WorkPriorityID FROM WorkPriority WHERE WorkPriority = N'Urgent'");
+            return numbers;
+        }
+
+        /// <summary>Opens the work order list and, from its button, the bulk window F; ticks only the given work orders.</summary>
+        F Bulk<F>(string button, params string[] numbers) where F : Form
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Count > 0 ? "listed" : null);
+            Click(() => Get<RadButton>(list, button).PerformClick());
+            F bulk = Until(() => Open<F>());
+            OnUi(() =>
+            {
+                foreach (GridViewRowInfo row in Get<RadGridView>(bulk, "grdWOBulk").Rows)
+                    row.Cells["IsChecked"].Value = numbers.Contains(Convert.ToString(row.Cells["Work Order #"].Value));
+            });
+            return bulk;
+        }
+
+        static string Value(string column, string workOrder) =>
+            InnerQuery.StringQuery("SELECT " + column + " FROM WorkOrders WHERE WorkorderNo = N'" + workOrder + "'");
+
+        [Fact]
+        public void BulkCloseAndCancel()
+        {
+            string[] wo = WorkOrders("C", 3);
+            var bulk = Bulk<WorkOrderCloseCancelBulkOperation>("btnWOBulkCloseCancel", wo[0], wo[1]);
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Please choose the New WO Status", Message());
+            OnUi(() => Get<RadDropDownList>(bulk, "drpWorkStatus").SelectedIndex = 0);   // Closed
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Please enter remarks", Message());
+            OnUi(() => Get<RadTextBox>(bulk, "txtComments").Text = "Done in bulk " + Tag);
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Do you want to Close selected WO(s) ?", Message());
+            Assert.Equal("WO(s) are updated successfully.", Message());
+            Assert.Equal(new[] { "2", "2", "1" }, wo.Select(w => Value("WorkStatus", w)).ToArray());
+            Assert.Equal("Done in bulk " + Tag, Value("CauseDescription", wo[0]));
+            Assert.Equal(2, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WOStatusAudit WHERE WOStatus = 2 AND WONo IN (N'" + wo[0] + "', N'" + wo[1] + "')"));
+
+            // the closed ones no longer qualify; the third is cancelled
+            answer = DialogResult.OK;
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Selected WO(s) does not qualify for this operation.", Message());
+            OnUi(() =>
+            {
+                foreach (GridViewRowInfo row in Get<RadGridView>(bulk, "grdWOBulk").Rows)
+                    row.Cells["IsChecked"].Value = Convert.ToString(row.Cells["Work Order #"].Value) == wo[2];
+                Get<RadDropDownList>(bulk, "drpWorkStatus").SelectedIndex = 1;   // Cancel
+            });
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Do you want to Cancel selected WO(s) ?", Message());
+            Assert.Equal("WO(s) are updated successfully.", Message());
+            Assert.Equal("3", Value("WorkStatus", wo[2]));
+            Assert.Equal("Cancelled", OnUi(() => Convert.ToString(Get<RadGridView>(bulk, "grdWOBulk").Rows
+                .First(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo[2]).Cells["Work Status"].Value)));
+        }
+
+        [Fact]
+        public void BulkPriority()
+        {
+            string[] wo = WorkOrders("P", 2);
+            var bulk = Bulk<WorkOrderPriorityBulkOperation>("btnUpdateWorkPriority", wo[0]);
+            answer = DialogResult.Yes;
+            OnUi(() =>
+            {
+                var priority = Get<RadDropDownList>(bulk, "drpWorkPriority");
+                priority.SelectedIndex = priority.Items.IndexOf(priority.Items.First(i => i.Text == "Low"));
+            });
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Do you want to Update selected WO(s) ?", Message());
+            Assert.Equal("WO(s) are updated successfully.", Message());
+            Assert.Equal(new[] { "Low", "Urgent" }, wo.Select(w => InnerQuery.StringQuery(
+                "SELECT WorkPriority.WorkPriority FROM WorkOrders JOIN WorkPriority ON WorkOrders.WorkPriority = WorkPriority.WorkPriorityID WHERE WorkorderNo = N'" + w + "'")).ToArray());
+        }
+    }
+}
