@@ -103,5 +103,29 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { "Low", "Urgent" }, wo.Select(w => InnerQuery.StringQuery(
                 "SELECT WorkPriority.WorkPriority FROM WorkOrders JOIN WorkPriority ON WorkOrders.WorkPriority = WorkPriority.WorkPriorityID WHERE WorkorderNo = N'" + w + "'")).ToArray());
         }
+
+        /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
+        string[] Viewed()
+        {
+            var viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            string text = Until(() => report.Text is string t && t.Length > 0 ? t : null);
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+            return text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        }
+
+        [Fact]
+        public void BulkPrint()
+        {
+            string[] wo = WorkOrders("B", 2);
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 162) INSERT INTO tblFeatures (featureid, [status]) VALUES (162, 1) ELSE UPDATE tblFeatures SET [status] = 1 WHERE featureid = 162");
+            var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[1]);
+            Click(() => Get<RadButton>(bulk, "btnPrint").PerformClick());
+            string[] lines = Viewed();
+            Assert.Contains(lines, l => l.Contains(wo[1]) && l.Contains("Pump check " + wo[1]));
+            Assert.DoesNotContain(lines, l => l.Contains(wo[0]));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkorderPrintDate WHERE WorkorderNo = N'" + wo[1] + "'"));
+            Assert.Equal("", Value("print_date", wo[0]));
+        }
     }
 }
