@@ -127,5 +127,50 @@ namespace QuaneTia.Tests
             Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkorderPrintDate WHERE WorkorderNo = N'" + wo[1] + "'"));
             Assert.Equal("", Value("print_date", wo[0]));
         }
+
+        /// <summary>Opens the work order from the work order list (a double-click on its row) as the current work order.</summary>
+        CurrentWorkOrderPopup Current(string workOrder)
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder) ? "listed" : null);
+            Click(() =>
+            {
+                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder);
+                var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
+                handler(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
+            });
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
+
+        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
+        void ClickOnItsPage(Form form, string button) => Click(() =>
+        {
+            RadButton b = Get<RadButton>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
+            b.PerformClick();
+        });
+
+        [Fact]
+        public void CurrentWorkOrderPrintPreviewAndPrintHistory()
+        {
+            string wo = WorkOrders("V", 1)[0];
+            InnerQuery.VoidQuery("INSERT INTO WorkorderPrintDate (WorkorderNo, EmpNo, PrintDate) VALUES (N'" + wo + "', N'ADMIN', '2026-01-05 10:00');"   // printed once before
+                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Drain the pump " + wo + "')");
+            CurrentWorkOrderPopup current = Current(wo);
+            ClickOnItsPage(current, "btnPrintPreviewWo2");
+            var viewer = Until(() => Open<QuaneTia.Main.SubReportReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            string text = Until(() => report.Text is string s && s.Length > 0 ? s : null);
+            Assert.True(text.Contains("Pump check " + wo), text);
+            Assert.Contains("Drain the pump " + wo, text);   // the job plan sub-report
+            Assert.Contains("Urgent", text);
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+
+            ClickOnItsPage(current, "btnPrintedBrowse");
+            WorkOrderPrinting history = Until(() => Open<WorkOrderPrinting>());
+            Assert.Equal(new[] { "ADMIN" }, OnUi(() => Get<RadGridView>(history, "grdList").Rows.Select(r => Convert.ToString(r.Cells["Printed By"].Value)).ToArray()));
+        }
     }
 }
