@@ -172,5 +172,26 @@ namespace QuaneTia.Tests
             WorkOrderPrinting history = Until(() => Open<WorkOrderPrinting>());
             Assert.Equal(new[] { "ADMIN" }, OnUi(() => Get<RadGridView>(history, "grdList").Rows.Select(r => Convert.ToString(r.Cells["Printed By"].Value)).ToArray()));
         }
+
+        [Fact]
+        public void BatchPrintingPreviewsTheRange()
+        {
+            string[] wo = WorkOrders("T", 3);
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnPrintWOByBatch").PerformClick());
+            BatchPrinting batch = Until(() => Open<BatchPrinting>());
+            Click(() => Get<RadButton>(batch, "btnPreview1").PerformClick());
+            Assert.Equal("Please select from work order no", Message());
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(batch, "drpFromWoNo").SelectedValue = wo[0];
+                Get<RadMultiColumnComboBox>(batch, "drpToWoNo").SelectedValue = wo[1];
+            });
+            Click(() => Get<RadButton>(batch, "btnPreview1").PerformClick());
+            string[] lines = Viewed();
+            Assert.Contains(lines, l => l.Contains("Pump check " + wo[0]));
+            Assert.Contains(lines, l => l.Contains("Pump check " + wo[1]));
+            Assert.DoesNotContain(lines, l => l.Contains(wo[2]));
+        }
     }
 }
