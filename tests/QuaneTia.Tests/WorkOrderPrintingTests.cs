@@ -45,6 +45,10 @@ namespace QuaneTia.Tests
             return bulk;
         }
 
+        /// <summary>Switches a feature on (as the features screen does) before the screen that reads it opens.</summary>
+        static void Feature(int id) => InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = " + id + ") INSERT INTO tblFeatures (featureid, [status]) VALUES ("
+            + id + ", 1) ELSE UPDATE tblFeatures SET [status] = 1 WHERE featureid = " + id);
+
         static string Value(string column, string workOrder) =>
             InnerQuery.StringQuery("SELECT " + column + " FROM WorkOrders WHERE WorkorderNo = N'" + workOrder + "'");
 
@@ -118,7 +122,7 @@ namespace QuaneTia.Tests
         public void BulkPrint()
         {
             string[] wo = WorkOrders("B", 2);
-            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 162) INSERT INTO tblFeatures (featureid, [status]) VALUES (162, 1) ELSE UPDATE tblFeatures SET [status] = 1 WHERE featureid = 162");
+            Feature(162);   // the print/e-mail/export button shown
             var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[1]);
             Click(() => Get<RadButton>(bulk, "btnPrint").PerformClick());
             string[] lines = Viewed();
@@ -192,6 +196,42 @@ namespace QuaneTia.Tests
             Assert.Contains(lines, l => l.Contains("Pump check " + wo[0]));
             Assert.Contains(lines, l => l.Contains("Pump check " + wo[1]));
             Assert.DoesNotContain(lines, l => l.Contains(wo[2]));
+        }
+
+        [Fact]
+        public void UtilityTypesAndAccounts()
+        {
+            Feature(146);   // the utility account button shown
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnUtilityAccount").PerformClick());
+            UtilityAccountPopup accounts = Until(() => Open<UtilityAccountPopup>());
+            Click(() => Get<RadButton>(accounts, "btnUtilityType").PerformClick());
+            UtilityType types = Until(() => Open<UtilityType>());
+            Click(() => Get<RadButton>(types, "btnAdd").PerformClick());
+            Assert.Equal("Please enter the utility type", Message());
+            for (int i = 0; i < 2; i++)
+            {
+                OnUi(() => Get<RadTextBox>(types, "txtUtilityType").Text = "Water " + Tag);
+                Click(() => Get<RadButton>(types, "btnAdd").PerformClick());
+            }
+            Assert.Equal("This utility type already exists", Message());
+            Assert.Contains("Water " + Tag, OnUi(() => Get<RadGridView>(types, "grdUtilityType").Rows.Select(r => Convert.ToString(r.Cells["UtilityType"].Value)).ToArray()));
+            OnUi(() => Get<PictureBox>(types, "imgClose").GetType().GetMethod("OnClick", Any).Invoke(Get<PictureBox>(types, "imgClose"), new object[] { EventArgs.Empty }));
+            Until(() => Open<UtilityType>() == null ? "closed" : null);
+
+            // a bill typed into the grid's new-row line
+            RadGridView grid = Get<RadGridView>(accounts, "grdUtilityAccount");
+            OnUi(() =>
+            {
+                grid.NewRowInfo.Cells["SiteCode"].Value = "MAIN";
+                grid.NewRowInfo.Cells["UtilityType"].Value = "Water " + Tag;
+                grid.NewRowInfo.Cells["AccountNumber"].Value = "AC" + Tag;
+                grid.NewRowInfo.Cells["Amount"].Value = 125.5m;
+                grid.NewRowInfo.Cells["InvoiceDate"].Value = new DateTime(2026, 11, 30);
+                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+            });
+            Assert.Equal(125.5m, Convert.ToDecimal(InnerQuery.StringQuery("SELECT Amount FROM UtilityAccount WHERE AccountNumber = N'AC" + Tag + "' AND UtilityType = N'Water " + Tag + "'"), System.Globalization.CultureInfo.InvariantCulture));
+            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["AccountNumber"].Value) == "AC" + Tag) ? "listed" : null);
         }
     }
 }
