@@ -49,7 +49,8 @@ namespace QuaneTia.Main
             /*Open the Report  */
             if (!String.IsNullOrEmpty(strExportedFilePath))
             {
-                System.Diagnostics.Process.Start(strExportedFilePath);
+                // Mono opens no document through Process.Start (Win32Exception); the report stays written where it is.
+                try { System.Diagnostics.Process.Start(strExportedFilePath); } catch (Win32Exception) { }
             }
             if (blnFileNotFound)
             {
@@ -99,7 +100,7 @@ namespace QuaneTia.Main
         {
             dynamic oMissing = Missing.Value;
             string strCurrentUser = AppValues.UserName;
-            string strExcelTemplatePath = AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty) + "\\ExcelReport\\" + strExcelFileName;
+            string strExcelTemplatePath = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport", strExcelFileName);
             if (!File.Exists(strExcelTemplatePath))
             {
                 blnFileNotFound = true;
@@ -319,12 +320,15 @@ namespace QuaneTia.Main
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
 
-                Marshal.ReleaseComObject(oBook);
-                Marshal.ReleaseComObject(oSheet);
-                Marshal.ReleaseComObject(appExcel);
-                Marshal.FinalReleaseComObject(oBook);
-                Marshal.FinalReleaseComObject(oSheet);
-                Marshal.FinalReleaseComObject(appExcel);
+                if (Marshal.IsComObject(appExcel))
+                {
+                    Marshal.ReleaseComObject(oBook);
+                    Marshal.ReleaseComObject(oSheet);
+                    Marshal.ReleaseComObject(appExcel);
+                    Marshal.FinalReleaseComObject(oBook);
+                    Marshal.FinalReleaseComObject(oSheet);
+                    Marshal.FinalReleaseComObject(appExcel);
+                }
                 MessageFilter.Revoke();
             }
         }

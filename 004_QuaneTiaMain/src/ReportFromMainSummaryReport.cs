@@ -74,7 +74,8 @@ namespace QuaneTia.Main
             // missing template or a locked file opens nothing.
             if (!string.IsNullOrEmpty(strExportedFilePath))
             {
-                System.Diagnostics.Process.Start(strExportedFilePath);
+                // Mono opens no document through Process.Start (Win32Exception); the report stays written where it is.
+                try { System.Diagnostics.Process.Start(strExportedFilePath); } catch (Win32Exception) { }
             }
 
             if (blnFileNotFound)
@@ -151,7 +152,7 @@ namespace QuaneTia.Main
             // Removing "bin\Debug" lets the template be found in the project folder when running
             // from the debugger. An installed build has no such segment in its path, so the path
             // is unchanged there.
-            string strOriginalFilePath = AppValues.ApplicationPath.Replace(@"bin\Debug", string.Empty) + @"\ExcelReport\" + strExcelFileName;
+            string strOriginalFilePath = Path.Combine(AppValues.ApplicationPath.Replace(@"bin\Debug", string.Empty), "ExcelReport", strExcelFileName);
 
             // Check if file exist
             if (!File.Exists(strOriginalFilePath))
@@ -486,12 +487,15 @@ namespace QuaneTia.Main
                     // ranges and cells that were never held in variables.
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
-                    Marshal.ReleaseComObject(xlWorkBookPMNew);
-                    Marshal.ReleaseComObject(xlWorkSheet);
-                    Marshal.ReleaseComObject(xlApp);
-                    Marshal.FinalReleaseComObject(xlWorkBookPMNew);
-                    Marshal.FinalReleaseComObject(xlWorkSheet);
-                    Marshal.FinalReleaseComObject(xlApp);
+                    if (Marshal.IsComObject(xlApp))
+                    {
+                        Marshal.ReleaseComObject(xlWorkBookPMNew);
+                        Marshal.ReleaseComObject(xlWorkSheet);
+                        Marshal.ReleaseComObject(xlApp);
+                        Marshal.FinalReleaseComObject(xlWorkBookPMNew);
+                        Marshal.FinalReleaseComObject(xlWorkSheet);
+                        Marshal.FinalReleaseComObject(xlApp);
+                    }
                     MessageFilter.Revoke();
                 }
             }

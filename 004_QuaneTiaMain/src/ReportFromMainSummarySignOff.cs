@@ -92,7 +92,8 @@ namespace QuaneTia.Main
             {
                 // strExportedFilePath is only set after a successful save, so a failed or skipped
                 // export opens nothing.
-                Process.Start(this.strExportedFilePath);
+                // Mono opens no document through Process.Start (Win32Exception); the report stays written where it is.
+                try { Process.Start(this.strExportedFilePath); } catch (Win32Exception) { }
             }
             if (this.blnFileNotFound)
             {
@@ -155,7 +156,7 @@ namespace QuaneTia.Main
         {
             String strUserName = AppValues.UserName;
             // Assign Excel install path to a variable
-            string strExcelFilePath = AppValues.ApplicationPath.Replace("bin\\Debug", String.Empty) + "\\ExcelReport\\" + this.strExcelFileName;
+            string strExcelFilePath = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", String.Empty), "ExcelReport", this.strExcelFileName);
             // Check whether the file exist or not
             if (File.Exists(strExcelFilePath))
             {
@@ -360,13 +361,16 @@ namespace QuaneTia.Main
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
 
-                    Marshal.ReleaseComObject(workbook);
-                    Marshal.ReleaseComObject(workSheet);
-                    Marshal.ReleaseComObject(exApp);
+                    if (Marshal.IsComObject(exApp))
+                    {
+                        Marshal.ReleaseComObject(workbook);
+                        Marshal.ReleaseComObject(workSheet);
+                        Marshal.ReleaseComObject(exApp);
 
-                    Marshal.FinalReleaseComObject(workbook);
-                    Marshal.FinalReleaseComObject(workSheet);
-                    Marshal.FinalReleaseComObject(exApp);
+                        Marshal.FinalReleaseComObject(workbook);
+                        Marshal.FinalReleaseComObject(workSheet);
+                        Marshal.FinalReleaseComObject(exApp);
+                    }
 
                     // Revoke must pair with the Register before Excel was created, and it sits in
                     // finally so it runs on both success and failure.
