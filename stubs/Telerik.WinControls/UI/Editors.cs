@@ -295,9 +295,11 @@ namespace Telerik.WinControls.UI
         public DateTime FocusedDate { get; set; }
     }
 
-    public class RadDateTimePickerElement : RadItem
+    public class RadDateTimePickerElement : RadItem, ISupportInitialize
     {
         internal RadDateTimePicker Owner;
+        public void BeginInit() { }
+        public void EndInit() { }
         public RadMaskedEditBoxElement TextBoxElement { get; internal set; }
         public object CurrentBehavior { get; } = new RadDateTimePickerCalendar();
         public bool ShowTimePicker { get => ((RadDateTimePickerCalendar)CurrentBehavior).ShowTimePicker; set => ((RadDateTimePickerCalendar)CurrentBehavior).ShowTimePicker = value; }
