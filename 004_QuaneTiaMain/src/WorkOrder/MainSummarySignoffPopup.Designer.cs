@@ -610,6 +610,7 @@ namespace QuaneTia.Main.WorkOrder
             this.Controls.Add(this.tblRepairable);
             this.Controls.Add(this.pnlTitle);
             this.Name = "MainSummarySignoffPopup";
+            this.Tag = "MainSummarySignoffPopup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "MainSummarySignoffPopup";
             this.Load += new System.EventHandler(this.ViewBOMPopup_Load);
