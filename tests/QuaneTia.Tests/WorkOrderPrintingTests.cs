@@ -1,8 +1,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using QuaneTia.Main;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.WorkOrder;
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -232,6 +234,37 @@ namespace QuaneTia.Tests
             });
             Assert.Equal(125.5m, Convert.ToDecimal(InnerQuery.StringQuery("SELECT Amount FROM UtilityAccount WHERE AccountNumber = N'AC" + Tag + "' AND UtilityType = N'Water " + Tag + "'"), System.Globalization.CultureInfo.InvariantCulture));
             Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["AccountNumber"].Value) == "AC" + Tag) ? "listed" : null);
+        }
+
+        [Fact]
+        public void AlarmingWorkOrdersShownAndSilenced()
+        {
+            string[] wo = WorkOrders("L", 2);
+            InnerQuery.VoidQuery("UPDATE WorkOrders SET RaiseAlarm = 1 WHERE WorkorderNo = N'" + wo[0] + "'");
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM KeyValue WHERE [Key] = N'Alarming_WO_Check_Timer_Interval') INSERT INTO KeyValue ([Key], [Value]) VALUES (N'Alarming_WO_Check_Timer_Interval', N'1000')");
+            Feature(183);   // alarming work orders, read when the main window loads
+            try
+            {
+                EndProgram();
+                Master master = LoggedIn();
+                RadItem show = Get<RadItem>(master, "mnuShowMeAlarmingWOs");
+                Until(() => show.Visibility == ElementVisibility.Visible ? "shown" : null);
+                WorkOrderList list = FromRibbon<WorkOrderList>("mnuShowMeAlarmingWOs");
+                RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+                string[] listed = Until(() => grid.Rows.Count > 0 ? grid.Rows.Select(r => Convert.ToString(r.Cells["Work Order #"].Value)).ToArray() : null);
+                Assert.Contains(wo[0], listed);
+                Assert.DoesNotContain(wo[1], listed);
+
+                var silence = Get<RadToggleButtonElement>(master, "mnuSilenceAlarm");
+                OnUi(() => silence.PerformClick());
+                Assert.Equal("Muted", OnUi(() => silence.ToolTipText));
+                OnUi(() => silence.PerformClick());
+                Assert.Equal("Alarming", OnUi(() => silence.ToolTipText));
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 183");
+            }
         }
     }
 }
