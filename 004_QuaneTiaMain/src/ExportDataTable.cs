@@ -109,10 +109,11 @@ namespace QuaneTia.Main
                 workbook.Save();
                 workbook.Close(true, Missing.Value, Missing.Value);
                 app.Quit();
-                Marshal.ReleaseComObject(app);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 // The saved file is opened with the program the shell associates with it, after
                 // this Excel instance has quit.
-                Process.Start(ExcelReportFilePath);
+                // Mono opens no document through Process.Start (Win32Exception); the file stays written where it is.
+                try { Process.Start(ExcelReportFilePath); } catch (System.ComponentModel.Win32Exception) { }
             }
             catch (ExternalException ex)
             {
@@ -121,7 +122,7 @@ namespace QuaneTia.Main
                 app.Visible = false;
                 RadMessageBox.Show("The xls report is already open, please close the xls report file and try again.");
                 app.Quit();
-                Marshal.ReleaseComObject(app);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 Cursor.Current = Cursors.Default;
             }
         }

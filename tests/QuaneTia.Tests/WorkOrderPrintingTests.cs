@@ -243,10 +243,11 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("UPDATE WorkOrders SET RaiseAlarm = 1 WHERE WorkorderNo = N'" + wo[0] + "'");
             InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM KeyValue WHERE [Key] = N'Alarming_WO_Check_Timer_Interval') INSERT INTO KeyValue ([Key], [Value]) VALUES (N'Alarming_WO_Check_Timer_Interval', N'1000')");
             Feature(183);   // alarming work orders, read when the main window loads
+            Master master;
             try
             {
                 EndProgram();
-                Master master = LoggedIn();
+                master = LoggedIn();
                 RadItem show = Get<RadItem>(master, "mnuShowMeAlarmingWOs");
                 Until(() => show.Visibility == ElementVisibility.Visible ? "shown" : null);
                 WorkOrderList list = FromRibbon<WorkOrderList>("mnuShowMeAlarmingWOs");
@@ -263,8 +264,28 @@ namespace QuaneTia.Tests
             }
             finally
             {
+                // the alarm off again; the alarm timer (which outlives the program's run on the test's thread) stopped
                 InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 183");
+                if (Running) OnUi(() => Open<Master>()?.objWOAlarmTimer?.Stop());
+                EndProgram();
             }
+        }
+
+        [Fact]
+        public void QuotePreviewWithAttachments()
+        {
+            string wo = WorkOrders("Q", 1)[0];
+            InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'/nonexistent/quote-" + wo + ".pdf', N'Quote')");
+            CurrentWorkOrderPopup current = Current(wo);
+            ClickOnItsPage(current, "btnPrintPreviewAWR");
+            WOPreviewATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPreviewATIQuoteWithAttachmentMenu>());
+            Click(() => Get<RadButton>(menu, "btnPreviewAWRATIwithAttachments").PerformClick());
+            string[] lines = Viewed();
+            Assert.Contains(lines, l => l.Contains("Pump check " + wo));
+            // then each attachment is opened; this one is not there
+            string missing = Message();
+            Assert.StartsWith("File does not exist", missing);
+            Assert.EndsWith("/nonexistent/quote-" + wo + ".pdf", missing);
         }
     }
 }
