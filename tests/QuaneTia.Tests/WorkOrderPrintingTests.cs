@@ -287,5 +287,41 @@ namespace QuaneTia.Tests
             Assert.StartsWith("File does not exist", missing);
             Assert.EndsWith("/nonexistent/quote-" + wo + ".pdf", missing);
         }
+
+        [Fact]
+        public void OrcaReportsCheckTheirFiltersAndFindNoRowsInAnEmptyPeriod()
+        {
+            Feature(171);   // the list's Custom Reports button shown
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnCustomReports").PerformClick());
+            ORCAReportsPopup orca = Until(() => Open<ORCAReportsPopup>());
+
+            Click(() => Get<RadButton>(orca, "btnMainScheduleSummary").PerformClick());
+            MainScheduleSummaryPopup schedule = Until(() => Open<MainScheduleSummaryPopup>());
+            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
+            Assert.Equal("Please select a Dept Code", Message());
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(schedule, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDateTimePicker>(schedule, "datFromDate").Value = new DateTime(2090, 1, 1);
+                Get<RadDateTimePicker>(schedule, "datTODate").Value = new DateTime(2090, 1, 31);
+            });
+            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
+            Assert.Equal("No data to display", Message());
+            OnUi(() => { schedule.DialogResult = DialogResult.OK; });
+
+            Click(() => Get<RadButton>(orca, "btnMainSummaryReport").PerformClick());
+            MainSummaryReportPopup summary = Until(() => Open<MainSummaryReportPopup>());
+            OnUi(() =>
+            {
+                Get<RadDateTimePicker>(summary, "datFromDate").Value = new DateTime(2090, 2, 1);
+                Get<RadDateTimePicker>(summary, "datToDate").Value = new DateTime(2090, 1, 1);
+            });
+            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
+            Assert.Equal("Date from cannot be more than date to.", Message());
+            OnUi(() => Get<RadDateTimePicker>(summary, "datToDate").Value = new DateTime(2090, 2, 28));
+            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
+            Assert.Equal("No data to display", Message());
+        }
     }
 }
