@@ -112,8 +112,7 @@ namespace QuaneTia.Main
                 if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 // The saved file is opened with the program the shell associates with it, after
                 // this Excel instance has quit.
-                // Mono opens no document through Process.Start (Win32Exception); the file stays written where it is.
-                try { Process.Start(ExcelReportFilePath); } catch (System.ComponentModel.Win32Exception) { }
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(ExcelReportFilePath);
             }
             catch (ExternalException ex)
             {

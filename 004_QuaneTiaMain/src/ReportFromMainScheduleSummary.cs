@@ -49,8 +49,7 @@ namespace QuaneTia.Main
             /*Open the Report  */
             if (!String.IsNullOrEmpty(strExportedFilePath))
             {
-                // Mono opens no document through Process.Start (Win32Exception); the report stays written where it is.
-                try { System.Diagnostics.Process.Start(strExportedFilePath); } catch (Win32Exception) { }
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(strExportedFilePath);
             }
             if (blnFileNotFound)
             {

@@ -92,8 +92,7 @@ namespace QuaneTia.Main
             {
                 // strExportedFilePath is only set after a successful save, so a failed or skipped
                 // export opens nothing.
-                // Mono opens no document through Process.Start (Win32Exception); the report stays written where it is.
-                try { Process.Start(this.strExportedFilePath); } catch (Win32Exception) { }
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(this.strExportedFilePath);
             }
             if (this.blnFileNotFound)
             {
