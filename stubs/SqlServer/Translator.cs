@@ -25,12 +25,12 @@ public class Translator
         return V + key;
     }
 
-    List<(string name, SqlType type)> Columns(string table) => table == null ? null : table.StartsWith(V) ? virt.GetValueOrDefault(table.Substring(1)) : eng.ColumnsOf(table);
+    List<(string name, SqlType type)> Columns(string table) => table == null ? null : table.StartsWith(V, StringComparison.Ordinal) ? virt.GetValueOrDefault(table.Substring(1)) : eng.ColumnsOf(table);
 
     SqlType ColumnType(string table, string col)
     {
         if (table == null) return null;
-        if (!table.StartsWith(V)) return eng.ColumnType(table, col);
+        if (!table.StartsWith(V, StringComparison.Ordinal)) return eng.ColumnType(table, col);
         return virt.GetValueOrDefault(table.Substring(1))?.FirstOrDefault(c => c.name.Equals(col, StringComparison.OrdinalIgnoreCase)).type;
     }
 
