@@ -2541,7 +2541,10 @@ namespace QuaneTia.Main
             // name's leading backslash is dropped so the path is joined with the system's separator.
             string pdfpath = System.IO.Path.Combine(AppValues.ApplicationPath.Replace(@"bin\Debug", string.Empty), fileName.TrimStart('\\'));
             if (System.IO.File.Exists(pdfpath))
-                System.Diagnostics.Process.Start(pdfpath);
+            {
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    System.Diagnostics.Process.Start(pdfpath);
+            }
             else
                 RadMessageBox.Show(General.GetCaptionForMsgBox("User Guide - '" + fileName + "' not found. Please contact the administrator.", String.Empty, true), String.Empty, MessageBoxButtons.OK, RadMessageIcon.Info);
         }
