@@ -377,14 +377,28 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
-        public void UserGuideMissingBesideTheProgramGivesTheCodesMessage()
+        public void UserGuideOpenedWhereTheCodeFindsItAndItsMessageWhenAbsent()
         {
             // the guide ships in the program's folder (004_QuaneTiaMain/bin/Debug); the test host's folder has none
-            Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserGuideSQL.pdf")));
-            Assert.False(File.Exists(Path.Combine(QuaneTia.Common.Classes.AppValues.ApplicationPath, "UserGuideSQL.pdf")));
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserGuideSQL.pdf");
+            string guide = Path.Combine(QuaneTia.Common.Classes.AppValues.ApplicationPath, "UserGuideSQL.pdf");
+            Assert.True(File.Exists(shipped));
+            Assert.False(File.Exists(guide));
             Master master = LoggedIn();
             Click(() => Get<RadItem>(master, "mnuUserGuide").PerformClick());
             Assert.Equal("User Guide - '\\UserGuideSQL.pdf' not found. Please contact the administrator.", Message());
+
+            // found beside the program: handed to its desktop program (on Windows), no message and no error
+            File.Copy(shipped, guide);
+            try
+            {
+                int seen = messages.Count;
+                Click(() => Get<RadItem>(master, "mnuUserGuide").PerformClick());
+                OnUi(() => Application.DoEvents());
+                Until(() => "clicked");
+                Assert.Equal(seen, messages.Count);
+            }
+            finally { File.Delete(guide); }
         }
         /// <summary>Hands an error to the program's own handler (Program.Application_ThreadException), as a failing screen does, and answers its question with answer.</summary>
         void ProgramError(string text)
@@ -498,6 +512,52 @@ namespace QuaneTia.Tests
             Assert.Equal("Administrator", Column(grid, "ChangedBy")[Array.IndexOf(Column(grid, "OldCode"), oldNo)]);
         }
         [Fact]
+        public void CodeChangeRenamesAPartSectionAssetAndPMTaskAcrossTheirTablesAndLogsThem()
+        {
+            string part = "P" + Unique, section = "D" + Unique, asset = "AS" + Unique, task = "K" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Bearing')");
+            InnerQuery.VoidQuery("INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'" + section + "', N'Workshop', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, DepartmentNo, StockNo, SiteCode) VALUES (N'" + asset + "', N'Pump', N'" + section + "', N'" + part + "', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active) VALUES (N'" + task + "', N'Greasing', -1)");
+            var screen = FromRibbon<CodeChange>("btnCodeChanges");
+
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpPartNo").SelectedValue = part);
+            Assert.Equal("Bearing", OnUi(() => Get<RadTextBox>(screen, "txtPartDesc").Text));
+            Click(() => { Get<RadTextBox>(screen, "txtNewPart").Text = part + "N"; Get<RadButton>(screen, "btnPartNoUpdate").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpSecSiteCode").SelectedValue = "MAIN");
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpSectionNo").SelectedValue = section);
+            Click(() => { Get<RadTextBox>(screen, "txtNewSectionNo").Text = section + "N"; Get<RadButton>(screen, "btnSectionNoUpdate").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpAssetSiteCode").SelectedValue = "MAIN");
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpAssetNo").SelectedValue = asset);
+            Click(() => { Get<RadTextBox>(screen, "txtNewAssetNo").Text = asset + "N"; Get<RadButton>(screen, "btnAssetUpdate").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+
+            OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpTaskNo").SelectedValue = task);
+            Click(() => { Get<RadTextBox>(screen, "txtNewTaskNo").Text = task + "N"; Get<RadButton>(screen, "btnTaskNoUpdate").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+
+            DataRow row = InnerQuery.SelectQuery("SELECT AssetNumber, DepartmentNo, StockNo FROM Assets WHERE AssetDescription = N'Pump' AND AssetNumber LIKE N'AS" + Unique + "%'").Tables[0].Rows[0];
+            Assert.Equal(new object[] { asset + "N", section + "N", part + "N" }, row.ItemArray);
+            Assert.Equal(part + "N", InnerQuery.StringQuery("SELECT StockNo FROM StockCode WHERE StockDescription = N'Bearing' AND StockNo LIKE N'" + part + "%'"));
+            Assert.Equal(section + "N", InnerQuery.StringQuery("SELECT DepartmentNo FROM Department WHERE DepartmentNo LIKE N'" + section + "%'"));
+            Assert.Equal(task + "N", InnerQuery.StringQuery("SELECT ChecklistNo FROM PMChecklist WHERE ChecklistNo LIKE N'" + task + "%'"));
+
+            // each change listed in its own log
+            foreach (var (button, oldCode) in new[] { ("btnPartNoChangeLog", part), ("btnSectionNoChangeLog", section), ("btnAssetNoChangeLog", asset), ("btnPMTaskNoChangeLog", task) })
+            {
+                Click(() => Get<RadButton>(screen, button).PerformClick());
+                var log = Until(() => Open<CodeChangeLog>());
+                var grid = Get<RadGridView>(log, "grdCodeChangeLog");
+                Assert.Equal(new[] { oldCode + "N" }, Column(grid, "NewCode").Where((c, i) => Column(grid, "OldCode")[i] == oldCode));
+                OnUi(() => log.Close());
+                Closed(log);
+            }
+        }
+        [Fact]
         public void EmployeesListFiltersAndDeletes_UserWindowKeepsSignatureAndSpellCheckerLanguage()
         {
             string empNo = "G" + Unique;
@@ -539,6 +599,14 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(popup, "btnDeleteImage").PerformClick());
             Until(() => Get<PictureBox>(popup, "imgSignature").Image == null ? "deleted" : null);
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM EmployeeImage WHERE EmployeeNo = N'" + empNo + "'"));
+
+            // Browse picks an image file in the file dialog: shown and saved as the signature
+            string file = Path.Combine(Path.GetTempPath(), "signature-" + Unique + ".png");
+            File.WriteAllBytes(file, signature.ToArray());
+            Click(() => Get<RadButton>(popup, "btnBrowse").PerformClick());
+            AnswerFileDialog(file);
+            Until(() => Get<PictureBox>(popup, "imgSignature").Image != null ? "shown" : null);
+            Assert.Equal(signature.ToArray(), InnerQuery.SelectQuery("SELECT Signature FROM EmployeeImage WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
             Click(() =>
             {
                 Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked = true;
