@@ -528,6 +528,10 @@ namespace QuaneTia.Tests
 
             OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpSecSiteCode").SelectedValue = "MAIN");
             OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpSectionNo").SelectedValue = section);
+            // a new code already taken is refused on leaving its box
+            OnUi(() => { Get<RadTextBox>(screen, "txtNewSectionNo").Focus(); Get<RadTextBox>(screen, "txtNewSectionNo").Text = section.ToLower(); });
+            Click(() => Get<RadButton>(screen, "btnSectionNoUpdate").Focus());
+            Assert.Equal("New Section No. already exists", Message());
             Click(() => { Get<RadTextBox>(screen, "txtNewSectionNo").Text = section + "N"; Get<RadButton>(screen, "btnSectionNoUpdate").PerformClick(); });
             Assert.Equal("Record Updated", Message());
 

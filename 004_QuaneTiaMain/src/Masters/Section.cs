@@ -85,7 +85,7 @@ namespace QuaneTia.Main.Masters
             {
                 if (editKey.Length == 0)
                 {
-                    if (ParamQuery.Select(SQLScript_Master.SectionExists, "SectionCode", txtSectionCode.Text.Trim()).Rows.Count > 0)
+                    if (!string.IsNullOrEmpty(InnerQuery.StringQuery(SQLScript_Master.SectionExists.Replace("@SectionCode", General.GetText(txtSectionCode.Text.Trim()).ToUpper()))))
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Section code already exists", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
