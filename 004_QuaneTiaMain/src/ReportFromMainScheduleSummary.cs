@@ -49,7 +49,7 @@ namespace QuaneTia.Main
             /*Open the Report  */
             if (!String.IsNullOrEmpty(strExportedFilePath))
             {
-                System.Diagnostics.Process.Start(strExportedFilePath);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(strExportedFilePath);
             }
             if (blnFileNotFound)
             {
@@ -99,7 +99,7 @@ namespace QuaneTia.Main
         {
             dynamic oMissing = Missing.Value;
             string strCurrentUser = AppValues.UserName;
-            string strExcelTemplatePath = AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty) + "\\ExcelReport\\" + strExcelFileName;
+            string strExcelTemplatePath = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport", strExcelFileName);
             if (!File.Exists(strExcelTemplatePath))
             {
                 blnFileNotFound = true;
@@ -319,12 +319,15 @@ namespace QuaneTia.Main
                 GC.Collect();
                 GC.WaitForPendingFinalizers();
 
-                Marshal.ReleaseComObject(oBook);
-                Marshal.ReleaseComObject(oSheet);
-                Marshal.ReleaseComObject(appExcel);
-                Marshal.FinalReleaseComObject(oBook);
-                Marshal.FinalReleaseComObject(oSheet);
-                Marshal.FinalReleaseComObject(appExcel);
+                if (Marshal.IsComObject(appExcel))
+                {
+                    Marshal.ReleaseComObject(oBook);
+                    Marshal.ReleaseComObject(oSheet);
+                    Marshal.ReleaseComObject(appExcel);
+                    Marshal.FinalReleaseComObject(oBook);
+                    Marshal.FinalReleaseComObject(oSheet);
+                    Marshal.FinalReleaseComObject(appExcel);
+                }
                 MessageFilter.Revoke();
             }
         }
