@@ -72,8 +72,8 @@ namespace QuaneTia.Tests
             return One("SELECT pr_no FROM purchase_req_master WHERE supplier_no = N'S" + part.Substring(1) + "'");
         }
 
-        /// <summary>Opens the order's goods-receipt popup from list (its row made current, Open clicked) and double-clicks its first line.</summary>
-        GRNDetailPopup OpenOrder(PurchaseOrderList list, string po)
+        /// <summary>Opens the order's goods-receipt popup from list (its row made current, Open clicked) and double-clicks its line (the first unless told).</summary>
+        GRNDetailPopup OpenOrder(PurchaseOrderList list, string po, int line = 0)
         {
             RadGridView orders = Get<RadGridView>(list, "grdList");
             Until(() => orders.Rows.FirstOrDefault(r => Convert.ToString(r.Cells["pr_no"].Value) == po));
@@ -83,7 +83,7 @@ namespace QuaneTia.Tests
                 Get<RadButton>(list, "btnOpen").PerformClick();
             });
             GRNDetailPopup popup = Until(() => Open<GRNDetailPopup>());
-            OnUi(() => DoubleClick(Get<RadGridView>(popup, "grdPartList"), 0));
+            OnUi(() => DoubleClick(Get<RadGridView>(popup, "grdPartList"), line));
             return popup;
         }
 
@@ -262,6 +262,111 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void NewPOWantsTheDefaultPaymentTermAndIsApprovedWhenCreated()
+        {
+            string part = PartOnProposal();
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            InnerQuery.VoidQuery("UPDATE payment_term SET isDefault = 9 WHERE isDefault = -1");   // no default term, for this part of the test
+            try
+            {
+                Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+                NewPOByPurchaseProposal proposal = Until(() => Open<NewPOByPurchaseProposal>());
+                RadGridView grid = Get<RadGridView>(proposal, "grdPOByPP");
+                Until(() => grid.Rows.FirstOrDefault(r => Convert.ToString(r.Cells["Part No"].Value) == part));
+                Click(() =>
+                {
+                    grid.Rows.First(r => Convert.ToString(r.Cells["Part No"].Value) == part).Cells["IsChecked"].Value = true;
+                    Get<RadButton>(proposal, "btnCreatePOs").PerformClick();
+                });
+                Assert.Equal("Default Payment Terms has not been set. Please set the Default Payment Terms in Masters -> Misc.", Message());
+                Assert.Equal("0", One("SELECT COUNT(*) FROM purchase_req_master WHERE supplier_no = N'S" + tag + "'"));
+                Close(proposal, "btnClose");
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("UPDATE payment_term SET isDefault = -1 WHERE isDefault = 9");
+            }
+
+            // with the default term the order is made approved: its approval for the order's amount, Approved in the order's window
+            string po = NewPO(part, list);
+            Assert.Equal("2|50", One("SELECT CONVERT(NVARCHAR(5), m.auth_status) + '|' + CONVERT(NVARCHAR(20), a.auth_amount) FROM purchase_req_master m " +
+                "INNER JOIN purchase_req_auth a ON a.pr_no = m.pr_no WHERE m.pr_no = N'" + po + "'"));
+            GRNDetailPopup popup = OpenOrder(list, po);
+            Assert.Equal("Approved", OnUi(() => Get<RadTextBox>(popup, "txtOrderStatus").Text));
+            Close(popup, "btnclose");
+        }
+
+        [Fact]
+        public void DeliveryChargeAndWorkOrderServiceLinesAreReceivedAsDirectIssues()
+        {
+            string part = PartOnProposal();
+            string wo = "W" + tag.Substring(2);
+            InnerQuery.VoidQuery("UPDATE Suppliers SET std_deliverycost = 7.5 WHERE SupplierNo = N'S" + tag + "';" +
+                "INSERT INTO WorkOrders (WorkorderNo, WorkStatus) VALUES (N'" + wo + "', 1)");
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            string po = NewPO(part, list);
+            Assert.Equal("Delivery|1|7.5", One("SELECT part_desc + '|' + CONVERT(NVARCHAR(10), qty) + '|' + CONVERT(NVARCHAR(10), unit_price) FROM purchase_req_details WHERE po_req_no = N'" + po + "' AND part_no IS NULL"));
+            // a service line for the work order, as the work order's purchase would add it (no screen of the program writes one)
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_desc, qty, unit_price, disc, tax, total_price, wo_no) " +
+                "SELECT MAX(pr_id) + 1, N'" + po + "', N'Repair " + tag + "', 1, 40, 0, 0, 40, N'" + wo + "' FROM purchase_req_details");
+
+            string direct = "SELECT ISNULL(WONo, '') + '|' + StockDesc + '|' + CONVERT(NVARCHAR(10), Qty) + '|' + CONVERT(NVARCHAR(10), Price) FROM WODirect WHERE PRNo = N'" + po + "' AND StockDesc = N'@D'";
+            foreach (int line in new[] { 1, 2 })
+            {
+                GRNDetailPopup popup = OpenOrder(list, po, line);
+                Click(() =>
+                {
+                    Get<RadMaskedEditBox>(popup, "txtReceiveItemQty").Value = 1;
+                    Get<RadDateTimePicker>(popup, "datReceiveItemRecvDate").Value = DateTime.Today;
+                    Get<RadButton>(popup, "btnUpdateReceive").PerformClick();
+                });
+                Assert.Equal("Quantity Receive Has Been Updated", Message());
+                Close(popup, "btnclose");
+            }
+            Assert.Equal("|Delivery|1|7.5", One(direct.Replace("@D", "Delivery")));
+            Assert.Equal(wo + "|Repair " + tag + "|1|40", One(direct.Replace("@D", "Repair " + tag)));
+            Assert.Equal("40", One("SELECT WODICost FROM WorkOrders WHERE WorkorderNo = N'" + wo + "'"));
+            Assert.Equal("2", One("SELECT status_id FROM purchase_req_master WHERE pr_no = N'" + po + "'"));
+        }
+
+        [Fact]
+        public void AFileIsAttachedToTheGoodsReceipt()
+        {
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            string po = NewPO(PartOnProposal(), list);
+            string file = Path.Combine(Path.GetTempPath(), "delivery-note-" + tag + ".txt");
+            File.WriteAllText(file, "delivery note");
+            GRNDetailPopup popup = OpenOrder(list, po);
+            Click(() =>
+            {
+                Get<RadPageView>(popup, "tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabAttachment");
+                Get<RadButton>(popup, "btnAttachmentSave").PerformClick();
+            });
+            Assert.Equal("The attachment can be added only after the goods receive.", Message());
+
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(popup, "txtReceiveItemQty").Value = 1;
+                Get<RadDateTimePicker>(popup, "datReceiveItemRecvDate").Value = DateTime.Today;
+                Get<RadMultiColumnComboBox>(popup, "drpReceiveItemSubStore").SelectedValue = "SS" + tag;
+                Get<RadButton>(popup, "btnUpdateReceive").PerformClick();
+            });
+            Assert.Equal("Quantity Receive Has Been Updated", Message());
+            Click(() => Get<RadButton>(popup, "btnAttachmentSave").PerformClick());
+            Assert.Equal("Please select a file before saving the record", Message());
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtExternalPath").Text = file;   // as Browse fills it
+                Get<RadTextBox>(popup, "txtAttachmentDescription").Text = "Delivery note " + tag;
+                Get<RadButton>(popup, "btnAttachmentSave").PerformClick();
+            });
+            RadGridView grid = Get<RadGridView>(popup, "grdAttachment");
+            Assert.Equal("Delivery note " + tag + "|" + file, Until(() => grid.Rows.Select(r => r.Cells["FileDescription"].Value + "|" + r.Cells["FileLink"].Value).FirstOrDefault()));
+            Assert.Equal(file, One("SELECT e.FileLink FROM ExtFiles e INNER JOIN purchase_req_master m ON m.grn_no = e.SourceID WHERE m.pr_no = N'" + po + "' AND e.Source = 4"));
+            Close(popup, "btnclose");
+        }
+
+        [Fact]
         public void CancellingAllOfAnOrderCancelsIt()
         {
             PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
@@ -270,6 +375,17 @@ namespace QuaneTia.Tests
             Click(() =>
             {
                 Get<RadPageView>(popup, "tabItemOperations").SelectedPage = Get<RadPageViewPage>(popup, "tabCancelItem");   // the Cancel tab, as the user picks it
+                Get<RadButton>(popup, "btnCancelItem").PerformClick();
+            });
+            Assert.Equal("Cancel Qty cannot be 0", Message());
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(popup, "txtCancelItemCancelQty").Value = 6;
+                Get<RadButton>(popup, "btnCancelItem").PerformClick();
+            });
+            Assert.Equal("Cancel Quantity Cannot Be More Than Balance Quantity", Message());
+            Click(() =>
+            {
                 Get<RadMaskedEditBox>(popup, "txtCancelItemCancelQty").Value = 5;
                 Get<RadButton>(popup, "btnCancelItem").PerformClick();
             });
@@ -285,12 +401,14 @@ namespace QuaneTia.Tests
             Close(popup, "btnclose");
         }
 
-        [Fact]
-        public void TransactionsListTheReceiptsOfTheOrders()
+        /// <summary>
+        /// A new order of part with one receipt of 1 (DO number DO+tag), its list's Transactions window searched for the receipts,
+        /// and the order's row as the window lists it (number, part, description, status, quantity, DO number).
+        /// </summary>
+        TransactionPopup Transactions(string part, out string po, out string row)
         {
             PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
-            string part = PartOnProposal();
-            string po = NewPO(part, list);
+            string order = po = NewPO(part, list);
             InnerQuery.VoidQuery("INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, RecTime, DoNo, DirectOrPart) " +
                 "SELECT po_req_no, pr_id, 'Received', 1, 10, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '10:00:00', N'DO" + tag + "', 0 FROM purchase_req_details WHERE po_req_no = N'" + po + "'");
             Click(() => Get<RadButton>(list, "btnTransactions").PerformClick());
@@ -301,8 +419,33 @@ namespace QuaneTia.Tests
                 Get<RadDropDownList>(popup, "drpTransactionType").SelectedValue = "2";
                 Get<RadButton>(popup, "btnSearch").PerformClick();
             });
-            Assert.Equal(po + "|" + part + "|Bearing " + tag + "|Received|1|DO" + tag, Until(() => grid.Rows.Where(r => Convert.ToString(r.Cells["PONumber"].Value) == po)
-                .Select(r => string.Join("|", new[] { "PONumber", "PartNo", "Description", "Status", "Quatity", "DoNo" }.Select(c => Convert.ToString(r.Cells[c].Value)))).FirstOrDefault()));
+            row = Until(() => grid.Rows.Where(r => Convert.ToString(r.Cells["PONumber"].Value) == order)
+                .Select(r => string.Join("|", new[] { "PONumber", "PartNo", "Description", "Status", "Quatity", "DoNo" }.Select(c => Convert.ToString(r.Cells[c].Value)))).FirstOrDefault());
+            return popup;
+        }
+
+        [Fact]
+        public void TransactionsListTheReceiptsOfTheOrders()
+        {
+            string part = PartOnProposal();
+            Transactions(part, out string po, out string row);
+            Assert.Equal(po + "|" + part + "|Bearing " + tag + "|Received|1|DO" + tag, row);
+        }
+
+        [Fact]
+        public void TransactionsAreExportedToExcel()
+        {
+            ExcelTemplatesBesideTheProgram();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\LocalCMMS_NET" + "\\ExcelReport" + "\\POViewTranList.xls";
+            File.Delete(file);
+            string part = PartOnProposal();
+            TransactionPopup popup = Transactions(part, out string po, out string row);
+            Click(() => Get<RadButton>(popup, "btnExport").PerformClick());
+            string[] lines = Until(() => File.Exists(file) && File.ReadAllText(file).Contains(po) ? File.ReadAllLines(file) : null);
+            Assert.Equal("PONumber\tOrderDate\tPartNo\tDescription\tStatus\tQuatity\tUnitPrice\tDateReceive\tDoNo\tGRNNo", lines[1]);
+            string[] cells = lines.Single(l => l.StartsWith(po + "\t")).Split('\t');
+            Assert.Equal(new[] { po, part, "Bearing " + tag, "Received", "1", "10", "DO" + tag }, new[] { 0, 2, 3, 4, 5, 6, 8 }.Select(i => cells[i]).ToArray());
+            Assert.Equal(DateTime.Today.ToShortDateString(), cells[7]);
         }
     }
 }
