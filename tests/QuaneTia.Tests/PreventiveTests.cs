@@ -83,6 +83,18 @@ namespace QuaneTia.Tests
             return Until(() => Open<F>());
         }
 
+        /// <summary>The current-schedule window's Save keeps a changed name (an existing schedule edited).</summary>
+        void SavesANewName(Form current, string pmNo)
+        {
+            Click(() =>
+            {
+                Get<RadTextBox>(current, "txtPMName").Text = "Renamed " + pmNo;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Schedule Updated", Message());
+            Assert.Equal("Renamed " + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+        }
+
         [Fact]
         public void TaskListMakesShowsAndEditsAPMTask()
         {
@@ -163,6 +175,7 @@ namespace QuaneTia.Tests
             CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
             Assert.Equal("Pump lubrication", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
             Assert.Equal(asset, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpAssetNo").SelectedValue)));
+            SavesANewName(current, pmNo);
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
         }
@@ -245,6 +258,20 @@ namespace QuaneTia.Tests
             CurrPMMeter current = Until(() => Open<CurrPMMeter>());
             Assert.Equal("Pump hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
             Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkIncrementalMeter").Checked));
+            // an existing meter edited: Save keeps the new description and frequency
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadTextBox>(current, "txtDescription").Text = "Pump running hours";
+                Get<RadMaskedEditBox>(current, "txtMeterFrequency").Value = 400;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("PM Meter Updated", Message());
+            answer = DialogResult.OK;
+            DataRow edited = Rows("SELECT MeterDescription, IncFreq FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal("Pump running hours", edited["MeterDescription"]);
+            Assert.Equal(400, Convert.ToInt32(edited["IncFreq"]));
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "MeterNo").Contains(meterNo) ? "listed" : null);
         }
@@ -351,6 +378,8 @@ namespace QuaneTia.Tests
             Assert.Equal(nextMonday, Convert.ToDateTime(pm["NextDate"]));
             CurrPMScheduleDayWeekPopup current = Until(() => Open<CurrPMScheduleDayWeekPopup>());
             Assert.Equal("First Monday check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo);
+            Assert.Equal(nextMonday, Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
         }
     
 
@@ -387,6 +416,8 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddMonths(1), Convert.ToDateTime(pm["NextDate"]));
             CurrPMScheduleDateMonthPopup current = Until(() => Open<CurrPMScheduleDateMonthPopup>());
             Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo);
+            Assert.Equal("5", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
         }
     
 

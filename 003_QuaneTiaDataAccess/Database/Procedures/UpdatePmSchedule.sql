@@ -11,7 +11,7 @@ BEGIN
     SET NOCOUNT ON
     UPDATE [PMSchedule]
     SET PMName = @PMName, AssetNo = NULLIF(@AssetNo, ''), PhyLocationNo = NULLIF(@PhyLocationNo, ''), SectionNo = NULLIF(@SectionNo, ''),
-        ChecklistNo = @ChecklistNo, PeriodDays = @PeriodDays, FreqUnits = @FreqUnits, Frequency = @Frequency, StartDate = @StartDate,
+        ChecklistNo = @ChecklistNo, PeriodDays = @PeriodDays, FreqUnits = @FreqUnits, Frequency = @Frequency, StartDate = ISNULL(@StartDate, StartDate),
         TargetStartDate = @TargetStartDate, ActualCompDate = @ActualCompDate, TargetCompDate = @TargetCompDate,
         BackDatedDate = CASE WHEN ISNULL(@BackDatedDate, '') = '' THEN NULL ELSE CONVERT(DATETIME, @BackDatedDate) END,
         CategoryModel = @CategoryModel, CategoryType = @CategoryType, PMCounter = @PMCounter, PMMultiple = @PMMultiple,

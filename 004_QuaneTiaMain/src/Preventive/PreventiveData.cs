@@ -8,7 +8,7 @@ namespace QuaneTia.DataAccess
     /// <summary>
     /// The stored procedures of the PM task, schedule and meter screens, joined to the partial
     /// DataAccess.Preventive: each method runs the procedure of its own name with its arguments
-    /// as parameters of the same names (a null argument is sent as NULL), except where the
+    /// as parameters of the same names (a null argument, or DateTime.MinValue for an empty date, is sent as NULL), except where the
     /// callers' meaning names the column: AddPmSchedule sends typePM as WorkType and checkSource
     /// (asset, location or section) as TypePM, which the current-schedule windows read. Saves
     /// answer true once the procedure has run; a fault comes back as the SqlException it raises.
@@ -20,7 +20,7 @@ namespace QuaneTia.DataAccess
             DbCommand cmd = db.GetStoredProcCommand(procedure);
             for (int i = 0; i + 1 < nameValues.Length; i += 2)
             {
-                object value = nameValues[i + 1] ?? DBNull.Value;
+                object value = nameValues[i + 1] == null || DateTime.MinValue.Equals(nameValues[i + 1]) ? DBNull.Value : nameValues[i + 1];
                 DbType type = value is DateTime ? DbType.DateTime : value is int ? DbType.Int32 : value is long ? DbType.Int64
                     : value is double ? DbType.Double : value is bool ? DbType.Boolean : DbType.String;
                 db.AddInParameter(cmd, (string)nameValues[i], type, value);
