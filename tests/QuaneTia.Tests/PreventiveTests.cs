@@ -184,8 +184,23 @@ namespace QuaneTia.Tests
         [Fact]
         public void PMGenerationMakesTheDueWorkOrdersAndMovesTheScheduleOn()
         {
+            using (var mail = new MailServer())
+            {
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = 152");   // the Email WO button
+                try { GenerationMakesExportsAndMailsTheDueWorkOrders(mail); }
+                finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 152"); }
+            }
+        }
+
+        void GenerationMakesExportsAndMailsTheDueWorkOrders(MailServer mail)
+        {
             var (task, asset, trade) = ScheduleData();
-            string pmNo = Unique("PM");
+            string pmNo = Unique("PM"), employee = Unique("E");
+            // the task's assignee, who is mailed the work orders; the mail settings point at the test's SMTP server
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, SiteCode, Email) VALUES (N'" + employee + "', N'Fitter', N'MAIN', N'" + employee + "@example.com')");
+            InnerQuery.VoidQuery("INSERT INTO checklistassignto (ChecklistNo, EmployeeNo) VALUES (N'" + task + "', N'" + employee + "')");
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM Email_system) INSERT INTO Email_system (systemtype) VALUES (2); UPDATE Email_system SET systemtype = 2; DELETE FROM email_SMTPServer;"
+                + "INSERT INTO email_SMTPServer (server, serverport, username, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'pm@example.com', 0, 0)");
             DateTime start = DateTime.Today.AddDays(1);
             InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
                 + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
@@ -202,6 +217,14 @@ namespace QuaneTia.Tests
             Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMNo").Count(n => n == pmNo) == 2 ? "listed" : null);
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);   // the lock is released
 
+            // Export PM Forecast: the site's schedules written into the PMForecastList template (read back from the Office stand-in's file)
+            string forecast = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMForecastList.xls";
+            if (System.IO.File.Exists(forecast)) System.IO.File.Delete(forecast);
+            ExcelTemplatesBesideTheProgram();
+            Click(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick());
+            string written = Until(() => System.IO.File.Exists(forecast) && System.IO.File.ReadAllText(forecast).Contains(pmNo) ? System.IO.File.ReadAllText(forecast) : null);
+            Assert.Contains(written.Split('\n'), l => l.Contains(pmNo) && l.Contains("Weekly check") && l.Contains(asset) && l.Contains("\t7\t"));   // every 7 days
+
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
             Assert.Equal("Do you want to generate and open PM WO ?", Message());
@@ -217,6 +240,17 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
+
+            // Email WO: the task's assignee receives the work orders made
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnEmailWO").PerformClick());
+            Assert.Equal("Do you want to send WO notification emails to Assignee/Supplier ?", Message());
+            Assert.Equal("WO(s) are emailed to Assignee/Supplier.", Message(60));
+            answer = DialogResult.OK;
+            string sent = mail.Received().Single();
+            Assert.Contains(employee + "@example.com", sent);
+            Assert.Contains(pmNo + "-" + start.ToString("yyyyMMdd"), sent);
+            Assert.Contains(pmNo + "-" + start.AddDays(7).ToString("yyyyMMdd"), sent);
         }
     
 

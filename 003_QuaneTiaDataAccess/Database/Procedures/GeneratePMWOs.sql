@@ -1,5 +1,6 @@
 -- Makes a work order for each date of the generation list (PMGenerate) of a site (all the employee's sites when
--- @SiteCode is NULL) and trade (0: all) that has none yet, and marks the date raised with the work order's number.
+-- @SiteCode is NULL) and trade (0: all) that has none yet, assigned to the employees its PM task is assigned to, and
+-- marks the date raised with the work order's number.
 CREATE PROCEDURE [dbo].[GeneratePMWOs]
     @EmpNo NVARCHAR(20),
     @SiteCode NVARCHAR(20) = NULL,
@@ -12,6 +13,14 @@ BEGIN
     WHERE ISNULL([PMGenerate].IsWoRaised, 0) = 0
       AND (@SiteCode IS NULL OR [PMGenerate].SiteCode = @SiteCode)
       AND (ISNULL(@SelvaRen, 0) = 0 OR p.PMWOTrade = CONVERT(NVARCHAR(50), @SelvaRen))
+
+    INSERT INTO [assigntoworkorder] (WorkorderNo, EmployeeNo, EstStartDate, EstEndDate, SiteCode)
+    SELECT g.PMWONo, t.EmployeeNo, g.TargetStartDate, g.TargetCompDate, p.SiteCode
+    FROM [PMGenerate] g
+    INNER JOIN [PMSchedule] p ON p.PMNo = g.PMNo
+    INNER JOIN [checklistassignto] t ON t.ChecklistNo = p.ChecklistNo
+    WHERE ISNULL(g.IsWoRaised, 0) = 0 AND g.PMWONo IS NOT NULL
+      AND NOT EXISTS (SELECT 1 FROM [WorkOrders] w WHERE w.WorkorderNo = g.PMWONo)
 
     INSERT INTO [WorkOrders] (WorkorderNo, ProblemDescription, PMNo, PMtype, TaskNo, AssetNo, locationNo, SiteCode, DeptNo, WorkStatus, WorkType,
         WorkPriority, WOTrade, EmployeeID2, EmployeeNo, EstManHours, DateReceived, DateRequired, EstDateStart, EstDateEnd, PMTarStartDate, PMTarCompDate)
