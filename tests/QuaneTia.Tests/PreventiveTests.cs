@@ -22,6 +22,10 @@ namespace QuaneTia.Tests
 
         static DataTable Rows(string sql) => InnerQuery.SelectQuery(sql).Tables[0];
 
+        /// <summary>Turns a feature of tblFeatures on (-1) or off (0), its row added where the seed has none.</summary>
+        static void Feature(int id, int status) => InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = " + id + ") UPDATE tblFeatures SET [status] = " + status
+            + " WHERE featureid = " + id + " ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (" + id + ", N'Feature " + id + "', " + status + ")");
+
         static string[] Cells(RadGridView grid, string column) =>
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
@@ -186,9 +190,9 @@ namespace QuaneTia.Tests
         {
             using (var mail = new MailServer())
             {
-                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = 152");   // the Email WO button
+                Feature(152, -1);   // the Email WO button
                 try { GenerationMakesExportsAndMailsTheDueWorkOrders(mail); }
-                finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 152"); }
+                finally { Feature(152, 0); }
             }
         }
 
@@ -577,6 +581,59 @@ namespace QuaneTia.Tests
             Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == copyNo ? "reloaded" : null);
             Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + copyNo + "'"));
             Assert.Equal(part, InnerQuery.StringQuery("SELECT StockNo FROM checklistinv WHERE ChecklistNo = N'" + copyNo + "'"));
+        }
+
+        [Fact]
+        public void WithFeature7TheTaskListMakesAndEditsATaskWithAnAssetAndLimitsForEachStep()
+        {
+            var (location, part) = TaskData();
+            string taskNo = Unique("T"), asset = Unique("A");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, LocationNo, Status) VALUES (N'" + asset + "', N'Boiler', N'MAIN', N'" + location + "', 1)");
+            Feature(7, -1);
+            try
+            {
+                PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+                Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+                NewPMTaskMalta task = Until(() => Open<NewPMTaskMalta>());
+                Click(() => Get<RadButton>(task, "btnSave").PerformClick());
+                Assert.Equal("Please provide data to the field", Message());
+                Click(() =>
+                {
+                    Get<RadTextBox>(task, "txtPMTaskNo").Text = taskNo;
+                    Get<RadTextBox>(task, "txtTaskName").Text = "Boiler check";
+                    Get<RadMaskedEditBox>(task, "txtEstManHours").Text = "1";
+                    Get<MCCB>(task, "drpLocationNo").SelectedValue = location;
+                    Get<MCCB>(task, "drpAssetNo").SelectedValue = asset;   // the location's assets
+                    Get<RadMaskedEditBox>(task, "txtSeqNo").Value = 1;
+                    Get<RadTextBox>(task, "txtTaskDescription").Text = "Read the pressure";
+                    Get<RadTextBox>(task, "txtAcceptableLimits").Text = "2-4 bar";
+                    Get<RadButton>(task, "btnAdd").PerformClick();
+                    Get<RadButton>(task, "btnSave").PerformClick();
+                });
+                answer = DialogResult.Yes;
+                Assert.Equal("Do you want to save this record ?", Message());
+                Assert.Equal("PM Task Inserted Successfully", Message());
+                answer = DialogResult.OK;
+                Assert.Equal(location, InnerQuery.StringQuery("SELECT LocationNo FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+                DataRow step = Rows("SELECT TaskDescription, AssetNo, AcceptableLimits FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'").Rows[0];
+                Assert.Equal(new object[] { "Read the pressure", asset, "2-4 bar" }, step.ItemArray);
+
+                // the current task of the feature shows the step; a new name is saved with it
+                CurrentPMTaskMalta current = Until(() => Open<CurrentPMTaskMalta>());
+                Assert.Equal(new[] { asset }, OnUi(() => Cells(Get<RadGridView>(current, "grdCheckListDetails"), "AssetNo")));
+                answer = DialogResult.Yes;
+                Click(() =>
+                {
+                    Get<RadTextBox>(current, "txtTaskName").Text = "Boiler pressure check";
+                    Get<RadButton>(current, "btnSave").PerformClick();
+                });
+                Assert.Equal("Do you want to save this record ?", Message());
+                Assert.Equal("Checklist Updated", Message());
+                answer = DialogResult.OK;
+                Assert.Equal("Boiler pressure check", InnerQuery.StringQuery("SELECT ChecklistName FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+                Assert.Equal("2-4 bar", InnerQuery.StringQuery("SELECT AcceptableLimits FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' AND AssetNo = N'" + asset + "'"));
+            }
+            finally { Feature(7, 0); }
         }
     }
 }
