@@ -59,18 +59,6 @@ namespace QuaneTia.Tests
             });
         }
 
-        /// <summary>Answers the file dialog the program shows (Mono's own window) with path, typed into its file name box, and its Open/Save button.</summary>
-        void AnswerFileDialog(string path)
-        {
-            Form dialog = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"));
-            OnUi(() =>
-            {
-                object owner = dialog.GetType().GetField("owner", Any).GetValue(dialog);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(owner)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(owner)).PerformClick();
-            });
-        }
-
         /// <summary>A new asset made through the asset list (at location L{Tag}), open in CurrentAssetPopup.</summary>
         CurrentAssetPopup NewCurrentAsset(string number, string description)
         {

@@ -259,5 +259,17 @@ namespace QuaneTia.Tests
             int col = grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == column);
             typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(Math.Max(0, col), row) });
         });
+
+        /// <summary>Answers the file dialog the program shows (Mono's own window) with path, typed into its file name box, and its Open/Save button.</summary>
+        protected void AnswerFileDialog(string path)
+        {
+            Form dialog = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"));
+            OnUi(() =>
+            {
+                object owner = dialog.GetType().GetField("owner", Any).GetValue(dialog);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(owner)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(owner)).PerformClick();
+            });
+        }
     }
 }
