@@ -635,5 +635,46 @@ namespace QuaneTia.Tests
             }
             finally { Feature(7, 0); }
         }
+
+        [Fact]
+        public void CurrentPMTaskListsItsRequiredCoursesAndKeepsItsFileAndDocumentLinks()
+        {
+            string taskNo = Unique("T"), course = Unique("C");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pm-" + taskNo + ".pdf"), doc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "step-" + taskNo + ".pdf");
+            System.IO.File.WriteAllText(file, "task sheet");
+            System.IO.File.WriteAllText(doc, "step sheet");
+            InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = N'MASTER_FILE_PATH'");   // no master file path: the link is the file picked
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + taskNo + "', N'Crane inspection', -1, 2)");
+            InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName) VALUES (N'" + course + "', N'Working at height')");
+            InnerQuery.VoidQuery("INSERT INTO PMTaskRequiredCourses (TaskNo, CourseID, SiteCode) SELECT N'" + taskNo + "', CourseID, N'MAIN' FROM Course WHERE CourseCode = N'" + course + "'");
+
+            // opened from the task list, the task shows the courses it requires
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMTaskNo").Contains(taskNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMTaskNo"), taskNo)), "PMTaskNo");
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+            Assert.Equal(new[] { "Working at height" }, OnUi(() => Cells(Get<RadGridView>(current, "grdRequiredCourses"), "CourseName")));
+
+            // a file link for the task and a document link for a new step, each picked in the file dialog, are saved
+            Click(() => Get<RadButton>(current, "btnBrowse").PerformClick());
+            AnswerFileDialog(file);
+            Click(() => Get<RadButton>(current, "btnBrowseDoc").PerformClick());
+            AnswerFileDialog(doc);
+            Until(() => Get<RadTextBox>(current, "txtDocumentLink").Text == doc ? "picked" : null);
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(current, "txtSeqNo").Value = 1;
+                Get<RadTextBox>(current, "txtTaskDescription").Text = "Inspect the hook";
+                Get<RadButton>(current, "btnAdd").PerformClick();
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("Checklist Updated", Message());
+            answer = DialogResult.OK;
+            Assert.Equal(file, InnerQuery.StringQuery("SELECT FileLink FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+            Assert.Equal(doc, InnerQuery.StringQuery("SELECT Document FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' AND TaskDescription = N'Inspect the hook'"));
+        }
     }
 }
