@@ -676,5 +676,45 @@ namespace QuaneTia.Tests
             Assert.Equal(file, InnerQuery.StringQuery("SELECT FileLink FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
             Assert.Equal(doc, InnerQuery.StringQuery("SELECT Document FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' AND TaskDescription = N'Inspect the hook'"));
         }
+
+        [Fact]
+        public void MeterGenerationMakesTheWorkOrdersOfAThresholdAndATimeBasedMeter()
+        {
+            string low = ScheduleData().task, high = ScheduleData().task, threshold = Unique("M"), timed = Unique("M"), asset = Unique("A");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Boiler', N'MAIN', 1)");
+            // a threshold meter kept between 10 and 50 bar, read at 60; a time-based meter every week, due 8 days ago and 1 day ago, never read
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, Lowerlimit, Upperlimit, PMLowTaskNo, PMUppTaskNo, Units, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + threshold + "', N'Boiler pressure', N'" + asset + "', N'MAIN', '1', 1, 30, 30, 10, 50, N'" + low + "', N'" + high + "', N'bar', 0, N'1', 0, -1)");
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + threshold + "', N'Boiler pressure', 60, 30, GETDATE(), -1, GETDATE(), N'Yes')");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, TargetStartDate, TargetCompDate, NextDate, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + timed + "', N'Burner hours', N'" + asset + "', N'MAIN', '2', 2, 0, 0, N'" + low + "', N'hours', 1000, 1000, 1, 7, 1, '" + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '"
+                + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', 0, N'1', -1, -1)");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
+            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadButton>(generation, "btnViewPM").PerformClick();
+            });
+            // the threshold list shows the reading past the upper limit, with the upper limit's task
+            Until(() => Cells(Get<RadGridView>(generation, "grdThresholdList"), "MeterNo").Contains(threshold) ? "listed" : null, 60);
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+            // the threshold meter's work order has the upper limit's task; the time-based meter's one for each date due, and the meter moves on a week past today
+            DataRow order = Rows("SELECT TaskNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + threshold + "'").Rows[0];
+            Assert.Equal(high, order["TaskNo"]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(order["PMTarStartDate"]));
+            Assert.Equal("No", InnerQuery.StringQuery("SELECT GenStatus FROM Readings WHERE MeterNo = N'" + threshold + "'"));
+            DataTable timedOrders = Rows("SELECT TaskNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + timed + "' ORDER BY PMTarStartDate");
+            Assert.Equal(new[] { DateTime.Today.AddDays(-8), DateTime.Today.AddDays(-1) }, timedOrders.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
+            Assert.Equal(low, timedOrders.Rows[0]["TaskNo"]);
+            DataRow meter = Rows("SELECT PMCounter, TargetStartDate, NextDate FROM PMMeters WHERE MeterNo = N'" + timed + "'").Rows[0];
+            Assert.Equal(2, Convert.ToInt32(meter["PMCounter"]));
+            Assert.Equal(DateTime.Today.AddDays(6), Convert.ToDateTime(meter["TargetStartDate"]));
+            Assert.Equal(DateTime.Today.AddDays(13), Convert.ToDateTime(meter["NextDate"]));
+        }
     }
 }
