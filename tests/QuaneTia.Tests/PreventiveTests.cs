@@ -716,5 +716,56 @@ namespace QuaneTia.Tests
             Assert.Equal(DateTime.Today.AddDays(6), Convert.ToDateTime(meter["TargetStartDate"]));
             Assert.Equal(DateTime.Today.AddDays(13), Convert.ToDateTime(meter["NextDate"]));
         }
+
+        [Fact]
+        public void AnExistingTimeScheduleTakesASecondTaskEveryOtherPMAndForecastsIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string second = ScheduleData().task, pmNo = Unique("PM");
+            DateTime start = DateTime.Today.AddDays(1);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, CategoryModel, PMCounter, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
+                + start.AddDays(7).ToString("yyyy-MM-dd") + "', '1', '1', N'1', 1, N'" + trade + "', N'MAIN', -1)");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMNo").Contains(pmNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMNo"), pmNo)), "PMNo");
+            CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+            Assert.Equal("Weekly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+
+            // the second task on every second PM: its start date follows from the sequence as the user leaves the box
+            Click(() =>
+            {
+                Get<RadCheckBox>(current, "chkMultiplePM").Checked = true;
+                Get<MCCB>(current, "drpTaskNoMultiple").SelectedValue = second;
+                RadMaskedEditBox sequence = Get<RadMaskedEditBox>(current, "txtTaskSequence");
+                sequence.Value = 2;
+                typeof(Control).GetMethod("OnLeave", Any).Invoke(sequence, new object[] { EventArgs.Empty });
+            });
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAttachment");   // the multiple PM page
+                Get<RadButton>(current, "btnSaveMultiple").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            answer = DialogResult.OK;
+            Until(() => Cells(Get<RadGridView>(current, "grdMultipleTask"), "MTaskNo").Contains(second) ? "listed" : null);
+            DataRow multiple = Rows("SELECT MTaskNo, MSeq, MStartDate, MTaskSeq FROM multiplepm WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(2, Convert.ToInt32(multiple["MSeq"]));
+            Assert.Equal(start.AddDays(7), Convert.ToDateTime(multiple["MStartDate"]));
+            Assert.Equal(2, Convert.ToInt32(multiple["MTaskSeq"]));
+
+            // the forecast: the task every week, the second task on the second, fourth ... week
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabBasicInfo");
+                Get<RadButton>(current, "btnViewPMSchedule").PerformClick();
+            });
+            PMForecastPlanPopup plan = Until(() => Open<PMForecastPlanPopup>());
+            string[] seconds = OnUi(() => Get<RadGridView>(plan, "grdForecastList").Rows.Where(r => Convert.ToString(r.Cells["PMCount"].Value) != "0")
+                .Take(4).Select(r => Convert.ToString(r.Cells["PMTask2"].Value)).ToArray());
+            Assert.Equal(new[] { "", second, "", second }, seconds);
+        }
     }
 }
