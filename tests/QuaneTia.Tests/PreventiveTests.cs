@@ -767,5 +767,51 @@ namespace QuaneTia.Tests
                 .Take(4).Select(r => Convert.ToString(r.Cells["PMTask2"].Value)).ToArray());
             Assert.Equal(new[] { "", second, "", second }, seconds);
         }
+
+        [Fact]
+        public void ScheduleTimeMakesSchedulesOnALocationAndOnASection()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string location = TaskData().location, section = Unique("D");
+            InnerQuery.VoidQuery("INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'" + section + "', N'Boiler house', N'MAIN')");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            foreach (var (place, box, pick, column, typePM) in new[] { (location, "chkLocation", "drpLocationNoPhysical", "PhyLocationNo", "2"), (section, "chkSection", "drpSection", "SectionNo", "3") })
+            {
+                string pmNo = Unique("PM");
+                NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
+                Click(() =>
+                {
+                    Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                    Get<RadTextBox>(popup, "txtPMName").Text = "Room check";
+                    Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                    Get<RadCheckBox>(popup, box).Checked = true;
+                    Get<RadButton>(popup, "btnSave").PerformClick();
+                });
+                Assert.Equal(box == "chkLocation" ? "Please select a Location" : "Please select a section", Message());
+                Click(() =>
+                {
+                    Get<MCCB>(popup, pick).SelectedValue = place;
+                    Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                    Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                    Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 2;   // months of 28 days
+                    Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
+                    Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(3);
+                    Get<RadButton>(popup, "btnSave").PerformClick();
+                });
+                answer = DialogResult.Yes;
+                Assert.Equal("Do you want to save this record ?", Message());
+                Assert.Equal("New PM Schedule Time Saved", Message());
+                answer = DialogResult.OK;
+                DataRow pm = Rows("SELECT AssetNo, " + column + " AS Place, TypePM, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+                Assert.Equal(place, pm["Place"]);
+                Assert.Equal(DBNull.Value, pm["AssetNo"]);
+                Assert.Equal(typePM, Convert.ToString(pm["TypePM"]));
+                Assert.Equal(DateTime.Today.AddDays(31), Convert.ToDateTime(pm["NextDate"]));
+                CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+                Assert.Equal(place, OnUi(() => Get<RadCheckBox>(current, box).Checked ? Convert.ToString(Get<MCCB>(current, pick).SelectedValue) : "not checked"));
+                Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+                Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
+            }
+        }
     }
 }
