@@ -34,7 +34,7 @@ namespace QuaneTia.Tests
         {
             string location = Unique("L"), part = Unique("P");
             InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + location + "', N'Plant room', N'MAIN')");
-            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Filter')");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Filter " + part + "')");   // a description of its own: picking the part picks its description, which picks back the first part of that description
             return (location, part);
         }
 
