@@ -109,10 +109,10 @@ namespace QuaneTia.Main
                 workbook.Save();
                 workbook.Close(true, Missing.Value, Missing.Value);
                 app.Quit();
-                Marshal.ReleaseComObject(app);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 // The saved file is opened with the program the shell associates with it, after
                 // this Excel instance has quit.
-                Process.Start(ExcelReportFilePath);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(ExcelReportFilePath);
             }
             catch (ExternalException ex)
             {
@@ -121,7 +121,7 @@ namespace QuaneTia.Main
                 app.Visible = false;
                 RadMessageBox.Show("The xls report is already open, please close the xls report file and try again.");
                 app.Quit();
-                Marshal.ReleaseComObject(app);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 Cursor.Current = Cursors.Default;
             }
         }

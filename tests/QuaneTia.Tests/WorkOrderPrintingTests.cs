@@ -1,0 +1,327 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using QuaneTia.Main;
+using QuaneTia.DataAccess;
+using QuaneTia.Main.WorkOrder;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The work order list's bulk operations, printing, summaries and exports, opened from the list (or the current work
+    /// order) as the user opens them, on work orders the test inserts.
+    /// </summary>
+    public class WorkOrderPrintingTests : ProgramTest
+    {
+        public WorkOrderPrintingTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+
+        /// <summary>Open work orders of the main site (priority Urgent), numbered from the test's tag; returns their numbers.</summary>
+        static string[] WorkOrders(string name, int count)
+        {
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Urgent') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent', 1);"
+                + "IF NOT EXISTS (SELECT 1 FROM WorkPriority WHERE WorkPriority = N'Low') INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Low', 9)");
+            string[] numbers = Enumerable.Range(1, count).Select(i => "W" + Tag + name + i).ToArray();
+            foreach (string no in numbers)
+                InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, WorkStatus, ProblemDescription, DateReceived, SiteCode, WorkPriority) SELECT N'" + no
+                    + "', 1, N'Pump check " + no + "', GETDATE(), N'MAIN', WorkPriorityID FROM WorkPriority WHERE WorkPriority = N'Urgent'");
+            return numbers;
+        }
+
+        /// <summary>Opens the work order list and, from its button, the bulk window F; ticks only the given work orders.</summary>
+        F Bulk<F>(string button, params string[] numbers) where F : Form
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Count > 0 ? "listed" : null);
+            Click(() => Get<RadButton>(list, button).PerformClick());
+            F bulk = Until(() => Open<F>());
+            OnUi(() =>
+            {
+                foreach (GridViewRowInfo row in Get<RadGridView>(bulk, "grdWOBulk").Rows)
+                    row.Cells["IsChecked"].Value = numbers.Contains(Convert.ToString(row.Cells["Work Order #"].Value));
+            });
+            return bulk;
+        }
+
+        /// <summary>Switches a feature on (as the features screen does) before the screen that reads it opens.</summary>
+        static void Feature(int id) => InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = " + id + ") INSERT INTO tblFeatures (featureid, [status]) VALUES ("
+            + id + ", 1) ELSE UPDATE tblFeatures SET [status] = 1 WHERE featureid = " + id);
+
+        static string Value(string column, string workOrder) =>
+            InnerQuery.StringQuery("SELECT " + column + " FROM WorkOrders WHERE WorkorderNo = N'" + workOrder + "'");
+
+        [Fact]
+        public void BulkCloseAndCancel()
+        {
+            string[] wo = WorkOrders("C", 3);
+            var bulk = Bulk<WorkOrderCloseCancelBulkOperation>("btnWOBulkCloseCancel", wo[0], wo[1]);
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Please choose the New WO Status", Message());
+            OnUi(() => Get<RadDropDownList>(bulk, "drpWorkStatus").SelectedIndex = 0);   // Closed
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Please enter remarks", Message());
+            OnUi(() => Get<RadTextBox>(bulk, "txtComments").Text = "Done in bulk " + Tag);
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Do you want to Close selected WO(s) ?", Message());
+            Assert.Equal("WO(s) are updated successfully.", Message());
+            Assert.Equal(new[] { "2", "2", "1" }, wo.Select(w => Value("WorkStatus", w)).ToArray());
+            Assert.Equal("Done in bulk " + Tag, Value("CauseDescription", wo[0]));
+            Assert.Equal(2, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WOStatusAudit WHERE WOStatus = 2 AND WONo IN (N'" + wo[0] + "', N'" + wo[1] + "')"));
+
+            // the closed ones no longer qualify; the third is cancelled
+            answer = DialogResult.OK;
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Selected WO(s) does not qualify for this operation.", Message());
+            OnUi(() =>
+            {
+                foreach (GridViewRowInfo row in Get<RadGridView>(bulk, "grdWOBulk").Rows)
+                    row.Cells["IsChecked"].Value = Convert.ToString(row.Cells["Work Order #"].Value) == wo[2];
+                Get<RadDropDownList>(bulk, "drpWorkStatus").SelectedIndex = 1;   // Cancel
+            });
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Do you want to Cancel selected WO(s) ?", Message());
+            Assert.Equal("WO(s) are updated successfully.", Message());
+            Assert.Equal("3", Value("WorkStatus", wo[2]));
+            Assert.Equal("Cancelled", OnUi(() => Convert.ToString(Get<RadGridView>(bulk, "grdWOBulk").Rows
+                .First(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo[2]).Cells["Work Status"].Value)));
+        }
+
+        [Fact]
+        public void BulkPriority()
+        {
+            string[] wo = WorkOrders("P", 2);
+            var bulk = Bulk<WorkOrderPriorityBulkOperation>("btnUpdateWorkPriority", wo[0]);
+            answer = DialogResult.Yes;
+            OnUi(() =>
+            {
+                var priority = Get<RadDropDownList>(bulk, "drpWorkPriority");
+                priority.SelectedIndex = priority.Items.IndexOf(priority.Items.First(i => i.Text == "Low"));
+            });
+            Click(() => Get<RadButton>(bulk, "btnUpdate").PerformClick());
+            Assert.Equal("Do you want to Update selected WO(s) ?", Message());
+            Assert.Equal("WO(s) are updated successfully.", Message());
+            Assert.Equal(new[] { "Low", "Urgent" }, wo.Select(w => InnerQuery.StringQuery(
+                "SELECT WorkPriority.WorkPriority FROM WorkOrders JOIN WorkPriority ON WorkOrders.WorkPriority = WorkPriority.WorkPriorityID WHERE WorkorderNo = N'" + w + "'")).ToArray());
+        }
+
+        /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
+        string[] Viewed()
+        {
+            var viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            string text = Until(() => report.Text is string t && t.Length > 0 ? t : null);
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+            return text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        }
+
+        [Fact]
+        public void BulkPrint()
+        {
+            string[] wo = WorkOrders("B", 2);
+            Feature(162);   // the print/e-mail/export button shown
+            var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[1]);
+            Click(() => Get<RadButton>(bulk, "btnPrint").PerformClick());
+            string[] lines = Viewed();
+            Assert.Contains(lines, l => l.Contains(wo[1]) && l.Contains("Pump check " + wo[1]));
+            Assert.DoesNotContain(lines, l => l.Contains(wo[0]));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkorderPrintDate WHERE WorkorderNo = N'" + wo[1] + "'"));
+            Assert.Equal("", Value("print_date", wo[0]));
+        }
+
+        /// <summary>Opens the work order from the work order list (a double-click on its row) as the current work order.</summary>
+        CurrentWorkOrderPopup Current(string workOrder)
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder) ? "listed" : null);
+            Click(() =>
+            {
+                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder);
+                var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
+                handler(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
+            });
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
+
+        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
+        void ClickOnItsPage(Form form, string button) => Click(() =>
+        {
+            RadButton b = Get<RadButton>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
+            b.PerformClick();
+        });
+
+        [Fact]
+        public void CurrentWorkOrderPrintPreviewAndPrintHistory()
+        {
+            string wo = WorkOrders("V", 1)[0];
+            InnerQuery.VoidQuery("INSERT INTO WorkorderPrintDate (WorkorderNo, EmpNo, PrintDate) VALUES (N'" + wo + "', N'ADMIN', '2026-01-05 10:00');"   // printed once before
+                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Drain the pump " + wo + "')");
+            CurrentWorkOrderPopup current = Current(wo);
+            ClickOnItsPage(current, "btnPrintPreviewWo2");
+            var viewer = Until(() => Open<QuaneTia.Main.SubReportReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            string text = Until(() => report.Text is string s && s.Length > 0 ? s : null);
+            Assert.True(text.Contains("Pump check " + wo), text);
+            Assert.Contains("Drain the pump " + wo, text);   // the job plan sub-report
+            Assert.Contains("Urgent", text);
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+
+            ClickOnItsPage(current, "btnPrintedBrowse");
+            WorkOrderPrinting history = Until(() => Open<WorkOrderPrinting>());
+            Assert.Equal(new[] { "ADMIN" }, OnUi(() => Get<RadGridView>(history, "grdList").Rows.Select(r => Convert.ToString(r.Cells["Printed By"].Value)).ToArray()));
+        }
+
+        [Fact]
+        public void BatchPrintingPreviewsTheRange()
+        {
+            string[] wo = WorkOrders("T", 3);
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnPrintWOByBatch").PerformClick());
+            BatchPrinting batch = Until(() => Open<BatchPrinting>());
+            Click(() => Get<RadButton>(batch, "btnPreview1").PerformClick());
+            Assert.Equal("Please select from work order no", Message());
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(batch, "drpFromWoNo").SelectedValue = wo[0];
+                Get<RadMultiColumnComboBox>(batch, "drpToWoNo").SelectedValue = wo[1];
+            });
+            Click(() => Get<RadButton>(batch, "btnPreview1").PerformClick());
+            string[] lines = Viewed();
+            Assert.Contains(lines, l => l.Contains("Pump check " + wo[0]));
+            Assert.Contains(lines, l => l.Contains("Pump check " + wo[1]));
+            Assert.DoesNotContain(lines, l => l.Contains(wo[2]));
+        }
+
+        [Fact]
+        public void UtilityTypesAndAccounts()
+        {
+            Feature(146);   // the utility account button shown
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnUtilityAccount").PerformClick());
+            UtilityAccountPopup accounts = Until(() => Open<UtilityAccountPopup>());
+            Click(() => Get<RadButton>(accounts, "btnUtilityType").PerformClick());
+            UtilityType types = Until(() => Open<UtilityType>());
+            Click(() => Get<RadButton>(types, "btnAdd").PerformClick());
+            Assert.Equal("Please enter the utility type", Message());
+            for (int i = 0; i < 2; i++)
+            {
+                OnUi(() => Get<RadTextBox>(types, "txtUtilityType").Text = "Water " + Tag);
+                Click(() => Get<RadButton>(types, "btnAdd").PerformClick());
+            }
+            Assert.Equal("This utility type already exists", Message());
+            Assert.Contains("Water " + Tag, OnUi(() => Get<RadGridView>(types, "grdUtilityType").Rows.Select(r => Convert.ToString(r.Cells["UtilityType"].Value)).ToArray()));
+            OnUi(() => Get<PictureBox>(types, "imgClose").GetType().GetMethod("OnClick", Any).Invoke(Get<PictureBox>(types, "imgClose"), new object[] { EventArgs.Empty }));
+            Until(() => Open<UtilityType>() == null ? "closed" : null);
+
+            // a bill typed into the grid's new-row line
+            RadGridView grid = Get<RadGridView>(accounts, "grdUtilityAccount");
+            OnUi(() =>
+            {
+                grid.NewRowInfo.Cells["SiteCode"].Value = "MAIN";
+                grid.NewRowInfo.Cells["UtilityType"].Value = "Water " + Tag;
+                grid.NewRowInfo.Cells["AccountNumber"].Value = "AC" + Tag;
+                grid.NewRowInfo.Cells["Amount"].Value = 125.5m;
+                grid.NewRowInfo.Cells["InvoiceDate"].Value = new DateTime(2026, 11, 30);
+                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+            });
+            Assert.Equal(125.5m, Convert.ToDecimal(InnerQuery.StringQuery("SELECT Amount FROM UtilityAccount WHERE AccountNumber = N'AC" + Tag + "' AND UtilityType = N'Water " + Tag + "'"), System.Globalization.CultureInfo.InvariantCulture));
+            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["AccountNumber"].Value) == "AC" + Tag) ? "listed" : null);
+        }
+
+        [Fact]
+        public void AlarmingWorkOrdersShownAndSilenced()
+        {
+            string[] wo = WorkOrders("L", 2);
+            InnerQuery.VoidQuery("UPDATE WorkOrders SET RaiseAlarm = 1 WHERE WorkorderNo = N'" + wo[0] + "'");
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM KeyValue WHERE [Key] = N'Alarming_WO_Check_Timer_Interval') INSERT INTO KeyValue ([Key], [Value]) VALUES (N'Alarming_WO_Check_Timer_Interval', N'1000')");
+            Feature(183);   // alarming work orders, read when the main window loads
+            Master master;
+            try
+            {
+                EndProgram();
+                master = LoggedIn();
+                RadItem show = Get<RadItem>(master, "mnuShowMeAlarmingWOs");
+                Until(() => show.Visibility == ElementVisibility.Visible ? "shown" : null);
+                WorkOrderList list = FromRibbon<WorkOrderList>("mnuShowMeAlarmingWOs");
+                RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+                string[] listed = Until(() => grid.Rows.Count > 0 ? grid.Rows.Select(r => Convert.ToString(r.Cells["Work Order #"].Value)).ToArray() : null);
+                Assert.Contains(wo[0], listed);
+                Assert.DoesNotContain(wo[1], listed);
+
+                var silence = Get<RadToggleButtonElement>(master, "mnuSilenceAlarm");
+                OnUi(() => silence.PerformClick());
+                Assert.Equal("Muted", OnUi(() => silence.ToolTipText));
+                OnUi(() => silence.PerformClick());
+                Assert.Equal("Alarming", OnUi(() => silence.ToolTipText));
+            }
+            finally
+            {
+                // the alarm off again; the alarm timer (which outlives the program's run on the test's thread) stopped
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 183");
+                if (Running) OnUi(() => Open<Master>()?.objWOAlarmTimer?.Stop());
+                EndProgram();
+            }
+        }
+
+        [Fact]
+        public void QuotePreviewWithAttachments()
+        {
+            string wo = WorkOrders("Q", 1)[0];
+            InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'/nonexistent/quote-" + wo + ".pdf', N'Quote')");
+            CurrentWorkOrderPopup current = Current(wo);
+            ClickOnItsPage(current, "btnPrintPreviewAWR");
+            WOPreviewATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPreviewATIQuoteWithAttachmentMenu>());
+            Click(() => Get<RadButton>(menu, "btnPreviewAWRATIwithAttachments").PerformClick());
+            string[] lines = Viewed();
+            Assert.Contains(lines, l => l.Contains("Pump check " + wo));
+            // then each attachment is opened; this one is not there
+            string missing = Message();
+            Assert.StartsWith("File does not exist", missing);
+            Assert.EndsWith("/nonexistent/quote-" + wo + ".pdf", missing);
+        }
+
+        [Fact]
+        public void OrcaReportsCheckTheirFiltersAndFindNoRowsInAnEmptyPeriod()
+        {
+            Feature(171);   // the list's Custom Reports button shown
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnCustomReports").PerformClick());
+            ORCAReportsPopup orca = Until(() => Open<ORCAReportsPopup>());
+
+            Click(() => Get<RadButton>(orca, "btnMainScheduleSummary").PerformClick());
+            MainScheduleSummaryPopup schedule = Until(() => Open<MainScheduleSummaryPopup>());
+            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
+            Assert.Equal("Please select a Dept Code", Message());
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(schedule, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDateTimePicker>(schedule, "datFromDate").Value = new DateTime(2090, 1, 1);
+                Get<RadDateTimePicker>(schedule, "datTODate").Value = new DateTime(2090, 1, 31);
+            });
+            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
+            Assert.Equal("No data to display", Message());
+            OnUi(() => { schedule.DialogResult = DialogResult.OK; });
+
+            Click(() => Get<RadButton>(orca, "btnMainSummaryReport").PerformClick());
+            MainSummaryReportPopup summary = Until(() => Open<MainSummaryReportPopup>());
+            OnUi(() =>
+            {
+                Get<RadDateTimePicker>(summary, "datFromDate").Value = new DateTime(2090, 2, 1);
+                Get<RadDateTimePicker>(summary, "datToDate").Value = new DateTime(2090, 1, 1);
+            });
+            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
+            Assert.Equal("Date from cannot be more than date to.", Message());
+            OnUi(() => Get<RadDateTimePicker>(summary, "datToDate").Value = new DateTime(2090, 2, 28));
+            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
+            Assert.Equal("No data to display", Message());
+        }
+    }
+}
