@@ -245,6 +245,20 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
 
+            // Print PM: the work orders made, previewed in the work order print form
+            Click(() => Get<RadButton>(popup, "btnPrintPM").PerformClick());
+            QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            string printed = Until(() => Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text is string t && t.Contains(pmNo) ? t : null);
+            string format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            string[] details = printed.Split('\n').Where(l => l.Contains("Weekly check")).ToArray();   // a detail line for each work order
+            Assert.Equal(2, details.Length);
+            Assert.Contains("PM Target Start Date : | " + start.ToString(format) + " |", details[0]);
+            Assert.Contains("PM Target Start Date : | " + start.AddDays(7).ToString(format) + " |", details[1]);
+            Assert.All(details, l => Assert.Contains("Assigned to : | Fitter", l));
+            Assert.Contains(pmNo + "-" + start.ToString("yyyyMMdd"), printed);
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+            Until(() => Open<QuaneTia.Main.ReportViewerPopup>() == null ? "closed" : null);
+
             // Email WO: the task's assignee receives the work orders made
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnEmailWO").PerformClick());
