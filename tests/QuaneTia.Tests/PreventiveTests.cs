@@ -22,6 +22,10 @@ namespace QuaneTia.Tests
 
         static DataTable Rows(string sql) => InnerQuery.SelectQuery(sql).Tables[0];
 
+        /// <summary>Turns a feature of tblFeatures on (-1) or off (0), its row added where the seed has none.</summary>
+        static void Feature(int id, int status) => InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = " + id + ") UPDATE tblFeatures SET [status] = " + status
+            + " WHERE featureid = " + id + " ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (" + id + ", N'Feature " + id + "', " + status + ")");
+
         static string[] Cells(RadGridView grid, string column) =>
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
@@ -30,7 +34,7 @@ namespace QuaneTia.Tests
         {
             string location = Unique("L"), part = Unique("P");
             InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + location + "', N'Plant room', N'MAIN')");
-            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Filter')");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Filter " + part + "')");   // a description of its own: picking the part picks its description, which picks back the first part of that description
             return (location, part);
         }
 
@@ -81,6 +85,18 @@ namespace QuaneTia.Tests
                 Get<RadButton>(pick, "btnOK").PerformClick();
             });
             return Until(() => Open<F>());
+        }
+
+        /// <summary>The current-schedule window's Save keeps a changed name (an existing schedule edited).</summary>
+        void SavesANewName(Form current, string pmNo)
+        {
+            Click(() =>
+            {
+                Get<RadTextBox>(current, "txtPMName").Text = "Renamed " + pmNo;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Schedule Updated", Message());
+            Assert.Equal("Renamed " + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
         }
 
         [Fact]
@@ -163,6 +179,7 @@ namespace QuaneTia.Tests
             CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
             Assert.Equal("Pump lubrication", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
             Assert.Equal(asset, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpAssetNo").SelectedValue)));
+            SavesANewName(current, pmNo);
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
         }
@@ -171,8 +188,23 @@ namespace QuaneTia.Tests
         [Fact]
         public void PMGenerationMakesTheDueWorkOrdersAndMovesTheScheduleOn()
         {
+            using (var mail = new MailServer())
+            {
+                Feature(152, -1);   // the Email WO button
+                try { GenerationMakesExportsAndMailsTheDueWorkOrders(mail); }
+                finally { Feature(152, 0); }
+            }
+        }
+
+        void GenerationMakesExportsAndMailsTheDueWorkOrders(MailServer mail)
+        {
             var (task, asset, trade) = ScheduleData();
-            string pmNo = Unique("PM");
+            string pmNo = Unique("PM"), employee = Unique("E");
+            // the task's assignee, who is mailed the work orders; the mail settings point at the test's SMTP server
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, SiteCode, Email) VALUES (N'" + employee + "', N'Fitter', N'MAIN', N'" + employee + "@example.com')");
+            InnerQuery.VoidQuery("INSERT INTO checklistassignto (ChecklistNo, EmployeeNo) VALUES (N'" + task + "', N'" + employee + "')");
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM Email_system) INSERT INTO Email_system (systemtype) VALUES (2); UPDATE Email_system SET systemtype = 2; DELETE FROM email_SMTPServer;"
+                + "INSERT INTO email_SMTPServer (server, serverport, username, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'pm@example.com', 0, 0)");
             DateTime start = DateTime.Today.AddDays(1);
             InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
                 + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
@@ -189,6 +221,14 @@ namespace QuaneTia.Tests
             Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMNo").Count(n => n == pmNo) == 2 ? "listed" : null);
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);   // the lock is released
 
+            // Export PM Forecast: the site's schedules written into the PMForecastList template (read back from the Office stand-in's file)
+            string forecast = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMForecastList.xls";
+            if (System.IO.File.Exists(forecast)) System.IO.File.Delete(forecast);
+            ExcelTemplatesBesideTheProgram();
+            Click(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick());
+            string written = Until(() => System.IO.File.Exists(forecast) && System.IO.File.ReadAllText(forecast).Contains(pmNo) ? System.IO.File.ReadAllText(forecast) : null);
+            Assert.Contains(written.Split('\n'), l => l.Contains(pmNo) && l.Contains("Weekly check") && l.Contains(asset) && l.Contains("\t7\t"));   // every 7 days
+
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
             Assert.Equal("Do you want to generate and open PM WO ?", Message());
@@ -204,6 +244,31 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
+
+            // Print PM: the work orders made, previewed in the work order print form
+            Click(() => Get<RadButton>(popup, "btnPrintPM").PerformClick());
+            QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            string printed = Until(() => Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text is string t && t.Contains(pmNo) ? t : null);
+            string format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            string[] details = printed.Split('\n').Where(l => l.Contains("Weekly check")).ToArray();   // a detail line for each work order
+            Assert.Equal(2, details.Length);
+            Assert.Contains("PM Target Start Date : | " + start.ToString(format) + " |", details[0]);
+            Assert.Contains("PM Target Start Date : | " + start.AddDays(7).ToString(format) + " |", details[1]);
+            Assert.All(details, l => Assert.Contains("Assigned to : | Fitter", l));
+            Assert.Contains(pmNo + "-" + start.ToString("yyyyMMdd"), printed);
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+            Until(() => Open<QuaneTia.Main.ReportViewerPopup>() == null ? "closed" : null);
+
+            // Email WO: the task's assignee receives the work orders made
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnEmailWO").PerformClick());
+            Assert.Equal("Do you want to send WO notification emails to Assignee/Supplier ?", Message());
+            Assert.Equal("WO(s) are emailed to Assignee/Supplier.", Message(60));
+            answer = DialogResult.OK;
+            string sent = mail.Received().Single();
+            Assert.Contains(employee + "@example.com", sent);
+            Assert.Contains(pmNo + "-" + start.ToString("yyyyMMdd"), sent);
+            Assert.Contains(pmNo + "-" + start.AddDays(7).ToString("yyyyMMdd"), sent);
         }
     
 
@@ -245,6 +310,20 @@ namespace QuaneTia.Tests
             CurrPMMeter current = Until(() => Open<CurrPMMeter>());
             Assert.Equal("Pump hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
             Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkIncrementalMeter").Checked));
+            // an existing meter edited: Save keeps the new description and frequency
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadTextBox>(current, "txtDescription").Text = "Pump running hours";
+                Get<RadMaskedEditBox>(current, "txtMeterFrequency").Value = 400;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("PM Meter Updated", Message());
+            answer = DialogResult.OK;
+            DataRow edited = Rows("SELECT MeterDescription, IncFreq FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal("Pump running hours", edited["MeterDescription"]);
+            Assert.Equal(400, Convert.ToInt32(edited["IncFreq"]));
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "MeterNo").Contains(meterNo) ? "listed" : null);
         }
@@ -351,6 +430,8 @@ namespace QuaneTia.Tests
             Assert.Equal(nextMonday, Convert.ToDateTime(pm["NextDate"]));
             CurrPMScheduleDayWeekPopup current = Until(() => Open<CurrPMScheduleDayWeekPopup>());
             Assert.Equal("First Monday check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo);
+            Assert.Equal(nextMonday, Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
         }
     
 
@@ -387,6 +468,8 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddMonths(1), Convert.ToDateTime(pm["NextDate"]));
             CurrPMScheduleDateMonthPopup current = Until(() => Open<CurrPMScheduleDateMonthPopup>());
             Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo);
+            Assert.Equal("5", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
         }
     
 
@@ -512,6 +595,237 @@ namespace QuaneTia.Tests
             Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == copyNo ? "reloaded" : null);
             Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + copyNo + "'"));
             Assert.Equal(part, InnerQuery.StringQuery("SELECT StockNo FROM checklistinv WHERE ChecklistNo = N'" + copyNo + "'"));
+        }
+
+        [Fact]
+        public void WithFeature7TheTaskListMakesAndEditsATaskWithAnAssetAndLimitsForEachStep()
+        {
+            var (location, part) = TaskData();
+            string taskNo = Unique("T"), asset = Unique("A");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, LocationNo, Status) VALUES (N'" + asset + "', N'Boiler', N'MAIN', N'" + location + "', 1)");
+            Feature(7, -1);
+            try
+            {
+                PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+                Click(() => Get<RadButton>(list, "btnNew").PerformClick());
+                NewPMTaskMalta task = Until(() => Open<NewPMTaskMalta>());
+                Click(() => Get<RadButton>(task, "btnSave").PerformClick());
+                Assert.Equal("Please provide data to the field", Message());
+                Click(() =>
+                {
+                    Get<RadTextBox>(task, "txtPMTaskNo").Text = taskNo;
+                    Get<RadTextBox>(task, "txtTaskName").Text = "Boiler check";
+                    Get<RadMaskedEditBox>(task, "txtEstManHours").Text = "1";
+                    Get<MCCB>(task, "drpLocationNo").SelectedValue = location;
+                    Get<MCCB>(task, "drpAssetNo").SelectedValue = asset;   // the location's assets
+                    Get<RadMaskedEditBox>(task, "txtSeqNo").Value = 1;
+                    Get<RadTextBox>(task, "txtTaskDescription").Text = "Read the pressure";
+                    Get<RadTextBox>(task, "txtAcceptableLimits").Text = "2-4 bar";
+                    Get<RadButton>(task, "btnAdd").PerformClick();
+                    Get<RadButton>(task, "btnSave").PerformClick();
+                });
+                answer = DialogResult.Yes;
+                Assert.Equal("Do you want to save this record ?", Message());
+                Assert.Equal("PM Task Inserted Successfully", Message());
+                answer = DialogResult.OK;
+                Assert.Equal(location, InnerQuery.StringQuery("SELECT LocationNo FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+                DataRow step = Rows("SELECT TaskDescription, AssetNo, AcceptableLimits FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'").Rows[0];
+                Assert.Equal(new object[] { "Read the pressure", asset, "2-4 bar" }, step.ItemArray);
+
+                // the current task of the feature shows the step; a new name is saved with it
+                CurrentPMTaskMalta current = Until(() => Open<CurrentPMTaskMalta>());
+                Assert.Equal(new[] { asset }, OnUi(() => Cells(Get<RadGridView>(current, "grdCheckListDetails"), "AssetNo")));
+                answer = DialogResult.Yes;
+                Click(() =>
+                {
+                    Get<RadTextBox>(current, "txtTaskName").Text = "Boiler pressure check";
+                    Get<RadButton>(current, "btnSave").PerformClick();
+                });
+                Assert.Equal("Do you want to save this record ?", Message());
+                Assert.Equal("Checklist Updated", Message());
+                answer = DialogResult.OK;
+                Assert.Equal("Boiler pressure check", InnerQuery.StringQuery("SELECT ChecklistName FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+                Assert.Equal("2-4 bar", InnerQuery.StringQuery("SELECT AcceptableLimits FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' AND AssetNo = N'" + asset + "'"));
+            }
+            finally { Feature(7, 0); }
+        }
+
+        [Fact]
+        public void CurrentPMTaskListsItsRequiredCoursesAndKeepsItsFileAndDocumentLinks()
+        {
+            string taskNo = Unique("T"), course = Unique("C");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pm-" + taskNo + ".pdf"), doc = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "step-" + taskNo + ".pdf");
+            System.IO.File.WriteAllText(file, "task sheet");
+            System.IO.File.WriteAllText(doc, "step sheet");
+            InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = N'MASTER_FILE_PATH'");   // no master file path: the link is the file picked
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + taskNo + "', N'Crane inspection', -1, 2)");
+            InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName) VALUES (N'" + course + "', N'Working at height')");
+            InnerQuery.VoidQuery("INSERT INTO PMTaskRequiredCourses (TaskNo, CourseID, SiteCode) SELECT N'" + taskNo + "', CourseID, N'MAIN' FROM Course WHERE CourseCode = N'" + course + "'");
+
+            // opened from the task list, the task shows the courses it requires
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMTaskNo").Contains(taskNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMTaskNo"), taskNo)), "PMTaskNo");
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+            Assert.Equal(new[] { "Working at height" }, OnUi(() => Cells(Get<RadGridView>(current, "grdRequiredCourses"), "CourseName")));
+
+            // a file link for the task and a document link for a new step, each picked in the file dialog, are saved
+            Click(() => Get<RadButton>(current, "btnBrowse").PerformClick());
+            AnswerFileDialog(file);
+            Click(() => Get<RadButton>(current, "btnBrowseDoc").PerformClick());
+            AnswerFileDialog(doc);
+            Until(() => Get<RadTextBox>(current, "txtDocumentLink").Text == doc ? "picked" : null);
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(current, "txtSeqNo").Value = 1;
+                Get<RadTextBox>(current, "txtTaskDescription").Text = "Inspect the hook";
+                Get<RadButton>(current, "btnAdd").PerformClick();
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("Checklist Updated", Message());
+            answer = DialogResult.OK;
+            Assert.Equal(file, InnerQuery.StringQuery("SELECT FileLink FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
+            Assert.Equal(doc, InnerQuery.StringQuery("SELECT Document FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' AND TaskDescription = N'Inspect the hook'"));
+        }
+
+        [Fact]
+        public void MeterGenerationMakesTheWorkOrdersOfAThresholdAndATimeBasedMeter()
+        {
+            string low = ScheduleData().task, high = ScheduleData().task, threshold = Unique("M"), timed = Unique("M"), asset = Unique("A");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Boiler', N'MAIN', 1)");
+            // a threshold meter kept between 10 and 50 bar, read at 60; a time-based meter every week, due 8 days ago and 1 day ago, never read
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, Lowerlimit, Upperlimit, PMLowTaskNo, PMUppTaskNo, Units, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + threshold + "', N'Boiler pressure', N'" + asset + "', N'MAIN', '1', 1, 30, 30, 10, 50, N'" + low + "', N'" + high + "', N'bar', 0, N'1', 0, -1)");
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + threshold + "', N'Boiler pressure', 60, 30, GETDATE(), -1, GETDATE(), N'Yes')");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, TargetStartDate, TargetCompDate, NextDate, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + timed + "', N'Burner hours', N'" + asset + "', N'MAIN', '2', 2, 0, 0, N'" + low + "', N'hours', 1000, 1000, 1, 7, 1, '" + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '"
+                + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', 0, N'1', -1, -1)");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
+            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadButton>(generation, "btnViewPM").PerformClick();
+            });
+            // the threshold list shows the reading past the upper limit, with the upper limit's task
+            Until(() => Cells(Get<RadGridView>(generation, "grdThresholdList"), "MeterNo").Contains(threshold) ? "listed" : null, 60);
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+            // the threshold meter's work order has the upper limit's task; the time-based meter's one for each date due, and the meter moves on a week past today
+            DataRow order = Rows("SELECT TaskNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + threshold + "'").Rows[0];
+            Assert.Equal(high, order["TaskNo"]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(order["PMTarStartDate"]));
+            Assert.Equal("No", InnerQuery.StringQuery("SELECT GenStatus FROM Readings WHERE MeterNo = N'" + threshold + "'"));
+            DataTable timedOrders = Rows("SELECT TaskNo, PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + timed + "' ORDER BY PMTarStartDate");
+            Assert.Equal(new[] { DateTime.Today.AddDays(-8), DateTime.Today.AddDays(-1) }, timedOrders.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
+            Assert.Equal(low, timedOrders.Rows[0]["TaskNo"]);
+            DataRow meter = Rows("SELECT PMCounter, TargetStartDate, NextDate FROM PMMeters WHERE MeterNo = N'" + timed + "'").Rows[0];
+            Assert.Equal(2, Convert.ToInt32(meter["PMCounter"]));
+            Assert.Equal(DateTime.Today.AddDays(6), Convert.ToDateTime(meter["TargetStartDate"]));
+            Assert.Equal(DateTime.Today.AddDays(13), Convert.ToDateTime(meter["NextDate"]));
+        }
+
+        [Fact]
+        public void AnExistingTimeScheduleTakesASecondTaskEveryOtherPMAndForecastsIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string second = ScheduleData().task, pmNo = Unique("PM");
+            DateTime start = DateTime.Today.AddDays(1);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, CategoryModel, PMCounter, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
+                + start.AddDays(7).ToString("yyyy-MM-dd") + "', '1', '1', N'1', 1, N'" + trade + "', N'MAIN', -1)");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMNo").Contains(pmNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMNo"), pmNo)), "PMNo");
+            CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+            Assert.Equal("Weekly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+
+            // the second task on every second PM: its start date follows from the sequence as the user leaves the box
+            Click(() =>
+            {
+                Get<RadCheckBox>(current, "chkMultiplePM").Checked = true;
+                Get<MCCB>(current, "drpTaskNoMultiple").SelectedValue = second;
+                RadMaskedEditBox sequence = Get<RadMaskedEditBox>(current, "txtTaskSequence");
+                sequence.Value = 2;
+                typeof(Control).GetMethod("OnLeave", Any).Invoke(sequence, new object[] { EventArgs.Empty });
+            });
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAttachment");   // the multiple PM page
+                Get<RadButton>(current, "btnSaveMultiple").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            answer = DialogResult.OK;
+            Until(() => Cells(Get<RadGridView>(current, "grdMultipleTask"), "MTaskNo").Contains(second) ? "listed" : null);
+            DataRow multiple = Rows("SELECT MTaskNo, MSeq, MStartDate, MTaskSeq FROM multiplepm WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(2, Convert.ToInt32(multiple["MSeq"]));
+            Assert.Equal(start.AddDays(7), Convert.ToDateTime(multiple["MStartDate"]));
+            Assert.Equal(2, Convert.ToInt32(multiple["MTaskSeq"]));
+
+            // the forecast: the task every week, the second task on the second, fourth ... week
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabBasicInfo");
+                Get<RadButton>(current, "btnViewPMSchedule").PerformClick();
+            });
+            PMForecastPlanPopup plan = Until(() => Open<PMForecastPlanPopup>());
+            string[] seconds = OnUi(() => Get<RadGridView>(plan, "grdForecastList").Rows.Where(r => Convert.ToString(r.Cells["PMCount"].Value) != "0")
+                .Take(4).Select(r => Convert.ToString(r.Cells["PMTask2"].Value)).ToArray());
+            Assert.Equal(new[] { "", second, "", second }, seconds);
+        }
+
+        [Fact]
+        public void ScheduleTimeMakesSchedulesOnALocationAndOnASection()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string location = TaskData().location, section = Unique("D");
+            InnerQuery.VoidQuery("INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'" + section + "', N'Boiler house', N'MAIN')");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            foreach (var (place, box, pick, column, typePM) in new[] { (location, "chkLocation", "drpLocationNoPhysical", "PhyLocationNo", "2"), (section, "chkSection", "drpSection", "SectionNo", "3") })
+            {
+                string pmNo = Unique("PM");
+                NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
+                Click(() =>
+                {
+                    Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                    Get<RadTextBox>(popup, "txtPMName").Text = "Room check";
+                    Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                    Get<RadCheckBox>(popup, box).Checked = true;
+                    Get<RadButton>(popup, "btnSave").PerformClick();
+                });
+                Assert.Equal(box == "chkLocation" ? "Please select a Location" : "Please select a section", Message());
+                Click(() =>
+                {
+                    Get<MCCB>(popup, pick).SelectedValue = place;
+                    Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                    Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                    Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 2;   // months of 28 days
+                    Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
+                    Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(3);
+                    Get<RadButton>(popup, "btnSave").PerformClick();
+                });
+                answer = DialogResult.Yes;
+                Assert.Equal("Do you want to save this record ?", Message());
+                Assert.Equal("New PM Schedule Time Saved", Message());
+                answer = DialogResult.OK;
+                DataRow pm = Rows("SELECT AssetNo, " + column + " AS Place, TypePM, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+                Assert.Equal(place, pm["Place"]);
+                Assert.Equal(DBNull.Value, pm["AssetNo"]);
+                Assert.Equal(typePM, Convert.ToString(pm["TypePM"]));
+                Assert.Equal(DateTime.Today.AddDays(31), Convert.ToDateTime(pm["NextDate"]));
+                CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+                Assert.Equal(place, OnUi(() => Get<RadCheckBox>(current, box).Checked ? Convert.ToString(Get<MCCB>(current, pick).SelectedValue) : "not checked"));
+                Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+                Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
+            }
         }
     }
 }
