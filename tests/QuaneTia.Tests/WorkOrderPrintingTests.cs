@@ -110,6 +110,32 @@ namespace QuaneTia.Tests
                 "SELECT WorkPriority.WorkPriority FROM WorkOrders JOIN WorkPriority ON WorkOrders.WorkPriority = WorkPriority.WorkPriorityID WHERE WorkorderNo = N'" + w + "'")).ToArray());
         }
 
+        /// <summary>The file the Office stand-in writes into the program's Excel folder, once it holds the given text.</summary>
+        string Written(string file, string text)
+        {
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
+            return Until(() => System.IO.File.Exists(path) && System.IO.File.ReadAllText(path).Contains(text) ? System.IO.File.ReadAllText(path) : null);
+        }
+
+        [Fact]
+        public void BulkExportAndExportByStatusWriteTheWorkOrders()
+        {
+            ExcelTemplatesBesideTheProgram();
+            string[] wo = WorkOrders("X", 2);
+            Feature(162);
+            Feature(24);   // the export by status button shown
+            var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[0]);
+            Click(() => Get<RadButton>(bulk, "btnExport").PerformClick());
+            string raw = Written("rawdata.xls", wo[0]);
+            Assert.Contains("Pump check " + wo[0], raw);
+            Assert.DoesNotContain(wo[1], raw);
+            OnUi(() => { bulk.DialogResult = DialogResult.OK; });
+            WorkOrderList list = Until(() => Open<WorkOrderBulkOperation>() == null ? Open<WorkOrderList>() : null);
+            Click(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick());
+            string weekly = Written("WOWeeklyStatus.xls", wo[1]);
+            Assert.Contains(weekly.Split('\n'), l => l.Contains(wo[0]) && l.Contains("Pump check " + wo[0]));
+        }
+
         /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
         string[] Viewed()
         {
