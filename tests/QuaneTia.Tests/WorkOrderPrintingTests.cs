@@ -349,5 +349,49 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
             Assert.Equal("No data to display", Message());
         }
+
+        [Fact]
+        public void OrcaReportsWriteTheirRows()
+        {
+            ExcelTemplatesBesideTheProgram();
+            string[] wo = WorkOrders("O", 2);
+            InnerQuery.VoidQuery("UPDATE WorkOrders SET WorkType = 2, PMTarStartDate = '2091-03-10', PMTarCompDate = '2091-03-20', TaskNo = N'T" + Tag + "' WHERE WorkorderNo = N'" + wo[0] + "';"
+                + "UPDATE WorkOrders SET WorkType = 2, WorkStatus = 2, PMTarStartDate = '2091-03-04', ActDateStart = '2091-03-05', ActDateEnd = '2091-03-06', ActionTaken = N'Greased " + wo[1] + "' WHERE WorkorderNo = N'" + wo[1] + "'");
+            Feature(171);
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnCustomReports").PerformClick());
+            ORCAReportsPopup orca = Until(() => Open<ORCAReportsPopup>());
+            void Period(Form f, string to)
+            {
+                Get<RadDateTimePicker>(f, "datFromDate").Value = new DateTime(2091, 3, 1);
+                Get<RadDateTimePicker>(f, to).Value = new DateTime(2091, 3, 31);
+            }
+
+            Click(() => Get<RadButton>(orca, "btnMainScheduleSummary").PerformClick());
+            MainScheduleSummaryPopup schedule = Until(() => Open<MainScheduleSummaryPopup>());
+            OnUi(() => { Get<RadMultiColumnComboBox>(schedule, "drpDeptCode").SelectedValue = "MAIN"; Period(schedule, "datTODate"); });
+            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
+            string lines = Written("MaintSchedSumm.xls", wo[1]);
+            Assert.Contains("Dept Code:MAIN", lines);
+            Assert.Contains(lines.Split('\n'), l => l.StartsWith(wo[0] + "\t") && l.Contains("T" + Tag));
+            OnUi(() => { schedule.DialogResult = DialogResult.OK; });
+
+            Click(() => Get<RadButton>(orca, "btnMainSummaryReport").PerformClick());
+            MainSummaryReportPopup summary = Until(() => Open<MainSummaryReportPopup>());
+            OnUi(() => Period(summary, "datToDate"));
+            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
+            lines = Written("MaintSummReport.xls", wo[1]);
+            Assert.Contains(lines.Split('\n'), l => l.Contains(wo[1]) && l.Contains("Greased " + wo[1]) && l.Contains("Regular Maintenance"));
+            Assert.DoesNotContain(wo[0], lines);
+            OnUi(() => { summary.DialogResult = DialogResult.OK; });
+
+            Click(() => Get<RadButton>(orca, "btnMainScheduleSignOff").PerformClick());
+            MainSummarySignoffPopup signoff = Until(() => Open<MainSummarySignoffPopup>());
+            OnUi(() => Period(signoff, "datToDate"));
+            Click(() => Get<RadButton>(signoff, "btnDisplay").PerformClick());
+            lines = Written("MaintSignOffReport.xls", wo[0]);
+            Assert.Contains(lines.Split('\n'), l => l.Contains(wo[0]) && l.Contains("T" + Tag));
+            Assert.DoesNotContain(wo[1], lines);
+        }
     }
 }

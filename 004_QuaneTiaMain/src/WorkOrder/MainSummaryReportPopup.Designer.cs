@@ -179,9 +179,13 @@ namespace QuaneTia.Main.WorkOrder
             this.radLabel7.Size = new System.Drawing.Size(150, 18);
             this.radLabel7.Text = "Extra Main Rate";
             this.txtRegularMainRate.Name = "txtRegularMainRate";
+            this.txtRegularMainRate.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtRegularMainRate.Mask = "N2";
             this.txtRegularMainRate.Location = new System.Drawing.Point(330, 224);
             this.txtRegularMainRate.Size = new System.Drawing.Size(180, 22);
             this.txtExtraMainRate.Name = "txtExtraMainRate";
+            this.txtExtraMainRate.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtExtraMainRate.Mask = "N2";
             this.txtExtraMainRate.Location = new System.Drawing.Point(10, 252);
             this.txtExtraMainRate.Size = new System.Drawing.Size(180, 22);
             this.radLabel8.Name = "radLabel8";
@@ -189,6 +193,8 @@ namespace QuaneTia.Main.WorkOrder
             this.radLabel8.Size = new System.Drawing.Size(150, 18);
             this.radLabel8.Text = "Administrative Charge";
             this.txtAdministrativeCharge.Name = "txtAdministrativeCharge";
+            this.txtAdministrativeCharge.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtAdministrativeCharge.Mask = "N2";
             this.txtAdministrativeCharge.Location = new System.Drawing.Point(360, 252);
             this.txtAdministrativeCharge.Size = new System.Drawing.Size(180, 22);
             this.radLabel9.Name = "radLabel9";
