@@ -110,6 +110,32 @@ namespace QuaneTia.Tests
                 "SELECT WorkPriority.WorkPriority FROM WorkOrders JOIN WorkPriority ON WorkOrders.WorkPriority = WorkPriority.WorkPriorityID WHERE WorkorderNo = N'" + w + "'")).ToArray());
         }
 
+        /// <summary>The file the Office stand-in writes into the program's Excel folder, once it holds the given text.</summary>
+        string Written(string file, string text)
+        {
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
+            return Until(() => System.IO.File.Exists(path) && System.IO.File.ReadAllText(path).Contains(text) ? System.IO.File.ReadAllText(path) : null);
+        }
+
+        [Fact]
+        public void BulkExportAndExportByStatusWriteTheWorkOrders()
+        {
+            ExcelTemplatesBesideTheProgram();
+            string[] wo = WorkOrders("X", 2);
+            Feature(162);
+            Feature(24);   // the export by status button shown
+            var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[0]);
+            Click(() => Get<RadButton>(bulk, "btnExport").PerformClick());
+            string raw = Written("rawdata.xls", wo[0]);
+            Assert.Contains("Pump check " + wo[0], raw);
+            Assert.DoesNotContain(wo[1], raw);
+            OnUi(() => { bulk.DialogResult = DialogResult.OK; });
+            WorkOrderList list = Until(() => Open<WorkOrderBulkOperation>() == null ? Open<WorkOrderList>() : null);
+            Click(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick());
+            string weekly = Written("WOWeeklyStatus.xls", wo[1]);
+            Assert.Contains(weekly.Split('\n'), l => l.Contains(wo[0]) && l.Contains("Pump check " + wo[0]));
+        }
+
         /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
         string[] Viewed()
         {
@@ -322,6 +348,50 @@ namespace QuaneTia.Tests
             OnUi(() => Get<RadDateTimePicker>(summary, "datToDate").Value = new DateTime(2090, 2, 28));
             Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
             Assert.Equal("No data to display", Message());
+        }
+
+        [Fact]
+        public void OrcaReportsWriteTheirRows()
+        {
+            ExcelTemplatesBesideTheProgram();
+            string[] wo = WorkOrders("O", 2);
+            InnerQuery.VoidQuery("UPDATE WorkOrders SET WorkType = 2, PMTarStartDate = '2091-03-10', PMTarCompDate = '2091-03-20', TaskNo = N'T" + Tag + "' WHERE WorkorderNo = N'" + wo[0] + "';"
+                + "UPDATE WorkOrders SET WorkType = 2, WorkStatus = 2, PMTarStartDate = '2091-03-04', ActDateStart = '2091-03-05', ActDateEnd = '2091-03-06', ActionTaken = N'Greased " + wo[1] + "' WHERE WorkorderNo = N'" + wo[1] + "'");
+            Feature(171);
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnCustomReports").PerformClick());
+            ORCAReportsPopup orca = Until(() => Open<ORCAReportsPopup>());
+            void Period(Form f, string to)
+            {
+                Get<RadDateTimePicker>(f, "datFromDate").Value = new DateTime(2091, 3, 1);
+                Get<RadDateTimePicker>(f, to).Value = new DateTime(2091, 3, 31);
+            }
+
+            Click(() => Get<RadButton>(orca, "btnMainScheduleSummary").PerformClick());
+            MainScheduleSummaryPopup schedule = Until(() => Open<MainScheduleSummaryPopup>());
+            OnUi(() => { Get<RadMultiColumnComboBox>(schedule, "drpDeptCode").SelectedValue = "MAIN"; Period(schedule, "datTODate"); });
+            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
+            string lines = Written("MaintSchedSumm.xls", wo[1]);
+            Assert.Contains("Dept Code:MAIN", lines);
+            Assert.Contains(lines.Split('\n'), l => l.StartsWith(wo[0] + "\t") && l.Contains("T" + Tag));
+            OnUi(() => { schedule.DialogResult = DialogResult.OK; });
+
+            Click(() => Get<RadButton>(orca, "btnMainSummaryReport").PerformClick());
+            MainSummaryReportPopup summary = Until(() => Open<MainSummaryReportPopup>());
+            OnUi(() => Period(summary, "datToDate"));
+            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
+            lines = Written("MaintSummReport.xls", wo[1]);
+            Assert.Contains(lines.Split('\n'), l => l.Contains(wo[1]) && l.Contains("Greased " + wo[1]) && l.Contains("Regular Maintenance"));
+            Assert.DoesNotContain(wo[0], lines);
+            OnUi(() => { summary.DialogResult = DialogResult.OK; });
+
+            Click(() => Get<RadButton>(orca, "btnMainScheduleSignOff").PerformClick());
+            MainSummarySignoffPopup signoff = Until(() => Open<MainSummarySignoffPopup>());
+            OnUi(() => Period(signoff, "datToDate"));
+            Click(() => Get<RadButton>(signoff, "btnDisplay").PerformClick());
+            lines = Written("MaintSignOffReport.xls", wo[0]);
+            Assert.Contains(lines.Split('\n'), l => l.Contains(wo[0]) && l.Contains("T" + Tag));
+            Assert.DoesNotContain(wo[1], lines);
         }
     }
 }
