@@ -188,6 +188,18 @@ INSERT INTO WORequestStatus (RequestStatusID, RequestStatus) VALUES
     (2, N'Work Order Generated'),
     (4, N'Cancelled')
 GO
+-- The work types the code switches on by number (2 preventive) and Misc keeps from deletion (1, 2, 3, 7).
+IF NOT EXISTS (SELECT 1 FROM WorkType)
+BEGIN
+SET IDENTITY_INSERT WorkType ON
+INSERT INTO WorkType (WorkTypeID, WorkTypeDescription, IsDefault) VALUES
+    (1, N'Corrective', 0),
+    (2, N'Preventive', 0),
+    (3, N'Breakdown', 0),
+    (7, N'Manual Preventive', 0)
+SET IDENTITY_INSERT WorkType OFF
+END
+GO
 -- Assets: the asset statuses and warranty kinds the code switches on by number (1 Active ... 5 Disposed;
 -- 1 Warranty and 2 Contract need an expiry date, None none).
 IF NOT EXISTS (SELECT 1 FROM [AssetStatus])
