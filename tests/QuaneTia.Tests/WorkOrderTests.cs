@@ -251,6 +251,67 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { "Escalated" }, OnUi(() => Column(Get<RadGridView>(trail, "grdList"), "Action")));
         }
 
+        /// <summary>Types into a box and leaves it, as the user does (its Leave handler works out the totals).</summary>
+        static void Type(Control box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnLeave", Any).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        static double Balance(string part, string store) =>
+            Convert.ToDouble(InnerQuery.StringQuery("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + store + "'"));
+
+        [Fact]
+        public void MaterialsAreIssuedFromStockReturnedAndIssuedDirect()
+        {
+            // a part with 10 received into a sub store of the main site (the materials module's tables)
+            string part = "P" + Tag, store = "S" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, UOM, AvgPrice) VALUES (N'" + part + "', N'Gasket', N'EA', 2.5);"
+                + "INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode) VALUES (N'" + store + "', N'Workshop', N'MAIN');"
+                + "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode) VALUES (N'" + part + "', N'" + store + "', N'MAIN');"
+                + "INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, SiteCode, Sub_store_code) VALUES (N'" + part + "', GETDATE(), 10, 2.5, N'MAIN', N'" + store + "')");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(current, "drpDeptCode").SelectedValue = "MAIN";   // the site whose sub stores issue
+                Get<RadMultiColumnComboBox>(current, "mccbPartNo").SelectedValue = part;
+                Get<RadMultiColumnComboBox>(current, "drpSubStore").SelectedValue = store;
+                Type(Get<Control>(current, "txtQuantityMaterials"), "4");
+            });
+            Assert.Equal("Do you want to add this record ?", Press(current, "btnSaveMaterialsIssue", DialogResult.Yes));
+            Until(() => Column(Get<RadGridView>(current, "grdIssuesMaterials"), "StockNo").Contains(part) ? "listed" : null);
+            Assert.Equal(6, Balance(part, store));
+            Assert.Equal("4|2.5|10", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), i.QtyIssue) + '|' + CONVERT(NVARCHAR(20), i.Price3) + '|' + CONVERT(NVARCHAR(20), w.WOPartCost) FROM Issue i JOIN WorkOrders w ON w.WorkorderNo = i.WONo WHERE i.WONo = N'" + number + "'"));
+
+            // returned from the work order reopened (its issued parts listed for return)
+            OnUi(() => current.DialogResult = DialogResult.Cancel);
+            DoubleClick(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #", number);
+            current = Until(() => Open<CurrentWorkOrderPopup>());
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(current, "drpPartNoMaterialReturn").SelectedValue = part;
+                Get<RadMultiColumnComboBox>(current, "drpSubStoreMaterialsReturn").SelectedValue = store;
+                Type(Get<Control>(current, "txtQtyRtnMaterialsReturn"), "5");
+            });
+            Assert.Equal("Qty returned cannot exceed qty issued,", Press(current, "btnSaveMaterialsReturn"));
+            OnUi(() => Type(Get<Control>(current, "txtQtyRtnMaterialsReturn"), "1"));
+            Assert.Equal("Are you sure?", Press(current, "btnSaveMaterialsReturn", DialogResult.Yes));
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal(7, Balance(part, store));
+
+            // a direct issue, kept with the work order when it is saved
+            OnUi(() =>
+            {
+                Get<RadDropDownList>(current, "drpServicePartDesc").Text = "Scaffold hire";
+                Type(Get<Control>(current, "txtQuantityDirectIssue"), "2");
+                Type(Get<Control>(current, "txtUnitPriceDirectIssue"), "30");
+            });
+            ClickOnItsPage(current, "btnAddDirectIssue");
+            Until(() => Column(Get<RadGridView>(current, "grdDirectIssue"), "StockDesc").Contains("Scaffold hire") ? "listed" : null);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("Scaffold hire|60", InnerQuery.StringQuery("SELECT StockDesc + '|' + CONVERT(NVARCHAR(20), Qty * Price) FROM WODirect WHERE WONo = N'" + number + "'"));
+        }
+
         [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {

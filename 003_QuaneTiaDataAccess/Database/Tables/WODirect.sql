@@ -7,6 +7,9 @@ CREATE TABLE [dbo].[WODirect] (
     [PRNo] NVARCHAR(20) NULL,
     [Supplier] NVARCHAR(100) NULL,
     [InvoiceNumber] NVARCHAR(50) NULL,
-    [Date] DATETIME NULL
+    [Date] DATETIME NULL,
+    [DIType] NVARCHAR(50) NULL,
+    [InvoiceReceivedDate] DATETIME NULL,
+    [InvoiceSentToAPDate] DATETIME NULL
 )
 GO

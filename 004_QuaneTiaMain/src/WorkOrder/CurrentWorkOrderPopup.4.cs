@@ -60,6 +60,8 @@ namespace QuaneTia.Main.WorkOrder
                         BindDeptCodeDropdown();
 
                         BindPartNoDropdown();
+                        PopulateInventoryList();
+                        PopulateDirectList();
 
                         SetWorkOrderNo(Convert.ToString(table.Rows[0]["WorkorderNo"]));
                         txtReceivedDateTime.Text = Convert.ToString(table.Rows[0]["DateReceived"]);

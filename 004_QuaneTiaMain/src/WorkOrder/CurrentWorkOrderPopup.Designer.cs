@@ -3441,10 +3441,12 @@ namespace QuaneTia.Main.WorkOrder
             this.txtQuantityDirectIssue.Name = "txtQuantityDirectIssue";
             this.txtQuantityDirectIssue.Location = new System.Drawing.Point(870, 328);
             this.txtQuantityDirectIssue.Size = new System.Drawing.Size(180, 22);
+            this.txtQuantityDirectIssue.Text = "0";
             this.txtQuantityDirectIssue.Leave += this.txtQuantityDirectIssue_Leave;
             this.txtUnitPriceDirectIssue.Name = "txtUnitPriceDirectIssue";
             this.txtUnitPriceDirectIssue.Location = new System.Drawing.Point(170, 356);
             this.txtUnitPriceDirectIssue.Size = new System.Drawing.Size(180, 22);
+            this.txtUnitPriceDirectIssue.Text = "0";
             this.txtUnitPriceDirectIssue.Leave += this.txtUnitPriceDirectIssue_Leave;
             this.txtTotalPriceDirectIssue.Name = "txtTotalPriceDirectIssue";
             this.txtTotalPriceDirectIssue.Location = new System.Drawing.Point(520, 356);

@@ -426,7 +426,7 @@ namespace QuaneTia.Main.WorkOrder
         {
             InnerQuery.VoidQuery(SQLScript_Materials.MaterialListReturnInsert.Replace("@StockNo", General.GetText(Convert.ToString(drpPartNoMaterialReturn.SelectedValue)))
                 .Replace("@Qty", General.RemoveCommaFromNumeric(txtQtyRtnMaterialsReturn.Text))
-                .Replace("@Date", datDateMaterialsReturn.Value.ToString(AppValues.DateTimeFormatString))
+                .Replace("@Date", "'" + datDateMaterialsReturn.Value.ToString(AppValues.DateTimeFormatString) + "'")
                 .Replace("@Dept", General.GetText(Convert.ToString(drpSection.SelectedValue)))
                 .Replace("@Comment", General.GetText(txtCommentMaterialsReturn.Text)).Replace("@WONo", General.GetText(strWorkOrder))
                 .Replace("@SiteCode", General.GetText(strDeptCode)).Replace("@RetPrice", General.RemoveCommaFromNumeric(txtAvgUPriceMaterialReturn.Text))
