@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
+using QuaneTia.Main.Assets;
 using QuaneTia.Main.WorkOrder;
 using QuaneTia.Main.WorkRequest;
 using Telerik.WinControls;
@@ -310,6 +311,70 @@ namespace QuaneTia.Tests
             Until(() => Column(Get<RadGridView>(current, "grdDirectIssue"), "StockDesc").Contains("Scaffold hire") ? "listed" : null);
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
             Assert.Equal("Scaffold hire|60", InnerQuery.StringQuery("SELECT StockDesc + '|' + CONVERT(NVARCHAR(20), Qty * Price) FROM WODirect WHERE WONo = N'" + number + "'"));
+        }
+
+        [Fact]
+        public void SupplierPickedWithItsStaffAndSaved()
+        {
+            string supplier = "SUP" + Tag, fitter = "E" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Boilers Ltd " + Tag + "');"
+                + "INSERT INTO Employees (EmployeeNO, FirstName, SupplierNo, SiteCode) VALUES (N'" + fitter + "', N'Fitter " + Tag + "', N'" + supplier + "', N'MAIN')");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            ClickOnItsPage(current, "btnAssignToSupplierBrowse");
+            SupplierListSelectPopup pick = Until(() => Open<SupplierListSelectPopup>());
+            Click(() =>
+            {
+                RadGridView grid = Get<RadGridView>(pick, "grdSupplier");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["SupplierNo"].Value) == supplier);
+                Get<RadButton>(pick, "btnSelect").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(current, "txtAssignToSupplierDesc").Text == "Boilers Ltd " + Tag ? "picked" : null);
+            Assert.Contains(fitter, OnUi(() => Column(Get<RadGridView>(current, "grdAssignTo"), "EmployeeNo")));   // the supplier's staff join the assignees
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal(supplier, InnerQuery.StringQuery("SELECT EmployeeID2 FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+        }
+
+        [Fact]
+        public void NotesAreSavedAndPrinted()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            OnUi(() => Get<RadTextBox>(current, "txtNotes").Text = "Drain the loop first " + Tag);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("Drain the loop first " + Tag, InnerQuery.StringQuery("SELECT Notes FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            ClickOnItsPage(current, "btnPrintJobActual");   // the notes report (WONotes)
+            ReportViewerPopup viewer = Until(() => Open<ReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            string text = Until(() => report.Text is string t && t.Length > 0 ? t : null);
+            Assert.Contains("Drain the loop first " + Tag, text);
+            Assert.Contains(number, text);
+        }
+
+        /// <summary>Picks a file in the open file dialog the program shows (Mono's own dialog: its file name box and Open button).</summary>
+        void PickFile(string path)
+        {
+            Form box = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm"));
+            Click(() =>
+            {
+                object dialog = box.GetType().GetField("owner", Any).GetValue(box);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void ExternalDocumentIsAttachedFromTheFileDialog()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quote-" + Tag + ".txt");
+            System.IO.File.WriteAllText(file, "Quote for the boiler");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            Assert.Equal("Please select a file before saving the record", Press(current, "btnExternalDocumentSave"));
+            ClickOnItsPage(current, "btnBrowse");
+            PickFile(file);
+            Until(() => Get<RadTextBox>(current, "txtExternalFilePath").Text.EndsWith("quote-" + Tag + ".txt") ? "picked" : null);
+            OnUi(() => Get<RadTextBox>(current, "txtExternalDocDesc").Text = "Quote " + Tag);
+            ClickOnItsPage(current, "btnExternalDocumentSave");
+            Until(() => Column(Get<RadGridView>(current, "grdExternalDoc"), "FileDescription").Contains("Quote " + Tag) ? "listed" : null);
+            Assert.EndsWith("quote-" + Tag + ".txt", InnerQuery.StringQuery("SELECT FileLink FROM ExtFiles WHERE SourceID = N'" + number + "' AND Source = 2"));
         }
 
         [Fact]

@@ -62,6 +62,7 @@ namespace QuaneTia.Main.WorkOrder
                         BindPartNoDropdown();
                         PopulateInventoryList();
                         PopulateDirectList();
+                        PopulateAssignToList();
 
                         SetWorkOrderNo(Convert.ToString(table.Rows[0]["WorkorderNo"]));
                         txtReceivedDateTime.Text = Convert.ToString(table.Rows[0]["DateReceived"]);
