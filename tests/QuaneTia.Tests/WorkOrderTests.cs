@@ -378,6 +378,23 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void RequesterPickedFromTheEmployeeList()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            ClickOnItsPage(current, "btnEmpReqBrowse");
+            EmployeeListSelectPopup pick = Until(() => Open<EmployeeListSelectPopup>());
+            Click(() =>
+            {
+                RadGridView grid = Get<RadGridView>(pick, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["EmployeeNo"].Value) == "ADMIN");
+                Get<RadButton>(pick, "btnSelect").PerformClick();
+            });
+            Until(() => Convert.ToString(Get<RadDropDownList>(current, "drpEmpReq").SelectedValue) == "ADMIN" ? "picked" : null);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT RequestorNo FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does
