@@ -394,6 +394,50 @@ namespace QuaneTia.Tests
             Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT RequestorNo FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
         }
 
+        /// <summary>The program's mail settings (the rows WO Auto Email Configuration saves) pointed at the test's SMTP server.</summary>
+        static void PointMailAt(MailServer mail) =>
+            InnerQuery.VoidQuery("DELETE FROM Email_system; INSERT INTO Email_system (systemtype) VALUES (2);"
+                + "DELETE FROM email_SMTPServer; INSERT INTO email_SMTPServer (server, serverport, username, password, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'cmms@example.org', N'', 0, 0)");
+
+        /// <summary>The mail received for address, waited for.</summary>
+        static string MailTo(MailServer mail, string address)
+        {
+            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until; System.Threading.Thread.Sleep(200))
+            {
+                string found = mail.Received(1, 0).FirstOrDefault(m => m.Contains(address));
+                if (found != null) return found;
+            }
+            throw new TimeoutException("no mail to " + address + " among " + mail.Received(1, 0).Length);
+        }
+
+        [Fact]
+        public void ListedWorkOrdersAreMailedToTheirAssignees()
+        {
+            using (var mail = new MailServer())
+            {
+                PointMailAt(mail);
+                string fitter = "M" + Tag;
+                InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, Email, SiteCode) VALUES (N'" + fitter + "', N'Mailed fitter', N'" + fitter.ToLower() + "@example.org', N'MAIN')");
+                // the list offers Email WO with feature 152, switched on for it as the features screen does
+                InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 152) INSERT INTO tblFeatures (featureid, [status]) VALUES (152, 0);"
+                    + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 152");
+                WorkOrderList list;
+                try { list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder"); }
+                finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 152"); }
+                string number = NewWorkOrder(list, "Pump noisy " + Tag);
+                InnerQuery.VoidQuery("INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo, SiteCode) VALUES (N'" + number + "', N'" + fitter + "', N'MAIN')");
+                Until(() => Column(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #").Contains(number) ? "listed" : null);
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(list, "btnEmailWO").PerformClick());
+                Assert.Equal("Do you want to send WO notification emails to Assignee/Supplier ?", Message());
+                Assert.Equal("WO(s) are emailed to Assignee/Supplier.", Message(60));
+                answer = DialogResult.OK;
+                string received = MailTo(mail, fitter.ToLower() + "@example.org");
+                Assert.Contains(number, received);
+                Assert.Contains("Pump noisy " + Tag, received);
+            }
+        }
+
         [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
