@@ -439,6 +439,40 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void CancelledRequestIsMailedToTheLocationOwnerAndTheSitesRequestList()
+        {
+            using (var mail = new MailServer())
+            {
+                PointMailAt(mail);
+                string owner = "O" + Tag, desk = "D" + Tag;
+                string request = OpenRequest("Light flickers " + Tag);
+                InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, Email, SiteCode) VALUES (N'" + owner + "', N'Owner', N'" + owner.ToLower() + "@example.org', N'MAIN'), (N'" + desk + "', N'Help desk', N'" + desk.ToLower() + "@example.org', N'MAIN');"
+                    + "INSERT INTO LocationOwners (SiteCode, EmployeeNo, LocationNo) VALUES (N'MAIN', N'" + owner + "', N'L" + Tag + "');"
+                    + "INSERT INTO SiteWREmail (SiteCode, EmployeeNo) VALUES (N'MAIN', N'" + desk + "');"
+                    + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 255");   // location owners told (feature 255)
+                try
+                {
+                    WorkRequestList list = FromRibbon<WorkRequestList>("mnuOpenWRs");
+                    RadGridView grid = Get<RadGridView>(list, "grdWorkRequest");
+                    Until(() => Column(grid, "RequestNo").Contains(request) ? "listed" : null);
+                    DoubleClick(grid, "RequestNo", request);
+                    CurrentWorkRequestPopup popup = Until(() => Open<CurrentWorkRequestPopup>());
+                    OnUi(() => Get<RadTextBox>(popup, "txtRemark").Text = "Duplicate");
+                    answer = DialogResult.Yes;
+                    Click(() => Get<RadButton>(popup, "btnCancelWR").PerformClick());
+                    Assert.StartsWith("Are you sure you want to cancel this request", Message());
+                    Assert.Equal("Request has been updated", Message());
+                    answer = DialogResult.OK;
+                    Until(() => Get<RadButton>(popup, "btnSave").Enabled ? null : "updated");
+                }
+                finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255"); }
+                string received = MailTo(mail, owner.ToLower() + "@example.org");
+                Assert.Contains(desk.ToLower() + "@example.org", received);
+                Assert.Contains("The Work Request - " + request + " has been cancelled", received);
+            }
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does
