@@ -473,6 +473,35 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void OpenWorkOrdersOfTheLocationAndAssetPickedAreShown()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string second);
+            string first = InnerQuery.StringQuery("SELECT MIN(WorkorderNo) FROM WorkOrders WHERE LocationNo = N'L" + Tag + "' AND WorkStatus = 1 AND WorkorderNo <> N'" + second + "'");
+            if (first == "")
+            {   // this test's run raised no other work order there yet: a second one, opened instead
+                OnUi(() => current.DialogResult = DialogResult.Cancel);
+                first = second;
+                current = OpenNewWorkOrder(out list, out second);
+            }
+            var location = Get<RadMultiColumnComboBox>(current, "drpLocationNo");
+            OnUi(() => location.SelectedIndex = -1);
+            Click(() => location.SelectedValue = "L" + Tag);   // the location picked again: its open work orders are shown
+            WorkOrderDupLoacationPopup places = Until(() => Open<WorkOrderDupLoacationPopup>());
+            string[] listed = OnUi(() => Column(Get<RadGridView>(places, "grdList"), "Number"));
+            Assert.Contains(first, listed);
+            Assert.DoesNotContain(second, listed);
+            OnUi(() => places.DialogResult = DialogResult.OK);
+
+            var asset = Get<RadMultiColumnComboBox>(current, "drpAssetNo");
+            OnUi(() => asset.SelectedIndex = -1);
+            Click(() => asset.SelectedValue = "A" + Tag);   // likewise the asset's
+            WorkOrderDupAssetPopup assets = Until(() => Open<WorkOrderDupAssetPopup>());
+            listed = OnUi(() => Column(Get<RadGridView>(assets, "grdList"), "Number"));
+            Assert.Contains(first, listed);
+            Assert.DoesNotContain(second, listed);
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does

@@ -1,0 +1,24 @@
+-- Splits a delimited list into rows, one trimmed [value] each (the sites kept from the duplicate work order warning).
+CREATE FUNCTION [dbo].[fn_Split] (@List NVARCHAR(MAX), @Delimiter NVARCHAR(10))
+RETURNS @Result TABLE ([value] NVARCHAR(MAX))
+AS
+BEGIN
+    DECLARE @Pos INT
+    SET @List = ISNULL(@List, N'')
+    WHILE LEN(@List) > 0
+    BEGIN
+        SET @Pos = CHARINDEX(@Delimiter, @List)
+        IF @Pos = 0
+        BEGIN
+            INSERT INTO @Result ([value]) VALUES (LTRIM(RTRIM(@List)))
+            SET @List = N''
+        END
+        ELSE
+        BEGIN
+            INSERT INTO @Result ([value]) VALUES (LTRIM(RTRIM(LEFT(@List, @Pos - 1))))
+            SET @List = SUBSTRING(@List, @Pos + LEN(@Delimiter), LEN(@List))
+        END
+    END
+    RETURN
+END
+GO
