@@ -502,6 +502,40 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void FaultReportRewritesTheProblemAndIsSaved()
+        {
+            InnerQuery.VoidQuery("INSERT INTO Area (AreaDescription) VALUES (N'Feeder " + Tag + "');"
+                + "INSERT INTO DetailedArea (DetailedArea, AreaID) SELECT N'Rollers " + Tag + "', AreaID FROM Area WHERE AreaDescription = N'Feeder " + Tag + "';"
+                + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 205");   // the fault report offered (feature 205)
+            try
+            {
+                CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+                OnUi(() => Get<RadMultiColumnComboBox>(current, "drpDeptCode").SelectedValue = "MAIN");
+                ClickOnItsPage(current, "btnFaultReport");
+                FaultReportPopup report = Until(() => Open<FaultReportPopup>());
+                Click(() => Get<RadButton>(report, "btnOk").PerformClick());
+                Assert.Equal("Please select the area and the detailed area", Message());
+                OnUi(() =>
+                {
+                    Pick(Get<RadDropDownList>(report, "drpArea"), "Feeder " + Tag);
+                    Pick(Get<RadDropDownList>(report, "drpDetailedArea"), "Rollers " + Tag);
+                    Get<RadTextBox>(report, "txtPressNumber").Text = "P7";
+                    Get<RadTextBox>(report, "txtTotalImpressions").Text = "1200";
+                    Get<RadTextBox>(report, "txtFaultDescription").Text = "Paper jam";
+                });
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(report, "btnOk").PerformClick());
+                Assert.Equal("Section/Asset/Location and Problem Desc will be changed as specified in the Fault Report. Do you want to continue?", Message());
+                answer = DialogResult.OK;
+                string problem = "Press Number:P7. Total Impressions:1200, Area:Feeder " + Tag + ", Detailed Area:Rollers " + Tag + "; Paper jam";
+                Until(() => Get<RadTextBox>(current, "txtProblemDesc").Text == problem ? "rewritten" : null);
+                Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+                Assert.Equal("P7|1200|Paper jam|" + problem, InnerQuery.StringQuery("SELECT PressNumber + '|' + CONVERT(NVARCHAR(10), TotalImpressions) + '|' + FaultDescription + '|' + ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 205"); }
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does
