@@ -8,6 +8,7 @@ using QuaneTia.Resources;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
 using _Excel = Microsoft.Office.Interop.Excel;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
@@ -109,10 +110,10 @@ namespace QuaneTia.Main
                 workbook.Save();
                 workbook.Close(true, Missing.Value, Missing.Value);
                 app.Quit();
-                Marshal.ReleaseComObject(app);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 // The saved file is opened with the program the shell associates with it, after
-                // this Excel instance has quit.
-                Process.Start(ExcelReportFilePath);
+                // this Excel instance has quit; Mono opens no document (Win32Exception) and the file stays where it is.
+                try { Process.Start(ExcelReportFilePath); } catch (Win32Exception) { }
             }
             catch (ExternalException ex)
             {
@@ -121,7 +122,7 @@ namespace QuaneTia.Main
                 app.Visible = false;
                 RadMessageBox.Show("The xls report is already open, please close the xls report file and try again.");
                 app.Quit();
-                Marshal.ReleaseComObject(app);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 Cursor.Current = Cursors.Default;
             }
         }

@@ -536,6 +536,38 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ListExportedBetweenTwoDates()
+        {
+            // the list offers Export Listing with feature 26, switched on for it as the features screen does
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 26) INSERT INTO tblFeatures (featureid, [status]) VALUES (26, 0);"
+                + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 26");
+            WorkOrderList list;
+            try { list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder"); }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 26"); }
+            string number = NewWorkOrder(list, "Gauge broken " + Tag);
+            Until(() => Column(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #").Contains(number) ? "listed" : null);
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET\ExcelReport\rawdata.xls";
+            DateFilter Export(DateTime from, DateTime to)
+            {
+                Click(() => Get<RadButton>(list, "btnExportListing").PerformClick());
+                DateFilter dates = Until(() => Open<DateFilter>());
+                OnUi(() => { Get<RadDateTimePicker>(dates, "datFromDate").Value = from; Get<RadDateTimePicker>(dates, "datToDate").Value = to; });
+                Click(() => Get<RadButton>(dates, "btnExport").PerformClick());
+                return dates;
+            }
+            DateFilter filter = Export(DateTime.Today, DateTime.Today.AddDays(-1));
+            Assert.Equal("From date must not be after to date", Message());
+            OnUi(() => filter.DialogResult = DialogResult.OK);
+            Until(() => Open<DateFilter>() == null ? "closed" : null);
+            System.IO.File.Delete(file);
+            Export(DateTime.Today.AddDays(-40), DateTime.Today.AddDays(-30));   // before it was received: not exported
+            Until(() => Open<DateFilter>() == null && System.IO.File.Exists(file) ? "written" : null);
+            Assert.DoesNotContain(number, System.IO.File.ReadAllText(file));
+            Export(DateTime.Today, DateTime.Today);
+            Until(() => Open<DateFilter>() == null && System.IO.File.ReadAllText(file).Contains(number) ? "exported" : null);
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does
