@@ -568,6 +568,22 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ListShowsTheOpenWorkOrdersOrAll()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string cancelled);
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            OnUi(() => current.DialogResult = DialogResult.Cancel);
+            string open = NewWorkOrder(list, "Tap drips " + Tag);
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Click(() => Get<RadButton>(list, "btnViewOpen").PerformClick());
+            Until(() => Column(grid, "Work Order #").Contains(open) && !Column(grid, "Work Order #").Contains(cancelled) ? "open only" : null);
+            Assert.DoesNotContain("Cancelled", OnUi(() => Column(grid, "Work Status")));
+            Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
+            Until(() => Column(grid, "Work Order #").Contains(open) && Column(grid, "Work Order #").Contains(cancelled) ? "all" : null);
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does
