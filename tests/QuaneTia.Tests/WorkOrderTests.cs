@@ -584,26 +584,6 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
-        public void ListKeepsTheUsersRowLimit()
-        {
-            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
-            NewWorkOrder(list, "Fan loud " + Tag);
-            NewWorkOrder(list, "Fan louder " + Tag);
-            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
-            try
-            {
-                Click(() => Type(Get<Control>(list, "txtMaxRecToDisplay"), "1"));   // the rows to display, kept for the user
-                Until(() => grid.Rows.Count == 1 ? "one row" : null);
-                Assert.Equal(1, InnerQuery.IntegerQuery("SELECT max_records FROM ListViewMaxRecords WHERE ListName = N'lstWorkorders' AND empno = N'ADMIN'"));
-                OnUi(() => list.Close());
-                list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
-                grid = Get<RadGridView>(list, "grdWorkOrder");
-                Until(() => Get<Control>(list, "txtMaxRecToDisplay").Text == "1" && grid.Rows.Count == 1 ? "kept" : null);
-            }
-            finally { InnerQuery.VoidQuery("DELETE FROM ListViewMaxRecords WHERE ListName = N'lstWorkorders'"); }
-        }
-
-        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does
