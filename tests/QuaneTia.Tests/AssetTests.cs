@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
@@ -6,6 +7,8 @@ using QuaneTia.Main;
 using QuaneTia.Main.Assets;
 using QuaneTia.Main.Locations;
 using QuaneTia.Main.Masters;
+using QuaneTia.Main.Materials;
+using QuaneTia.Main.WorkOrder;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -38,17 +41,46 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>Double-clicks the row whose column holds value, as the user does (posted: it opens a modal window).</summary>
-        void DoubleClickRow(RadGridView grid, string column, string value)
+        void DoubleClickRow(RadGridView grid, string column, string value) => ClickRow(grid, column, value, column, "OnCellDoubleClick");
+
+        /// <summary>Clicks (raise: the grid view's OnCellClick, OnCellContentClick ...) the cell of column at on the row whose column holds value.</summary>
+        void ClickRow(RadGridView grid, string column, string value, string at, string raise)
         {
             int row = Array.IndexOf(Column(grid, column), value);
             Assert.True(row >= 0, value + " is not listed");
             Click(() =>
             {
                 DataGridView view = grid.Controls.OfType<DataGridView>().First();
-                int col = grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == column);
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(Math.Max(0, col), row) });
+                // the view's row: after the new-row line when it is on top
+                bool onTop = grid.AllowAddNewRow && (bool)typeof(RadGridView).GetProperty("NewRowOnTop", Any).GetValue(grid);
+                int r = grid.ChildRows.IndexOf(grid.Rows[row]) + (onTop ? 1 : 0), col = view.Columns[at].Index;
+                if (raise != "OnCellDoubleClick") view.CurrentCell = view.Rows[r].Cells[col];
+                typeof(DataGridView).GetMethod(raise, Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(col, r) });
             });
         }
+
+        /// <summary>Answers the file dialog the program shows (Mono's own window) with path, typed into its file name box, and its Open/Save button.</summary>
+        void AnswerFileDialog(string path)
+        {
+            Form dialog = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"));
+            OnUi(() =>
+            {
+                object owner = dialog.GetType().GetField("owner", Any).GetValue(dialog);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(owner)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(owner)).PerformClick();
+            });
+        }
+
+        /// <summary>A new asset made through the asset list (at location L{Tag}), open in CurrentAssetPopup.</summary>
+        CurrentAssetPopup NewCurrentAsset(string number, string description)
+        {
+            LocationMadeThroughItsScreen();
+            Masters();
+            return NewAsset(FromRibbon<AssetList>("imgBtnAssets"), number, description);
+        }
+
+        void ShowPage(CurrentAssetPopup current, string page) =>
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, page));
 
         static void Pick(RadDropDownList list, string value) =>
             list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => Convert.ToString(i.Value) == value || i.Text == value));
@@ -129,6 +161,7 @@ namespace QuaneTia.Tests
                 Pick(Get<RadMultiColumnComboBox>(popup, "drpAssetCategory"), "C" + Tag);
                 Pick(Get<RadDropDownList>(popup, "drpAssetStatus"), "1");
                 Pick(Get<RadMultiColumnComboBox>(popup, "drpLocation"), "L" + Tag);
+                typeof(NewAssetPopup).GetMethod("drpLocation_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });   // leaving it fills the section
                 Pick(Get<RadDropDownList>(popup, "drpCriticality"), "High");
                 Pick(Get<RadDropDownList>(popup, "drpWarrantyContract"), "None");
             });
@@ -336,6 +369,285 @@ namespace QuaneTia.Tests
                 Assert.Equal("The selected Employee No already exists against the Site Code or Location No.!", Message());
             }
             finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255"); }
+        }
+        [Fact]
+        public void MetersListTheirReadingsAndTheHistoryIsExported()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("R" + Tag, "Diesel generator");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType) VALUES (N'H" + Tag + "', N'Run hours', N'R" + Tag + "', N'MAIN', N'2');"
+                + "INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, [Date]) VALUES (N'H" + Tag + "', N'Run hours', 1250, 1000, 1500, GETDATE())");
+            ShowPage(current, "tabPMMeter");
+            RadGridView meters = Get<RadGridView>(current, "grdPMMeter"), history = Get<RadGridView>(current, "grdMeterHistory");
+            Assert.Equal(new[] { "H" + Tag }, Column(meters, "MeterNo"));
+            ClickRow(meters, "MeterNo", "H" + Tag, "MeterNo", "OnCellClick");
+            Until(() => Column(history, "Current Reading").SequenceEqual(new[] { "1250" }) ? "shown" : null);
+
+            string file = Path.Combine(Path.GetTempPath(), "meters-" + Tag + ".xls");
+            Click(() => Get<RadButton>(current, "btnPMMeterExportToExcel").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            Assert.Contains("H" + Tag + "\tRun hours\tR" + Tag, File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void AttachmentIsPickedSavedAndListed()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("D" + Tag, "Pillar drill");
+            ShowPage(current, "tabExternalDocument");
+            Click(() => Get<RadButton>(current, "btnExternalDocumentSave").PerformClick());
+            Assert.Equal("Please select a file before saving the record", Message());
+
+            string file = Path.Combine(Path.GetTempPath(), "wiring-" + Tag + ".pdf");
+            File.WriteAllText(file, "diagram");
+            Click(() => Get<RadButton>(current, "btnBrowse").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal(file, Until(() => Get<RadTextBox>(current, "txtExternalFilePath").Text is string t && t.Length > 0 ? t : null));
+            OnUi(() => Get<RadTextBox>(current, "txtExternalDocDesc").Text = "Wiring diagram");
+            Click(() => Get<RadButton>(current, "btnExternalDocumentSave").PerformClick());
+            RadGridView grid = Get<RadGridView>(current, "grdExternalDoc");
+            Until(() => Column(grid, "FileLink").Contains(file) ? "listed" : null);
+            Assert.Equal("Wiring diagram", InnerQuery.StringQuery("SELECT FileDescription FROM ExtFiles WHERE SourceID = N'D" + Tag + "' AND Source = 1"));
+        }
+
+        [Fact]
+        public void ObjectIDsAreAddedAndShownOnTheAsset()
+        {
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 201; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (201, N'Object ID', 1)");
+            try
+            {
+                CurrentAssetPopup current = NewCurrentAsset("O" + Tag, "Chiller");
+                Click(() => Get<RadButton>(current, "btnSelectObjectID").PerformClick());
+                AssetObjectIDs ids = Until(() => Open<AssetObjectIDs>());
+                RadGridView grid = Get<RadGridView>(ids, "grdObjectIDs");
+                Action<string> add = id =>   // typed into the new-row line (on the program's thread)
+                {
+                    grid.NewRowInfo.Cells["ObjectID"].Value = id;
+                    typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+                };
+                OnUi(() => add("X" + Tag + "1"));
+                OnUi(() => add("X" + Tag + "2"));
+                OnUi(() => add("X" + Tag + "3"));
+                Assert.Equal("X" + Tag + "1", InnerQuery.StringQuery("SELECT ObjectID FROM AssetObjectIDs WHERE AssetNo = N'O" + Tag + "' ORDER BY ObjectID"));
+                Click(() => add("X" + Tag + "1"));
+                Assert.Equal("Object ID already mapped to another Asset", Message());
+                answer = DialogResult.Yes;   // "delete?"
+                ClickRow(grid, "ObjectID", "X" + Tag + "3", "Delete", "OnCellContentClick");
+                Until(() => Column(grid, "ObjectID").Contains("X" + Tag + "3") ? null : "deleted");
+                Click(() => Get<PictureBox>(ids, "imgClose").GetType().GetMethod("OnClick", Any).Invoke(Get<PictureBox>(ids, "imgClose"), new object[] { EventArgs.Empty }));
+                Until(() => Get<RadTextBox>(current, "txtObjectID").Text == "X" + Tag + "1, X" + Tag + "2" ? "shown" : null);
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 201"); }
+        }
+
+        [Fact]
+        public void BillOfMaterialListsThePartsOfTheChosenBOMAndIsExported()
+        {
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'V" + Tag + "', N'V-belt');"
+                + "INSERT INTO partslist (PartsListNo, PartsListDescription) VALUES (N'B" + Tag + "', N'Fan spares');"
+                + "INSERT INTO partslistdetails (BOMNo, PartsNo, PartsQty) VALUES (N'B" + Tag + "', N'V" + Tag + "', 4)");
+            CurrentAssetPopup current = NewCurrentAsset("F" + Tag, "Extract fan");
+            ShowPage(current, "tabBillMaterialList");
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(current, "drpBoMNo"), "B" + Tag));
+            RadGridView grid = Get<RadGridView>(current, "grdBillMaterial");
+            Until(() => Column(grid, "PartsNo").SequenceEqual(new[] { "V" + Tag }) ? "listed" : null);
+            Assert.Equal(new[] { "V-belt" }, Column(grid, "StockDescription"));
+            DoubleClickRow(grid, "PartsNo", "V" + Tag);   // the part opens in the stock master
+            StockMasterPopup part = Until(() => Open<StockMasterPopup>());
+            Assert.Equal("V" + Tag, OnUi(() => Get<RadTextBox>(part, "txtStockNo").Text));
+            OnUi(() => part.DialogResult = DialogResult.Cancel);
+            Until(() => Open<StockMasterPopup>() == null ? "closed" : null);
+
+            // the asset page's BOM button opens the BOM list, which lists it
+            ShowPage(current, "tabAsset");
+            Click(() => Get<RadButton>(current, "btnBOMTab").PerformClick());
+            BOMList boms = Until(() => Open<BOMList>());
+            Until(() => Column(Get<RadGridView>(boms, "grdBOMList"), "BOM No").Contains("B" + Tag) ? "listed" : null);
+            OnUi(() => boms.DialogResult = DialogResult.OK);
+            Until(() => Open<BOMList>() == null ? "closed" : null);
+
+            ShowPage(current, "tabBillMaterialList");
+            string file = Path.Combine(Path.GetTempPath(), "bom-" + Tag + ".xls");
+            Click(() => Get<RadButton>(current, "btnBillMaterialExport").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            Assert.Contains("V" + Tag + "\tV-belt\t4", File.ReadAllText(file));
+        }
+        [Fact]
+        public void MaintenanceHistoryOfAnAssetIsPreviewed()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, ProblemDescription, DateReceived, ActDateStart, ActDateEnd, WorkStatus, WOLaborCost, WOPartCost, WODICost) "
+                + "VALUES (N'M" + Tag + "', N'E" + Tag + "', N'Belt worn', GETDATE(), GETDATE(), GETDATE(), 2, 100, 50, 0)");
+            Click(() => Get<RadButton>(list, "btnMaintenanceHistory").PerformClick());
+            AssetMaintHistoryPopUp history = Until(() => Open<AssetMaintHistoryPopUp>());
+            Click(() => Get<RadButton>(history, "radButtonPreview").PerformClick());
+            Assert.Equal("Please Select any one of the option", Message());
+            OnUi(() => Get<RadRadioButton>(history, "radRadioButtonByAsset").Controls.OfType<RadioButton>().First().PerformClick());
+            Click(() => Get<RadButton>(history, "radButtonPreview").PerformClick());
+            Assert.Equal("Please select any Asset to continue", Message());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(history, "mccbByAsset"), "E" + Tag));
+            Assert.StartsWith("Air compressor", OnUi(() => Get<RadTextBox>(history, "radTextBoxAssetDesc").Text));
+            Click(() => Get<RadButton>(history, "radButtonPreview").PerformClick());
+            Assert.Equal("A date range is required to run this report", Message());
+            OnUi(() =>
+            {
+                Get<RadDateTimePicker>(history, "TextBoxDateFromByAsset").Value = DateTime.Today.AddDays(-1);
+                Get<RadDateTimePicker>(history, "TextBoxDateToByAsset").Value = DateTime.Today.AddDays(1);
+            });
+            string[] lines = Preview(history);
+            Assert.Contains(lines, l => l.Contains("M" + Tag) && l.Contains("Belt worn"));
+        }
+        [Fact]
+        public void RepairableAssetIsTransferredToAStoreAndTheMoveRecorded()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("U" + Tag, "Hydraulic pump");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, Repairable) VALUES (N'Y" + Tag + "', N'Pump unit', 1);"
+                + "UPDATE Assets SET StockNo = N'Y" + Tag + "' WHERE AssetNumber = N'U" + Tag + "';"
+                + "INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode) VALUES (N'Z" + Tag + "', N'Spares store', N'MAIN')");
+            AssetList list = Open<AssetList>() ?? FromRibbon<AssetList>("imgBtnAssets");
+            Until(() => Column(Get<RadGridView>(list, "grdAssetList"), "AssetNumber").Contains("U" + Tag) ? "listed" : null);
+            DoubleClickRow(Get<RadGridView>(list, "grdAssetList"), "AssetNumber", "U" + Tag);
+            current = Until(() => Open<CurrentAssetPopup>());
+
+            answer = DialogResult.Yes;   // "save your work before proceeding?", "make this transfer?"
+            Click(() => Get<RadButton>(current, "btnTransfer").PerformClick());
+            AssetTransferPopup transfer = Until(() => Open<AssetTransferPopup>());
+            OnUi(() => Get<RadPageView>(transfer, "tab").SelectedPage = Get<RadPageViewPage>(transfer, "tabStore"));
+            Click(() => Get<RadButton>(transfer, "btnStoreTransfer").PerformClick());
+            Assert.Equal("Please select a department code", Message());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(transfer, "drpStoreDeptCode"), "MAIN"));
+            Click(() => Get<RadButton>(transfer, "btnStoreTransfer").PerformClick());
+            Assert.Equal("Please select a sub store location", Message());
+            OnUi(() =>
+            {
+                Pick(Get<RadMultiColumnComboBox>(transfer, "drpStoreSubStore"), "Z" + Tag);
+                Get<RadTextBox>(transfer, "txtStoreRemarks").Text = "Sent for overhaul";
+            });
+            Click(() => Get<RadButton>(transfer, "btnStoreTransfer").PerformClick());
+            Until(() => Open<AssetTransferPopup>() == null ? "closed" : null);
+
+            Assert.Equal("3|MAIN|", InnerQuery.StringQuery("SELECT CAST(Status AS NVARCHAR(5)) + N'|' + SiteCode + N'|' + ISNULL(LocationNo, N'') FROM Assets WHERE AssetNumber = N'U" + Tag + "'"));
+            Assert.Equal("Store|Z" + Tag + "|Sent for overhaul", InnerQuery.StringQuery("SELECT TOP 1 TransferType + N'|' + SubStoreCode + N'|' + Remarks FROM AssetTransfer WHERE AssetNo = N'U" + Tag + "' ORDER BY AutoID DESC"));
+            Assert.Equal("ReceiveStore|Y" + Tag + "|Z" + Tag, InnerQuery.StringQuery("SELECT TransType + N'|' + PartNo + N'|' + SubStore FROM RepairableTransfer WHERE AssetNo = N'U" + Tag + "'"));
+        }
+        [Fact]
+        public void TransferOfAnAssetWithActivePMsAsksWhatBecomesOfThemAndDeactivatesThem()
+        {
+            LocationMadeThroughItsScreen();
+            if (InnerQuery.StringQuery("SELECT LocationNo FROM Location WHERE LocationNo = N'N" + Tag + "'") != "N" + Tag)
+            {
+                NewLocation(FromRibbon<LocationList>("imgBtnLocations"), "N" + Tag, "Pump house");
+                Dispose();
+            }
+            CurrentAssetPopup current = NewCurrentAsset("G" + Tag, "Boiler feed pump");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMActive) VALUES (N'J" + Tag + "', N'Run hours', N'G" + Tag + "', N'MAIN', N'2', -1);"
+                + "INSERT INTO PMSchedule (PMNo, AssetNo, SiteCode, PMActive) VALUES (N'K" + Tag + "', N'G" + Tag + "', N'MAIN', 1)");
+
+            answer = DialogResult.Yes;   // "save your work before proceeding?", "make this transfer?"
+            Click(() => Get<RadButton>(current, "btnTransfer").PerformClick());
+            AssetTransferPopup transfer = Until(() => Open<AssetTransferPopup>());
+            OnUi(() => Pick(Get<RadMultiColumnComboBox>(transfer, "drpLocation"), "N" + Tag));
+            Click(() => Get<RadButton>(transfer, "btnOperatingTransfer").PerformClick());
+            AssetTransferSelectPopup select = Until(() => Open<AssetTransferSelectPopup>());
+            OnUi(() => Get<RadRadioButton>(select, "rdoDisablePMs").IsChecked = true);
+            Click(() => Get<RadButton>(select, "btnContinue").PerformClick());
+            Until(() => Open<AssetTransferPopup>() == null ? "closed" : null);
+
+            Assert.Equal("N" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'G" + Tag + "'"));
+            Assert.Equal("0|0", InnerQuery.StringQuery("SELECT CAST(m.PMActive AS NVARCHAR(5)) + N'|' + CAST(s.PMActive AS NVARCHAR(5)) FROM PMMeters m, PMSchedule s WHERE m.MeterNo = N'J" + Tag + "' AND s.PMNo = N'K" + Tag + "'"));
+        }
+        /// <summary>An open work order of the asset at L{Tag} in MAIN (the test's own row, numbered as the code numbers them), opened from the work order list.</summary>
+        CurrentWorkOrderPopup WorkOrderOfTheAsset(string asset)
+        {
+            string number = "MAIN" + DateTime.Now.ToString("yy") + new Random().Next(500000, 900000);
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, LocationNo, SiteCode, ProblemDescription, DateReceived, WorkStatus) "
+                + "VALUES (N'" + number + "', N'" + asset + "', N'L" + Tag + "', N'MAIN', N'Noisy bearing', GETDATE(), 1)");
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => Column(grid, "Work Order #").Contains(number) ? "listed" : null);
+            Click(() =>   // the list's CellDoubleClick on the order's row, as WorkOrderTests raise it
+            {
+                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == number);
+                ((GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid))(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
+            });
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
+
+        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
+        void ClickOnItsPage(Form form, string button) => Click(() =>
+        {
+            RadButton b = Get<RadButton>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
+            b.PerformClick();
+        });
+
+        [Fact]
+        public void NotesToTechniciansOfTheAssetAndItsLocationAreSavedFromTheWorkOrder()
+        {
+            LocationMadeThroughItsScreen();
+            AssetMadeThroughItsScreen(FromRibbon<AssetList>("imgBtnAssets"));
+            Dispose();
+            CurrentWorkOrderPopup order = WorkOrderOfTheAsset("E" + Tag);
+            OnUi(() =>   // the location and asset, as the user picks them on the order
+            {
+                Pick(Get<RadMultiColumnComboBox>(order, "drpLocationNo"), "L" + Tag);
+                Pick(Get<RadMultiColumnComboBox>(order, "drpAssetNo"), "E" + Tag);
+            });
+            ClickOnItsPage(order, "btnNotesAssetBrowse");
+            NotesToTechAssetPopup asset = Until(() => Open<NotesToTechAssetPopup>());
+            Assert.Equal("E" + Tag, OnUi(() => Get<RadTextBox>(asset, "txtNo").Text));
+            OnUi(() => Get<RadTextBox>(asset, "txtNote").Text = "Isolate the supply first");
+            Click(() => Get<RadButton>(asset, "btnSave").PerformClick());
+            Until(() => Open<NotesToTechAssetPopup>() == null ? "closed" : null);
+            Assert.Equal("Isolate the supply first", InnerQuery.StringQuery("SELECT NotesToTech FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+            Until(() => Get<RadTextBox>(order, "txtNotesAsset").Text == "Isolate the supply first" ? "shown" : null);   // set once the popup has returned
+
+            ClickOnItsPage(order, "btnNotesLocation");
+            NotesToTechLocationPopup location = Until(() => Open<NotesToTechLocationPopup>());
+            Assert.Equal("L" + Tag, OnUi(() => Get<RadTextBox>(location, "txtNo").Text));
+            OnUi(() => Get<RadTextBox>(location, "txtNote").Text = "Ear protection");
+            Click(() => Get<RadButton>(location, "btnSave").PerformClick());
+            Until(() => Open<NotesToTechLocationPopup>() == null ? "closed" : null);
+            Assert.Equal("Ear protection", InnerQuery.StringQuery("SELECT NotetoTech FROM Location WHERE LocationNo = N'L" + Tag + "'"));
+            Until(() => Get<RadTextBox>(order, "txtNotesLocation").Text == "Ear protection" ? "shown" : null);
+        }
+        [Fact]
+        public void AssetTreePicksTheWorkOrdersAssetAndTheExpandedTreeOpensAtIt()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("I" + Tag, "Cooling tower");
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            Dispose();
+            CurrentWorkOrderPopup order = WorkOrderOfTheAsset("I" + Tag);
+            ClickOnItsPage(order, "btnAssetTree");
+            AssetTreePopup tree = Until(() => Open<AssetTreePopup>());
+            Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
+            Assert.Equal("Please select an asset", Message());
+            OnUi(() =>   // the section, location and asset opened under the department, as the user opens them
+            {
+                RadTreeView view = Get<RadTreeView>(tree, "tvAssetTree");
+                RadTreeNode node = view.Nodes[0];
+                foreach (string key in new[] { "S" + Tag, "L" + Tag, "I" + Tag })
+                    view.SelectedNode = node = node.Nodes.Cast<RadTreeNode>().First(n => n.Name == key);
+            });
+            Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
+            Until(() => Open<AssetTreePopup>() == null ? "closed" : null);
+            Until(() => Get<RadMultiColumnComboBox>(order, "drpLocationNo").SelectedValue + "|" + Get<RadMultiColumnComboBox>(order, "drpAssetNo").SelectedValue == "L" + Tag + "|I" + Tag ? "picked" : null);
+
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 179; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (179, N'Expanded asset tree', 1)");
+            try
+            {
+                ClickOnItsPage(order, "btnAssetTree");
+                AssetTreeExpandedPopup expanded = Until(() => Open<AssetTreeExpandedPopup>());
+                Assert.Equal("I" + Tag, OnUi(() => Get<RadTreeView>(expanded, "tvAssetTree").SelectedNode.Name));
+                Click(() => Get<RadButton>(expanded, "btnSelect").PerformClick());
+                Until(() => Open<AssetTreeExpandedPopup>() == null ? "closed" : null);
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 179"); }
         }
     }
 }

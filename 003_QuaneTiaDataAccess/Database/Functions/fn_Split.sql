@@ -1,4 +1,5 @@
--- Splits a delimited list into rows, one trimmed [value] each (the sites kept from the duplicate work order warning).
+-- Splits a delimited list into rows, one trimmed [value] each (a KeyValue or feature list of site codes or trades, as
+-- the work order screens read it); a NULL list gives no rows.
 CREATE FUNCTION [dbo].[fn_Split] (@List NVARCHAR(MAX), @Delimiter NVARCHAR(10))
 RETURNS @Result TABLE ([value] NVARCHAR(MAX))
 AS
