@@ -465,7 +465,11 @@ namespace QuaneTia.Tests
                     answer = DialogResult.OK;
                     Until(() => Get<RadButton>(popup, "btnSave").Enabled ? null : "updated");
                 }
-                finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255"); }
+                finally   // the site's list and the owner taken away again: other tests read the site's first recipient
+                {
+                    InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255;"
+                        + "DELETE FROM SiteWREmail WHERE EmployeeNo = N'" + desk + "'; DELETE FROM LocationOwners WHERE EmployeeNo = N'" + owner + "'");
+                }
                 string received = MailTo(mail, owner.ToLower() + "@example.org");
                 Assert.Contains(desk.ToLower() + "@example.org", received);
                 Assert.Contains("The Work Request - " + request + " has been cancelled", received);

@@ -4,9 +4,10 @@ CREATE PROCEDURE [dbo].[AssetsByLocationNo]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT Assets.AssetNumber, Assets.AssetDescription, AssetStatus.AssetStatusDesc, Assets.SiteCode, Assets.DepartmentNo, Assets.LocationNo, Assets.AssetCatCode, AssetCategories.AssetCategory, Assets.Criticality, Assets.Status, Assets.Manufacturer, Assets.ModelNumber, Assets.SerialNumber
+    SELECT Assets.AssetNumber, Assets.AssetDescription, WarrantyContract.Warranty_contract, Assets.Warranty_ContractExpiry, AssetStatus.AssetStatusDesc, Assets.DepartmentNo, Assets.LocationNo, Assets.SiteCode, Assets.AssetCatCode, Assets.Manufacturer, Assets.ModelNumber, Assets.Criticality, AssetCategories.AssetCategory, Assets.Status, Assets.SerialNumber
     FROM [Assets] WITH (NOLOCK)
     LEFT JOIN [AssetStatus] WITH (NOLOCK) ON AssetStatus.AssetStatusID = Assets.Status
+    LEFT JOIN [WarrantyContract] WITH (NOLOCK) ON WarrantyContract.Warranty_contractID = Assets.Warranty_Contract
     LEFT JOIN [AssetCategories] WITH (NOLOCK) ON AssetCategories.AssetCatCode = Assets.AssetCatCode
     WHERE Assets.LocationNo = @LocNo AND (@ExcludeInActiveDisposed = 0 OR Assets.Status NOT IN (2, 5))
     ORDER BY Assets.AssetNumber
