@@ -532,7 +532,11 @@ namespace QuaneTia.Tests
                 Assert.Equal("Section/Asset/Location and Problem Desc will be changed as specified in the Fault Report. Do you want to continue?", Message());
                 answer = DialogResult.OK;
                 string problem = "Press Number:P7. Total Impressions:1200, Area:Feeder " + Tag + ", Detailed Area:Rollers " + Tag + "; Paper jam";
-                Until(() => Get<RadTextBox>(current, "txtProblemDesc").Text == problem ? "rewritten" : null);
+                Until(() =>
+                {   // the asset and location set again from the report warn of their other open work orders: closed as read
+                    foreach (Form warning in Application.OpenForms.OfType<WorkOrderGridPopup>().Where(f => f.Visible).ToList()) warning.DialogResult = DialogResult.OK;
+                    return Get<RadTextBox>(current, "txtProblemDesc").Text == problem ? "rewritten" : null;
+                });
                 Assert.Equal("Work order has been saved", Press(current, "btnSave"));
                 Assert.Equal("P7|1200|Paper jam|" + problem, InnerQuery.StringQuery("SELECT PressNumber + '|' + CONVERT(NVARCHAR(10), TotalImpressions) + '|' + FaultDescription + '|' + ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
             }

@@ -711,7 +711,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private void RemoveReadOnly()
         {
-            EnableDisableWoStatus(true);
+            EnableDisableWoStatus(false);
             txtProblemDesc.ReadOnly = false;
             drpSelvaRen.ReadOnly = false;
             drpWorkType.ReadOnly = false;
