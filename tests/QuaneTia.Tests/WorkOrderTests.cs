@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
+using QuaneTia.Main.Assets;
 using QuaneTia.Main.WorkOrder;
 using QuaneTia.Main.WorkRequest;
 using Telerik.WinControls;
@@ -249,6 +250,345 @@ namespace QuaneTia.Tests
             ClickOnItsPage(current, "btnAuditTrail");
             LoneWorkingMgmtWOLog trail = Until(() => Open<LoneWorkingMgmtWOLog>());
             Assert.Equal(new[] { "Escalated" }, OnUi(() => Column(Get<RadGridView>(trail, "grdList"), "Action")));
+        }
+
+        /// <summary>Types into a box and leaves it, as the user does (its Leave handler works out the totals).</summary>
+        static void Type(Control box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnLeave", Any).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        static double Balance(string part, string store) =>
+            Convert.ToDouble(InnerQuery.StringQuery("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + store + "'"));
+
+        [Fact]
+        public void MaterialsAreIssuedFromStockReturnedAndIssuedDirect()
+        {
+            // a part with 10 received into a sub store of the main site (the materials module's tables)
+            string part = "P" + Tag, store = "S" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, UOM, AvgPrice) VALUES (N'" + part + "', N'Gasket', N'EA', 2.5);"
+                + "INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode) VALUES (N'" + store + "', N'Workshop', N'MAIN');"
+                + "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode) VALUES (N'" + part + "', N'" + store + "', N'MAIN');"
+                + "INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, SiteCode, Sub_store_code) VALUES (N'" + part + "', GETDATE(), 10, 2.5, N'MAIN', N'" + store + "')");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(current, "drpDeptCode").SelectedValue = "MAIN";   // the site whose sub stores issue
+                Get<RadMultiColumnComboBox>(current, "mccbPartNo").SelectedValue = part;
+                Get<RadMultiColumnComboBox>(current, "drpSubStore").SelectedValue = store;
+                Type(Get<Control>(current, "txtQuantityMaterials"), "4");
+            });
+            Assert.Equal("Do you want to add this record ?", Press(current, "btnSaveMaterialsIssue", DialogResult.Yes));
+            Until(() => Column(Get<RadGridView>(current, "grdIssuesMaterials"), "StockNo").Contains(part) ? "listed" : null);
+            Assert.Equal(6, Balance(part, store));
+            Assert.Equal("4|2.5|10", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), i.QtyIssue) + '|' + CONVERT(NVARCHAR(20), i.Price3) + '|' + CONVERT(NVARCHAR(20), w.WOPartCost) FROM Issue i JOIN WorkOrders w ON w.WorkorderNo = i.WONo WHERE i.WONo = N'" + number + "'"));
+
+            // returned from the work order reopened (its issued parts listed for return)
+            OnUi(() => current.DialogResult = DialogResult.Cancel);
+            DoubleClick(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #", number);
+            current = Until(() => Open<CurrentWorkOrderPopup>());
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(current, "drpPartNoMaterialReturn").SelectedValue = part;
+                Get<RadMultiColumnComboBox>(current, "drpSubStoreMaterialsReturn").SelectedValue = store;
+                Type(Get<Control>(current, "txtQtyRtnMaterialsReturn"), "5");
+            });
+            Assert.Equal("Qty returned cannot exceed qty issued,", Press(current, "btnSaveMaterialsReturn"));
+            OnUi(() => Type(Get<Control>(current, "txtQtyRtnMaterialsReturn"), "1"));
+            Assert.Equal("Are you sure?", Press(current, "btnSaveMaterialsReturn", DialogResult.Yes));
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal(7, Balance(part, store));
+
+            // a direct issue, kept with the work order when it is saved
+            OnUi(() =>
+            {
+                Get<RadDropDownList>(current, "drpServicePartDesc").Text = "Scaffold hire";
+                Type(Get<Control>(current, "txtQuantityDirectIssue"), "2");
+                Type(Get<Control>(current, "txtUnitPriceDirectIssue"), "30");
+            });
+            ClickOnItsPage(current, "btnAddDirectIssue");
+            Until(() => Column(Get<RadGridView>(current, "grdDirectIssue"), "StockDesc").Contains("Scaffold hire") ? "listed" : null);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("Scaffold hire|60", InnerQuery.StringQuery("SELECT StockDesc + '|' + CONVERT(NVARCHAR(20), Qty * Price) FROM WODirect WHERE WONo = N'" + number + "'"));
+        }
+
+        [Fact]
+        public void SupplierPickedWithItsStaffAndSaved()
+        {
+            string supplier = "SUP" + Tag, fitter = "E" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Boilers Ltd " + Tag + "');"
+                + "INSERT INTO Employees (EmployeeNO, FirstName, SupplierNo, SiteCode) VALUES (N'" + fitter + "', N'Fitter " + Tag + "', N'" + supplier + "', N'MAIN')");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            ClickOnItsPage(current, "btnAssignToSupplierBrowse");
+            SupplierListSelectPopup pick = Until(() => Open<SupplierListSelectPopup>());
+            Click(() =>
+            {
+                RadGridView grid = Get<RadGridView>(pick, "grdSupplier");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["SupplierNo"].Value) == supplier);
+                Get<RadButton>(pick, "btnSelect").PerformClick();
+            });
+            Until(() => Get<RadTextBox>(current, "txtAssignToSupplierDesc").Text == "Boilers Ltd " + Tag ? "picked" : null);
+            Assert.Contains(fitter, OnUi(() => Column(Get<RadGridView>(current, "grdAssignTo"), "EmployeeNo")));   // the supplier's staff join the assignees
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal(supplier, InnerQuery.StringQuery("SELECT EmployeeID2 FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+        }
+
+        [Fact]
+        public void NotesAreSavedAndPrinted()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            OnUi(() => Get<RadTextBox>(current, "txtNotes").Text = "Drain the loop first " + Tag);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("Drain the loop first " + Tag, InnerQuery.StringQuery("SELECT Notes FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            ClickOnItsPage(current, "btnPrintJobActual");   // the notes report (WONotes)
+            ReportViewerPopup viewer = Until(() => Open<ReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            string text = Until(() => report.Text is string t && t.Length > 0 ? t : null);
+            Assert.Contains("Drain the loop first " + Tag, text);
+            Assert.Contains(number, text);
+        }
+
+        /// <summary>Picks a file in the open file dialog the program shows (Mono's own dialog: its file name box and Open button).</summary>
+        void PickFile(string path)
+        {
+            Form box = Until(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm"));
+            Click(() =>
+            {
+                object dialog = box.GetType().GetField("owner", Any).GetValue(box);
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dialog)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dialog)).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void ExternalDocumentIsAttachedFromTheFileDialog()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quote-" + Tag + ".txt");
+            System.IO.File.WriteAllText(file, "Quote for the boiler");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            Assert.Equal("Please select a file before saving the record", Press(current, "btnExternalDocumentSave"));
+            ClickOnItsPage(current, "btnBrowse");
+            PickFile(file);
+            Until(() => Get<RadTextBox>(current, "txtExternalFilePath").Text.EndsWith("quote-" + Tag + ".txt") ? "picked" : null);
+            OnUi(() => Get<RadTextBox>(current, "txtExternalDocDesc").Text = "Quote " + Tag);
+            ClickOnItsPage(current, "btnExternalDocumentSave");
+            Until(() => Column(Get<RadGridView>(current, "grdExternalDoc"), "FileDescription").Contains("Quote " + Tag) ? "listed" : null);
+            Assert.EndsWith("quote-" + Tag + ".txt", InnerQuery.StringQuery("SELECT FileLink FROM ExtFiles WHERE SourceID = N'" + number + "' AND Source = 2"));
+        }
+
+        [Fact]
+        public void RequesterPickedFromTheEmployeeList()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            ClickOnItsPage(current, "btnEmpReqBrowse");
+            EmployeeListSelectPopup pick = Until(() => Open<EmployeeListSelectPopup>());
+            Click(() =>
+            {
+                RadGridView grid = Get<RadGridView>(pick, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["EmployeeNo"].Value) == "ADMIN");
+                Get<RadButton>(pick, "btnSelect").PerformClick();
+            });
+            Until(() => Convert.ToString(Get<RadDropDownList>(current, "drpEmpReq").SelectedValue) == "ADMIN" ? "picked" : null);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT RequestorNo FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+        }
+
+        /// <summary>The program's mail settings (the rows WO Auto Email Configuration saves) pointed at the test's SMTP server.</summary>
+        static void PointMailAt(MailServer mail) =>
+            InnerQuery.VoidQuery("DELETE FROM Email_system; INSERT INTO Email_system (systemtype) VALUES (2);"
+                + "DELETE FROM email_SMTPServer; INSERT INTO email_SMTPServer (server, serverport, username, password, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'cmms@example.org', N'', 0, 0)");
+
+        /// <summary>The mail received for address, waited for.</summary>
+        static string MailTo(MailServer mail, string address)
+        {
+            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until; System.Threading.Thread.Sleep(200))
+            {
+                string found = mail.Received(1, 0).FirstOrDefault(m => m.Contains(address));
+                if (found != null) return found;
+            }
+            throw new TimeoutException("no mail to " + address + " among " + mail.Received(1, 0).Length);
+        }
+
+        [Fact]
+        public void ListedWorkOrdersAreMailedToTheirAssignees()
+        {
+            using (var mail = new MailServer())
+            {
+                PointMailAt(mail);
+                string fitter = "M" + Tag;
+                InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, Email, SiteCode) VALUES (N'" + fitter + "', N'Mailed fitter', N'" + fitter.ToLower() + "@example.org', N'MAIN')");
+                // the list offers Email WO with feature 152, switched on for it as the features screen does
+                InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 152) INSERT INTO tblFeatures (featureid, [status]) VALUES (152, 0);"
+                    + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 152");
+                WorkOrderList list;
+                try { list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder"); }
+                finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 152"); }
+                string number = NewWorkOrder(list, "Pump noisy " + Tag);
+                InnerQuery.VoidQuery("INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo, SiteCode) VALUES (N'" + number + "', N'" + fitter + "', N'MAIN')");
+                Until(() => Column(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #").Contains(number) ? "listed" : null);
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(list, "btnEmailWO").PerformClick());
+                Assert.Equal("Do you want to send WO notification emails to Assignee/Supplier ?", Message());
+                Assert.Equal("WO(s) are emailed to Assignee/Supplier.", Message(60));
+                answer = DialogResult.OK;
+                string received = MailTo(mail, fitter.ToLower() + "@example.org");
+                Assert.Contains(number, received);
+                Assert.Contains("Pump noisy " + Tag, received);
+            }
+        }
+
+        [Fact]
+        public void CancelledRequestIsMailedToTheLocationOwnerAndTheSitesRequestList()
+        {
+            using (var mail = new MailServer())
+            {
+                PointMailAt(mail);
+                string owner = "O" + Tag, desk = "D" + Tag;
+                string request = OpenRequest("Light flickers " + Tag);
+                InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, Email, SiteCode) VALUES (N'" + owner + "', N'Owner', N'" + owner.ToLower() + "@example.org', N'MAIN'), (N'" + desk + "', N'Help desk', N'" + desk.ToLower() + "@example.org', N'MAIN');"
+                    + "INSERT INTO LocationOwners (SiteCode, EmployeeNo, LocationNo) VALUES (N'MAIN', N'" + owner + "', N'L" + Tag + "');"
+                    + "INSERT INTO SiteWREmail (SiteCode, EmployeeNo) VALUES (N'MAIN', N'" + desk + "');"
+                    + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 255");   // location owners told (feature 255)
+                try
+                {
+                    WorkRequestList list = FromRibbon<WorkRequestList>("mnuOpenWRs");
+                    RadGridView grid = Get<RadGridView>(list, "grdWorkRequest");
+                    Until(() => Column(grid, "RequestNo").Contains(request) ? "listed" : null);
+                    DoubleClick(grid, "RequestNo", request);
+                    CurrentWorkRequestPopup popup = Until(() => Open<CurrentWorkRequestPopup>());
+                    OnUi(() => Get<RadTextBox>(popup, "txtRemark").Text = "Duplicate");
+                    answer = DialogResult.Yes;
+                    Click(() => Get<RadButton>(popup, "btnCancelWR").PerformClick());
+                    Assert.StartsWith("Are you sure you want to cancel this request", Message());
+                    Assert.Equal("Request has been updated", Message());
+                    answer = DialogResult.OK;
+                    Until(() => Get<RadButton>(popup, "btnSave").Enabled ? null : "updated");
+                }
+                finally   // the site's list and the owner taken away again: other tests read the site's first recipient
+                {
+                    InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 255;"
+                        + "DELETE FROM SiteWREmail WHERE EmployeeNo = N'" + desk + "'; DELETE FROM LocationOwners WHERE EmployeeNo = N'" + owner + "'");
+                }
+                string received = MailTo(mail, owner.ToLower() + "@example.org");
+                Assert.Contains(desk.ToLower() + "@example.org", received);
+                Assert.Contains("The Work Request - " + request + " has been cancelled", received);
+            }
+        }
+
+        [Fact]
+        public void OpenWorkOrdersOfTheLocationAndAssetPickedAreShown()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string second);
+            string first = InnerQuery.StringQuery("SELECT MIN(WorkorderNo) FROM WorkOrders WHERE LocationNo = N'L" + Tag + "' AND WorkStatus = 1 AND WorkorderNo <> N'" + second + "'");
+            if (first == "")
+            {   // this test's run raised no other work order there yet: a second one, opened instead
+                OnUi(() => current.DialogResult = DialogResult.Cancel);
+                first = second;
+                current = OpenNewWorkOrder(out list, out second);
+            }
+            var location = Get<RadMultiColumnComboBox>(current, "drpLocationNo");
+            OnUi(() => location.SelectedIndex = -1);
+            Click(() => location.SelectedValue = "L" + Tag);   // the location picked again: its open work orders are shown
+            WorkOrderDupLoacationPopup places = Until(() => Open<WorkOrderDupLoacationPopup>());
+            string[] listed = OnUi(() => Column(Get<RadGridView>(places, "grdList"), "Number"));
+            Assert.Contains(first, listed);
+            Assert.DoesNotContain(second, listed);
+            OnUi(() => places.DialogResult = DialogResult.OK);
+
+            var asset = Get<RadMultiColumnComboBox>(current, "drpAssetNo");
+            OnUi(() => asset.SelectedIndex = -1);
+            Click(() => asset.SelectedValue = "A" + Tag);   // likewise the asset's
+            WorkOrderDupAssetPopup assets = Until(() => Open<WorkOrderDupAssetPopup>());
+            listed = OnUi(() => Column(Get<RadGridView>(assets, "grdList"), "Number"));
+            Assert.Contains(first, listed);
+            Assert.DoesNotContain(second, listed);
+        }
+
+        [Fact]
+        public void FaultReportRewritesTheProblemAndIsSaved()
+        {
+            InnerQuery.VoidQuery("INSERT INTO Area (AreaDescription) VALUES (N'Feeder " + Tag + "');"
+                + "INSERT INTO DetailedArea (DetailedArea, AreaID) SELECT N'Rollers " + Tag + "', AreaID FROM Area WHERE AreaDescription = N'Feeder " + Tag + "';"
+                + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 205");   // the fault report offered (feature 205)
+            try
+            {
+                CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+                OnUi(() => Get<RadMultiColumnComboBox>(current, "drpDeptCode").SelectedValue = "MAIN");
+                ClickOnItsPage(current, "btnFaultReport");
+                FaultReportPopup report = Until(() => Open<FaultReportPopup>());
+                Click(() => Get<RadButton>(report, "btnOk").PerformClick());
+                Assert.Equal("Please select the area and the detailed area", Message());
+                OnUi(() =>
+                {
+                    Pick(Get<RadDropDownList>(report, "drpArea"), "Feeder " + Tag);
+                    Pick(Get<RadDropDownList>(report, "drpDetailedArea"), "Rollers " + Tag);
+                    Get<RadTextBox>(report, "txtPressNumber").Text = "P7";
+                    Get<RadTextBox>(report, "txtTotalImpressions").Text = "1200";
+                    Get<RadTextBox>(report, "txtFaultDescription").Text = "Paper jam";
+                });
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(report, "btnOk").PerformClick());
+                Assert.Equal("Section/Asset/Location and Problem Desc will be changed as specified in the Fault Report. Do you want to continue?", Message());
+                answer = DialogResult.OK;
+                string problem = "Press Number:P7. Total Impressions:1200, Area:Feeder " + Tag + ", Detailed Area:Rollers " + Tag + "; Paper jam";
+                Until(() =>
+                {   // the asset and location set again from the report warn of their other open work orders: closed as read
+                    foreach (Form warning in Application.OpenForms.OfType<WorkOrderGridPopup>().Where(f => f.Visible).ToList()) warning.DialogResult = DialogResult.OK;
+                    return Get<RadTextBox>(current, "txtProblemDesc").Text == problem ? "rewritten" : null;
+                });
+                Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+                Assert.Equal("P7|1200|Paper jam|" + problem, InnerQuery.StringQuery("SELECT PressNumber + '|' + CONVERT(NVARCHAR(10), TotalImpressions) + '|' + FaultDescription + '|' + ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 205"); }
+        }
+
+        [Fact]
+        public void ListExportedBetweenTwoDates()
+        {
+            // the list offers Export Listing with feature 26, switched on for it as the features screen does
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 26) INSERT INTO tblFeatures (featureid, [status]) VALUES (26, 0);"
+                + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 26");
+            WorkOrderList list;
+            try { list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder"); }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 26"); }
+            string number = NewWorkOrder(list, "Gauge broken " + Tag);
+            Until(() => Column(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #").Contains(number) ? "listed" : null);
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET\ExcelReport\rawdata.xls";
+            DateFilter Export(DateTime from, DateTime to)
+            {
+                Click(() => Get<RadButton>(list, "btnExportListing").PerformClick());
+                DateFilter dates = Until(() => Open<DateFilter>());
+                OnUi(() => { Get<RadDateTimePicker>(dates, "datFromDate").Value = from; Get<RadDateTimePicker>(dates, "datToDate").Value = to; });
+                Click(() => Get<RadButton>(dates, "btnExport").PerformClick());
+                return dates;
+            }
+            DateFilter filter = Export(DateTime.Today, DateTime.Today.AddDays(-1));
+            Assert.Equal("From date must not be after to date", Message());
+            OnUi(() => filter.DialogResult = DialogResult.OK);
+            Until(() => Open<DateFilter>() == null ? "closed" : null);
+            System.IO.File.Delete(file);
+            Export(DateTime.Today.AddDays(-40), DateTime.Today.AddDays(-30));   // before it was received: not exported
+            Until(() => Open<DateFilter>() == null && System.IO.File.Exists(file) ? "written" : null);
+            Assert.DoesNotContain(number, System.IO.File.ReadAllText(file));
+            Export(DateTime.Today, DateTime.Today);
+            Until(() => Open<DateFilter>() == null && System.IO.File.ReadAllText(file).Contains(number) ? "exported" : null);
+        }
+
+        [Fact]
+        public void ListShowsTheOpenWorkOrdersOrAll()
+        {
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string cancelled);
+            OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            OnUi(() => current.DialogResult = DialogResult.Cancel);
+            string open = NewWorkOrder(list, "Tap drips " + Tag);
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Click(() => Get<RadButton>(list, "btnViewOpen").PerformClick());
+            Until(() => Column(grid, "Work Order #").Contains(open) && !Column(grid, "Work Order #").Contains(cancelled) ? "open only" : null);
+            Assert.DoesNotContain("Cancelled", OnUi(() => Column(grid, "Work Status")));
+            Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
+            Until(() => Column(grid, "Work Order #").Contains(open) && Column(grid, "Work Order #").Contains(cancelled) ? "all" : null);
         }
 
         [Fact]

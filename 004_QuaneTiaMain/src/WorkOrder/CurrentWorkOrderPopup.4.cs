@@ -60,6 +60,9 @@ namespace QuaneTia.Main.WorkOrder
                         BindDeptCodeDropdown();
 
                         BindPartNoDropdown();
+                        PopulateInventoryList();
+                        PopulateDirectList();
+                        PopulateAssignToList();
 
                         SetWorkOrderNo(Convert.ToString(table.Rows[0]["WorkorderNo"]));
                         txtReceivedDateTime.Text = Convert.ToString(table.Rows[0]["DateReceived"]);
