@@ -453,7 +453,8 @@ public class Translator
                     case "scope_identity": case "ident_current": return SqlType.Parse("decimal(38,0)");
                     case "avg": { var t = f.Parameters.Count > 0 ? TypeOf(f.Parameters[0]) : null; return t?.Kind is Kind.Int or Kind.SmallInt or Kind.TinyInt ? SqlType.Int : t; }
                     case "sum": { var t = f.Parameters.Count > 0 ? TypeOf(f.Parameters[0]) : null; return t?.Kind is Kind.SmallInt or Kind.TinyInt or Kind.Bit ? SqlType.Int : t?.Kind == Kind.Decimal ? SqlType.Parse($"decimal(38,{t.Scale})") : t; }
-                    case "isnull": case "min": case "max": case "abs": case "round": case "ceiling": case "floor": case "lag": case "lead":
+                    case "isnull": return f.Parameters.Count > 0 ? TypeOf(f.Parameters[0]) : null;   // the first argument's type, unknown when it is
+                    case "min": case "max": case "abs": case "round": case "ceiling": case "floor": case "lag": case "lead":
                         return f.Parameters.Select(TypeOf).FirstOrDefault(t => t != null);
                     case "power": case "sqrt": case "exp": case "log": return SqlType.Float;
                     case "sign": return SqlType.Int;
