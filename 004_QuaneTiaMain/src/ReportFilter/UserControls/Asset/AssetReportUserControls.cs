@@ -5,19 +5,26 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
     {
         internal const string Assets = "SELECT AssetNumber, AssetDescription FROM Assets WHERE SiteCode = @SiteCode ORDER BY AssetNumber";
         internal const string CostCenters = "SELECT CostCenterNo, CostCenterName FROM CostCenter WHERE SiteCode = @SiteCode OR ISNULL(SiteCode, '') = '' ORDER BY CostCenterNo";
-        internal const string Categories = "SELECT AssetCategory FROM AssetCategories ORDER BY AssetCategory";
+        internal const string Categories = "SELECT AssetCatCode, AssetCategory FROM AssetCategories ORDER BY AssetCatCode";
         internal const string Locations = "SELECT LocationNo, LocationDescription FROM Location WHERE SiteCode = @SiteCode ORDER BY LocationNo";
 
-        /// <summary>Work orders of the site (and section), received in the date range, of the picked asset or all.</summary>
-        internal const string WorkOrderWhere = " FROM WorkOrders w INNER JOIN Assets a ON a.AssetNumber = w.AssetNo"
-            + " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo)"
+        /// <summary>The asset's category and status, which the asset screens keep as a code and a number.</summary>
+        internal const string AssetJoins = " LEFT JOIN AssetCategories c ON c.AssetCatCode = a.AssetCatCode LEFT JOIN AssetStatus s ON s.AssetStatusID = a.Status";
+
+        /// <summary>Work orders with their asset, work type and status (kept as numbers).</summary>
+        internal const string WorkOrderFrom = " FROM WorkOrders w INNER JOIN Assets a ON a.AssetNumber = w.AssetNo"
+            + " LEFT JOIN WorkType t ON t.WorkTypeID = w.WorkType LEFT JOIN WorkStatus ws ON ws.WorkStatusID = w.WorkStatus";
+
+        /// <summary>Work orders of the site (and section), received in the date range.</summary>
+        internal const string Where = " WHERE w.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR w.DeptNo = @DepartmentNo)"
             + " AND w.DateReceived BETWEEN @DateFrom AND @DateTo";
+        internal const string WorkOrderWhere = WorkOrderFrom + Where;
         internal const string ByAsset = " AND (@Criteria IS NULL OR w.AssetNo = @Criteria)";
 
         /// <summary>A failure is a work order that took the asset down.</summary>
-        internal const string Failures = WorkOrderWhere + ByAsset + " AND ISNULL(w.Downtime, 0) > 0";
+        internal const string Failures = WorkOrderWhere + ByAsset + " AND ISNULL(w.DownTime, 0) > 0";
 
-        internal const string History = "SELECT w.WorkOrderNo, w.AssetNo, a.AssetDescription, w.WorkType, w.WorkStatus, w.DateReceived, w.ActDateStart, w.ActDateEnd,"
+        internal const string History = "SELECT w.WorkorderNo, w.AssetNo, a.AssetDescription, t.WorkTypeDescription AS WorkType, ws.WorkStatus, w.DateReceived, w.ActDateStart, w.ActDateEnd,"
             + " w.ProblemDescription, w.CauseDescription, w.ActionTaken";
     }
 
@@ -27,10 +34,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset List", false)
         {
             SetCriteria("Location", AssetReportSql.Locations, "LocationNo");
-            Query = "SELECT a.AssetNumber, a.AssetDescription, a.SiteCode, a.DepartmentNo, a.LocationNo, a.AssetCategory, a.Manufacturer, a.ModelNumber,"
+            Query = "SELECT a.AssetNumber, a.AssetDescription, a.SiteCode, a.DepartmentNo, a.LocationNo, c.AssetCategory, a.Manufacturer, a.ModelNumber,"
                 + " a.SerialNumber, a.Criticality, a.PurchasePrice, s.AssetStatusDesc, @SiteCode AS SiteFilter, ISNULL(@DepartmentNo, 'ALL') AS SectionFilter,"
                 + " ISNULL(@Criteria, 'ALL') AS LocationFilter, 'ALL' AS AssetNoFilter"
-                + " FROM Assets a LEFT JOIN AssetStatus s ON s.AssetStatus = a.AssetStatus"
+                + " FROM Assets a" + AssetReportSql.AssetJoins
                 + " WHERE a.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR a.DepartmentNo = @DepartmentNo) AND (@Criteria IS NULL OR a.LocationNo = @Criteria)"
                 + " ORDER BY a.AssetNumber";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetList();
@@ -43,8 +50,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset Details", false)
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
-            Query = "SELECT a.AssetNumber, a.AssetDescription, a.AssetCategory, a.LocationNo, l.LocationDescription, a.DepartmentNo, a.Manufacturer, a.ModelNumber,"
-                + " a.SerialNumber, a.Criticality, a.PurchasePrice FROM Assets a LEFT JOIN Location l ON l.LocationNo = a.LocationNo"
+            Query = "SELECT a.AssetNumber, a.AssetDescription, c.AssetCategory, s.AssetStatusDesc, a.LocationNo, l.LocationDescription, a.DepartmentNo, a.Manufacturer, a.ModelNumber,"
+                + " a.SerialNumber, a.Criticality, a.PurchasePrice FROM Assets a LEFT JOIN Location l ON l.LocationNo = a.LocationNo" + AssetReportSql.AssetJoins
                 + " WHERE a.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR a.DepartmentNo = @DepartmentNo) AND (@Criteria IS NULL OR a.AssetNumber = @Criteria)"
                 + " ORDER BY a.AssetNumber";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetDetailsReport();
@@ -57,7 +64,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset Maintenance History List", true)
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
-            Query = AssetReportSql.History + ", w.TotalCost" + AssetReportSql.WorkOrderWhere + AssetReportSql.ByAsset + " ORDER BY w.AssetNo, w.DateReceived";
+            Query = AssetReportSql.History + ", w.WOCost AS TotalCost" + AssetReportSql.WorkOrderWhere + AssetReportSql.ByAsset + " ORDER BY w.AssetNo, w.DateReceived";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetMaintenanceHistoryListReport();
         }
     }
@@ -79,8 +86,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset Maintenance History With Asset Details", true)
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
-            Query = AssetReportSql.History + ", a.AssetCategory, a.LocationNo, a.Manufacturer, a.ModelNumber, a.SerialNumber, w.TotalCost"
-                + AssetReportSql.WorkOrderWhere + AssetReportSql.ByAsset + " ORDER BY w.AssetNo, w.DateReceived";
+            Query = AssetReportSql.History + ", c.AssetCategory, a.LocationNo, a.Manufacturer, a.ModelNumber, a.SerialNumber, w.WOCost AS TotalCost"
+                + AssetReportSql.WorkOrderFrom + " LEFT JOIN AssetCategories c ON c.AssetCatCode = a.AssetCatCode" + AssetReportSql.Where + AssetReportSql.ByAsset + " ORDER BY w.AssetNo, w.DateReceived";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetMaintenanceHistoryWithAssetDetailsReport();
         }
     }
@@ -91,7 +98,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset Maintenance History By Asset Cost Center", true)
         {
             SetCriteria("Cost Center", AssetReportSql.CostCenters, "CostCenterNo");
-            Query = "SELECT a.cost_center_no, " + AssetReportSql.History.Substring(7) + ", w.TotalCost" + AssetReportSql.WorkOrderWhere
+            Query = "SELECT a.cost_center_no, " + AssetReportSql.History.Substring(7) + ", w.WOCost AS TotalCost" + AssetReportSql.WorkOrderWhere
                 + " AND (@Criteria IS NULL OR a.cost_center_no = @Criteria) ORDER BY a.cost_center_no, w.AssetNo, w.DateReceived";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetMaintenanceHistoryByAssetCostCenterReport();
         }
@@ -103,7 +110,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset Downtime Cost", true)
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
-            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS WorkOrders, SUM(w.Downtime) AS Downtime, SUM(w.DowntimeCost) AS DowntimeCost"
+            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS WorkOrders, SUM(w.DownTime) AS Downtime, SUM(w.DowntimeCost) AS DowntimeCost"
                 + AssetReportSql.Failures + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY w.AssetNo";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetDowntimeCostReport();
         }
@@ -115,7 +122,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset Downtime Report By Date And Asset", true)
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
-            Query = "SELECT w.DateReceived, w.AssetNo, a.AssetDescription, w.WorkOrderNo, w.ActDateStart, w.ActDateEnd, w.Downtime"
+            Query = "SELECT w.DateReceived, w.AssetNo, a.AssetDescription, w.WorkorderNo, w.ActDateStart, w.ActDateEnd, w.DownTime"
                 + AssetReportSql.Failures + " ORDER BY w.DateReceived, w.AssetNo";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetDowntimeReportByDateAndAssetReport();
         }
@@ -128,8 +135,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
             // Mean time between failures: the hours of the period the asset was up, over its failures.
-            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS Failures, SUM(w.Downtime) AS Downtime,"
-                + " (DATEDIFF(hour, @DateFrom, @DateTo) - SUM(ISNULL(w.Downtime, 0))) / COUNT(*) AS MTBF"
+            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS Failures, SUM(w.DownTime) AS Downtime,"
+                + " (DATEDIFF(hour, @DateFrom, @DateTo) - SUM(ISNULL(w.DownTime, 0))) / COUNT(*) AS MTBF"
                 + AssetReportSql.Failures + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY w.AssetNo";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetsMTBFReport();
         }
@@ -142,7 +149,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
             // Mean time to repair: the downtime over the failures.
-            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS Failures, SUM(w.Downtime) AS Downtime, SUM(w.Downtime) / COUNT(*) AS MTTR"
+            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS Failures, SUM(w.DownTime) AS Downtime, SUM(w.DownTime) / COUNT(*) AS MTTR"
                 + AssetReportSql.Failures + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY w.AssetNo";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetMTTRReport();
         }
@@ -154,7 +161,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Asset Breakdown Frequency And Downtime", true)
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
-            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS Frequency, SUM(w.Downtime) AS Downtime"
+            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS Frequency, SUM(w.DownTime) AS Downtime"
                 + AssetReportSql.Failures + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY COUNT(*) DESC, w.AssetNo";
             CreateReport = () => new QuaneTia.Reports.Asset.AssetBreakdownFrequencyDowntimeReport();
         }
@@ -166,8 +173,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
             : base(repNo, "Man Hours By Asset", true)
         {
             SetCriteria("Asset", AssetReportSql.Assets, "AssetNumber");
-            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS WorkOrders, SUM(w.LabourHoursTotal) AS ManHours"
-                + AssetReportSql.WorkOrderWhere + AssetReportSql.ByAsset + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY w.AssetNo";
+            // The hours booked on each work order (its labour lines).
+            Query = "SELECT w.AssetNo, a.AssetDescription, COUNT(*) AS WorkOrders, SUM(ISNULL(l.Hours, 0)) AS ManHours" + AssetReportSql.WorkOrderFrom
+                + " LEFT JOIN (SELECT WorkorderNo, SUM(TotHour) AS Hours FROM WorkorderLabor GROUP BY WorkorderNo) l ON l.WorkorderNo = w.WorkorderNo"
+                + AssetReportSql.Where + AssetReportSql.ByAsset + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY w.AssetNo";
             CreateReport = () => new QuaneTia.Reports.Asset.ManHoursByAssetReport();
         }
     }
@@ -177,11 +186,12 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
         public MeanTimeBetweenFailureReportUserControl(int repNo)
             : base(repNo, "Mean Time Between Failure", true)
         {
-            SetCriteria("Asset Category", AssetReportSql.Categories, "AssetCategory");
-            Query = "SELECT a.AssetCategory, COUNT(*) AS Failures, SUM(w.Downtime) AS Downtime,"
-                + " (DATEDIFF(hour, @DateFrom, @DateTo) - SUM(ISNULL(w.Downtime, 0))) / COUNT(*) AS MTBF"
-                + AssetReportSql.WorkOrderWhere + " AND ISNULL(w.Downtime, 0) > 0 AND (@Criteria IS NULL OR a.AssetCategory = @Criteria)"
-                + " GROUP BY a.AssetCategory ORDER BY a.AssetCategory";
+            SetCriteria("Asset Category", AssetReportSql.Categories, "AssetCatCode");
+            Query = "SELECT c.AssetCategory, COUNT(*) AS Failures, SUM(w.DownTime) AS Downtime,"
+                + " (DATEDIFF(hour, @DateFrom, @DateTo) - SUM(ISNULL(w.DownTime, 0))) / COUNT(*) AS MTBF"
+                + AssetReportSql.WorkOrderFrom + " LEFT JOIN AssetCategories c ON c.AssetCatCode = a.AssetCatCode" + AssetReportSql.Where
+                + " AND ISNULL(w.DownTime, 0) > 0 AND (@Criteria IS NULL OR a.AssetCatCode = @Criteria)"
+                + " GROUP BY c.AssetCategory ORDER BY c.AssetCategory";
             CreateReport = () => new QuaneTia.Reports.Asset.MeanTimeBetweenFailureReport();
         }
     }
@@ -191,7 +201,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
         public Top10AssetBreakdownReportUserControl(int repNo)
             : base(repNo, "Top 10 Asset Breakdown", true)
         {
-            Query = "SELECT TOP 10 w.AssetNo, a.AssetDescription, COUNT(*) AS Breakdowns, SUM(w.Downtime) AS Downtime"
+            Query = "SELECT TOP 10 w.AssetNo, a.AssetDescription, COUNT(*) AS Breakdowns, SUM(w.DownTime) AS Downtime"
                 + AssetReportSql.Failures + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY COUNT(*) DESC";
             CreateReport = () => new QuaneTia.Reports.Asset.Top10AssetBreakdownReport();
         }
@@ -202,8 +212,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Asset
         public Top10AssetDowntimeReportUserControl(int repNo)
             : base(repNo, "Top 10 Asset Downtime", true)
         {
-            Query = "SELECT TOP 10 w.AssetNo, a.AssetDescription, SUM(w.Downtime) AS Downtime, COUNT(*) AS Breakdowns"
-                + AssetReportSql.Failures + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY SUM(w.Downtime) DESC";
+            Query = "SELECT TOP 10 w.AssetNo, a.AssetDescription, SUM(w.DownTime) AS Downtime, COUNT(*) AS Breakdowns"
+                + AssetReportSql.Failures + " GROUP BY w.AssetNo, a.AssetDescription ORDER BY SUM(w.DownTime) DESC";
             CreateReport = () => new QuaneTia.Reports.Asset.Top10AssetDowntimeReport();
         }
     }

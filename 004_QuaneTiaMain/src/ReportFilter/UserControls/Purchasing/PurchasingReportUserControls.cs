@@ -1,17 +1,27 @@
 namespace QuaneTia.Main.ReportFilter.UserControls.Purchasing
 {
-    /// <summary>The query parts that the purchasing report filters share.</summary>
+    /// <summary>
+    /// The query parts that the purchasing report filters share. The order status (auth_status) and
+    /// delivery status (status_id) are numbers, shown under the names the purchase order screens give them.
+    /// </summary>
     internal static class PurchasingReportSql
     {
-        /// <summary>The columns the first-commit PO list reports show.</summary>
-        internal const string POList = "SELECT m.pr_no, m.order_date, sp.SupplierName, e.FirstName, m.reqby, m.order_status, m.del_status, m.del_status AS DeliveryStatuss,"
-            + " m.exp_del_date, m.order_amount, m.pay_term_desc, m.POUserDefined1, m.POUserDefined2"
-            + " FROM purchase_req_master m LEFT JOIN Suppliers sp ON sp.SupplierNo = m.SupplierNo LEFT JOIN Employees e ON e.EmployeeNo = m.reqby";
+        internal const string OrderStatus = "CASE ISNULL(m.auth_status, 1) WHEN 2 THEN 'Approved' WHEN 3 THEN 'Cancelled' ELSE 'Pending' END";
+        internal const string DeliveryStatus = "CASE ISNULL(m.status_id, 1) WHEN 2 THEN 'Partial Delivery' WHEN 3 THEN 'Completed' WHEN 4 THEN 'Cancelled' ELSE 'No Delivery' END";
+
+        /// <summary>The columns the first-commit PO list reports show (the PO user-defined fields are kept by no screen).</summary>
+        internal const string POList = "SELECT m.pr_no, m.order_date, sp.SupplierName, e.FirstName, m.req_by AS reqby, " + OrderStatus + " AS order_status,"
+            + " " + DeliveryStatus + " AS del_status, " + DeliveryStatus + " AS DeliveryStatuss, m.exp_del_date, m.order_amount, pt.pay_term_desc,"
+            + " CAST(NULL AS NVARCHAR(50)) AS POUserDefined1, CAST(NULL AS NVARCHAR(50)) AS POUserDefined2"
+            + " FROM purchase_req_master m LEFT JOIN Suppliers sp ON sp.SupplierNo = m.supplier_no LEFT JOIN Employees e ON e.EmployeeNO = m.req_by"
+            + " LEFT JOIN payment_term pt ON pt.pay_term_id = m.pay_term_id";
 
         internal const string Where = " WHERE m.sitecode = @SiteCode AND m.order_date BETWEEN @DateFrom AND @DateTo";
 
-        internal const string Items = "SELECT m.pr_no, m.order_date, sp.SupplierName, d.StockNo, d.Description, d.Qty, d.ReceivedQty, d.CancelledQty, d.UnitPrice"
-            + " FROM purchase_req_details d INNER JOIN purchase_req_master m ON m.pr_no = d.pr_no LEFT JOIN Suppliers sp ON sp.SupplierNo = m.SupplierNo";
+        /// <summary>The receipts or cancellations (Trans rows of the status given) of the order lines, dated in the range.</summary>
+        internal const string Items = "SELECT m.pr_no, t.RecDate, sp.SupplierName, d.part_no, d.part_desc, d.qty AS OrderedQty, t.Qty, d.unit_price, t.DoNo, t.InvoiceNo, t.Remark"
+            + " FROM Trans t INNER JOIN purchase_req_details d ON d.pr_id = t.POItemId INNER JOIN purchase_req_master m ON m.pr_no = t.PONO"
+            + " LEFT JOIN Suppliers sp ON sp.SupplierNo = m.supplier_no WHERE m.sitecode = @SiteCode AND t.RecDate BETWEEN @DateFrom AND @DateTo AND t.Status = ";
     }
 
     public class POListByDateReporUserControl : ReportFilterUserControl
@@ -29,8 +39,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Purchasing
         public POListByDateAndOrderStatusReportUserControl(int repNo)
             : base(repNo, "PO List By Date And Order Status", true)
         {
-            SetStatus("Order Status", "Open", "Approved", "Closed", "Cancelled");
-            Query = PurchasingReportSql.POList + PurchasingReportSql.Where + " AND (@Status IS NULL OR m.order_status = @Status) ORDER BY m.order_date, m.pr_no";
+            SetStatus("Order Status", "Pending", "Approved", "Cancelled");
+            Query = PurchasingReportSql.POList + PurchasingReportSql.Where + " AND (@Status IS NULL OR " + PurchasingReportSql.OrderStatus + " = @Status) ORDER BY m.order_date, m.pr_no";
             CreateReport = () => new QuaneTia.Reports.Purchasing.POListByDateAndOrderStatusReport();
         }
     }
@@ -40,8 +50,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Purchasing
         public POListByDateAndDeliveryStatusReportUserControl(int repNo)
             : base(repNo, "PO List By Date And Delivery Status", true)
         {
-            SetStatus("Delivery Status", "Not Delivered", "Partially Delivered", "Fully Delivered");
-            Query = PurchasingReportSql.POList + PurchasingReportSql.Where + " AND (@Status IS NULL OR m.del_status = @Status) ORDER BY m.order_date, m.pr_no";
+            SetStatus("Delivery Status", "No Delivery", "Partial Delivery", "Completed", "Cancelled");
+            Query = PurchasingReportSql.POList + PurchasingReportSql.Where + " AND (@Status IS NULL OR " + PurchasingReportSql.DeliveryStatus + " = @Status) ORDER BY m.order_date, m.pr_no";
             CreateReport = () => new QuaneTia.Reports.Purchasing.POListByDateAndDeliveryStatusReport();
         }
     }
@@ -51,7 +61,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Purchasing
         public ItemReceivedListReportUserControl(int repNo)
             : base(repNo, "Item Received List", true)
         {
-            Query = PurchasingReportSql.Items + PurchasingReportSql.Where + " AND ISNULL(d.ReceivedQty, 0) > 0 ORDER BY m.order_date, m.pr_no";
+            Query = PurchasingReportSql.Items + "'Received' ORDER BY t.RecDate, m.pr_no";
             CreateReport = () => new QuaneTia.Reports.Purchasing.ItemReceivedListReport();
         }
     }
@@ -61,7 +71,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Purchasing
         public ItemCancelledReportUserControl(int repNo)
             : base(repNo, "Item Cancelled Report", true)
         {
-            Query = PurchasingReportSql.Items + PurchasingReportSql.Where + " AND ISNULL(d.CancelledQty, 0) > 0 ORDER BY m.order_date, m.pr_no";
+            Query = PurchasingReportSql.Items + "'Cancelled' ORDER BY t.RecDate, m.pr_no";
             CreateReport = () => new QuaneTia.Reports.Purchasing.ItemCancelledReport();
         }
     }
