@@ -595,6 +595,9 @@ namespace QuaneTia.Main
                     break;
 
             }
+            // A filter is laid out when it is shown (its inputs and buttons docked into its size).
+            foreach (Control filter in tableLayoutPanel2.Controls)
+                filter.PerformLayout();
         }
 
         /// <summary>
