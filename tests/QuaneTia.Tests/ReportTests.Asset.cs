@@ -85,6 +85,14 @@ namespace QuaneTia.Tests
             return filter;
         }
 
+        /// <summary>Whether the control lies within each of its parents up to top (not cut off, so the user reaches it).</summary>
+        static bool Shown(Control c, Control top)
+        {
+            for (; c != top; c = c.Parent)
+                if (!c.Parent.ClientRectangle.Contains(c.Bounds)) return false;
+            return true;
+        }
+
         static string[] Rows(string[] lines, string text) => lines.Where(l => l.Contains(text)).ToArray();
 
         static void Row(string[] lines, params string[] values) =>
@@ -208,6 +216,7 @@ namespace QuaneTia.Tests
         public void FilterChecksDatesSiteAndEmptyResult()
         {
             Control filter = Opened("drpAsset", "Asset Maintenance History List Report");
+            Assert.True(OnUi(() => Shown(Get<RadButton>(filter, "radButtonPreview"), filter) && Shown(Get<RadButton>(filter, "radButtonExportToExcel"), filter)));
             OnUi(() => { Get<RadDateTimePicker>(filter, "TextBoxDateFrom").Value = DateTime.Today; Get<RadDateTimePicker>(filter, "TextBoxDateTo").Value = DateTime.Today.AddDays(-1); });
             Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
             Assert.Contains("Start date should not be greater than end date", Message());
