@@ -173,6 +173,14 @@ namespace QuaneTia.Tests
         {
             Row(Previewed("drpMaster", "Supplier List Report"), Supplier, "Pump Parts " + Tag, "Spares", "Supplier", "Yes");
             Row(Previewed("drpMaster", "Supplier Details Report"), Supplier, "Pump Parts " + Tag);
+
+            // the viewer's Exit closes it and keeps the report's page setup for the user
+            Control filter = OpenReport("drpMaster", "Supplier List Report", out _);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            ReportViewerPopup viewer = Until(() => Open<ReportViewerPopup>());
+            Click(() => Get<RadButton>(viewer, "btnExit").PerformClick());
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+            Assert.Equal(1, InnerQuery.SelectQuery("SELECT IsLandscap FROM ReportPageSetup WHERE EmployeeNO = N'ADMIN' AND ReportName = N'SupplierDetailsReport'").Tables[0].Rows.Count);
         }
 
         [Fact]
