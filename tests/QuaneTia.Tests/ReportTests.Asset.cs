@@ -21,7 +21,10 @@ namespace QuaneTia.Tests
 
         static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
         static readonly string Section = "S" + Tag, Asset1 = "A" + Tag + "1", Asset2 = "A" + Tag + "2", Location = "L" + Tag, Category = "C" + Tag;
-        static readonly string Supplier = "SU" + Tag, Employee = "E" + Tag, Order1 = "P" + Tag + "1", Order2 = "P" + Tag + "2";
+        // order numbers as the purchase order screens number them (site, year, six digits), which they continue from
+        static readonly int Number = 500000 + (int)(DateTime.UtcNow.Ticks / 10000 % 400000);
+        static readonly string Supplier = "SU" + Tag, Employee = "E" + Tag;
+        static readonly string Order1 = "MAIN" + DateTime.Today.ToString("yy") + Number, Order2 = "MAIN" + DateTime.Today.ToString("yy") + (Number + 1);
         static bool made;
 
         static string Day(int days) => DateTime.Today.AddDays(days).ToString("yyyy-MM-dd") + " 10:00:00";
@@ -34,7 +37,6 @@ namespace QuaneTia.Tests
         static void Data()
         {
             if (made) return;
-            long line = DateTime.UtcNow.Ticks % 1000000000000L;
             InnerQuery.VoidQuery("INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'" + Section + "', N'Plant room " + Tag + "', N'MAIN');"
                 + "INSERT INTO Location (LocationNo, LocationDescription, SiteCode, DeptNo) VALUES (N'" + Location + "', N'Boiler house " + Tag + "', N'MAIN', N'" + Section + "');"
                 + "INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES (N'" + Category + "', N'Pumps " + Tag + "');"
@@ -54,10 +56,12 @@ namespace QuaneTia.Tests
                 + "INSERT INTO purchase_req_master (pr_no, order_date, req_by, supplier_no, auth_status, status_id, sitecode, order_amount) VALUES"
                 + " (N'" + Order1 + "', '" + Day(-4) + "', N'" + Employee + "', N'" + Supplier + "', 2, 2, N'MAIN', 250),"
                 + " (N'" + Order2 + "', '" + Day(-2) + "', N'" + Employee + "', N'" + Supplier + "', 1, 1, N'MAIN', 90);"
+                // the order lines numbered on from the last, as the purchase order screens number them
+                + "DECLARE @line BIGINT; SELECT @line = ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details;"
                 + "INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, part_desc, qty, unit_price) VALUES"
-                + " (" + line + ", N'" + Order1 + "', N'SEAL-" + Tag + "', N'Mechanical seal', 5, 50), (" + (line + 1) + ", N'" + Order2 + "', N'BRG-" + Tag + "', N'Bearing', 3, 30);"
-                + "INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, DoNo) VALUES (N'" + Order1 + "', " + line + ", N'Received', 3, 50, '" + Day(-1) + "', N'DO-" + Tag + "');"
-                + "INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, Remark) VALUES (N'" + Order2 + "', " + (line + 1) + ", N'Cancelled', 2, 0, '" + Day(-1) + "', N'Wrong size " + Tag + "')");
+                + " (@line, N'" + Order1 + "', N'SEAL-" + Tag + "', N'Mechanical seal', 5, 50), (@line + 1, N'" + Order2 + "', N'BRG-" + Tag + "', N'Bearing', 3, 30);"
+                + "INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, DoNo) VALUES (N'" + Order1 + "', @line, N'Received', 3, 50, '" + Day(-1) + "', N'DO-" + Tag + "');"
+                + "INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, RecDate, Remark) VALUES (N'" + Order2 + "', @line + 1, N'Cancelled', 2, 0, '" + Day(-1) + "', N'Wrong size " + Tag + "')");
             made = true;
         }
 
