@@ -244,6 +244,22 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ExportToExcelWritesTheReportRows()
+        {
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\rawdata.xls";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            ExcelTemplatesBesideTheProgram();
+            Control filter = Opened("drpLocation", "Location Work Order History Report");
+            OnUi(() => Get<MCCB>(filter, "mccbCriteria").SelectedValue = Location);
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            string[] rows = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains("\t") ? System.IO.File.ReadAllLines(file) : null);
+            Assert.Contains(rows, r => r.Contains("Location Work Order History"));
+            Assert.Contains(rows, r => r.Contains("W" + Tag + "1") && r.Contains(Asset1) && r.Contains("Seal leaking"));
+            Assert.Contains(rows, r => r.Contains("W" + Tag + "3") && r.Contains(Asset2));
+            Assert.DoesNotContain(rows, r => r.Contains("W" + Tag + "4"));
+        }
+
+        [Fact]
         public void ReportHelpShowsTheReport()
         {
             Control filter = Opened("drpPurchasing", "Item Cancelled Report");
