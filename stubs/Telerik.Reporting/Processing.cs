@@ -86,7 +86,7 @@ namespace Telerik.Reporting.Processing
             return new RenderingResult
             {
                 DocumentBytes = Encoding.UTF8.GetBytes(string.Join(Environment.NewLine, lines)),
-                DocumentName = report.DocumentName ?? report.Name,
+                DocumentName = string.IsNullOrEmpty(report.DocumentName) ? report.Name : report.DocumentName,
                 Extension = "txt",
                 MimeType = "text/plain",
                 Encoding = Encoding.UTF8
@@ -102,7 +102,7 @@ namespace Telerik.Reporting.Processing
             using (var doc = new PrintDocument())
             using (var font = new System.Drawing.Font(FontFamily.GenericMonospace, 9))
             {
-                doc.DocumentName = report.DocumentName ?? report.Name ?? "Report";
+                doc.DocumentName = string.IsNullOrEmpty(report.DocumentName) ? report.Name ?? "Report" : report.DocumentName;
                 if (printerSettings != null) doc.PrinterSettings = printerSettings;
                 if (PrintController != null) doc.PrintController = PrintController;
                 doc.PrintPage += (s, e) =>

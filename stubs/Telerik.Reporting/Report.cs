@@ -17,7 +17,8 @@ namespace Telerik.Reporting
     public class Report : ReportItemBase, IReportDocument, ISupportInitialize
     {
         public object DataSource { get; set; }
-        public string DocumentName { get; set; }
+        /// <summary>Empty until set, as the callers compare it with string.Empty.</summary>
+        public string DocumentName { get; set; } = string.Empty;
         public List<Group> Groups { get; } = new List<Group>();
         public List<Filter> Filters { get; } = new List<Filter>();
         public List<Sorting> Sortings { get; } = new List<Sorting>();
