@@ -1,0 +1,92 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using QuaneTia.Common.Classes;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The materials, preventive and PM work order reports from the Reports tab: each listed by its group, its filter
+    /// filled, previewed through the viewer, exported, and the filters' own checks.
+    /// </summary>
+    public class MaterialsReportTests : ProgramTest
+    {
+        public MaterialsReportTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string Run = DateTime.UtcNow.Ticks.ToString("x").Substring(7);
+        static readonly string Part = "RP" + Run, SubStore = "RS" + Run;
+        static bool stocked;
+
+        void Sql(string sql, params object[] values)
+        {
+            using (var connection = new SqlConnection(db.ConnectionString))
+            using (var command = new SqlCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>A part in a sub-store of MAIN with a receipt of 10, an issue of 3, a return of 1 and an adjustment of -2, today.</summary>
+        void Stock()
+        {
+            if (stocked) return;
+            Sql("INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode, IsDefault) VALUES (@p0, @p1, N'MAIN', 0)", SubStore, "Report store " + Run);
+            Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, AttrGroup, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', @p2, N'A', 2.5, 2.5, 1, 0)", Part, "Report part " + Run, "RG" + Run);
+            Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 5, 10, 2.5)", Part, SubStore);
+            Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code, Supplier, DOGRN, Comments) VALUES (@p0, @p2, 10, 2.5, 2.5, N'MAIN', @p1, N'SUP1', N'GRN-" + Run + "', N'received')", Part, SubStore, DateTime.Now);
+            Sql("INSERT INTO Issue (StockNo, DateIssue, QtyIssue, Price3, WONo, SiteCode, Sub_store_code, Comments) VALUES (@p0, @p2, 3, 2.5, 77, N'MAIN', @p1, N'issued')", Part, SubStore, DateTime.Now);
+            Sql("INSERT INTO Returns (StockNo, [Date], Qty, RetPrice, WONo, SiteCode, Sub_store_code, Comment) VALUES (@p0, @p2, 1, 2.5, 77, N'MAIN', @p1, N'returned')", Part, SubStore, DateTime.Now);
+            Sql("INSERT INTO Adjustment (StockNo, [Date], Person, QtyAdj, Price4, Comment, SiteCode, Sub_store_code) VALUES (@p0, @p2, N'ADMIN', -2, 2.5, N'adjusted', N'MAIN', @p1)", Part, SubStore, DateTime.Now);
+            stocked = true;
+        }
+
+        /// <summary>Sets the filter's date range as the user picks it.</summary>
+        void Dates(Control filter, DateTime from, DateTime to) => OnUi(() =>
+        {
+            Get<RadDateTimePicker>(filter, "TextBoxDateFrom").Value = from;
+            Get<RadDateTimePicker>(filter, "TextBoxDateTo").Value = to;
+        });
+
+        void Pick(Control filter, string field, object value) => OnUi(() => Get<MCCB>(filter, field).SelectedValue = value);
+
+        /// <summary>Opens the report, picks the sub-store and the part where the filter asks for them, and previews it.</summary>
+        string[] PreviewPart(string group, string report, string subStoreField, string partField)
+        {
+            Control filter = OpenReport(group, report, out _);
+            Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            if (subStoreField != null) Pick(filter, subStoreField, SubStore);
+            if (partField != null) Pick(filter, partField, Part);
+            return Preview(filter);
+        }
+
+        [Fact]
+        public void PartTransactionReportsShowTheSubStoresReceiptsIssuesAdjustmentsAndReturns()
+        {
+            Stock();
+            var reports = new[]
+            {
+                ("Part Receive Report", "mccbSubStore", (string)null, "10"),
+                ("Part Receive Report By Part No", "mccbSubStore", "mccbPartNo", "10"),
+                ("Part Issue Report", "mccbSubStore", null, "3"),
+                ("Part Issue Report By Part No", null, "mccbCriteria", "3"),
+                ("Part Adjustment Report", "mccbSubStore", null, "-2"),
+                ("Part Adjustment Report By Part No", "mccbSubStore", "mccbPartNo", "-2"),
+                ("Part Return Report", "mccbSubStore", null, "1"),
+                ("Part Return Report By Part No", null, "mccbCriteria", "1"),
+            };
+            foreach (var (report, subStore, part, quantity) in reports)
+            {
+                string[] lines;
+                try { lines = PreviewPart("drpMaterials", report, subStore, part); }
+                catch (Exception e) { throw new Exception(report, e); }
+                Assert.True(lines.Any(l => l.Contains(Part) && l.Split(' ', '\t', '|').Contains(quantity)), report + ": " + string.Join(Environment.NewLine, lines));
+                Dispose();
+            }
+        }
+    }
+}
