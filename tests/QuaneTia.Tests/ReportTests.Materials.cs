@@ -88,5 +88,55 @@ namespace QuaneTia.Tests
                 Dispose();
             }
         }
-    }
+    
+        [Fact]
+        public void PMWorkOrderReportsShowTheTradesPMWorkOrders()
+        {
+            string trade = "TR" + Run, open = "PO" + Run, done = "PC" + Run;
+            Sql("INSERT INTO SelvaRen (SelvaRen, isDefault) VALUES (@p0, 0)", trade);
+            // an open PM work order past its target completion, and a closed one finished before its target
+            foreach (var (wo, status, target, end) in new[] { (open, 1, DateTime.Today.AddDays(-1), (object)DBNull.Value), (done, 2, DateTime.Today.AddDays(1), DateTime.Today) })
+                Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, SiteCode, WorkStatus, WorkPriority, WOTrade, DateReceived, PMTarStartDate, PMTarCompDate, ActDateStart, ActDateEnd)"
+                    + " VALUES (@p0, @p1, N'PM-RPT', 1, N'MAIN', @p2, 1, (SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = @p3), @p4, @p4, @p5, @p4, @p6)",
+                    wo, "PM check " + wo, status, trade, DateTime.Today.AddDays(-3), target, end);
+
+            Control filter = OpenReport("drpWorkOrderPM", "PM Work Order List Report", out string[] listed);
+            Assert.Contains("PM Work Order Status Report", listed);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            string[] lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(open) && l.Contains("PM check " + open));
+            Assert.Contains(lines, l => l.Contains(done));
+            Dispose();
+
+            filter = OpenReport("drpWorkOrderPM", "PM Work Order Status Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            OnUi(() => Get<RadDropDownList>(filter, "radDropDownListStatus").SelectedIndex = 2);   // Closed
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(done));
+            Assert.DoesNotContain(lines, l => l.Contains(open));
+            Dispose();
+
+            filter = OpenReport("drpWorkOrderPM", "PM Work Order Status Chart Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains("Open") && l.Split(' ', '\t', '|').Contains("1"));
+            Dispose();
+
+            filter = OpenReport("drpWorkOrderPM", "PM WO Returned By Target Completion Date Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(done) && l.Contains("Yes"));
+            Assert.DoesNotContain(lines, l => l.Contains(open));
+            Dispose();
+
+            filter = OpenReport("drpWorkOrderPM", "PM Work Order List Over Target Completed Date Report", out _);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(open));
+            Assert.DoesNotContain(lines, l => l.Contains(done));
+        }
+}
 }
