@@ -31,17 +31,21 @@ namespace QuaneTia.Tests
             }
         }
 
-        /// <summary>A part in a sub-store of MAIN with a receipt of 10, an issue of 3, a return of 1 and an adjustment of -2, today.</summary>
+        /// <summary>A part of an attribute group, in a sub-store of MAIN (reorder level 8), with a receipt of 10, an issue of 3, a return of 1 and an adjustment of -2, today.</summary>
         void Stock()
         {
             if (stocked) return;
             Sql("INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode, IsDefault) VALUES (@p0, @p1, N'MAIN', 0)", SubStore, "Report store " + Run);
             Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, AttrGroup, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', @p2, N'A', 2.5, 2.5, 1, 0)", Part, "Report part " + Run, "RG" + Run);
-            Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 5, 10, 2.5)", Part, SubStore);
+            Sql("INSERT INTO AttributeGroup (Attr, Description) VALUES (@p0, @p1)", "RG" + Run, "Report group " + Run);
+            Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 8, 10, 2.5)", Part, SubStore);
             Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code, Supplier, DOGRN, Comments) VALUES (@p0, @p2, 10, 2.5, 2.5, N'MAIN', @p1, N'SUP1', N'GRN-" + Run + "', N'received')", Part, SubStore, DateTime.Now);
             Sql("INSERT INTO Issue (StockNo, DateIssue, QtyIssue, Price3, WONo, SiteCode, Sub_store_code, Comments) VALUES (@p0, @p2, 3, 2.5, 77, N'MAIN', @p1, N'issued')", Part, SubStore, DateTime.Now);
             Sql("INSERT INTO Returns (StockNo, [Date], Qty, RetPrice, WONo, SiteCode, Sub_store_code, Comment) VALUES (@p0, @p2, 1, 2.5, 77, N'MAIN', @p1, N'returned')", Part, SubStore, DateTime.Now);
             Sql("INSERT INTO Adjustment (StockNo, [Date], Person, QtyAdj, Price4, Comment, SiteCode, Sub_store_code) VALUES (@p0, @p2, N'ADMIN', -2, 2.5, N'adjusted', N'MAIN', @p1)", Part, SubStore, DateTime.Now);
+            // the base currency (Masters, Currency Code) that the stock value reports name, where none is set yet
+            Sql("IF NOT EXISTS (SELECT 1 FROM Base_currency) BEGIN INSERT INTO Currency_Rate (country_name, currency_name, conversion_rate) VALUES (N'Singapore', N'SGD', 1);"
+                + " INSERT INTO Base_currency (currency_id, currency_rate) SELECT MAX(currency_id), 1 FROM Currency_Rate WHERE currency_name = N'SGD' END");
             stocked = true;
         }
 
@@ -137,6 +141,39 @@ namespace QuaneTia.Tests
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains(open));
             Assert.DoesNotContain(lines, l => l.Contains(done));
+        }
+
+        [Fact]
+        public void StockBalanceAndStockTakeReportsShowThePartsBalance()
+        {
+            Stock();
+            // received 10, issued 3, returned 1, adjusted -2: 6 left
+            var reports = new (string, Action<Control>, string[])[]
+            {
+                ("Stock Balance Report", f => Pick(f, "mccbCriteria", SubStore), new[] { "10", "3", "1", "6" }),
+                ("Stock Balance Report By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { "10", "6" }),
+                ("Stock Balance Report By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "10", "6" }),
+                ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today, DateTime.Today), new[] { "0", "6" }),
+                ("Stock Take List Report", f => { }, new[] { SubStore, "6" }),
+                ("Stock Take List By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { SubStore, "6" }),
+                ("Stock Take List By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "6" }),
+                ("Purchase Proposal Normal", f => { }, new[] { "6", "8" }),
+            };
+            foreach (var (report, choose, values) in reports)
+            {
+                string[] lines;
+                try
+                {
+                    Control filter = OpenReport("drpMaterials", report, out _);
+                    choose(filter);
+                    lines = Preview(filter);
+                }
+                catch (Exception e) { throw new Exception(report, e); }
+                // the part and its figures, on one line or (grouped reports) the part's heading and the line below it
+                Assert.True(lines.Select((l, i) => l + " | " + (i + 1 < lines.Length ? lines[i + 1] : "")).Any(l => l.Contains(Part) && values.All(v => l.Split(' ', '\t', '|').Contains(v))),
+                    report + ": " + string.Join(Environment.NewLine, lines));
+                Dispose();
+            }
         }
 }
 }
