@@ -85,7 +85,7 @@ namespace QuaneTia.Main.ReportFilter
                 // locked by another open copy.
                 xlWorkbook.Save();                
                 xlApp.Quit();
-                Process.Start(ReportFilePath);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(ReportFilePath);
             }
             catch(ExternalException)
             {
