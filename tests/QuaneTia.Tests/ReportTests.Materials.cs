@@ -17,7 +17,7 @@ namespace QuaneTia.Tests
         public MaterialsReportTests(SqlServerFixture db) : base(db) { }
 
         static readonly string Run = DateTime.UtcNow.Ticks.ToString("x").Substring(7);
-        static readonly string Part = "RP" + Run, SubStore = "RS" + Run;
+        static readonly string Part = "RP" + Run, Dormant = "RQ" + Run, SubStore = "RS" + Run;
         static bool stocked;
 
         void Sql(string sql, params object[] values)
@@ -31,18 +31,23 @@ namespace QuaneTia.Tests
             }
         }
 
-        /// <summary>A part of an attribute group, in a sub-store of MAIN (reorder level 8), with a receipt of 10, an issue of 3, a return of 1 and an adjustment of -2, today.</summary>
+        /// <summary>A part of an attribute group, in a sub-store of MAIN (reorder level 8), with a receipt of 10 (a batch), an issue of 3, a return of 1 and an adjustment of -2, yesterday.</summary>
         void Stock()
         {
+            DateTime Yesterday = DateTime.Today.AddDays(-1).AddHours(10);
             if (stocked) return;
             Sql("INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode, IsDefault) VALUES (@p0, @p1, N'MAIN', 0)", SubStore, "Report store " + Run);
-            Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, AttrGroup, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', @p2, N'A', 2.5, 2.5, 1, 0)", Part, "Report part " + Run, "RG" + Run);
+            Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, AttrGroup, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', @p2, N'A', 2.5, 2.5, 0, 0)", Part, "Report part " + Run, "RG" + Run);
             Sql("INSERT INTO AttributeGroup (Attr, Description) VALUES (@p0, @p1)", "RG" + Run, "Report group " + Run);
             Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 8, 10, 2.5)", Part, SubStore);
-            Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code, Supplier, DOGRN, Comments) VALUES (@p0, @p2, 10, 2.5, 2.5, N'MAIN', @p1, N'SUP1', N'GRN-" + Run + "', N'received')", Part, SubStore, DateTime.Now);
-            Sql("INSERT INTO Issue (StockNo, DateIssue, QtyIssue, Price3, WONo, SiteCode, Sub_store_code, Comments) VALUES (@p0, @p2, 3, 2.5, 77, N'MAIN', @p1, N'issued')", Part, SubStore, DateTime.Now);
-            Sql("INSERT INTO Returns (StockNo, [Date], Qty, RetPrice, WONo, SiteCode, Sub_store_code, Comment) VALUES (@p0, @p2, 1, 2.5, 77, N'MAIN', @p1, N'returned')", Part, SubStore, DateTime.Now);
-            Sql("INSERT INTO Adjustment (StockNo, [Date], Person, QtyAdj, Price4, Comment, SiteCode, Sub_store_code) VALUES (@p0, @p2, N'ADMIN', -2, 2.5, N'adjusted', N'MAIN', @p1)", Part, SubStore, DateTime.Now);
+            Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code, Supplier, DOGRN, BatchNo, Comments) VALUES (@p0, @p2, 10, 2.5, 2.5, N'MAIN', @p1, N'SUP1', N'GRN-" + Run + "', @p3, N'received')", Part, SubStore, Yesterday, "B" + Run);
+            // a critical part received (4, below its reorder level 8) and never issued
+            Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', N'A', 4, 4, -1, 0)", Dormant, "Dormant part " + Run);
+            Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 8, 10, 4)", Dormant, SubStore);
+            Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code) VALUES (@p0, @p2, 4, 4, 4, N'MAIN', @p1)", Dormant, SubStore, DateTime.Today.AddMonths(-14));
+            Sql("INSERT INTO Issue (StockNo, DateIssue, QtyIssue, Price3, WONo, SiteCode, Sub_store_code, Comments) VALUES (@p0, @p2, 3, 2.5, 77, N'MAIN', @p1, N'issued')", Part, SubStore, Yesterday);
+            Sql("INSERT INTO Returns (StockNo, [Date], Qty, RetPrice, WONo, SiteCode, Sub_store_code, Comment) VALUES (@p0, @p2, 1, 2.5, 77, N'MAIN', @p1, N'returned')", Part, SubStore, Yesterday);
+            Sql("INSERT INTO Adjustment (StockNo, [Date], Person, QtyAdj, Price4, Comment, SiteCode, Sub_store_code) VALUES (@p0, @p2, N'ADMIN', -2, 2.5, N'adjusted', N'MAIN', @p1)", Part, SubStore, Yesterday);
             // the base currency (Masters, Currency Code) that the stock value reports name, where none is set yet
             Sql("IF NOT EXISTS (SELECT 1 FROM Base_currency) BEGIN INSERT INTO Currency_Rate (country_name, currency_name, conversion_rate) VALUES (N'Singapore', N'SGD', 1);"
                 + " INSERT INTO Base_currency (currency_id, currency_rate) SELECT MAX(currency_id), 1 FROM Currency_Rate WHERE currency_name = N'SGD' END");
@@ -153,7 +158,7 @@ namespace QuaneTia.Tests
                 ("Stock Balance Report", f => Pick(f, "mccbCriteria", SubStore), new[] { "10", "3", "1", "6" }),
                 ("Stock Balance Report By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { "10", "6" }),
                 ("Stock Balance Report By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "10", "6" }),
-                ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today, DateTime.Today), new[] { "0", "6" }),
+                ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today.AddDays(-1), DateTime.Today), new[] { "0", "6" }),
                 ("Stock Take List Report", f => { }, new[] { SubStore, "6" }),
                 ("Stock Take List By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { SubStore, "6" }),
                 ("Stock Take List By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "6" }),
@@ -174,6 +179,39 @@ namespace QuaneTia.Tests
                     report + ": " + string.Join(Environment.NewLine, lines));
                 Dispose();
             }
+        }
+
+        [Fact]
+        public void PartListReportsShowCriticalShelfAndDormantPartsAndStockLevelsExportToExcel()
+        {
+            Stock();
+            string[] lines = Preview(OpenReport("drpMaterials", "Purchase Proposal Critical", out _));
+            Assert.Contains(lines, l => l.Contains(Dormant));
+            Assert.DoesNotContain(lines, l => l.Contains(Part));
+            Dispose();
+
+            lines = Preview(OpenReport("drpMaterials", "Stock Shelf Items Report", out _));
+            Assert.Contains(lines, l => l.Contains(Part) && l.Contains("B" + Run));
+            Dispose();
+
+            // not issued in the last 12 months
+            Control filter = OpenReport("drpMaterials", "List Of Dormant Parts Report", out _);
+            Pick(filter, "mccbSubStore", SubStore);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(Dormant));
+            Assert.DoesNotContain(lines, l => l.Contains(Part));
+            Dispose();
+
+            // Part Stock Levels is only exported: the rows go to Excel's rawdata.xls
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            filter = OpenReport("drpMaterials", "Part Stock Levels", out _);
+            Pick(filter, "mccbSubStore", SubStore);
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null);
+            Assert.Contains(text.Split('\n'), l => l.Contains(Dormant) && l.Contains(SubStore) && l.Contains("8"));
+            OnUi(() => { });
+            Assert.Empty(messages);
         }
 }
 }
