@@ -213,5 +213,27 @@ namespace QuaneTia.Tests
             OnUi(() => { });
             Assert.Empty(messages);
         }
+
+        [Fact]
+        public void PMTaskReportsListTheTasksAndATasksChecklist()
+        {
+            string task = "RT" + Run;
+            Sql("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (@p0, @p1, 1, 2.5)", task, "Report task " + Run);
+            Sql("INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (@p0, 1, N'Check the belt'), (@p0, 2, N'Grease the bearing')", task);
+
+            Control filter = OpenReport("drpPreventive", "PM Task List Report", out string[] listed);
+            Assert.Contains("Annual PM Schedule", listed);
+            Assert.Contains(Preview(filter), l => l.Contains(task) && l.Contains("Report task " + Run));
+            Dispose();
+
+            // a task must be picked first
+            filter = OpenReport("drpPreventive", "PM Task Check List Report", out _);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Please select Task No.", Message());
+            Pick(filter, "mccbTaskNo", task);
+            string[] lines = Preview(filter);
+            int belt = Array.FindIndex(lines, l => l.Contains("Check the belt")), grease = Array.FindIndex(lines, l => l.Contains("Grease the bearing"));
+            Assert.True(belt > 0 && grease > belt, string.Join(Environment.NewLine, lines));
+        }
 }
 }
