@@ -235,5 +235,24 @@ namespace QuaneTia.Tests
             int belt = Array.FindIndex(lines, l => l.Contains("Check the belt")), grease = Array.FindIndex(lines, l => l.Contains("Grease the bearing"));
             Assert.True(belt > 0 && grease > belt, string.Join(Environment.NewLine, lines));
         }
+
+        [Fact]
+        public void ReportFiltersCheckTheirDatesAndSubStoreAndShowTheReportsHelp()
+        {
+            Control filter = OpenReport("drpMaterials", "Part Issue Report By Part No", out _);
+            Dates(filter, DateTime.Today, DateTime.Today.AddDays(-1));
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Start date should not be greater than end date", Message());
+            Dispose();
+
+            filter = OpenReport("drpMaterials", "Part Receive Report", out _);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Please provide the Sub Store", Message());
+
+            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<PictureBox>(filter, "imgInfo"), new object[] { EventArgs.Empty }));
+            var help = Until(() => Open<QuaneTia.Main.ReportHelpPopup>());
+            Assert.Equal("Part Receive Report", OnUi(() => Get<RadLabel>(help, "lblTitle").Text));
+            Assert.Contains("Materials", OnUi(() => Get<RadTextBox>(help, "txtHelp").Text));
+        }
 }
 }
