@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -60,6 +61,15 @@ namespace QuaneTia.Tests
             Get<RadDateTimePicker>(filter, "TextBoxDateFrom").Value = from;
             Get<RadDateTimePicker>(filter, "TextBoxDateTo").Value = to;
         });
+
+        /// <summary>The Excel templates beside the program, where the export helpers look for them (the test host's folder here).</summary>
+        static void Templates()
+        {
+            string to = System.IO.Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport");
+            System.IO.Directory.CreateDirectory(to);
+            foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExcelReport")))
+                System.IO.File.Copy(file, System.IO.Path.Combine(to, System.IO.Path.GetFileName(file)), true);
+        }
 
         void Pick(Control filter, string field, object value) => OnUi(() => Get<MCCB>(filter, field).SelectedValue = value);
 
@@ -203,6 +213,7 @@ namespace QuaneTia.Tests
             Dispose();
 
             // Part Stock Levels is only exported: the rows go to Excel's rawdata.xls
+            Templates();
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
             if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
             filter = OpenReport("drpMaterials", "Part Stock Levels", out _);
@@ -253,6 +264,37 @@ namespace QuaneTia.Tests
             var help = Until(() => Open<QuaneTia.Main.ReportHelpPopup>());
             Assert.Equal("Part Receive Report", OnUi(() => Get<RadLabel>(help, "lblTitle").Text));
             Assert.Contains("Materials", OnUi(() => Get<RadTextBox>(help, "txtHelp").Text));
+        }
+
+        [Fact]
+        public void PMSchedulesExportTheSitesPMWorkOrdersAndPMDates()
+        {
+            string pm = "RM" + Run, wo = "RW" + Run, trade = "ST" + Run;
+            Sql("INSERT INTO SelvaRen (SelvaRen, isDefault) VALUES (@p0, 0)", trade);
+            // a weekly PM whose work order for today is made; PM work orders were generated up to today
+            Sql("INSERT INTO PMSchedule (PMNo, PMName, SiteCode, TypePM, TypePMGen, Frequency, FreqUnits, StartDate, TargetStartDate, TargetCompDate, NextDate, PMActive, PMCounter, PMWOTrade)"
+                + " VALUES (@p0, @p1, N'MAIN', 1, 3, 1, 7, @p2, @p2, @p2, @p3, -1, 1, (SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = @p4))", pm, "Schedule PM " + Run, DateTime.Today, DateTime.Today.AddDays(7), trade);
+            Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, SiteCode, WorkStatus, EstManHours, DateReceived, PMTarStartDate, PMTarCompDate)"
+                + " VALUES (@p0, N'Schedule PM', @p1, 1, N'MAIN', 1, 2, @p2, @p2, @p2)", wo, pm, DateTime.Today);
+            Sql("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'MAIN', 0, @p0, @p0, @p0)", DateTime.Today);
+
+            Templates();
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport";
+            foreach (var (report, template) in new[] { ("Annual PM Schedule", "AnnualPMScheduleReport.xls") })
+            {
+                string file = folder + @"\" + template;
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+                Control filter = OpenReport("drpPreventive", report, out _);
+                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+                string text;
+                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pm) ? System.IO.File.ReadAllText(file) : null); }
+                catch (Exception e) { throw new Exception(report, e); }
+                // the PM's row: its trade, and its work order's 2 hours in this week
+                Assert.Contains(text.Split('\n'), l => l.Contains(pm) && l.Contains(trade) && l.Split('\t').Any(c => c.Contains("2")));
+                OnUi(() => { });
+                Assert.Empty(messages);
+                Dispose();
+            }
         }
 }
 }

@@ -100,15 +100,15 @@ namespace QuaneTia.Main
                 workbook.Save();
                 workbook.Close(true, Type.Missing, Type.Missing);
                 app.Quit();
-                Marshal.ReleaseComObject(app);
-                Process.Start(ExcelFilePath);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(ExcelFilePath);
             }
             catch
             {
                 app.Visible = false;
                 RadMessageBox.Show("The xls report is already open, please close the xls report file and try again.");
                 app.Quit();
-                Marshal.ReleaseComObject(app);
+                if (Marshal.IsComObject(app)) Marshal.ReleaseComObject(app);
                 Cursor.Current = Cursors.Default;
             }
         }
