@@ -178,8 +178,8 @@ namespace QuaneTia.Main
                 workbook.Save();
                 workbook.Close(true, Type.Missing, Type.Missing);
                 appExcelInterop.Quit();
-                Marshal.ReleaseComObject(appExcelInterop);
-                Process.Start(strExcelFilePath);
+                if (Marshal.IsComObject(appExcelInterop)) Marshal.ReleaseComObject(appExcelInterop);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(strExcelFilePath);
             }
             catch
             {
@@ -187,7 +187,7 @@ namespace QuaneTia.Main
                 appExcelInterop.Visible = false;
                 RadMessageBox.Show("The xls report is already open, please close the xls report file and try again.");
                 appExcelInterop.Quit();
-                Marshal.ReleaseComObject(appExcelInterop);
+                if (Marshal.IsComObject(appExcelInterop)) Marshal.ReleaseComObject(appExcelInterop);
                 Cursor.Current = Cursors.Default;
             }
         }
