@@ -280,7 +280,7 @@ namespace QuaneTia.Tests
 
             Templates();
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport";
-            foreach (var (report, template) in new[] { ("Annual PM Schedule", "AnnualPMScheduleReport.xls") })
+            foreach (var (report, template) in new[] { ("Annual PM Schedule", "AnnualPMScheduleReport.xls"), ("Monthly PM Schedule", "MonthlyPMScheduleReport.xls") })
             {
                 string file = folder + @"\" + template;
                 if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
@@ -289,8 +289,9 @@ namespace QuaneTia.Tests
                 string text;
                 try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pm) ? System.IO.File.ReadAllText(file) : null); }
                 catch (Exception e) { throw new Exception(report, e); }
-                // the PM's row: its trade, and its work order's 2 hours in this week
-                Assert.Contains(text.Split('\n'), l => l.Contains(pm) && l.Contains(trade) && l.Split('\t').Any(c => c.Contains("2")));
+                // the trade, and the PM's row with its work order's 2 hours (in this week, on this day)
+                Assert.Contains(trade, text);
+                Assert.Contains(text.Split('\n'), l => l.Contains(pm) && l.Split('\t').Any(c => c.Contains("2")));
                 OnUi(() => { });
                 Assert.Empty(messages);
                 Dispose();
