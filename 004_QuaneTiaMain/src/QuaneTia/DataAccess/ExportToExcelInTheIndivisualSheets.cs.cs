@@ -285,11 +285,11 @@ namespace QuaneTia.DataAccess
                 workbook.Close(true, Missing.Value, Missing.Value);
 
                 ExcelApp.Quit();
-                Marshal.ReleaseComObject(ExcelApp);
+                if (Marshal.IsComObject(ExcelApp)) Marshal.ReleaseComObject(ExcelApp);
 
                 // Opens the saved file with its default program once the hidden Excel instance has
                 // been released.
-                Process.Start(StringExcelFilePath);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(StringExcelFilePath);
             }
             catch (ExternalException)
             {
@@ -297,7 +297,7 @@ namespace QuaneTia.DataAccess
                 ExcelApp.Visible = false;
                 Telerik.WinControls.RadMessageBox.Show("The xls report is already open, please close the xls report file and try again.");
                 ExcelApp.Quit();
-                Marshal.ReleaseComObject(ExcelApp);
+                if (Marshal.IsComObject(ExcelApp)) Marshal.ReleaseComObject(ExcelApp);
                 Cursor.Current = Cursors.Default;
             }
             finally
