@@ -297,5 +297,28 @@ namespace QuaneTia.Tests
                 Dispose();
             }
         }
+
+        [Fact]
+        public void PMComplianceExportsThePMWorkOrdersAndTheirCounts()
+        {
+            string onTime = "CO" + Run, late = "CL" + Run;
+            // two PM work orders (work type 2) due yesterday, closed on the day and a day late
+            foreach (var (wo, end) in new[] { (onTime, DateTime.Today.AddDays(-1)), (late, DateTime.Today) })
+                Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, SiteCode, WorkType, WorkStatus, DateReceived, PMTarStartDate, PMTarCompDate, ActDateEnd)"
+                    + " VALUES (@p0, N'Compliance PM', N'PM-CMP', N'MAIN', 2, 2, @p1, @p1, @p1, @p2)", wo, DateTime.Today.AddDays(-1), end);
+            Templates();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMComplianceReportChart.xlsx";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+
+            Control filter = OpenReport("drpPreventive", "PM Compliance Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(-1));
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(onTime) ? System.IO.File.ReadAllText(file) : null);
+            string[] lines = text.Split('\n');
+            Assert.Contains(lines, l => l.Contains(onTime) && l.Split('\t').Contains("Yes"));
+            Assert.Contains(lines, l => l.Contains(late) && l.Split('\t').Contains("No"));
+            OnUi(() => { });
+            Assert.Empty(messages);
+        }
 }
 }

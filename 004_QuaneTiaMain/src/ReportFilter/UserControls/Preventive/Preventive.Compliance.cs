@@ -22,7 +22,7 @@ namespace QuaneTia.DataAccess
                 + " SUM(CASE WHEN w.WorkStatus = 2 AND w.ActDateEnd <= w.PMTarCompDate THEN 1 ELSE 0 END) * 100.0 / NULLIF(SUM(CASE WHEN w.WorkStatus <> 3 THEN 1 ELSE 0 END), 0) AS Compliance"
                 + " FROM WorkOrders w LEFT JOIN Assets a ON a.AssetNumber = w.AssetNo"
                 + " WHERE w.WorkType = 2 AND w.PMTarCompDate BETWEEN @StartDate AND @EndDate"
-                + " AND (@SiteCode = '' OR w.SiteCode = @SiteCode) AND (@DeptNo = '' OR w.DeptNo = @DeptNo) AND (@SelvaRen = '' OR w.SelvaRen = @SelvaRen)"
+                + " AND (@SiteCode = '' OR w.SiteCode = @SiteCode) AND (@DeptNo = '' OR w.DeptNo = @DeptNo) AND (@SelvaRen = '' OR CAST(w.WOTrade AS varchar(20)) = @SelvaRen)"
                 + " AND (@LocationNo = '' OR w.LocationNo = @LocationNo)"
                 + " AND (@WorkType = '' OR ',' + @WorkType + ',' LIKE '%,' + CAST(w.WorkType AS varchar(20)) + ',%')"
                 + " AND (@WorkStatus = '' OR ',' + @WorkStatus + ',' LIKE '%,' + CAST(w.WorkStatus AS varchar(20)) + ',%')"
