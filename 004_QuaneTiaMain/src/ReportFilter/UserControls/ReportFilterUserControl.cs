@@ -96,6 +96,8 @@ namespace QuaneTia.Main.ReportFilter.UserControls
             radLabelCriteria.Visible = mccbCriteria.Visible = true;
             criteriaQuery = listQuery;
             criteriaMember = member;
+            // The site is chosen before the pick is set up (the last one used, or the user's own).
+            siteSectionFilter1_SiteComboSelectionChanged(this, EventArgs.Empty);
         }
 
         /// <summary>Shows the status list: "All" (no @Status) and the given statuses.</summary>
