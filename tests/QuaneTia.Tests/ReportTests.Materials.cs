@@ -83,22 +83,24 @@ namespace QuaneTia.Tests
             return Preview(filter);
         }
 
+        /// <summary>The part transaction reports: the sub-store and part picks each filter has, and the quantity of its row.</summary>
+        static readonly (string, string, string, string)[] PartReports =
+        {
+            ("Part Receive Report", "mccbSubStore", (string)null, "10"),
+            ("Part Receive Report By Part No", "mccbSubStore", "mccbPartNo", "10"),
+            ("Part Issue Report", "mccbSubStore", null, "3"),
+            ("Part Issue Report By Part No", null, "mccbCriteria", "3"),
+            ("Part Adjustment Report", "mccbSubStore", null, "-2"),
+            ("Part Adjustment Report By Part No", "mccbSubStore", "mccbPartNo", "-2"),
+            ("Part Return Report", "mccbSubStore", null, "1"),
+            ("Part Return Report By Part No", null, "mccbCriteria", "1"),
+        };
+
         [Fact]
         public void PartTransactionReportsShowTheSubStoresReceiptsIssuesAdjustmentsAndReturns()
         {
             Stock();
-            var reports = new[]
-            {
-                ("Part Receive Report", "mccbSubStore", (string)null, "10"),
-                ("Part Receive Report By Part No", "mccbSubStore", "mccbPartNo", "10"),
-                ("Part Issue Report", "mccbSubStore", null, "3"),
-                ("Part Issue Report By Part No", null, "mccbCriteria", "3"),
-                ("Part Adjustment Report", "mccbSubStore", null, "-2"),
-                ("Part Adjustment Report By Part No", "mccbSubStore", "mccbPartNo", "-2"),
-                ("Part Return Report", "mccbSubStore", null, "1"),
-                ("Part Return Report By Part No", null, "mccbCriteria", "1"),
-            };
-            foreach (var (report, subStore, part, quantity) in reports)
+            foreach (var (report, subStore, part, quantity) in PartReports)
             {
                 string[] lines;
                 try { lines = PreviewPart("drpMaterials", report, subStore, part); }
@@ -107,7 +109,7 @@ namespace QuaneTia.Tests
                 Dispose();
             }
         }
-    
+
         [Fact]
         public void PMWorkOrderReportsShowTheTradesPMWorkOrders()
         {
@@ -156,6 +158,29 @@ namespace QuaneTia.Tests
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains(open));
             Assert.DoesNotContain(lines, l => l.Contains(done));
+        }
+
+        [Fact]
+        public void PartTransactionReportsExportTheirRowsToExcel()
+        {
+            Stock();
+            Templates();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
+            foreach (var (report, subStore, part, quantity) in PartReports)
+            {
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+                Control filter = OpenReport("drpMaterials", report, out _);
+                Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+                if (subStore != null) Pick(filter, subStore, SubStore);
+                if (part != null) Pick(filter, part, Part);
+                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+                string text;
+                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null); }
+                catch (Exception e) { throw new Exception(report, e); }
+                Assert.True(text.Split('\n').Any(l => l.Contains(Part) && l.Split('\t').Contains(quantity)), report + ": " + text);
+                Dispose();
+            }
+            Assert.Empty(messages);
         }
 
         [Fact]
@@ -320,5 +345,5 @@ namespace QuaneTia.Tests
             OnUi(() => { });
             Assert.Empty(messages);
         }
-}
+    }
 }

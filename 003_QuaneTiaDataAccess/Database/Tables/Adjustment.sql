@@ -9,6 +9,7 @@ CREATE TABLE [dbo].[Adjustment] (
     [SiteCode] NVARCHAR(20) NULL,
     [Sub_store_code] NVARCHAR(20) NULL,
     [BatchNo] NVARCHAR(50) NULL,
+    [SubStoreCode] AS ([Sub_store_code]),
     [upsize_ts] DATETIME NULL DEFAULT GETDATE()
 )
 GO

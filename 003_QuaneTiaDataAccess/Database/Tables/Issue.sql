@@ -16,6 +16,7 @@ CREATE TABLE [dbo].[Issue] (
     [cost_center_id] BIGINT NULL,
     [Comments] NVARCHAR(500) NULL,
     [CreatedByEmpNo] NVARCHAR(20) NULL,
+    [SubStoreCode] AS ([Sub_store_code]),
     [upsize_ts] DATETIME NULL DEFAULT GETDATE()
 )
 GO

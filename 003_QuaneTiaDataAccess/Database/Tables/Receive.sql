@@ -19,6 +19,8 @@ CREATE TABLE [dbo].[Receive] (
     [FromSubStore] NVARCHAR(20) NULL,
     [EmpID] INT NULL,
     [External_Sys_Tran_ID] NVARCHAR(50) NULL,
+    [SubStoreCode] AS ([Sub_store_code]),
+    [Stockcode] AS ([StockNo]),
     [upsize_ts] DATETIME NULL DEFAULT GETDATE()
 )
 GO
