@@ -62,15 +62,6 @@ namespace QuaneTia.Tests
             Get<RadDateTimePicker>(filter, "TextBoxDateTo").Value = to;
         });
 
-        /// <summary>The Excel templates beside the program, where the export helpers look for them (the test host's folder here).</summary>
-        static void Templates()
-        {
-            string to = System.IO.Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport");
-            System.IO.Directory.CreateDirectory(to);
-            foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ExcelReport")))
-                System.IO.File.Copy(file, System.IO.Path.Combine(to, System.IO.Path.GetFileName(file)), true);
-        }
-
         void Pick(Control filter, string field, object value) => OnUi(() => Get<MCCB>(filter, field).SelectedValue = value);
 
         /// <summary>Opens the report, picks the sub-store and the part where the filter asks for them, and previews it.</summary>
@@ -164,7 +155,7 @@ namespace QuaneTia.Tests
         public void PartTransactionReportsExportTheirRowsToExcel()
         {
             Stock();
-            Templates();
+            ExcelTemplatesBesideTheProgram();
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
             foreach (var (report, subStore, part, quantity) in PartReports)
             {
@@ -238,7 +229,7 @@ namespace QuaneTia.Tests
             Dispose();
 
             // Part Stock Levels is only exported: the rows go to Excel's rawdata.xls
-            Templates();
+            ExcelTemplatesBesideTheProgram();
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
             if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
             filter = OpenReport("drpMaterials", "Part Stock Levels", out _);
@@ -303,7 +294,7 @@ namespace QuaneTia.Tests
                 + " VALUES (@p0, N'Schedule PM', @p1, 1, N'MAIN', 1, 2, @p2, @p2, @p2)", wo, pm, DateTime.Today);
             Sql("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'MAIN', 0, @p0, @p0, @p0)", DateTime.Today);
 
-            Templates();
+            ExcelTemplatesBesideTheProgram();
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport";
             foreach (var (report, template) in new[] { ("Annual PM Schedule", "AnnualPMScheduleReport.xls"), ("Monthly PM Schedule", "MonthlyPMScheduleReport.xls") })
             {
@@ -331,7 +322,7 @@ namespace QuaneTia.Tests
             foreach (var (wo, end) in new[] { (onTime, DateTime.Today.AddDays(-1)), (late, DateTime.Today) })
                 Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, SiteCode, WorkType, WorkStatus, DateReceived, PMTarStartDate, PMTarCompDate, ActDateEnd)"
                     + " VALUES (@p0, N'Compliance PM', N'PM-CMP', N'MAIN', 2, 2, @p1, @p1, @p1, @p2)", wo, DateTime.Today.AddDays(-1), end);
-            Templates();
+            ExcelTemplatesBesideTheProgram();
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMComplianceReportChart.xlsx";
             if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
 
