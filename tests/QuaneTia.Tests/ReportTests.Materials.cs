@@ -62,12 +62,24 @@ namespace QuaneTia.Tests
             Get<RadDateTimePicker>(filter, "TextBoxDateTo").Value = to;
         });
 
+        /// <summary>Opens the report as OpenReport does, then chooses the site MAIN and no section (the filter starts on the last ones used).</summary>
+        Control OpenOnMain(string group, string report, out string[] listed)
+        {
+            Control filter = OpenReport(group, report, out listed);
+            System.Reflection.FieldInfo field = null;
+            for (Type t = filter.GetType(); t != null && field == null; t = t.BaseType)
+                field = t.GetField("siteSectionFilter1", Any | System.Reflection.BindingFlags.DeclaredOnly);
+            if (field?.GetValue(filter) is QuaneTia.Main.ReportFilter.UserControls.SiteSectionFilter site)
+                OnUi(() => { site.SiteComboBox.SelectedValue = "MAIN"; site.SectionComboBox.SelectedIndex = -1; });
+            return filter;
+        }
+
         void Pick(Control filter, string field, object value) => OnUi(() => Get<MCCB>(filter, field).SelectedValue = value);
 
         /// <summary>Opens the report, picks the sub-store and the part where the filter asks for them, and previews it.</summary>
         string[] PreviewPart(string group, string report, string subStoreField, string partField)
         {
-            Control filter = OpenReport(group, report, out _);
+            Control filter = OpenOnMain(group, report, out _);
             Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
             if (subStoreField != null) Pick(filter, subStoreField, SubStore);
             if (partField != null) Pick(filter, partField, Part);
@@ -112,7 +124,7 @@ namespace QuaneTia.Tests
                     + " VALUES (@p0, @p1, N'PM-RPT', 1, N'MAIN', @p2, 1, (SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = @p3), @p4, @p4, @p5, @p4, @p6)",
                     wo, "PM check " + wo, status, trade, DateTime.Today.AddDays(-3), target, end);
 
-            Control filter = OpenReport("drpWorkOrderPM", "PM Work Order List Report", out string[] listed);
+            Control filter = OpenOnMain("drpWorkOrderPM", "PM Work Order List Report", out string[] listed);
             Assert.Contains("PM Work Order Status Report", listed);
             Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
             Pick(filter, "mccbCriteria", trade);
@@ -121,7 +133,7 @@ namespace QuaneTia.Tests
             Assert.Contains(lines, l => l.Contains(done));
             Dispose();
 
-            filter = OpenReport("drpWorkOrderPM", "PM Work Order Status Report", out _);
+            filter = OpenOnMain("drpWorkOrderPM", "PM Work Order Status Report", out _);
             Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
             Pick(filter, "mccbCriteria", trade);
             OnUi(() => Get<RadDropDownList>(filter, "radDropDownListStatus").SelectedIndex = 2);   // Closed
@@ -130,14 +142,14 @@ namespace QuaneTia.Tests
             Assert.DoesNotContain(lines, l => l.Contains(open));
             Dispose();
 
-            filter = OpenReport("drpWorkOrderPM", "PM Work Order Status Chart Report", out _);
+            filter = OpenOnMain("drpWorkOrderPM", "PM Work Order Status Chart Report", out _);
             Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
             Pick(filter, "mccbCriteria", trade);
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains("Open") && l.Split(' ', '\t', '|').Contains("1"));
             Dispose();
 
-            filter = OpenReport("drpWorkOrderPM", "PM WO Returned By Target Completion Date Report", out _);
+            filter = OpenOnMain("drpWorkOrderPM", "PM WO Returned By Target Completion Date Report", out _);
             Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
             Pick(filter, "mccbCriteria", trade);
             lines = Preview(filter);
@@ -145,7 +157,7 @@ namespace QuaneTia.Tests
             Assert.DoesNotContain(lines, l => l.Contains(open));
             Dispose();
 
-            filter = OpenReport("drpWorkOrderPM", "PM Work Order List Over Target Completed Date Report", out _);
+            filter = OpenOnMain("drpWorkOrderPM", "PM Work Order List Over Target Completed Date Report", out _);
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains(open));
             Assert.DoesNotContain(lines, l => l.Contains(done));
@@ -160,7 +172,7 @@ namespace QuaneTia.Tests
             foreach (var (report, subStore, part, quantity) in PartReports)
             {
                 if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-                Control filter = OpenReport("drpMaterials", report, out _);
+                Control filter = OpenOnMain("drpMaterials", report, out _);
                 Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
                 if (subStore != null) Pick(filter, subStore, SubStore);
                 if (part != null) Pick(filter, part, Part);
@@ -195,7 +207,7 @@ namespace QuaneTia.Tests
                 string[] lines;
                 try
                 {
-                    Control filter = OpenReport("drpMaterials", report, out _);
+                    Control filter = OpenOnMain("drpMaterials", report, out _);
                     choose(filter);
                     lines = Preview(filter);
                 }
@@ -211,17 +223,17 @@ namespace QuaneTia.Tests
         public void PartListReportsShowCriticalShelfAndDormantPartsAndStockLevelsExportToExcel()
         {
             Stock();
-            string[] lines = Preview(OpenReport("drpMaterials", "Purchase Proposal Critical", out _));
+            string[] lines = Preview(OpenOnMain("drpMaterials", "Purchase Proposal Critical", out _));
             Assert.Contains(lines, l => l.Contains(Dormant));
             Assert.DoesNotContain(lines, l => l.Contains(Part));
             Dispose();
 
-            lines = Preview(OpenReport("drpMaterials", "Stock Shelf Items Report", out _));
+            lines = Preview(OpenOnMain("drpMaterials", "Stock Shelf Items Report", out _));
             Assert.Contains(lines, l => l.Contains(Part) && l.Contains("B" + Run));
             Dispose();
 
             // not issued in the last 12 months
-            Control filter = OpenReport("drpMaterials", "List Of Dormant Parts Report", out _);
+            Control filter = OpenOnMain("drpMaterials", "List Of Dormant Parts Report", out _);
             Pick(filter, "mccbSubStore", SubStore);
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains(Dormant));
@@ -232,7 +244,7 @@ namespace QuaneTia.Tests
             ExcelTemplatesBesideTheProgram();
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
             if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-            filter = OpenReport("drpMaterials", "Part Stock Levels", out _);
+            filter = OpenOnMain("drpMaterials", "Part Stock Levels", out _);
             Pick(filter, "mccbSubStore", SubStore);
             Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
             string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null);
@@ -248,13 +260,13 @@ namespace QuaneTia.Tests
             Sql("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (@p0, @p1, 1, 2.5)", task, "Report task " + Run);
             Sql("INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (@p0, 1, N'Check the belt'), (@p0, 2, N'Grease the bearing')", task);
 
-            Control filter = OpenReport("drpPreventive", "PM Task List Report", out string[] listed);
+            Control filter = OpenOnMain("drpPreventive", "PM Task List Report", out string[] listed);
             Assert.Contains("Annual PM Schedule", listed);
             Assert.Contains(Preview(filter), l => l.Contains(task) && l.Contains("Report task " + Run));
             Dispose();
 
             // a task must be picked first
-            filter = OpenReport("drpPreventive", "PM Task Check List Report", out _);
+            filter = OpenOnMain("drpPreventive", "PM Task Check List Report", out _);
             Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
             Assert.Equal("Please select Task No.", Message());
             Pick(filter, "mccbTaskNo", task);
@@ -266,13 +278,13 @@ namespace QuaneTia.Tests
         [Fact]
         public void ReportFiltersCheckTheirDatesAndSubStoreAndShowTheReportsHelp()
         {
-            Control filter = OpenReport("drpMaterials", "Part Issue Report By Part No", out _);
+            Control filter = OpenOnMain("drpMaterials", "Part Issue Report By Part No", out _);
             Dates(filter, DateTime.Today, DateTime.Today.AddDays(-1));
             Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
             Assert.Equal("Start date should not be greater than end date", Message());
             Dispose();
 
-            filter = OpenReport("drpMaterials", "Part Receive Report", out _);
+            filter = OpenOnMain("drpMaterials", "Part Receive Report", out _);
             Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
             Assert.Equal("Please provide the Sub Store", Message());
 
@@ -300,7 +312,7 @@ namespace QuaneTia.Tests
             {
                 string file = folder + @"\" + template;
                 if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-                Control filter = OpenReport("drpPreventive", report, out _);
+                Control filter = OpenOnMain("drpPreventive", report, out _);
                 Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
                 string text;
                 try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pm) ? System.IO.File.ReadAllText(file) : null); }
@@ -326,7 +338,7 @@ namespace QuaneTia.Tests
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMComplianceReportChart.xlsx";
             if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
 
-            Control filter = OpenReport("drpPreventive", "PM Compliance Report", out _);
+            Control filter = OpenOnMain("drpPreventive", "PM Compliance Report", out _);
             Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(-1));
             Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
             string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(onTime) ? System.IO.File.ReadAllText(file) : null);
