@@ -220,6 +220,33 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void StockBalanceReportsExportThePartsBalanceToExcel()
+        {
+            Stock();
+            ExcelTemplatesBesideTheProgram();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
+            var reports = new (string, Action<Control>, string[])[]
+            {
+                ("Stock Balance Report By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { "10", "6" }),
+                ("Stock Balance Report By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "10", "6" }),
+                ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today.AddDays(-1), DateTime.Today), new[] { "10", "0", "6" }),
+            };
+            foreach (var (report, choose, values) in reports)
+            {
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+                Control filter = OpenOnMain("drpMaterials", report, out _);
+                choose(filter);
+                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+                string text;
+                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null); }
+                catch (Exception e) { throw new Exception(report, e); }
+                Assert.True(text.Split('\n').Any(l => l.Contains(Part) && values.All(v => l.Split('\t').Contains(v))), report + ": " + text);
+                Dispose();
+            }
+            Assert.Empty(messages);
+        }
+
+        [Fact]
         public void PartListReportsShowCriticalShelfAndDormantPartsAndStockLevelsExportToExcel()
         {
             Stock();
