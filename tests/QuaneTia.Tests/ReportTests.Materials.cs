@@ -1,0 +1,379 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using QuaneTia.Common.Classes;
+using QuaneTia.DataAccess;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace QuaneTia.Tests
+{
+    /// <summary>
+    /// The materials, preventive and PM work order reports from the Reports tab: each listed by its group, its filter
+    /// filled, previewed through the viewer, exported, and the filters' own checks.
+    /// </summary>
+    public class MaterialsReportTests : ProgramTest
+    {
+        public MaterialsReportTests(SqlServerFixture db) : base(db) { }
+
+        static readonly string Run = DateTime.UtcNow.Ticks.ToString("x").Substring(7);
+        static readonly string Part = "RP" + Run, Dormant = "RQ" + Run, SubStore = "RS" + Run;
+        static bool stocked;
+
+        void Sql(string sql, params object[] values)
+        {
+            using (var connection = new SqlConnection(db.ConnectionString))
+            using (var command = new SqlCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>A part of an attribute group, in a sub-store of MAIN (reorder level 8), with a receipt of 10 (a batch), an issue of 3, a return of 1 and an adjustment of -2, yesterday.</summary>
+        void Stock()
+        {
+            DateTime Yesterday = DateTime.Today.AddDays(-1).AddHours(10);
+            if (stocked) return;
+            Sql("INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode, IsDefault) VALUES (@p0, @p1, N'MAIN', 0)", SubStore, "Report store " + Run);
+            Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, AttrGroup, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', @p2, N'A', 2.5, 2.5, 0, 0)", Part, "Report part " + Run, "RG" + Run);
+            Sql("INSERT INTO AttributeGroup (Attr, Description) VALUES (@p0, @p1)", "RG" + Run, "Report group " + Run);
+            Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 8, 10, 2.5)", Part, SubStore);
+            Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code, Supplier, DOGRN, BatchNo, Comments) VALUES (@p0, @p2, 10, 2.5, 2.5, N'MAIN', @p1, N'SUP1', N'GRN-" + Run + "', @p3, N'received')", Part, SubStore, Yesterday, "B" + Run);
+            // a critical part received (4, below its reorder level 8) and never issued
+            Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', N'A', 4, 4, -1, 0)", Dormant, "Dormant part " + Run);
+            Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 8, 10, 4)", Dormant, SubStore);
+            Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code) VALUES (@p0, @p2, 4, 4, 4, N'MAIN', @p1)", Dormant, SubStore, DateTime.Today.AddMonths(-14));
+            Sql("INSERT INTO Issue (StockNo, DateIssue, QtyIssue, Price3, WONo, SiteCode, Sub_store_code, Comments) VALUES (@p0, @p2, 3, 2.5, 77, N'MAIN', @p1, N'issued')", Part, SubStore, Yesterday);
+            Sql("INSERT INTO Returns (StockNo, [Date], Qty, RetPrice, WONo, SiteCode, Sub_store_code, Comment) VALUES (@p0, @p2, 1, 2.5, 77, N'MAIN', @p1, N'returned')", Part, SubStore, Yesterday);
+            Sql("INSERT INTO Adjustment (StockNo, [Date], Person, QtyAdj, Price4, Comment, SiteCode, Sub_store_code) VALUES (@p0, @p2, N'ADMIN', -2, 2.5, N'adjusted', N'MAIN', @p1)", Part, SubStore, Yesterday);
+            // the base currency (Masters, Currency Code) that the stock value reports name, where none is set yet
+            Sql("IF NOT EXISTS (SELECT 1 FROM Base_currency) BEGIN INSERT INTO Currency_Rate (country_name, currency_name, conversion_rate) VALUES (N'Singapore', N'SGD', 1);"
+                + " INSERT INTO Base_currency (currency_id, currency_rate) SELECT MAX(currency_id), 1 FROM Currency_Rate WHERE currency_name = N'SGD' END");
+            stocked = true;
+        }
+
+        /// <summary>Sets the filter's date range as the user picks it.</summary>
+        void Dates(Control filter, DateTime from, DateTime to) => OnUi(() =>
+        {
+            Get<RadDateTimePicker>(filter, "TextBoxDateFrom").Value = from;
+            Get<RadDateTimePicker>(filter, "TextBoxDateTo").Value = to;
+        });
+
+        /// <summary>Opens the report as OpenReport does, then chooses the site MAIN and no section (the filter starts on the last ones used).</summary>
+        Control OpenOnMain(string group, string report, out string[] listed)
+        {
+            Control filter = OpenReport(group, report, out listed);
+            System.Reflection.FieldInfo field = null;
+            for (Type t = filter.GetType(); t != null && field == null; t = t.BaseType)
+                field = t.GetField("siteSectionFilter1", Any | System.Reflection.BindingFlags.DeclaredOnly);
+            if (field?.GetValue(filter) is QuaneTia.Main.ReportFilter.UserControls.SiteSectionFilter site)
+                OnUi(() => { site.SiteComboBox.SelectedValue = "MAIN"; site.SectionComboBox.SelectedIndex = -1; });
+            return filter;
+        }
+
+        void Pick(Control filter, string field, object value) => OnUi(() => Get<MCCB>(filter, field).SelectedValue = value);
+
+        /// <summary>Opens the report, picks the sub-store and the part where the filter asks for them, and previews it.</summary>
+        string[] PreviewPart(string group, string report, string subStoreField, string partField)
+        {
+            Control filter = OpenOnMain(group, report, out _);
+            Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            if (subStoreField != null) Pick(filter, subStoreField, SubStore);
+            if (partField != null) Pick(filter, partField, Part);
+            return Preview(filter);
+        }
+
+        /// <summary>The part transaction reports: the sub-store and part picks each filter has, and the quantity of its row.</summary>
+        static readonly (string, string, string, string)[] PartReports =
+        {
+            ("Part Receive Report", "mccbSubStore", (string)null, "10"),
+            ("Part Receive Report By Part No", "mccbSubStore", "mccbPartNo", "10"),
+            ("Part Issue Report", "mccbSubStore", null, "3"),
+            ("Part Issue Report By Part No", null, "mccbCriteria", "3"),
+            ("Part Adjustment Report", "mccbSubStore", null, "-2"),
+            ("Part Adjustment Report By Part No", "mccbSubStore", "mccbPartNo", "-2"),
+            ("Part Return Report", "mccbSubStore", null, "1"),
+            ("Part Return Report By Part No", null, "mccbCriteria", "1"),
+        };
+
+        [Fact]
+        public void PartTransactionReportsShowTheSubStoresReceiptsIssuesAdjustmentsAndReturns()
+        {
+            Stock();
+            foreach (var (report, subStore, part, quantity) in PartReports)
+            {
+                string[] lines;
+                try { lines = PreviewPart("drpMaterials", report, subStore, part); }
+                catch (Exception e) { throw new Exception(report, e); }
+                Assert.True(lines.Any(l => l.Contains(Part) && l.Split(' ', '\t', '|').Contains(quantity)), report + ": " + string.Join(Environment.NewLine, lines));
+                Dispose();
+            }
+        }
+
+        [Fact]
+        public void PMWorkOrderReportsShowTheTradesPMWorkOrders()
+        {
+            string trade = "TR" + Run, open = "PO" + Run, done = "PC" + Run;
+            Sql("INSERT INTO SelvaRen (SelvaRen, isDefault) VALUES (@p0, 0)", trade);
+            // an open PM work order past its target completion, and a closed one finished before its target
+            foreach (var (wo, status, target, end) in new[] { (open, 1, DateTime.Today.AddDays(-1), (object)DBNull.Value), (done, 2, DateTime.Today.AddDays(1), DateTime.Today) })
+                Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, SiteCode, WorkStatus, WorkPriority, WOTrade, DateReceived, PMTarStartDate, PMTarCompDate, ActDateStart, ActDateEnd)"
+                    + " VALUES (@p0, @p1, N'PM-RPT', 1, N'MAIN', @p2, 1, (SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = @p3), @p4, @p4, @p5, @p4, @p6)",
+                    wo, "PM check " + wo, status, trade, DateTime.Today.AddDays(-3), target, end);
+
+            Control filter = OpenOnMain("drpWorkOrderPM", "PM Work Order List Report", out string[] listed);
+            Assert.Contains("PM Work Order Status Report", listed);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            string[] lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(open) && l.Contains("PM check " + open));
+            Assert.Contains(lines, l => l.Contains(done));
+            Dispose();
+
+            filter = OpenOnMain("drpWorkOrderPM", "PM Work Order Status Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            OnUi(() => Get<RadDropDownList>(filter, "radDropDownListStatus").SelectedIndex = 2);   // Closed
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(done));
+            Assert.DoesNotContain(lines, l => l.Contains(open));
+            Dispose();
+
+            filter = OpenOnMain("drpWorkOrderPM", "PM Work Order Status Chart Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains("Open") && l.Split(' ', '\t', '|').Contains("1"));
+            Dispose();
+
+            filter = OpenOnMain("drpWorkOrderPM", "PM WO Returned By Target Completion Date Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+            Pick(filter, "mccbCriteria", trade);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(done) && l.Contains("Yes"));
+            Assert.DoesNotContain(lines, l => l.Contains(open));
+            Dispose();
+
+            filter = OpenOnMain("drpWorkOrderPM", "PM Work Order List Over Target Completed Date Report", out _);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(open));
+            Assert.DoesNotContain(lines, l => l.Contains(done));
+        }
+
+        [Fact]
+        public void PartTransactionReportsExportTheirRowsToExcel()
+        {
+            Stock();
+            ExcelTemplatesBesideTheProgram();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
+            foreach (var (report, subStore, part, quantity) in PartReports)
+            {
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+                Control filter = OpenOnMain("drpMaterials", report, out _);
+                Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+                if (subStore != null) Pick(filter, subStore, SubStore);
+                if (part != null) Pick(filter, part, Part);
+                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+                string text;
+                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null); }
+                catch (Exception e) { throw new Exception(report, e); }
+                Assert.True(text.Split('\n').Any(l => l.Contains(Part) && l.Split('\t').Contains(quantity)), report + ": " + text);
+                Dispose();
+            }
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void StockBalanceAndStockTakeReportsShowThePartsBalance()
+        {
+            Stock();
+            // received 10, issued 3, returned 1, adjusted -2: 6 left
+            var reports = new (string, Action<Control>, string[])[]
+            {
+                ("Stock Balance Report", f => Pick(f, "mccbCriteria", SubStore), new[] { "10", "3", "1", "6" }),
+                ("Stock Balance Report By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { "10", "6" }),
+                ("Stock Balance Report By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "10", "6" }),
+                ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today.AddDays(-1), DateTime.Today), new[] { "0", "6" }),
+                ("Stock Take List Report", f => { }, new[] { SubStore, "6" }),
+                ("Stock Take List By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { SubStore, "6" }),
+                ("Stock Take List By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "6" }),
+                ("Purchase Proposal Normal", f => { }, new[] { "6", "8" }),
+            };
+            foreach (var (report, choose, values) in reports)
+            {
+                string[] lines;
+                try
+                {
+                    Control filter = OpenOnMain("drpMaterials", report, out _);
+                    choose(filter);
+                    lines = Preview(filter);
+                }
+                catch (Exception e) { throw new Exception(report, e); }
+                // the part and its figures, on one line or (grouped reports) the part's heading and the line below it
+                Assert.True(lines.Select((l, i) => l + " | " + (i + 1 < lines.Length ? lines[i + 1] : "")).Any(l => l.Contains(Part) && values.All(v => l.Split(' ', '\t', '|').Contains(v))),
+                    report + ": " + string.Join(Environment.NewLine, lines));
+                Dispose();
+            }
+        }
+
+        [Fact]
+        public void StockBalanceReportsExportThePartsBalanceToExcel()
+        {
+            Stock();
+            ExcelTemplatesBesideTheProgram();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
+            var reports = new (string, Action<Control>, string[])[]
+            {
+                ("Stock Balance Report By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { "10", "6" }),
+                ("Stock Balance Report By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "10", "6" }),
+                ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today.AddDays(-1), DateTime.Today), new[] { "10", "0", "6" }),
+            };
+            foreach (var (report, choose, values) in reports)
+            {
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+                Control filter = OpenOnMain("drpMaterials", report, out _);
+                choose(filter);
+                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+                string text;
+                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null); }
+                catch (Exception e) { throw new Exception(report, e); }
+                Assert.True(text.Split('\n').Any(l => l.Contains(Part) && values.All(v => l.Split('\t').Contains(v))), report + ": " + text);
+                Dispose();
+            }
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void PartListReportsShowCriticalShelfAndDormantPartsAndStockLevelsExportToExcel()
+        {
+            Stock();
+            string[] lines = Preview(OpenOnMain("drpMaterials", "Purchase Proposal Critical", out _));
+            Assert.Contains(lines, l => l.Contains(Dormant));
+            Assert.DoesNotContain(lines, l => l.Contains(Part));
+            Dispose();
+
+            lines = Preview(OpenOnMain("drpMaterials", "Stock Shelf Items Report", out _));
+            Assert.Contains(lines, l => l.Contains(Part) && l.Contains("B" + Run));
+            Dispose();
+
+            // not issued in the last 12 months
+            Control filter = OpenOnMain("drpMaterials", "List Of Dormant Parts Report", out _);
+            Pick(filter, "mccbSubStore", SubStore);
+            lines = Preview(filter);
+            Assert.Contains(lines, l => l.Contains(Dormant));
+            Assert.DoesNotContain(lines, l => l.Contains(Part));
+            Dispose();
+
+            // Part Stock Levels is only exported: the rows go to Excel's rawdata.xls
+            ExcelTemplatesBesideTheProgram();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            filter = OpenOnMain("drpMaterials", "Part Stock Levels", out _);
+            Pick(filter, "mccbSubStore", SubStore);
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null);
+            Assert.Contains(text.Split('\n'), l => l.Contains(Dormant) && l.Contains(SubStore) && l.Contains("8"));
+            OnUi(() => { });
+            Assert.Empty(messages);
+        }
+
+        [Fact]
+        public void PMTaskReportsListTheTasksAndATasksChecklist()
+        {
+            string task = "RT" + Run;
+            Sql("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (@p0, @p1, 1, 2.5)", task, "Report task " + Run);
+            Sql("INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (@p0, 1, N'Check the belt'), (@p0, 2, N'Grease the bearing')", task);
+
+            Control filter = OpenOnMain("drpPreventive", "PM Task List Report", out string[] listed);
+            Assert.Contains("Annual PM Schedule", listed);
+            Assert.Contains(Preview(filter), l => l.Contains(task) && l.Contains("Report task " + Run));
+            Dispose();
+
+            // a task must be picked first
+            filter = OpenOnMain("drpPreventive", "PM Task Check List Report", out _);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Please select Task No.", Message());
+            Pick(filter, "mccbTaskNo", task);
+            string[] lines = Preview(filter);
+            int belt = Array.FindIndex(lines, l => l.Contains("Check the belt")), grease = Array.FindIndex(lines, l => l.Contains("Grease the bearing"));
+            Assert.True(belt > 0 && grease > belt, string.Join(Environment.NewLine, lines));
+        }
+
+        [Fact]
+        public void ReportFiltersCheckTheirDatesAndSubStoreAndShowTheReportsHelp()
+        {
+            Control filter = OpenOnMain("drpMaterials", "Part Issue Report By Part No", out _);
+            Dates(filter, DateTime.Today, DateTime.Today.AddDays(-1));
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Start date should not be greater than end date", Message());
+            Dispose();
+
+            filter = OpenOnMain("drpMaterials", "Part Receive Report", out _);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Please provide the Sub Store", Message());
+
+            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<PictureBox>(filter, "imgInfo"), new object[] { EventArgs.Empty }));
+            var help = Until(() => Open<QuaneTia.Main.ReportHelpPopup>());
+            Assert.Equal("Part Receive Report", OnUi(() => Get<RadLabel>(help, "lblTitle").Text));
+            Assert.Contains("Materials", OnUi(() => Get<RadTextBox>(help, "txtHelp").Text));
+        }
+
+        [Fact]
+        public void PMSchedulesExportTheSitesPMWorkOrdersAndPMDates()
+        {
+            string pm = "RM" + Run, wo = "RW" + Run, trade = "ST" + Run;
+            Sql("INSERT INTO SelvaRen (SelvaRen, isDefault) VALUES (@p0, 0)", trade);
+            // a weekly PM whose work order for today is made; PM work orders were generated up to today
+            Sql("INSERT INTO PMSchedule (PMNo, PMName, SiteCode, TypePM, TypePMGen, Frequency, FreqUnits, StartDate, TargetStartDate, TargetCompDate, NextDate, PMActive, PMCounter, PMWOTrade)"
+                + " VALUES (@p0, @p1, N'MAIN', 1, 3, 1, 7, @p2, @p2, @p2, @p3, -1, 1, (SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = @p4))", pm, "Schedule PM " + Run, DateTime.Today, DateTime.Today.AddDays(7), trade);
+            Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, SiteCode, WorkStatus, EstManHours, DateReceived, PMTarStartDate, PMTarCompDate)"
+                + " VALUES (@p0, N'Schedule PM', @p1, 1, N'MAIN', 1, 2, @p2, @p2, @p2)", wo, pm, DateTime.Today);
+            Sql("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'MAIN', 0, @p0, @p0, @p0)", DateTime.Today);
+
+            ExcelTemplatesBesideTheProgram();
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport";
+            foreach (var (report, template) in new[] { ("Annual PM Schedule", "AnnualPMScheduleReport.xls"), ("Monthly PM Schedule", "MonthlyPMScheduleReport.xls") })
+            {
+                string file = folder + @"\" + template;
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+                Control filter = OpenOnMain("drpPreventive", report, out _);
+                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+                string text;
+                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pm) ? System.IO.File.ReadAllText(file) : null); }
+                catch (Exception e) { throw new Exception(report, e); }
+                // the trade, and the PM's row with its work order's 2 hours (in this week, on this day)
+                Assert.Contains(trade, text);
+                Assert.Contains(text.Split('\n'), l => l.Contains(pm) && l.Split('\t').Any(c => c.Contains("2")));
+                OnUi(() => { });
+                Assert.Empty(messages);
+                Dispose();
+            }
+        }
+
+        [Fact]
+        public void PMComplianceExportsThePMWorkOrdersAndTheirCounts()
+        {
+            string onTime = "CO" + Run, late = "CL" + Run;
+            // two PM work orders (work type 2) due yesterday, closed on the day and a day late
+            foreach (var (wo, end) in new[] { (onTime, DateTime.Today.AddDays(-1)), (late, DateTime.Today) })
+                Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, SiteCode, WorkType, WorkStatus, DateReceived, PMTarStartDate, PMTarCompDate, ActDateEnd)"
+                    + " VALUES (@p0, N'Compliance PM', N'PM-CMP', N'MAIN', 2, 2, @p1, @p1, @p1, @p2)", wo, DateTime.Today.AddDays(-1), end);
+            ExcelTemplatesBesideTheProgram();
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMComplianceReportChart.xlsx";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+
+            Control filter = OpenOnMain("drpPreventive", "PM Compliance Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(-1));
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(onTime) ? System.IO.File.ReadAllText(file) : null);
+            string[] lines = text.Split('\n');
+            Assert.Contains(lines, l => l.Contains(onTime) && l.Split('\t').Contains("Yes"));
+            Assert.Contains(lines, l => l.Contains(late) && l.Split('\t').Contains("No"));
+            OnUi(() => { });
+            Assert.Empty(messages);
+        }
+    }
+}
