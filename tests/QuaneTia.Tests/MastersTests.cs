@@ -429,6 +429,11 @@ namespace QuaneTia.Tests
             OnUi(() => Get<RadDropDownList>(form, "drpSelvaRen").SelectedValue = Convert.ToInt32(id));
             Assert.Equal("-1", Scalar("SELECT isDefault FROM SelvaRen WHERE SelvaRenID = " + id));
 
+            // a priority added with its Default box untouched is saved as not the default
+            string priority = Code("Urgent ");
+            OnUi(() => AddRow(form, "grdWorkPriority", "WorkPriority", priority));
+            Assert.NotEqual("", Scalar("SELECT WorkPriorityID FROM WorkPriority WHERE WorkPriority = '" + priority + "' AND IsDefault = 0"));
+
             string term = Code("FOB ");
             OnUi(() => AddRow(form, "grdTermOfSale", "term_name", term));
             Assert.Equal(term, Scalar("SELECT term_name FROM term_of_sale WHERE term_name = '" + term + "'"));

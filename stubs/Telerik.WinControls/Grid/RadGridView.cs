@@ -801,7 +801,7 @@ namespace Telerik.WinControls.UI
         }
         private static bool IsEmpty(object v) => v == null || v == DBNull.Value || (v is string s && s.Length == 0);
 
-        /// <summary>Adds the typed new row: UserAddingRow may cancel; else it joins Rows (and the bound table) and UserAddedRow follows.</summary>
+        /// <summary>Adds the typed new row: UserAddingRow may cancel; else it joins Rows (and the bound table), a check box left untouched unchecked, and UserAddedRow follows.</summary>
         private void CommitNewRow()
         {
             if (newRow == null || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
@@ -811,7 +811,7 @@ namespace Telerik.WinControls.UI
             var typed = newRow;
             newRow = null;
             var row = master.NewRow();
-            foreach (var c in master.Columns) { var v = typed.GetValue(c); if (!IsEmpty(v)) row.Cells[c].Value = v; }
+            foreach (var c in master.Columns) { var v = typed.GetValue(c); if (!IsEmpty(v)) row.Cells[c].Value = v; else if (c is GridViewCheckBoxColumn) row.Cells[c].Value = false; }
             master.CommitNewRow(row);
             var added = master.Rows.FirstOrDefault(r => r == row) ?? master.Rows.LastOrDefault();
             UserAddedRow?.Invoke(this, new GridViewRowEventArgs(added));
@@ -831,6 +831,11 @@ namespace Telerik.WinControls.UI
             return cell;
         }
 
+        /// <summary>Enter typed in the new row's editor adds the row, as it does outside an editor (the editor takes the key before the grid's KeyDown).</summary>
+        private void EditorEnter(object sender, PreviewKeyDownEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); CommitNewRow(); });
+        }
         private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
 
         private void WireView()
@@ -981,6 +986,7 @@ namespace Telerik.WinControls.UI
                 var row = RowAt(view.CurrentCell.RowIndex); var col = ColumnAt(view.CurrentCell.ColumnIndex);
                 BaseInputEditor ed = col is GridViewDateTimeColumn ? new RadDateTimeEditor() : col is GridViewDecimalColumn ? new GridSpinEditor() : col is GridViewComboBoxColumn ? (BaseInputEditor)new RadDropDownListEditor() : new RadTextBoxEditor();
                 ed.Control = e.Control; ed.OwnerElement = CurrentCell;
+                e.Control.PreviewKeyDown -= EditorEnter; e.Control.PreviewKeyDown += EditorEnter;
                 ActiveEditor = ed;
                 var req = new EditorRequiredEventArgs { EditorType = ed.GetType(), Editor = ed };
                 EditorRequired?.Invoke(this, req);
