@@ -179,6 +179,10 @@ namespace QuaneTia.Main.WorkOrder
             this.grdWorkOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.grdWorkOrder.Location = new System.Drawing.Point(10, 140);
             this.grdWorkOrder.Size = new System.Drawing.Size(1050, 450);
+            this.grdWorkOrder.MasterTemplate.AllowAddNewRow = false;
+            this.grdWorkOrder.MasterTemplate.ReadOnly = true;
+            this.grdWorkOrder.MasterTemplate.EnableFiltering = true;
+            this.grdWorkOrder.MasterTemplate.ShowHeaderCellButtons = true;
             gridViewTextBoxColumn1.FieldName = "WorkCategoryDesc";
             gridViewTextBoxColumn1.HeaderText = "WorkCategoryDesc";
             gridViewTextBoxColumn1.Name = "WorkCategoryDesc";
@@ -420,6 +424,26 @@ namespace QuaneTia.Main.WorkOrder
             gridViewTextBoxColumn80.HeaderText = "AssetCategory";
             gridViewTextBoxColumn80.Name = "AssetCategory";
             this.grdWorkOrder.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn61,
+            gridViewTextBoxColumn62,
+            gridViewTextBoxColumn63,
+            gridViewTextBoxColumn64,
+            gridViewTextBoxColumn65,
+            gridViewTextBoxColumn66,
+            gridViewTextBoxColumn67,
+            gridViewTextBoxColumn68,
+            gridViewTextBoxColumn69,
+            gridViewTextBoxColumn70,
+            gridViewTextBoxColumn71,
+            gridViewTextBoxColumn72,
+            gridViewTextBoxColumn73,
+            gridViewTextBoxColumn74,
+            gridViewTextBoxColumn75,
+            gridViewTextBoxColumn76,
+            gridViewTextBoxColumn77,
+            gridViewTextBoxColumn78,
+            gridViewTextBoxColumn79,
+            gridViewTextBoxColumn80,
             gridViewTextBoxColumn1,
             gridViewTextBoxColumn2,
             gridViewTextBoxColumn3,
@@ -479,27 +503,7 @@ namespace QuaneTia.Main.WorkOrder
             gridViewTextBoxColumn57,
             gridViewTextBoxColumn58,
             gridViewTextBoxColumn59,
-            gridViewTextBoxColumn60,
-            gridViewTextBoxColumn61,
-            gridViewTextBoxColumn62,
-            gridViewTextBoxColumn63,
-            gridViewTextBoxColumn64,
-            gridViewTextBoxColumn65,
-            gridViewTextBoxColumn66,
-            gridViewTextBoxColumn67,
-            gridViewTextBoxColumn68,
-            gridViewTextBoxColumn69,
-            gridViewTextBoxColumn70,
-            gridViewTextBoxColumn71,
-            gridViewTextBoxColumn72,
-            gridViewTextBoxColumn73,
-            gridViewTextBoxColumn74,
-            gridViewTextBoxColumn75,
-            gridViewTextBoxColumn76,
-            gridViewTextBoxColumn77,
-            gridViewTextBoxColumn78,
-            gridViewTextBoxColumn79,
-            gridViewTextBoxColumn80});
+            gridViewTextBoxColumn60});
             this.grdWorkOrder.RowFormatting += this.grdWorkOrder_RowFormatting;
             this.grdWorkOrder.ViewCellFormatting += this.grdWorkOrder_ViewCellFormatting;
             this.grdWorkOrder.CellDoubleClick += this.grdWorkOrder_CellDoubleClick;
