@@ -74,7 +74,23 @@ namespace QuaneTia.Tests
             return filter;
         }
 
-        void Pick(Control filter, string field, object value) => OnUi(() => Get<MCCB>(filter, field).SelectedValue = value);
+        /// <summary>Picks the value from the filter's list; it must be there (the list filled from the database).</summary>
+        void Pick(Control filter, string field, object value) =>
+            Assert.Equal(value, OnUi(() => { var list = Get<MCCB>(filter, field); list.SelectedValue = value; return list.SelectedValue; }));
+
+        /// <summary>Picks the test's attribute group from the filter's list.</summary>
+        void Group(Control filter) =>
+            Assert.Equal("RG" + Run, OnUi(() => { var list = Get<RadDropDownList>(filter, "drpAttributeGroup"); list.SelectedValue = "RG" + Run; return list.SelectedValue; }));
+
+        /// <summary>Clicks the filter's Export to Excel and returns the lines of the written file once it holds mark.</summary>
+        string[] Export(Control filter, string mark, string file = "rawdata.xls")
+        {
+            ExcelTemplatesBesideTheProgram();
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport\" + file;
+            if (System.IO.File.Exists(path)) System.IO.File.Delete(path);
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            return Until(() => System.IO.File.Exists(path) && System.IO.File.ReadAllText(path).Contains(mark) ? System.IO.File.ReadAllText(path) : null).Split('\n');
+        }
 
         /// <summary>Opens the report, picks the sub-store and the part where the filter asks for them, and previews it.</summary>
         string[] PreviewPart(string group, string report, string subStoreField, string partField)
@@ -131,6 +147,9 @@ namespace QuaneTia.Tests
             string[] lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains(open) && l.Contains("PM check " + open));
             Assert.Contains(lines, l => l.Contains(done));
+            lines = Export(filter, done);
+            Assert.Contains(lines, l => l.Contains(open) && l.Contains("PM check " + open));
+            Assert.Contains(lines, l => l.Contains(done));
             Dispose();
 
             filter = OpenOnMain("drpWorkOrderPM", "PM Work Order Status Report", out _);
@@ -140,6 +159,8 @@ namespace QuaneTia.Tests
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains(done));
             Assert.DoesNotContain(lines, l => l.Contains(open));
+            lines = Export(filter, done);
+            Assert.DoesNotContain(lines, l => l.Contains(open));
             Dispose();
 
             filter = OpenOnMain("drpWorkOrderPM", "PM Work Order Status Chart Report", out _);
@@ -147,6 +168,7 @@ namespace QuaneTia.Tests
             Pick(filter, "mccbCriteria", trade);
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains("Open") && l.Split(' ', '\t', '|').Contains("1"));
+            Assert.Contains(Export(filter, "Open"), l => l.Split('\t').Contains("Open") && l.Split('\t').Contains("1"));
             Dispose();
 
             filter = OpenOnMain("drpWorkOrderPM", "PM WO Returned By Target Completion Date Report", out _);
@@ -154,6 +176,9 @@ namespace QuaneTia.Tests
             Pick(filter, "mccbCriteria", trade);
             lines = Preview(filter);
             Assert.Contains(lines, l => l.Contains(done) && l.Contains("Yes"));
+            Assert.DoesNotContain(lines, l => l.Contains(open));
+            lines = Export(filter, done);
+            Assert.Contains(lines, l => l.Contains(done) && l.Split('\t').Contains("Yes"));
             Assert.DoesNotContain(lines, l => l.Contains(open));
             Dispose();
 
@@ -194,11 +219,11 @@ namespace QuaneTia.Tests
             var reports = new (string, Action<Control>, string[])[]
             {
                 ("Stock Balance Report", f => Pick(f, "mccbCriteria", SubStore), new[] { "10", "3", "1", "6" }),
-                ("Stock Balance Report By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { "10", "6" }),
+                ("Stock Balance Report By Attribute Group Report", Group, new[] { "10", "6" }),
                 ("Stock Balance Report By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "10", "6" }),
                 ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today.AddDays(-1), DateTime.Today), new[] { "0", "6" }),
                 ("Stock Take List Report", f => { }, new[] { SubStore, "6" }),
-                ("Stock Take List By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { SubStore, "6" }),
+                ("Stock Take List By Attribute Group Report", Group, new[] { SubStore, "6" }),
                 ("Stock Take List By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "6" }),
                 ("Purchase Proposal Normal", f => { }, new[] { "6", "8" }),
             };
@@ -227,9 +252,12 @@ namespace QuaneTia.Tests
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
             var reports = new (string, Action<Control>, string[])[]
             {
-                ("Stock Balance Report By Attribute Group Report", f => OnUi(() => Get<RadDropDownList>(f, "drpAttributeGroup").SelectedValue = "RG" + Run), new[] { "10", "6" }),
+                ("Stock Balance Report", f => Pick(f, "mccbCriteria", SubStore), new[] { "10", "3", "1", "6" }),
+                ("Stock Balance Report By Attribute Group Report", Group, new[] { "10", "6" }),
                 ("Stock Balance Report By Sub Store Report", f => Pick(f, "mccbSubStore", SubStore), new[] { "10", "6" }),
                 ("Stock Balance Report By Opening And Closing Dates Report", f => Dates(f, DateTime.Today.AddDays(-1), DateTime.Today), new[] { "10", "0", "6" }),
+                ("Stock Take List Report", f => { }, new[] { SubStore, "6" }),
+                ("Purchase Proposal Normal", f => { }, new[] { "6", "8" }),
             };
             foreach (var (report, choose, values) in reports)
             {
@@ -253,6 +281,10 @@ namespace QuaneTia.Tests
             string[] lines = Preview(OpenOnMain("drpMaterials", "Purchase Proposal Critical", out _));
             Assert.Contains(lines, l => l.Contains(Dormant));
             Assert.DoesNotContain(lines, l => l.Contains(Part));
+            Dispose();
+
+            // its Excel export: the part's sub-store, balance 4 and reorder level 8
+            Assert.Contains(Export(OpenOnMain("drpMaterials", "Purchase Proposal Critical", out _), Dormant), l => l.Contains(Dormant) && new[] { SubStore, "4", "8" }.All(l.Split('\t').Contains));
             Dispose();
 
             lines = Preview(OpenOnMain("drpMaterials", "Stock Shelf Items Report", out _));
@@ -300,6 +332,9 @@ namespace QuaneTia.Tests
             string[] lines = Preview(filter);
             int belt = Array.FindIndex(lines, l => l.Contains("Check the belt")), grease = Array.FindIndex(lines, l => l.Contains("Grease the bearing"));
             Assert.True(belt > 0 && grease > belt, string.Join(Environment.NewLine, lines));
+            lines = Export(filter, "Grease the bearing");
+            belt = Array.FindIndex(lines, l => l.Contains(task) && l.Contains("Check the belt"));
+            Assert.True(belt > 0 && lines[belt + 1].Contains("Grease the bearing"), string.Join(Environment.NewLine, lines));
         }
 
         [Fact]
