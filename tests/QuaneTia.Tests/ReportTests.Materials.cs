@@ -338,7 +338,7 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
-        public void ReportFiltersCheckTheirDatesAndSubStoreAndShowTheReportsHelp()
+        public void ReportFiltersCheckTheirRequiredValuesAndShowTheReportsHelpAndAllListsThem()
         {
             Control filter = OpenOnMain("drpMaterials", "Part Issue Report By Part No", out _);
             Dates(filter, DateTime.Today, DateTime.Today.AddDays(-1));
@@ -354,6 +354,34 @@ namespace QuaneTia.Tests
             var help = Until(() => Open<QuaneTia.Main.ReportHelpPopup>());
             Assert.Equal("Part Receive Report", OnUi(() => Get<RadLabel>(help, "lblTitle").Text));
             Assert.Contains("Materials", OnUi(() => Get<RadTextBox>(help, "txtHelp").Text));
+            Dispose();
+
+            // the required part, sub-store and attribute group
+            Stock();
+            filter = OpenOnMain("drpMaterials", "Part Receive Report By Part No", out _);
+            Pick(filter, "mccbSubStore", SubStore);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Please provide the Part Number", Message());
+            Dispose();
+            filter = OpenOnMain("drpMaterials", "Stock Balance Report By Sub Store Report", out _);
+            OnUi(() => Get<MCCB>(filter, "mccbSubStore").SelectedIndex = -1);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Please provide sub store.", Message());
+            Dispose();
+            filter = OpenOnMain("drpMaterials", "Stock Balance Report By Attribute Group Report", out _);
+            OnUi(() => Get<RadDropDownList>(filter, "drpAttributeGroup").SelectedIndex = -1);
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Equal("Please select an attribute group", Message());
+            Dispose();
+
+            // All lists the 30 reports of the three groups
+            OpenReport("drpAll", "Part Receive Report", out string[] all);
+            Assert.Empty(new[] { "Part Receive Report", "Part Receive Report By Part No", "Part Issue Report", "Part Issue Report By Part No", "Part Adjustment Report",
+                "Part Adjustment Report By Part No", "Part Return Report", "Part Return Report By Part No", "Stock Balance Report", "Stock Balance Report By Attribute Group Report",
+                "Stock Take List Report", "Stock Take List By Attribute Group Report", "Stock Balance Report By Sub Store Report", "Stock Take List By Sub Store Report",
+                "List Of Dormant Parts Report", "Purchase Proposal Normal", "Purchase Proposal Critical", "Stock Shelf Items Report", "Stock Balance Report By Opening And Closing Dates Report",
+                "Part Stock Levels", "PM Task List Report", "PM Task Check List Report", "Annual PM Schedule", "PM Compliance Report", "Monthly PM Schedule", "PM Work Order List Report",
+                "PM Work Order List Over Target Completed Date Report", "PM Work Order Status Chart Report", "PM Work Order Status Report", "PM WO Returned By Target Completion Date Report" }.Except(all));
         }
 
         [Fact]
