@@ -268,10 +268,12 @@ namespace Telerik.WinControls.UI
             drop.Location = PointToScreen(new Point(0, Height));
             var top = FindForm();
             if (top != null && drop.Owner != top) drop.Owner = top;
-            drop.Show();
+            // the arrow counts as pressed only while the drop-down opens, so a row the user then clicks is taken
             MultiColumnComboBoxElement.ArrowButton.IsPressed = true;
+            drop.Show();
             if (EditorControl.CurrentRow != null) EditorControl.CurrentRow.EnsureVisible();
             DropDownOpened?.Invoke(this, EventArgs.Empty);
+            MultiColumnComboBoxElement.ArrowButton.IsPressed = false;
             text.Focus();
         }
 
