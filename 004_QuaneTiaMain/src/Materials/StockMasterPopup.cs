@@ -31,9 +31,11 @@ namespace QuaneTia.Main.Materials
             btnSave.Enabled = allowEdit && !UserAccessLevel.MTReadOnly;
             if (!isNew)
                 Fill(stockNo);
-            levels = Stockcode.Select("SELECT sub_store_code, max_level, min_level, re_order_level, reorder_qty FROM stockcode_levels WHERE stock_no = @StockNo ORDER BY sub_store_code", "@StockNo", stockNo ?? string.Empty);
+            // A new part is given its first sub-store here, picked from all the sub-stores.
+            levels = isNew ? Stockcode.Select("SELECT SubStoreCode AS sub_store_code, NULL AS max_level, NULL AS min_level, NULL AS re_order_level, NULL AS reorder_qty FROM SubStore ORDER BY SubStoreCode")
+                : Stockcode.Select("SELECT sub_store_code, max_level, min_level, re_order_level, reorder_qty FROM stockcode_levels WHERE stock_no = @StockNo ORDER BY sub_store_code", "@StockNo", stockNo);
             Binder.FillCombo(ref drpLevelSubStore, levels, "sub_store_code", "sub_store_code", -1);
-            drpLevelSubStore.SelectedIndex = levels.Rows.Count > 0 ? 0 : -1;
+            drpLevelSubStore.SelectedIndex = levels.Rows.Count > 0 && !isNew ? 0 : -1;
         }
 
         private DataTable levels;
@@ -107,6 +109,9 @@ namespace QuaneTia.Main.Materials
             else
                 Stockcode.Select("UPDATE StockCode SET StockDescription = @StockDescription, Specification = @Specification, Manufacturer = @Manufacturer, UOM = @UOM, AttrGroup = @AttrGroup, Location = @Location, Status = @Status, " +
                     "LeadTime = @LeadTime, Price2 = @Price2, SapNo = @SapNo, Criticality = @Criticality, ShelfItem = @ShelfItem, allow_negative_value = @AllowNegative, Repairable = @Repairable WHERE StockNo = @StockNo", values);
+            if (isNew && drpLevelSubStore.SelectedIndex >= 0)
+                Stockcode.Select("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) SELECT @StockNo, SubStoreCode, SiteCode, 0, 0, 0, 0, @Price2 FROM SubStore WHERE SubStoreCode = @SubStoreCode",
+                    "@StockNo", stockNo, "@Price2", Number(txtPrice2.Text) ?? 0.0, "@SubStoreCode", Convert.ToString(drpLevelSubStore.SelectedValue));
             if (drpLevelSubStore.SelectedIndex >= 0)
                 Stockcode.Select("UPDATE stockcode_levels SET max_level = @MaxLevel, min_level = @MinLevel, re_order_level = @ReorderLevel, reorder_qty = @ReorderQty WHERE stock_no = @StockNo AND sub_store_code = @SubStoreCode",
                     "@MaxLevel", Number(txtMaxLevel.Text) ?? 0.0, "@MinLevel", Number(txtMinLevel.Text) ?? 0.0, "@ReorderLevel", Number(txtReorderLevel.Text) ?? 0.0,
