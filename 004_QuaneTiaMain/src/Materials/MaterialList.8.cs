@@ -257,9 +257,6 @@ namespace QuaneTia.Main.Materials
                 // Set issues
                 this.txtIssueTotal.Text = Convert.ToString(Convert.ToDouble(this.txtIssueTotal.Text) + Convert.ToDouble(this.txtSubStoreQuantity.Text));
 
-                // Set Dpt Total Received
-                this.txtDeptTotalReceive.Text = Convert.ToString(Convert.ToDouble(this.txtDeptTotalReceive.Text) + Convert.ToDouble(this.txtSubStoreQuantity.Text));
-
                 // Set cost ** only if inter dept 
                 if (!Convert.ToString(drpDeptCode.SelectedValue).Equals(Convert.ToString(drpSubStoreToDeptCode.SelectedValue)))
                 {
