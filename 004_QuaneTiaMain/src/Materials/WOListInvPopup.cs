@@ -7,7 +7,7 @@ namespace QuaneTia.Main.Materials
 
         public WOListInvPopup(string deptCode)
             : base("Work Order List",
-                  "SELECT WorkOrderNo, WorkDescription, AssetNo, LocationNo, WorkStatus, DateRaised FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkStatus, '') NOT IN ('5', '6') ORDER BY WorkOrderNo DESC",
+                  "SELECT WorkOrderNo, ProblemDescription, AssetNo, LocationNo, WorkStatus, DateReceived FROM WorkOrders WHERE SiteCode = @SiteCode AND ISNULL(WorkStatus, 0) NOT IN (2, 3) ORDER BY WorkOrderNo DESC",
                   "@SiteCode", deptCode)
         {
         }
