@@ -50,7 +50,7 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>A new part made with the screen's New Part window.</summary>
-        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false, bool shelfItem = false)
+        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false, bool shelfItem = false, string subStore = null)
         {
             Click(() => Get<RadButton>(form, "btnNewPart").PerformClick());
             var popup = Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>());
@@ -63,6 +63,8 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtPrice2").Text = price;
                 Get<RadCheckBox>(popup, "chkRepairable").Checked = repairable;
                 Get<RadCheckBox>(popup, "chkShelfItem").Checked = shelfItem;
+                if (subStore != null) Get<RadDropDownList>(popup, "drpLevelSubStore").SelectedValue = subStore;
+                if (subStore != null) Get<RadTextBox>(popup, "txtReorderLevel").Text = "3";
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
             Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>() == null ? "closed" : null);
@@ -95,8 +97,11 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
             Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>() == null ? "closed" : null);
 
-            NewPart(form, part, "Bearing 6204");
+            // the new part is given its sub-store and re-order level in the same window
+            SubStores(form, "S" + Run + "1");
+            NewPart(form, part, "Bearing 6204", subStore: "S" + Run + "1");
             Assert.Equal("Bearing 6204", Scalar("SELECT StockDescription FROM StockCode WHERE StockNo = N'" + part + "'"));
+            Assert.Equal(3, Convert.ToDouble(Scalar("SELECT re_order_level FROM stockcode_levels WHERE stock_no = N'" + part + "' AND sub_store_code = N'S" + Run + "1'")));
             Click(() => Get<RadButton>(form, "btnNewPart").PerformClick());
             popup = Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>());
             Click(() =>
@@ -111,7 +116,6 @@ namespace QuaneTia.Tests
 
             // the part list is refilled, and picking the part fills its fields
             Until(() => ((DataTable)Get<MCCB>(form, "mccbPartNo").DataSource).Rows.Cast<DataRow>().Any(r => (string)r["StockNo"] == part) ? "listed" : null);
-            SubStores(form, "S" + Run + "1");
             Select(form, part, "S" + Run + "1");
             Assert.Equal("PCS", OnUi(() => Get<RadTextBox>(form, "txtUOM").Text));
             Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));
@@ -231,6 +235,7 @@ namespace QuaneTia.Tests
             });
             Assert.Equal(2, Balance(part, s1));
             Assert.Equal(3, Balance(part, s2));
+            Assert.Equal(5, OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtDeptTotalBalance").Text)));
             Assert.Equal(1, OnUi(() => Get<RadGridView>(form, "grdSubStoreTransfer").Rows.Count));
 
             // the transaction list shows each of them
@@ -582,6 +587,7 @@ namespace QuaneTia.Tests
             string part = "P" + Run + "S", s1 = "S" + Run + "1", supplier = "V" + Run + "S", batch = "B" + Run, po = "PO" + Run, wo = "W" + Run + "S";
             InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Shelf')");
             InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, WorkDescription, SiteCode, WorkStatus, DateRaised) VALUES (N'" + wo + "', N'Lube', N'MAIN', N'1', GETDATE())");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, ProblemDescription, SiteCode, WorkStatus, DateReceived) VALUES (N'" + wo + "C', N'Done', N'MAIN', 2, GETDATE())");
             var form = OpenMaterials();
             SubStores(form, s1);
             NewPart(form, part, "Sealant", shelfItem: true);
@@ -614,9 +620,15 @@ namespace QuaneTia.Tests
                 Get<RadButton>(batches, "btnOk").PerformClick();
             });
             Until(() => Get<RadTextBox>(form, "txtIssueBatchNo").Text == batch ? "picked" : null);
-            // and its work order from the department's open work orders
+            // and its work order from the department's open work orders (a closed one is not offered)
             Press(form, "btnIssueWoBrowse", wait: false);
             var orders = Until(() => Open<WOListInvPopup>());
+            var listed = Until(() =>
+            {
+                var ids = Get<RadGridView>(orders, "grdList").Rows.Select(r => Convert.ToString(r.Cells["WorkOrderNo"].Value)).ToList();
+                return ids.Contains(wo) ? ids : null;
+            });
+            Assert.DoesNotContain(wo + "C", listed);
             Click(() =>
             {
                 var grid = Get<RadGridView>(orders, "grdList");
