@@ -152,6 +152,7 @@ namespace QuaneTia.Tests
             Assert.Contains(po, report);
             Assert.Contains(part, report);
             Assert.Contains("Bearing " + tag, report);
+            Assert.Contains("Bearing " + tag + " | EA | 5.00 | 10.000 | 50.000", report);   // the report's 3-decimal line sub-report
         }
         [Fact]
         public void NewPOIsMailedToItsSupplier()
@@ -399,6 +400,65 @@ namespace QuaneTia.Tests
             Assert.Equal("4|3", One("SELECT CONVERT(NVARCHAR(5), status_id) + '|' + CONVERT(NVARCHAR(5), auth_status) FROM purchase_req_master WHERE pr_no = N'" + po + "'"));
             Assert.Equal("Cancelled", OnUi(() => Get<RadTextBox>(popup, "txtOrderStatus").Text));
             Close(popup, "btnclose");
+        }
+
+        [Fact]
+        public void PurchaseRequisitionListsTheOrdersAndOpenOnlyHidesTheDeliveredOnes()
+        {
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("mnuItemPurchaseReq");
+            string po = NewPO(PartOnProposal(), list);
+            InnerQuery.VoidQuery("UPDATE purchase_req_master SET status_id = 3 WHERE pr_no = N'" + po + "'");   // delivered in full, as the receipts leave it
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Click(() => Get<RadButton>(list, "btnRefresh").PerformClick());
+            Assert.Equal("Full Delivery", Until(() => grid.Rows.Where(r => Convert.ToString(r.Cells["pr_no"].Value) == po).Select(r => Convert.ToString(r.Cells["DeliveryStatus"].Value)).FirstOrDefault()));
+            Click(() => Get<RadCheckBox>(list, "chkOpenOnly").Checked = true);
+            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["pr_no"].Value) == po) ? null : "gone");
+        }
+
+        [Fact]
+        public void OrderPartsOfTheMaterialsProposalOpensTheNewPOWindowForUsersWithTheRight()
+        {
+            string part = PartOnProposal();
+            string right = "UPDATE Employees SET Allow_Auto_PO_Creation_BasedOn_PP_Normal_Critical = @R WHERE EmployeeNO = N'ADMIN'";
+            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = 203");   // Order Parts shown
+            MaterialList materials;
+            try { materials = FromRibbon<MaterialList>("imgBtnMaterial"); }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 203"); }
+            Action orderParts = () => Click(() =>
+            {
+                Get<RadPageView>(materials, "Tabs").SelectedPage = Get<RadPageViewPage>(materials, "tabPurchaseProposal");
+                Get<RadButton>(materials, "btnOrderParts").PerformClick();
+            });
+            InnerQuery.VoidQuery(right.Replace("@R", "0"));
+            orderParts();
+            Assert.Equal("Sorry, you do not have permission to Order Parts based on Purchase Proposal.", Message());
+
+            InnerQuery.VoidQuery(right.Replace("@R", "-1"));   // no screen of the program grants it
+            orderParts();
+            NewPOByPurchaseProposal proposal = Until(() => Open<NewPOByPurchaseProposal>());
+            RadGridView grid = Get<RadGridView>(proposal, "grdPOByPP");
+            Until(() => grid.Rows.FirstOrDefault(r => Convert.ToString(r.Cells["Part No"].Value) == part));
+            // no site picked: nothing proposed
+            Click(() =>
+            {
+                Get<RadMultiColumnComboBox>(proposal, "drpDeptCode").SelectedIndex = -1;
+                Get<RadButton>(proposal, "btnGeneratePurchaseProposal").PerformClick();
+                Get<RadButton>(proposal, "btnCreatePOs").PerformClick();
+            });
+            Assert.Equal("No Parts found in the Purchase Proposal List", Message());
+            // the site's proposal again, exported
+            Click(() =>
+            {
+                Get<RadMultiColumnComboBox>(proposal, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadButton>(proposal, "btnGeneratePurchaseProposal").PerformClick();
+            });
+            Until(() => grid.Rows.FirstOrDefault(r => Convert.ToString(r.Cells["Part No"].Value) == part));
+            string file = Path.Combine(Path.GetTempPath(), "proposal-" + tag + ".xls");
+            Click(() => Get<RadButton>(proposal, "btnExport").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            Assert.Contains(File.ReadAllLines(file), l => l.Contains(part + "\t") && l.Contains("\tS" + tag));
+            Close(proposal, "btnClose");
         }
 
         /// <summary>

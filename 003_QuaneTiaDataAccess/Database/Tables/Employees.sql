@@ -30,6 +30,7 @@ CREATE TABLE [dbo].[Employees] (
     [AllowCancelPO] BIT NULL DEFAULT 0,
     [AllowPrintPO] BIT NULL DEFAULT 0,
     [AutoPOCreation] BIT NULL DEFAULT 0,
+    [Allow_Auto_PO_Creation_BasedOn_PP_Normal_Critical] INT NULL DEFAULT 0,
     [AllowCodeChange] BIT NULL DEFAULT 0,
     [AllowPartReturnFromWO] BIT NULL DEFAULT 0,
     [AllowDeleteUtility] BIT NULL DEFAULT 0,
