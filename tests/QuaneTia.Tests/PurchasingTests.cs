@@ -204,9 +204,18 @@ namespace QuaneTia.Tests
             // the other 3 with the several-lines receipt, the line's balance filled in
             Click(() => Get<RadButton>(popup, "btnReceiveMultipleItem").PerformClick());
             GRNMultipleReceive several = Until(() => Open<GRNMultipleReceive>());
+            Click(() => Get<RadButton>(several, "btnReceive").PerformClick());
+            Assert.Equal("Please select a substore", Message());
             Click(() =>
             {
                 Get<RadDropDownList>(several, "drpSubStore").SelectedValue = "SS" + tag;
+                Get<RadGridView>(several, "grdItems").Rows[0].Cells["ReceiveQty"].Value = 4;
+                Get<RadButton>(several, "btnReceive").PerformClick();
+            });
+            Assert.Equal("Quantity received is more than the balance of part " + part, Message());
+            Click(() =>
+            {
+                Get<RadGridView>(several, "grdItems").Rows[0].Cells["ReceiveQty"].Value = 3;
                 Get<RadButton>(several, "btnReceive").PerformClick();
             });
             Until(() => Open<GRNMultipleReceive>() == null ? "closed" : null);
@@ -315,6 +324,15 @@ namespace QuaneTia.Tests
             foreach (int line in new[] { 1, 2 })
             {
                 GRNDetailPopup popup = OpenOrder(list, po, line);
+                Click(() => Get<RadButton>(popup, "btnViewWO").PerformClick());   // the work order of the line
+                if (line == 1)
+                    Assert.Equal("Selected PO line item is not associated with the Work Order No to View", Message());
+                else
+                {
+                    CurrentWorkOrderPopup order = Until(() => Open<CurrentWorkOrderPopup>());
+                    Click(() => order.DialogResult = DialogResult.OK);
+                    Until(() => Open<CurrentWorkOrderPopup>() == null ? "closed" : null);
+                }
                 Click(() =>
                 {
                     Get<RadMaskedEditBox>(popup, "txtReceiveItemQty").Value = 1;
