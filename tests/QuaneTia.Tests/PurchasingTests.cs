@@ -189,6 +189,22 @@ namespace QuaneTia.Tests
 
             Click(() => Get<RadButton>(popup, "btnUpdateReceive").PerformClick());
             Assert.Equal("Receive Qty cannot be 0", Message());
+            Click(() => Get<RadButton>(popup, "btnViewPOTransactions").PerformClick());
+            Assert.Equal("There is No Received For This PO Yet", Message());
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(popup, "txtReceiveItemQty").Value = 6;
+                Get<RadButton>(popup, "btnUpdateReceive").PerformClick();
+            });
+            Assert.Equal("Receive Quantity Cannot Be More Than Balance Quantity", Message());
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(popup, "txtReceiveItemQty").Value = 2;
+                Get<RadDateTimePicker>(popup, "datReceiveItemRecvDate").Value = DateTime.Today;
+                Get<RadMultiColumnComboBox>(popup, "drpReceiveItemSubStore").SelectedIndex = -1;
+                Get<RadButton>(popup, "btnUpdateReceive").PerformClick();
+            });
+            Assert.Equal("Please select sub store", Message());
             Click(() =>
             {
                 Get<RadMaskedEditBox>(popup, "txtReceiveItemQty").Value = 2;
