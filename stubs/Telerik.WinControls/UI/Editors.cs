@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.Primitives;
 
@@ -345,6 +346,9 @@ namespace Telerik.WinControls.UI
             };
             picker.DropDown += (s, e) => Opening?.Invoke(this, new CancelEventArgs());
             picker.CloseUp += (s, e) => Closed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.Mouse));
+            // a day picked in the calendar of an empty picker sets it, also the day its hidden picker holds (Mono's calendar raises no ValueChanged then)
+            if (typeof(DateTimePicker).GetField("month_calendar", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(picker) is MonthCalendar calendar)
+                calendar.DateSelected += (s, e) => { if (value == null) SetValue(picker.Value); };
             Show();
         }
 
