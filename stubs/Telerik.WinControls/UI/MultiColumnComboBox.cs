@@ -134,6 +134,8 @@ namespace Telerik.WinControls.UI
             RootElement.Children.Add(MultiColumnComboBoxElement);
             text.Dock = DockStyle.Fill;
             arrow.FlatAppearance.BorderSize = 0;
+            // Mono's fonts draw no glyph for the arrow's text: the arrow is drawn as a triangle
+            arrow.Paint += (s, e) => { int x = arrow.Width / 2, y = arrow.Height / 2; e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 3) }); };
             Controls.Add(text);
             Controls.Add(arrow);
             SetStyle(ControlStyles.Selectable, false);
@@ -268,11 +270,13 @@ namespace Telerik.WinControls.UI
             drop.Location = PointToScreen(new Point(0, Height));
             var top = FindForm();
             if (top != null && drop.Owner != top) drop.Owner = top;
-            drop.Show();
+            // the arrow is pressed while the list opens, released once it is open: a row the user then picks is taken
             MultiColumnComboBoxElement.ArrowButton.IsPressed = true;
+            drop.Show();
             if (EditorControl.CurrentRow != null) EditorControl.CurrentRow.EnsureVisible();
             DropDownOpened?.Invoke(this, EventArgs.Empty);
             text.Focus();
+            BeginInvoke((Action)(() => MultiColumnComboBoxElement.ArrowButton.IsPressed = false));
         }
 
         internal void ClosePopupNow() => drop.Hide2();
