@@ -551,7 +551,8 @@ namespace Telerik.WinControls.UI
             Rows = new GridViewRowCollection(this);
             FilterDescriptors = new FilterDescriptorCollection();
             SortDescriptors = new SortDescriptorCollection();
-            FilterDescriptors.CollectionChanged += (s, e) => { Invalidate(); Grid?.RaiseFilterChanged(e); };
+            // a filter added or removed leaves a grid with no current row without one (as a combo set to no selection)
+            FilterDescriptors.CollectionChanged += (s, e) => { if (Grid != null) Grid.KeepingCurrentRow(Invalidate); else Invalidate(); Grid?.RaiseFilterChanged(e); };
             SortDescriptors.CollectionChanged += (s, e) => { Invalidate(); Grid?.RaiseSortChanged(e); };
         }
 

@@ -632,6 +632,11 @@ namespace Telerik.WinControls.UI
             try { InvalidateView(); } finally { columnChange = false; }
         }
         private bool columnChange;
+        internal void KeepingCurrentRow(Action change)
+        {
+            columnChange = true;
+            try { change(); } finally { columnChange = false; }
+        }
 
         private static DataGridViewContentAlignment Align(ContentAlignment a) => (DataGridViewContentAlignment)(int)a;
 
