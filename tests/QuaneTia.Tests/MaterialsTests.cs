@@ -522,7 +522,7 @@ namespace QuaneTia.Tests
             // an asset of the site's location is added to the part
             Click(() => Get<RadButton>(edit, "btnAddItem").PerformClick());
             var add = Until(() => Open<AddAssetPopup>());
-            OnUi(() => { Get<RadMultiColumnComboBox>(add, "drpDeptCode").SelectedIndex = -1; Get<RadMultiColumnComboBox>(add, "drpDeptCode").SelectedValue = "MAIN"; });
+            // the login department is chosen and its locations offered when the window opens
             OnUi(() => Get<RadDropDownList>(add, "drpLocationNo").SelectedValue = loc);
             OnUi(() => Get<RadMultiColumnComboBox>(add, "drpAssetNo").SelectedValue = asset);
             Do(add, "btnAdd");
