@@ -393,5 +393,60 @@ namespace QuaneTia.Tests
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[0]) && l.Contains("T" + Tag));
             Assert.DoesNotContain(wo[1], lines);
         }
+
+        [Fact]
+        public void ListExportWritesTheListedWorkOrders()
+        {
+            string wo = WorkOrders("E", 1)[0];
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo) ? "listed" : null);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "WorkOrderList" + Tag + ".xls");
+            Click(() => Get<RadButton>(list, "btnExport").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            Assert.Contains(System.IO.File.ReadAllLines(file), l => l.Contains(wo) && l.Contains("Pump check " + wo));
+        }
+
+        [Fact]
+        public void LoneWorkerNotCheckedInIsAcknowledged()
+        {
+            string[] wo = WorkOrders("N", 2);
+            InnerQuery.VoidQuery("UPDATE WorkOrders SET LWSourceWONo = N'" + wo[1] + "' WHERE WorkorderNo = N'" + wo[0] + "';"
+                + "UPDATE Employees SET IsOperationsUser = 1 WHERE EmployeeNO = N'ADMIN';"
+                // the code numbers its audit row from the last one there: the other order's opening is audited first
+                + "INSERT INTO WOStatusAudit (ID, WONo, WOStatus, DT) SELECT RIGHT('0000000' + CAST(ISNULL(MAX(CAST(LEFT(ID, 8) AS INT)), 0) + 1 AS NVARCHAR(8)), 8) + N'26', N'" + wo[1] + "', 1, GETDATE() FROM WOStatusAudit;"
+                + "IF NOT EXISTS (SELECT 1 FROM KeyValue WHERE [Key] = N'LONE_WORKER_CHECK-IN_NOTIFICATION_INTERVAL') INSERT INTO KeyValue ([Key], [Value]) VALUES (N'LONE_WORKER_CHECK-IN_NOTIFICATION_INTERVAL', N'1000')");
+            Feature(219);   // the lone worker alert, for operations users
+            try
+            {
+                EndProgram();
+                LoggedIn();
+                // Master's timer finds the lone working order not checked in and opens the acknowledgement window
+                WorkOrderNotification ack = Until(() => Open<WorkOrderNotification>());
+                RadGridView grid = Get<RadGridView>(ack, "grdWOBulk");
+                Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["Work Order"].Value) == wo[0]) ? "listed" : null);
+                Assert.DoesNotContain(wo[1], OnUi(() => grid.Rows.Select(r => Convert.ToString(r.Cells["Work Order"].Value)).ToArray()));
+                Click(() => Get<RadButton>(ack, "cmdAcknowledge").PerformClick());
+                Assert.Equal("No WO selected in the Work Order List", Message());
+                OnUi(() =>
+                {
+                    foreach (GridViewRowInfo row in grid.Rows)
+                        row.Cells["IsChecked"].Value = Convert.ToString(row.Cells["Work Order"].Value) == wo[0];
+                });
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(ack, "cmdAcknowledge").PerformClick());
+                Assert.Equal("Do you want to Update selected WO(s) ?", Message());
+                Assert.Equal("WO(s) are updated successfully.", Message());
+                Assert.Equal("11", Value("WorkStatus", wo[0]));
+                Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WOStatusAudit WHERE WOStatus = 11 AND WONo = N'" + wo[0] + "'"));
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 219; UPDATE Employees SET IsOperationsUser = 0 WHERE EmployeeNO = N'ADMIN'");
+                answer = DialogResult.OK;
+                if (Running) OnUi(() => { Master m = Open<Master>(); m?.objLoneWorkingWOsForAckAlertTimer?.Stop(); if (m != null && m.LoneWorkingWOsAckWindow.Visible) m.LoneWorkingWOsAckWindow.DialogResult = DialogResult.OK; });
+                EndProgram();
+            }
+        }
     }
 }

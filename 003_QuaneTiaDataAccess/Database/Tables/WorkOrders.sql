@@ -88,6 +88,7 @@ CREATE TABLE [dbo].[WorkOrders] (
     [Shift] NVARCHAR(20) NULL,
     [SPOC_UserID] NVARCHAR(50) NULL,
     [LoneWorking] BIT NULL,
+    [LWSourceWONo] NVARCHAR(50) NULL,
     [AreaLeftClean] BIT NULL,
     [CreatedByEmpNo] NVARCHAR(20) NULL,
     [DaysToComplete] INT NULL,
