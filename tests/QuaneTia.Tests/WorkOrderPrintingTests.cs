@@ -189,14 +189,26 @@ namespace QuaneTia.Tests
         {
             string wo = WorkOrders("V", 1)[0];
             InnerQuery.VoidQuery("INSERT INTO WorkorderPrintDate (WorkorderNo, EmpNo, PrintDate) VALUES (N'" + wo + "', N'ADMIN', '2026-01-05 10:00');"   // printed once before
-                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Drain the pump " + wo + "')");
+                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Drain the pump " + wo + "');"
+                + "INSERT INTO SITask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Isolate the power " + wo + "');"
+                + "INSERT INTO workorderelements (WorkorderNo, seqno, TaskDesc, remarks) VALUES (N'" + wo + "', 1, N'Check the seal " + wo + "', N'dry');"
+                + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo) VALUES (N'" + wo + "', N'ADMIN');"
+                + "INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, StartDate, TotHour) VALUES (N'" + wo + "', N'ADMIN', '2026-01-06 08:00', 3.5);"
+                + "INSERT INTO StockCode (StockNo, StockDescription, UOM) VALUES (N'S" + wo + "', N'Seal kit', N'SET');"
+                + "INSERT INTO Issue (StockNo, DateIssue, QtyIssue, WONo) VALUES (N'S" + wo + "', GETDATE(), 2, N'" + wo + "')");
             CurrentWorkOrderPopup current = Current(wo);
             ClickOnItsPage(current, "btnPrintPreviewWo2");
             var viewer = Until(() => Open<QuaneTia.Main.SubReportReportViewerPopup>());
             var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
             string text = Until(() => report.Text is string s && s.Length > 0 ? s : null);
             Assert.True(text.Contains("Pump check " + wo), text);
-            Assert.Contains("Drain the pump " + wo, text);   // the job plan sub-report
+            string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Contains(lines, l => l.Contains("Drain the pump " + wo));   // the job plan sub-report
+            Assert.Contains(lines, l => l.Contains("Isolate the power " + wo));   // safety instructions
+            Assert.Contains(lines, l => l.Contains("Check the seal " + wo) && l.Contains("dry"));   // check list
+            Assert.Contains(lines, l => l.Contains("S" + wo) && l.Contains("Seal kit") && l.Contains("SET"));   // parts
+            Assert.Contains(lines, l => l.Contains("ADMIN") && l.Contains("3.5"));   // labour
+            Assert.True(lines.Count(l => l.Contains("ADMIN")) >= 2, text);   // and the assignee
             Assert.Contains("Urgent", text);
             OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
 

@@ -127,6 +127,7 @@ namespace QuaneTia.Main.WorkOrder
             }
             else
             {
+                BindWOPrintForm2(dt, (WOPrintForm2)report);
                 reportViewerPopup = new SubReportReportViewerPopup("Work Order", report, "WOPrintForm2");
             }
             PopupOverLay OverlayObject = new PopupOverLay();
