@@ -98,6 +98,14 @@ namespace Telerik.Reporting.Processing
         {
             Telerik.Reporting.Report report;
             List<string> lines = PlainRenderer.Render(reportSource, out report);
+            if (!(printerSettings ?? new PrinterSettings()).IsValid)
+            {
+                // no printer installed (Mono without CUPS can't print): the lines are spooled to <temp>/QuaneTia-printed/<document>.txt
+                string spool = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "QuaneTia-printed");
+                System.IO.Directory.CreateDirectory(spool);
+                System.IO.File.AppendAllLines(System.IO.Path.Combine(spool, (string.IsNullOrEmpty(report.DocumentName) ? report.Name ?? "Report" : report.DocumentName) + ".txt"), lines);
+                return;
+            }
             int next = 0;
             using (var doc = new PrintDocument())
             using (var font = new System.Drawing.Font(FontFamily.GenericMonospace, 9))
