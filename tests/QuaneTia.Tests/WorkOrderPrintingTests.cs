@@ -327,6 +327,32 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void QuotePrintWithAttachmentsStampsThePrintAndPrintsEachAttachment()
+        {
+            string wo = WorkOrders("R", 1)[0];
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quote" + Tag);
+            System.IO.Directory.CreateDirectory(dir);
+            string pdf = System.IO.Path.Combine(dir, "quote-" + wo + ".pdf"), txt = System.IO.Path.Combine(dir, "notes-" + wo + ".txt");
+            System.IO.File.WriteAllText(pdf, "%PDF-1.4");
+            System.IO.File.WriteAllText(txt, "notes");
+            InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'" + pdf + "', N'Quote'), (N'" + wo + "', 2, N'" + txt + "', N'Notes')");
+            CurrentWorkOrderPopup current = Current(wo);
+            ClickOnItsPage(current, "btnPrintAWR");
+            WOPrintATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPrintATIQuoteWithAttachmentMenu>());
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(menu, "btnPrintAWRQuotewithAttachments").PerformClick());
+            Assert.StartsWith("Only Excel,Word and PDF attachments will be printed", Message());
+            // the form goes to the printer; then each attachment (PrintDoc): the PDF to CLPrint, which is not installed here
+            string[] next = { Message(), Message() };
+            Assert.Contains(next, m => m.StartsWith("Unable to print the attachment file: quote-" + wo + ".pdf") && m.Contains("CLPrint.exe"));
+            Assert.Contains(next, m => m.StartsWith("Attachment file type not supported. File name:") && m.EndsWith(txt));
+            string spool = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "QuaneTia-printed");   // the report stand-in's printer
+            Assert.Contains(System.IO.Directory.GetFiles(spool).SelectMany(System.IO.File.ReadAllLines), l => l.Contains(wo) && l.Contains("Pump check " + wo));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkorderPrintDate WHERE WorkorderNo = N'" + wo + "'"));
+            Assert.NotEqual("", Value("print_date", wo));
+        }
+
+        [Fact]
         public void OrcaReportsCheckTheirFiltersAndFindNoRowsInAnEmptyPeriod()
         {
             Feature(171);   // the list's Custom Reports button shown
