@@ -136,6 +136,37 @@ namespace QuaneTia.Tests
             Assert.Contains(weekly.Split('\n'), l => l.Contains(wo[0]) && l.Contains("Pump check " + wo[0]));
         }
 
+        [Fact]
+        public void BulkEmailMailsTheTickedWorkOrdersToTheirAssignee()
+        {
+            using (var mail = new MailServer())
+            {
+                string[] wo = WorkOrders("M", 2);
+                string fitter = "F" + Tag;
+                InnerQuery.VoidQuery("DELETE FROM Email_system; INSERT INTO Email_system (systemtype) VALUES (2);"
+                    + "DELETE FROM email_SMTPServer; INSERT INTO email_SMTPServer (server, serverport, username, password, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'cmms@example.org', N'', 0, 0);"
+                    + "INSERT INTO Employees (EmployeeNO, FirstName, Email, SiteCode) VALUES (N'" + fitter + "', N'Bulk fitter', N'" + fitter.ToLower() + "@example.org', N'MAIN');"
+                    + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo, SiteCode) VALUES (N'" + wo[0] + "', N'" + fitter + "', N'MAIN'), (N'" + wo[1] + "', N'" + fitter + "', N'MAIN')");
+                Feature(162);
+                var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO");
+                Click(() => Get<RadButton>(bulk, "btnEmail").PerformClick());
+                Assert.Equal("Please select WO(s).", Message());
+                OnUi(() =>
+                {
+                    foreach (GridViewRowInfo row in Get<RadGridView>(bulk, "grdWOBulk").Rows)
+                        row.Cells["IsChecked"].Value = Convert.ToString(row.Cells["Work Order #"].Value) == wo[1];
+                });
+                Click(() => Get<RadButton>(bulk, "btnEmail").PerformClick());
+                Assert.Equal("WO(s) are emailed to Assignee/Supplier.", Message(60));
+                string received = null;
+                for (var until = DateTime.UtcNow.AddSeconds(30); received == null && DateTime.UtcNow < until; System.Threading.Thread.Sleep(200))
+                    received = mail.Received(1, 0).FirstOrDefault(m => m.Contains(fitter.ToLower() + "@example.org"));
+                Assert.NotNull(received);
+                Assert.Contains("Pump check " + wo[1], received);
+                Assert.DoesNotContain(wo[0], received);
+            }
+        }
+
         /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
         string[] Viewed()
         {

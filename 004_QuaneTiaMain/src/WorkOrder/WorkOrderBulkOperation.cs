@@ -103,10 +103,10 @@ namespace QuaneTia.Main.WorkOrder
             {
                 return;
             }
-            // The mail job takes a query of the list's form; the ticked numbers (read from the
-            // database) are added to it as N'' literals with their quotes doubled.
+            // The mail job takes the list's query wrapped as the list's Email WO wraps it; the ticked
+            // numbers are added to it as N'' literals with their quotes doubled.
             List<string> literals = workOrders.ConvertAll(wo => "N'" + wo.Replace("'", "''") + "'");
-            string searchQuery = strLastExecuedQuery.Replace("@Top", string.Empty) + " AND workorders.WorkorderNo IN (" + string.Join(",", literals.ToArray()) + ")";
+            string searchQuery = " SELECT [Work Order #] AS WorkOrderNo, SupplierNo, RequestorNo FROM (" + strLastExecuedQuery.Replace("@Top", string.Empty) + " ) AS LastExecutedWOListQuery WHERE [Work Order #] IN (" + string.Join(",", literals.ToArray()) + ")";
             Cursor = Cursors.WaitCursor;
             new EmailWOSendMail().SendMail(searchQuery, false);
             Cursor = Cursors.Default;
