@@ -167,6 +167,25 @@ namespace QuaneTia.Tests
             }
         }
 
+        [Fact]
+        public void MeterReadingSheetHoldsTheSitesMeters()
+        {
+            ExcelTemplatesBesideTheProgram();
+            string meter = "MR" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, LastPMreading, IncFreq, IncPMDue, max_daily_reading, PMCounter, PMActive) "
+                + "VALUES (N'" + meter + "', N'Fan hours', N'FAN" + Tag + "', N'MAIN', '1', 120, 250, 370, 24, 0, -1)");
+            QuaneTia.Main.Preventive.PMMeterList list = FromRibbon<QuaneTia.Main.Preventive.PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            var reading = Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewMR").PerformClick());
+            string sheet = Written("MultiReadings.xls", meter);
+            Assert.Contains("Site Code: MAIN", sheet);
+            Assert.Contains(sheet.Split('\n'), l => l.StartsWith(meter + "\tFAN" + Tag + "\t120\t") && l.Contains("\t250\t370\t") && l.Contains("24"));
+            Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "done" : null);
+            Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());   // and the program goes on (no error box)
+            Assert.Empty(messages);
+        }
+
         /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
         string[] Viewed()
         {
