@@ -349,6 +349,10 @@ namespace QuaneTia.Tests
                 Assert.Equal("Muted", OnUi(() => silence.ToolTipText));
                 OnUi(() => silence.PerformClick());
                 Assert.Equal("Alarming", OnUi(() => silence.ToolTipText));
+
+                // the alarm cleared: the next tick of Master's alarm timer takes the items away
+                InnerQuery.VoidQuery("UPDATE WorkOrders SET RaiseAlarm = 0 WHERE RaiseAlarm = 1");
+                Until(() => show.Visibility == ElementVisibility.Collapsed && silence.Visibility == ElementVisibility.Collapsed ? "hidden" : null);
             }
             finally
             {
