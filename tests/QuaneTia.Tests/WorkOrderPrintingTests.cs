@@ -136,6 +136,56 @@ namespace QuaneTia.Tests
             Assert.Contains(weekly.Split('\n'), l => l.Contains(wo[0]) && l.Contains("Pump check " + wo[0]));
         }
 
+        [Fact]
+        public void BulkEmailMailsTheTickedWorkOrdersToTheirAssignee()
+        {
+            using (var mail = new MailServer())
+            {
+                string[] wo = WorkOrders("M", 2);
+                string fitter = "F" + Tag;
+                InnerQuery.VoidQuery("DELETE FROM Email_system; INSERT INTO Email_system (systemtype) VALUES (2);"
+                    + "DELETE FROM email_SMTPServer; INSERT INTO email_SMTPServer (server, serverport, username, password, uses_auth, uses_ssl) VALUES (N'127.0.0.1', " + mail.Port + ", N'cmms@example.org', N'', 0, 0);"
+                    + "INSERT INTO Employees (EmployeeNO, FirstName, Email, SiteCode) VALUES (N'" + fitter + "', N'Bulk fitter', N'" + fitter.ToLower() + "@example.org', N'MAIN');"
+                    + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo, SiteCode) VALUES (N'" + wo[0] + "', N'" + fitter + "', N'MAIN'), (N'" + wo[1] + "', N'" + fitter + "', N'MAIN')");
+                Feature(162);
+                var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO");
+                Click(() => Get<RadButton>(bulk, "btnEmail").PerformClick());
+                Assert.Equal("Please select WO(s).", Message());
+                OnUi(() =>
+                {
+                    foreach (GridViewRowInfo row in Get<RadGridView>(bulk, "grdWOBulk").Rows)
+                        row.Cells["IsChecked"].Value = Convert.ToString(row.Cells["Work Order #"].Value) == wo[1];
+                });
+                Click(() => Get<RadButton>(bulk, "btnEmail").PerformClick());
+                Assert.Equal("WO(s) are emailed to Assignee/Supplier.", Message(60));
+                string received = null;
+                for (var until = DateTime.UtcNow.AddSeconds(30); received == null && DateTime.UtcNow < until; System.Threading.Thread.Sleep(200))
+                    received = mail.Received(1, 0).FirstOrDefault(m => m.Contains(fitter.ToLower() + "@example.org"));
+                Assert.NotNull(received);
+                Assert.Contains("Pump check " + wo[1], received);
+                Assert.DoesNotContain(wo[0], received);
+            }
+        }
+
+        [Fact]
+        public void MeterReadingSheetHoldsTheSitesMeters()
+        {
+            ExcelTemplatesBesideTheProgram();
+            string meter = "MR" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, LastPMreading, IncFreq, IncPMDue, max_daily_reading, PMCounter, PMActive) "
+                + "VALUES (N'" + meter + "', N'Fan hours', N'FAN" + Tag + "', N'MAIN', '1', 120, 250, 370, 24, 0, -1)");
+            QuaneTia.Main.Preventive.PMMeterList list = FromRibbon<QuaneTia.Main.Preventive.PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            var reading = Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewMR").PerformClick());
+            string sheet = Written("MultiReadings.xls", meter);
+            Assert.Contains("Site Code: MAIN", sheet);
+            Assert.Contains(sheet.Split('\n'), l => l.StartsWith(meter + "\tFAN" + Tag + "\t120\t") && l.Contains("\t250\t370\t") && l.Contains("24"));
+            Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "done" : null);
+            Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());   // and the program goes on (no error box)
+            Assert.Empty(messages);
+        }
+
         /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
         string[] Viewed()
         {
@@ -189,14 +239,26 @@ namespace QuaneTia.Tests
         {
             string wo = WorkOrders("V", 1)[0];
             InnerQuery.VoidQuery("INSERT INTO WorkorderPrintDate (WorkorderNo, EmpNo, PrintDate) VALUES (N'" + wo + "', N'ADMIN', '2026-01-05 10:00');"   // printed once before
-                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Drain the pump " + wo + "')");
+                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Drain the pump " + wo + "');"
+                + "INSERT INTO SITask (WoNo, SeqId, Details) VALUES (N'" + wo + "', 1, N'Isolate the power " + wo + "');"
+                + "INSERT INTO workorderelements (WorkorderNo, seqno, TaskDesc, remarks) VALUES (N'" + wo + "', 1, N'Check the seal " + wo + "', N'dry');"
+                + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo) VALUES (N'" + wo + "', N'ADMIN');"
+                + "INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, StartDate, TotHour) VALUES (N'" + wo + "', N'ADMIN', '2026-01-06 08:00', 3.5);"
+                + "INSERT INTO StockCode (StockNo, StockDescription, UOM) VALUES (N'S" + wo + "', N'Seal kit', N'SET');"
+                + "INSERT INTO Issue (StockNo, DateIssue, QtyIssue, WONo) VALUES (N'S" + wo + "', GETDATE(), 2, N'" + wo + "')");
             CurrentWorkOrderPopup current = Current(wo);
             ClickOnItsPage(current, "btnPrintPreviewWo2");
             var viewer = Until(() => Open<QuaneTia.Main.SubReportReportViewerPopup>());
             var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
             string text = Until(() => report.Text is string s && s.Length > 0 ? s : null);
             Assert.True(text.Contains("Pump check " + wo), text);
-            Assert.Contains("Drain the pump " + wo, text);   // the job plan sub-report
+            string[] lines = text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Contains(lines, l => l.Contains("Drain the pump " + wo));   // the job plan sub-report
+            Assert.Contains(lines, l => l.Contains("Isolate the power " + wo));   // safety instructions
+            Assert.Contains(lines, l => l.Contains("Check the seal " + wo) && l.Contains("dry"));   // check list
+            Assert.Contains(lines, l => l.Contains("S" + wo) && l.Contains("Seal kit") && l.Contains("SET"));   // parts
+            Assert.Contains(lines, l => l.Contains("ADMIN") && l.Contains("3.5"));   // labour
+            Assert.True(lines.Count(l => l.Contains("ADMIN")) >= 2, text);   // and the assignee
             Assert.Contains("Urgent", text);
             OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
 
@@ -287,6 +349,10 @@ namespace QuaneTia.Tests
                 Assert.Equal("Muted", OnUi(() => silence.ToolTipText));
                 OnUi(() => silence.PerformClick());
                 Assert.Equal("Alarming", OnUi(() => silence.ToolTipText));
+
+                // the alarm cleared: the next tick of Master's alarm timer takes the items away
+                InnerQuery.VoidQuery("UPDATE WorkOrders SET RaiseAlarm = 0 WHERE RaiseAlarm = 1");
+                Until(() => show.Visibility == ElementVisibility.Collapsed && silence.Visibility == ElementVisibility.Collapsed ? "hidden" : null);
             }
             finally
             {
@@ -312,6 +378,32 @@ namespace QuaneTia.Tests
             string missing = Message();
             Assert.StartsWith("File does not exist", missing);
             Assert.EndsWith("/nonexistent/quote-" + wo + ".pdf", missing);
+        }
+
+        [Fact]
+        public void QuotePrintWithAttachmentsStampsThePrintAndPrintsEachAttachment()
+        {
+            string wo = WorkOrders("R", 1)[0];
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "quote" + Tag);
+            System.IO.Directory.CreateDirectory(dir);
+            string pdf = System.IO.Path.Combine(dir, "quote-" + wo + ".pdf"), txt = System.IO.Path.Combine(dir, "notes-" + wo + ".txt");
+            System.IO.File.WriteAllText(pdf, "%PDF-1.4");
+            System.IO.File.WriteAllText(txt, "notes");
+            InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'" + pdf + "', N'Quote'), (N'" + wo + "', 2, N'" + txt + "', N'Notes')");
+            CurrentWorkOrderPopup current = Current(wo);
+            ClickOnItsPage(current, "btnPrintAWR");
+            WOPrintATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPrintATIQuoteWithAttachmentMenu>());
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(menu, "btnPrintAWRQuotewithAttachments").PerformClick());
+            Assert.StartsWith("Only Excel,Word and PDF attachments will be printed", Message());
+            // the form goes to the printer; then each attachment (PrintDoc): the PDF to CLPrint, which is not installed here
+            string[] next = { Message(), Message() };
+            Assert.Contains(next, m => m.StartsWith("Unable to print the attachment file: quote-" + wo + ".pdf") && m.Contains("CLPrint.exe"));
+            Assert.Contains(next, m => m.StartsWith("Attachment file type not supported. File name:") && m.EndsWith(txt));
+            string spool = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "QuaneTia-printed");   // the report stand-in's printer
+            Assert.Contains(System.IO.Directory.GetFiles(spool).SelectMany(System.IO.File.ReadAllLines), l => l.Contains(wo) && l.Contains("Pump check " + wo));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkorderPrintDate WHERE WorkorderNo = N'" + wo + "'"));
+            Assert.NotEqual("", Value("print_date", wo));
         }
 
         [Fact]
@@ -392,6 +484,61 @@ namespace QuaneTia.Tests
             lines = Written("MaintSignOffReport.xls", wo[0]);
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[0]) && l.Contains("T" + Tag));
             Assert.DoesNotContain(wo[1], lines);
+        }
+
+        [Fact]
+        public void ListExportWritesTheListedWorkOrders()
+        {
+            string wo = WorkOrders("E", 1)[0];
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo) ? "listed" : null);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "WorkOrderList" + Tag + ".xls");
+            Click(() => Get<RadButton>(list, "btnExport").PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            Assert.Contains(System.IO.File.ReadAllLines(file), l => l.Contains(wo) && l.Contains("Pump check " + wo));
+        }
+
+        [Fact]
+        public void LoneWorkerNotCheckedInIsAcknowledged()
+        {
+            string[] wo = WorkOrders("N", 2);
+            InnerQuery.VoidQuery("UPDATE WorkOrders SET LWSourceWONo = N'" + wo[1] + "' WHERE WorkorderNo = N'" + wo[0] + "';"
+                + "UPDATE Employees SET IsOperationsUser = 1 WHERE EmployeeNO = N'ADMIN';"
+                // the code numbers its audit row from the last one there: the other order's opening is audited first
+                + "INSERT INTO WOStatusAudit (ID, WONo, WOStatus, DT) SELECT RIGHT('0000000' + CAST(ISNULL(MAX(CAST(LEFT(ID, 8) AS INT)), 0) + 1 AS NVARCHAR(8)), 8) + N'26', N'" + wo[1] + "', 1, GETDATE() FROM WOStatusAudit;"
+                + "IF NOT EXISTS (SELECT 1 FROM KeyValue WHERE [Key] = N'LONE_WORKER_CHECK-IN_NOTIFICATION_INTERVAL') INSERT INTO KeyValue ([Key], [Value]) VALUES (N'LONE_WORKER_CHECK-IN_NOTIFICATION_INTERVAL', N'1000')");
+            Feature(219);   // the lone worker alert, for operations users
+            try
+            {
+                EndProgram();
+                LoggedIn();
+                // Master's timer finds the lone working order not checked in and opens the acknowledgement window
+                WorkOrderNotification ack = Until(() => Open<WorkOrderNotification>());
+                RadGridView grid = Get<RadGridView>(ack, "grdWOBulk");
+                Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["Work Order"].Value) == wo[0]) ? "listed" : null);
+                Assert.DoesNotContain(wo[1], OnUi(() => grid.Rows.Select(r => Convert.ToString(r.Cells["Work Order"].Value)).ToArray()));
+                Click(() => Get<RadButton>(ack, "cmdAcknowledge").PerformClick());
+                Assert.Equal("No WO selected in the Work Order List", Message());
+                OnUi(() =>
+                {
+                    foreach (GridViewRowInfo row in grid.Rows)
+                        row.Cells["IsChecked"].Value = Convert.ToString(row.Cells["Work Order"].Value) == wo[0];
+                });
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(ack, "cmdAcknowledge").PerformClick());
+                Assert.Equal("Do you want to Update selected WO(s) ?", Message());
+                Assert.Equal("WO(s) are updated successfully.", Message());
+                Assert.Equal("11", Value("WorkStatus", wo[0]));
+                Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WOStatusAudit WHERE WOStatus = 11 AND WONo = N'" + wo[0] + "'"));
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 219; UPDATE Employees SET IsOperationsUser = 0 WHERE EmployeeNO = N'ADMIN'");
+                answer = DialogResult.OK;
+                if (Running) OnUi(() => { Master m = Open<Master>(); m?.objLoneWorkingWOsForAckAlertTimer?.Stop(); if (m != null && m.LoneWorkingWOsAckWindow.Visible) m.LoneWorkingWOsAckWindow.DialogResult = DialogResult.OK; });
+                EndProgram();
+            }
         }
     }
 }
