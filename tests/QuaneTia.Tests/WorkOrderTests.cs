@@ -59,6 +59,10 @@ namespace QuaneTia.Tests
             return Until(() => Open<CurrentWorkOrderPopup>());
         }
 
+        /// <summary>The values of one column over the rows the grid's filters leave (on the program's thread).</summary>
+        static string[] Shown(RadGridView grid, string column) =>
+            grid.ChildRows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
         static void Pick(RadDropDownList list, string text) =>
             list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
 
@@ -575,8 +579,20 @@ namespace QuaneTia.Tests
             Until(() => Open<DateFilter>() == null && System.IO.File.ReadAllText(file).Contains(number) ? "exported" : null);
         }
 
+        /// <summary>Clicks the filter button in the header of the grid's column, as the user does, and returns the filter popup it opens.</summary>
+        RadListFilterPopup HeaderFilter(RadGridView grid, string column)
+        {
+            Click(() =>
+            {
+                DataGridView view = grid.Controls.OfType<DataGridView>().First();
+                int col = view.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == grid.Columns[column].HeaderText).Index;
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", Any).Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(col, -1, view.Columns[col].Width - 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            });
+            return Until(() => Application.OpenForms.OfType<RadListFilterPopup>().FirstOrDefault(f => f.Visible));
+        }
+
         [Fact]
-        public void ListShowsTheOpenWorkOrdersOrAll()
+        public void ListShowsTheOpenWorkOrdersOrAllAndFiltersByStatusAndNumber()
         {
             CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string cancelled);
             OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
@@ -589,6 +605,22 @@ namespace QuaneTia.Tests
             Assert.DoesNotContain("Cancelled", OnUi(() => Column(grid, "Work Status")));
             Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
             Until(() => Column(grid, "Work Order #").Contains(open) && Column(grid, "Work Order #").Contains(cancelled) ? "all" : null);
+
+            RadListFilterPopup status = HeaderFilter(grid, "Work Status");   // only the cancelled ones ticked
+            OnUi(() =>
+            {
+                RadTreeNode all = status.MenuTreeElement.TreeView.TopNode;
+                all.Checked = false;
+                all.Nodes.First(n => n.Text == "Cancelled").Checked = true;
+            });
+            Click(() => status.ButtonsMenuItem.ButtonOK.PerformClick());
+            Until(() => Shown(grid, "Work Order #").Contains(cancelled) && Shown(grid, "Work Status").All(w => w == "Cancelled") ? "cancelled only" : null);
+            Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());   // the filters reset
+            Until(() => Column(grid, "Work Order #").Contains(open) ? "all" : null);
+            RadListFilterPopup number = HeaderFilter(grid, "Work Order #");   // the number typed into its column's filter
+            OnUi(() => ((RadTextBox)number.Controls[0]).Text = open);
+            Click(() => number.ButtonsMenuItem.ButtonOK.PerformClick());
+            Until(() => Shown(grid, "Work Order #").SequenceEqual(new[] { open }) ? "found" : null);
         }
 
         [Fact]

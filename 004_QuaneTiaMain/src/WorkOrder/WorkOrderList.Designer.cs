@@ -179,6 +179,8 @@ namespace QuaneTia.Main.WorkOrder
             this.grdWorkOrder.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.grdWorkOrder.Location = new System.Drawing.Point(10, 140);
             this.grdWorkOrder.Size = new System.Drawing.Size(1050, 450);
+            this.grdWorkOrder.EnableFiltering = true;
+            this.grdWorkOrder.ShowHeaderCellButtons = true;
             gridViewTextBoxColumn1.FieldName = "WorkCategoryDesc";
             gridViewTextBoxColumn1.HeaderText = "WorkCategoryDesc";
             gridViewTextBoxColumn1.Name = "WorkCategoryDesc";
