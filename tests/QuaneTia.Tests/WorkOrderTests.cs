@@ -43,6 +43,7 @@ namespace QuaneTia.Tests
             Click(() =>
             {
                 GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells[column].Value) == value);
+                grid.CurrentRow = row;   // the row clicked is the current one
                 var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
                 handler(grid, new GridViewCellEventArgs(row, grid.Columns[column], null));
             });
@@ -241,6 +242,33 @@ namespace QuaneTia.Tests
             Assert.Equal("4|Not ours|ADMIN", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(5), RequestStatus) + '|' + Remarks + '|' + CancelledBy FROM WORequest WHERE RequestNo = N'" + rejected + "'"));
         }
     
+        [Fact]
+        public void RequestListShowsAllOrOpenAndTheCurrentRequestIsSaved()
+        {
+            string open = OpenRequest("Tap leaks " + Tag), cancelled = OpenRequest("Tap drips " + Tag);
+            InnerQuery.VoidQuery("UPDATE WORequest SET RequestStatus = 4 WHERE RequestNo = N'" + cancelled + "'");
+            WorkRequestList list = FromRibbon<WorkRequestList>("imgBtnWorkRequest");   // the General tab's Work Requests: all of them
+            RadGridView grid = Get<RadGridView>(list, "grdWorkRequest");
+            Until(() => Column(grid, "RequestNo").Contains(open) && Column(grid, "RequestNo").Contains(cancelled) ? "all" : null);
+            Click(() => Get<RadButton>(list, "btnViewOpen").PerformClick());
+            Until(() => Column(grid, "RequestNo").Contains(open) && !Column(grid, "RequestNo").Contains(cancelled) ? "open only" : null);
+            Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
+            Until(() => Column(grid, "RequestNo").Contains(cancelled) ? "all again" : null);
+
+            DoubleClick(grid, "RequestNo", open);
+            CurrentWorkRequestPopup popup = Until(() => Open<CurrentWorkRequestPopup>());
+            Click(() => Get<RadButton>(popup, "btnGenerateWO").PerformClick());   // no work type picked: refused
+            Assert.Equal("Please select a work type", Message());
+            OnUi(() =>
+            {
+                Get<RadTextBox>(popup, "txtProblemDesc").Text = "Tap leaks under the sink " + Tag;
+                Pick(Get<RadDropDownList>(popup, "drpWorkPriority"), "Urgent");
+            });
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Request has been updated", Message());
+            Assert.Equal("1|Tap leaks under the sink " + Tag + "|Urgent", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(5), r.RequestStatus) + '|' + r.ProblemDesc + '|' + p.WorkPriority FROM WORequest r JOIN WorkPriority p ON p.WorkPriorityID = r.WorkPriority WHERE r.RequestNo = N'" + open + "'"));
+        }
+
         [Fact]
         public void LoneWorkingLogsShowTheWorkOrdersCheckInsAndAuditTrail()
         {
