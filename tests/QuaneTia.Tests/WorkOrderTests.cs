@@ -652,6 +652,22 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void EachColumnsFilterOfTheListOpensWithItsPickList()
+        {
+            Masters();
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            foreach (string column in OnUi(() => grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).Select(c => c.Name).ToArray()))
+            {
+                RadListFilterPopup filter = HeaderFilter(grid, column);
+                if (column == "WorkPriority")
+                    Assert.Contains("Urgent", OnUi(() => filter.MenuTreeElement.TreeView.TopNode.Nodes.Select(n => n.Text).ToArray()));
+                OnUi(() => filter.Close());
+                Until(() => Application.OpenForms.OfType<RadListFilterPopup>().Any(f => f.Visible) ? null : "closed");
+            }
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does

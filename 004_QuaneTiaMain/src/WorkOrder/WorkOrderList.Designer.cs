@@ -181,6 +181,8 @@ namespace QuaneTia.Main.WorkOrder
             this.grdWorkOrder.Size = new System.Drawing.Size(1050, 450);
             this.grdWorkOrder.EnableFiltering = true;
             this.grdWorkOrder.ShowHeaderCellButtons = true;
+            this.grdWorkOrder.ReadOnly = true;
+            this.grdWorkOrder.AllowAddNewRow = false;
             gridViewTextBoxColumn1.FieldName = "WorkCategoryDesc";
             gridViewTextBoxColumn1.HeaderText = "WorkCategoryDesc";
             gridViewTextBoxColumn1.Name = "WorkCategoryDesc";
