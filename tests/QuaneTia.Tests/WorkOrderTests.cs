@@ -668,6 +668,30 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ListKeepsTheUsersColumnOrderAndNumberOfRows()
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            NewWorkOrder(list, "Fan rattles " + Tag);
+            NewWorkOrder(list, "Belt slips " + Tag);
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            try
+            {
+                OnUi(() => grid.Columns.Move(grid.Columns["Work Status"].Index, 0));   // dragged to the front
+                OnUi(() => Type(Get<Control>(list, "txtMaxRecToDisplay"), "1"));     // at most one row
+                OnUi(() => list.Close());
+                list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");   // opened again: both kept for the user
+                grid = Get<RadGridView>(list, "grdWorkOrder");
+                Assert.Equal("Work Status", OnUi(() => grid.Columns[0].Name));
+                Assert.Equal("1", OnUi(() => Get<Control>(list, "txtMaxRecToDisplay").Text));
+                Until(() => grid.Rows.Count == 1 ? "one row" : null);
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("DELETE FROM ListViewMaxRecords WHERE ListName = N'lstWorkorders'; DELETE FROM ListViewOrderColumns WHERE ListName = N'WOListForm'");
+            }
+        }
+
+        [Fact]
         public void UpdateCommentsSavesTheClosingTextsAndShowsThem()
         {
             // Update Comments is offered with feature 242, switched on for this work order as the features screen does
