@@ -43,6 +43,7 @@ namespace QuaneTia.Tests
             Click(() =>
             {
                 GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells[column].Value) == value);
+                grid.CurrentRow = row;   // the row clicked is the current one
                 var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
                 handler(grid, new GridViewCellEventArgs(row, grid.Columns[column], null));
             });
@@ -58,6 +59,10 @@ namespace QuaneTia.Tests
             DoubleClick(grid, "Work Order #", no);
             return Until(() => Open<CurrentWorkOrderPopup>());
         }
+
+        /// <summary>The values of one column over the rows the grid's filters leave (on the program's thread).</summary>
+        static string[] Shown(RadGridView grid, string column) =>
+            grid.ChildRows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
         static void Pick(RadDropDownList list, string text) =>
             list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
@@ -237,6 +242,33 @@ namespace QuaneTia.Tests
             Assert.Equal("4|Not ours|ADMIN", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(5), RequestStatus) + '|' + Remarks + '|' + CancelledBy FROM WORequest WHERE RequestNo = N'" + rejected + "'"));
         }
     
+        [Fact]
+        public void RequestListShowsAllOrOpenAndTheCurrentRequestIsSaved()
+        {
+            string open = OpenRequest("Tap leaks " + Tag), cancelled = OpenRequest("Tap drips " + Tag);
+            InnerQuery.VoidQuery("UPDATE WORequest SET RequestStatus = 4 WHERE RequestNo = N'" + cancelled + "'");
+            WorkRequestList list = FromRibbon<WorkRequestList>("imgBtnWorkRequest");   // the General tab's Work Requests: all of them
+            RadGridView grid = Get<RadGridView>(list, "grdWorkRequest");
+            Until(() => Column(grid, "RequestNo").Contains(open) && Column(grid, "RequestNo").Contains(cancelled) ? "all" : null);
+            Click(() => Get<RadButton>(list, "btnViewOpen").PerformClick());
+            Until(() => Column(grid, "RequestNo").Contains(open) && !Column(grid, "RequestNo").Contains(cancelled) ? "open only" : null);
+            Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
+            Until(() => Column(grid, "RequestNo").Contains(cancelled) ? "all again" : null);
+
+            DoubleClick(grid, "RequestNo", open);
+            CurrentWorkRequestPopup popup = Until(() => Open<CurrentWorkRequestPopup>());
+            Click(() => Get<RadButton>(popup, "btnGenerateWO").PerformClick());   // no work type picked: refused
+            Assert.Equal("Please select a work type", Message());
+            OnUi(() =>
+            {
+                Get<RadTextBox>(popup, "txtProblemDesc").Text = "Tap leaks under the sink " + Tag;
+                Pick(Get<RadDropDownList>(popup, "drpWorkPriority"), "Urgent");
+            });
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            Assert.Equal("Request has been updated", Message());
+            Assert.Equal("1|Tap leaks under the sink " + Tag + "|Urgent", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(5), r.RequestStatus) + '|' + r.ProblemDesc + '|' + p.WorkPriority FROM WORequest r JOIN WorkPriority p ON p.WorkPriorityID = r.WorkPriority WHERE r.RequestNo = N'" + open + "'"));
+        }
+
         [Fact]
         public void LoneWorkingLogsShowTheWorkOrdersCheckInsAndAuditTrail()
         {
@@ -575,8 +607,20 @@ namespace QuaneTia.Tests
             Until(() => Open<DateFilter>() == null && System.IO.File.ReadAllText(file).Contains(number) ? "exported" : null);
         }
 
+        /// <summary>Clicks the filter button in the header of the grid's column, as the user does, and returns the filter popup it opens.</summary>
+        RadListFilterPopup HeaderFilter(RadGridView grid, string column)
+        {
+            Click(() =>
+            {
+                DataGridView view = grid.Controls.OfType<DataGridView>().First();
+                int col = view.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == grid.Columns[column].HeaderText).Index;
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", Any).Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(col, -1, view.Columns[col].Width - 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            });
+            return Until(() => Application.OpenForms.OfType<RadListFilterPopup>().FirstOrDefault(f => f.Visible));
+        }
+
         [Fact]
-        public void ListShowsTheOpenWorkOrdersOrAll()
+        public void ListShowsTheOpenWorkOrdersOrAllAndFiltersByStatusAndNumber()
         {
             CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string cancelled);
             OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
@@ -589,6 +633,62 @@ namespace QuaneTia.Tests
             Assert.DoesNotContain("Cancelled", OnUi(() => Column(grid, "Work Status")));
             Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
             Until(() => Column(grid, "Work Order #").Contains(open) && Column(grid, "Work Order #").Contains(cancelled) ? "all" : null);
+
+            RadListFilterPopup status = HeaderFilter(grid, "Work Status");   // only the cancelled ones ticked
+            OnUi(() =>
+            {
+                RadTreeNode all = status.MenuTreeElement.TreeView.TopNode;
+                all.Checked = false;
+                all.Nodes.First(n => n.Text == "Cancelled").Checked = true;
+            });
+            Click(() => status.ButtonsMenuItem.ButtonOK.PerformClick());
+            Until(() => Shown(grid, "Work Order #").Contains(cancelled) && Shown(grid, "Work Status").All(w => w == "Cancelled") ? "cancelled only" : null);
+            Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());   // the filters reset
+            Until(() => Column(grid, "Work Order #").Contains(open) ? "all" : null);
+            RadListFilterPopup number = HeaderFilter(grid, "Work Order #");   // the number typed into its column's filter
+            OnUi(() => ((RadTextBox)number.Controls[0]).Text = open);
+            Click(() => number.ButtonsMenuItem.ButtonOK.PerformClick());
+            Until(() => Shown(grid, "Work Order #").SequenceEqual(new[] { open }) ? "found" : null);
+        }
+
+        [Fact]
+        public void EachColumnsFilterOfTheListOpensWithItsPickList()
+        {
+            Masters();
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            foreach (string column in OnUi(() => grid.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).Select(c => c.Name).ToArray()))
+            {
+                RadListFilterPopup filter = HeaderFilter(grid, column);
+                if (column == "WorkPriority")
+                    Assert.Contains("Urgent", OnUi(() => filter.MenuTreeElement.TreeView.TopNode.Nodes.Select(n => n.Text).ToArray()));
+                OnUi(() => filter.Close());
+                Until(() => Application.OpenForms.OfType<RadListFilterPopup>().Any(f => f.Visible) ? null : "closed");
+            }
+        }
+
+        [Fact]
+        public void ListKeepsTheUsersColumnOrderAndNumberOfRows()
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            NewWorkOrder(list, "Fan rattles " + Tag);
+            NewWorkOrder(list, "Belt slips " + Tag);
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            try
+            {
+                OnUi(() => grid.Columns.Move(grid.Columns["Work Status"].Index, 0));   // dragged to the front
+                OnUi(() => Type(Get<Control>(list, "txtMaxRecToDisplay"), "1"));     // at most one row
+                OnUi(() => list.Close());
+                list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");   // opened again: both kept for the user
+                grid = Get<RadGridView>(list, "grdWorkOrder");
+                Assert.Equal("Work Status", OnUi(() => grid.Columns[0].Name));
+                Assert.Equal("1", OnUi(() => Get<Control>(list, "txtMaxRecToDisplay").Text));
+                Until(() => grid.Rows.Count == 1 ? "one row" : null);
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("DELETE FROM ListViewMaxRecords WHERE ListName = N'lstWorkorders'; DELETE FROM ListViewOrderColumns WHERE ListName = N'WOListForm'");
+            }
         }
 
         [Fact]
