@@ -272,6 +272,7 @@ namespace Telerik.WinControls.UI
             MultiColumnComboBoxElement.ArrowButton.IsPressed = true;
             if (EditorControl.CurrentRow != null) EditorControl.CurrentRow.EnsureVisible();
             DropDownOpened?.Invoke(this, EventArgs.Empty);
+            MultiColumnComboBoxElement.ArrowButton.IsPressed = false; // pressed only while it opens the drop: a row then picked is taken
             text.Focus();
         }
 
