@@ -148,11 +148,16 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtAssetDesc").Text = description;
                 Pick(Get<RadMultiColumnComboBox>(popup, "drpAssetCategory"), "C" + Tag);
                 Pick(Get<RadDropDownList>(popup, "drpAssetStatus"), "1");
-                Pick(Get<RadMultiColumnComboBox>(popup, "drpLocation"), "L" + Tag);
-                typeof(NewAssetPopup).GetMethod("drpLocation_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });   // leaving it fills the section
                 Pick(Get<RadDropDownList>(popup, "drpCriticality"), "High");
-                Pick(Get<RadDropDownList>(popup, "drpWarrantyContract"), "None");
+                Get<RadMaskedEditBox>(popup, "txtPurchasePrice").Text = "1200";   // leaving it works out the current value from the (empty) life
+                typeof(NewAssetPopup).GetMethod("txtPurchasePrice_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });
             });
+            // the location clicked in its drop-down, as the user picks it; leaving it fills the section
+            RadMultiColumnComboBox location = Get<RadMultiColumnComboBox>(popup, "drpLocation");
+            OnUi(() => location.MultiColumnComboBoxElement.ShowPopup());
+            ClickRow(location.EditorControl, "LocationNo", "L" + Tag, "LocationNo", "OnCellClick");
+            Until(() => Convert.ToString(location.SelectedValue) == "L" + Tag ? "picked" : null);
+            OnUi(() => typeof(NewAssetPopup).GetMethod("drpLocation_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty }));
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             return Until(() => Open<CurrentAssetPopup>());
         }
@@ -181,6 +186,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Feed pump", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
             Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'A" + Tag + "'"));
             Assert.Equal("New Registered Asset", InnerQuery.StringQuery("SELECT Remarks FROM AssetTransfer WHERE AssetNo = N'A" + Tag + "'"));
+            Assert.Equal("1", InnerQuery.StringQuery("SELECT COUNT(*) FROM Assets WHERE AssetNumber = N'A" + Tag + "' AND DataDisposed IS NULL AND Warranty_ContractExpiry IS NULL"));   // left empty, not disposed
             OnUi(() => current.DialogResult = DialogResult.OK);
             Until(() => Column(grid, "AssetNumber").Contains("A" + Tag) ? "listed" : null);
             Assert.Equal("Active", Column(grid, "AssetStatusDesc")[Array.IndexOf(Column(grid, "AssetNumber"), "A" + Tag)]);
@@ -311,7 +317,11 @@ namespace QuaneTia.Tests
             current = NewAsset(list, "P" + Tag, "Conveyor");
 
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabRelationship"));
-            OnUi(() => Pick(Get<RadMultiColumnComboBox>(current, "drpChildAsset"), "Q" + Tag));
+            OnUi(() =>   // clicking the child list fills it with the assets at the same location
+            {
+                typeof(CurrentAssetPopup).GetMethod("drpChildAsset_Click", Any).Invoke(current, new object[] { current, EventArgs.Empty });
+                Pick(Get<RadMultiColumnComboBox>(current, "drpChildAsset"), "Q" + Tag);
+            });
             Click(() => Get<RadButton>(current, "btnRelationShipAdd").PerformClick());
             Until(() => Column(Get<RadGridView>(current, "grdRelationShip"), "Sibling").Contains("Q" + Tag) ? "added" : null);
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAsset"));

@@ -255,6 +255,7 @@ namespace QuaneTia.Main.Assets
             gridViewTextBoxColumn11,
             gridViewCommandColumn12});
             this.grdAssetList.MasterTemplate.EnableFiltering = true;
+            this.grdAssetList.MasterTemplate.ShowHeaderCellButtons = true;
             this.grdAssetList.MasterTemplate.ShowRowHeaderColumn = false;
             this.grdAssetList.Name = "grdAssetList";
             this.grdAssetList.ShowGroupPanel = false;

@@ -614,7 +614,7 @@ namespace QuaneTia.Main.Assets
                 // row must be selected when the button is pressed.
                 if (File.Exists(this.grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString()))
                 {
-                    Process.Start(this.grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(this.grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
                 }
 
                 else

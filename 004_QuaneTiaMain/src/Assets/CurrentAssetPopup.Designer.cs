@@ -1417,6 +1417,8 @@ namespace QuaneTia.Main.Assets
             this.datWarrantyExpiry.Name = "datWarrantyExpiry";
             this.datWarrantyExpiry.Size = new System.Drawing.Size(250, 20);
             this.datWarrantyExpiry.TabIndex = 47;
+            this.datWarrantyExpiry.NullDate = new System.DateTime(((long)(0)));
+            this.datWarrantyExpiry.Value = new System.DateTime(((long)(0)));
             this.datWarrantyExpiry.Leave += new System.EventHandler(this.datWarrantyExpiry_Leave);
             this.datWarrantyExpiry.Opening += new System.ComponentModel.CancelEventHandler(this.datWarrantyExpiry_Opening);
             // 
@@ -1476,6 +1478,8 @@ namespace QuaneTia.Main.Assets
             this.datDateCommissioned.Name = "datDateCommissioned";
             this.datDateCommissioned.Size = new System.Drawing.Size(250, 20);
             this.datDateCommissioned.TabIndex = 53;
+            this.datDateCommissioned.NullDate = new System.DateTime(((long)(0)));
+            this.datDateCommissioned.Value = new System.DateTime(((long)(0)));
             this.datDateCommissioned.Leave += new System.EventHandler(this.datDateCommissioned_Leave);
             this.datDateCommissioned.Opening += new System.ComponentModel.CancelEventHandler(this.datDateCommissioned_Opening);
             // 
@@ -1498,6 +1502,8 @@ namespace QuaneTia.Main.Assets
             this.datDateDisposed.Name = "datDateDisposed";
             this.datDateDisposed.Size = new System.Drawing.Size(250, 20);
             this.datDateDisposed.TabIndex = 55;
+            this.datDateDisposed.NullDate = new System.DateTime(((long)(0)));
+            this.datDateDisposed.Value = new System.DateTime(((long)(0)));
             this.datDateDisposed.Opening += new System.ComponentModel.CancelEventHandler(this.datDateDisposed_Opening);
             // 
             // lblPurPrice
@@ -1514,9 +1520,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtPurchasePrice.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPurchasePrice.Location = new System.Drawing.Point(650, 333);
+            this.txtPurchasePrice.Mask = "n2";
+            this.txtPurchasePrice.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtPurchasePrice.Name = "txtPurchasePrice";
             this.txtPurchasePrice.Size = new System.Drawing.Size(250, 20);
             this.txtPurchasePrice.TabIndex = 57;
+            this.txtPurchasePrice.Text = "0";
             this.txtPurchasePrice.Leave += new System.EventHandler(this.txtPurchasePrice_Leave);
             // 
             // lblEstimatedLife
@@ -1533,9 +1542,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtEstimatedLife.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstimatedLife.Location = new System.Drawing.Point(150, 358);
+            this.txtEstimatedLife.Mask = "n2";
+            this.txtEstimatedLife.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtEstimatedLife.Name = "txtEstimatedLife";
             this.txtEstimatedLife.Size = new System.Drawing.Size(250, 20);
             this.txtEstimatedLife.TabIndex = 59;
+            this.txtEstimatedLife.Text = "0";
             this.txtEstimatedLife.Leave += new System.EventHandler(this.txtEstimatedLife_Leave);
             // 
             // lblCurrentValue
@@ -1552,9 +1564,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtCurrentValue.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCurrentValue.Location = new System.Drawing.Point(650, 358);
+            this.txtCurrentValue.Mask = "n2";
+            this.txtCurrentValue.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtCurrentValue.Name = "txtCurrentValue";
             this.txtCurrentValue.Size = new System.Drawing.Size(250, 20);
             this.txtCurrentValue.TabIndex = 61;
+            this.txtCurrentValue.Text = "0";
             // 
             // radLabel30
             // 
@@ -1570,9 +1585,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtDowntimeCost.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDowntimeCost.Location = new System.Drawing.Point(150, 383);
+            this.txtDowntimeCost.Mask = "n2";
+            this.txtDowntimeCost.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtDowntimeCost.Name = "txtDowntimeCost";
             this.txtDowntimeCost.Size = new System.Drawing.Size(250, 20);
             this.txtDowntimeCost.TabIndex = 63;
+            this.txtDowntimeCost.Text = "0";
             // 
             // lblImpactOnAvailability
             // 

@@ -1059,8 +1059,11 @@ namespace QuaneTia.Main.Assets
             this.datWarrantyExpiry.Name = "datWarrantyExpiry";
             this.datWarrantyExpiry.Size = new System.Drawing.Size(250, 20);
             this.datWarrantyExpiry.TabIndex = 42;
+            this.datWarrantyExpiry.NullDate = new System.DateTime(((long)(0)));
+            this.datWarrantyExpiry.Value = new System.DateTime(((long)(0)));
             this.datWarrantyExpiry.Leave += new System.EventHandler(this.datWarrantyExpiry_Leave);
             this.datWarrantyExpiry.Opening += new System.ComponentModel.CancelEventHandler(this.datWarrantyExpiry_Opening);
+            this.datWarrantyExpiry.DateTimePickerElement.TextBoxElement.TextBoxItem.TextBoxControl.KeyUp += new System.Windows.Forms.KeyEventHandler(this.datWarrantyExpiryTextBoxControl_KeyUp);
             // 
             // lblWarrConNotes
             // 
@@ -1099,8 +1102,11 @@ namespace QuaneTia.Main.Assets
             this.datDateCommissioned.Name = "datDateCommissioned";
             this.datDateCommissioned.Size = new System.Drawing.Size(250, 20);
             this.datDateCommissioned.TabIndex = 46;
+            this.datDateCommissioned.NullDate = new System.DateTime(((long)(0)));
+            this.datDateCommissioned.Value = new System.DateTime(((long)(0)));
             this.datDateCommissioned.Leave += new System.EventHandler(this.datDateCommissioned_Leave);
             this.datDateCommissioned.Opening += new System.ComponentModel.CancelEventHandler(this.datDateCommissioned_Opening);
+            this.datDateCommissioned.DateTimePickerElement.TextBoxElement.TextBoxItem.TextBoxControl.KeyUp += new System.Windows.Forms.KeyEventHandler(this.datDateCommissionedTextBoxControl_KeyUp);
             // 
             // lblDateDisposed
             // 
@@ -1121,7 +1127,10 @@ namespace QuaneTia.Main.Assets
             this.datDateDisposed.Name = "datDateDisposed";
             this.datDateDisposed.Size = new System.Drawing.Size(250, 20);
             this.datDateDisposed.TabIndex = 48;
+            this.datDateDisposed.NullDate = new System.DateTime(((long)(0)));
+            this.datDateDisposed.Value = new System.DateTime(((long)(0)));
             this.datDateDisposed.Opening += new System.ComponentModel.CancelEventHandler(this.datDateDisposed_Opening);
+            this.datDateDisposed.DateTimePickerElement.TextBoxElement.TextBoxItem.TextBoxControl.KeyUp += new System.Windows.Forms.KeyEventHandler(this.datDateDisposedTextBoxControl_KeyUp);
             // 
             // lblPurPrice
             // 
@@ -1137,9 +1146,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtPurchasePrice.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPurchasePrice.Location = new System.Drawing.Point(150, 308);
+            this.txtPurchasePrice.Mask = "n2";
+            this.txtPurchasePrice.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtPurchasePrice.Name = "txtPurchasePrice";
             this.txtPurchasePrice.Size = new System.Drawing.Size(250, 20);
             this.txtPurchasePrice.TabIndex = 50;
+            this.txtPurchasePrice.Text = "0";
             this.txtPurchasePrice.Leave += new System.EventHandler(this.txtPurchasePrice_Leave);
             // 
             // lblEstimatedLife
@@ -1156,9 +1168,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtEstimatedLife.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtEstimatedLife.Location = new System.Drawing.Point(650, 308);
+            this.txtEstimatedLife.Mask = "n2";
+            this.txtEstimatedLife.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtEstimatedLife.Name = "txtEstimatedLife";
             this.txtEstimatedLife.Size = new System.Drawing.Size(250, 20);
             this.txtEstimatedLife.TabIndex = 52;
+            this.txtEstimatedLife.Text = "0";
             this.txtEstimatedLife.Leave += new System.EventHandler(this.txtEstimatedLife_Leave);
             // 
             // lblCurrentValue
@@ -1175,9 +1190,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtCurrentValue.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCurrentValue.Location = new System.Drawing.Point(150, 333);
+            this.txtCurrentValue.Mask = "n2";
+            this.txtCurrentValue.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtCurrentValue.Name = "txtCurrentValue";
             this.txtCurrentValue.Size = new System.Drawing.Size(250, 20);
             this.txtCurrentValue.TabIndex = 54;
+            this.txtCurrentValue.Text = "0";
             // 
             // radLabel30
             // 
@@ -1193,9 +1211,12 @@ namespace QuaneTia.Main.Assets
             // 
             this.txtDowntimeCost.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDowntimeCost.Location = new System.Drawing.Point(650, 333);
+            this.txtDowntimeCost.Mask = "n2";
+            this.txtDowntimeCost.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtDowntimeCost.Name = "txtDowntimeCost";
             this.txtDowntimeCost.Size = new System.Drawing.Size(250, 20);
             this.txtDowntimeCost.TabIndex = 56;
+            this.txtDowntimeCost.Text = "0";
             // 
             // radLabel23
             // 

@@ -184,6 +184,7 @@ namespace QuaneTia.Main.Locations
             gridViewTextBoxColumn6,
             gridViewCommandColumn7});
             this.grdLocationList.MasterTemplate.EnableFiltering = true;
+            this.grdLocationList.MasterTemplate.ShowHeaderCellButtons = true;
             this.grdLocationList.MasterTemplate.ShowRowHeaderColumn = false;
             this.grdLocationList.Name = "grdLocationList";
             this.grdLocationList.ShowGroupPanel = false;
