@@ -357,7 +357,7 @@ namespace Telerik.WinControls.UI
             var tree = MenuTreeElement.TreeView;
             var top = allNode;
             var c = new CompositeFilterDescriptor { PropertyName = column.Name, LogicalOperator = FilterLogicalOperator.Or };
-            if (top != null && top.Checked && !tree.Nodes[0].Checked && !tree.Nodes[1].Checked && top.Nodes.All(n => n.Checked)) return null;
+            if (top != null && top.Checked && !tree.Nodes[0].Checked && !tree.Nodes[1].Checked && top.Nodes.All(n => n.Checked && n.Visible)) return null;   // a search that hides values keeps the shown ones only
             if (top != null) foreach (var n in top.Nodes.Where(n => n.Checked && n.Visible)) c.FilterDescriptors.Add(new FilterDescriptor(column.Name, FilterOperator.IsEqualTo, n.Value));
             if (tree.Nodes[0].Checked) c.FilterDescriptors.Add(new FilterDescriptor(column.Name, FilterOperator.IsNull, null));
             if (tree.Nodes[1].Checked) c.FilterDescriptors.Add(new FilterDescriptor(column.Name, FilterOperator.IsNotNull, null));
