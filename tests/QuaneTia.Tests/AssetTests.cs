@@ -334,6 +334,20 @@ namespace QuaneTia.Tests
             SiblingHistoryPopup history = Until(() => Open<SiblingHistoryPopup>());
             Assert.Equal(new[] { "Q" + Tag }, Column(Get<RadGridView>(history, "grdSibling"), "Sibling"));
             Assert.Equal(new[] { "W" + Tag }, Column(Get<RadGridView>(history, "grdWorkOrderHistory"), "WorkorderNo"));
+            OnUi(() => history.DialogResult = DialogResult.OK);
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            RadGridView grid = Get<RadGridView>(list, "grdAssetList");
+            Until(() => Column(grid, "AssetNumber").Contains("P" + Tag) && Column(grid, "AssetNumber").Contains("Q" + Tag) ? "listed" : null);
+
+            // searched by its number in the header button's filter popup: the list keeps the rows found
+            OnUi(() => typeof(RadGridView).GetMethod("ShowFilterPopup", Any).Invoke(grid, new object[] { grid.Columns["AssetNumber"], 0 }));
+            RadListFilterPopup filter = Until(() => Application.OpenForms.OfType<RadListFilterPopup>().FirstOrDefault());
+            OnUi(() =>
+            {
+                ((RadTextBox)typeof(RadListFilterPopup).GetField("search", Any).GetValue(filter)).Text = "P" + Tag;
+                filter.ButtonsMenuItem.ButtonOK.PerformClick();
+            });
+            Assert.Equal(new[] { "P" + Tag }, OnUi(() => grid.ChildRows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)).ToArray()));
         }
     
 
