@@ -275,7 +275,6 @@ namespace Telerik.WinControls.UI
             drop.Show();
             if (EditorControl.CurrentRow != null) EditorControl.CurrentRow.EnsureVisible();
             DropDownOpened?.Invoke(this, EventArgs.Empty);
-            MultiColumnComboBoxElement.ArrowButton.IsPressed = false; // pressed only while it opens the drop: a row then picked is taken
             text.Focus();
             BeginInvoke((Action)(() => MultiColumnComboBoxElement.ArrowButton.IsPressed = false));
         }
