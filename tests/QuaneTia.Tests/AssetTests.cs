@@ -635,8 +635,14 @@ namespace QuaneTia.Tests
             OnUi(() => current.DialogResult = DialogResult.OK);
             Dispose();
             CurrentWorkOrderPopup order = WorkOrderOfTheAsset("I" + Tag);
+            Func<int> overlays = () => Application.OpenForms.OfType<PopupOverLay>().Count(f => f.Visible);
+            int before = OnUi(overlays);
             ClickOnItsPage(order, "btnAssetTree");
             AssetTreePopup tree = Until(() => Open<AssetTreePopup>());
+            Click(() => Get<RadButton>(tree, "btnClose").PerformClick());   // closed, it takes its overlay with it
+            Until(() => Open<AssetTreePopup>() == null && overlays() == before ? "closed" : null);
+            ClickOnItsPage(order, "btnAssetTree");
+            tree = Until(() => Open<AssetTreePopup>());
             Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
             Assert.Equal("Please select an asset", Message());
             OnUi(() =>   // the section, location and asset opened under the department, as the user opens them

@@ -53,7 +53,7 @@ namespace QuaneTia.Main.Locations
 
         private void imgClose_Click(object sender, EventArgs e)
         {
-            this.DialogResult = DialogResult.Cancel;
+            this.DialogResult = DialogResult.OK;   // as the program's popups close: the caller then closes its overlay
         }
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
