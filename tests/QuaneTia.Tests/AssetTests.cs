@@ -225,6 +225,13 @@ namespace QuaneTia.Tests
             Assert.Equal("Air compressor 2", InnerQuery.StringQuery("SELECT AssetDescription FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
             Assert.Equal("GA-30", InnerQuery.StringQuery("SELECT ModelNumber FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
             Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+
+            // Duplicate starts a new asset from this one's data
+            Click(() => Get<RadButton>(current, "btnDuplicateAsset").PerformClick());
+            NewAssetPopup copy = Until(() => Open<NewAssetPopup>());
+            Assert.Equal("Air compressor 2|Pumps", OnUi(() => Get<RadTextBox>(copy, "txtAssetDesc").Text + "|" + Get<RadTextBox>(copy, "txtAssetCategory").Text));
+            OnUi(() => copy.DialogResult = DialogResult.Cancel);
+            Until(() => Open<NewAssetPopup>() == null ? "closed" : null);
         }
     
 
