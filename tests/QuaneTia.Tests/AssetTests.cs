@@ -148,11 +148,16 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtAssetDesc").Text = description;
                 Pick(Get<RadMultiColumnComboBox>(popup, "drpAssetCategory"), "C" + Tag);
                 Pick(Get<RadDropDownList>(popup, "drpAssetStatus"), "1");
-                Pick(Get<RadMultiColumnComboBox>(popup, "drpLocation"), "L" + Tag);
-                typeof(NewAssetPopup).GetMethod("drpLocation_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });   // leaving it fills the section
                 Pick(Get<RadDropDownList>(popup, "drpCriticality"), "High");
-                Pick(Get<RadDropDownList>(popup, "drpWarrantyContract"), "None");
+                Get<RadMaskedEditBox>(popup, "txtPurchasePrice").Text = "1200";   // leaving it works out the current value from the (empty) life
+                typeof(NewAssetPopup).GetMethod("txtPurchasePrice_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty });
             });
+            // the location clicked in its drop-down, as the user picks it; leaving it fills the section
+            RadMultiColumnComboBox location = Get<RadMultiColumnComboBox>(popup, "drpLocation");
+            OnUi(() => location.MultiColumnComboBoxElement.ShowPopup());
+            ClickRow(location.EditorControl, "LocationNo", "L" + Tag, "LocationNo", "OnCellClick");
+            Until(() => Convert.ToString(location.SelectedValue) == "L" + Tag ? "picked" : null);
+            OnUi(() => typeof(NewAssetPopup).GetMethod("drpLocation_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty }));
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             return Until(() => Open<CurrentAssetPopup>());
         }
@@ -181,6 +186,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Feed pump", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
             Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'A" + Tag + "'"));
             Assert.Equal("New Registered Asset", InnerQuery.StringQuery("SELECT Remarks FROM AssetTransfer WHERE AssetNo = N'A" + Tag + "'"));
+            Assert.Equal("1", InnerQuery.StringQuery("SELECT COUNT(*) FROM Assets WHERE AssetNumber = N'A" + Tag + "' AND DataDisposed IS NULL AND Warranty_ContractExpiry IS NULL"));   // left empty, not disposed
             OnUi(() => current.DialogResult = DialogResult.OK);
             Until(() => Column(grid, "AssetNumber").Contains("A" + Tag) ? "listed" : null);
             Assert.Equal("Active", Column(grid, "AssetStatusDesc")[Array.IndexOf(Column(grid, "AssetNumber"), "A" + Tag)]);
@@ -219,6 +225,13 @@ namespace QuaneTia.Tests
             Assert.Equal("Air compressor 2", InnerQuery.StringQuery("SELECT AssetDescription FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
             Assert.Equal("GA-30", InnerQuery.StringQuery("SELECT ModelNumber FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
             Assert.Equal("L" + Tag, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'E" + Tag + "'"));
+
+            // Duplicate starts a new asset from this one's data
+            Click(() => Get<RadButton>(current, "btnDuplicateAsset").PerformClick());
+            NewAssetPopup copy = Until(() => Open<NewAssetPopup>());
+            Assert.Equal("Air compressor 2|Pumps", OnUi(() => Get<RadTextBox>(copy, "txtAssetDesc").Text + "|" + Get<RadTextBox>(copy, "txtAssetCategory").Text));
+            OnUi(() => copy.DialogResult = DialogResult.Cancel);
+            Until(() => Open<NewAssetPopup>() == null ? "closed" : null);
         }
     
 
@@ -311,7 +324,11 @@ namespace QuaneTia.Tests
             current = NewAsset(list, "P" + Tag, "Conveyor");
 
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabRelationship"));
-            OnUi(() => Pick(Get<RadMultiColumnComboBox>(current, "drpChildAsset"), "Q" + Tag));
+            OnUi(() =>   // clicking the child list fills it with the assets at the same location
+            {
+                typeof(CurrentAssetPopup).GetMethod("drpChildAsset_Click", Any).Invoke(current, new object[] { current, EventArgs.Empty });
+                Pick(Get<RadMultiColumnComboBox>(current, "drpChildAsset"), "Q" + Tag);
+            });
             Click(() => Get<RadButton>(current, "btnRelationShipAdd").PerformClick());
             Until(() => Column(Get<RadGridView>(current, "grdRelationShip"), "Sibling").Contains("Q" + Tag) ? "added" : null);
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAsset"));
@@ -324,6 +341,20 @@ namespace QuaneTia.Tests
             SiblingHistoryPopup history = Until(() => Open<SiblingHistoryPopup>());
             Assert.Equal(new[] { "Q" + Tag }, Column(Get<RadGridView>(history, "grdSibling"), "Sibling"));
             Assert.Equal(new[] { "W" + Tag }, Column(Get<RadGridView>(history, "grdWorkOrderHistory"), "WorkorderNo"));
+            OnUi(() => history.DialogResult = DialogResult.OK);
+            OnUi(() => current.DialogResult = DialogResult.OK);
+            RadGridView grid = Get<RadGridView>(list, "grdAssetList");
+            Until(() => Column(grid, "AssetNumber").Contains("P" + Tag) && Column(grid, "AssetNumber").Contains("Q" + Tag) ? "listed" : null);
+
+            // searched by its number in the header button's filter popup: the list keeps the rows found
+            OnUi(() => typeof(RadGridView).GetMethod("ShowFilterPopup", Any).Invoke(grid, new object[] { grid.Columns["AssetNumber"], 0 }));
+            RadListFilterPopup filter = Until(() => Application.OpenForms.OfType<RadListFilterPopup>().FirstOrDefault());
+            OnUi(() =>
+            {
+                ((RadTextBox)typeof(RadListFilterPopup).GetField("search", Any).GetValue(filter)).Text = "P" + Tag;
+                filter.ButtonsMenuItem.ButtonOK.PerformClick();
+            });
+            Assert.Equal(new[] { "P" + Tag }, OnUi(() => grid.ChildRows.Select(r => Convert.ToString(r.Cells["AssetNumber"].Value)).ToArray()));
         }
     
 
@@ -611,8 +642,14 @@ namespace QuaneTia.Tests
             OnUi(() => current.DialogResult = DialogResult.OK);
             Dispose();
             CurrentWorkOrderPopup order = WorkOrderOfTheAsset("I" + Tag);
+            Func<int> overlays = () => Application.OpenForms.OfType<PopupOverLay>().Count(f => f.Visible);
+            int before = OnUi(overlays);
             ClickOnItsPage(order, "btnAssetTree");
             AssetTreePopup tree = Until(() => Open<AssetTreePopup>());
+            Click(() => Get<RadButton>(tree, "btnClose").PerformClick());   // closed, it takes its overlay with it
+            Until(() => Open<AssetTreePopup>() == null && overlays() == before ? "closed" : null);
+            ClickOnItsPage(order, "btnAssetTree");
+            tree = Until(() => Open<AssetTreePopup>());
             Click(() => Get<RadButton>(tree, "btnSelect").PerformClick());
             Assert.Equal("Please select an asset", Message());
             OnUi(() =>   // the section, location and asset opened under the department, as the user opens them
