@@ -34,7 +34,8 @@ namespace QuaneTia.Tests
         public void TheStartAsAUserRunsIt()
         {
             Login login = DataLinkPopupAsksForTheConnectionAndSavesItWhereLoginReadsIt();
-            Assert.Equal("QuaneTia", OnUi(() => Get<RadLabel>(login, "lblTitle").Text));   // Login shows the company name
+            // Login shows the company name, once the data link window it opened while loading has returned
+            Assert.Equal("QuaneTia", Until(() => Get<RadLabel>(login, "lblTitle").Text is string title && title != "label1" ? title : null));
             WrongPasswordIsRefusedWithTheCodesMessage(login);
             Master master = LogIn(login);
             MasterShowsItsTabsWithTheirGroupsAndButtons(master);
