@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
@@ -66,28 +67,44 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>Opens the report of the group, picks the test's section (and the pick's value, when given) and previews it.</summary>
-        string[] Previewed(string group, string report, string pick = null, string status = null)
+        string[] Previewed(string group, string report, string pick = null, string status = null) => Preview(Chosen(group, report, pick, status));
+
+        /// <summary>Opens the report of the group and picks the test's section, the pick's value (which its list must hold) and the status given.</summary>
+        Control Chosen(string group, string report, string pick, string status)
         {
             Control filter = Opened(group, report);
             OnUi(() =>
             {
-                if (pick != null) Get<MCCB>(filter, "mccbCriteria").SelectedValue = pick;
+                if (pick != null)
+                {
+                    Assert.True(Holds(Get<MCCB>(filter, "mccbCriteria"), pick), pick + " is not in the pick list of " + report);
+                    Get<MCCB>(filter, "mccbCriteria").SelectedValue = pick;
+                }
                 if (status != null)
                 {
                     var list = Get<RadDropDownList>(filter, "radDropDownListStatus");
                     list.SelectedIndex = Enumerable.Range(0, list.Items.Count).First(i => list.Items[i].Text == status);
                 }
             });
-            return Preview(filter);
+            return filter;
         }
 
         Control Opened(string group, string report)
         {
             Data();
             Control filter = OpenReport(group, report, out _);
-            OnUi(() => Get<SiteSectionFilter>(filter, "siteSectionFilter1").SectionComboBox.SelectedValue = Section);
+            OnUi(() =>
+            {
+                var sites = Get<SiteSectionFilter>(filter, "siteSectionFilter1");
+                Assert.True(Holds(sites.SiteComboBox, "MAIN") && Holds(sites.SectionComboBox, Section), "the site and section lists of " + report + " lack the test's");
+                sites.SectionComboBox.SelectedValue = Section;
+            });
             return filter;
         }
+
+        /// <summary>Whether the pick list, filled from the database, holds the value.</summary>
+        static bool Holds(MCCB list, string value) =>
+            list.DataSource is DataTable t && t.Rows.Cast<DataRow>().Any(r => Convert.ToString(r[list.ValueMember]) == value);
 
         /// <summary>Whether the control lies within each of its parents up to top (not cut off, so the user reaches it).</summary>
         static bool Shown(Control c, Control top)
@@ -244,19 +261,50 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
-        public void ExportToExcelWritesTheReportRows()
+        public void ExportToExcelWritesTheRowsOfEachReport()
         {
             string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\rawdata.xls";
-            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
             ExcelTemplatesBesideTheProgram();
-            Control filter = Opened("drpLocation", "Location Work Order History Report");
-            OnUi(() => Get<MCCB>(filter, "mccbCriteria").SelectedValue = Location);
-            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
-            string[] rows = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains("\t") ? System.IO.File.ReadAllLines(file) : null);
-            Assert.Contains(rows, r => r.Contains("Location Work Order History"));
-            Assert.Contains(rows, r => r.Contains("W" + Tag + "1") && r.Contains(Asset1) && r.Contains("Seal leaking"));
-            Assert.Contains(rows, r => r.Contains("W" + Tag + "3") && r.Contains(Asset2));
-            Assert.DoesNotContain(rows, r => r.Contains("W" + Tag + "4"));
+            // the hours of the dates (from a month ago to the end of today, as DATEDIFF counts them) less 6 hours down, over 2 failures
+            string mtbf = (((DateTime.Today.AddDays(1) - DateTime.Today.AddMonths(-1)).TotalHours - 1 - 6) / 2).ToString();
+            string w1 = "W" + Tag + "1", w2 = "W" + Tag + "2", w3 = "W" + Tag + "3";
+            // each report of the shared filter, from the All list: the value picked (or status chosen), the cells of a row it writes (parts parted by |), and a value no row may hold
+            var reports = new[]
+            {
+                new[] { "Asset List Report", Location, null, Asset1 + "\tFeed pump\tMAIN\t" + Section + "\t" + Location + "\tPumps " + Tag + "\tGrundfos", "W" + Tag },
+                new[] { "Asset Details Report", Asset1, null, Asset1 + "\tFeed pump\tPumps " + Tag + "\tActive\t" + Location + "\tBoiler house " + Tag, Asset2 },
+                new[] { "Asset Maintenance History List Report", Asset1, null, w1 + "\t" + Asset1 + "\tFeed pump", Asset2 },
+                new[] { "Asset Maintenance History No Cost Report", Asset2, null, w3 + "\t" + Asset2 + "\tDrain pump", Asset1 },
+                new[] { "Asset Maintenance History With Asset Details Report", Asset1, null, w2 + "\t" + Asset1, Asset2 },
+                new[] { "Asset Maintenance History By Asset Cost Center Report", "K" + Tag, null, "K" + Tag + "\t" + w3 + "\t" + Asset2, "W" + Tag + "4" },
+                new[] { "Top 10 Asset Breakdown Report", null, null, Asset1 + "\tFeed pump\t2\t6", Asset2 },
+                new[] { "Top 10 Asset Downtime Report", null, null, Asset1 + "\tFeed pump\t6\t2", Asset2 },
+                new[] { "Assets MTBF Report", Asset1, null, Asset1 + "\tFeed pump\t2\t6\t" + mtbf, Asset2 },
+                new[] { "Asset MTTR Report", Asset1, null, Asset1 + "\tFeed pump\t2\t6\t3\t", Asset2 },
+                new[] { "Asset Breakdown Frequency Downtime Report", Asset1, null, Asset1 + "\tFeed pump\t2\t6", Asset2 },
+                new[] { "Man Hours By Asset Report", Asset2, null, Asset2 + "\tDrain pump\t1\t1.5", Asset1 },
+                new[] { "Asset Downtime Cost Report", Asset1, null, Asset1 + "\tFeed pump\t2\t6\t60", Asset2 },
+                new[] { "Mean Time Between Failure Report", Category, null, "Pumps " + Tag + "\t2\t6\t" + mtbf, Asset2 },
+                new[] { "Asset Downtime Report By Date And Asset Report", Asset1, null, Asset1 + "\tFeed pump\t" + w2, w3 },
+                new[] { "Location Work Order History Report", Location, null, Location + "\tBoiler house " + Tag + "\t" + w1 + "\t" + Asset1, "W" + Tag + "4" },
+                new[] { "Physical Location List Report", null, null, Location + "\tBoiler house " + Tag + "\tMAIN\t" + Section, Asset1 },
+                new[] { "Employee Requester Details", Employee, null, Employee + "\tRequester " + Tag + "\tMAIN\t" + Section + "\tPlant room " + Tag + "\tFitter", "ADMIN\t" },
+                new[] { "Employee Requester List Report", null, null, Employee + "\tRequester " + Tag + "\tMAIN\tPlant room " + Tag + "\tFitter", "ADMIN\t" },
+                new[] { "PO List By Date Report", null, null, Order1 + "\t|\tPump Parts " + Tag + "\tRequester " + Tag + "\t" + Employee + "\tApproved\tPartial Delivery\t|\t250\t", "BRG-" + Tag },
+                new[] { "PO List By Date And Order Status Report", null, "Pending", Order2 + "\t", Order1 },
+                new[] { "PO List By Date And Delivery Status Report", null, "Partial Delivery", Order1 + "\t", Order2 },
+                new[] { "Item Received List Report", null, null, Order1 + "\t|\tPump Parts " + Tag + "\tSEAL-" + Tag + "\tMechanical seal\t5\t3\t50\tDO-" + Tag, Order2 },
+                new[] { "Item Cancelled Report", null, null, Order2 + "\t|\tBRG-" + Tag + "\tBearing\t3\t2\t30\t\t\tWrong size " + Tag, Order1 },
+            };
+            foreach (string[] r in reports)
+            {
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+                Control filter = Chosen("drpAll", r[0], r[1], r[2]);
+                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+                string[] rows = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains("\t") ? System.IO.File.ReadAllLines(file) : null);
+                Row(rows, r[3].Split('|'));
+                Assert.Empty(Rows(rows, r[4]));
+            }
         }
 
         [Fact]
