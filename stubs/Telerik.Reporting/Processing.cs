@@ -126,6 +126,10 @@ namespace Telerik.Reporting.Processing
         private const string Separator = " | ";
         private static readonly Regex FieldRef = new Regex(@"Fields\.(\[(?<n>[^\]]+)\]|(?<n>\w+))(?<d>\.ToShortDateString\(\))?");
         private static readonly Regex ParamRef = new Regex(@"Parameters\.(?<n>\w+)(\.Value)?");
+        private static readonly Regex Aggregate = new Regex(@"^(?<f>Count|Sum)\((Fields\.)?(?<n>\w+)\)$");
+
+        /// <summary>The rows of the report being rendered, over which Count(X) and Sum(X) run.</summary>
+        [ThreadStatic] private static List<DataRow> scope;
 
         public static List<string> Render(ReportSource source, out Telerik.Reporting.Report report)
         {
@@ -164,6 +168,8 @@ namespace Telerik.Reporting.Processing
             List<DataRow> rows = table == null ? new List<DataRow>() : table.Rows.Cast<DataRow>()
                 .Where(r => def.Filters.All(f => Passes(f, r, proc.Parameters))).ToList();
             DataRow first = rows.FirstOrDefault();
+            List<DataRow> outer = scope;
+            scope = rows;
 
             foreach (ReportSectionBase s in def.Items.OfType<ReportHeaderSection>()) AddSection(s, first, proc, lines, indent);
             foreach (ReportSectionBase s in def.Items.OfType<PageHeaderSection>()) AddSection(s, first, proc, lines, indent);
@@ -188,6 +194,7 @@ namespace Telerik.Reporting.Processing
             }
             foreach (ReportSectionBase s in def.Items.OfType<ReportFooterSection>()) AddSection(s, rows.LastOrDefault(), proc, lines, indent);
             def.OnItemDataBound(proc);
+            scope = outer;
             return proc;
         }
 
@@ -235,7 +242,7 @@ namespace Telerik.Reporting.Processing
             return Convert.ToString(value);
         }
 
-        /// <summary>Plain text stays as it is; "=Fields.X", "= Parameters.X.Value" and "=Now()" take their values;
+        /// <summary>Plain text stays as it is; "=Fields.X", "= Parameters.X.Value", "=Now()" and "=Count(X)" / "=Sum(X)" (over the report's rows) take their values;
         /// in any other expression each field and parameter is replaced by its value.</summary>
         internal static object Evaluate(object expression, DataRow row, IDictionary<string, object> parameters)
         {
@@ -251,6 +258,12 @@ namespace Telerik.Reporting.Processing
             m = ParamRef.Match(e);
             if (m.Success && m.Length == e.Length) return ParamValue(parameters, m.Groups["n"].Value);
             if (e == "Now()") return DateTime.Now;
+            m = Aggregate.Match(e);
+            if (m.Success && scope != null)
+            {
+                var values = scope.Select(r => FieldValue(r, m.Groups["n"].Value)).Where(v => v != null).ToList();
+                return m.Groups["f"].Value == "Count" ? (object)values.Count : values.Sum(v => Convert.ToDecimal(v));
+            }
             string s = FieldRef.Replace(e, x =>
             {
                 object v = FieldValue(row, x.Groups["n"].Value);
