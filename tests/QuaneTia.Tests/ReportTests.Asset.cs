@@ -126,6 +126,7 @@ namespace QuaneTia.Tests
             Row(lines, Asset1, "Feed pump", "Pumps " + Tag, "Grundfos", "SN-" + Tag, "Active");
             Row(lines, Asset2, "Drain pump");
             Row(lines, Location);   // the location picked, in the header
+            Assert.Contains("Total No Of Records : | 2", lines);
 
             lines = Previewed("drpAsset", "Asset Details Report", Asset2);
             Row(lines, Asset2, "Drain pump", "Pumps " + Tag, "Boiler house " + Tag, "Wilo");
@@ -185,7 +186,9 @@ namespace QuaneTia.Tests
         [Fact]
         public void EmployeeReportsListTheRequestersOfTheSection()
         {
-            Row(Previewed("drpEmployee", "Employee Requester List Report"), Employee, "Requester " + Tag, "Fitter", "Plant room " + Tag);
+            string[] lines = Previewed("drpEmployee", "Employee Requester List Report");
+            Row(lines, Employee, "Requester " + Tag, "Fitter", "Plant room " + Tag);
+            Assert.Contains("Total No of Records : | 1", lines);
             Row(Previewed("drpEmployee", "Employee Requester Details", Employee), Employee, "Requester " + Tag, "r" + Tag + "@example.org", "555-0100", "42", "555-0199");
         }
 
