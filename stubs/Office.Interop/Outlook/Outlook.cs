@@ -1,7 +1,8 @@
 // Stand-in for Microsoft.Office.Interop.Outlook (plain stand-in for the Outlook host program; no
 // registry here serves it). Mail items are built in memory; Send files them in this process's Sent
-// Items folder and Display shows nothing. No mail leaves the process and no Outlook is started, so the
-// callers' own check whether Outlook is running keeps its answer.
+// Items folder, and Display stands for the shown mail window whose user sends it (filed the same way).
+// No mail leaves the process and no Outlook is started, so the callers' own check whether Outlook is
+// running keeps its answer.
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -59,7 +60,7 @@ namespace Microsoft.Office.Interop.Outlook
 
         public void Send() { Application.Folder(OlDefaultFolders.olFolderSentMail).Items.Add(this); }
 
-        public void Display(object Modal = null) { }
+        public void Display(object Modal = null) { Send(); }
     }
 
     public class Attachments : List<Attachment>
