@@ -452,6 +452,26 @@ namespace QuaneTia.Tests
                     ProgramError("Second error " + Unique);
                     answer = DialogResult.OK;
                     Assert.Equal("This function requires Microsoft Outlook to be running. Please launch Microsoft Outlook and try again.", Message());
+
+                    // with a program named OUTLOOK running, the log is attached to a mail sent from the Outlook stand-in
+                    string outlook = Path.Combine(shared, "OUTLOOK");
+                    File.Copy("/bin/sleep", outlook);
+                    using (var running = System.Diagnostics.Process.Start(outlook, "120"))
+                    {
+                        try
+                        {
+                            var sent = new Microsoft.Office.Interop.Outlook.Application().GetNamespace("MAPI").GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderSentMail).Items;
+                            int before = sent.Count;
+                            answer = DialogResult.Yes;
+                            ProgramError("Third error " + Unique);
+                            answer = DialogResult.OK;
+                            var item = (Microsoft.Office.Interop.Outlook.MailItem)Until(() => sent.Count > before ? sent[sent.Count] : null);
+                            Assert.Equal("GALLEREN | Error Log", item.Subject);
+                            Assert.Equal(new[] { "support@helpdesk.example" }, item.Recipients.Select(r => r.Name));
+                            Assert.Contains("Third error " + Unique, File.ReadAllText(item.Attachments.Single().PathName));
+                        }
+                        finally { running.Kill(); }
+                    }
                 }
                 finally
                 {
