@@ -349,7 +349,7 @@ namespace Telerik.WinControls.UI
         public override string Text { get => box.Text; set { box.Text = value; base.Text = value; } }
         public bool TextWrap { get; set; }
         private bool readOnly;
-        public bool ReadOnly { get => readOnly; set { readOnly = value; if (box is CheckBox cb) cb.AutoCheck = !value; } }
+        public bool ReadOnly { get => readOnly; set { readOnly = value; if (box is CheckBox cb && !(this is RadCheckBox)) cb.AutoCheck = !value; } }
         public ContentAlignment TextAlignment { get => box.TextAlign; set => box.TextAlign = value; }
         public ContentAlignment ImageAlignment { get => box.ImageAlign; set => box.ImageAlign = value; }
         public Image Image { get => box.Image; set => box.Image = value; }
@@ -393,9 +393,11 @@ namespace Telerik.WinControls.UI
     public class RadCheckBox : RadToggleButton
     {
         private CheckBox Box => (CheckBox)box;
-        public RadCheckBox() : base(new CheckBox { ThreeState = false })
+        public RadCheckBox() : base(new CheckBox { ThreeState = false, AutoCheck = false })
         {
             Box.CheckStateChanged += (s, e) => Changed();
+            // As the real control, Click is raised before the state turns (the handlers read the state the user saw).
+            Box.Click += (s, e) => { if (!ReadOnly) ToggleState = ToggleState == ToggleState.On ? (IsThreeState ? ToggleState.Indeterminate : ToggleState.Off) : ToggleState == ToggleState.Indeterminate ? ToggleState.Off : ToggleState.On; };
         }
         public override ToggleState ToggleState
         {
