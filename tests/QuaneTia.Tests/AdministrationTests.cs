@@ -66,6 +66,9 @@ namespace QuaneTia.Tests
 
         T Closed<T>(T form) where T : Form => Until(() => form.Visible ? null : form);
 
+        /// <summary>Clicks a check box as the user does (its own click, which turns it).</summary>
+        void UserClick(RadCheckBox box) => OnUi(() => typeof(Control).GetMethod("OnClick", Any).Invoke(box.Controls.OfType<CheckBox>().First(), new object[] { EventArgs.Empty }));
+
         [Fact]
         public void EmployeesUsersNewSaveEditAndTheNewUserLogsIn()
         {
@@ -116,9 +119,11 @@ namespace QuaneTia.Tests
             Assert.Equal("Test employee " + Unique, OnUi(() => Get<RadTextBox>(popup, "txtEmpName").Text));
             Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkWorkOrder").Checked && !Get<RadCheckBox>(popup, "chkPurchaseOrder").Checked));
             Assert.Equal(new[] { site }, OnUi(() => Get<RadListControl>(popup, "lstAssignDept").Items.Select(i => i.Text).ToArray()));
+            UserClick(Get<RadCheckBox>(popup, "chkAllAllowAccess"));   // as the user ticks it: every module allowed
             Click(() => { Get<RadTextBox>(popup, "txtDesignation").Text = "Fitter"; Get<RadButton>(popup, "btnSave").PerformClick(); });
             Assert.Equal("Record Updated", Message());
             Assert.Equal("Fitter", InnerQuery.StringQuery("SELECT Designation FROM Employees WHERE EmployeeNO = N'" + empNo + "'"));
+            Assert.Equal(new[] { -1 }, InnerQuery.SelectQuery("SELECT DISTINCT access_module FROM employees_accessibility WHERE empno = N'" + empNo + "'").Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
             Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
             Closed(popup);
 
@@ -631,9 +636,12 @@ namespace QuaneTia.Tests
             AnswerFileDialog(file);
             Until(() => Get<PictureBox>(popup, "imgSignature").Image != null ? "shown" : null);
             Assert.Equal(signature.ToArray(), InnerQuery.SelectQuery("SELECT Signature FROM EmployeeImage WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
+            // the language list opens as the user ticks the spell checker
+            Assert.False(OnUi(() => Get<RadDropDownList>(popup, "drpLocalName").Enabled));
+            UserClick(Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated"));
+            Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked && Get<RadDropDownList>(popup, "drpLocalName").Enabled));
             Click(() =>
             {
-                Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked = true;
                 var languages = Get<RadDropDownList>(popup, "drpLocalName");
                 languages.SelectedIndex = languages.Items.IndexOf(languages.Items.First(i => i.Text == "en-GB"));
                 Get<RadButton>(popup, "btnSave").PerformClick();
