@@ -156,6 +156,55 @@ namespace QuaneTia.Tests
             EndProgram();
         }
         [Fact]
+        public void EmployeeWindowAddsDefaultWorkPrioritiesAssetCategoriesAndSupervisors()
+        {
+            string empNo = "W" + Unique, category = "AC" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'Planner', N'w" + Unique + "')");
+            InnerQuery.VoidQuery("INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent " + Unique + "', 1)");
+            InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES (N'" + category + "', N'Pumps')");
+            InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 229) UPDATE tblFeatures SET [status] = -1 WHERE featureid = 229 ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (229, N'Employee asset categories', -1)");
+            try
+            {
+                var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
+                DoubleClickRow(Get<RadGridView>(list, "grdEmployeeList"), "EmployeeNo", empNo);
+                var popup = Until(() => Open<EmployeeListPopup>());
+                void Tab(string page) => OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, page));
+
+                Tab("tabWorkOrderWorkPriorities");
+                Click(() => Get<RadButton>(popup, "cmdAddWorkPriority").PerformClick());
+                Assert.Equal("Work Priority is not selected.", Message());
+                Click(() =>
+                {
+                    var priorities = Get<RadDropDownList>(popup, "drpWorkPriority");
+                    priorities.SelectedIndex = priorities.Items.IndexOf(priorities.Items.First(i => i.Text == "Urgent " + Unique));
+                    Get<RadButton>(popup, "cmdAddWorkPriority").PerformClick();
+                });
+                Assert.Equal("Default Work Order - Work Priority information inserted", Message());
+                Until(() => Rows(Get<RadGridView>(popup, "grdWOWorkPriority"), "WorkPriority").Contains("Urgent " + Unique) ? "listed" : null);
+
+                Tab("tabAssetCategories");
+                Click(() => { Get<RadMultiColumnComboBox>(popup, "drpAssetCategory").SelectedValue = category; Get<RadButton>(popup, "btnAddAssetCategory").PerformClick(); });
+                Assert.Equal("Asset Category information inserted", Message());
+                Assert.Equal(new[] { "Pumps" }, Until(() => Rows(Get<RadGridView>(popup, "grdAssetCategory"), "AssetCategory") is var r && r.Length > 0 ? r : null));
+
+                Tab("tabSupervisor");
+                Click(() => { Get<RadMultiColumnComboBox>(popup, "drpEmployeeName").SelectedValue = empNo; Get<RadButton>(popup, "btnAddSupervisor").PerformClick(); });
+                Assert.Equal("Supervisor cannot be same as the current Employee No.", Message());
+                Click(() => { Get<RadMultiColumnComboBox>(popup, "drpEmployeeName").SelectedValue = "ADMIN"; Get<RadButton>(popup, "btnAddSupervisor").PerformClick(); });
+                Assert.Equal("Supervisor added", Message());
+                Until(() => Rows(Get<RadGridView>(popup, "grdSupervisors"), "SupervisorEmpNo").Contains("ADMIN") ? "listed" : null);
+                Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT SupervisorEmpNo FROM EmployeeSupervisors WHERE EmployeeNo = N'" + empNo + "'"));
+                answer = DialogResult.Yes;
+                Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
+                Closed(popup);
+            }
+            finally
+            {
+                answer = DialogResult.OK;
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 229");
+            }
+        }
+        [Fact]
         public void TrainingCoursesOfAnEmployeeAddedEditedDeletedAndAutoAdded()
         {
             string empNo = "T" + Unique, site = "TS" + Unique;
