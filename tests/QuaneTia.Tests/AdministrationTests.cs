@@ -156,19 +156,31 @@ namespace QuaneTia.Tests
             EndProgram();
         }
         [Fact]
-        public void EmployeeWindowAddsDefaultWorkPrioritiesAssetCategoriesAndSupervisors()
+        public void EmployeeWindowAddsAttachmentsDefaultWorkPrioritiesAssetCategoriesSelvaRensAndSupervisors()
         {
             string empNo = "W" + Unique, category = "AC" + Unique;
             InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'Planner', N'w" + Unique + "')");
             InnerQuery.VoidQuery("INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent " + Unique + "', 1)");
             InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES (N'" + category + "', N'Pumps')");
-            InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 229) UPDATE tblFeatures SET [status] = -1 WHERE featureid = 229 ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (229, N'Employee asset categories', -1)");
+            InnerQuery.VoidQuery("INSERT INTO SelvaRen (SelvaRen) VALUES (N'Fitters " + Unique + "')");
+            foreach (int feature in new[] { 229, 202 })   // the asset categories and selvarens tabs
+                InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = " + feature + ") UPDATE tblFeatures SET [status] = -1 WHERE featureid = " + feature + " ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (" + feature + ", N'Employee tab', -1)");
             try
             {
                 var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
                 DoubleClickRow(Get<RadGridView>(list, "grdEmployeeList"), "EmployeeNo", empNo);
                 var popup = Until(() => Open<EmployeeListPopup>());
                 void Tab(string page) => OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, page));
+
+                Tab("tabAttachment");
+                Click(() => Get<RadButton>(popup, "btnExternalDocumentSave").PerformClick());
+                Assert.Equal("Please select a file before saving the record", Message());
+                string file = Path.Combine(Path.GetTempPath(), "handbook-" + Unique + ".txt");
+                File.WriteAllText(file, "safety");
+                Click(() => Get<RadButton>(popup, "btnBrowseAttachment").PerformClick());
+                AnswerFileDialog(file);
+                Click(() => { Get<RadTextBox>(popup, "txtExternalDocDesc").Text = "Handbook"; Get<RadButton>(popup, "btnExternalDocumentSave").PerformClick(); });
+                Assert.Equal(file, Until(() => Rows(Get<RadGridView>(popup, "grdExternalDoc"), "FileDescription") is var d && d.Contains("Handbook") ? Rows(Get<RadGridView>(popup, "grdExternalDoc"), "FileLink").Single() : null));
 
                 Tab("tabWorkOrderWorkPriorities");
                 Click(() => Get<RadButton>(popup, "cmdAddWorkPriority").PerformClick());
@@ -187,6 +199,16 @@ namespace QuaneTia.Tests
                 Assert.Equal("Asset Category information inserted", Message());
                 Assert.Equal(new[] { "Pumps" }, Until(() => Rows(Get<RadGridView>(popup, "grdAssetCategory"), "AssetCategory") is var r && r.Length > 0 ? r : null));
 
+                Tab("tabSelvaRen");
+                Click(() =>
+                {
+                    var selvaRens = Get<RadDropDownList>(popup, "drpSelvaRens");
+                    selvaRens.SelectedIndex = selvaRens.Items.IndexOf(selvaRens.Items.First(i => i.Text == "Fitters " + Unique));
+                    Get<RadButton>(popup, "cmdAddSelvaRen").PerformClick();
+                });
+                Assert.Equal("SelvaRen information inserted", Message());
+                Until(() => Rows(Get<RadGridView>(popup, "grdSelvaRen"), "SelvaRen").Contains("Fitters " + Unique) ? "listed" : null);
+
                 Tab("tabSupervisor");
                 Click(() => { Get<RadMultiColumnComboBox>(popup, "drpEmployeeName").SelectedValue = empNo; Get<RadButton>(popup, "btnAddSupervisor").PerformClick(); });
                 Assert.Equal("Supervisor cannot be same as the current Employee No.", Message());
@@ -201,7 +223,7 @@ namespace QuaneTia.Tests
             finally
             {
                 answer = DialogResult.OK;
-                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 229");
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid IN (229, 202)");
             }
         }
         [Fact]
