@@ -88,15 +88,27 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>The current-schedule window's Save keeps a changed name (an existing schedule edited).</summary>
-        void SavesANewName(Form current, string pmNo)
+        void SavesANewName(Form current, string pmNo, string name = "Renamed ")
         {
             Click(() =>
             {
-                Get<RadTextBox>(current, "txtPMName").Text = "Renamed " + pmNo;
+                Get<RadTextBox>(current, "txtPMName").Text = name + pmNo;
                 Get<RadButton>(current, "btnSave").PerformClick();
             });
             Assert.Equal("Schedule Updated", Message());
-            Assert.Equal("Renamed " + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            Assert.Equal(name + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+        }
+
+        /// <summary>Closes the current window; the list shows the row, and a double click on it opens the window of its kind again.</summary>
+        F Reopened<F>(PMListForm list, Form current, string column, string key) where F : Form
+        {
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Open<F>() == null ? "closed" : null);
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Click(() => Get<RadButton>(list, "btnRefresh").PerformClick());
+            Until(() => Cells(grid, column).Contains(key) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, column), key)), column);
+            return Until(() => Open<F>());
         }
 
         [Fact]
@@ -324,8 +336,20 @@ namespace QuaneTia.Tests
             DataRow edited = Rows("SELECT MeterDescription, IncFreq FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
             Assert.Equal("Pump running hours", edited["MeterDescription"]);
             Assert.Equal(400, Convert.ToInt32(edited["IncFreq"]));
-            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
-            Until(() => Cells(Get<RadGridView>(list, "grdList"), "MeterNo").Contains(meterNo) ? "listed" : null);
+            // the existing meter, opened from the list, shows the edit and keeps a new PM due reading
+            current = Reopened<CurrPMMeter>(list, current, "MeterNo", meterNo);
+            Assert.Equal("Pump running hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(current, "txtPMDueAt").Value = 700;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("PM Meter Updated", Message());
+            answer = DialogResult.OK;
+            edited = Rows("SELECT MeterDescription, IncFreq, IncPMDue FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(new object[] { "Pump running hours", 400, 700 }, new object[] { edited["MeterDescription"], Convert.ToInt32(edited["IncFreq"]), Convert.ToInt32(edited["IncPMDue"]) });
         }
     
 
@@ -432,6 +456,12 @@ namespace QuaneTia.Tests
             Assert.Equal("First Monday check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
             SavesANewName(current, pmNo);
             Assert.Equal(nextMonday, Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
+            // the existing schedule, opened from the list, shows its day and keeps another edit
+            current = Reopened<CurrPMScheduleDayWeekPopup>(list, current, "PMNo", pmNo);
+            Assert.Equal("Renamed " + pmNo, OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            Assert.Equal(1, OnUi(() => Get<RadDropDownList>(current, "drpDayWeek").SelectedIndex));
+            SavesANewName(current, pmNo, "Edited ");
+            Assert.Equal(nextMonday, Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
         }
     
 
@@ -470,6 +500,12 @@ namespace QuaneTia.Tests
             Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
             SavesANewName(current, pmNo);
             Assert.Equal("5", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            // the existing schedule, opened from the list, keeps another edit and its dates
+            current = Reopened<CurrPMScheduleDateMonthPopup>(list, current, "PMNo", pmNo);
+            Assert.Equal("Renamed " + pmNo, OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo, "Edited ");
+            DataRow edited = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(new object[] { "5", start, start.AddMonths(1) }, new object[] { Convert.ToString(edited["TypePMGen"]), Convert.ToDateTime(edited["TargetStartDate"]), Convert.ToDateTime(edited["NextDate"]) });
         }
     
 
@@ -746,6 +782,8 @@ namespace QuaneTia.Tests
             DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMNo"), pmNo)), "PMNo");
             CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
             Assert.Equal("Weekly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo);
+            Assert.Equal(start.AddDays(7), Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
 
             // the second task on every second PM: its start date follows from the sequence as the user leaves the box
             Click(() =>
