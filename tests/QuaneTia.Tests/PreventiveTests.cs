@@ -728,6 +728,60 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void CurrentPMTaskEditsMovesAndDeletesItsCheckListSteps()
+        {
+            string taskNo = Unique("T");
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + taskNo + "', N'Fan service', -1, 1)");
+            InnerQuery.VoidQuery("INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (N'" + taskNo + "', 1, N'Isolate'), (N'" + taskNo + "', 2, N'Clean the blades'), (N'" + taskNo + "', 3, N'Grease the bearings')");
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMTaskNo").Contains(taskNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMTaskNo"), taskNo)), "PMTaskNo");
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+            RadGridView steps = Get<RadGridView>(current, "grdCheckListDetails");
+            Func<string[], string> shows = expected => Cells(steps, "TaskDescription").SequenceEqual(expected) ? "shown" : null;
+            Until(() => shows(new[] { "Isolate", "Clean the blades", "Grease the bearings" }));
+
+            // no sequence number, no description, a sequence number taken: the code's messages
+            Click(() => Get<RadButton>(current, "btnAdd").PerformClick());
+            Assert.Equal("Please enter a sequence number", Message());
+            Click(() => { Get<RadMaskedEditBox>(current, "txtSeqNo").Value = 2; Get<RadButton>(current, "btnAdd").PerformClick(); });
+            Assert.Equal("Please enter task description", Message());
+            Click(() => { Get<RadTextBox>(current, "txtTaskDescription").Text = "Check the belt"; Get<RadButton>(current, "btnAdd").PerformClick(); });
+            Assert.Equal("Seq No Already Exist!", Message());
+
+            // the first step, double-clicked, is edited and moved past the last (renumbered)
+            DoubleClickCell(steps, 0, "TaskDescription");
+            Until(() => Get<RadTextBox>(current, "txtTaskDescription").Text == "Isolate" ? "picked" : null);
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(current, "txtSeqNo").Value = 9;
+                Get<RadTextBox>(current, "txtTaskDescription").Text = "Isolate the fan";
+                Get<RadButton>(current, "btnAdd").PerformClick();
+            });
+            Until(() => shows(new[] { "Clean the blades", "Grease the bearings", "Isolate the fan" }));
+
+            // the second step, double-clicked, is deleted with its Delete button
+            DoubleClickCell(steps, 1, "TaskDescription");
+            Until(() => Get<RadTextBox>(current, "txtTaskDescription").Text == "Grease the bearings" ? "picked" : null);
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                DataGridView view = steps.Controls.OfType<DataGridView>().First();
+                int col = steps.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == "Delete");
+                typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(col, 1) });
+            });
+            Assert.Equal(Messages.DeleteMsg, Message());
+            Until(() => shows(new[] { "Clean the blades", "Isolate the fan" }));
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("Checklist Updated", Message());
+            answer = DialogResult.OK;
+            Assert.Equal(new[] { "1 Clean the blades", "2 Isolate the fan" }, Rows("SELECT SeqNo, TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' ORDER BY SeqNo")
+                .Rows.Cast<DataRow>().Select(r => r["SeqNo"] + " " + r["TaskDescription"]));
+        }
+
+        [Fact]
         public void MeterGenerationMakesTheWorkOrdersOfAThresholdAndATimeBasedMeter()
         {
             string low = ScheduleData().task, high = ScheduleData().task, threshold = Unique("M"), timed = Unique("M"), asset = Unique("A");
