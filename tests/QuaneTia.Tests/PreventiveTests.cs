@@ -782,6 +782,50 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void CurrentPMTaskTakesASupplierAndSetInactiveStopsTheSchedulesAndMetersUsingIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM"), supplier = Unique("S"), meterNo = MeterData(task);
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Lift service " + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '1', '1', N'" + trade + "', N'MAIN', -1)");
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMTaskNo").Contains(task) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMTaskNo"), task)), "PMTaskNo");
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+
+            // the supplier searched for in the supplier list and picked with a double click
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAssignTo");
+                Get<RadButton>(current, "btnSupplierPopup").PerformClick();
+            });
+            QuaneTia.Main.Assets.SupplierListSelectPopup suppliers = Until(() => Open<QuaneTia.Main.Assets.SupplierListSelectPopup>());
+            RadGridView found = Get<RadGridView>(suppliers, "grdSupplier");
+            OnUi(() => Get<RadTextBox>(suppliers, "txtSearch").Text = supplier);
+            Until(() => Cells(found, "SupplierNo").SequenceEqual(new[] { supplier }) ? "found" : null);
+            DoubleClickCell(found, 0, "SupplierName");
+            Until(() => Get<RadTextBox>(current, "txtSupplierName").Text == "Lift service " + supplier ? "picked" : null);
+
+            // set inactive: the code asks, then the task and the schedule and meter using it are saved inactive
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadCheckBox>(current, "ChkActive").Checked = false;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.StartsWith("This PM Task has been set to In-Active.", Message());
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("Checklist Updated", Message());
+            answer = DialogResult.OK;
+            DataRow saved = Rows("SELECT SupplierNo, Active FROM PMChecklist WHERE ChecklistNo = N'" + task + "'").Rows[0];
+            Assert.Equal(new object[] { supplier, 0 }, new object[] { saved["SupplierNo"], Convert.ToInt32(saved["Active"]) });
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT PMActive FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT PMActive FROM PMMeters WHERE MeterNo = N'" + meterNo + "'"));
+        }
+
+        [Fact]
         public void MeterGenerationMakesTheWorkOrdersOfAThresholdAndATimeBasedMeter()
         {
             string low = ScheduleData().task, high = ScheduleData().task, threshold = Unique("M"), timed = Unique("M"), asset = Unique("A");
