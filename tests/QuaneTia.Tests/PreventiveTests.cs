@@ -29,6 +29,16 @@ namespace QuaneTia.Tests
         static string[] Cells(RadGridView grid, string column) =>
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
+        /// <summary>Clicks the window's export button and saves to a file of the test's own; returns the file's lines.</summary>
+        string[] Exported(Form form, string button)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("pm-export") + ".xls");
+            Click(() => Get<RadButton>(form, button).PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            return System.IO.File.ReadAllLines(file);
+        }
+
         /// <summary>A location and a part of the test's own, for the task's pick lists.</summary>
         static (string location, string part) TaskData()
         {
@@ -140,6 +150,8 @@ namespace QuaneTia.Tests
             // closed, the list shows the task
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(taskNo) ? "listed" : null);
+            // the list's export writes the task's row
+            Assert.Contains(Exported(list, "btnExport"), l => l.StartsWith(taskNo + "\tFilter change\t"));
         }
     
 
@@ -528,6 +540,7 @@ namespace QuaneTia.Tests
             Click(() => { Get<MCCB>(materials, "drpDeptCode").SelectedIndex = -1; Get<MCCB>(materials, "drpDeptCode").SelectedValue = "MAIN"; });
             var row = Until(() => Get<RadGridView>(materials, "grdPMMaterials").Rows.FirstOrDefault(r => Convert.ToString(r.Cells["PartNo"].Value) == part));
             Assert.Equal(new[] { "2", "5", "3" }, OnUi(() => new[] { "SumTotal", "TtlBalance", "Variance" }.Select(c => Convert.ToString(row.Cells[c].Value)).ToArray()));
+            Assert.Contains(Exported(materials, "btnExport"), l => l.Contains(part) && l.Contains("Grease cartridge"));
 
             // the material requirement forecast: the work order's parts in the report
             Click(() => Get<RadButton>(materials, "btnMaterialRequirementByWorkOrders").PerformClick());
