@@ -253,6 +253,9 @@ namespace QuaneTia.Tests
             string written = Until(() => System.IO.File.Exists(forecast) && System.IO.File.ReadAllText(forecast).Contains(pmNo) ? System.IO.File.ReadAllText(forecast) : null);
             Assert.Contains(written.Split('\n'), l => l.Contains(pmNo) && l.Contains("Weekly check") && l.Contains(asset) && l.Contains("\t7\t"));   // every 7 days
 
+            // Export Schedule: the listed PMs, without work orders yet
+            Assert.Contains(GenerationList(popup, "btnExportSchedule", pmNo), l => l.StartsWith(pmNo + "\tWeekly check\t" + task + "\t"));
+
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
             Assert.Equal("Do you want to generate and open PM WO ?", Message());
@@ -268,6 +271,8 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
+            // Export Schedule again: each PM with the work order made for it
+            Assert.Contains(GenerationList(popup, "btnExportSchedule", pmNo), l => l.StartsWith(pmNo + "\tWeekly check\t" + pmNo + "-" + start.AddDays(7).ToString("yyyyMMdd") + "\t"));
 
             // Print PM: the work orders made, previewed in the work order print form
             Click(() => Get<RadButton>(popup, "btnPrintPM").PerformClick());
@@ -295,6 +300,44 @@ namespace QuaneTia.Tests
             Assert.Contains(pmNo + "-" + start.AddDays(7).ToString("yyyyMMdd"), sent);
         }
     
+
+        /// <summary>Clicks a PM generation export (PMGenerationList template); returns the written file's lines once they name pmNo.</summary>
+        string[] GenerationList(PMGenerationPopup popup, string button, string pmNo)
+        {
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMGenerationList.xls";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            ExcelTemplatesBesideTheProgram();
+            Click(() => Get<RadButton>(popup, button).PerformClick());
+            return Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pmNo) ? System.IO.File.ReadAllLines(file) : null);
+        }
+
+        [Fact]
+        public void PMGenerationAsksForTheRangeAndExportsTheActualList()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Counter check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "', '2', '1', N'" + trade + "', N'MAIN', -1)");
+            PMGenerationPopup popup = FromRibbon<PMGenerationPopup>("mnuItemPMGeneration");
+            Click(() =>
+            {
+                Get<RadCheckBox>(popup, "chkAll").Checked = false;
+                Get<MCCB>(popup, "drpDeptCode").SelectedIndex = -1;
+                Get<RadDateTimePicker>(popup, "datGeneratedUntil").Value = DateTime.Today.AddDays(3);
+                Get<RadButton>(popup, "btnViewPM").PerformClick();
+            });
+            Assert.Equal("Please provide date range to view PM", Message());   // no site, no range from its last generation
+            Click(() =>
+            {
+                Get<MCCB>(popup, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = Convert.ToString(trade);
+                Get<RadDateTimePicker>(popup, "datGeneratedUntil").Value = DateTime.Today.AddDays(3);
+                Get<RadButton>(popup, "btnViewPM").PerformClick();
+            });
+            Until(() => Cells(Get<RadGridView>(popup, "grdActualList"), "PMNo").Contains(pmNo) ? "listed" : null);
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
+            Assert.Contains(GenerationList(popup, "btnExportActual", pmNo), l => l.StartsWith(pmNo + "\tCounter check\t" + task + "\t"));
+        }
 
         [Fact]
         public void ScheduleMetersMakesAnIncrementalMeterAndShowsIt()
