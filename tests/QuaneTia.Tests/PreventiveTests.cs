@@ -419,6 +419,53 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void AnExistingTimeBasedMeterTakesASecondTaskWhoseDateFollowsTheFrequency()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string second = ScheduleData().task, meterNo = Unique("M");
+            DateTime start = DateTime.Today.AddDays(2);
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, TargetStartDate, TargetCompDate, NextDate, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + meterNo + "', N'Fan hours', N'" + asset + "', N'MAIN', '2', 2, 0, 0, N'" + task + "', N'hours', 1000, 1000, 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '"
+                + start.ToString("yyyy-MM-dd") + "', '" + start.AddDays(7).ToString("yyyy-MM-dd") + "', 0, N'" + trade + "', -1, -1)");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "MeterNo").Contains(meterNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "MeterNo"), meterNo)), "MeterNo");
+            CurrPMMeter current = Until(() => Open<CurrPMMeter>());
+            Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkActivateTime").Checked));
+
+            // the second task on every second PM, a week after the first, saved with the meter
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabMultiple");
+                Get<RadButton>(current, "btnSaveMultiple").PerformClick();
+            });
+            Assert.Equal("Please select a task and its sequence", Message());
+            Click(() =>
+            {
+                Get<MCCB>(current, "drpTaskNo").SelectedValue = second;
+                Get<RadMaskedEditBox>(current, "txtTaskSequence").Value = 2;
+                Get<RadButton>(current, "btnSaveMultiple").PerformClick();
+            });
+            Until(() => Cells(Get<RadGridView>(current, "grdMultiple"), "MTaskNo").Contains(second) ? "listed" : null);
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("PM Meter Updated", Message());
+            answer = DialogResult.OK;
+            Func<object[]> multiple = () => Rows("SELECT MTaskNo, MSeq, FreqDays, NextDate FROM multiplepmmeter WHERE MPMNo = N'" + meterNo + "'").Rows.Cast<DataRow>()
+                .Select(r => new object[] { r["MTaskNo"], Convert.ToInt32(r["MSeq"]), Convert.ToInt32(r["FreqDays"]), Convert.ToDateTime(r["NextDate"]) }).Single();
+            Assert.Equal(new object[] { second, 2, 7, start.AddDays(7) }, multiple());
+
+            // reopened, the task is listed; a frequency of a month moves its date four weeks after the first
+            current = Reopened<CurrPMMeter>(list, current, "MeterNo", meterNo);
+            Assert.Equal(new[] { second }, OnUi(() => Cells(Get<RadGridView>(current, "grdMultiple"), "MTaskNo")));
+            Click(() => Get<MCCB>(current, "drpFrequencyUnit").SelectedIndex = 2);
+            Until(() => Convert.ToDateTime(multiple()[3]) == start.AddDays(28) ? "moved" : null);
+            Assert.Equal(28, multiple()[2]);
+        }
+
+        [Fact]
         public void MeterReadingRecordsAReadingThatMakesAPMDue()
         {
             string meterNo = MeterData(ScheduleData().task);
