@@ -1022,6 +1022,45 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ScheduleTimeMakesAnActualCompletionScheduleWhoseStartDateIsKeptOnceItHasAWorkOrder()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "Belt change";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadCheckBox>(popup, "chkActual").Checked = true;   // the next PM counted from the last one's completion
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;
+                Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
+                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(1);
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Time Saved", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("2", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+            Func<bool[]> startDateAndNextDate = () => OnUi(() => new[] { Get<RadDateTimePicker>(current, "datTargetStartDate").Enabled, Get<RadDateTimePicker>(current, "datNextDateAct").Visible });
+            Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkActual").Checked));
+            Assert.Equal(new[] { true, false }, startDateAndNextDate());   // no work order yet
+
+            // once a work order is made for it, the start date is kept and the next date shown; the rest is still saved
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, PMNo, PMtype, TaskNo, AssetNo, SiteCode, WorkStatus) VALUES (N'" + pmNo + "-1', N'" + pmNo + "', 1, N'" + task + "', N'" + asset + "', N'MAIN', 1)");
+            current = Reopened<CurrPMScheduleTimePopup>(list, current, "PMNo", pmNo);
+            Assert.Equal(new[] { false, true }, startDateAndNextDate());
+            SavesANewName(current, pmNo);
+        }
+
+        [Fact]
         public void ScheduleTimeMakesSchedulesOnALocationAndOnASection()
         {
             var (task, asset, trade) = ScheduleData();
