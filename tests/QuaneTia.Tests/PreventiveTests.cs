@@ -288,6 +288,16 @@ namespace QuaneTia.Tests
             OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
             Until(() => Open<QuaneTia.Main.ReportViewerPopup>() == null ? "closed" : null);
 
+            // Print PM with attachments: each work order printed (no printer here), then the task's attachment (a file no longer there) looked for
+            string sheet = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("gone") + ".doc");
+            InnerQuery.VoidQuery("UPDATE PMChecklist SET FileLink = N'" + sheet + "' WHERE ChecklistNo = N'" + task + "'");
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnPrintPMwithAttachments").PerformClick());
+            Assert.Equal("Only Excel and Word attachments will be printed along with the Work Order. No previews are available. Do you wish to continue?", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("The following attached file is not found: " + sheet, Message());   // for each of the two work orders
+            Assert.Equal("The following attached file is not found: " + sheet, Message());
+
             // Email WO: the task's assignee receives the work orders made
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnEmailWO").PerformClick());
@@ -680,6 +690,15 @@ namespace QuaneTia.Tests
             Assert.Equal(1, Convert.ToInt32(meter["PMCounter"]));
             Assert.Equal(order["WorkorderNo"], InnerQuery.StringQuery("SELECT WorkorderNo FROM Readings WHERE MeterNo = N'" + meterNo + "' AND GenStatus = 'No'"));
             Assert.Contains(Convert.ToString(order["WorkorderNo"]), OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PMWono")));
+
+            // Print PM with attachments: the work order made printed (no printer here), then its task's attachment (a file no longer there) looked for
+            string sheet = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("gone") + ".xls");
+            InnerQuery.VoidQuery("UPDATE PMChecklist SET FileLink = N'" + sheet + "' WHERE ChecklistNo = N'" + task + "'");
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(generation, "btnPrintPMwithAttachments").PerformClick());
+            Assert.Equal("Only Excel and Word attachments will be printed along with the Work Order. No previews are available. Do you wish to continue?", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("The following attached file is not found: " + sheet, Message());
         }
     
 
