@@ -23,7 +23,7 @@ namespace QuaneTia.Main
         {
             string fileName = Path.GetFileName(ExcelFileName.Replace('\\', Path.DirectorySeparatorChar));
             string templatePath = File.Exists(ExcelFileName) ? ExcelFileName
-                : AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty) + "\\ExcelReport\\" + fileName;
+                : Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport", fileName);
             if (!File.Exists(templatePath))
             {
                 Telerik.WinControls.RadMessageBox.Show(General.GetCaptionForMsgBox("The Excel report template file " + fileName + " could not be found. Please contact your system administrator for assistance", "", true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);

@@ -99,7 +99,7 @@ namespace QuaneTia.Main
             string strUserName = AppValues.UserName;
             // Stripping "bin\Debug" lets a development build find the ExcelReport folder beside
             // the project rather than under the build output.
-            string strTemplateFilePath = AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty) + "\\ExcelReport\\" + strExcelFileName;
+            string strTemplateFilePath = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport", strExcelFileName);
             if (!System.IO.File.Exists(strTemplateFilePath))
             {
                 blnFileNotFound = true;

@@ -503,6 +503,47 @@ namespace QuaneTia.Tests
     
 
         [Fact]
+        public void MeterReadingExportsTheProjectedPMDatesAndTheReadingSheetThatUploadsReadings()
+        {
+            string meterNo = MeterData(ScheduleData().task);   // a PM due at 600
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 360, 100, GETDATE(), -1, '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', N'No')");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\";
+            foreach (string name in new[] { "ProjectedPMMeter.xls", "MultiReadings.xls" })
+                if (System.IO.File.Exists(folder + name)) System.IO.File.Delete(folder + name);
+            ExcelTemplatesBesideTheProgram();
+
+            // the projected PM date: the last reading's date and a day for every 24 hours to the PM due
+            Click(() => Get<RadButton>(reading, "btnMeterForecast").PerformClick());
+            string[] projected = Until(() => System.IO.File.Exists(folder + "ProjectedPMMeter.xls") && System.IO.File.ReadAllText(folder + "ProjectedPMMeter.xls").Contains(meterNo) ? System.IO.File.ReadAllLines(folder + "ProjectedPMMeter.xls") : null);
+            Assert.Contains(projected, l => l.StartsWith(meterNo + "\tCompressor hours\t500\t600\t") && l.Contains("\t" + DateTime.Today.AddDays(9).ToShortDateString() + "\t"));
+
+            // the reading sheet lists the meter with its PM due
+            Click(() => Get<RadButton>(reading, "btnViewMR").PerformClick());
+            string[] sheet = Until(() => System.IO.File.Exists(folder + "MultiReadings.xls") && System.IO.File.ReadAllText(folder + "MultiReadings.xls").Contains(meterNo) ? System.IO.File.ReadAllLines(folder + "MultiReadings.xls") : null, 60);
+            int row = Array.FindIndex(sheet, l => l.StartsWith(meterNo + "\t"));   // the sheet's row (line 0 names the sheet)
+            Assert.Equal("Meter", sheet[6].Split('\t')[0]);
+            Assert.Equal(new[] { "100", "500", "600" }, sheet[row].Split('\t').Where((c, i) => i == 2 || i == 10 || i == 11));
+            Assert.Contains("\t" + DateTime.Today.ToShortDateString(), sheet[4]);   // D4: the reading date, today
+
+            // the user types the reading in H and keeps only the meter's row; uploaded, the reading is saved for the date in D4
+            string[] D4 = sheet[4].Split('\t'), filled = sheet[row].Split('\t');
+            DateTime readAt = DateTime.Now.AddMinutes(-5);
+            D4[3] = readAt.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture);   // as Excel holds a date
+            filled[7] = "700";
+            string upload = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("mr"), "MultiReadings.xls");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(upload));
+            System.IO.File.WriteAllLines(upload, sheet.Take(4).Concat(new[] { string.Join("\t", D4), sheet[5], sheet[6], string.Join("\t", filled) }));
+            Click(() => Get<RadButton>(reading, "btnUploadMR").PerformClick());
+            AnswerFileDialog(upload);
+            Assert.Equal("Update completed successfully", Message(60));
+            DataRow saved = Rows("SELECT Reading, [Date] FROM Readings WHERE MeterNo = N'" + meterNo + "' AND Reading = 700").Rows[0];
+            Assert.Equal(readAt.ToString("yyyy-MM-dd HH:mm"), Convert.ToDateTime(saved["Date"]).ToString("yyyy-MM-dd HH:mm"));
+        }
+
+        [Fact]
         public void ManHoursShowsTheWeeklyHoursOfTheYearsPMs()
         {
             var (task, asset, trade) = ScheduleData();   // the task takes 1.5 hours

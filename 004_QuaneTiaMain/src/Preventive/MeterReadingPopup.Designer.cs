@@ -336,15 +336,18 @@ namespace QuaneTia.Main.Preventive
                             workbook.Save();
                         excel.Quit();
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
-                    if (workbook != null)
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excel))
+                    {
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(excel);
+                    }
+                    if (workbook != null && System.Runtime.InteropServices.Marshal.IsComObject(workbook))
                     {
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
                         System.Runtime.InteropServices.Marshal.FinalReleaseComObject(workbook);
                     }
 
-                    if (worksheet != null)
+                    if (worksheet != null && System.Runtime.InteropServices.Marshal.IsComObject(worksheet))
                     {
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
                         System.Runtime.InteropServices.Marshal.FinalReleaseComObject(worksheet);
