@@ -94,7 +94,11 @@ namespace QuaneTia.Tests
                 Get<RadRadioButton>(pick, type).IsChecked = true;
                 Get<RadButton>(pick, "btnOK").PerformClick();
             });
-            return Until(() => Open<F>());
+            F popup = Until(() => Open<F>());
+            // by hand: the PM number is typed in, and Save lies within the window
+            Assert.False(OnUi(() => Get<RadTextBox>(popup, "txtPMNo").ReadOnly));
+            Assert.True(OnUi(() => popup.ClientRectangle.Contains(Get<RadButton>(popup, "btnSave").Bounds)));
+            return popup;
         }
 
         /// <summary>The current-schedule window's Save keeps a changed name (an existing schedule edited).</summary>

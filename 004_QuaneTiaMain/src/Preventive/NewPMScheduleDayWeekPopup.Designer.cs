@@ -540,7 +540,6 @@ namespace QuaneTia.Main.Preventive
             this.txtPMNo.Location = new System.Drawing.Point(101, 4);
             this.txtPMNo.Margin = new System.Windows.Forms.Padding(0);
             this.txtPMNo.MaxLength = 50;
-            this.txtPMNo.ReadOnly = true;
             this.txtPMNo.Size = new System.Drawing.Size(217, 20);
             this.txtPMNo.Tag = "";
             this.radLabel1.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -972,7 +971,7 @@ namespace QuaneTia.Main.Preventive
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
-            this.ClientSize = new System.Drawing.Size(1040, 560);
+            this.ClientSize = new System.Drawing.Size(879, 622);
             this.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
