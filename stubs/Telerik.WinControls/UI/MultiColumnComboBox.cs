@@ -273,6 +273,7 @@ namespace Telerik.WinControls.UI
             if (EditorControl.CurrentRow != null) EditorControl.CurrentRow.EnsureVisible();
             DropDownOpened?.Invoke(this, EventArgs.Empty);
             text.Focus();
+            MultiColumnComboBoxElement.ArrowButton.IsPressed = false;   // pressed only while the list opens: a row the user then picks is taken
         }
 
         internal void ClosePopupNow() => drop.Hide2();
