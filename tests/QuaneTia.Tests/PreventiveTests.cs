@@ -151,9 +151,26 @@ namespace QuaneTia.Tests
             Assert.Equal("Filter change", InnerQuery.StringQuery("SELECT ChecklistName FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
             Assert.Equal("Change the filter", InnerQuery.StringQuery("SELECT TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'"));
 
-            // closed, the list shows the task
+            // New PM Task from the current task: an empty new-task window; saved, the current task shows the new one
+            string next = Unique("T");
+            Click(() => Get<RadButton>(current, "btnNewPM").PerformClick());
+            NewPMTask task = Until(() => Open<NewPMTask>());
+            Assert.Equal(0, OnUi(() => Get<RadGridView>(task, "grdCheckListDetails").Rows.Count));
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadTextBox>(task, "txtPMTaskNo").Text = next;
+                Get<RadTextBox>(task, "txtTaskName").Text = "Belt check";
+                Get<RadButton>(task, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("PM Task Inserted Successfully", Message());
+            answer = DialogResult.OK;
+            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == next ? "reloaded" : null);
+
+            // closed, the list shows both tasks
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
-            Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(taskNo) ? "listed" : null);
+            Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(taskNo) && Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(next) ? "listed" : null);
             // the list's export writes the task's row
             Assert.Contains(Exported(list, "btnExport"), l => l.StartsWith(taskNo + "\tFilter change\t"));
         }
