@@ -544,6 +544,7 @@ namespace QuaneTia.Tests
             // the reading sheet lists the meter with its PM due
             Click(() => Get<RadButton>(reading, "btnViewMR").PerformClick());
             string[] sheet = Until(() => System.IO.File.Exists(folder + "MultiReadings.xls") && System.IO.File.ReadAllText(folder + "MultiReadings.xls").Contains(meterNo) ? System.IO.File.ReadAllLines(folder + "MultiReadings.xls") : null, 60);
+            Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "written" : null, 60);   // the export's progress window closes once it is done
             int row = Array.FindIndex(sheet, l => l.StartsWith(meterNo + "\t"));   // the sheet's row (line 0 names the sheet)
             Assert.Equal("Meter", sheet[6].Split('\t')[0]);
             Assert.Equal(new[] { "100", "500", "600" }, sheet[row].Split('\t').Where((c, i) => i == 2 || i == 10 || i == 11));
