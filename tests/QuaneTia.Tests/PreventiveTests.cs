@@ -29,6 +29,16 @@ namespace QuaneTia.Tests
         static string[] Cells(RadGridView grid, string column) =>
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
+        /// <summary>Clicks the window's export button and saves to a file of the test's own; returns the file's lines.</summary>
+        string[] Exported(Form form, string button)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("pm-export") + ".xls");
+            Click(() => Get<RadButton>(form, button).PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            return System.IO.File.ReadAllLines(file);
+        }
+
         /// <summary>A location and a part of the test's own, for the task's pick lists.</summary>
         static (string location, string part) TaskData()
         {
@@ -84,19 +94,35 @@ namespace QuaneTia.Tests
                 Get<RadRadioButton>(pick, type).IsChecked = true;
                 Get<RadButton>(pick, "btnOK").PerformClick();
             });
-            return Until(() => Open<F>());
+            F popup = Until(() => Open<F>());
+            // by hand: the PM number is typed in, and Save lies within the window
+            Assert.False(OnUi(() => Get<RadTextBox>(popup, "txtPMNo").ReadOnly));
+            Assert.True(OnUi(() => popup.ClientRectangle.Contains(Get<RadButton>(popup, "btnSave").Bounds)));
+            return popup;
         }
 
         /// <summary>The current-schedule window's Save keeps a changed name (an existing schedule edited).</summary>
-        void SavesANewName(Form current, string pmNo)
+        void SavesANewName(Form current, string pmNo, string name = "Renamed ")
         {
             Click(() =>
             {
-                Get<RadTextBox>(current, "txtPMName").Text = "Renamed " + pmNo;
+                Get<RadTextBox>(current, "txtPMName").Text = name + pmNo;
                 Get<RadButton>(current, "btnSave").PerformClick();
             });
             Assert.Equal("Schedule Updated", Message());
-            Assert.Equal("Renamed " + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            Assert.Equal(name + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+        }
+
+        /// <summary>Closes the current window; the list shows the row, and a double click on it opens the window of its kind again.</summary>
+        F Reopened<F>(PMListForm list, Form current, string column, string key) where F : Form
+        {
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Open<F>() == null ? "closed" : null);
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Click(() => Get<RadButton>(list, "btnRefresh").PerformClick());
+            Until(() => Cells(grid, column).Contains(key) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, column), key)), column);
+            return Until(() => Open<F>());
         }
 
         [Fact]
@@ -125,9 +151,28 @@ namespace QuaneTia.Tests
             Assert.Equal("Filter change", InnerQuery.StringQuery("SELECT ChecklistName FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
             Assert.Equal("Change the filter", InnerQuery.StringQuery("SELECT TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'"));
 
-            // closed, the list shows the task
+            // New PM Task from the current task: an empty new-task window; saved, the current task shows the new one
+            string next = Unique("T");
+            Click(() => Get<RadButton>(current, "btnNewPM").PerformClick());
+            NewPMTask task = Until(() => Open<NewPMTask>());
+            Assert.Equal(0, OnUi(() => Get<RadGridView>(task, "grdCheckListDetails").Rows.Count));
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadTextBox>(task, "txtPMTaskNo").Text = next;
+                Get<RadTextBox>(task, "txtTaskName").Text = "Belt check";
+                Get<RadButton>(task, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("PM Task Inserted Successfully", Message());
+            answer = DialogResult.OK;
+            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == next ? "reloaded" : null);
+
+            // closed, the list shows both tasks
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
-            Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(taskNo) ? "listed" : null);
+            Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(taskNo) && Cells(Get<RadGridView>(list, "grdList"), "PMTaskNo").Contains(next) ? "listed" : null);
+            // the list's export writes the task's row
+            Assert.Contains(Exported(list, "btnExport"), l => l.StartsWith(taskNo + "\tFilter change\t"));
         }
     
 
@@ -229,6 +274,9 @@ namespace QuaneTia.Tests
             string written = Until(() => System.IO.File.Exists(forecast) && System.IO.File.ReadAllText(forecast).Contains(pmNo) ? System.IO.File.ReadAllText(forecast) : null);
             Assert.Contains(written.Split('\n'), l => l.Contains(pmNo) && l.Contains("Weekly check") && l.Contains(asset) && l.Contains("\t7\t"));   // every 7 days
 
+            // Export Schedule: the listed PMs, without work orders yet
+            Assert.Contains(GenerationList(popup, "btnExportSchedule", pmNo), l => l.StartsWith(pmNo + "\tWeekly check\t" + task + "\t"));
+
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
             Assert.Equal("Do you want to generate and open PM WO ?", Message());
@@ -244,6 +292,8 @@ namespace QuaneTia.Tests
             Assert.Equal(start.AddDays(14), Convert.ToDateTime(pm["TargetStartDate"]));   // moved on past the generated range
             Assert.Equal(start.AddDays(21), Convert.ToDateTime(pm["NextDate"]));
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
+            // Export Schedule again: each PM with the work order made for it
+            Assert.Contains(GenerationList(popup, "btnExportSchedule", pmNo), l => l.StartsWith(pmNo + "\tWeekly check\t" + pmNo + "-" + start.AddDays(7).ToString("yyyyMMdd") + "\t"));
 
             // Print PM: the work orders made, previewed in the work order print form
             Click(() => Get<RadButton>(popup, "btnPrintPM").PerformClick());
@@ -259,6 +309,16 @@ namespace QuaneTia.Tests
             OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
             Until(() => Open<QuaneTia.Main.ReportViewerPopup>() == null ? "closed" : null);
 
+            // Print PM with attachments: each work order printed (no printer here), then the task's attachment (a file no longer there) looked for
+            string sheet = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("gone") + ".doc");
+            InnerQuery.VoidQuery("UPDATE PMChecklist SET FileLink = N'" + sheet + "' WHERE ChecklistNo = N'" + task + "'");
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnPrintPMwithAttachments").PerformClick());
+            Assert.Equal("Only Excel and Word attachments will be printed along with the Work Order. No previews are available. Do you wish to continue?", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("The following attached file is not found: " + sheet, Message());   // for each of the two work orders
+            Assert.Equal("The following attached file is not found: " + sheet, Message());
+
             // Email WO: the task's assignee receives the work orders made
             answer = DialogResult.Yes;
             Click(() => Get<RadButton>(popup, "btnEmailWO").PerformClick());
@@ -271,6 +331,44 @@ namespace QuaneTia.Tests
             Assert.Contains(pmNo + "-" + start.AddDays(7).ToString("yyyyMMdd"), sent);
         }
     
+
+        /// <summary>Clicks a PM generation export (PMGenerationList template); returns the written file's lines once they name pmNo.</summary>
+        string[] GenerationList(PMGenerationPopup popup, string button, string pmNo)
+        {
+            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMGenerationList.xls";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            ExcelTemplatesBesideTheProgram();
+            Click(() => Get<RadButton>(popup, button).PerformClick());
+            return Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pmNo) ? System.IO.File.ReadAllLines(file) : null);
+        }
+
+        [Fact]
+        public void PMGenerationAsksForTheRangeAndExportsTheActualList()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Counter check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd") + "', '2', '1', N'" + trade + "', N'MAIN', -1)");
+            PMGenerationPopup popup = FromRibbon<PMGenerationPopup>("mnuItemPMGeneration");
+            Click(() =>
+            {
+                Get<RadCheckBox>(popup, "chkAll").Checked = false;
+                Get<MCCB>(popup, "drpDeptCode").SelectedIndex = -1;
+                Get<RadDateTimePicker>(popup, "datGeneratedUntil").Value = DateTime.Today.AddDays(3);
+                Get<RadButton>(popup, "btnViewPM").PerformClick();
+            });
+            Assert.Equal("Please provide date range to view PM", Message());   // no site, no range from its last generation
+            Click(() =>
+            {
+                Get<MCCB>(popup, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = Convert.ToString(trade);
+                Get<RadDateTimePicker>(popup, "datGeneratedUntil").Value = DateTime.Today.AddDays(3);
+                Get<RadButton>(popup, "btnViewPM").PerformClick();
+            });
+            Until(() => Cells(Get<RadGridView>(popup, "grdActualList"), "PMNo").Contains(pmNo) ? "listed" : null);
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
+            Assert.Contains(GenerationList(popup, "btnExportActual", pmNo), l => l.StartsWith(pmNo + "\tCounter check\t" + task + "\t"));
+        }
 
         [Fact]
         public void ScheduleMetersMakesAnIncrementalMeterAndShowsIt()
@@ -324,8 +422,20 @@ namespace QuaneTia.Tests
             DataRow edited = Rows("SELECT MeterDescription, IncFreq FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
             Assert.Equal("Pump running hours", edited["MeterDescription"]);
             Assert.Equal(400, Convert.ToInt32(edited["IncFreq"]));
-            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
-            Until(() => Cells(Get<RadGridView>(list, "grdList"), "MeterNo").Contains(meterNo) ? "listed" : null);
+            // the existing meter, opened from the list, shows the edit and keeps a new PM due reading
+            current = Reopened<CurrPMMeter>(list, current, "MeterNo", meterNo);
+            Assert.Equal("Pump running hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(current, "txtPMDueAt").Value = 700;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("PM Meter Updated", Message());
+            answer = DialogResult.OK;
+            edited = Rows("SELECT MeterDescription, IncFreq, IncPMDue FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(new object[] { "Pump running hours", 400, 700 }, new object[] { edited["MeterDescription"], Convert.ToInt32(edited["IncFreq"]), Convert.ToInt32(edited["IncPMDue"]) });
         }
     
 
@@ -337,6 +447,53 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, PMCounter, PMWOTrade, TimeBased, PMActive) "
                 + "VALUES (N'" + meterNo + "', N'Compressor hours', N'" + asset + "', N'MAIN', '2', 2, 100, 100, N'" + task + "', N'hours', 500, 600, 1, 1, 0, 0, N'1', 0, -1)");
             return meterNo;
+        }
+
+        [Fact]
+        public void AnExistingTimeBasedMeterTakesASecondTaskWhoseDateFollowsTheFrequency()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string second = ScheduleData().task, meterNo = Unique("M");
+            DateTime start = DateTime.Today.AddDays(2);
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, TargetStartDate, TargetCompDate, NextDate, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + meterNo + "', N'Fan hours', N'" + asset + "', N'MAIN', '2', 2, 0, 0, N'" + task + "', N'hours', 1000, 1000, 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '"
+                + start.ToString("yyyy-MM-dd") + "', '" + start.AddDays(7).ToString("yyyy-MM-dd") + "', 0, N'" + trade + "', -1, -1)");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "MeterNo").Contains(meterNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "MeterNo"), meterNo)), "MeterNo");
+            CurrPMMeter current = Until(() => Open<CurrPMMeter>());
+            Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkActivateTime").Checked));
+
+            // the second task on every second PM, a week after the first, saved with the meter
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabMultiple");
+                Get<RadButton>(current, "btnSaveMultiple").PerformClick();
+            });
+            Assert.Equal("Please select a task and its sequence", Message());
+            Click(() =>
+            {
+                Get<MCCB>(current, "drpTaskNo").SelectedValue = second;
+                Get<RadMaskedEditBox>(current, "txtTaskSequence").Value = 2;
+                Get<RadButton>(current, "btnSaveMultiple").PerformClick();
+            });
+            Until(() => Cells(Get<RadGridView>(current, "grdMultiple"), "MTaskNo").Contains(second) ? "listed" : null);
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("PM Meter Updated", Message());
+            answer = DialogResult.OK;
+            Func<object[]> multiple = () => Rows("SELECT MTaskNo, MSeq, FreqDays, NextDate FROM multiplepmmeter WHERE MPMNo = N'" + meterNo + "'").Rows.Cast<DataRow>()
+                .Select(r => new object[] { r["MTaskNo"], Convert.ToInt32(r["MSeq"]), Convert.ToInt32(r["FreqDays"]), Convert.ToDateTime(r["NextDate"]) }).Single();
+            Assert.Equal(new object[] { second, 2, 7, start.AddDays(7) }, multiple());
+
+            // reopened, the task is listed; a frequency of a month moves its date four weeks after the first
+            current = Reopened<CurrPMMeter>(list, current, "MeterNo", meterNo);
+            Assert.Equal(new[] { second }, OnUi(() => Cells(Get<RadGridView>(current, "grdMultiple"), "MTaskNo")));
+            Click(() => Get<MCCB>(current, "drpFrequencyUnit").SelectedIndex = 2);
+            Until(() => Convert.ToDateTime(multiple()[3]) == start.AddDays(28) ? "moved" : null);
+            Assert.Equal(28, multiple()[2]);
         }
 
         [Fact]
@@ -365,6 +522,48 @@ namespace QuaneTia.Tests
             Assert.Equal("Yes", saved["GenStatus"]);   // past the 600 the PM is due at
         }
     
+
+        [Fact]
+        public void MeterReadingExportsTheProjectedPMDatesAndTheReadingSheetThatUploadsReadings()
+        {
+            string meterNo = MeterData(ScheduleData().task);   // a PM due at 600
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 360, 100, GETDATE(), -1, '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', N'No')");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\";
+            foreach (string name in new[] { "ProjectedPMMeter.xls", "MultiReadings.xls" })
+                if (System.IO.File.Exists(folder + name)) System.IO.File.Delete(folder + name);
+            ExcelTemplatesBesideTheProgram();
+
+            // the projected PM date: the last reading's date and a day for every 24 hours to the PM due
+            Click(() => Get<RadButton>(reading, "btnMeterForecast").PerformClick());
+            string[] projected = Until(() => System.IO.File.Exists(folder + "ProjectedPMMeter.xls") && System.IO.File.ReadAllText(folder + "ProjectedPMMeter.xls").Contains(meterNo) ? System.IO.File.ReadAllLines(folder + "ProjectedPMMeter.xls") : null);
+            Assert.Contains(projected, l => l.StartsWith(meterNo + "\tCompressor hours\t500\t600\t") && l.Contains("\t" + DateTime.Today.AddDays(9).ToShortDateString() + "\t"));
+
+            // the reading sheet lists the meter with its PM due
+            Click(() => Get<RadButton>(reading, "btnViewMR").PerformClick());
+            string[] sheet = Until(() => System.IO.File.Exists(folder + "MultiReadings.xls") && System.IO.File.ReadAllText(folder + "MultiReadings.xls").Contains(meterNo) ? System.IO.File.ReadAllLines(folder + "MultiReadings.xls") : null, 60);
+            Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "written" : null, 60);   // the export's progress window closes once it is done
+            int row = Array.FindIndex(sheet, l => l.StartsWith(meterNo + "\t"));   // the sheet's row (line 0 names the sheet)
+            Assert.Equal("Meter", sheet[6].Split('\t')[0]);
+            Assert.Equal(new[] { "100", "500", "600" }, sheet[row].Split('\t').Where((c, i) => i == 2 || i == 10 || i == 11));
+            Assert.Contains("\t" + DateTime.Today.ToShortDateString(), sheet[4]);   // D4: the reading date, today
+
+            // the user types the reading in H and keeps only the meter's row; uploaded, the reading is saved for the date in D4
+            string[] D4 = sheet[4].Split('\t'), filled = sheet[row].Split('\t');
+            DateTime readAt = DateTime.Now.AddMinutes(-5);
+            D4[3] = readAt.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture);   // as Excel holds a date
+            filled[7] = "700";
+            string upload = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("mr"), "MultiReadings.xls");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(upload));
+            System.IO.File.WriteAllLines(upload, sheet.Take(4).Concat(new[] { string.Join("\t", D4), sheet[5], sheet[6], string.Join("\t", filled) }));
+            Click(() => Get<RadButton>(reading, "btnUploadMR").PerformClick());
+            AnswerFileDialog(upload);
+            Assert.Equal("Update completed successfully", Message(60));
+            DataRow saved = Rows("SELECT Reading, [Date] FROM Readings WHERE MeterNo = N'" + meterNo + "' AND Reading = 700").Rows[0];
+            Assert.Equal(readAt.ToString("yyyy-MM-dd HH:mm"), Convert.ToDateTime(saved["Date"]).ToString("yyyy-MM-dd HH:mm"));
+        }
 
         [Fact]
         public void ManHoursShowsTheWeeklyHoursOfTheYearsPMs()
@@ -432,6 +631,12 @@ namespace QuaneTia.Tests
             Assert.Equal("First Monday check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
             SavesANewName(current, pmNo);
             Assert.Equal(nextMonday, Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
+            // the existing schedule, opened from the list, shows its day and keeps another edit
+            current = Reopened<CurrPMScheduleDayWeekPopup>(list, current, "PMNo", pmNo);
+            Assert.Equal("Renamed " + pmNo, OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            Assert.Equal(1, OnUi(() => Get<RadDropDownList>(current, "drpDayWeek").SelectedIndex));
+            SavesANewName(current, pmNo, "Edited ");
+            Assert.Equal(nextMonday, Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
         }
     
 
@@ -470,6 +675,12 @@ namespace QuaneTia.Tests
             Assert.Equal("Monthly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
             SavesANewName(current, pmNo);
             Assert.Equal("5", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            // the existing schedule, opened from the list, keeps another edit and its dates
+            current = Reopened<CurrPMScheduleDateMonthPopup>(list, current, "PMNo", pmNo);
+            Assert.Equal("Renamed " + pmNo, OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo, "Edited ");
+            DataRow edited = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
+            Assert.Equal(new object[] { "5", start, start.AddMonths(1) }, new object[] { Convert.ToString(edited["TypePMGen"]), Convert.ToDateTime(edited["TargetStartDate"]), Convert.ToDateTime(edited["NextDate"]) });
         }
     
 
@@ -492,6 +703,7 @@ namespace QuaneTia.Tests
             Click(() => { Get<MCCB>(materials, "drpDeptCode").SelectedIndex = -1; Get<MCCB>(materials, "drpDeptCode").SelectedValue = "MAIN"; });
             var row = Until(() => Get<RadGridView>(materials, "grdPMMaterials").Rows.FirstOrDefault(r => Convert.ToString(r.Cells["PartNo"].Value) == part));
             Assert.Equal(new[] { "2", "5", "3" }, OnUi(() => new[] { "SumTotal", "TtlBalance", "Variance" }.Select(c => Convert.ToString(row.Cells[c].Value)).ToArray()));
+            Assert.Contains(Exported(materials, "btnExport"), l => l.Contains(part) && l.Contains("Grease cartridge"));
 
             // the material requirement forecast: the work order's parts in the report
             Click(() => Get<RadButton>(materials, "btnMaterialRequirementByWorkOrders").PerformClick());
@@ -541,6 +753,15 @@ namespace QuaneTia.Tests
             Assert.Equal(1, Convert.ToInt32(meter["PMCounter"]));
             Assert.Equal(order["WorkorderNo"], InnerQuery.StringQuery("SELECT WorkorderNo FROM Readings WHERE MeterNo = N'" + meterNo + "' AND GenStatus = 'No'"));
             Assert.Contains(Convert.ToString(order["WorkorderNo"]), OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PMWono")));
+
+            // Print PM with attachments: the work order made printed (no printer here), then its task's attachment (a file no longer there) looked for
+            string sheet = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("gone") + ".xls");
+            InnerQuery.VoidQuery("UPDATE PMChecklist SET FileLink = N'" + sheet + "' WHERE ChecklistNo = N'" + task + "'");
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(generation, "btnPrintPMwithAttachments").PerformClick());
+            Assert.Equal("Only Excel and Word attachments will be printed along with the Work Order. No previews are available. Do you wish to continue?", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("The following attached file is not found: " + sheet, Message());
         }
     
 
@@ -692,6 +913,104 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void CurrentPMTaskEditsMovesAndDeletesItsCheckListSteps()
+        {
+            string taskNo = Unique("T");
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + taskNo + "', N'Fan service', -1, 1)");
+            InnerQuery.VoidQuery("INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (N'" + taskNo + "', 1, N'Isolate'), (N'" + taskNo + "', 2, N'Clean the blades'), (N'" + taskNo + "', 3, N'Grease the bearings')");
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMTaskNo").Contains(taskNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMTaskNo"), taskNo)), "PMTaskNo");
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+            RadGridView steps = Get<RadGridView>(current, "grdCheckListDetails");
+            Func<string[], string> shows = expected => Cells(steps, "TaskDescription").SequenceEqual(expected) ? "shown" : null;
+            Until(() => shows(new[] { "Isolate", "Clean the blades", "Grease the bearings" }));
+
+            // no sequence number, no description, a sequence number taken: the code's messages
+            Click(() => Get<RadButton>(current, "btnAdd").PerformClick());
+            Assert.Equal("Please enter a sequence number", Message());
+            Click(() => { Get<RadMaskedEditBox>(current, "txtSeqNo").Value = 2; Get<RadButton>(current, "btnAdd").PerformClick(); });
+            Assert.Equal("Please enter task description", Message());
+            Click(() => { Get<RadTextBox>(current, "txtTaskDescription").Text = "Check the belt"; Get<RadButton>(current, "btnAdd").PerformClick(); });
+            Assert.Equal("Seq No Already Exist!", Message());
+
+            // the first step, double-clicked, is edited and moved past the last (renumbered)
+            DoubleClickCell(steps, 0, "TaskDescription");
+            Until(() => Get<RadTextBox>(current, "txtTaskDescription").Text == "Isolate" ? "picked" : null);
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(current, "txtSeqNo").Value = 9;
+                Get<RadTextBox>(current, "txtTaskDescription").Text = "Isolate the fan";
+                Get<RadButton>(current, "btnAdd").PerformClick();
+            });
+            Until(() => shows(new[] { "Clean the blades", "Grease the bearings", "Isolate the fan" }));
+
+            // the second step, double-clicked, is deleted with its Delete button
+            DoubleClickCell(steps, 1, "TaskDescription");
+            Until(() => Get<RadTextBox>(current, "txtTaskDescription").Text == "Grease the bearings" ? "picked" : null);
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                DataGridView view = steps.Controls.OfType<DataGridView>().First();
+                int col = steps.Columns.Cast<GridViewColumn>().Where(c => c.IsVisible).ToList().FindIndex(c => c.Name == "Delete");
+                typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(col, 1) });
+            });
+            Assert.Equal(Messages.DeleteMsg, Message());
+            Until(() => shows(new[] { "Clean the blades", "Isolate the fan" }));
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("Checklist Updated", Message());
+            answer = DialogResult.OK;
+            Assert.Equal(new[] { "1 Clean the blades", "2 Isolate the fan" }, Rows("SELECT SeqNo, TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "' ORDER BY SeqNo")
+                .Rows.Cast<DataRow>().Select(r => r["SeqNo"] + " " + r["TaskDescription"]));
+        }
+
+        [Fact]
+        public void CurrentPMTaskTakesASupplierAndSetInactiveStopsTheSchedulesAndMetersUsingIt()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM"), supplier = Unique("S"), meterNo = MeterData(task);
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Lift service " + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Weekly check', N'" + asset + "', N'" + task + "', 1, 7, 1, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '1', '1', N'" + trade + "', N'MAIN', -1)");
+            PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "PMTaskNo").Contains(task) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMTaskNo"), task)), "PMTaskNo");
+            CurrentPMTask current = Until(() => Open<CurrentPMTask>());
+
+            // the supplier searched for in the supplier list and picked with a double click
+            Click(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAssignTo");
+                Get<RadButton>(current, "btnSupplierPopup").PerformClick();
+            });
+            QuaneTia.Main.Assets.SupplierListSelectPopup suppliers = Until(() => Open<QuaneTia.Main.Assets.SupplierListSelectPopup>());
+            RadGridView found = Get<RadGridView>(suppliers, "grdSupplier");
+            OnUi(() => Get<RadTextBox>(suppliers, "txtSearch").Text = supplier);
+            Until(() => Cells(found, "SupplierNo").SequenceEqual(new[] { supplier }) ? "found" : null);
+            DoubleClickCell(found, 0, "SupplierName");
+            Until(() => Get<RadTextBox>(current, "txtSupplierName").Text == "Lift service " + supplier ? "picked" : null);
+
+            // set inactive: the code asks, then the task and the schedule and meter using it are saved inactive
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<RadCheckBox>(current, "ChkActive").Checked = false;
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.StartsWith("This PM Task has been set to In-Active.", Message());
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("Checklist Updated", Message());
+            answer = DialogResult.OK;
+            DataRow saved = Rows("SELECT SupplierNo, Active FROM PMChecklist WHERE ChecklistNo = N'" + task + "'").Rows[0];
+            Assert.Equal(new object[] { supplier, 0 }, new object[] { saved["SupplierNo"], Convert.ToInt32(saved["Active"]) });
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT PMActive FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT PMActive FROM PMMeters WHERE MeterNo = N'" + meterNo + "'"));
+        }
+
+        [Fact]
         public void MeterGenerationMakesTheWorkOrdersOfAThresholdAndATimeBasedMeter()
         {
             string low = ScheduleData().task, high = ScheduleData().task, threshold = Unique("M"), timed = Unique("M"), asset = Unique("A");
@@ -746,6 +1065,8 @@ namespace QuaneTia.Tests
             DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "PMNo"), pmNo)), "PMNo");
             CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
             Assert.Equal("Weekly check", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
+            SavesANewName(current, pmNo);
+            Assert.Equal(start.AddDays(7), Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
 
             // the second task on every second PM: its start date follows from the sequence as the user leaves the box
             Click(() =>
@@ -780,6 +1101,45 @@ namespace QuaneTia.Tests
             string[] seconds = OnUi(() => Get<RadGridView>(plan, "grdForecastList").Rows.Where(r => Convert.ToString(r.Cells["PMCount"].Value) != "0")
                 .Take(4).Select(r => Convert.ToString(r.Cells["PMTask2"].Value)).ToArray());
             Assert.Equal(new[] { "", second, "", second }, seconds);
+        }
+
+        [Fact]
+        public void ScheduleTimeMakesAnActualCompletionScheduleWhoseStartDateIsKeptOnceItHasAWorkOrder()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string pmNo = Unique("PM");
+            PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
+            NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
+            Click(() =>
+            {
+                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+                Get<RadTextBox>(popup, "txtPMName").Text = "Belt change";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                Get<RadCheckBox>(popup, "chkActual").Checked = true;   // the next PM counted from the last one's completion
+                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;
+                Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
+                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(1);
+                Get<RadButton>(popup, "btnSave").PerformClick();
+            });
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            Assert.Equal("New PM Schedule Time Saved", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("2", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+            CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
+            Func<bool[]> startDateAndNextDate = () => OnUi(() => new[] { Get<RadDateTimePicker>(current, "datTargetStartDate").Enabled, Get<RadDateTimePicker>(current, "datNextDateAct").Visible });
+            Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkActual").Checked));
+            Assert.Equal(new[] { true, false }, startDateAndNextDate());   // no work order yet
+
+            // once a work order is made for it, the start date is kept and the next date shown; the rest is still saved
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, PMNo, PMtype, TaskNo, AssetNo, SiteCode, WorkStatus) VALUES (N'" + pmNo + "-1', N'" + pmNo + "', 1, N'" + task + "', N'" + asset + "', N'MAIN', 1)");
+            current = Reopened<CurrPMScheduleTimePopup>(list, current, "PMNo", pmNo);
+            Assert.Equal(new[] { false, true }, startDateAndNextDate());
+            SavesANewName(current, pmNo);
         }
 
         [Fact]
