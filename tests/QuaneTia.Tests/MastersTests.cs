@@ -464,7 +464,7 @@ namespace QuaneTia.Tests
             UntilListed(form, "grd", "AreaDescription", area);
             Click(() => { Set(form, "txtAreaDesc", area); Raise(Get<Control>(form, "txtAreaDesc"), "OnLeave"); });
             Assert.Equal("Area already exists.", Message());
-            OnUi(() => form.Close());
+            Click(() => form.Close());   // posted: leaving the area box checks it again and may show its message
 
             DetailedAreaForm detailed = FromRibbon<DetailedAreaForm>("mnuDetailedArea");
             Click(() =>

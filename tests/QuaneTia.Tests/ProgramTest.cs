@@ -63,6 +63,7 @@ namespace QuaneTia.Tests
                     ready.Set();
                     foreach (var run in runs.GetConsumingEnumerable())
                     {
+                        StopLeftTimers();
                         try { typeof(Login).Assembly.GetType("QuaneTia.Main.Program").GetMethod("Main", Any).Invoke(null, null); }
                         catch (Exception e) { failure = e; }
                         run.Set();
@@ -270,6 +271,20 @@ namespace QuaneTia.Tests
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(owner)).Text = path;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(owner)).PerformClick();
             });
+        }
+
+        /// <summary>
+        /// Stops the Windows Forms timers an ended run left on the program's thread (Master's request count, alarm and
+        /// blinking timers of windows closed or hidden in that run): the end of the process stops them for a user; here
+        /// the thread runs the next start, where they would tick on windows of the old run. Runs on that thread.
+        /// </summary>
+        static void StopLeftTimers()
+        {
+            var queues = (System.Collections.Hashtable)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11")?.GetField("MessageQueues", Any)?.GetValue(null);
+            object queue = queues?[Thread.CurrentThread];
+            var timers = (System.Collections.ArrayList)queue?.GetType().GetField("timer_list", Any)?.GetValue(queue);
+            if (timers == null) return;
+            foreach (System.Windows.Forms.Timer timer in timers.ToArray()) timer.Stop();
         }
     }
 }
