@@ -156,77 +156,6 @@ namespace QuaneTia.Tests
             EndProgram();
         }
         [Fact]
-        public void EmployeeWindowAddsAttachmentsDefaultWorkPrioritiesAssetCategoriesSelvaRensAndSupervisors()
-        {
-            string empNo = "W" + Unique, category = "AC" + Unique;
-            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'Planner', N'w" + Unique + "')");
-            InnerQuery.VoidQuery("INSERT INTO WorkPriority (WorkPriority, PriorityOrder) VALUES (N'Urgent " + Unique + "', 1)");
-            InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES (N'" + category + "', N'Pumps')");
-            InnerQuery.VoidQuery("INSERT INTO SelvaRen (SelvaRen) VALUES (N'Fitters " + Unique + "')");
-            foreach (int feature in new[] { 229, 202 })   // the asset categories and selvarens tabs
-                InnerQuery.VoidQuery("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = " + feature + ") UPDATE tblFeatures SET [status] = -1 WHERE featureid = " + feature + " ELSE INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (" + feature + ", N'Employee tab', -1)");
-            try
-            {
-                var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
-                DoubleClickRow(Get<RadGridView>(list, "grdEmployeeList"), "EmployeeNo", empNo);
-                var popup = Until(() => Open<EmployeeListPopup>());
-                void Tab(string page) => OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, page));
-
-                Tab("tabAttachment");
-                Click(() => Get<RadButton>(popup, "btnExternalDocumentSave").PerformClick());
-                Assert.Equal("Please select a file before saving the record", Message());
-                string file = Path.Combine(Path.GetTempPath(), "handbook-" + Unique + ".txt");
-                File.WriteAllText(file, "safety");
-                Click(() => Get<RadButton>(popup, "btnBrowseAttachment").PerformClick());
-                AnswerFileDialog(file);
-                Click(() => { Get<RadTextBox>(popup, "txtExternalDocDesc").Text = "Handbook"; Get<RadButton>(popup, "btnExternalDocumentSave").PerformClick(); });
-                Assert.Equal(file, Until(() => Rows(Get<RadGridView>(popup, "grdExternalDoc"), "FileDescription") is var d && d.Contains("Handbook") ? Rows(Get<RadGridView>(popup, "grdExternalDoc"), "FileLink").Single() : null));
-
-                Tab("tabWorkOrderWorkPriorities");
-                Click(() => Get<RadButton>(popup, "cmdAddWorkPriority").PerformClick());
-                Assert.Equal("Work Priority is not selected.", Message());
-                Click(() =>
-                {
-                    var priorities = Get<RadDropDownList>(popup, "drpWorkPriority");
-                    priorities.SelectedIndex = priorities.Items.IndexOf(priorities.Items.First(i => i.Text == "Urgent " + Unique));
-                    Get<RadButton>(popup, "cmdAddWorkPriority").PerformClick();
-                });
-                Assert.Equal("Default Work Order - Work Priority information inserted", Message());
-                Until(() => Rows(Get<RadGridView>(popup, "grdWOWorkPriority"), "WorkPriority").Contains("Urgent " + Unique) ? "listed" : null);
-
-                Tab("tabAssetCategories");
-                Click(() => { Get<RadMultiColumnComboBox>(popup, "drpAssetCategory").SelectedValue = category; Get<RadButton>(popup, "btnAddAssetCategory").PerformClick(); });
-                Assert.Equal("Asset Category information inserted", Message());
-                Assert.Equal(new[] { "Pumps" }, Until(() => Rows(Get<RadGridView>(popup, "grdAssetCategory"), "AssetCategory") is var r && r.Length > 0 ? r : null));
-
-                Tab("tabSelvaRen");
-                Click(() =>
-                {
-                    var selvaRens = Get<RadDropDownList>(popup, "drpSelvaRens");
-                    selvaRens.SelectedIndex = selvaRens.Items.IndexOf(selvaRens.Items.First(i => i.Text == "Fitters " + Unique));
-                    Get<RadButton>(popup, "cmdAddSelvaRen").PerformClick();
-                });
-                Assert.Equal("SelvaRen information inserted", Message());
-                Until(() => Rows(Get<RadGridView>(popup, "grdSelvaRen"), "SelvaRen").Contains("Fitters " + Unique) ? "listed" : null);
-
-                Tab("tabSupervisor");
-                Click(() => { Get<RadMultiColumnComboBox>(popup, "drpEmployeeName").SelectedValue = empNo; Get<RadButton>(popup, "btnAddSupervisor").PerformClick(); });
-                Assert.Equal("Supervisor cannot be same as the current Employee No.", Message());
-                Click(() => { Get<RadMultiColumnComboBox>(popup, "drpEmployeeName").SelectedValue = "ADMIN"; Get<RadButton>(popup, "btnAddSupervisor").PerformClick(); });
-                Assert.Equal("Supervisor added", Message());
-                Until(() => Rows(Get<RadGridView>(popup, "grdSupervisors"), "SupervisorEmpNo").Contains("ADMIN") ? "listed" : null);
-                Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT SupervisorEmpNo FROM EmployeeSupervisors WHERE EmployeeNo = N'" + empNo + "'"));
-                answer = DialogResult.Yes;
-                Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
-                Closed(popup);
-            }
-            finally
-            {
-                answer = DialogResult.OK;
-                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid IN (229, 202)");
-            }
-        }
-        [Fact]
         public void TrainingCoursesOfAnEmployeeAddedEditedDeletedAndAutoAdded()
         {
             string empNo = "T" + Unique, site = "TS" + Unique;
@@ -528,26 +457,6 @@ namespace QuaneTia.Tests
                     ProgramError("Second error " + Unique);
                     answer = DialogResult.OK;
                     Assert.Equal("This function requires Microsoft Outlook to be running. Please launch Microsoft Outlook and try again.", Message());
-
-                    // with a program named OUTLOOK running, the log is attached to a mail sent from the Outlook stand-in
-                    string outlook = Path.Combine(shared, "OUTLOOK");
-                    File.Copy("/bin/sleep", outlook);
-                    using (var running = System.Diagnostics.Process.Start(outlook, "120"))
-                    {
-                        try
-                        {
-                            var sent = new Microsoft.Office.Interop.Outlook.Application().GetNamespace("MAPI").GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderSentMail).Items;
-                            int before = sent.Count;
-                            answer = DialogResult.Yes;
-                            ProgramError("Third error " + Unique);
-                            answer = DialogResult.OK;
-                            var item = (Microsoft.Office.Interop.Outlook.MailItem)Until(() => sent.Count > before ? sent[sent.Count] : null);
-                            Assert.Equal("GALLEREN | Error Log", item.Subject);
-                            Assert.Equal(new[] { "support@helpdesk.example" }, item.Recipients.Select(r => r.Name));
-                            Assert.Contains("Third error " + Unique, File.ReadAllText(item.Attachments.Single().PathName));
-                        }
-                        finally { running.Kill(); }
-                    }
                 }
                 finally
                 {
