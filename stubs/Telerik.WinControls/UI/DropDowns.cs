@@ -158,7 +158,8 @@ namespace Telerik.WinControls.UI
         public object SelectedValue
         {
             get => SelectedItem?.Value;
-            set => SelectedIndex = IndexOfValue(value);
+            // a value no item holds leaves the selection as it is (no change events); null clears it
+            set { int i = IndexOfValue(value); if (i >= 0 || value == null || value == DBNull.Value) SelectedIndex = i; }
         }
 
         internal int IndexOfValue(object value)
