@@ -37,6 +37,7 @@ namespace QuaneTia.Main.WorkOrder
             txtPONo.Text = poNo;
             datRecvDate.Value = DateTime.Now;
             Binder.FillCombo(ref drpSubStore, Stockcode.Select("SELECT SubStoreCode, SubStoreDesc FROM SubStore WHERE SiteCode = @SiteCode ORDER BY SubStoreCode", "@SiteCode", this.deptCode), "SubStoreCode", "SubStoreCode", -1);
+            drpSubStore.SelectedIndex = -1;
             lines = Stockcode.Select("SELECT d.pr_id, d.part_no, d.part_desc, d.qty - ISNULL((SELECT SUM(t.Qty) FROM Trans t WHERE t.POItemId = d.pr_id AND t.Status IN ('Received', 'Cancelled')), 0) AS Balance, d.unit_price " +
                 "FROM purchase_req_details d WHERE d.po_req_no = @PONo", "@PONo", poNo);
             lines.Columns.Add("ReceiveQty", typeof(double));

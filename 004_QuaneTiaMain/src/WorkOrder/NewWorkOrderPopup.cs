@@ -43,6 +43,7 @@ namespace QuaneTia.Main.WorkOrder
             Binder.FillCombo(ref drpWorkType, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoWorkTypeSelectAll).Tables[0], "WorkTypeDescription", "WorkTypeID", -1);
             Binder.FillCombo(ref drpWorkPriority, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoWorkPrioritySelectAll).Tables[0], "WorkPriority", "WorkPriorityID", -1);
             Binder.FillCombo(ref drpSelvaRen, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoSelvaRenSelectAll).Tables[0], "SelvaRen", "SelvaRenID", -1);
+            drpWorkType.SelectedIndex = drpWorkPriority.SelectedIndex = drpSelvaRen.SelectedIndex = -1;   // a bound list selects its first item
             drpDeptCode.SelectedIndex = drpDeptCode.Items.Count == 1 ? 0 : -1;
             BindLocations();
             datRequiredDate.Value = General.GetServerDate().Date;
@@ -57,6 +58,7 @@ namespace QuaneTia.Main.WorkOrder
         private void BindLocations()
         {
             Binder.FillCombo(ref drpLocationNo, ParamQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectLocations, "@SiteCode", Convert.ToString(drpDeptCode.SelectedValue)), "LocationNo", "LocationNo", -1);
+            drpLocationNo.SelectedIndex = -1;
             if (!string.IsNullOrEmpty(strLocationNo)) drpLocationNo.SelectedValue = strLocationNo;
             BindAssets();
         }
@@ -64,6 +66,7 @@ namespace QuaneTia.Main.WorkOrder
         private void BindAssets()
         {
             Binder.FillCombo(ref drpAssetNo, ParamQuery.Select(SQLScript_WorkOrder.NewWorkOrderPopupSelectAssets, "@SiteCode", Convert.ToString(drpDeptCode.SelectedValue), "@LocationNo", Convert.ToString(drpLocationNo.SelectedValue)), "AssetNumber", "AssetNumber", -1);
+            drpAssetNo.SelectedIndex = -1;
             if (!string.IsNullOrEmpty(strAssetNo)) drpAssetNo.SelectedValue = strAssetNo;
         }
 

@@ -32,6 +32,7 @@ namespace QuaneTia.Main.WorkRequest
             string location = keepSelection ? Convert.ToString(drpLocationNo.SelectedValue) : string.Empty;
             RePopulateDropdown(location, section, strDeptNo);
             Binder.FillCombo(ref drpRequester, ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesters, "@SiteCode", strDeptNo), "FirstName", "EmployeeNo", -1);
+            drpRequester.SelectedIndex = -1;
         }
 
         /// <summary>
@@ -133,21 +134,25 @@ namespace QuaneTia.Main.WorkRequest
         private void BindCancelledByDropdown()
         {
             Binder.FillCombo(ref drpCancelledBy, ParamQuery.Select(SQLScript_WorkRequest.CurrentWorkRequestSelectRequesters, "@SiteCode", strDeptNo), "FirstName", "EmployeeNo", -1);
+            drpCancelledBy.SelectedIndex = -1;
         }
 
         private void BindWorkPriorityDropdown()
         {
             Binder.FillCombo(ref drpWorkPriority, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoWorkPrioritySelectAll).Tables[0], "WorkPriority", "WorkPriorityID", -1);
+            drpWorkPriority.SelectedIndex = -1;
         }
 
         private void BindSelvaRenDropdown()
         {
             Binder.FillCombo(ref drpSelvaRen, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoSelvaRenSelectAll).Tables[0], "SelvaRen", "SelvaRenID", -1);
+            drpSelvaRen.SelectedIndex = -1;
         }
 
         private void BindWorkTypeDropdown()
         {
             Binder.FillCombo(ref drpWorkType, InnerQuery.SelectQuery(SQLScript_WorkOrder.NewWoWorkTypeSelectAll).Tables[0], "WorkTypeDescription", "WorkTypeID", -1);
+            drpWorkType.SelectedIndex = -1;
         }
 
         private void BindFailureCodeDropdown()
