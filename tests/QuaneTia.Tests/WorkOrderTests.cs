@@ -106,6 +106,8 @@ namespace QuaneTia.Tests
         {
             CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
             Assert.Equal("Boiler leaks " + Tag, OnUi(() => Get<RadTextBox>(current, "txtProblemDesc").Text));
+            Assert.DoesNotContain("Please select work status", messages);   // only a status the user empties asks for one
+            Assert.Equal("Open", OnUi(() => Get<RadDropDownList>(current, "drpWorkStatus").Text));
             OnUi(() =>
             {
                 Get<RadTextBox>(current, "txtProblemDesc").Text = "Boiler leaks at the valve " + Tag;
@@ -712,6 +714,81 @@ namespace QuaneTia.Tests
             Assert.Equal("Work order has been updated", Message());
             Until(() => Get<RadTextBox>(current, "txtActionTake").Text == "Valve replaced" ? "shown" : null);
             Assert.Equal("Worn seal", InnerQuery.StringQuery("SELECT CauseDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+        }
+
+        /// <summary>
+        /// A PM work order of the test's own task (one step) and time schedule, made by Time Based PM Generation as
+        /// the Preventive tab offers it; returns its number.
+        /// </summary>
+        string GeneratedPMWorkOrder()
+        {
+            Masters();
+            string task = "T" + Tag, pmNo = "PM" + Tag, trade = "Trade" + Tag;
+            DateTime start = DateTime.Today.AddDays(1);
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + task + "', N'Belt check', -1, 1);"
+                + "INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (N'" + task + "', 1, N'Check the belt tension');"
+                + "INSERT INTO SelvaRen (SelvaRen) VALUES (N'" + trade + "')");
+            int tradeId = InnerQuery.IntegerQuery("SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = N'" + trade + "'");
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+                + "VALUES (N'" + pmNo + "', N'Belt check', N'A" + Tag + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
+                + start.AddDays(7).ToString("yyyy-MM-dd") + "', '1', '1', N'" + tradeId + "', N'MAIN', 1)");
+            QuaneTia.Main.Preventive.PMGenerationPopup generation = FromRibbon<QuaneTia.Main.Preventive.PMGenerationPopup>("mnuItemPMGeneration");
+            RadGridView due = Get<RadGridView>(generation, "grdScheduleList");
+            Click(() =>
+            {
+                Get<QuaneTia.Common.Classes.MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(generation, "drpSelvaRen").SelectedValue = Convert.ToString(tradeId);
+                Get<RadDateTimePicker>(generation, "datGeneratedUntil").Value = start.AddDays(3);
+                Get<RadButton>(generation, "btnViewPM").PerformClick();
+            });
+            Until(() => Column(due, "PMNo").Contains(pmNo) ? "due" : null);
+            string number = pmNo + "-" + start.ToString("yyyyMMdd");
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(generation, "btnOpenPM").PerformClick());
+            Assert.Equal("Do you want to generate and open PM WO ?", Message());
+            Until(() => Column(due, "PMWONo").Contains(number) ? "made" : null, 90);
+            answer = DialogResult.OK;
+            return number;
+        }
+
+        /// <summary>Clicks the command button (column command) of the grid's row whose column holds value, as the user does (posted).</summary>
+        void CommandClick(RadGridView grid, string column, string value, string command) => Click(() =>
+        {
+            GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells[column].Value) == value);
+            grid.CurrentRow = row;
+            grid.CurrentColumn = grid.Columns[command];
+            DataGridView view = grid.Controls.OfType<DataGridView>().First();
+            bool onTop = grid.AllowAddNewRow && (bool)typeof(RadGridView).GetProperty("NewRowOnTop", Any).GetValue(grid);
+            int at = grid.ChildRows.IndexOf(row) + (onTop ? 1 : 0), col = view.Columns[command].Index;
+            typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(col, at) });
+        });
+
+        [Fact]
+        public void PMCheckListStepTakesAnAttachment()
+        {
+            string number = GeneratedPMWorkOrder();
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            RadGridView orders = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => Column(orders, "Work Order #").Contains(number) ? "listed" : null);
+            DoubleClick(orders, "Work Order #", number);
+            CurrentWorkOrderPopup current = Until(() => Open<CurrentWorkOrderPopup>());
+            RadGridView steps = Get<RadGridView>(current, "grdBatchUpdatePMchk");
+            OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabPMChecklist"));
+            Assert.Equal(new[] { "Check the belt tension" }, OnUi(() => Column(steps, "TaskDesc")));   // the task's step, copied onto the work order
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "belt-" + Tag + ".txt");
+            System.IO.File.WriteAllText(file, "Belt tension readings");
+            CommandClick(steps, "TaskDesc", "Check the belt tension", "Attachment");
+            Attachments attachments = Until(() => Open<Attachments>());
+            Click(() => Get<RadButton>(attachments, "btnExternalDocumentSave").PerformClick());
+            Assert.Equal("Please select a file before saving the record", Message());
+            Click(() => Get<RadButton>(attachments, "btnBrowse").PerformClick());
+            PickFile(file);
+            Until(() => Get<RadTextBox>(attachments, "txtExternalFilePath").Text.EndsWith("belt-" + Tag + ".txt") ? "picked" : null);
+            OnUi(() => Get<RadTextBox>(attachments, "txtExternalDocDesc").Text = "Readings " + Tag);
+            Click(() => Get<RadButton>(attachments, "btnExternalDocumentSave").PerformClick());
+            Until(() => Column(Get<RadGridView>(attachments, "grdExternalDoc"), "FileDescription").Contains("Readings " + Tag) ? "listed" : null);
+            string step = InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), Woelementid) FROM workorderelements WHERE WorkorderNo = N'" + number + "'");
+            Assert.EndsWith("belt-" + Tag + ".txt", InnerQuery.StringQuery("SELECT FileLink FROM ExtFiles WHERE SourceID = N'" + step + "' AND Source = 3"));
         }
     }
 }

@@ -1,6 +1,6 @@
 -- Makes a work order for each date of the generation list (PMGenerate) of a site (all the employee's sites when
 -- @SiteCode is NULL) and trade (0: all) that has none yet, assigned to the employees its PM task is assigned to, and
--- marks the date raised with the work order's number.
+-- marks the date raised with the work order's number; each work order takes its PM task's steps (workorderelements).
 CREATE PROCEDURE [dbo].[GeneratePMWOs]
     @EmpNo NVARCHAR(20),
     @SiteCode NVARCHAR(20) = NULL,
@@ -32,6 +32,14 @@ BEGIN
     LEFT JOIN [Assets] a ON a.AssetNumber = p.AssetNo
     WHERE ISNULL(g.IsWoRaised, 0) = 0 AND g.PMWONo IS NOT NULL
       AND NOT EXISTS (SELECT 1 FROM [WorkOrders] w WHERE w.WorkorderNo = g.PMWONo)
+
+    INSERT INTO [workorderelements] (WorkorderNo, ChecklistNo, seqno, TaskDesc, TaskStatus, assetno, Document)
+    SELECT g.PMWONo, e.ChecklistNo, e.SeqNo, e.TaskDescription, 0, e.AssetNo, e.Document
+    FROM [PMGenerate] g
+    INNER JOIN [PMSchedule] p ON p.PMNo = g.PMNo
+    INNER JOIN [checklistelements] e ON e.ChecklistNo = p.ChecklistNo
+    WHERE ISNULL(g.IsWoRaised, 0) = 0 AND g.PMWONo IS NOT NULL
+      AND NOT EXISTS (SELECT 1 FROM [workorderelements] w WHERE w.WorkorderNo = g.PMWONo)
 
     UPDATE [PMGenerate] SET IsWoRaised = 1
     WHERE ISNULL(IsWoRaised, 0) = 0 AND PMWONo IS NOT NULL AND EXISTS (SELECT 1 FROM [WorkOrders] w WHERE w.WorkorderNo = [PMGenerate].PMWONo)

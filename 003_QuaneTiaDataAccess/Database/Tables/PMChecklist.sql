@@ -4,6 +4,7 @@ CREATE TABLE [dbo].[PMChecklist] (
     [ChecklistName] NVARCHAR(255) NULL,
     [Active] SMALLINT NULL DEFAULT -1,
     [EstManHours] FLOAT NULL DEFAULT 0,
+    [EstimatedLaborHours] AS ([EstManHours]),
     [FileLink] NVARCHAR(500) NULL,
     [SupplierNo] NVARCHAR(20) NULL,
     [SafetyNo] NVARCHAR(50) NULL,

@@ -601,6 +601,7 @@ namespace QuaneTia.Main.WorkOrder
             if (drpPMTaskNo.SelectedIndex >= 0)
             {
                 Tabs.Pages["tabPMChecklist"].Item.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+                populatePMchecklist(lblPMTaskNoPMChk.Text);
             }
             else
             {

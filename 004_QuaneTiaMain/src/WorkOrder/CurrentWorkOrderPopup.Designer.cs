@@ -73,6 +73,8 @@ namespace QuaneTia.Main.WorkOrder
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn63 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn64 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn65 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn1 = new Telerik.WinControls.UI.GridViewCommandColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn2 = new Telerik.WinControls.UI.GridViewCommandColumn();
             this.customShape1 = new Telerik.WinControls.OldShapeEditor.CustomShape();
             this.object_160be756_d14e_4c9b_b36a_7d6a2675c3c8 = new Telerik.WinControls.RootRadElement();
             this.object_3f8be407_9c4a_4086_869f_ac97aaeb86be = new Telerik.WinControls.RootRadElement();
@@ -2729,6 +2731,10 @@ namespace QuaneTia.Main.WorkOrder
             gridViewTextBoxColumn53.FieldName = "SourceID";
             gridViewTextBoxColumn53.HeaderText = "SourceID";
             gridViewTextBoxColumn53.Name = "SourceID";
+            gridViewCommandColumn1.HeaderText = "Attachment";
+            gridViewCommandColumn1.Name = "Attachment";
+            gridViewCommandColumn2.HeaderText = "Document";
+            gridViewCommandColumn2.Name = "Document";
             this.grdBatchUpdatePMchk.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
             gridViewTextBoxColumn41,
             gridViewTextBoxColumn42,
@@ -2742,7 +2748,9 @@ namespace QuaneTia.Main.WorkOrder
             gridViewTextBoxColumn50,
             gridViewTextBoxColumn51,
             gridViewTextBoxColumn52,
-            gridViewTextBoxColumn53});
+            gridViewTextBoxColumn53,
+            gridViewCommandColumn1,
+            gridViewCommandColumn2});
             this.grdBatchUpdatePMchk.CellDoubleClick += this.grdBatchUpdatePMchk_CellDoubleClick;
             this.grdBatchUpdatePMchk.CellValueChanged += this.grdBatchUpdatePMchk_CellValueChanged;
             this.grdBatchUpdatePMchk.CellFormatting += this.grdBatchUpdatePMchk_CellFormatting;
