@@ -460,6 +460,7 @@ namespace QuaneTia.Main.WorkOrder
             row["readings"] = txtReadingPMChk.Text;
             row["findings"] = Convert.ToString(drpFinding.SelectedValue);
             row["strTaskStatus"] = drpJobDone.Text;
+            row["TaskStatus"] = drpJobDone.SelectedIndex == 0 ? -1 : drpJobDone.SelectedIndex == 1 ? 0 : 1;   // as Upload All maps the status
             row["Tag"] = "M";
             dtPMCheckList.AcceptChanges();
             isChecklistChanged = true;
