@@ -348,7 +348,10 @@ namespace Telerik.WinControls.UI
             picker.CloseUp += (s, e) => Closed?.Invoke(this, new RadPopupClosedEventArgs(RadPopupCloseReason.Mouse));
             // a day picked in the calendar of an empty picker sets it, also the day its hidden picker holds (Mono's calendar raises no ValueChanged then)
             if (typeof(DateTimePicker).GetField("month_calendar", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(picker) is MonthCalendar calendar)
+            {
                 calendar.DateSelected += (s, e) => { if (value == null) SetValue(picker.Value); };
+                picker.DropDown += (s, e) => calendar.Font = new Font(FontFamily.GenericSansSerif, 8F);   // Mono's calendar draws no day numbers in the picker's font here (DejaVu Sans 8.25 or 9)
+            }
             Show();
         }
 
@@ -392,6 +395,7 @@ namespace Telerik.WinControls.UI
                 {
                     picker.Format = DateTimePickerFormat.Custom;
                     picker.CustomFormat = string.IsNullOrEmpty(NullText) ? " " : "'" + NullText.Replace("'", "") + "'";
+                    if (picker.Value.Date >= picker.MinDate) picker.Value = picker.Value.Date;   // a day picked in the calendar of an empty picker is that date, without the time of day
                 }
                 else
                 {
