@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
@@ -113,6 +115,20 @@ namespace QuaneTia.Tests
             Assert.Equal(name + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
         }
 
+        /// <summary>Picks a day in the date picker's drop-down calendar with a click, as by hand (Mono's picker keeps its time of day then).</summary>
+        static void PickDay(RadDateTimePicker date, DateTime day)
+        {
+            const BindingFlags inner = BindingFlags.NonPublic | BindingFlags.Instance;
+            DateTimePicker picker = date.Controls.OfType<DateTimePicker>().First();
+            typeof(DateTimePicker).GetMethod("DropDownMonthCalendar", inner).Invoke(picker, null);
+            var calendar = (MonthCalendar)typeof(DateTimePicker).GetField("month_calendar", inner).GetValue(picker);
+            Point cell = Enumerable.Range(0, calendar.Width * calendar.Height).Select(i => new Point(i % calendar.Width, i / calendar.Width))
+                .First(p => calendar.HitTest(p).HitArea == MonthCalendar.HitArea.Date && calendar.HitTest(p).Time.Date == day);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X, cell.Y, 0);
+            typeof(Control).GetMethod("OnMouseDown", inner).Invoke(calendar, new object[] { click });
+            typeof(Control).GetMethod("OnMouseUp", inner).Invoke(calendar, new object[] { click });
+        }
+
         /// <summary>Closes the current window; the list shows the row, and a double click on it opens the window of its kind again.</summary>
         F Reopened<F>(PMListForm list, Form current, string column, string key) where F : Form
         {
@@ -197,7 +213,7 @@ namespace QuaneTia.Tests
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 2;
                 Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;   // weeks
                 Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
-                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
+                PickDay(Get<RadDateTimePicker>(popup, "datTargetStartDate"), start);
                 Get<RadButton>(popup, "btnViewPMSchedule").PerformClick();
             });
             // the forecast plan: due every two weeks from the target start date
