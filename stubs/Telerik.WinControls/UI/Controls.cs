@@ -409,6 +409,9 @@ namespace Telerik.WinControls.UI
             }
         }
         public bool IsThreeState { get => Box.ThreeState; set => Box.ThreeState = value; }
+        // as the real control's theme, its text keeps its own colour, not a parent panel's (a panel's white left the boxes' labels unseen)
+        private Color foreColor;
+        public override Color ForeColor { get => foreColor.IsEmpty ? SystemColors.ControlText : foreColor; set { foreColor = value; base.ForeColor = value; } }
     }
 
     public class RadRadioButton : RadToggleButton
