@@ -89,7 +89,7 @@ namespace QuaneTia.Tests
 
             Click(() => { Set(form, "txtOrganisationCode", code.ToLower()); Raise(Get<Control>(form, "txtOrganisationCode"), "OnLeave"); });
             Assert.Equal("Plant Code already exists", Message());
-            Assert.Equal("", OnUi(() => Get<Control>(form, "txtOrganisationCode").Text));
+            Until(() => Get<Control>(form, "txtOrganisationCode").Text == "" ? "cleared" : null);   // cleared once the message box has returned
 
             GridClick(form, "grdOrganisation", "PlantNo", code);
             Click(() => { Set(form, "txtOrganisationName", "North plant 2"); Press(form, "btnSave"); });
