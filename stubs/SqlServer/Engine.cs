@@ -209,9 +209,9 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
             if (f.ReturnType is SelectFunctionReturnType inline)
             {
                 var tr = new Translator(this);
-                string sql = tr.Select(inline.SelectStatement);
-                using var cmd = Command("CREATE TEMP TABLE " + Translator.Q(tmp) + " AS " + sql, tr);
-                cmd.ExecuteNonQuery();
+                var (cols, rows) = Read(tr.Select(inline.SelectStatement), tr, tr.ResultTypes(inline.SelectStatement.QueryExpression));
+                Run(conn, "CREATE TEMP TABLE " + Translator.Q(tmp) + ColumnsSql(cols));
+                InsertRows(tmp, cols.Select(c => c.Name).ToList(), rows);
             }
             else if (f.ReturnType is TableValuedFunctionReturnType tv)
             {
@@ -874,7 +874,7 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         {
             string name = Translator.TableName(sel.Into);
             bool temp = name.StartsWith("#");
-            Run(conn, "CREATE " + (temp ? "TEMP " : "") + "TABLE " + Translator.Q(name) + " (" + string.Join(", ", cols.Select(c => Translator.Q(c.Name) + " " + Decl(c.Type.Name) + (c.Type.Kind == Kind.NVarChar ? " COLLATE NOCASE" : ""))) + ")");
+            Run(conn, "CREATE " + (temp ? "TEMP " : "") + "TABLE " + Translator.Q(name) + ColumnsSql(cols));
             InsertRows(name, cols.Select(c => c.Name).ToList(), rows);
             columns.Remove(name);
             Count(rows.Count, 0xC3);
@@ -883,6 +883,9 @@ CREATE TEMP VIEW sys_columns AS SELECT c.COLUMN_NAME AS name, o.object_id AS obj
         w.ResultSet(cols, rows.Select(r => r.Select((v, i) => Values.Out(cols[i].Type, v)).ToArray()).ToList());
         w.StatementDone(rows.Count, !nocount);
     }
+
+    /// <summary>The column list of a table made from a result set; text compares without case, as the database's default collation.</summary>
+    static string ColumnsSql(List<Column> cols) => " (" + string.Join(", ", cols.Select(c => Translator.Q(c.Name) + " " + Decl(c.Type.Name) + (c.Type.Kind == Kind.NVarChar ? " COLLATE NOCASE" : ""))) + ")";
 
     static QuerySpecification Spec(QueryExpression q) => q switch { QuerySpecification s => s, QueryParenthesisExpression p => Spec(p.QueryExpression), _ => null };
 
