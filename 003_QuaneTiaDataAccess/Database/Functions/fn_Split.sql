@@ -1,7 +1,25 @@
 -- Splits a delimited list into rows, one trimmed [value] each (a KeyValue or feature list of site codes or trades, as
--- the work order screens read it); a NULL list gives no rows. The [String] rows of ufn_CSVToTable under the name [value].
+-- the work order screens read it); a NULL list gives no rows.
 CREATE FUNCTION [dbo].[fn_Split] (@List NVARCHAR(MAX), @Delimiter NVARCHAR(10))
-RETURNS TABLE
+RETURNS @Result TABLE ([value] NVARCHAR(MAX))
 AS
-RETURN (SELECT [String] AS [value] FROM [dbo].[ufn_CSVToTable](@List, @Delimiter))
+BEGIN
+    DECLARE @Pos INT
+    SET @List = ISNULL(@List, N'')
+    WHILE LEN(@List) > 0
+    BEGIN
+        SET @Pos = CHARINDEX(@Delimiter, @List)
+        IF @Pos = 0
+        BEGIN
+            INSERT INTO @Result ([value]) VALUES (LTRIM(RTRIM(@List)))
+            SET @List = N''
+        END
+        ELSE
+        BEGIN
+            INSERT INTO @Result ([value]) VALUES (LTRIM(RTRIM(LEFT(@List, @Pos - 1))))
+            SET @List = SUBSTRING(@List, @Pos + LEN(@Delimiter), LEN(@List))
+        END
+    END
+    RETURN
+END
 GO
