@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
+using QuaneTia.Main.WorkOrder;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -286,5 +287,46 @@ namespace QuaneTia.Tests
             if (timers == null) return;
             foreach (System.Windows.Forms.Timer timer in timers.ToArray()) timer.Stop();
         }
+
+        /// <summary>Clicks the report filter's Export to Excel and returns the text of the file (in the program's Excel folder) the Office stand-in writes, once it holds mark.</summary>
+        protected string ExportToExcel(Control filter, string file, string mark = "\t")
+        {
+            ExcelTemplatesBesideTheProgram();
+            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
+            if (File.Exists(path)) File.Delete(path);
+            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            return Until(() => File.Exists(path) && File.ReadAllText(path).Contains(mark) ? File.ReadAllText(path) : null);
+        }
+
+        /// <summary>Clicks the report filter's help picture and returns the report help window it opens.</summary>
+        protected ReportHelpPopup ReportHelp(Control filter)
+        {
+            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<PictureBox>(filter, "imgInfo"), new object[] { EventArgs.Empty }));
+            return Until(() => Open<ReportHelpPopup>());
+        }
+
+        /// <summary>Opens the work order from the work order list (the list's CellDoubleClick on its row, as the user double-clicks it) as the current work order.</summary>
+        protected CurrentWorkOrderPopup WorkOrderFromList(string workOrder)
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder) ? "listed" : null);
+            Click(() =>
+            {
+                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder);
+                var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
+                handler(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
+            });
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
+
+        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
+        protected void ClickOnItsPage(Form form, string button) => Click(() =>
+        {
+            RadButton b = Get<RadButton>(form, button);
+            for (Control c = b.Parent; c != null; c = c.Parent)
+                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
+            b.PerformClick();
+        });
     }
 }
