@@ -266,8 +266,6 @@ namespace QuaneTia.Tests
         [Fact]
         public void ExportToExcelWritesTheRowsOfEachReport()
         {
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\rawdata.xls";
-            ExcelTemplatesBesideTheProgram();
             // the hours of the dates (from a month ago to the end of today, as DATEDIFF counts them) less 6 hours down, over 2 failures
             string mtbf = (((DateTime.Today.AddDays(1) - DateTime.Today.AddMonths(-1)).TotalHours - 1 - 6) / 2).ToString();
             string w1 = "W" + Tag + "1", w2 = "W" + Tag + "2", w3 = "W" + Tag + "3";
@@ -301,10 +299,7 @@ namespace QuaneTia.Tests
             };
             foreach (string[] r in reports)
             {
-                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-                Control filter = Chosen("drpAll", r[0], r[1], r[2]);
-                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
-                string[] rows = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains("\t") ? System.IO.File.ReadAllLines(file) : null);
+                string[] rows = ExportToExcel(Chosen("drpAll", r[0], r[1], r[2]), "rawdata.xls").Split('\n');
                 Row(rows, r[3].Split('|'));
                 Assert.Empty(Rows(rows, r[4]));
             }
@@ -314,8 +309,7 @@ namespace QuaneTia.Tests
         public void ReportHelpShowsTheReport()
         {
             Control filter = Opened("drpPurchasing", "Item Cancelled Report");
-            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<PictureBox>(filter, "imgInfo"), new object[] { EventArgs.Empty }));
-            ReportHelpPopup help = Until(() => Open<ReportHelpPopup>());
+            ReportHelpPopup help = ReportHelp(filter);
             string text = OnUi(() => Get<Control>(help, "txtHelp").Text);
             Assert.Contains("Item Cancelled Report", text);
             Assert.Contains("Purchasing", text);

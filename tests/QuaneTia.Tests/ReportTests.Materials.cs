@@ -83,14 +83,7 @@ namespace QuaneTia.Tests
             Assert.Equal("RG" + Run, OnUi(() => { var list = Get<RadDropDownList>(filter, "drpAttributeGroup"); list.SelectedValue = "RG" + Run; return list.SelectedValue; }));
 
         /// <summary>Clicks the filter's Export to Excel and returns the lines of the written file once it holds mark.</summary>
-        string[] Export(Control filter, string mark, string file = "rawdata.xls")
-        {
-            ExcelTemplatesBesideTheProgram();
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport\" + file;
-            if (System.IO.File.Exists(path)) System.IO.File.Delete(path);
-            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
-            return Until(() => System.IO.File.Exists(path) && System.IO.File.ReadAllText(path).Contains(mark) ? System.IO.File.ReadAllText(path) : null).Split('\n');
-        }
+        string[] Export(Control filter, string mark, string file = "rawdata.xls") => ExportToExcel(filter, file, mark).Split('\n');
 
         /// <summary>Opens the report, picks the sub-store and the part where the filter asks for them, and previews it.</summary>
         string[] PreviewPart(string group, string report, string subStoreField, string partField)
@@ -192,18 +185,14 @@ namespace QuaneTia.Tests
         public void PartTransactionReportsExportTheirRowsToExcel()
         {
             Stock();
-            ExcelTemplatesBesideTheProgram();
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
             foreach (var (report, subStore, part, quantity) in PartReports)
             {
-                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
                 Control filter = OpenOnMain("drpMaterials", report, out _);
                 Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
                 if (subStore != null) Pick(filter, subStore, SubStore);
                 if (part != null) Pick(filter, part, Part);
-                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
                 string text;
-                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null); }
+                try { text = ExportToExcel(filter, "rawdata.xls", Part); }
                 catch (Exception e) { throw new Exception(report, e); }
                 Assert.True(text.Split('\n').Any(l => l.Contains(Part) && l.Split('\t').Contains(quantity)), report + ": " + text);
                 Dispose();
@@ -248,8 +237,6 @@ namespace QuaneTia.Tests
         public void StockBalanceReportsExportThePartsBalanceToExcel()
         {
             Stock();
-            ExcelTemplatesBesideTheProgram();
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
             var reports = new (string, Action<Control>, string[])[]
             {
                 ("Stock Balance Report", f => Pick(f, "mccbCriteria", SubStore), new[] { "10", "3", "1", "6" }),
@@ -261,12 +248,10 @@ namespace QuaneTia.Tests
             };
             foreach (var (report, choose, values) in reports)
             {
-                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
                 Control filter = OpenOnMain("drpMaterials", report, out _);
                 choose(filter);
-                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
                 string text;
-                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null); }
+                try { text = ExportToExcel(filter, "rawdata.xls", Part); }
                 catch (Exception e) { throw new Exception(report, e); }
                 Assert.True(text.Split('\n').Any(l => l.Contains(Part) && values.All(v => l.Split('\t').Contains(v))), report + ": " + text);
                 Dispose();
@@ -300,14 +285,9 @@ namespace QuaneTia.Tests
             Dispose();
 
             // Part Stock Levels is only exported: the rows go to Excel's rawdata.xls
-            ExcelTemplatesBesideTheProgram();
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\rawdata.xls";
-            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
             filter = OpenOnMain("drpMaterials", "Part Stock Levels", out _);
             Pick(filter, "mccbSubStore", SubStore);
-            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
-            string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(Part) ? System.IO.File.ReadAllText(file) : null);
-            Assert.Contains(text.Split('\n'), l => l.Contains(Dormant) && l.Contains(SubStore) && l.Contains("8"));
+            Assert.Contains(Export(filter, Part), l => l.Contains(Dormant) && l.Contains(SubStore) && l.Contains("8"));
             OnUi(() => { });
             Assert.Empty(messages);
         }
@@ -350,8 +330,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
             Assert.Equal("Please provide the Sub Store", Message());
 
-            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<PictureBox>(filter, "imgInfo"), new object[] { EventArgs.Empty }));
-            var help = Until(() => Open<QuaneTia.Main.ReportHelpPopup>());
+            var help = ReportHelp(filter);
             Assert.Equal("Part Receive Report", OnUi(() => Get<RadLabel>(help, "lblTitle").Text));
             Assert.Contains("Materials", OnUi(() => Get<RadTextBox>(help, "txtHelp").Text));
             Dispose();
@@ -396,16 +375,11 @@ namespace QuaneTia.Tests
                 + " VALUES (@p0, N'Schedule PM', @p1, 1, N'MAIN', 1, 2, @p2, @p2, @p2)", wo, pm, DateTime.Today);
             Sql("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'MAIN', 0, @p0, @p0, @p0)", DateTime.Today);
 
-            ExcelTemplatesBesideTheProgram();
-            string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport";
             foreach (var (report, template) in new[] { ("Annual PM Schedule", "AnnualPMScheduleReport.xls"), ("Monthly PM Schedule", "MonthlyPMScheduleReport.xls") })
             {
-                string file = folder + @"\" + template;
-                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
                 Control filter = OpenOnMain("drpPreventive", report, out _);
-                Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
                 string text;
-                try { text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pm) ? System.IO.File.ReadAllText(file) : null); }
+                try { text = ExportToExcel(filter, template, pm); }
                 catch (Exception e) { throw new Exception(report, e); }
                 // the trade, and the PM's row with its work order's 2 hours (in this week, on this day)
                 Assert.Contains(trade, text);
@@ -424,15 +398,9 @@ namespace QuaneTia.Tests
             foreach (var (wo, end) in new[] { (onTime, DateTime.Today.AddDays(-1)), (late, DateTime.Today) })
                 Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, SiteCode, WorkType, WorkStatus, DateReceived, PMTarStartDate, PMTarCompDate, ActDateEnd)"
                     + " VALUES (@p0, N'Compliance PM', N'PM-CMP', N'MAIN', 2, 2, @p1, @p1, @p1, @p2)", wo, DateTime.Today.AddDays(-1), end);
-            ExcelTemplatesBesideTheProgram();
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMComplianceReportChart.xlsx";
-            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-
             Control filter = OpenOnMain("drpPreventive", "PM Compliance Report", out _);
             Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(-1));
-            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
-            string text = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(onTime) ? System.IO.File.ReadAllText(file) : null);
-            string[] lines = text.Split('\n');
+            string[] lines = Export(filter, onTime, "PMComplianceReportChart.xlsx");
             Assert.Contains(lines, l => l.Contains(onTime) && l.Split('\t').Contains("Yes"));
             Assert.Contains(lines, l => l.Contains(late) && l.Split('\t').Contains("No"));
             OnUi(() => { });

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -91,17 +90,6 @@ namespace QuaneTia.Tests
             var pick = Get<MCCB>(filter, "mccbCriteria");
             Until(() => pick.EditorControl.Rows.Any(r => r.Cells.Cast<GridViewCellInfo>().Any(c => Convert.ToString(c.Value) == value)) ? "listed" : null);
             OnUi(() => pick.SelectedValue = value);
-        }
-
-
-        /// <summary>Clicks the export button and waits until the Office stand-in has written the file with its rows.</summary>
-        string Export(Control filter, string file)
-        {
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
-            if (File.Exists(path)) File.Delete(path);
-            ExcelTemplatesBesideTheProgram();
-            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
-            return Until(() => File.Exists(path) && File.ReadAllText(path).Contains("\t") ? File.ReadAllText(path) : null);
         }
 
         /// <summary>The reports of issue 30: the work order group's 25, then the custom reports' 5.</summary>
@@ -209,14 +197,12 @@ namespace QuaneTia.Tests
             OnUi(() => from.Value = start);
 
             int seen = messages.Count;
-            string sheet = Export(filter, "rawdata.xls");
+            string sheet = ExportToExcel(filter, "rawdata.xls");
             Assert.Equal(seen, messages.Count);
             Assert.Contains("[Sheet1]", sheet);
             Assert.Contains(sheet.Split('\n'), l => l.Contains("W" + T + "1") && l.Contains("150"));
 
-            var info = Get<PictureBox>(filter, "imgInfo");
-            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(info, new object[] { EventArgs.Empty }));
-            ReportHelpPopup help = Until(() => Open<ReportHelpPopup>());
+            ReportHelpPopup help = ReportHelp(filter);
             Assert.Contains("Work Order Cost Report", OnUi(() => Get<RadTextBox>(help, "txtHelp").Text));
         }
 
@@ -224,20 +210,20 @@ namespace QuaneTia.Tests
         public void ChartReportsExportTheirSeriesToExcel()
         {
             Control filter = Filter("drpWorkOrder", "Work Order Status Chart Report");
-            string sheet = Export(filter, "WorkOrderStatusChart.xls");
+            string sheet = ExportToExcel(filter, "WorkOrderStatusChart.xls");
             Assert.Contains("Open\t" + Corrective, sheet);
             Assert.Contains("Closed\t" + Breakdown, sheet);
 
             filter = Filter("drpWorkOrder", "Work Order Cost By Location Chart Report");
-            Assert.Contains("L" + T + "\t170", Export(filter, "WorkOrderCostbyLine.xls"));   // without labour
+            Assert.Contains("L" + T + "\t170", ExportToExcel(filter, "WorkOrderCostbyLine.xls"));   // without labour
             filter = Filter("drpWorkOrder", "Work Order Cost By Trade Chart Report");
             OnUi(() => Get<RadCheckBox>(filter, "radCheckBoxIncludeLabourCost").Checked = true);
-            Assert.Contains("Trade " + T + "\t210", Export(filter, "WorkOrderCostByTrade.xls"));
+            Assert.Contains("Trade " + T + "\t210", ExportToExcel(filter, "WorkOrderCostByTrade.xls"));
             filter = Filter("drpWorkOrder", "Work Order Cost By Location And Trade Chart Report");
-            Assert.Contains("L" + T + "\tTrade " + T + "\t170", Export(filter, "WorkOrderCostByLineAndTrade.xls"));
+            Assert.Contains("L" + T + "\tTrade " + T + "\t170", ExportToExcel(filter, "WorkOrderCostByLineAndTrade.xls"));
 
             filter = Filter("drpWorkOrder", "Work Order Distribution Chart Report");
-            sheet = Export(filter, "WorkOrderDistribution.xls");
+            sheet = ExportToExcel(filter, "WorkOrderDistribution.xls");
             Assert.Contains(Corrective + "\t2.5", sheet);
             Assert.Contains(Breakdown + "\t1", sheet);
         }
@@ -251,7 +237,7 @@ namespace QuaneTia.Tests
             OnUi(() => Get<RadCheckBox>(filter, "radCheckBoxIncPreventiveWO").Checked = true);
             lines = Preview(filter);
             Assert.True(Row(lines, "W" + T + "3", Preventive, "Clean hall"), string.Join("\n", lines));
-            string sheet = Export(filter, "WorkOrderBacklog.xls");
+            string sheet = ExportToExcel(filter, "WorkOrderBacklog.xls");
             Assert.Contains(sheet.Split('\n'), l => l.Contains("W" + T + "3") && l.Contains("Clean hall"));
 
             filter = Filter("drpWorkOrder", "Workorder Cost By Cost Center Report");
