@@ -585,25 +585,8 @@ namespace QuaneTia.Tests
             string number = "MAIN" + DateTime.Now.ToString("yy") + new Random().Next(500000, 900000);
             InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, LocationNo, SiteCode, ProblemDescription, DateReceived, WorkStatus) "
                 + "VALUES (N'" + number + "', N'" + asset + "', N'L" + Tag + "', N'MAIN', N'Noisy bearing', GETDATE(), 1)");
-            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
-            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
-            Until(() => Column(grid, "Work Order #").Contains(number) ? "listed" : null);
-            Click(() =>   // the list's CellDoubleClick on the order's row, as WorkOrderTests raise it
-            {
-                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == number);
-                ((GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid))(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
-            });
-            return Until(() => Open<CurrentWorkOrderPopup>());
+            return WorkOrderFromList(number);
         }
-
-        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
-        void ClickOnItsPage(Form form, string button) => Click(() =>
-        {
-            RadButton b = Get<RadButton>(form, button);
-            for (Control c = b.Parent; c != null; c = c.Parent)
-                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
-            b.PerformClick();
-        });
 
         [Fact]
         public void NotesToTechniciansOfTheAssetAndItsLocationAreSavedFromTheWorkOrder()

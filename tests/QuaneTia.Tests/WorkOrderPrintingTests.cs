@@ -210,30 +210,6 @@ namespace QuaneTia.Tests
             Assert.Equal("", Value("print_date", wo[0]));
         }
 
-        /// <summary>Opens the work order from the work order list (a double-click on its row) as the current work order.</summary>
-        CurrentWorkOrderPopup Current(string workOrder)
-        {
-            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
-            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
-            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder) ? "listed" : null);
-            Click(() =>
-            {
-                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder);
-                var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
-                handler(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
-            });
-            return Until(() => Open<CurrentWorkOrderPopup>());
-        }
-
-        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
-        void ClickOnItsPage(Form form, string button) => Click(() =>
-        {
-            RadButton b = Get<RadButton>(form, button);
-            for (Control c = b.Parent; c != null; c = c.Parent)
-                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
-            b.PerformClick();
-        });
-
         [Fact]
         public void CurrentWorkOrderPrintPreviewAndPrintHistory()
         {
@@ -246,7 +222,7 @@ namespace QuaneTia.Tests
                 + "INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, StartDate, TotHour) VALUES (N'" + wo + "', N'ADMIN', '2026-01-06 08:00', 3.5);"
                 + "INSERT INTO StockCode (StockNo, StockDescription, UOM) VALUES (N'S" + wo + "', N'Seal kit', N'SET');"
                 + "INSERT INTO Issue (StockNo, DateIssue, QtyIssue, WONo) VALUES (N'S" + wo + "', GETDATE(), 2, N'" + wo + "')");
-            CurrentWorkOrderPopup current = Current(wo);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
             ClickOnItsPage(current, "btnPrintPreviewWo2");
             var viewer = Until(() => Open<QuaneTia.Main.SubReportReportViewerPopup>());
             var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
@@ -368,7 +344,7 @@ namespace QuaneTia.Tests
         {
             string wo = WorkOrders("Q", 1)[0];
             InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'/nonexistent/quote-" + wo + ".pdf', N'Quote')");
-            CurrentWorkOrderPopup current = Current(wo);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
             ClickOnItsPage(current, "btnPrintPreviewAWR");
             WOPreviewATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPreviewATIQuoteWithAttachmentMenu>());
             Click(() => Get<RadButton>(menu, "btnPreviewAWRATIwithAttachments").PerformClick());
@@ -390,7 +366,7 @@ namespace QuaneTia.Tests
             System.IO.File.WriteAllText(pdf, "%PDF-1.4");
             System.IO.File.WriteAllText(txt, "notes");
             InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'" + pdf + "', N'Quote'), (N'" + wo + "', 2, N'" + txt + "', N'Notes')");
-            CurrentWorkOrderPopup current = Current(wo);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
             ClickOnItsPage(current, "btnPrintAWR");
             WOPrintATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPrintATIQuoteWithAttachmentMenu>());
             answer = DialogResult.Yes;

@@ -142,15 +142,6 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { "In Progress" }, OnUi(() => Column(Get<RadGridView>(history, "grdList"), "Work Status")));
         }
     
-        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
-        void ClickOnItsPage(Form form, string button) => Click(() =>
-        {
-            RadButton b = Get<RadButton>(form, button);
-            for (Control c = b.Parent; c != null; c = c.Parent)
-                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
-            b.PerformClick();
-        });
-
         /// <summary>Clicks a button of the current work order and returns the message it gives, answered with reply.</summary>
         string Press(CurrentWorkOrderPopup current, string button, DialogResult reply = DialogResult.OK)
         {
