@@ -65,10 +65,7 @@ namespace QuaneTia.Tests
                 Get<RadButton>(task, "btnAdd").PerformClick();
                 Get<RadButton>(task, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("PM Task Inserted Successfully", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("PM Task Inserted Successfully", Saved());
             return Until(() => Open<CurrentPMTask>());
         }
 
@@ -99,6 +96,43 @@ namespace QuaneTia.Tests
             Assert.False(OnUi(() => Get<RadTextBox>(popup, "txtPMNo").ReadOnly));
             Assert.True(OnUi(() => popup.ClientRectangle.Contains(Get<RadButton>(popup, "btnSave").Bounds)));
             return popup;
+        }
+
+        /// <summary>A new schedule window's number, name and trade, and the asset and task it is on (set on the program's thread, inside Click).</summary>
+        static void OnTheAsset(Form popup, string pmNo, string name, int trade, string asset, string task)
+        {
+            Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+            Get<RadTextBox>(popup, "txtPMName").Text = name;
+            Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+            Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+            Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+            Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+        }
+
+        /// <summary>Answers Yes to the save question ("Do you want to save this record ?") and returns the message that follows it.</summary>
+        string Saved()
+        {
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            string message = Message();
+            answer = DialogResult.OK;
+            return message;
+        }
+
+        /// <summary>Meter Generation as the user reaches it (Schedule Meters, Meter Reading, View PM), its PMs viewed for site MAIN.</summary>
+        PMMeterGenerationPopup MeterGenerationOfMain()
+        {
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
+            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadButton>(generation, "btnViewPM").PerformClick();
+            });
+            return generation;
         }
 
         /// <summary>The current-schedule window's Save keeps a changed name (an existing schedule edited).</summary>
@@ -144,10 +178,7 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(current, "txtTaskName").Text = "Filter change";
                 Get<RadButton>(current, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("Checklist Updated", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("Checklist Updated", Saved());
             Assert.Equal("Filter change", InnerQuery.StringQuery("SELECT ChecklistName FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
             Assert.Equal("Change the filter", InnerQuery.StringQuery("SELECT TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'"));
 
@@ -188,12 +219,7 @@ namespace QuaneTia.Tests
             DateTime start = DateTime.Today.AddDays(3);
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "Pump lubrication";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "Pump lubrication", trade, asset, task);
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 2;
                 Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;   // weeks
                 Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
@@ -209,10 +235,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(plan, "btnclose").PerformClick());
             Until(() => Open<PMForecastPlanPopup>() == null ? "closed" : null);
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Time Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Time Saved", Saved());
             DataRow pm = Rows("SELECT * FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal(asset, pm["AssetNo"]);
             Assert.Equal(task, pm["ChecklistNo"]);
@@ -604,12 +627,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Please enter a PMNo", Message());
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "First Monday check";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "First Monday check", trade, asset, task);
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
                 Get<RadMaskedEditBox>(popup, "txtYear").Value = year;
                 Get<RadDropDownList>(popup, "drpWeekMonth").SelectedIndex = 0;   // the first week
@@ -617,10 +635,7 @@ namespace QuaneTia.Tests
                 Get<RadDropDownList>(popup, "drpStartMonth").SelectedIndex = 0;  // January
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Saved", Saved());
             DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             DateTime firstMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 1, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
             DateTime nextMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 2, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
@@ -652,21 +667,13 @@ namespace QuaneTia.Tests
             Assert.Equal("Please enter a PMNo", Message());
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "Monthly check";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "Monthly check", trade, asset, task);
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
                 Get<RadCheckBox>(popup, "chkMonthly").Checked = true;
                 Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Time Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Time Saved", Saved());
             DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal("5", pm["TypePMGen"]);
             Assert.Equal(start, Convert.ToDateTime(pm["TargetStartDate"]));
@@ -729,16 +736,7 @@ namespace QuaneTia.Tests
             string task = ScheduleData().task;
             string meterNo = MeterData(task);
             InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
-            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
-            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
-            Click(() =>
-            {
-                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
-                Get<RadButton>(generation, "btnViewPM").PerformClick();
-            });
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
             // View lists the PM the reading made due, without a work order yet
             Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "MeterNo").Contains(meterNo) ? "listed" : null, 60);
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkOrders WHERE PMNo = N'" + meterNo + "'"));
@@ -845,10 +843,7 @@ namespace QuaneTia.Tests
                     Get<RadButton>(task, "btnAdd").PerformClick();
                     Get<RadButton>(task, "btnSave").PerformClick();
                 });
-                answer = DialogResult.Yes;
-                Assert.Equal("Do you want to save this record ?", Message());
-                Assert.Equal("PM Task Inserted Successfully", Message());
-                answer = DialogResult.OK;
+                Assert.Equal("PM Task Inserted Successfully", Saved());
                 Assert.Equal(location, InnerQuery.StringQuery("SELECT LocationNo FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
                 DataRow step = Rows("SELECT TaskDescription, AssetNo, AcceptableLimits FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'").Rows[0];
                 Assert.Equal(new object[] { "Read the pressure", asset, "2-4 bar" }, step.ItemArray);
@@ -1022,16 +1017,7 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, TargetStartDate, TargetCompDate, NextDate, PMCounter, PMWOTrade, TimeBased, PMActive) "
                 + "VALUES (N'" + timed + "', N'Burner hours', N'" + asset + "', N'MAIN', '2', 2, 0, 0, N'" + low + "', N'hours', 1000, 1000, 1, 7, 1, '" + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '"
                 + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', 0, N'1', -1, -1)");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
-            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
-            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
-            Click(() =>
-            {
-                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
-                Get<RadButton>(generation, "btnViewPM").PerformClick();
-            });
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
             // the threshold list shows the reading past the upper limit, with the upper limit's task
             Until(() => Cells(Get<RadGridView>(generation, "grdThresholdList"), "MeterNo").Contains(threshold) ? "listed" : null, 60);
             Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
@@ -1112,12 +1098,7 @@ namespace QuaneTia.Tests
             NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "Belt change";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "Belt change", trade, asset, task);
                 Get<RadCheckBox>(popup, "chkActual").Checked = true;   // the next PM counted from the last one's completion
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
                 Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;
@@ -1125,10 +1106,7 @@ namespace QuaneTia.Tests
                 Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(1);
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Time Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Time Saved", Saved());
             Assert.Equal("2", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
             CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
             Func<bool[]> startDateAndNextDate = () => OnUi(() => new[] { Get<RadDateTimePicker>(current, "datTargetStartDate").Enabled, Get<RadDateTimePicker>(current, "datNextDateAct").Visible });
@@ -1172,10 +1150,7 @@ namespace QuaneTia.Tests
                     Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(3);
                     Get<RadButton>(popup, "btnSave").PerformClick();
                 });
-                answer = DialogResult.Yes;
-                Assert.Equal("Do you want to save this record ?", Message());
-                Assert.Equal("New PM Schedule Time Saved", Message());
-                answer = DialogResult.OK;
+                Assert.Equal("New PM Schedule Time Saved", Saved());
                 DataRow pm = Rows("SELECT AssetNo, " + column + " AS Place, TypePM, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
                 Assert.Equal(place, pm["Place"]);
                 Assert.Equal(DBNull.Value, pm["AssetNo"]);
