@@ -1,9 +1,10 @@
--- A part's adjustments in a sub-store of a site between two dates, for the report.
+-- A part's adjustments in a sub-store of a site between two dates (only @PartNo's when given), for the report.
 CREATE PROCEDURE [dbo].[PartAdjustmentReportDateRange]
     @stCode NVARCHAR(20),
     @subStore NVARCHAR(50),
     @date1 DATETIME,
-    @date2 DATETIME
+    @date2 DATETIME,
+    @PartNo NVARCHAR(50) = NULL
 AS
 BEGIN
     SET NOCOUNT ON
@@ -11,6 +12,7 @@ BEGIN
         a.BatchNo, a.Comment
     FROM [Adjustment] a LEFT JOIN [StockCode] s ON s.StockNo = a.StockNo
     WHERE a.SiteCode = @stCode AND a.Sub_store_code = @subStore AND a.[Date] BETWEEN @date1 AND @date2
+        AND (@PartNo IS NULL OR a.StockNo = @PartNo)
     ORDER BY a.[Date], a.StockNo
 END
 GO

@@ -1,4 +1,4 @@
--- A part's adjustments in a sub-store of a site between two dates (one part), for the report.
+-- A part's adjustments in a sub-store of a site between two dates (one part), for the report: the rows of PartAdjustmentReportDateRange for the part.
 CREATE PROCEDURE [dbo].[PartAdjustmentReportPartNo]
     @stCode NVARCHAR(20),
     @subStore NVARCHAR(50),
@@ -8,11 +8,6 @@ CREATE PROCEDURE [dbo].[PartAdjustmentReportPartNo]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT a.StockNo, s.StockDescription, s.UOM, a.SiteCode, a.Sub_store_code AS SubStoreCode, a.[Date], a.Person, a.QtyAdj, a.Price4,
-        a.BatchNo, a.Comment
-    FROM [Adjustment] a LEFT JOIN [StockCode] s ON s.StockNo = a.StockNo
-    WHERE a.SiteCode = @stCode AND a.Sub_store_code = @subStore AND a.[Date] BETWEEN @date1 AND @date2
-        AND a.StockNo = @PartNo
-    ORDER BY a.[Date], a.StockNo
+    EXEC [dbo].[PartAdjustmentReportDateRange] @stCode, @subStore, @date1, @date2, @PartNo
 END
 GO

@@ -1,4 +1,4 @@
--- A part's receipts in a sub-store of a site between two dates (one part), for the report.
+-- A part's receipts in a sub-store of a site between two dates (one part), for the report: the rows of PartReceiveReportDateRange for the part.
 CREATE PROCEDURE [dbo].[PartReceiveReportPartNo]
     @stCode NVARCHAR(20),
     @subStore NVARCHAR(50),
@@ -8,11 +8,6 @@ CREATE PROCEDURE [dbo].[PartReceiveReportPartNo]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT r.StockNo, s.StockDescription, s.UOM, r.SiteCode, r.Sub_store_code AS SubStoreCode, r.[Date], r.QtyRec, ISNULL(r.Price1, 0) AS Price1,
-        r.Supplier, r.PRPO, r.DOGRN, r.BatchNo, r.BatchExpiryDate, r.Comments
-    FROM [Receive] r LEFT JOIN [StockCode] s ON s.StockNo = r.StockNo
-    WHERE r.SiteCode = @stCode AND r.Sub_store_code = @subStore AND r.[Date] BETWEEN @date1 AND @date2
-        AND r.StockNo = @PartNo
-    ORDER BY r.[Date], r.StockNo
+    EXEC [dbo].[PartReceiveReportDateRange] @stCode, @subStore, @date1, @date2, @PartNo
 END
 GO
