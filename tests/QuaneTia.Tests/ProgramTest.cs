@@ -289,12 +289,19 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>Clicks the report filter's Export to Excel and returns the text of the file (in the program's Excel folder) the Office stand-in writes, once it holds mark.</summary>
-        protected string ExportToExcel(Control filter, string file, string mark = "\t")
+        protected string ExportToExcel(Control filter, string file, string mark = "\t") =>
+            Exported(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick(), file, mark);
+
+        /// <summary>
+        /// Runs click (posted, as Click does) on an export and returns the text of the file (in the program's Excel folder) the Office
+        /// stand-in writes, once it holds mark; the Excel templates are put beside the program and an earlier file is removed first.
+        /// </summary>
+        protected string Exported(Action click, string file, string mark)
         {
             ExcelTemplatesBesideTheProgram();
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
             if (File.Exists(path)) File.Delete(path);
-            Click(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick());
+            Click(click);
             return Until(() => File.Exists(path) && File.ReadAllText(path).Contains(mark) ? File.ReadAllText(path) : null);
         }
 
