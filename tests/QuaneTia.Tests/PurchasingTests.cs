@@ -529,13 +529,9 @@ namespace QuaneTia.Tests
         [Fact]
         public void TransactionsAreExportedToExcel()
         {
-            ExcelTemplatesBesideTheProgram();
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\LocalCMMS_NET" + "\\ExcelReport" + "\\POViewTranList.xls";
-            File.Delete(file);
             string part = PartOnProposal();
             TransactionPopup popup = Transactions(part, out string po, out string row);
-            Click(() => Get<RadButton>(popup, "btnExport").PerformClick());
-            string[] lines = Until(() => File.Exists(file) && File.ReadAllText(file).Contains(po) ? File.ReadAllLines(file) : null);
+            string[] lines = Exported(() => Get<RadButton>(popup, "btnExport").PerformClick(), "POViewTranList.xls", po).Split('\n');
             Assert.Equal("PONumber\tOrderDate\tPartNo\tDescription\tStatus\tQuatity\tUnitPrice\tDateReceive\tDoNo\tGRNNo", lines[1]);
             string[] cells = lines.Single(l => l.StartsWith(po + "\t")).Split('\t');
             Assert.Equal(new[] { po, part, "Bearing " + tag, "Received", "1", "10", "DO" + tag }, new[] { 0, 2, 3, 4, 5, 6, 8 }.Select(i => cells[i]).ToArray());

@@ -110,13 +110,6 @@ namespace QuaneTia.Tests
                 "SELECT WorkPriority.WorkPriority FROM WorkOrders JOIN WorkPriority ON WorkOrders.WorkPriority = WorkPriority.WorkPriorityID WHERE WorkorderNo = N'" + w + "'")).ToArray());
         }
 
-        /// <summary>The file the Office stand-in writes into the program's Excel folder, once it holds the given text.</summary>
-        string Written(string file, string text)
-        {
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
-            return Until(() => System.IO.File.Exists(path) && System.IO.File.ReadAllText(path).Contains(text) ? System.IO.File.ReadAllText(path) : null);
-        }
-
         [Fact]
         public void BulkExportAndExportByStatusWriteTheWorkOrders()
         {
@@ -125,14 +118,12 @@ namespace QuaneTia.Tests
             Feature(162);
             Feature(24);   // the export by status button shown
             var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[0]);
-            Click(() => Get<RadButton>(bulk, "btnExport").PerformClick());
-            string raw = Written("rawdata.xls", wo[0]);
+            string raw = Exported(() => Get<RadButton>(bulk, "btnExport").PerformClick(), "rawdata.xls", wo[0]);
             Assert.Contains("Pump check " + wo[0], raw);
             Assert.DoesNotContain(wo[1], raw);
             OnUi(() => { bulk.DialogResult = DialogResult.OK; });
             WorkOrderList list = Until(() => Open<WorkOrderBulkOperation>() == null ? Open<WorkOrderList>() : null);
-            Click(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick());
-            string weekly = Written("WOWeeklyStatus.xls", wo[1]);
+            string weekly = Exported(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick(), "WOWeeklyStatus.xls", wo[1]);
             Assert.Contains(weekly.Split('\n'), l => l.Contains(wo[0]) && l.Contains("Pump check " + wo[0]));
         }
 
@@ -177,8 +168,7 @@ namespace QuaneTia.Tests
             QuaneTia.Main.Preventive.PMMeterList list = FromRibbon<QuaneTia.Main.Preventive.PMMeterList>("mnuItemScheduleMeters");
             Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
             var reading = Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());
-            Click(() => Get<RadButton>(reading, "btnViewMR").PerformClick());
-            string sheet = Written("MultiReadings.xls", meter);
+            string sheet = Exported(() => Get<RadButton>(reading, "btnViewMR").PerformClick(), "MultiReadings.xls", meter);
             Assert.Contains("Site Code: MAIN", sheet);
             Assert.Contains(sheet.Split('\n'), l => l.StartsWith(meter + "\tFAN" + Tag + "\t120\t") && l.Contains("\t250\t370\t") && l.Contains("24"));
             Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "done" : null);
@@ -438,8 +428,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainScheduleSummary").PerformClick());
             MainScheduleSummaryPopup schedule = Until(() => Open<MainScheduleSummaryPopup>());
             OnUi(() => { Get<RadMultiColumnComboBox>(schedule, "drpDeptCode").SelectedValue = "MAIN"; Period(schedule, "datTODate"); });
-            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
-            string lines = Written("MaintSchedSumm.xls", wo[1]);
+            string lines = Exported(() => Get<RadButton>(schedule, "btnDisplay").PerformClick(), "MaintSchedSumm.xls", wo[1]);
             Assert.Contains("Dept Code:MAIN", lines);
             Assert.Contains(lines.Split('\n'), l => l.StartsWith(wo[0] + "\t") && l.Contains("T" + Tag));
             OnUi(() => { schedule.DialogResult = DialogResult.OK; });
@@ -447,8 +436,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainSummaryReport").PerformClick());
             MainSummaryReportPopup summary = Until(() => Open<MainSummaryReportPopup>());
             OnUi(() => Period(summary, "datToDate"));
-            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
-            lines = Written("MaintSummReport.xls", wo[1]);
+            lines = Exported(() => Get<RadButton>(summary, "btnDisplay").PerformClick(), "MaintSummReport.xls", wo[1]);
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[1]) && l.Contains("Greased " + wo[1]) && l.Contains("Regular Maintenance"));
             Assert.DoesNotContain(wo[0], lines);
             OnUi(() => { summary.DialogResult = DialogResult.OK; });
@@ -456,8 +444,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainScheduleSignOff").PerformClick());
             MainSummarySignoffPopup signoff = Until(() => Open<MainSummarySignoffPopup>());
             OnUi(() => Period(signoff, "datToDate"));
-            Click(() => Get<RadButton>(signoff, "btnDisplay").PerformClick());
-            lines = Written("MaintSignOffReport.xls", wo[0]);
+            lines = Exported(() => Get<RadButton>(signoff, "btnDisplay").PerformClick(), "MaintSignOffReport.xls", wo[0]);
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[0]) && l.Contains("T" + Tag));
             Assert.DoesNotContain(wo[1], lines);
         }
