@@ -98,6 +98,19 @@ namespace QuaneTia.Tests
             return popup;
         }
 
+        /// <summary>Saves the new-task window (opened from the current task) under the number and name, answering its save question, and waits until the current task shows it.</summary>
+        void SavedAsNewTask(NewPMTask task, Form current, string taskNo, string name)
+        {
+            Click(() =>
+            {
+                Get<RadTextBox>(task, "txtPMTaskNo").Text = taskNo;
+                Get<RadTextBox>(task, "txtTaskName").Text = name;
+                Get<RadButton>(task, "btnSave").PerformClick();
+            });
+            Assert.Equal("PM Task Inserted Successfully", Saved());
+            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == taskNo ? "reloaded" : null);
+        }
+
         /// <summary>A new schedule window's number, name and trade, and the asset and task it is on (set on the program's thread, inside Click).</summary>
         static void OnTheAsset(Form popup, string pmNo, string name, int trade, string asset, string task)
         {
@@ -188,16 +201,7 @@ namespace QuaneTia.Tests
             NewPMTask task = Until(() => Open<NewPMTask>());
             Assert.Equal(0, OnUi(() => Get<RadGridView>(task, "grdCheckListDetails").Rows.Count));
             answer = DialogResult.Yes;
-            Click(() =>
-            {
-                Get<RadTextBox>(task, "txtPMTaskNo").Text = next;
-                Get<RadTextBox>(task, "txtTaskName").Text = "Belt check";
-                Get<RadButton>(task, "btnSave").PerformClick();
-            });
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("PM Task Inserted Successfully", Message());
-            answer = DialogResult.OK;
-            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == next ? "reloaded" : null);
+            SavedAsNewTask(task, current, next, "Belt check");
 
             // closed, the list shows both tasks
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
@@ -290,11 +294,7 @@ namespace QuaneTia.Tests
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);   // the lock is released
 
             // Export PM Forecast: the site's schedules written into the PMForecastList template (read back from the Office stand-in's file)
-            string forecast = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMForecastList.xls";
-            if (System.IO.File.Exists(forecast)) System.IO.File.Delete(forecast);
-            ExcelTemplatesBesideTheProgram();
-            Click(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick());
-            string written = Until(() => System.IO.File.Exists(forecast) && System.IO.File.ReadAllText(forecast).Contains(pmNo) ? System.IO.File.ReadAllText(forecast) : null);
+            string written = Exported(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick(), "PMForecastList.xls", pmNo);
             Assert.Contains(written.Split('\n'), l => l.Contains(pmNo) && l.Contains("Weekly check") && l.Contains(asset) && l.Contains("\t7\t"));   // every 7 days
 
             // Export Schedule: the listed PMs, without work orders yet
@@ -356,14 +356,8 @@ namespace QuaneTia.Tests
     
 
         /// <summary>Clicks a PM generation export (PMGenerationList template); returns the written file's lines once they name pmNo.</summary>
-        string[] GenerationList(PMGenerationPopup popup, string button, string pmNo)
-        {
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMGenerationList.xls";
-            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-            ExcelTemplatesBesideTheProgram();
-            Click(() => Get<RadButton>(popup, button).PerformClick());
-            return Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pmNo) ? System.IO.File.ReadAllLines(file) : null);
-        }
+        string[] GenerationList(PMGenerationPopup popup, string button, string pmNo) =>
+            Exported(() => Get<RadButton>(popup, button).PerformClick(), "PMGenerationList.xls", pmNo).Split('\n');
 
         [Fact]
         public void PMGenerationAsksForTheRangeAndExportsTheActualList()
@@ -802,16 +796,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(current, "btnCopy").PerformClick());
             Assert.Equal("This function requires you to save your work before proceding.Do you wish to continue?", Message());
             NewPMTask copy = Until(() => Open<NewPMTask>());
-            Click(() =>
-            {
-                Get<RadTextBox>(copy, "txtPMTaskNo").Text = copyNo;
-                Get<RadTextBox>(copy, "txtTaskName").Text = "Pump overhaul (copy)";
-                Get<RadButton>(copy, "btnSave").PerformClick();
-            });
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("PM Task Inserted Successfully", Message());
-            answer = DialogResult.OK;
-            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == copyNo ? "reloaded" : null);
+            SavedAsNewTask(copy, current, copyNo, "Pump overhaul (copy)");
             Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + copyNo + "'"));
             Assert.Equal(part, InnerQuery.StringQuery("SELECT StockNo FROM checklistinv WHERE ChecklistNo = N'" + copyNo + "'"));
         }
