@@ -401,11 +401,7 @@ namespace QuaneTia.Tests
             ClickRow(meters, "MeterNo", "H" + Tag, "MeterNo", "OnCellClick");
             Until(() => Column(history, "Current Reading").SequenceEqual(new[] { "1250" }) ? "shown" : null);
 
-            string file = Path.Combine(Path.GetTempPath(), "meters-" + Tag + ".xls");
-            Click(() => Get<RadButton>(current, "btnPMMeterExportToExcel").PerformClick());
-            AnswerFileDialog(file);
-            Assert.Equal("Exported to " + file, Message());
-            Assert.Contains("H" + Tag + "\tRun hours\tR" + Tag, File.ReadAllText(file));
+            Assert.Contains("H" + Tag + "\tRun hours\tR" + Tag, ExportedThroughFileDialog(current, "btnPMMeterExportToExcel", "meters-" + Tag + ".xls"));
         }
 
         [Fact]
@@ -485,11 +481,7 @@ namespace QuaneTia.Tests
             Until(() => Open<BOMList>() == null ? "closed" : null);
 
             ShowPage(current, "tabBillMaterialList");
-            string file = Path.Combine(Path.GetTempPath(), "bom-" + Tag + ".xls");
-            Click(() => Get<RadButton>(current, "btnBillMaterialExport").PerformClick());
-            AnswerFileDialog(file);
-            Assert.Equal("Exported to " + file, Message());
-            Assert.Contains("V" + Tag + "\tV-belt\t4", File.ReadAllText(file));
+            Assert.Contains("V" + Tag + "\tV-belt\t4", ExportedThroughFileDialog(current, "btnBillMaterialExport", "bom-" + Tag + ".xls"));
         }
         [Fact]
         public void MaintenanceHistoryOfAnAssetIsPreviewed()

@@ -32,14 +32,7 @@ namespace QuaneTia.Tests
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
         /// <summary>Clicks the window's export button and saves to a file of the test's own; returns the file's lines.</summary>
-        string[] Exported(Form form, string button)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("pm-export") + ".xls");
-            Click(() => Get<RadButton>(form, button).PerformClick());
-            AnswerFileDialog(file);
-            Assert.Equal("Exported to " + file, Message());
-            return System.IO.File.ReadAllLines(file);
-        }
+        string[] Exported(Form form, string button) => ExportedThroughFileDialog(form, button, Unique("pm-export") + ".xls").Split('\n');
 
         /// <summary>A location and a part of the test's own, for the task's pick lists.</summary>
         static (string location, string part) TaskData()
@@ -310,7 +303,7 @@ namespace QuaneTia.Tests
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);   // the lock is released
 
             // Export PM Forecast: the site's schedules written into the PMForecastList template (read back from the Office stand-in's file)
-            string written = Exported(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick(), "PMForecastList.xls", pmNo);
+            string written = ExportedToExcelFolder(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick(), "PMForecastList.xls", pmNo);
             Assert.Contains(written.Split('\n'), l => l.Contains(pmNo) && l.Contains("Weekly check") && l.Contains(asset) && l.Contains("\t7\t"));   // every 7 days
 
             // Export Schedule: the listed PMs, without work orders yet
@@ -373,7 +366,7 @@ namespace QuaneTia.Tests
 
         /// <summary>Clicks a PM generation export (PMGenerationList template); returns the written file's lines once they name pmNo.</summary>
         string[] GenerationList(PMGenerationPopup popup, string button, string pmNo) =>
-            Exported(() => Get<RadButton>(popup, button).PerformClick(), "PMGenerationList.xls", pmNo).Split('\n');
+            ExportedToExcelFolder(() => Get<RadButton>(popup, button).PerformClick(), "PMGenerationList.xls", pmNo).Split('\n');
 
         [Fact]
         public void PMGenerationAsksForTheRangeAndExportsTheActualList()

@@ -290,13 +290,13 @@ namespace QuaneTia.Tests
 
         /// <summary>Clicks the report filter's Export to Excel and returns the text of the file (in the program's Excel folder) the Office stand-in writes, once it holds mark.</summary>
         protected string ExportToExcel(Control filter, string file, string mark = "\t") =>
-            Exported(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick(), file, mark);
+            ExportedToExcelFolder(() => Get<RadButton>(filter, "radButtonExportToExcel").PerformClick(), file, mark);
 
         /// <summary>
         /// Runs click (posted, as Click does) on an export and returns the text of the file (in the program's Excel folder) the Office
         /// stand-in writes, once it holds mark; the Excel templates are put beside the program and an earlier file is removed first.
         /// </summary>
-        protected string Exported(Action click, string file, string mark)
+        protected string ExportedToExcelFolder(Action click, string file, string mark)
         {
             ExcelTemplatesBesideTheProgram();
             string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
@@ -325,6 +325,16 @@ namespace QuaneTia.Tests
                 handler(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
             });
             return Until(() => Open<CurrentWorkOrderPopup>());
+        }
+
+        /// <summary>Clicks the window's export button, answers the file dialog with name (in the temp folder) and returns the text of the file written once the code says so.</summary>
+        protected string ExportedThroughFileDialog(Form form, string button, string name)
+        {
+            string file = Path.Combine(Path.GetTempPath(), name);
+            Click(() => Get<RadButton>(form, button).PerformClick());
+            AnswerFileDialog(file);
+            Assert.Equal("Exported to " + file, Message());
+            return File.ReadAllText(file);
         }
 
         /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>

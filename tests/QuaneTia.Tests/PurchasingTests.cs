@@ -487,11 +487,7 @@ namespace QuaneTia.Tests
                 Get<RadButton>(proposal, "btnGeneratePurchaseProposal").PerformClick();
             });
             Until(() => grid.Rows.FirstOrDefault(r => Convert.ToString(r.Cells["Part No"].Value) == part));
-            string file = Path.Combine(Path.GetTempPath(), "proposal-" + tag + ".xls");
-            Click(() => Get<RadButton>(proposal, "btnExport").PerformClick());
-            AnswerFileDialog(file);
-            Assert.Equal("Exported to " + file, Message());
-            Assert.Contains(File.ReadAllLines(file), l => l.Contains(part + "\t") && l.Contains("\tS" + tag));
+            Assert.Contains(ExportedThroughFileDialog(proposal, "btnExport", "proposal-" + tag + ".xls").Split('\n'), l => l.Contains(part + "\t") && l.Contains("\tS" + tag));
             Close(proposal, "btnClose");
         }
 
@@ -531,7 +527,7 @@ namespace QuaneTia.Tests
         {
             string part = PartOnProposal();
             TransactionPopup popup = Transactions(part, out string po, out string row);
-            string[] lines = Exported(() => Get<RadButton>(popup, "btnExport").PerformClick(), "POViewTranList.xls", po).Split('\n');
+            string[] lines = ExportedToExcelFolder(() => Get<RadButton>(popup, "btnExport").PerformClick(), "POViewTranList.xls", po).Split('\n');
             Assert.Equal("PONumber\tOrderDate\tPartNo\tDescription\tStatus\tQuatity\tUnitPrice\tDateReceive\tDoNo\tGRNNo", lines[1]);
             string[] cells = lines.Single(l => l.StartsWith(po + "\t")).Split('\t');
             Assert.Equal(new[] { po, part, "Bearing " + tag, "Received", "1", "10", "DO" + tag }, new[] { 0, 2, 3, 4, 5, 6, 8 }.Select(i => cells[i]).ToArray());

@@ -118,12 +118,12 @@ namespace QuaneTia.Tests
             Feature(162);
             Feature(24);   // the export by status button shown
             var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[0]);
-            string raw = Exported(() => Get<RadButton>(bulk, "btnExport").PerformClick(), "rawdata.xls", wo[0]);
+            string raw = ExportedToExcelFolder(() => Get<RadButton>(bulk, "btnExport").PerformClick(), "rawdata.xls", wo[0]);
             Assert.Contains("Pump check " + wo[0], raw);
             Assert.DoesNotContain(wo[1], raw);
             OnUi(() => { bulk.DialogResult = DialogResult.OK; });
             WorkOrderList list = Until(() => Open<WorkOrderBulkOperation>() == null ? Open<WorkOrderList>() : null);
-            string weekly = Exported(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick(), "WOWeeklyStatus.xls", wo[1]);
+            string weekly = ExportedToExcelFolder(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick(), "WOWeeklyStatus.xls", wo[1]);
             Assert.Contains(weekly.Split('\n'), l => l.Contains(wo[0]) && l.Contains("Pump check " + wo[0]));
         }
 
@@ -168,7 +168,7 @@ namespace QuaneTia.Tests
             QuaneTia.Main.Preventive.PMMeterList list = FromRibbon<QuaneTia.Main.Preventive.PMMeterList>("mnuItemScheduleMeters");
             Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
             var reading = Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());
-            string sheet = Exported(() => Get<RadButton>(reading, "btnViewMR").PerformClick(), "MultiReadings.xls", meter);
+            string sheet = ExportedToExcelFolder(() => Get<RadButton>(reading, "btnViewMR").PerformClick(), "MultiReadings.xls", meter);
             Assert.Contains("Site Code: MAIN", sheet);
             Assert.Contains(sheet.Split('\n'), l => l.StartsWith(meter + "\tFAN" + Tag + "\t120\t") && l.Contains("\t250\t370\t") && l.Contains("24"));
             Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "done" : null);
@@ -428,7 +428,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainScheduleSummary").PerformClick());
             MainScheduleSummaryPopup schedule = Until(() => Open<MainScheduleSummaryPopup>());
             OnUi(() => { Get<RadMultiColumnComboBox>(schedule, "drpDeptCode").SelectedValue = "MAIN"; Period(schedule, "datTODate"); });
-            string lines = Exported(() => Get<RadButton>(schedule, "btnDisplay").PerformClick(), "MaintSchedSumm.xls", wo[1]);
+            string lines = ExportedToExcelFolder(() => Get<RadButton>(schedule, "btnDisplay").PerformClick(), "MaintSchedSumm.xls", wo[1]);
             Assert.Contains("Dept Code:MAIN", lines);
             Assert.Contains(lines.Split('\n'), l => l.StartsWith(wo[0] + "\t") && l.Contains("T" + Tag));
             OnUi(() => { schedule.DialogResult = DialogResult.OK; });
@@ -436,7 +436,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainSummaryReport").PerformClick());
             MainSummaryReportPopup summary = Until(() => Open<MainSummaryReportPopup>());
             OnUi(() => Period(summary, "datToDate"));
-            lines = Exported(() => Get<RadButton>(summary, "btnDisplay").PerformClick(), "MaintSummReport.xls", wo[1]);
+            lines = ExportedToExcelFolder(() => Get<RadButton>(summary, "btnDisplay").PerformClick(), "MaintSummReport.xls", wo[1]);
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[1]) && l.Contains("Greased " + wo[1]) && l.Contains("Regular Maintenance"));
             Assert.DoesNotContain(wo[0], lines);
             OnUi(() => { summary.DialogResult = DialogResult.OK; });
@@ -444,7 +444,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainScheduleSignOff").PerformClick());
             MainSummarySignoffPopup signoff = Until(() => Open<MainSummarySignoffPopup>());
             OnUi(() => Period(signoff, "datToDate"));
-            lines = Exported(() => Get<RadButton>(signoff, "btnDisplay").PerformClick(), "MaintSignOffReport.xls", wo[0]);
+            lines = ExportedToExcelFolder(() => Get<RadButton>(signoff, "btnDisplay").PerformClick(), "MaintSignOffReport.xls", wo[0]);
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[0]) && l.Contains("T" + Tag));
             Assert.DoesNotContain(wo[1], lines);
         }
@@ -455,11 +455,7 @@ namespace QuaneTia.Tests
             string wo = WorkOrders("E", 1)[0];
             WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
             Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo) ? "listed" : null);
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "WorkOrderList" + Tag + ".xls");
-            Click(() => Get<RadButton>(list, "btnExport").PerformClick());
-            AnswerFileDialog(file);
-            Assert.Equal("Exported to " + file, Message());
-            Assert.Contains(System.IO.File.ReadAllLines(file), l => l.Contains(wo) && l.Contains("Pump check " + wo));
+            Assert.Contains(ExportedThroughFileDialog(list, "btnExport", "WorkOrderList" + Tag + ".xls").Split('\n'), l => l.Contains(wo) && l.Contains("Pump check " + wo));
         }
 
         [Fact]
