@@ -110,13 +110,6 @@ namespace QuaneTia.Tests
                 "SELECT WorkPriority.WorkPriority FROM WorkOrders JOIN WorkPriority ON WorkOrders.WorkPriority = WorkPriority.WorkPriorityID WHERE WorkorderNo = N'" + w + "'")).ToArray());
         }
 
-        /// <summary>The file the Office stand-in writes into the program's Excel folder, once it holds the given text.</summary>
-        string Written(string file, string text)
-        {
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + "\\" + file;
-            return Until(() => System.IO.File.Exists(path) && System.IO.File.ReadAllText(path).Contains(text) ? System.IO.File.ReadAllText(path) : null);
-        }
-
         [Fact]
         public void BulkExportAndExportByStatusWriteTheWorkOrders()
         {
@@ -125,14 +118,12 @@ namespace QuaneTia.Tests
             Feature(162);
             Feature(24);   // the export by status button shown
             var bulk = Bulk<WorkOrderBulkOperation>("btnEmailPrintWO", wo[0]);
-            Click(() => Get<RadButton>(bulk, "btnExport").PerformClick());
-            string raw = Written("rawdata.xls", wo[0]);
+            string raw = ExportedToExcelFolder(() => Get<RadButton>(bulk, "btnExport").PerformClick(), "rawdata.xls", wo[0]);
             Assert.Contains("Pump check " + wo[0], raw);
             Assert.DoesNotContain(wo[1], raw);
             OnUi(() => { bulk.DialogResult = DialogResult.OK; });
             WorkOrderList list = Until(() => Open<WorkOrderBulkOperation>() == null ? Open<WorkOrderList>() : null);
-            Click(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick());
-            string weekly = Written("WOWeeklyStatus.xls", wo[1]);
+            string weekly = ExportedToExcelFolder(() => Get<RadButton>(list, "btnWOByStatusExport").PerformClick(), "WOWeeklyStatus.xls", wo[1]);
             Assert.Contains(weekly.Split('\n'), l => l.Contains(wo[0]) && l.Contains("Pump check " + wo[0]));
         }
 
@@ -177,8 +168,7 @@ namespace QuaneTia.Tests
             QuaneTia.Main.Preventive.PMMeterList list = FromRibbon<QuaneTia.Main.Preventive.PMMeterList>("mnuItemScheduleMeters");
             Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
             var reading = Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());
-            Click(() => Get<RadButton>(reading, "btnViewMR").PerformClick());
-            string sheet = Written("MultiReadings.xls", meter);
+            string sheet = ExportedToExcelFolder(() => Get<RadButton>(reading, "btnViewMR").PerformClick(), "MultiReadings.xls", meter);
             Assert.Contains("Site Code: MAIN", sheet);
             Assert.Contains(sheet.Split('\n'), l => l.StartsWith(meter + "\tFAN" + Tag + "\t120\t") && l.Contains("\t250\t370\t") && l.Contains("24"));
             Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "done" : null);
@@ -210,30 +200,6 @@ namespace QuaneTia.Tests
             Assert.Equal("", Value("print_date", wo[0]));
         }
 
-        /// <summary>Opens the work order from the work order list (a double-click on its row) as the current work order.</summary>
-        CurrentWorkOrderPopup Current(string workOrder)
-        {
-            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
-            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
-            Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder) ? "listed" : null);
-            Click(() =>
-            {
-                GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == workOrder);
-                var handler = (GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid);
-                handler(grid, new GridViewCellEventArgs(row, grid.Columns["Work Order #"], null));
-            });
-            return Until(() => Open<CurrentWorkOrderPopup>());
-        }
-
-        /// <summary>Clicks a button of a window on the page that holds it, shown first as the user shows it.</summary>
-        void ClickOnItsPage(Form form, string button) => Click(() =>
-        {
-            RadButton b = Get<RadButton>(form, button);
-            for (Control c = b.Parent; c != null; c = c.Parent)
-                if (c is RadPageViewPage page) ((RadPageView)page.Parent).SelectedPage = page;
-            b.PerformClick();
-        });
-
         [Fact]
         public void CurrentWorkOrderPrintPreviewAndPrintHistory()
         {
@@ -246,7 +212,7 @@ namespace QuaneTia.Tests
                 + "INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, StartDate, TotHour) VALUES (N'" + wo + "', N'ADMIN', '2026-01-06 08:00', 3.5);"
                 + "INSERT INTO StockCode (StockNo, StockDescription, UOM) VALUES (N'S" + wo + "', N'Seal kit', N'SET');"
                 + "INSERT INTO Issue (StockNo, DateIssue, QtyIssue, WONo) VALUES (N'S" + wo + "', GETDATE(), 2, N'" + wo + "')");
-            CurrentWorkOrderPopup current = Current(wo);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
             ClickOnItsPage(current, "btnPrintPreviewWo2");
             var viewer = Until(() => Open<QuaneTia.Main.SubReportReportViewerPopup>());
             var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
@@ -368,7 +334,7 @@ namespace QuaneTia.Tests
         {
             string wo = WorkOrders("Q", 1)[0];
             InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'/nonexistent/quote-" + wo + ".pdf', N'Quote')");
-            CurrentWorkOrderPopup current = Current(wo);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
             ClickOnItsPage(current, "btnPrintPreviewAWR");
             WOPreviewATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPreviewATIQuoteWithAttachmentMenu>());
             Click(() => Get<RadButton>(menu, "btnPreviewAWRATIwithAttachments").PerformClick());
@@ -390,7 +356,7 @@ namespace QuaneTia.Tests
             System.IO.File.WriteAllText(pdf, "%PDF-1.4");
             System.IO.File.WriteAllText(txt, "notes");
             InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + wo + "', 2, N'" + pdf + "', N'Quote'), (N'" + wo + "', 2, N'" + txt + "', N'Notes')");
-            CurrentWorkOrderPopup current = Current(wo);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
             ClickOnItsPage(current, "btnPrintAWR");
             WOPrintATIQuoteWithAttachmentMenu menu = Until(() => Open<WOPrintATIQuoteWithAttachmentMenu>());
             answer = DialogResult.Yes;
@@ -462,8 +428,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainScheduleSummary").PerformClick());
             MainScheduleSummaryPopup schedule = Until(() => Open<MainScheduleSummaryPopup>());
             OnUi(() => { Get<RadMultiColumnComboBox>(schedule, "drpDeptCode").SelectedValue = "MAIN"; Period(schedule, "datTODate"); });
-            Click(() => Get<RadButton>(schedule, "btnDisplay").PerformClick());
-            string lines = Written("MaintSchedSumm.xls", wo[1]);
+            string lines = ExportedToExcelFolder(() => Get<RadButton>(schedule, "btnDisplay").PerformClick(), "MaintSchedSumm.xls", wo[1]);
             Assert.Contains("Dept Code:MAIN", lines);
             Assert.Contains(lines.Split('\n'), l => l.StartsWith(wo[0] + "\t") && l.Contains("T" + Tag));
             OnUi(() => { schedule.DialogResult = DialogResult.OK; });
@@ -471,8 +436,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainSummaryReport").PerformClick());
             MainSummaryReportPopup summary = Until(() => Open<MainSummaryReportPopup>());
             OnUi(() => Period(summary, "datToDate"));
-            Click(() => Get<RadButton>(summary, "btnDisplay").PerformClick());
-            lines = Written("MaintSummReport.xls", wo[1]);
+            lines = ExportedToExcelFolder(() => Get<RadButton>(summary, "btnDisplay").PerformClick(), "MaintSummReport.xls", wo[1]);
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[1]) && l.Contains("Greased " + wo[1]) && l.Contains("Regular Maintenance"));
             Assert.DoesNotContain(wo[0], lines);
             OnUi(() => { summary.DialogResult = DialogResult.OK; });
@@ -480,8 +444,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(orca, "btnMainScheduleSignOff").PerformClick());
             MainSummarySignoffPopup signoff = Until(() => Open<MainSummarySignoffPopup>());
             OnUi(() => Period(signoff, "datToDate"));
-            Click(() => Get<RadButton>(signoff, "btnDisplay").PerformClick());
-            lines = Written("MaintSignOffReport.xls", wo[0]);
+            lines = ExportedToExcelFolder(() => Get<RadButton>(signoff, "btnDisplay").PerformClick(), "MaintSignOffReport.xls", wo[0]);
             Assert.Contains(lines.Split('\n'), l => l.Contains(wo[0]) && l.Contains("T" + Tag));
             Assert.DoesNotContain(wo[1], lines);
         }
@@ -492,11 +455,7 @@ namespace QuaneTia.Tests
             string wo = WorkOrders("E", 1)[0];
             WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
             Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo) ? "listed" : null);
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "WorkOrderList" + Tag + ".xls");
-            Click(() => Get<RadButton>(list, "btnExport").PerformClick());
-            AnswerFileDialog(file);
-            Assert.Equal("Exported to " + file, Message());
-            Assert.Contains(System.IO.File.ReadAllLines(file), l => l.Contains(wo) && l.Contains("Pump check " + wo));
+            Assert.Contains(ExportedThroughFileDialog(list, "btnExport", "WorkOrderList" + Tag + ".xls").Split('\n'), l => l.Contains(wo) && l.Contains("Pump check " + wo));
         }
 
         [Fact]
