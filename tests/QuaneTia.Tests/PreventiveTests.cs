@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
@@ -30,14 +32,7 @@ namespace QuaneTia.Tests
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
         /// <summary>Clicks the window's export button and saves to a file of the test's own; returns the file's lines.</summary>
-        string[] Exported(Form form, string button)
-        {
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("pm-export") + ".xls");
-            Click(() => Get<RadButton>(form, button).PerformClick());
-            AnswerFileDialog(file);
-            Assert.Equal("Exported to " + file, Message());
-            return System.IO.File.ReadAllLines(file);
-        }
+        string[] Exported(Form form, string button) => ExportedThroughFileDialog(form, button, Unique("pm-export") + ".xls").Split('\n');
 
         /// <summary>A location and a part of the test's own, for the task's pick lists.</summary>
         static (string location, string part) TaskData()
@@ -65,10 +60,7 @@ namespace QuaneTia.Tests
                 Get<RadButton>(task, "btnAdd").PerformClick();
                 Get<RadButton>(task, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("PM Task Inserted Successfully", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("PM Task Inserted Successfully", Saved());
             return Until(() => Open<CurrentPMTask>());
         }
 
@@ -101,6 +93,56 @@ namespace QuaneTia.Tests
             return popup;
         }
 
+        /// <summary>Saves the new-task window (opened from the current task) under the number and name, answering its save question, and waits until the current task shows it.</summary>
+        void SavedAsNewTask(NewPMTask task, Form current, string taskNo, string name)
+        {
+            Click(() =>
+            {
+                Get<RadTextBox>(task, "txtPMTaskNo").Text = taskNo;
+                Get<RadTextBox>(task, "txtTaskName").Text = name;
+                Get<RadButton>(task, "btnSave").PerformClick();
+            });
+            Assert.Equal("PM Task Inserted Successfully", Saved());
+            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == taskNo ? "reloaded" : null);
+        }
+
+        /// <summary>A new schedule window's number, name and trade, and the asset and task it is on (set on the program's thread, inside Click).</summary>
+        static void OnTheAsset(Form popup, string pmNo, string name, int trade, string asset, string task)
+        {
+            Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
+            Get<RadTextBox>(popup, "txtPMName").Text = name;
+            Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
+            Get<RadCheckBox>(popup, "chkAsset").Checked = true;
+            Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
+            Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+        }
+
+        /// <summary>Answers Yes to the save question ("Do you want to save this record ?") and returns the message that follows it.</summary>
+        string Saved()
+        {
+            answer = DialogResult.Yes;
+            Assert.Equal("Do you want to save this record ?", Message());
+            string message = Message();
+            answer = DialogResult.OK;
+            return message;
+        }
+
+        /// <summary>Meter Generation as the user reaches it (Schedule Meters, Meter Reading, View PM), its PMs viewed for site MAIN.</summary>
+        PMMeterGenerationPopup MeterGenerationOfMain()
+        {
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
+            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadButton>(generation, "btnViewPM").PerformClick();
+            });
+            return generation;
+        }
+
         /// <summary>The current-schedule window's Save keeps a changed name (an existing schedule edited).</summary>
         void SavesANewName(Form current, string pmNo, string name = "Renamed ")
         {
@@ -111,6 +153,20 @@ namespace QuaneTia.Tests
             });
             Assert.Equal("Schedule Updated", Message());
             Assert.Equal(name + pmNo, InnerQuery.StringQuery("SELECT PMName FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
+        }
+
+        /// <summary>Picks a day in the date picker's drop-down calendar with a click, as by hand (Mono's picker keeps its time of day then).</summary>
+        static void PickDay(RadDateTimePicker date, DateTime day)
+        {
+            const BindingFlags inner = BindingFlags.NonPublic | BindingFlags.Instance;
+            DateTimePicker picker = date.Controls.OfType<DateTimePicker>().First();
+            typeof(DateTimePicker).GetMethod("DropDownMonthCalendar", inner).Invoke(picker, null);
+            var calendar = (MonthCalendar)typeof(DateTimePicker).GetField("month_calendar", inner).GetValue(picker);
+            Point cell = Enumerable.Range(0, calendar.Width * calendar.Height).Select(i => new Point(i % calendar.Width, i / calendar.Width))
+                .First(p => calendar.HitTest(p).HitArea == MonthCalendar.HitArea.Date && calendar.HitTest(p).Time.Date == day);
+            var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X, cell.Y, 0);
+            typeof(Control).GetMethod("OnMouseDown", inner).Invoke(calendar, new object[] { click });
+            typeof(Control).GetMethod("OnMouseUp", inner).Invoke(calendar, new object[] { click });
         }
 
         /// <summary>Closes the current window; the list shows the row, and a double click on it opens the window of its kind again.</summary>
@@ -144,10 +200,7 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(current, "txtTaskName").Text = "Filter change";
                 Get<RadButton>(current, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("Checklist Updated", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("Checklist Updated", Saved());
             Assert.Equal("Filter change", InnerQuery.StringQuery("SELECT ChecklistName FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
             Assert.Equal("Change the filter", InnerQuery.StringQuery("SELECT TaskDescription FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'"));
 
@@ -157,16 +210,7 @@ namespace QuaneTia.Tests
             NewPMTask task = Until(() => Open<NewPMTask>());
             Assert.Equal(0, OnUi(() => Get<RadGridView>(task, "grdCheckListDetails").Rows.Count));
             answer = DialogResult.Yes;
-            Click(() =>
-            {
-                Get<RadTextBox>(task, "txtPMTaskNo").Text = next;
-                Get<RadTextBox>(task, "txtTaskName").Text = "Belt check";
-                Get<RadButton>(task, "btnSave").PerformClick();
-            });
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("PM Task Inserted Successfully", Message());
-            answer = DialogResult.OK;
-            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == next ? "reloaded" : null);
+            SavedAsNewTask(task, current, next, "Belt check");
 
             // closed, the list shows both tasks
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
@@ -188,16 +232,11 @@ namespace QuaneTia.Tests
             DateTime start = DateTime.Today.AddDays(3);
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "Pump lubrication";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "Pump lubrication", trade, asset, task);
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 2;
                 Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;   // weeks
                 Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
-                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
+                PickDay(Get<RadDateTimePicker>(popup, "datTargetStartDate"), start);
                 Get<RadButton>(popup, "btnViewPMSchedule").PerformClick();
             });
             // the forecast plan: due every two weeks from the target start date
@@ -209,10 +248,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(plan, "btnclose").PerformClick());
             Until(() => Open<PMForecastPlanPopup>() == null ? "closed" : null);
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Time Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Time Saved", Saved());
             DataRow pm = Rows("SELECT * FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal(asset, pm["AssetNo"]);
             Assert.Equal(task, pm["ChecklistNo"]);
@@ -267,11 +303,7 @@ namespace QuaneTia.Tests
             Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);   // the lock is released
 
             // Export PM Forecast: the site's schedules written into the PMForecastList template (read back from the Office stand-in's file)
-            string forecast = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMForecastList.xls";
-            if (System.IO.File.Exists(forecast)) System.IO.File.Delete(forecast);
-            ExcelTemplatesBesideTheProgram();
-            Click(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick());
-            string written = Until(() => System.IO.File.Exists(forecast) && System.IO.File.ReadAllText(forecast).Contains(pmNo) ? System.IO.File.ReadAllText(forecast) : null);
+            string written = ExportedToExcelFolder(() => Get<RadButton>(popup, "btnExportPMForecast").PerformClick(), "PMForecastList.xls", pmNo);
             Assert.Contains(written.Split('\n'), l => l.Contains(pmNo) && l.Contains("Weekly check") && l.Contains(asset) && l.Contains("\t7\t"));   // every 7 days
 
             // Export Schedule: the listed PMs, without work orders yet
@@ -333,14 +365,8 @@ namespace QuaneTia.Tests
     
 
         /// <summary>Clicks a PM generation export (PMGenerationList template); returns the written file's lines once they name pmNo.</summary>
-        string[] GenerationList(PMGenerationPopup popup, string button, string pmNo)
-        {
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\PMGenerationList.xls";
-            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-            ExcelTemplatesBesideTheProgram();
-            Click(() => Get<RadButton>(popup, button).PerformClick());
-            return Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(pmNo) ? System.IO.File.ReadAllLines(file) : null);
-        }
+        string[] GenerationList(PMGenerationPopup popup, string button, string pmNo) =>
+            ExportedToExcelFolder(() => Get<RadButton>(popup, button).PerformClick(), "PMGenerationList.xls", pmNo).Split('\n');
 
         [Fact]
         public void PMGenerationAsksForTheRangeAndExportsTheActualList()
@@ -604,12 +630,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Please enter a PMNo", Message());
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "First Monday check";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "First Monday check", trade, asset, task);
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
                 Get<RadMaskedEditBox>(popup, "txtYear").Value = year;
                 Get<RadDropDownList>(popup, "drpWeekMonth").SelectedIndex = 0;   // the first week
@@ -617,10 +638,7 @@ namespace QuaneTia.Tests
                 Get<RadDropDownList>(popup, "drpStartMonth").SelectedIndex = 0;  // January
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Saved", Saved());
             DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             DateTime firstMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 1, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
             DateTime nextMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 2, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
@@ -652,21 +670,13 @@ namespace QuaneTia.Tests
             Assert.Equal("Please enter a PMNo", Message());
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "Monthly check";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "Monthly check", trade, asset, task);
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
                 Get<RadCheckBox>(popup, "chkMonthly").Checked = true;
                 Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = start;
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Time Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Time Saved", Saved());
             DataRow pm = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal("5", pm["TypePMGen"]);
             Assert.Equal(start, Convert.ToDateTime(pm["TargetStartDate"]));
@@ -729,16 +739,7 @@ namespace QuaneTia.Tests
             string task = ScheduleData().task;
             string meterNo = MeterData(task);
             InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
-            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
-            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
-            Click(() =>
-            {
-                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
-                Get<RadButton>(generation, "btnViewPM").PerformClick();
-            });
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
             // View lists the PM the reading made due, without a work order yet
             Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "MeterNo").Contains(meterNo) ? "listed" : null, 60);
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkOrders WHERE PMNo = N'" + meterNo + "'"));
@@ -804,16 +805,7 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(current, "btnCopy").PerformClick());
             Assert.Equal("This function requires you to save your work before proceding.Do you wish to continue?", Message());
             NewPMTask copy = Until(() => Open<NewPMTask>());
-            Click(() =>
-            {
-                Get<RadTextBox>(copy, "txtPMTaskNo").Text = copyNo;
-                Get<RadTextBox>(copy, "txtTaskName").Text = "Pump overhaul (copy)";
-                Get<RadButton>(copy, "btnSave").PerformClick();
-            });
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("PM Task Inserted Successfully", Message());
-            answer = DialogResult.OK;
-            Until(() => Get<RadTextBox>(current, "txtPMTaskNo").Text == copyNo ? "reloaded" : null);
+            SavedAsNewTask(copy, current, copyNo, "Pump overhaul (copy)");
             Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmployeeNo FROM checklistassignto WHERE ChecklistNo = N'" + copyNo + "'"));
             Assert.Equal(part, InnerQuery.StringQuery("SELECT StockNo FROM checklistinv WHERE ChecklistNo = N'" + copyNo + "'"));
         }
@@ -845,10 +837,7 @@ namespace QuaneTia.Tests
                     Get<RadButton>(task, "btnAdd").PerformClick();
                     Get<RadButton>(task, "btnSave").PerformClick();
                 });
-                answer = DialogResult.Yes;
-                Assert.Equal("Do you want to save this record ?", Message());
-                Assert.Equal("PM Task Inserted Successfully", Message());
-                answer = DialogResult.OK;
+                Assert.Equal("PM Task Inserted Successfully", Saved());
                 Assert.Equal(location, InnerQuery.StringQuery("SELECT LocationNo FROM PMChecklist WHERE ChecklistNo = N'" + taskNo + "'"));
                 DataRow step = Rows("SELECT TaskDescription, AssetNo, AcceptableLimits FROM checklistelements WHERE ChecklistNo = N'" + taskNo + "'").Rows[0];
                 Assert.Equal(new object[] { "Read the pressure", asset, "2-4 bar" }, step.ItemArray);
@@ -1022,16 +1011,7 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, TargetStartDate, TargetCompDate, NextDate, PMCounter, PMWOTrade, TimeBased, PMActive) "
                 + "VALUES (N'" + timed + "', N'Burner hours', N'" + asset + "', N'MAIN', '2', 2, 0, 0, N'" + low + "', N'hours', 1000, 1000, 1, 7, 1, '" + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '"
                 + DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd") + "', '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', 0, N'1', -1, -1)");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
-            Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
-            PMMeterGenerationPopup generation = Until(() => Open<PMMeterGenerationPopup>());
-            Click(() =>
-            {
-                Get<MCCB>(generation, "drpDeptCode").SelectedValue = "MAIN";
-                Get<RadButton>(generation, "btnViewPM").PerformClick();
-            });
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
             // the threshold list shows the reading past the upper limit, with the upper limit's task
             Until(() => Cells(Get<RadGridView>(generation, "grdThresholdList"), "MeterNo").Contains(threshold) ? "listed" : null, 60);
             Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
@@ -1112,12 +1092,7 @@ namespace QuaneTia.Tests
             NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
             Click(() =>
             {
-                Get<RadTextBox>(popup, "txtPMNo").Text = pmNo;
-                Get<RadTextBox>(popup, "txtPMName").Text = "Belt change";
-                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = trade;
-                Get<RadCheckBox>(popup, "chkAsset").Checked = true;
-                Get<MCCB>(popup, "drpAssetNo").SelectedValue = asset;
-                Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
+                OnTheAsset(popup, pmNo, "Belt change", trade, asset, task);
                 Get<RadCheckBox>(popup, "chkActual").Checked = true;   // the next PM counted from the last one's completion
                 Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
                 Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;
@@ -1125,10 +1100,7 @@ namespace QuaneTia.Tests
                 Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(1);
                 Get<RadButton>(popup, "btnSave").PerformClick();
             });
-            answer = DialogResult.Yes;
-            Assert.Equal("Do you want to save this record ?", Message());
-            Assert.Equal("New PM Schedule Time Saved", Message());
-            answer = DialogResult.OK;
+            Assert.Equal("New PM Schedule Time Saved", Saved());
             Assert.Equal("2", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
             CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
             Func<bool[]> startDateAndNextDate = () => OnUi(() => new[] { Get<RadDateTimePicker>(current, "datTargetStartDate").Enabled, Get<RadDateTimePicker>(current, "datNextDateAct").Visible });
@@ -1172,10 +1144,7 @@ namespace QuaneTia.Tests
                     Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(3);
                     Get<RadButton>(popup, "btnSave").PerformClick();
                 });
-                answer = DialogResult.Yes;
-                Assert.Equal("Do you want to save this record ?", Message());
-                Assert.Equal("New PM Schedule Time Saved", Message());
-                answer = DialogResult.OK;
+                Assert.Equal("New PM Schedule Time Saved", Saved());
                 DataRow pm = Rows("SELECT AssetNo, " + column + " AS Place, TypePM, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
                 Assert.Equal(place, pm["Place"]);
                 Assert.Equal(DBNull.Value, pm["AssetNo"]);
