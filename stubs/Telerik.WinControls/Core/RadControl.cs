@@ -76,7 +76,7 @@ namespace Telerik.WinControls
                 {
                     case "Text": if (text) Text = (string)v; break;
                     case "ForeColor": if (colours) ForeColor = (Color)v; break;
-                    case "BackColor": if (colours && (Color)v != Color.Empty) { try { BackColor = (Color)v; } catch (ArgumentException) { } } break;
+                    case "BackColor": if (colours && (Color)v != Color.Empty && ((Color)v).A > 0) { try { BackColor = (Color)v; } catch (ArgumentException) { } } break;   // a transparent fill shows the control's own back colour
                     case "Font": if (v != null) Font = (Font)v; break;
                     case "Enabled": Enabled = (bool)v; break;
                     case "Visibility": Visible = (ElementVisibility)v == ElementVisibility.Visible; break;

@@ -249,6 +249,7 @@ namespace Telerik.WinControls.UI
             if (!string.IsNullOrEmpty(Text)) TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor, TextFormat.Of(ContentAlignment.MiddleCenter));
         }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); Invalidate(); }   // the border is drawn at the visible edge, not scrolled with the content
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
