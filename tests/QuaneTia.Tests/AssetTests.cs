@@ -215,6 +215,11 @@ namespace QuaneTia.Tests
             DoubleClickRow(grid, "AssetNumber", "E" + Tag);
             CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
             Assert.Equal("Air compressor", OnUi(() => Get<RadTextBox>(current, "txtAssetDesc").Text));
+            // the notes at the foot of the asset page are reached by scrolling the page
+            RadPanel page = Get<RadPanel>(current, "pnlAssetList");
+            RadTextBox notes = Get<RadTextBox>(current, "txtNotesToTechnician");
+            OnUi(() => page.ScrollControlIntoView(notes));
+            Assert.True(OnUi(() => notes.Top >= 0 && notes.Bottom <= page.ClientSize.Height));
             OnUi(() =>
             {
                 Get<RadTextBox>(current, "txtAssetDesc").Text = "Air compressor 2";
@@ -517,6 +522,7 @@ namespace QuaneTia.Tests
             });
             string[] lines = Preview(history);
             Assert.Contains(lines, l => l.Contains("M" + Tag) && l.Contains("Belt worn"));
+            Assert.Contains(lines, l => l.Contains("E" + Tag + " - Air compressor"));   // the header names the chosen asset
         }
         [Fact]
         public void RepairableAssetIsTransferredToAStoreAndTheMoveRecorded()
@@ -548,6 +554,9 @@ namespace QuaneTia.Tests
             });
             Click(() => Get<RadButton>(transfer, "btnStoreTransfer").PerformClick());
             Until(() => Open<AssetTransferPopup>() == null ? "closed" : null);
+            Until(() => Get<RadButton>(current, "btnTransfer").Enabled ? null : "reloaded");   // an asset in store is not transferred again
+            Assert.Equal("In-Storage", OnUi(() => Get<RadDropDownList>(current, "drpAssetStatus").Text));
+            Assert.DoesNotContain("Invalid Selection Entered", messages);
 
             Assert.Equal("3|MAIN|", InnerQuery.StringQuery("SELECT CAST(Status AS NVARCHAR(5)) + N'|' + SiteCode + N'|' + ISNULL(LocationNo, N'') FROM Assets WHERE AssetNumber = N'U" + Tag + "'"));
             Assert.Equal("Store|Z" + Tag + "|Sent for overhaul", InnerQuery.StringQuery("SELECT TOP 1 TransferType + N'|' + SubStoreCode + N'|' + Remarks FROM AssetTransfer WHERE AssetNo = N'U" + Tag + "' ORDER BY AutoID DESC"));

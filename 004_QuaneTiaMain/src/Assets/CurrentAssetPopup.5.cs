@@ -184,6 +184,7 @@ namespace QuaneTia.Main.Assets
                     TranferEdit.Dispose();
                     TranferEdit = null;
                     drpWarrantyContract.SelectedIndexChanged -= drpWarrantyContract_SelectedIndexChanged;
+                    intSavedStatus = 0;   // the moved asset's status is loaded as on opening, not checked against the one before the move
                     drpLocation.MultiColumnComboBoxElement.TextBoxElement.TextChanging -= this.TextBoxElement_TextChanging;
                     drpLocation.MultiColumnComboBoxElement.EditorControl.CurrentRowChanging -= this.EditorControl_CurrentRowChanging;
                     drpSection.MultiColumnComboBoxElement.TextBoxElement.TextChanging -= this.TextBoxElement_TextChanging;

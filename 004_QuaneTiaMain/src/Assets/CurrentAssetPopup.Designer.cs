@@ -865,6 +865,7 @@ namespace QuaneTia.Main.Assets
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlAssetList.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.pnlAssetList.AutoScroll = true;
             this.pnlAssetList.Controls.Add(this.radLabel2);
             this.pnlAssetList.Controls.Add(this.txtAssetNo);
             this.pnlAssetList.Controls.Add(this.radLabel8);
