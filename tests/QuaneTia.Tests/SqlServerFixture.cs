@@ -63,6 +63,7 @@ namespace QuaneTia.Tests
 
         public void Dispose()
         {
+            ProgramTest.EndRuns();
             try { if (!server.HasExited) server.Kill(); server.WaitForExit(5000); } catch (InvalidOperationException) { }
             try { Directory.Delete(dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
