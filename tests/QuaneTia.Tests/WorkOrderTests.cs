@@ -711,18 +711,18 @@ namespace QuaneTia.Tests
         /// A PM work order of the test's own task (one step) and time schedule, made by Time Based PM Generation as
         /// the Preventive tab offers it; returns its number.
         /// </summary>
-        string GeneratedPMWorkOrder()
+        string GeneratedPMWorkOrder(string id = "")
         {
             Masters();
-            string task = "T" + Tag, pmNo = "PM" + Tag, trade = "Trade" + Tag;
+            string task = "T" + Tag + id, pmNo = "PM" + Tag + id, trade = "Trade" + Tag + id;
             DateTime start = DateTime.Today.AddDays(1);
             InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + task + "', N'Belt check', -1, 1);"
                 + "INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (N'" + task + "', 1, N'Check the belt tension');"
                 + "INSERT INTO SelvaRen (SelvaRen) VALUES (N'" + trade + "')");
             int tradeId = InnerQuery.IntegerQuery("SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = N'" + trade + "'");
-            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, StartDate, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive, WorkType) "
                 + "VALUES (N'" + pmNo + "', N'Belt check', N'A" + Tag + "', N'" + task + "', 1, 7, 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '" + start.ToString("yyyy-MM-dd") + "', '"
-                + start.AddDays(7).ToString("yyyy-MM-dd") + "', '1', '1', N'" + tradeId + "', N'MAIN', 1)");
+                + start.AddDays(7).ToString("yyyy-MM-dd") + "', '1', '1', N'" + tradeId + "', N'MAIN', 1, 2)");
             QuaneTia.Main.Preventive.PMGenerationPopup generation = FromRibbon<QuaneTia.Main.Preventive.PMGenerationPopup>("mnuItemPMGeneration");
             RadGridView due = Get<RadGridView>(generation, "grdScheduleList");
             Click(() =>
@@ -754,15 +754,21 @@ namespace QuaneTia.Tests
             typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(col, at) });
         });
 
-        [Fact]
-        public void PMCheckListStepTakesAnAttachment()
+        /// <summary>The work order opened from the ribbon's Work Orders list as the current work order.</summary>
+        CurrentWorkOrderPopup OpenFromList(string number)
         {
-            string number = GeneratedPMWorkOrder();
             WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
             RadGridView orders = Get<RadGridView>(list, "grdWorkOrder");
             Until(() => Column(orders, "Work Order #").Contains(number) ? "listed" : null);
             DoubleClick(orders, "Work Order #", number);
-            CurrentWorkOrderPopup current = Until(() => Open<CurrentWorkOrderPopup>());
+            return Until(() => Open<CurrentWorkOrderPopup>());
+        }
+
+        [Fact]
+        public void PMCheckListStepTakesAnAttachment()
+        {
+            string number = GeneratedPMWorkOrder();
+            CurrentWorkOrderPopup current = OpenFromList(number);
             RadGridView steps = Get<RadGridView>(current, "grdBatchUpdatePMchk");
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabPMChecklist"));
             Assert.Equal(new[] { "Check the belt tension" }, OnUi(() => Column(steps, "TaskDesc")));   // the task's step, copied onto the work order
@@ -780,6 +786,26 @@ namespace QuaneTia.Tests
             Until(() => Column(Get<RadGridView>(attachments, "grdExternalDoc"), "FileDescription").Contains("Readings " + Tag) ? "listed" : null);
             string step = InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), Woelementid) FROM workorderelements WHERE WorkorderNo = N'" + number + "'");
             Assert.EndsWith("belt-" + Tag + ".txt", InnerQuery.StringQuery("SELECT FileLink FROM ExtFiles WHERE SourceID = N'" + step + "' AND Source = 3"));
+        }
+
+        [Fact]
+        public void ClosingAPMWorkOrderRaisesARequestForAStepMarkedRaiseWR()
+        {
+            string number = GeneratedPMWorkOrder("W");
+            CurrentWorkOrderPopup current = OpenFromList(number);
+            OnUi(() =>
+            {
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabPMChecklist");
+                Pick(Get<RadDropDownList>(current, "drpUploadAllPMChk"), "Raise WR");
+                Get<RadButton>(current, "btnUploadAllPMChk").PerformClick();
+                Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Closed");
+                Get<RadDateTimePicker>(current, "datActualStart").Value = DateTime.Today.AddHours(8);
+                Get<RadDateTimePicker>(current, "datActualEnd").Value = DateTime.Today.AddHours(10);
+                Get<RadDateTimePicker>(current, "datHandoverDate").Value = DateTime.Today.AddHours(11);
+            });
+            Assert.Equal("Closed work orders cannot be modified by unauthorised users. Do you wish to proceed ?", Press(current, "btnCloseWo", DialogResult.Yes));
+            Until(() => current.Visible ? null : "closed");
+            Assert.Equal("Check the belt tension|1|MAIN|A" + Tag, InnerQuery.StringQuery("SELECT ProblemDesc + '|' + CONVERT(NVARCHAR(5), RequestStatus) + '|' + SiteCode + '|' + AssetNo FROM WORequest WHERE PMWorkorderNo = N'" + number + "'"));
         }
     }
 }
