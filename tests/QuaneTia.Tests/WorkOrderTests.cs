@@ -755,20 +755,11 @@ namespace QuaneTia.Tests
         });
 
         /// <summary>The work order opened from the ribbon's Work Orders list as the current work order.</summary>
-        CurrentWorkOrderPopup OpenFromList(string number)
-        {
-            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
-            RadGridView orders = Get<RadGridView>(list, "grdWorkOrder");
-            Until(() => Column(orders, "Work Order #").Contains(number) ? "listed" : null);
-            DoubleClick(orders, "Work Order #", number);
-            return Until(() => Open<CurrentWorkOrderPopup>());
-        }
-
         [Fact]
         public void PMCheckListStepTakesAnAttachment()
         {
             string number = GeneratedPMWorkOrder();
-            CurrentWorkOrderPopup current = OpenFromList(number);
+            CurrentWorkOrderPopup current = WorkOrderFromList(number);
             RadGridView steps = Get<RadGridView>(current, "grdBatchUpdatePMchk");
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabPMChecklist"));
             Assert.Equal(new[] { "Check the belt tension" }, OnUi(() => Column(steps, "TaskDesc")));   // the task's step, copied onto the work order
@@ -792,7 +783,7 @@ namespace QuaneTia.Tests
         public void ClosingAPMWorkOrderRaisesARequestForAStepMarkedRaiseWR()
         {
             string number = GeneratedPMWorkOrder("W");
-            CurrentWorkOrderPopup current = OpenFromList(number);
+            CurrentWorkOrderPopup current = WorkOrderFromList(number);
             OnUi(() =>
             {
                 Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabPMChecklist");
