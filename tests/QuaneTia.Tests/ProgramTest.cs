@@ -275,23 +275,6 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>
-        /// Ends the program's thread when the test run ends (called by the database fixture): a program still running
-        /// there is ended without its log-off question, so the test host does not end with that thread inside the X11 driver.
-        /// </summary>
-        internal static void EndRuns()
-        {
-            if (ui == null) return;
-            runs.CompleteAdding();
-            if (Running) invoker.BeginInvoke((Action)(() =>
-            {
-                foreach (Master master in Application.OpenForms.OfType<Master>().ToList())
-                    Get<RadRibbonBar>(master, "Mnu4C").Disposed -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), master, typeof(Master).GetMethod("Mnu4C_Disposed", Any));
-                Application.Exit();
-            }));
-            ui.Join(30000);
-        }
-
-        /// <summary>
         /// Stops the Windows Forms timers an ended run left on the program's thread (Master's request count, alarm and
         /// blinking timers of windows closed or hidden in that run): the end of the process stops them for a user; here
         /// the thread runs the next start, where they would tick on windows of the old run. Runs on that thread.

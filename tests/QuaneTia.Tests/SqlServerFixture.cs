@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Runtime.InteropServices;
 using System.Threading;
 using QuaneTia.DataAccess;
 using Xunit;
@@ -64,16 +63,9 @@ namespace QuaneTia.Tests
 
         public void Dispose()
         {
-            // Mono's test host was seen to hang now and then after the last test, before it reported the run's end:
-            // it is ended a minute on, so the run fails at once (CI runs the class again) instead of waiting for ever.
-            new Thread(() => { Thread.Sleep(60000); _exit(1); }) { IsBackground = true }.Start();
-            ProgramTest.EndRuns();
             try { if (!server.HasExited) server.Kill(); server.WaitForExit(5000); } catch (InvalidOperationException) { }
             try { Directory.Delete(dataDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
         }
-
-        [DllImport("libc")]
-        static extern void _exit(int status);
     }
 
     [CollectionDefinition("SqlServer")]
