@@ -239,6 +239,13 @@ GO
 IF NOT EXISTS (SELECT 1 FROM [YesNo])
 INSERT INTO [YesNo] (Description) VALUES (N'Yes'), (N'No')
 GO
+-- The one GST rate and the one tax rate that Misc edits (its GST and Tax grids add no row) and new purchase orders read.
+IF NOT EXISTS (SELECT 1 FROM [purchase_GST])
+INSERT INTO [purchase_GST] (GST) VALUES (0)
+GO
+IF NOT EXISTS (SELECT 1 FROM [tblTaxRate])
+INSERT INTO [tblTaxRate] (TaxRate) VALUES (0)
+GO
 -- Administration
 -- The languages the spell checker offers on the employee window (a fixed list the program reads and never makes).
 IF NOT EXISTS (SELECT 1 FROM [SpellCheckerLanguages])

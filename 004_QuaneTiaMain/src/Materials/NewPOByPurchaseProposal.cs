@@ -374,7 +374,7 @@ namespace QuaneTia.Main.Materials
             else
                 costCenter = string.Empty;
 
-            string deliverTo = InnerQuery.StringQuery("(SELECT Address FROM PODeliveryAddress WHERE DeliveryID = " + iDelId + ")");
+            string deliverTo = InnerQuery.StringQuery("(SELECT Address FROM PODeliveryAddress WHERE DeliveryID = '" + iDelId + "')");
             string payTerm = InnerQuery.StringQuery("SELECT pay_term_id FROM payment_term WHERE isDefault = -1");
             string shipVia = InnerQuery.StringQuery("SELECT ship_id FROM ship_via WHERE isDefault = -1");
             string currency = InnerQuery.StringQuery("SELECT currency_id FROM [dbo].[base_currency] WHERE currency_rate = 1");
