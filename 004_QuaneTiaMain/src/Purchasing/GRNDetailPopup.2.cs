@@ -66,7 +66,7 @@ namespace QuaneTia.Main.Purchasing
 
             }
 
-            radLabel48.Text = "Price (" + Convert.ToString(((GridViewRowInfo)drpCurrency.SelectedItem).Cells[1].Value) + ")";
+            radLabel48.Text = "Price (" + Convert.ToString(((GridViewRowInfo)drpCurrency.SelectedItem)?.Cells[1].Value) + ")";
 
             DataSet DsCurrency = InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Purchasing.SelectBaseCurrency);
 

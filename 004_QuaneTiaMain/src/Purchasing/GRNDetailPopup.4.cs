@@ -118,7 +118,7 @@ namespace QuaneTia.Main.Purchasing
                 }
                 Binder.BindDataGridView(ref grdPartList, dtPartList, true);
 
-                radLabel48.Text = "Price (" + Convert.ToString(drpCurrency.SelectedItem.Cells[1].Value) + ")";
+                radLabel48.Text = "Price (" + Convert.ToString(drpCurrency.SelectedItem?.Cells[1].Value) + ")";
                 DataSet dsBaseCurrency = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Purchasing.SelectBaseCurrency);
 
                 if (dsBaseCurrency.Tables[0].Rows.Count > 0)
