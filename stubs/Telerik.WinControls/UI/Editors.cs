@@ -406,6 +406,7 @@ namespace Telerik.WinControls.UI
                     picker.CustomFormat = customFormat;
                     picker.Value = v;
                 }
+                picker.Invalidate();   // Mono's picker repaints on a new value only, not on a new format (a day picked in an empty picker that its hidden value holds stayed blank)
             }
             finally { setting = false; }
         }
