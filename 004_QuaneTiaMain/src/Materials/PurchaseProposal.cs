@@ -42,8 +42,12 @@ namespace QuaneTia.Main.Materials
             if (path == null)
                 return;
             Telerik.Reporting.Report report = new QuaneTia.Reports.PurchaseReq();
-            report.DataSource = Stockcode.Select("SELECT m.*, s.SupplierName, s.ContactName, s.PhoneNumber, s.FaxNumber, s.Email AS EmailAddress, p.pay_term_desc FROM purchase_req_master m " +
-                "LEFT JOIN Suppliers s ON s.SupplierNo = m.supplier_no LEFT JOIN payment_term p ON p.pay_term_id = m.pay_term_id WHERE m.pr_no = @PRNo", "@PRNo", prNo);
+            report.DataSource = Stockcode.Select("SELECT m.*, s.SupplierName, s.ContactName, s.PhoneNumber, s.FaxNumber, s.Email AS EmailAddress, p.pay_term_desc, " +
+                "ob.FirstName AS orderby, rb.FirstName AS reqby, ib.FirstName AS invto, v.ship_name AS ship_via, t.term_name AS sale_term, ab.FirstName AS auth_person FROM purchase_req_master m " +
+                "LEFT JOIN Suppliers s ON s.SupplierNo = m.supplier_no LEFT JOIN payment_term p ON p.pay_term_id = m.pay_term_id " +
+                "LEFT JOIN Employees ob ON ob.EmployeeNO = m.order_by LEFT JOIN Employees rb ON rb.EmployeeNO = m.req_by LEFT JOIN Employees ib ON ib.EmployeeNO = m.inv_to " +
+                "LEFT JOIN ship_via v ON v.ship_id = m.ship_id LEFT JOIN term_of_sale t ON t.term_id = m.term_id " +
+                "LEFT JOIN purchase_req_auth a ON a.pr_no = m.pr_no LEFT JOIN Employees ab ON ab.EmployeeNO = a.emp_no WHERE m.pr_no = @PRNo", "@PRNo", prNo);
             Telerik.Reporting.InstanceReportSource source = new Telerik.Reporting.InstanceReportSource { ReportDocument = report };
             Telerik.Reporting.Processing.RenderingResult result = new Telerik.Reporting.Processing.ReportProcessor().RenderReport("PDF", source, new Hashtable());
             File.WriteAllBytes(path, result.DocumentBytes);
