@@ -29,8 +29,8 @@ namespace QuaneTia.Tests
 
         /// <summary>
         /// A part of supplier S+tag in sub-store SS+tag of the admin's site MAIN, on the purchase proposal (balance 0,
-        /// re-order quantity 5 at 10.00), and what creating orders reads: default payment term, base currency, tax
-        /// rates, deliver-to address and the PO e-mail configuration (the masters' rows, made here once).
+        /// re-order quantity 5 at 10.00), and what creating orders reads: default payment term, base currency, default
+        /// deliver-to place and the PO e-mail configuration (the masters' rows, made here once; the GST and tax rates are seeded).
         /// </summary>
         string PartOnProposal()
         {
@@ -38,10 +38,7 @@ namespace QuaneTia.Tests
                 "IF NOT EXISTS (SELECT 1 FROM payment_term WHERE isDefault = -1) INSERT INTO payment_term (pay_term_desc, isDefault) VALUES (N'30 days', -1);" +
                 "IF NOT EXISTS (SELECT 1 FROM Base_currency) BEGIN INSERT INTO Currency_Rate (country_name, currency_name, conversion_rate) VALUES (N'UK', N'GBP', 1); " +
                 "INSERT INTO Base_currency (currency_id, currency_rate) SELECT MAX(currency_id), 1 FROM Currency_Rate END;" +
-                "IF NOT EXISTS (SELECT 1 FROM purchase_GST) INSERT INTO purchase_GST (GST) VALUES (0);" +
-                "IF NOT EXISTS (SELECT 1 FROM tblTaxRate) INSERT INTO tblTaxRate (TaxRate) VALUES (0);" +
-                "IF NOT EXISTS (SELECT 1 FROM master_deliverto WHERE SiteCode = N'MAIN' AND IsDefault = 1) BEGIN INSERT INTO master_deliverto (DeliverTo, SiteCode, IsDefault) VALUES (N'Main store', N'MAIN', 1); " +
-                "INSERT INTO PODeliveryAddress (DeliveryID, Address) SELECT MAX(DeliverId), N'1 Main Road' FROM master_deliverto END;" +
+                "IF NOT EXISTS (SELECT 1 FROM master_deliverto WHERE SiteCode = N'MAIN' AND IsDefault = 1) INSERT INTO master_deliverto (DeliverTo, SiteCode, IsDefault) VALUES (N'Main store, 1 Main Road', N'MAIN', 1);" +
                 "IF NOT EXISTS (SELECT 1 FROM Email_system) INSERT INTO Email_system (systemtype) VALUES (1);" +
                 "INSERT INTO Suppliers (SupplierNo, SupplierName, Active) VALUES (N'S" + tag + "', N'Supplier " + tag + "', -1);" +
                 "INSERT INTO StockCode (StockNo, StockDescription, UOM, Price2, SupplierNo) VALUES (N'P" + tag + "', N'Bearing " + tag + "', N'EA', 10, N'S" + tag + "');" +
@@ -153,6 +150,29 @@ namespace QuaneTia.Tests
             Assert.Contains(part, report);
             Assert.Contains("Bearing " + tag, report);
             Assert.Contains("Bearing " + tag + " | EA | 5.00 | 10.000 | 50.000", report);   // the report's 3-decimal line sub-report
+            Assert.Contains("Order By | Administrator", report);
+            Assert.Contains("Main store, 1 Main Road", report);   // the site's default Deliver To place
+        }
+
+        [Fact]
+        public void APOIsMadeWithoutDefaultDeliverToOrBaseCurrencyAndOpensForReceipt()
+        {
+            string part = PartOnProposal();
+            string baseCurrency = One("SELECT currency_id FROM Base_currency");
+            InnerQuery.VoidQuery("UPDATE master_deliverto SET IsDefault = 0 WHERE SiteCode = N'MAIN'; DELETE FROM Base_currency");
+            try
+            {
+                string po = NewPO(part);
+                DataRow order = InnerQuery.SelectQuery("SELECT del_to, currency_id, order_amount FROM purchase_req_master WHERE pr_no = N'" + po + "'").Tables[0].Rows[0];
+                Assert.Equal(new object[] { "", DBNull.Value, 50.0 }, order.ItemArray);
+                GRNDetailPopup popup = OpenOrder(FromRibbon<PurchaseOrderList>("imgBtnPurchasing"), po);
+                Assert.Equal("Price ()", OnUi(() => Get<RadLabel>(popup, "radLabel48").Text));
+                Close(popup, "btnclose");
+            }
+            finally
+            {
+                InnerQuery.VoidQuery("UPDATE master_deliverto SET IsDefault = 1 WHERE SiteCode = N'MAIN'; INSERT INTO Base_currency (currency_id, currency_rate) VALUES (" + baseCurrency + ", 1)");
+            }
         }
         [Fact]
         public void NewPOIsMailedToItsSupplier()
