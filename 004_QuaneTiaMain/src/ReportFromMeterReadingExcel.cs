@@ -54,7 +54,7 @@ namespace QuaneTia.Main
             {
                 // Opens the workbook with whatever program the shell associates with its
                 // extension.
-                System.Diagnostics.Process.Start(strExportedFilePath);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(strExportedFilePath);
             }
             if (blnFileNotFound)
             {

@@ -264,7 +264,7 @@ namespace QuaneTia.Main.Administration
             {
                 if (System.IO.File.Exists(txtExternalFilePath.Text))
                 {
-                    System.Diagnostics.Process.Start(txtExternalFilePath.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtExternalFilePath.Text);
                 }
                 else
                 {

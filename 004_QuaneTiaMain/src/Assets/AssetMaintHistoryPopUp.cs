@@ -594,7 +594,7 @@ namespace QuaneTia.Main.Assets
                 excelApp.Quit();
                 // Opens the saved file with its associated program after this Excel instance has
                 // quit.
-                System.Diagnostics.Process excelReportProcess = System.Diagnostics.Process.Start(strExcelFilePath);
+                System.Diagnostics.Process excelReportProcess = Environment.OSVersion.Platform == PlatformID.Win32NT ? System.Diagnostics.Process.Start(strExcelFilePath) : null;
 
             }
             catch (System.Runtime.InteropServices.ExternalException)

@@ -177,7 +177,7 @@ namespace QuaneTia.Main.Assets
             if (!String.IsNullOrEmpty(txtExternalFilePath.Text))
             {
                 if (File.Exists(txtExternalFilePath.Text))
-                { System.Diagnostics.Process.Start(txtExternalFilePath.Text); }
+                { if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtExternalFilePath.Text); }
 
                 else
                 {

@@ -374,7 +374,7 @@ namespace QuaneTia.Main.Assets
             {
                 if (File.Exists(txtExternalFilePath.Text.ToString()))
                 {
-                    System.Diagnostics.Process.Start(txtExternalFilePath.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtExternalFilePath.Text);
                 }
                 else
                 {

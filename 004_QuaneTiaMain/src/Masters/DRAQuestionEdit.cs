@@ -370,7 +370,7 @@ namespace QuaneTia.Main.Masters
             {
                 if (File.Exists(grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString()))
                 {
-                    System.Diagnostics.Process.Start(grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
                 }
                 else
                 {
@@ -413,7 +413,7 @@ namespace QuaneTia.Main.Masters
             {
                 if (File.Exists(txtExternalFilePath.Text.ToString()))
                 {
-                    System.Diagnostics.Process.Start(txtExternalFilePath.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtExternalFilePath.Text);
                 }
                 else
                 {

@@ -173,7 +173,7 @@ namespace QuaneTia.Main.Masters
                 // an error from the shell.
                 if (File.Exists(txtExternalFilePath.Text.ToString()))
                 {
-                    System.Diagnostics.Process.Start(txtExternalFilePath.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtExternalFilePath.Text);
                 }
                 else
                 {
@@ -278,7 +278,7 @@ namespace QuaneTia.Main.Masters
             if (e.Column.Name.Equals("View"))
             {
                 if (File.Exists(fileLink))
-                    Process.Start(fileLink);
+                    { if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(fileLink); }
                 else
                     RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }

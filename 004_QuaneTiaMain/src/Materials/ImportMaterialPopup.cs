@@ -206,7 +206,7 @@ namespace QuaneTia.Main.Materials
         private void btnViewFile_Click(object sender, EventArgs e)
         {
             if (File.Exists(txtFilePath.Text))
-                System.Diagnostics.Process.Start(txtFilePath.Text);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtFilePath.Text);
         }
 
         private void btnClose_Click(object sender, EventArgs e)

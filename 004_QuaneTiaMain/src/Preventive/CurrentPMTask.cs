@@ -153,7 +153,7 @@ namespace QuaneTia.Main.Preventive
             {
                 if (File.Exists(txtFileLink.Text.ToString()))
                 {
-                    Process.Start(@txtFileLink.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(@txtFileLink.Text);
                 }
                 else
                 {
@@ -177,7 +177,7 @@ namespace QuaneTia.Main.Preventive
             {
                 if (File.Exists(txtDocumentLink.Text.ToString()))
                 {
-                    Process.Start(@txtDocumentLink.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(@txtDocumentLink.Text);
                 }
                 else
                 {

@@ -168,7 +168,7 @@ namespace QuaneTia.Main.Preventive
             {
                 if (System.IO.File.Exists(txtFileLink.Text.ToString()))
                 {
-                    System.Diagnostics.Process.Start(txtFileLink.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtFileLink.Text);
                 }
                 else
                 {

@@ -186,7 +186,7 @@ namespace QuaneTia.Main.Preventive
                 {
                     if (File.Exists(txtFileLink.Text.ToString()))
                     {
-                        Process.Start(txtFileLink.Text);
+                        if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(txtFileLink.Text);
                     }
                     else
                     {
@@ -212,7 +212,7 @@ namespace QuaneTia.Main.Preventive
                 {
                     if (File.Exists(txtDocumentLink.Text.ToString()))
                     {
-                        Process.Start(txtDocumentLink.Text);
+                        if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(txtDocumentLink.Text);
                     }
                     else
                     {

@@ -243,7 +243,7 @@ namespace QuaneTia.Main.Purchasing
 
                 if (File.Exists(txtExternalPath.Text.ToString()))
                 {
-                    Process.Start(txtExternalPath.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(txtExternalPath.Text);
                 }
                 else
                 {

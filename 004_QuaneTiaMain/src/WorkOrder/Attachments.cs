@@ -140,7 +140,7 @@ namespace QuaneTia.Main.WorkOrder
             {
                 if (File.Exists(txtExternalFilePath.Text.ToString()))
                 {
-                    System.Diagnostics.Process.Start(txtExternalFilePath.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtExternalFilePath.Text);
                 }
                 else
                 {
@@ -193,7 +193,7 @@ namespace QuaneTia.Main.WorkOrder
             {
                 if (System.IO.File.Exists(this.grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString()))
                 {
-                    System.Diagnostics.Process.Start(this.grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(this.grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
                 }
                 else
                 {

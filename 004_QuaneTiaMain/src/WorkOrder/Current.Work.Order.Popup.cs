@@ -184,7 +184,7 @@ namespace QuaneTia.Main.WorkOrder
                     System.IO.File.SetAttributes(originalFile, FileAttributes.Normal);
                     System.IO.File.SetAttributes(editFile, FileAttributes.Normal);
                     // The finished copy opens in whatever program the shell associates with .xls.
-                    Process.Start(editFile);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(editFile);
                     #endregion
                 }
                 catch

@@ -59,7 +59,7 @@ namespace QuaneTia.Main.WorkOrder
                 // check keeps a missing path from reaching it.
                 if (File.Exists(grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString()))
                 {
-                    Process.Start(grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(grdExternalDoc.SelectedRows[0].Cells["FileLink"].Value.ToString());
                 }
                 else
                 {
@@ -109,7 +109,7 @@ namespace QuaneTia.Main.WorkOrder
             {
                 if (File.Exists(txtExternalFilePath.Text.ToString()))
                 {
-                    Process.Start(txtExternalFilePath.Text);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(txtExternalFilePath.Text);
                 }
                 else
                 {
@@ -131,7 +131,7 @@ namespace QuaneTia.Main.WorkOrder
                 {
                     // Column 0 is taken as the file path; an empty cell does nothing.
                     if (!string.IsNullOrEmpty(Convert.ToString(grdPrintingAssetAttachment.CurrentRow.Cells[0].Value)))
-                        Process.Start(Convert.ToString(grdPrintingAssetAttachment.CurrentRow.Cells[0].Value));
+                        if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(Convert.ToString(grdPrintingAssetAttachment.CurrentRow.Cells[0].Value));
                 }
             }
             catch (Exception ex)

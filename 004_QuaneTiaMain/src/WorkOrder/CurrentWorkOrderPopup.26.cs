@@ -143,7 +143,7 @@ namespace QuaneTia.Main.WorkOrder
         return;
       if (System.IO.File.Exists(filePath.ToString()))
       {
-        Process.Start(filePath);
+        if (Environment.OSVersion.Platform == PlatformID.Win32NT) Process.Start(filePath);
       }
       else
       {

@@ -407,7 +407,7 @@ namespace QuaneTia.Main.WorkRequest
             }
             if (File.Exists(txtExternalFilePath.Text))
             {
-                System.Diagnostics.Process.Start(txtExternalFilePath.Text);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(txtExternalFilePath.Text);
             }
             else
             {

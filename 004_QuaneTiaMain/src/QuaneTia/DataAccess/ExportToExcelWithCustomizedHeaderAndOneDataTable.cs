@@ -183,7 +183,7 @@ namespace QuaneTia.DataAccess
                 Marshal.ReleaseComObject( app );
                 // This opens the saved file with whatever program the system associates with it,
                 // which is normally Excel in a visible window.
-                System.Diagnostics.Process.Start( ExcelReportFilePath );
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start( ExcelReportFilePath );
             }
             catch( ExternalException )
             {

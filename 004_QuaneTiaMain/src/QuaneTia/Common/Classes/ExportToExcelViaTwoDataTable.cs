@@ -128,7 +128,7 @@ namespace QuaneTia.Common.Classes
                 Marshal.ReleaseComObject(xlsApp);
 
                 ////To open file automatically after exporting
-                System.Diagnostics.Process.Start(StringExcelFilePath);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(StringExcelFilePath);
             }
             catch (System.Runtime.InteropServices.ExternalException ex)
             {
