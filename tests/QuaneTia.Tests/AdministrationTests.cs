@@ -95,6 +95,7 @@ namespace QuaneTia.Tests
                 Get<RadCheckBox>(popup, "chkWorkOrder").Checked = true;
                 Get<RadCheckBox>(popup, "chkAdministration").Checked = true;
                 Get<RadCheckBox>(popup, "chkLimitWRlist").Checked = true;
+                Get<RadMultiColumnComboBox>(popup, "drpDefaultDeptCode").SelectedValue = "MAIN";
             });
             // the sites of a plant, on the Departments tab
             OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabDepartments"));
@@ -112,6 +113,8 @@ namespace QuaneTia.Tests
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT access_module FROM employees_accessibility WHERE empno = N'" + empNo + "' AND module_name = N'PO'"));
             Assert.Equal(1, InnerQuery.IntegerQuery("SELECT authorization_value FROM employees_authorization WHERE emp_no = N'" + empNo + "' AND authorization_key = N'LIMIT_WR_LIST_TO_OPEN_AND_WO_RAISED'"));
             Assert.Equal(site, InnerQuery.StringQuery("SELECT sitecode FROM employees_sites WHERE empno = N'" + empNo + "'"));
+            // the default site is where the work order pick lists (Assign To, Labour) find the employee
+            Assert.Contains("N'" + empNo + "'", QuaneTia.Common.Classes.General.getEmployeesInCurrentSelectedSite("N'MAIN'").Split(','));
 
             // opened again from the list: the record is shown, edited and saved
             DoubleClickRow(grid, "EmployeeNo", empNo);
