@@ -69,8 +69,10 @@ GO
 IF NOT EXISTS (SELECT 1 FROM [tbl_font])
 INSERT INTO [tbl_font] (FontName, Charset, SelectedValue) VALUES (N'@Arial Unicode MS', N'0', 1), (N'Arial Unicode MS', N'178', 0), (N'Arial (Arabic)', N'204', 0)
 GO
+-- the languages of the caption columns L1..L12 (named as the Caption List's columns name them)
 IF NOT EXISTS (SELECT 1 FROM [tbl_language])
-INSERT INTO [tbl_language] (LanguageID, [Language]) VALUES (1, N'English')
+INSERT INTO [tbl_language] (LanguageID, [Language]) VALUES (1, N'English'), (2, N'Chinese'), (3, N'Spanish'), (4, N'Bulgarian'), (5, N'Dutch'), (6, N'polski'),
+    (7, N'French'), (8, N'Arabic'), (9, N'Swedish'), (10, N'Portuguese'), (11, N'German'), (12, N'Russian')
 GO
 IF NOT EXISTS (SELECT 1 FROM [po_pr_indication])
 INSERT INTO [po_pr_indication] (po_or_pr) VALUES (0)

@@ -469,29 +469,42 @@ namespace QuaneTia.Tests
             }
         }
         [Fact]
-        public void CaptionListEditedAndTheEditedCaptionShownWhereTheCodeReadsIt()
+        public void MultilingualSwitchedOnACaptionEditedInCaptionListAndShownInTheLanguageChangedTo()
         {
-            string caption = "Captions of objects " + Unique;
-            InnerQuery.VoidQuery("DELETE FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'; INSERT INTO ObjectCaptions (FormName, FormType, ObjectName, ObjectType, L1) VALUES (N'kraft_objectcaptions', N'Form', N'Label371', N'Label', N'Object Captions')");
-            string id = InnerQuery.StringQuery("SELECT id FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'");
-            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = 3");   // captions are read with multi-language on
+            string caption = "Allgemein " + Unique;
+            // the main window's General tab caption, English only, as the vendor's captions stand in ObjectCaptions
+            InnerQuery.VoidQuery("DELETE FROM ObjectCaptions WHERE FormName = N'frmMaster' AND ObjectName = N'tabGeneral'; INSERT INTO ObjectCaptions (FormName, FormType, ObjectName, ObjectType, L1) VALUES (N'frmMaster', N'COMMONFORM', N'tabGeneral', N'Label', N'General')");
+            string id = InnerQuery.StringQuery("SELECT id FROM ObjectCaptions WHERE FormName = N'frmMaster' AND ObjectName = N'tabGeneral'");
+            EndProgram();
+            Master before = LoggedIn();
             try
             {
-                EndProgram();
-                var list = FromRibbon<CaptionList>("mnuCaptionList");
-                var grid = Get<RadGridView>(list, "grdObjectCaption");
-                Assert.Equal("Object Captions", Column(grid, "L1")[Array.IndexOf(Column(grid, "id"), id)]);
-                Assert.Equal("Object Captions", OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
-                EditCell(grid, "id", id, "L1", caption);
-                Assert.Equal(caption, InnerQuery.StringQuery("SELECT L1 FROM ObjectCaptions WHERE id = " + id));
-                OnUi(() => list.Close());
+                Assert.Equal(ElementVisibility.Collapsed, OnUi(() => Get<RadItem>(before, "mnuCaptionList").Visibility));
+                // Multilingual is offered, the seed holding more languages than English, and switched on
+                var features = FromRibbon<AdditionalFeatures>("mnuAdditionalFetures");
+                Assert.True(OnUi(() => Get<RadCheckBox>(features, "chkMultilingual").Visible));
+                Click(() => { Get<RadCheckBox>(features, "chkMultilingual").Checked = true; Get<RadButton>(features, "btnSave").PerformClick(); });
+                Assert.Equal("Record Saved", Message());
+                Master master = Until(() => Open<Master>() is Master m && m != before ? m : null);
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadItem>(master, "mnuCaptionList").Visibility));
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadItem>(master, "mnuChangeLanguage").Visibility));
+                Assert.Equal("General", OnUi(() => Get<RibbonTab>(master, "tabGeneral").Text));
 
-                list = FromRibbon<CaptionList>("mnuCaptionList");
-                Assert.Equal(caption, OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
+                var list = FromRibbon<CaptionList>("mnuCaptionList");
+                EditCell(Get<RadGridView>(list, "grdObjectCaption"), "id", id, "L11", caption);
+                Assert.Equal(caption, InnerQuery.StringQuery("SELECT L11 FROM ObjectCaptions WHERE id = " + id));
+
+                // German (language 11) chosen: the main window is built again with its captions
+                Click(() => Get<RadItem>(master, "mnuChangeLanguage").PerformClick());
+                var language = Until(() => Open<ChangeLanguagePopup>());
+                Click(() => { Get<RadDropDownList>(language, "drpLanguage").SelectedValue = 11; Get<RadButton>(language, "btnSave").PerformClick(); });
+                Master german = Until(() => Open<Master>() is Master m && m != master ? m : null);
+                Assert.Equal(caption, OnUi(() => Get<RibbonTab>(german, "tabGeneral").Text));
+                Assert.Equal(11, InnerQuery.IntegerQuery("SELECT [LANGUAGE] FROM Employees WHERE EmployeeNO = N'ADMIN'"));
             }
             finally
             {
-                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 3");
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 3; UPDATE Employees SET [LANGUAGE] = 1 WHERE EmployeeNO = N'ADMIN'");
                 EndProgram();
             }
         }
