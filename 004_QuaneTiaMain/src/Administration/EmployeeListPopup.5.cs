@@ -214,9 +214,9 @@ namespace QuaneTia.Main.Administration
                 pair.Value.Text = Value(row, pair.Key);
             foreach (KeyValuePair<string, RadCheckBox> pair in FlagColumns)
                 pair.Value.Checked = Flag(row, pair.Key);
-            txtDefaultDeptCode.Text = Value(row, "EmpDeptCode");
-            drpDefaultDeptCode.SelectedValue = Value(row, "EmpDeptCode");
-            BindSectionDropdown(Value(row, "EmpDeptCode"));
+            txtDefaultDeptCode.Text = Value(row, "SiteCode");
+            drpDefaultDeptCode.SelectedValue = Value(row, "SiteCode");
+            BindSectionDropdown(Value(row, "SiteCode"));
             drpSection.SelectedValue = Value(row, "SecCode");
             if (!string.IsNullOrEmpty(Value(row, "SelvaRen"))) drpSelvaRen.SelectedValue = Convert.ToInt32(row["SelvaRen"]);
             if (!string.IsNullOrEmpty(Value(row, "LANGUAGE"))) drpLanguage.SelectedValue = row["LANGUAGE"];
