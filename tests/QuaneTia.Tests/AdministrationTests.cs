@@ -171,7 +171,6 @@ namespace QuaneTia.Tests
             int firstAid = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
             InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName, TrainingTypeID, IsMandatory, ValidityInMonths, ReminderIntervalDays) VALUES (N'LO" + Unique + "', N'Lock out " + Unique + "', " + type + ", 1, 0, 0)");
             int lockOut = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
-            InnerQuery.VoidQuery("INSERT INTO CourseSites (CourseID, SiteCode) VALUES (" + lockOut + ", N'" + site + "')");
             try
             {
                 var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
@@ -201,7 +200,7 @@ namespace QuaneTia.Tests
                 Closed(edit);
                 Assert.Equal(new DateTime(2027, 3, 1), InnerQuery.SelectQuery("SELECT ExpiryDate FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
 
-                // the site's mandatory course is offered, ticked, by auto-add
+                // the mandatory course, made as the Courses screen makes it (for no site in particular), is offered, ticked, by auto-add
                 Click(() => Get<RadButton>(popup, "btnAutoAddCourse").PerformClick());
                 var auto = Until(() => Open<EmpTrainingAutoAddCourses>());
                 Assert.Equal(new[] { "LO" + Unique }, Column(Get<RadGridView>(auto, "grdCourses"), "CourseCode"));
