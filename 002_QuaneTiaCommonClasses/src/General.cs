@@ -644,7 +644,7 @@ namespace QuaneTia.Common.Classes
 
                             fileAttachment = Convert.ToString(dialog.FileNames[i]);
 
-                            System.IO.File.Copy(fileAttachment, System.IO.Path.Combine(folderPath, (dialog.SafeFileNames[i].ToString())));
+                            System.IO.File.Copy(fileAttachment, folderPath + @"\" + dialog.SafeFileNames[i].ToString());
 
 
                             Base64FileNames += folderPath + @"\" + dialog.SafeFileNames[i].ToString() + "|";

@@ -649,6 +649,14 @@ namespace QuaneTia.Tests
             popup = Until(() => Open<EmployeeListPopup>());
             Assert.Equal("en-GB", OnUi(() => Get<RadDropDownList>(popup, "drpLocalName").Text));
             Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked));
+            // an attachment browsed and viewed (handed to the desktop on Windows only: no error window here), then saved and listed
+            OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabAttachment"));
+            Click(() => Get<RadButton>(popup, "btnBrowseAttachment").PerformClick());
+            AnswerFileDialog(file);
+            Until(() => Get<RadTextBox>(popup, "txtExternalFilePath").Text != string.Empty ? "picked" : null);
+            Click(() => { Get<RadButton>(popup, "btnViewFile").PerformClick(); Get<RadTextBox>(popup, "txtExternalDocDesc").Text = "Signature scan"; Get<RadButton>(popup, "btnExternalDocumentSave").PerformClick(); });
+            Until(() => Rows(Get<RadGridView>(popup, "grdExternalDoc"), "FileDescription").Contains("Signature scan") ? "listed" : null);
+            answer = DialogResult.Yes;   // closing asks about the changes the attachment fields count as
             Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
             Closed(popup);
         }
