@@ -584,7 +584,8 @@ namespace QuaneTia.Tests
         [Fact]
         public void EmployeesListFiltersAndDeletes_UserWindowKeepsSignatureAndSpellCheckerLanguage()
         {
-            string empNo = "G" + Unique;
+            string empNo = "G" + Unique, site = "GS" + Unique, plant = "GP" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'General site', N'" + plant + "')");
             InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'User " + Unique + "', N'g" + Unique + "')");
             InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName) VALUES (N'" + empNo + "X', N'Leaver " + Unique + "')");
             var signature = new System.IO.MemoryStream();
@@ -612,6 +613,18 @@ namespace QuaneTia.Tests
             Until(() => Rows(grid, "EmployeeNo").Contains(empNo + "X") ? null : "deleted");
             Assert.Equal(string.Empty, InnerQuery.StringQuery("SELECT EmployeeNO FROM Employees WHERE EmployeeNO = N'" + empNo + "X'"));
             answer = DialogResult.OK;
+
+            // the employee's window on the General tab saves the departments its Departments tab assigns
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            var employee = Until(() => Open<EmployeeListPopup>());
+            OnUi(() => Get<RadPageView>(employee, "Tabs").SelectedPage = Get<RadPageViewPage>(employee, "tabDepartments"));
+            OnUi(() => Get<RadMultiColumnComboBox>(employee, "drpDeptPlant").SelectedValue = plant);
+            Until(() => Get<RadListControl>(employee, "lstAvailabelDept").Items.Count > 0 ? "sites" : null);
+            Click(() => { Get<RadButton>(employee, "btnAllMove").PerformClick(); Get<RadButton>(employee, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal(site, InnerQuery.StringQuery("SELECT sitecode FROM employees_sites WHERE empno = N'" + empNo + "'"));
+            Click(() => Get<RadButton>(employee, "btnClose").PerformClick());
+            Closed(employee);
             OnUi(() => list.Close());
 
             // a user's window (Employees/Users) shows the signature, deletes it and keeps the spell checker's language

@@ -344,6 +344,10 @@ namespace QuaneTia.Main.Administration
                 for (int i = 0; i < AuthorisationKeys.Length; i++)
                     ParamQuery.Execute(Resources.Resources.SQLScript_Administration.SaveEmployeeAuthorization, "@EmployeeNo", empNo,
                         "@AuthorizationKey", AuthorisationKeys[i], "@AuthorizationValue", AuthorisationCheckBoxes[i].Checked ? 1 : 0);
+            }
+            // the departments are saved wherever the window shows its Departments tab (an existing employee of the General tab too)
+            if (tabDepartments.Item.Visibility == ElementVisibility.Visible)
+            {
                 ParamQuery.Execute(Resources.Resources.SQLScript_Administration.EmployeeListPopupDeleteEmpSite, "@EmpNo", empNo);
                 foreach (RadListDataItem site in lstAssignDept.Items)
                     ParamQuery.Execute(Resources.Resources.SQLScript_Administration.EmployeeListPopupEmpSiteInsert, "@EmpNo", empNo, "@SiteCode", Convert.ToString(site.Value ?? site.Text));
