@@ -95,6 +95,7 @@ namespace QuaneTia.Tests
                 Get<RadCheckBox>(popup, "chkWorkOrder").Checked = true;
                 Get<RadCheckBox>(popup, "chkAdministration").Checked = true;
                 Get<RadCheckBox>(popup, "chkLimitWRlist").Checked = true;
+                Get<RadMultiColumnComboBox>(popup, "drpDefaultDeptCode").SelectedValue = "MAIN";
             });
             // the sites of a plant, on the Departments tab
             OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabDepartments"));
@@ -112,6 +113,8 @@ namespace QuaneTia.Tests
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT access_module FROM employees_accessibility WHERE empno = N'" + empNo + "' AND module_name = N'PO'"));
             Assert.Equal(1, InnerQuery.IntegerQuery("SELECT authorization_value FROM employees_authorization WHERE emp_no = N'" + empNo + "' AND authorization_key = N'LIMIT_WR_LIST_TO_OPEN_AND_WO_RAISED'"));
             Assert.Equal(site, InnerQuery.StringQuery("SELECT sitecode FROM employees_sites WHERE empno = N'" + empNo + "'"));
+            // the default site is where the work order pick lists (Assign To, Labour) find the employee
+            Assert.Contains("N'" + empNo + "'", QuaneTia.Common.Classes.General.getEmployeesInCurrentSelectedSite("N'MAIN'").Split(','));
 
             // opened again from the list: the record is shown, edited and saved
             DoubleClickRow(grid, "EmployeeNo", empNo);
@@ -168,7 +171,6 @@ namespace QuaneTia.Tests
             int firstAid = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
             InnerQuery.VoidQuery("INSERT INTO Course (CourseCode, CourseName, TrainingTypeID, IsMandatory, ValidityInMonths, ReminderIntervalDays) VALUES (N'LO" + Unique + "', N'Lock out " + Unique + "', " + type + ", 1, 0, 0)");
             int lockOut = InnerQuery.IntegerQuery("SELECT MAX(CourseID) FROM Course");
-            InnerQuery.VoidQuery("INSERT INTO CourseSites (CourseID, SiteCode) VALUES (" + lockOut + ", N'" + site + "')");
             try
             {
                 var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
@@ -198,7 +200,7 @@ namespace QuaneTia.Tests
                 Closed(edit);
                 Assert.Equal(new DateTime(2027, 3, 1), InnerQuery.SelectQuery("SELECT ExpiryDate FROM EmployeeTrainings WHERE EmployeeNo = N'" + empNo + "'").Tables[0].Rows[0][0]);
 
-                // the site's mandatory course is offered, ticked, by auto-add
+                // the mandatory course, made as the Courses screen makes it (for no site in particular), is offered, ticked, by auto-add
                 Click(() => Get<RadButton>(popup, "btnAutoAddCourse").PerformClick());
                 var auto = Until(() => Open<EmpTrainingAutoAddCourses>());
                 Assert.Equal(new[] { "LO" + Unique }, Column(Get<RadGridView>(auto, "grdCourses"), "CourseCode"));
@@ -466,29 +468,42 @@ namespace QuaneTia.Tests
             }
         }
         [Fact]
-        public void CaptionListEditedAndTheEditedCaptionShownWhereTheCodeReadsIt()
+        public void MultilingualSwitchedOnACaptionEditedInCaptionListAndShownInTheLanguageChangedTo()
         {
-            string caption = "Captions of objects " + Unique;
-            InnerQuery.VoidQuery("DELETE FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'; INSERT INTO ObjectCaptions (FormName, FormType, ObjectName, ObjectType, L1) VALUES (N'kraft_objectcaptions', N'Form', N'Label371', N'Label', N'Object Captions')");
-            string id = InnerQuery.StringQuery("SELECT id FROM ObjectCaptions WHERE FormName = N'kraft_objectcaptions' AND ObjectName = N'Label371'");
-            InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = -1 WHERE featureid = 3");   // captions are read with multi-language on
+            string caption = "Allgemein " + Unique;
+            // the main window's General tab caption, English only, as the vendor's captions stand in ObjectCaptions
+            InnerQuery.VoidQuery("DELETE FROM ObjectCaptions WHERE FormName = N'frmMaster' AND ObjectName = N'tabGeneral'; INSERT INTO ObjectCaptions (FormName, FormType, ObjectName, ObjectType, L1) VALUES (N'frmMaster', N'COMMONFORM', N'tabGeneral', N'Label', N'General')");
+            string id = InnerQuery.StringQuery("SELECT id FROM ObjectCaptions WHERE FormName = N'frmMaster' AND ObjectName = N'tabGeneral'");
+            EndProgram();
+            Master before = LoggedIn();
             try
             {
-                EndProgram();
-                var list = FromRibbon<CaptionList>("mnuCaptionList");
-                var grid = Get<RadGridView>(list, "grdObjectCaption");
-                Assert.Equal("Object Captions", Column(grid, "L1")[Array.IndexOf(Column(grid, "id"), id)]);
-                Assert.Equal("Object Captions", OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
-                EditCell(grid, "id", id, "L1", caption);
-                Assert.Equal(caption, InnerQuery.StringQuery("SELECT L1 FROM ObjectCaptions WHERE id = " + id));
-                OnUi(() => list.Close());
+                Assert.Equal(ElementVisibility.Collapsed, OnUi(() => Get<RadItem>(before, "mnuCaptionList").Visibility));
+                // Multilingual is offered, the seed holding more languages than English, and switched on
+                var features = FromRibbon<AdditionalFeatures>("mnuAdditionalFetures");
+                Assert.True(OnUi(() => Get<RadCheckBox>(features, "chkMultilingual").Visible));
+                Click(() => { Get<RadCheckBox>(features, "chkMultilingual").Checked = true; Get<RadButton>(features, "btnSave").PerformClick(); });
+                Assert.Equal("Record Saved", Message());
+                Master master = Until(() => Open<Master>() is Master m && m != before ? m : null);
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadItem>(master, "mnuCaptionList").Visibility));
+                Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadItem>(master, "mnuChangeLanguage").Visibility));
+                Assert.Equal("General", OnUi(() => Get<RibbonTab>(master, "tabGeneral").Text));
 
-                list = FromRibbon<CaptionList>("mnuCaptionList");
-                Assert.Equal(caption, OnUi(() => Get<RadPageViewPage>(list, "tabObjectCaption").Text));
+                var list = FromRibbon<CaptionList>("mnuCaptionList");
+                EditCell(Get<RadGridView>(list, "grdObjectCaption"), "id", id, "L11", caption);
+                Assert.Equal(caption, InnerQuery.StringQuery("SELECT L11 FROM ObjectCaptions WHERE id = " + id));
+
+                // German (language 11) chosen: the main window is built again with its captions
+                Click(() => Get<RadItem>(master, "mnuChangeLanguage").PerformClick());
+                var language = Until(() => Open<ChangeLanguagePopup>());
+                Click(() => { Get<RadDropDownList>(language, "drpLanguage").SelectedValue = 11; Get<RadButton>(language, "btnSave").PerformClick(); });
+                Master german = Until(() => Open<Master>() is Master m && m != master ? m : null);
+                Assert.Equal(caption, OnUi(() => Get<RibbonTab>(german, "tabGeneral").Text));
+                Assert.Equal(11, InnerQuery.IntegerQuery("SELECT [LANGUAGE] FROM Employees WHERE EmployeeNO = N'ADMIN'"));
             }
             finally
             {
-                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 3");
+                InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 3; UPDATE Employees SET [LANGUAGE] = 1 WHERE EmployeeNO = N'ADMIN'");
                 EndProgram();
             }
         }
@@ -569,7 +584,8 @@ namespace QuaneTia.Tests
         [Fact]
         public void EmployeesListFiltersAndDeletes_UserWindowKeepsSignatureAndSpellCheckerLanguage()
         {
-            string empNo = "G" + Unique;
+            string empNo = "G" + Unique, site = "GS" + Unique, plant = "GP" + Unique;
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'General site', N'" + plant + "')");
             InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'User " + Unique + "', N'g" + Unique + "')");
             InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName) VALUES (N'" + empNo + "X', N'Leaver " + Unique + "')");
             var signature = new System.IO.MemoryStream();
@@ -597,6 +613,18 @@ namespace QuaneTia.Tests
             Until(() => Rows(grid, "EmployeeNo").Contains(empNo + "X") ? null : "deleted");
             Assert.Equal(string.Empty, InnerQuery.StringQuery("SELECT EmployeeNO FROM Employees WHERE EmployeeNO = N'" + empNo + "X'"));
             answer = DialogResult.OK;
+
+            // the employee's window on the General tab saves the departments its Departments tab assigns
+            DoubleClickRow(grid, "EmployeeNo", empNo);
+            var employee = Until(() => Open<EmployeeListPopup>());
+            OnUi(() => Get<RadPageView>(employee, "Tabs").SelectedPage = Get<RadPageViewPage>(employee, "tabDepartments"));
+            OnUi(() => Get<RadMultiColumnComboBox>(employee, "drpDeptPlant").SelectedValue = plant);
+            Until(() => Get<RadListControl>(employee, "lstAvailabelDept").Items.Count > 0 ? "sites" : null);
+            Click(() => { Get<RadButton>(employee, "btnAllMove").PerformClick(); Get<RadButton>(employee, "btnSave").PerformClick(); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal(site, InnerQuery.StringQuery("SELECT sitecode FROM employees_sites WHERE empno = N'" + empNo + "'"));
+            Click(() => Get<RadButton>(employee, "btnClose").PerformClick());
+            Closed(employee);
             OnUi(() => list.Close());
 
             // a user's window (Employees/Users) shows the signature, deletes it and keeps the spell checker's language
@@ -634,6 +662,14 @@ namespace QuaneTia.Tests
             popup = Until(() => Open<EmployeeListPopup>());
             Assert.Equal("en-GB", OnUi(() => Get<RadDropDownList>(popup, "drpLocalName").Text));
             Assert.True(OnUi(() => Get<RadCheckBox>(popup, "chkIsSpellCheckerActivated").Checked));
+            // an attachment browsed and viewed (handed to the desktop on Windows only: no error window here), then saved and listed
+            OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabAttachment"));
+            Click(() => Get<RadButton>(popup, "btnBrowseAttachment").PerformClick());
+            AnswerFileDialog(file);
+            Until(() => Get<RadTextBox>(popup, "txtExternalFilePath").Text != string.Empty ? "picked" : null);
+            Click(() => { Get<RadButton>(popup, "btnViewFile").PerformClick(); Get<RadTextBox>(popup, "txtExternalDocDesc").Text = "Signature scan"; Get<RadButton>(popup, "btnExternalDocumentSave").PerformClick(); });
+            Until(() => Rows(Get<RadGridView>(popup, "grdExternalDoc"), "FileDescription").Contains("Signature scan") ? "listed" : null);
+            answer = DialogResult.Yes;   // closing asks about the changes the attachment fields count as
             Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
             Closed(popup);
         }

@@ -214,9 +214,9 @@ namespace QuaneTia.Main.Administration
                 pair.Value.Text = Value(row, pair.Key);
             foreach (KeyValuePair<string, RadCheckBox> pair in FlagColumns)
                 pair.Value.Checked = Flag(row, pair.Key);
-            txtDefaultDeptCode.Text = Value(row, "EmpDeptCode");
-            drpDefaultDeptCode.SelectedValue = Value(row, "EmpDeptCode");
-            BindSectionDropdown(Value(row, "EmpDeptCode"));
+            txtDefaultDeptCode.Text = Value(row, "SiteCode");
+            drpDefaultDeptCode.SelectedValue = Value(row, "SiteCode");
+            BindSectionDropdown(Value(row, "SiteCode"));
             drpSection.SelectedValue = Value(row, "SecCode");
             if (!string.IsNullOrEmpty(Value(row, "SelvaRen"))) drpSelvaRen.SelectedValue = Convert.ToInt32(row["SelvaRen"]);
             if (!string.IsNullOrEmpty(Value(row, "LANGUAGE"))) drpLanguage.SelectedValue = row["LANGUAGE"];
@@ -344,6 +344,10 @@ namespace QuaneTia.Main.Administration
                 for (int i = 0; i < AuthorisationKeys.Length; i++)
                     ParamQuery.Execute(Resources.Resources.SQLScript_Administration.SaveEmployeeAuthorization, "@EmployeeNo", empNo,
                         "@AuthorizationKey", AuthorisationKeys[i], "@AuthorizationValue", AuthorisationCheckBoxes[i].Checked ? 1 : 0);
+            }
+            // the departments are saved wherever the window shows its Departments tab (an existing employee of the General tab too)
+            if (tabDepartments.Item.Visibility == ElementVisibility.Visible)
+            {
                 ParamQuery.Execute(Resources.Resources.SQLScript_Administration.EmployeeListPopupDeleteEmpSite, "@EmpNo", empNo);
                 foreach (RadListDataItem site in lstAssignDept.Items)
                     ParamQuery.Execute(Resources.Resources.SQLScript_Administration.EmployeeListPopupEmpSiteInsert, "@EmpNo", empNo, "@SiteCode", Convert.ToString(site.Value ?? site.Text));
