@@ -14,6 +14,7 @@ BEGIN
         ChecklistNo = @ChecklistNo, PeriodDays = @PeriodDays, FreqUnits = @FreqUnits, Frequency = @Frequency, StartDate = ISNULL(@StartDate, StartDate),
         TargetStartDate = @TargetStartDate, ActualCompDate = @ActualCompDate, TargetCompDate = @TargetCompDate,
         BackDatedDate = CASE WHEN ISNULL(@BackDatedDate, '') = '' THEN NULL ELSE CONVERT(DATETIME, @BackDatedDate) END,
+        NextDate = CASE WHEN ISNULL(@BackDatedDate, '') = '' THEN NextDate ELSE CONVERT(DATETIME, @BackDatedDate) END,
         CategoryModel = @CategoryModel, CategoryType = @CategoryType, PMCounter = @PMCounter, PMMultiple = @PMMultiple,
         PMWOTrade = @PMWOTrade, SiteCode = @SiteCode, SupplierNo = NULLIF(@SupplierNo, ''), PMActive = @PMActive,
         WeekofMonth = @WeekofMonth, [DayofWeek] = @DayofWeek, CleanerGroupIDs = @CleanerGroupIDs, StandardTimeFrom = @StandardTimeFrom,
