@@ -911,6 +911,12 @@ namespace QuaneTia.Resources.Resources {
             }
         }
 
+        public static string ViewPMWoNextDate {
+            get {
+                return ResourceManager.GetString("ViewPMWoNextDate", resourceCulture);
+            }
+        }
+
         public static string SelectDateGenerateFromPmgendates {
             get {
                 return ResourceManager.GetString("SelectDateGenerateFromPmgendates", resourceCulture);

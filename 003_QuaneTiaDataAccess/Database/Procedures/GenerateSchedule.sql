@@ -1,5 +1,5 @@
 -- Refills PMGenTemp with the dates the site's active PM schedules fall due in the year, from each schedule's
--- target start date on, every Frequency x FreqUnits days.
+-- target start date on, each date after the one before as dbo.PMNextDate gives it.
 CREATE PROCEDURE [dbo].[GenerateSchedule]
     @SiteCode NVARCHAR(20),
     @Year NVARCHAR(10)
@@ -22,10 +22,10 @@ BEGIN
         INSERT INTO [PMGenTemp] (PMNo, PMName, TypePMGen, TypePM, AssetNo, PhyLocationNo, ChecklistNo, StartDate, PMCounter, PeriodDays,
             SiteCode, SecCode, PMWOTrade, TargetStartDate, ManHours, Generation)
         SELECT t.PMNo, t.PMName, t.TypePMGen, t.TypePM, t.AssetNo, t.PhyLocationNo, t.ChecklistNo, t.StartDate, t.PMCounter, t.PeriodDays,
-            t.SiteCode, t.SecCode, t.PMWOTrade, DATEADD(day, p.Frequency * p.FreqUnits, t.TargetStartDate), t.ManHours, @n + 1
+            t.SiteCode, t.SecCode, t.PMWOTrade, dbo.PMNextDate(p.TypePMGen, t.TargetStartDate, p.Frequency, p.FreqUnits, p.WeekofMonth, p.[DayofWeek]), t.ManHours, @n + 1
         FROM [PMGenTemp] t INNER JOIN [PMSchedule] p ON p.PMNo = t.PMNo
-        WHERE t.SiteCode = @SiteCode AND t.Generation = @n AND ISNULL(p.Frequency, 0) * ISNULL(p.FreqUnits, 0) > 0
-          AND YEAR(DATEADD(day, p.Frequency * p.FreqUnits, t.TargetStartDate)) <= @y
+        WHERE t.SiteCode = @SiteCode AND t.Generation = @n AND dbo.PMNextDate(p.TypePMGen, t.TargetStartDate, p.Frequency, p.FreqUnits, p.WeekofMonth, p.[DayofWeek]) > t.TargetStartDate
+          AND YEAR(dbo.PMNextDate(p.TypePMGen, t.TargetStartDate, p.Frequency, p.FreqUnits, p.WeekofMonth, p.[DayofWeek])) <= @y
         IF NOT EXISTS (SELECT 1 FROM [PMGenTemp] WHERE SiteCode = @SiteCode AND Generation = @n + 1) BREAK
         SET @n = @n + 1
     END

@@ -18,7 +18,7 @@ BEGIN
 
     UPDATE [PMSchedule]
     SET TargetCompDate = DATEADD(day, CASE WHEN ISNULL(PeriodDays, 1) < 1 THEN 0 ELSE PeriodDays - 1 END, TargetStartDate),
-        NextDate = DATEADD(day, ISNULL(Frequency, 0) * ISNULL(FreqUnits, 0), TargetStartDate)
+        NextDate = dbo.PMNextDate(TypePMGen, TargetStartDate, Frequency, FreqUnits, WeekofMonth, [DayofWeek])
     WHERE EXISTS (SELECT 1 FROM [PMGenerate] g WHERE g.PMNo = [PMSchedule].PMNo AND g.IsWoRaised = 1)
       AND (@SiteCode IS NULL OR SiteCode = @SiteCode)
       AND (ISNULL(@SelvaRen, 0) = 0 OR PMWOTrade = CONVERT(NVARCHAR(50), @SelvaRen))

@@ -191,6 +191,9 @@ namespace QuaneTia.Main.Preventive
             dtManHours.Rows.Clear();
             grdManHours.DataSource = null;
             grdManHours.Rows.Clear();
+            // The week columns are made again for the year now chosen.
+            dtManHours.Columns.Clear();
+            AddColumnsHeader();
             // Adds PM rows for the year to the freshly generated schedule, narrowed by the
             // optional section and trade filters.
             QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.InsetIntoPMScheduleTableByPMSitecode.Replace("@Year", sqlYear).Replace("@SiteCode", sqlSiteCode).Replace("@filter", strScheFilter));
@@ -402,7 +405,7 @@ namespace QuaneTia.Main.Preventive
         /// <summary>
         /// Builds one column per week, starting on January 1 and stepping 7 days, labelled
         /// "MMM/dd/yyyy (n)". Example: in a 365-day year, column 53 starts on December 31. The year
-        /// is read from txtYear when the form is constructed.
+        /// is read from txtYear when the form is constructed and again on each View.
         /// </summary>
         private void AddColumnsHeader()
         {

@@ -12,9 +12,10 @@ namespace QuaneTia.Main.Preventive
     /// <summary>
     /// Builds the list of PM work orders a PM generation would raise between the from date and
     /// the generate-until date, for the chosen site (or all sites) and trade: each active PM of
-    /// those sites falls due at its target start date and again every Frequency x FreqUnits
-    /// days; each fall within the range is written to the generation list that the
-    /// generation window's schedule and actual grids then read. False when nothing falls due, or
+    /// those sites falls due at its target start date and again at each next date its type gives
+    /// (dbo.PMNextDate: by days, by months or on a weekday of a week of the month); each fall
+    /// within the range is written to the generation list that the generation window's schedule
+    /// and actual grids then read. False when nothing falls due, or
     /// when another user holds a site's PM lock: each site's lock is taken here (InsertIntoPmLock,
     /// one row a site) and the generation window releases it (DeleteFromPmLockBySiteCode).
     /// </summary>
@@ -57,18 +58,18 @@ namespace QuaneTia.Main.Preventive
                 {
                     if (pm["TargetStartDate"] == DBNull.Value) continue;
                     DateTime start = Convert.ToDateTime(pm["TargetStartDate"]).Date;
-                    int everyDays = Number(pm["Frequency"]) * Number(pm["FreqUnits"]);
                     int periodDays = Math.Max(1, Number(pm["PeriodDays"]));
                     while (start <= untilDate)
                     {
+                        DateTime next = Convert.ToDateTime(ParamQuery.Select(SQLScript_Preventive.ViewPMWoNextDate, "@PMNo", Convert.ToString(pm["PMNo"]), "@Date", start).Rows[0][0]).Date;
                         if (start >= fromDate)
                         {
                             ParamQuery.Execute(SQLScript_Preventive.ViewPMWoInsertGenList, "@PMNo", Convert.ToString(pm["PMNo"]), "@SiteCode", site,
-                                "@TargetStartDate", start, "@TargetCompDate", start.AddDays(periodDays - 1), "@NextDate", start.AddDays(everyDays));
+                                "@TargetStartDate", start, "@TargetCompDate", start.AddDays(periodDays - 1), "@NextDate", next);
                             count++;
                         }
-                        if (everyDays <= 0) break;
-                        start = start.AddDays(everyDays);
+                        if (next <= start) break;
+                        start = next;
                     }
                 }
             }
