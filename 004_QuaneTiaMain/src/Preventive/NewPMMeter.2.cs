@@ -150,7 +150,7 @@ namespace QuaneTia.Main.Preventive
                         Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtWorkingDays.Text))), 1, Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtFrequency.Text))),
 
                         (txtInitialDate.Text != string.Empty) ? System.Convert.ToString(txtInitialDate.Text) : "NULL",
-                        (datTargetStartDate.Value != DateTime.MinValue) ? System.Convert.ToString(datTargetStartDate.Value) : "NULL",
+                        (!string.IsNullOrWhiteSpace(datTargetStartDate.Text) && datTargetStartDate.Value != DateTime.MinValue) ? System.Convert.ToString(datTargetStartDate.Value) : "NULL",
                         (txtTargetCompleteDate.Text != string.Empty) ? System.Convert.ToString(txtTargetCompleteDate.Text) : "NULL",
                         (txtNextStartDate.Text != string.Empty) ? System.Convert.ToString(txtNextStartDate.Text) : "NULL",
 

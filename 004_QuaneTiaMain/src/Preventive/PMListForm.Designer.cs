@@ -85,7 +85,7 @@ namespace QuaneTia.Main.Preventive
         private Telerik.WinControls.UI.RadButton btnOpen;
         private Telerik.WinControls.UI.RadButton btnNew;
         private Telerik.WinControls.UI.RadButton btnRefresh;
-        private Telerik.WinControls.UI.RadButton btnExport;
+        protected Telerik.WinControls.UI.RadButton btnExport;
         private Telerik.WinControls.UI.RadLabel radLabel1;
         private Telerik.WinControls.UI.RadTextBox txtNoOfRecords;
         private Telerik.WinControls.UI.RadGridView grdList;

@@ -55,10 +55,12 @@ namespace QuaneTia.Main.Preventive
     /// </summary>
     public class PMMeterList : PMListForm
     {
-        private readonly RadButton btnMeterReading = new RadButton { Name = "btnMeterReading", Text = "Meter Reading", Location = new System.Drawing.Point(490, 8), Size = new System.Drawing.Size(130, 28) };
+        private readonly RadButton btnMeterReading = new RadButton { Name = "btnMeterReading", Text = "Meter Reading" };
 
         public PMMeterList()
         {
+            // beside Export, as the list's buttons stand once the form has scaled them to its font
+            btnMeterReading.Bounds = new System.Drawing.Rectangle(btnExport.Right + 10, btnExport.Top, btnExport.Width, btnExport.Height);
             btnMeterReading.Click += btnMeterReading_Click;
             Controls.Add(btnMeterReading);
             Name = "PMMeterList";

@@ -562,7 +562,7 @@ namespace Telerik.WinControls.UI
             if (filterBar.Visible != (master.EnableFiltering && master.ShowFilteringRow && shown.Count > 0)) BuildFilterBar();
             for (int i = 0; i < shown.Count && i < view.Columns.Count; i++)
                 view.Columns[i].ReadOnly = shown[i].ReadOnly || shown[i] is GridViewCommandColumn;
-            InvalidateView();
+            KeepingCurrentRow(InvalidateView);   // an option changes no row: a combo set to no selection keeps none
         }
 
         internal void ColumnsReset()
