@@ -131,6 +131,7 @@ namespace QuaneTia.Tests
         PMMeterGenerationPopup MeterGenerationOfMain()
         {
             PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Assert.False(OnUi(() => Get<RadButton>(list, "btnMeterReading").Bounds.IntersectsWith(Get<RadButton>(list, "btnExport").Bounds)));   // by hand it lay under Export
             Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
             MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
             Click(() => Get<RadButton>(reading, "btnViewPM").PerformClick());
@@ -261,6 +262,15 @@ namespace QuaneTia.Tests
             Assert.Equal("Pump lubrication", OnUi(() => Get<RadTextBox>(current, "txtPMName").Text));
             Assert.Equal(asset, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpAssetNo").SelectedValue)));
             SavesANewName(current, pmNo);
+            // every three weeks: the next start date the window shows is saved
+            Click(() =>
+            {
+                Get<RadMaskedEditBox>(current, "txtFrequency").Value = 3;
+                typeof(Control).GetMethod("OnLeave", Any).Invoke(Get<RadMaskedEditBox>(current, "txtFrequency"), new object[] { EventArgs.Empty });
+                Get<RadButton>(current, "btnSave").PerformClick();
+            });
+            Assert.Equal("Schedule Updated", Message());
+            Assert.Equal(start.AddDays(21), Convert.ToDateTime(InnerQuery.StringQuery("SELECT NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'")));
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
         }
@@ -397,6 +407,44 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void PMGenerationMovesDateAndDayOfWeekSchedulesOnByMonths()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string quarterly = Unique("PM"), weekday = Unique("PM");
+            DateTime day = DateTime.Today.AddDays(1);
+            int week = day.Day > 28 ? 4 : (day.Day - 1) / 7;   // day is that weekday of that week of its month (4: the last)
+            // the same weekday of the same week of the month a month after the given date's month
+            Func<DateTime, DateTime> following = d =>
+            {
+                DateTime month = new DateTime(d.Year, d.Month, 1).AddMonths(1);
+                return Enumerable.Range(0, 7).Select(i => week == 4 ? month.AddMonths(1).AddDays(-1 - i) : month.AddDays(7 * week + i)).First(x => x.DayOfWeek == day.DayOfWeek);
+            };
+            string values = ", N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'MAIN', 1)";
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, WeekofMonth, [DayofWeek], AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
+                + "(N'" + quarterly + "', N'Quarterly check', 3, '" + day.ToString("yyyy-MM-dd") + "', '" + day.ToString("yyyy-MM-dd") + "', '" + day.AddMonths(3).ToString("yyyy-MM-dd") + "', '4', '1', NULL, NULL" + values + ", "
+                + "(N'" + weekday + "', N'Weekday check', 1, '" + day.ToString("yyyy-MM-dd") + "', '" + day.ToString("yyyy-MM-dd") + "', '" + following(day).ToString("yyyy-MM-dd") + "', '3', '1', " + week + ", " + ((int)day.DayOfWeek + 1) + values);
+            PMGenerationPopup popup = FromRibbon<PMGenerationPopup>("mnuItemPMGeneration");
+            Click(() =>
+            {
+                Get<MCCB>(popup, "drpDeptCode").SelectedValue = "MAIN";
+                Get<RadDropDownList>(popup, "drpSelvaRen").SelectedValue = Convert.ToString(trade);
+                Get<RadDateTimePicker>(popup, "datGeneratedUntil").Value = day.AddDays(10);
+                Get<RadButton>(popup, "btnViewPM").PerformClick();
+            });
+            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMNo").Count(n => n == quarterly || n == weekday) == 2 ? "listed once each" : null);
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'") == 0 ? "released" : null);
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(popup, "btnOpenPM").PerformClick());
+            Assert.Equal("Do you want to generate and open PM WO ?", Message());
+            Until(() => Cells(Get<RadGridView>(popup, "grdScheduleList"), "PMWONo").Contains(quarterly + "-" + day.ToString("yyyyMMdd")) ? "made" : null, 90);
+            answer = DialogResult.OK;
+            Func<string, DateTime[]> dates = pm => Rows("SELECT TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pm + "'").Rows[0].ItemArray.Select(Convert.ToDateTime).ToArray();
+            Assert.Equal(new[] { day.AddMonths(3), day.AddMonths(3).AddMonths(3) }, dates(quarterly));   // moved on by three months (they kept their dates and were made again)
+            Assert.Equal(new[] { following(day), following(following(day)) }, dates(weekday));
+            Assert.Equal(2, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkOrders WHERE PMNo IN (N'" + quarterly + "', N'" + weekday + "')"));
+        }
+
+        [Fact]
         public void ScheduleMetersMakesAnIncrementalMeterAndShowsIt()
         {
             var (task, asset, trade) = ScheduleData();
@@ -430,6 +478,7 @@ namespace QuaneTia.Tests
             Assert.Equal(task, saved["PMIncTaskNo"]);
             Assert.Equal(500, Convert.ToInt32(saved["IncFreq"]));
             Assert.Equal(600, Convert.ToInt32(saved["IncPMDue"]));
+            Assert.Equal(DBNull.Value, saved["TargetStartDate"]);   // no time-based PM (01/01/1980 was saved, the meter's next date after generation)
 
             CurrPMMeter current = Until(() => Open<CurrPMMeter>());
             Assert.Equal("Pump hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
@@ -542,6 +591,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Do you want to save this new record ?", Message());
             answer = DialogResult.OK;
             Until(() => Cells(Get<RadGridView>(reading, "grdMeterReading"), "MeterNo").Contains(meterNo) ? "shown" : null);
+            Until(() => Cells(Get<RadGridView>(reading, "grdMeterHistory"), "Meter No").Contains(meterNo) ? "in the history" : null);
             DataRow saved = Rows("SELECT Reading, LastReading, LastPMDue, GenStatus FROM Readings WHERE MeterNo = N'" + meterNo + "'").Rows[0];
             Assert.Equal(650, Convert.ToDouble(saved["Reading"]));
             Assert.Equal(100, Convert.ToDouble(saved["LastReading"]));
@@ -596,9 +646,14 @@ namespace QuaneTia.Tests
         {
             var (task, asset, trade) = ScheduleData();   // the task takes 1.5 hours
             int year = DateTime.Today.Year + 1;
-            DateTime start = new DateTime(year, 1, 5);
-            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, PeriodDays, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, PMWOTrade, SiteCode, PMActive) "
-                + "VALUES (N'" + Unique("PM") + "', N'Four-weekly check', N'" + asset + "', N'" + task + "', 1, 7, 4, '" + start.ToString("yyyy-MM-dd") + "', '1', '1', N'" + trade + "', N'MAIN', 1)");
+            DateTime start = new DateTime(year, 1, 5), fifteenth = new DateTime(year, 1, 15);
+            DateTime firstMonday = Enumerable.Range(1, 7).Select(d => new DateTime(year, 2, d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            string values = ", N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'MAIN', 1)";
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, FreqUnits, Frequency, TargetStartDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
+                + "(N'" + Unique("PM") + "', N'Four-weekly check', 7, 4, '" + start.ToString("yyyy-MM-dd") + "', '1', '1'" + values + ", "       // every 4 weeks
+                + "(N'" + Unique("PM") + "', N'Monthly check', NULL, 1, '" + fifteenth.ToString("yyyy-MM-dd") + "', '4', '1'" + values);   // the 15th of each month
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TypePMGen, TypePM, WeekofMonth, [DayofWeek], AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
+                + "(N'" + Unique("PM") + "', N'First Monday check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '3', '1', 0, 2" + values);   // the first Monday of each month
             PMManHours hours = FromRibbon<PMManHours>("mnuItemManHours");
             Click(() =>
             {
@@ -607,13 +662,17 @@ namespace QuaneTia.Tests
                 Get<RadMaskedEditBox>(hours, "txtYear").Value = year;
                 Get<RadButton>(hours, "btnView").PerformClick();
             });
-            // due in weeks 1, 5, 9 ... of the year
+            // 1.5 hours in the week of each date the three fall due (week 1 from January 1st)
+            var due = Enumerable.Range(0, 4).Select(i => start.AddDays(28 * i)).Concat(Enumerable.Range(0, 4).Select(i => fifteenth.AddMonths(i)))
+                .Concat(Enumerable.Range(1, 4).Select(m => Enumerable.Range(1, 7).Select(d => new DateTime(year, m, d)).First(d => d.DayOfWeek == DayOfWeek.Monday)).Skip(1));
+            double[] expected = Enumerable.Range(0, 13).Select(w => 1.5 * due.Count(d => (d.DayOfYear - 1) / 7 == w)).ToArray();
             double[] weeks = Until(() =>
             {
                 RadGridView grid = Get<RadGridView>(hours, "grdManHours");
-                return grid.Rows.Count == 1 ? Enumerable.Range(0, 9).Select(i => Convert.ToDouble(grid.Rows[0].Cells[i].Value)).ToArray() : null;
+                return grid.Rows.Count == 1 ? Enumerable.Range(0, 13).Select(i => Convert.ToDouble(grid.Rows[0].Cells[i].Value)).ToArray() : null;
             });
-            Assert.Equal(new[] { 1.5, 0, 0, 0, 1.5, 0, 0, 0, 1.5 }, weeks);
+            Assert.Equal(expected, weeks);
+            Assert.Equal(new DateTime(year, 1, 1).ToString("MMM/dd/yyyy") + " (1)", OnUi(() => Get<RadGridView>(hours, "grdManHours").Columns[0].HeaderText));   // the year chosen
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));   // the lock is released
         }
     
@@ -710,7 +769,6 @@ namespace QuaneTia.Tests
             LoggedIn();
             Click(() => new PMMaterialsPopup().ShowDialog(new QuaneTia.Main.PopupOverLay()));
             PMMaterialsPopup materials = Until(() => Open<PMMaterialsPopup>());
-            Click(() => { Get<MCCB>(materials, "drpDeptCode").SelectedIndex = -1; Get<MCCB>(materials, "drpDeptCode").SelectedValue = "MAIN"; });
             var row = Until(() => Get<RadGridView>(materials, "grdPMMaterials").Rows.FirstOrDefault(r => Convert.ToString(r.Cells["PartNo"].Value) == part));
             Assert.Equal(new[] { "2", "5", "3" }, OnUi(() => new[] { "SumTotal", "TtlBalance", "Variance" }.Select(c => Convert.ToString(row.Cells[c].Value)).ToArray()));
             Assert.Contains(Exported(materials, "btnExport"), l => l.Contains(part) && l.Contains("Grease cartridge"));
@@ -741,7 +799,8 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
             PMMeterGenerationPopup generation = MeterGenerationOfMain();
             // View lists the PM the reading made due, without a work order yet
-            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "MeterNo").Contains(meterNo) ? "listed" : null, 60);
+            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(meterNo) ? "listed" : null, 60);
+            Assert.Equal(new[] { "650" }, OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "Current Reading")));
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkOrders WHERE PMNo = N'" + meterNo + "'"));
             Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
             Assert.Equal("PM Work Orders has been generated", Message(60));
@@ -753,7 +812,7 @@ namespace QuaneTia.Tests
             Assert.Equal(1150, Convert.ToDouble(meter["IncPMDue"]));   // the next PM after the reading of 650, every 500
             Assert.Equal(1, Convert.ToInt32(meter["PMCounter"]));
             Assert.Equal(order["WorkorderNo"], InnerQuery.StringQuery("SELECT WorkorderNo FROM Readings WHERE MeterNo = N'" + meterNo + "' AND GenStatus = 'No'"));
-            Assert.Contains(Convert.ToString(order["WorkorderNo"]), OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PMWono")));
+            Assert.Contains(Convert.ToString(order["WorkorderNo"]), OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PMWONo")));
 
             // Print PM with attachments: the work order made printed (no printer here), then its task's attachment (a file no longer there) looked for
             string sheet = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("gone") + ".xls");
