@@ -59,7 +59,6 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtStockNo").Text = code;
                 Get<RadTextBox>(popup, "txtStockDescription").Text = description;
                 Get<RadTextBox>(popup, "txtUOM").Text = "PCS";
-                Get<RadTextBox>(popup, "txtStatus").Text = "A";
                 Get<RadTextBox>(popup, "txtPrice2").Text = price;
                 Get<RadCheckBox>(popup, "chkRepairable").Checked = repairable;
                 Get<RadCheckBox>(popup, "chkShelfItem").Checked = shelfItem;
@@ -118,7 +117,8 @@ namespace QuaneTia.Tests
             Until(() => ((DataTable)Get<MCCB>(form, "mccbPartNo").DataSource).Rows.Cast<DataRow>().Any(r => (string)r["StockNo"] == part) ? "listed" : null);
             Select(form, part, "S" + Run + "1");
             Assert.Equal("PCS", OnUi(() => Get<RadTextBox>(form, "txtUOM").Text));
-            Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));
+            Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));   // a new part is active: its departments and transactions are offered
+            Assert.True(OnUi(() => Get<MCCB>(form, "drpDeptCode").Enabled && Get<RadButton>(form, "btnAdjustSave").Enabled));
         }
 
         /// <summary>
@@ -214,7 +214,18 @@ namespace QuaneTia.Tests
             });
             Assert.Equal(7, Balance(part, s1));
 
-            // adjustment: not below zero; -2 counted out
+            // adjustment: the empty quantity left with Tab gives the program's error window (its total can't be worked out), and the screen stays
+            answer = DialogResult.No;
+            Click(() =>
+            {
+                Get<RadPageView>(form, "Tabs").SelectedPage = (RadPageViewPage)Get<RadTextBox>(form, "txtAdjustQuantity").Parent;
+                Get<RadTextBox>(form, "txtAdjustQuantity").Focus();
+                var tab = System.Windows.Forms.Message.Create(Get<RadTextBox>(form, "txtAdjustQuantity").Controls[0].Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);   // WM_KEYDOWN
+                Get<RadTextBox>(form, "txtAdjustQuantity").Controls[0].PreProcessMessage(ref tab);
+            });
+            Assert.Contains("Input string was not in a correct format", Assert.Throws<InvalidOperationException>(() => Until(() => (string)null, 10)).Message);
+            messages.Clear();
+            // not below zero; -2 counted out
             Assert.Contains("Not enough stock to make this adjustment", Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-8"; }));
             Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-2"; });
             Assert.Equal(5, Balance(part, s1));

@@ -28,6 +28,9 @@ namespace QuaneTia.Main.Materials
             Binder.FillCombo(ref drpLocation, Stockcode.Select("SELECT PartLocation FROM PartLocation ORDER BY PartLocation"), "PartLocation", "PartLocation", -1);
             isNew = string.IsNullOrEmpty(stockNo);
             txtStockNo.ReadOnly = !isNew;
+            // A new part starts active ("A"): the material list offers its transactions and departments for that status only.
+            if (isNew)
+                txtStatus.Text = "A";
             btnSave.Enabled = allowEdit && !UserAccessLevel.MTReadOnly;
             if (!isNew)
                 Fill(stockNo);

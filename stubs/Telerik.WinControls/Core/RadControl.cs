@@ -63,6 +63,17 @@ namespace Telerik.WinControls
             c.LostFocus += (s, e) => OnLostFocus(e);
         }
 
+        /// <summary>
+        /// A key that moves the focus (Tab) or presses a button (Enter) runs the program's Leave and Click handlers here.
+        /// .NET's message loop hands an error raised while a key is preprocessed to Application.ThreadException; Mono's
+        /// loop does not, so the error went unhandled and ended the program. It is handed on as .NET does.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            try { return base.ProcessDialogKey(keyData); }
+            catch (Exception e) { Application.OnThreadException(e); return true; }
+        }
+
         public new bool Focus() => inner != null && inner.CanFocus ? inner.Focus() : base.Focus();
         public new void Select() { if (inner != null) inner.Select(); else base.Select(); }
         public override bool Focused => inner != null ? inner.ContainsFocus : base.Focused;
