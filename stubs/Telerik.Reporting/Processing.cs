@@ -139,6 +139,8 @@ namespace Telerik.Reporting.Processing
 
         /// <summary>The rows of the report being rendered, over which Count(X) and Sum(X) run.</summary>
         [ThreadStatic] private static List<DataRow> scope;
+        /// <summary>RowNumber(): the number of the row being rendered in its data scope (the report's rows, or its innermost group's).</summary>
+        [ThreadStatic] private static int rowNumber;
 
         public static List<string> Render(ReportSource source, out Telerik.Reporting.Report report)
         {
@@ -178,6 +180,7 @@ namespace Telerik.Reporting.Processing
                 .Where(r => def.Filters.All(f => Passes(f, r, proc.Parameters))).ToList();
             DataRow first = rows.FirstOrDefault();
             List<DataRow> outer = scope;
+            int outerNumber = rowNumber, number = 0;
             scope = rows;
 
             foreach (ReportSectionBase s in def.Items.OfType<ReportHeaderSection>()) AddSection(s, first, proc, lines, indent);
@@ -188,6 +191,8 @@ namespace Telerik.Reporting.Processing
                 string[] keys = def.Groups.Select(g => string.Join("|", g.Groupings.Select(x => Convert.ToString(Evaluate(x.Expression, row, proc.Parameters))))).ToArray();
                 int from = 0;
                 while (lastKeys != null && from < keys.Length && keys[from] == lastKeys[from]) from++;
+                if (from < keys.Length) number = 0;
+                rowNumber = ++number;
                 for (int i = from; i < def.Groups.Count; i++)
                     if (def.Groups[i].GroupHeader != null) AddSection(def.Groups[i].GroupHeader, row, proc, lines, indent);
                 lastKeys = keys;
@@ -204,6 +209,7 @@ namespace Telerik.Reporting.Processing
             foreach (ReportSectionBase s in def.Items.OfType<ReportFooterSection>()) AddSection(s, rows.LastOrDefault(), proc, lines, indent);
             def.OnItemDataBound(proc);
             scope = outer;
+            rowNumber = outerNumber;
             return proc;
         }
 
@@ -251,7 +257,7 @@ namespace Telerik.Reporting.Processing
             return Convert.ToString(value);
         }
 
-        /// <summary>Plain text stays as it is; "=Fields.X", "= Parameters.X.Value", "=Now()" and "=Count(X)" / "=Sum(X)" (over the report's rows) take their values;
+        /// <summary>Plain text stays as it is; "=Fields.X", "= Parameters.X.Value", "=Now()", "=RowNumber()" and "=Count(X)" / "=Sum(X)" (over the report's rows) take their values;
         /// in any other expression each field and parameter is replaced by its value.</summary>
         internal static object Evaluate(object expression, DataRow row, IDictionary<string, object> parameters)
         {
@@ -267,6 +273,7 @@ namespace Telerik.Reporting.Processing
             m = ParamRef.Match(e);
             if (m.Success && m.Length == e.Length) return ParamValue(parameters, m.Groups["n"].Value);
             if (e == "Now()") return DateTime.Now;
+            if (e == "RowNumber()") return rowNumber;
             m = Aggregate.Match(e);
             if (m.Success && scope != null)
             {
