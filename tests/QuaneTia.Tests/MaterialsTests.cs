@@ -489,8 +489,8 @@ namespace QuaneTia.Tests
             });
         }
 
-        /// <summary>Clicks a button of a window (its tab shown) and waits until its handler returns, answering Yes.</summary>
-        void Do(Form window, string button, Action set = null)
+        /// <summary>Clicks a button of a window (its tab shown) and, when wait, waits until its handler returns, answering Yes.</summary>
+        void Do(Form window, string button, Action set = null, bool wait = true)
         {
             answer = DialogResult.Yes;
             bool done = false;
@@ -503,7 +503,7 @@ namespace QuaneTia.Tests
                 Get<RadButton>(window, button).PerformClick();
                 done = true;
             });
-            Until(() => done ? "done" : null);
+            if (wait) Until(() => done ? "done" : null);
             answer = DialogResult.OK;
         }
 
@@ -588,6 +588,13 @@ namespace QuaneTia.Tests
             }));
             Click(() => history.DialogResult = DialogResult.OK);
             Until(() => Open<RepairableAssetTransferPopup>() == null ? "closed" : null);
+
+            // the Receive page's asset list is closed with its Close button
+            Do(edit, "btnReceiveAssetList", wait: false);
+            var assets = Until(() => Open<QuaneTia.Main.Assets.AssetList>());
+            Assert.True(OnUi(() => Get<RadButton>(assets, "btnClose").Visible));
+            Click(() => Get<RadButton>(assets, "btnClose").PerformClick());
+            Until(() => Open<QuaneTia.Main.Assets.AssetList>() == null ? "closed" : null);
             Click(() => edit.DialogResult = DialogResult.OK);
             Until(() => Open<EditRepairable>() == null ? "closed" : null);
         }

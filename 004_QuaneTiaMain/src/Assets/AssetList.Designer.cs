@@ -46,6 +46,7 @@ namespace QuaneTia.Main.Assets
             this.btnScanAssetNo = new Telerik.WinControls.UI.RadButton();
             this.btnMaintenanceHistory = new Telerik.WinControls.UI.RadButton();
             this.btnSelect = new Telerik.WinControls.UI.RadButton();
+            this.btnClose = new Telerik.WinControls.UI.RadButton();
             this.grdAssetList = new Telerik.WinControls.UI.RadGridView();
             ((System.ComponentModel.ISupportInitialize)(this.grpAssetList)).BeginInit();
             this.grpAssetList.SuspendLayout();
@@ -56,6 +57,7 @@ namespace QuaneTia.Main.Assets
             ((System.ComponentModel.ISupportInitialize)(this.btnScanAssetNo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnMaintenanceHistory)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSelect)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnClose)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList.MasterTemplate)).BeginInit();
             this.SuspendLayout();
@@ -99,6 +101,7 @@ namespace QuaneTia.Main.Assets
             this.pnlAssetList.Controls.Add(this.btnScanAssetNo);
             this.pnlAssetList.Controls.Add(this.btnMaintenanceHistory);
             this.pnlAssetList.Controls.Add(this.btnSelect);
+            this.pnlAssetList.Controls.Add(this.btnClose);
             this.pnlAssetList.Location = new System.Drawing.Point(12, 37);
             this.pnlAssetList.Name = "pnlAssetList";
             this.pnlAssetList.Size = new System.Drawing.Size(1066, 36);
@@ -164,6 +167,19 @@ namespace QuaneTia.Main.Assets
             this.btnSelect.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSelect.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnSelect.Click += new System.EventHandler(this.btnSelect_Click);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(241)))), ((int)(((byte)(252)))));
+            this.btnClose.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
+            this.btnClose.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
+            this.btnClose.Location = new System.Drawing.Point(826, 6);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(110, 24);
+            this.btnClose.TabIndex = 4;
+            this.btnClose.Text = "Close";
+            this.btnClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
             // grdAssetList
             // 
@@ -280,6 +296,7 @@ namespace QuaneTia.Main.Assets
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdAssetList)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSelect)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnClose)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnMaintenanceHistory)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnScanAssetNo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnNewAsset)).EndInit();
@@ -301,6 +318,7 @@ namespace QuaneTia.Main.Assets
         private Telerik.WinControls.UI.RadButton btnScanAssetNo;
         private Telerik.WinControls.UI.RadButton btnMaintenanceHistory;
         private Telerik.WinControls.UI.RadButton btnSelect;
+        private Telerik.WinControls.UI.RadButton btnClose;
         private Telerik.WinControls.UI.RadGridView grdAssetList;
     }
 }

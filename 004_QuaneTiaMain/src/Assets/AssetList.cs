@@ -53,7 +53,7 @@ namespace QuaneTia.Main.Assets
             if (!IsOpenFromMenu)
             {
                 // As a dialog the form has no caption, so the group box drags it and imgClose
-                // closes it.
+                // or the Close button closes it.
                 this.FormBorderStyle = FormBorderStyle.FixedDialog;
                 this.ControlBox = false;
                 this.Text = string.Empty;
@@ -70,6 +70,7 @@ namespace QuaneTia.Main.Assets
             {
                 imgClose.Visible = false;
                 btnSelect.Visible = false;
+                btnClose.Visible = false;
             }
 
             BindGrid();
