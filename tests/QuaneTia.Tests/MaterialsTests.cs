@@ -558,10 +558,18 @@ namespace QuaneTia.Tests
             Assert.Equal("1", Scalar("SELECT AtVendor FROM Repairable WHERE AssetNo = N'" + asset + "'"));
             Assert.Equal(1, OnUi(() => Get<RadGridView>(edit, "grdIssueVendorList").Rows.Count));
 
-            // received back from the vendor into the site
+            // received back from the vendor into the site, the asset picked in the list of assets at a vendor
+            Do(edit, "btnReturnVendorAssetList", wait: false);
+            var atVendor = Until(() => Open<ReceiveVendorAssetListPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(atVendor, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["AssetNo"].Value) == asset);
+                Get<RadButton>(atVendor, "btnOk").PerformClick();
+            });
+            Until(() => Equals(Get<MCCB>(edit, "drpReturnVendorAssetNo").SelectedValue, asset) ? "picked" : null);
             Do(edit, "btnReturnVendorSave", () =>
             {
-                Get<MCCB>(edit, "drpReturnVendorAssetNo").SelectedValue = asset;
                 Get<MCCB>(edit, "drpReturnVendorDeptCode").SelectedValue = "MAIN";
                 Get<RadDropDownList>(edit, "drpReturnVendorSubStore").SelectedValue = s1;
             });
@@ -577,6 +585,7 @@ namespace QuaneTia.Tests
             });
             Assert.Equal("IssueAsset", Scalar("SELECT TOP 1 TransType FROM RepairableTransfer WHERE AssetNo = N'" + asset + "' ORDER BY ID DESC"));
             Assert.Equal(loc, Scalar("SELECT LocationNo FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Assert.Equal("Location", OnUi(() => Convert.ToString(Get<RadGridView>(edit, "grdRepairable").Rows[0].Cells["Present Location"].Value)));
 
             // the asset's movements, from its row in the part's asset list
             DoubleClickCell(Get<RadGridView>(edit, "grdRepairable"), 0, "Asset NO");

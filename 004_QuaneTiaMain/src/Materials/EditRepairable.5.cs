@@ -365,11 +365,11 @@ namespace QuaneTia.Main.Materials
             // tblIssueVendor
             // 
             this.tblIssueVendor.BackColor = System.Drawing.Color.White;
-            this.tblIssueVendor.Controls.Add(this.radLabel33, 0, 0);
+            this.tblIssueVendor.Controls.Add(this.radLabel38, 0, 0);
             this.tblIssueVendor.Controls.Add(this.radPanel14, 1, 0);
-            this.tblIssueVendor.Controls.Add(this.radLabel34, 0, 1);
+            this.tblIssueVendor.Controls.Add(this.radLabel33, 0, 1);
             this.tblIssueVendor.Controls.Add(this.radPanel13, 1, 1);
-            this.tblIssueVendor.Controls.Add(this.radLabel38, 0, 2);
+            this.tblIssueVendor.Controls.Add(this.radLabel34, 0, 2);
             this.tblIssueVendor.Controls.Add(this.datIssueVendor, 1, 2);
             this.tblIssueVendor.Controls.Add(this.radLabel6, 0, 3);
             this.tblIssueVendor.Controls.Add(this.radPanel9, 1, 3);

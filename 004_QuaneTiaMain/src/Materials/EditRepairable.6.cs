@@ -10,14 +10,14 @@ using Binder = QuaneTia.Common.Classes.Binder;
 namespace QuaneTia.Main.Materials
 {
     /// <summary>
-    /// The lists and choices of the repairable part: its assets (table Repairable: in store, or
-    /// out at a vendor when AtVendor is 1), their movements (RepairableTransfer), and the
+    /// The lists and choices of the repairable part: its assets (table Repairable: in a sub-store, at a
+    /// location when it has no sub-store, or out at a vendor when AtVendor is 1), their movements (RepairableTransfer), and the
     /// departments, sub-stores, locations and parent assets they can go to. Values go in as
     /// parameters.
     /// </summary>
     public partial class EditRepairable
     {
-        private const string AssetColumns = "r.AssetNo AS AssetNumber, r.AssetDescription, CASE WHEN r.AtVendor = 1 THEN 'Vendor' ELSE 'Store' END AS LocationType, ISNULL(r.SubStore, r.LocationNo) AS [Location/SubStore], r.SiteCode";
+        private const string AssetColumns = "r.AssetNo AS AssetNumber, r.AssetDescription, CASE WHEN r.AtVendor = 1 THEN 'Vendor' WHEN r.SubStore IS NULL THEN 'Location' ELSE 'Store' END AS LocationType, ISNULL(r.SubStore, r.LocationNo) AS [Location/SubStore], r.SiteCode";
 
         private DataTable Part(string sql, params object[] args)
         {

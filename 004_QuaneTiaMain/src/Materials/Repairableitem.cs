@@ -62,7 +62,7 @@ namespace QuaneTia.Main.Materials
                 "@PartNo", partNo, "@AssetNo", assetNo, "@TransType", string.IsNullOrEmpty(supplierNo) ? "IssueAsset" : "IssueVendor",
                 "@SupplierNo", supplierNo, "@TransDate", date.ToString("yyyy-MM-dd HH:mm:ss"), "@Remarks", remarks,
                 "@LocationNo", locationNo, "@SiteCode", siteCode, "@SubStore", subStore, "@ParentDesc", parentDescription);
-            Stockcode.Select("UPDATE Repairable SET AtVendor = @AtVendor, SupplierNo = @SupplierNo, SiteCode = ISNULL(@SiteCode, SiteCode), LocationNo = ISNULL(@LocationNo, LocationNo) WHERE AssetNo = @AssetNo",
+            Stockcode.Select("UPDATE Repairable SET AtVendor = @AtVendor, SupplierNo = @SupplierNo, SiteCode = ISNULL(@SiteCode, SiteCode), LocationNo = ISNULL(@LocationNo, LocationNo), SubStore = CASE WHEN @LocationNo IS NULL THEN SubStore END WHERE AssetNo = @AssetNo",
                 "@AtVendor", string.IsNullOrEmpty(supplierNo) ? "0" : "1", "@SupplierNo", supplierNo, "@SiteCode", siteCode, "@LocationNo", locationNo, "@AssetNo", assetNo);
         }
 
@@ -73,7 +73,7 @@ namespace QuaneTia.Main.Materials
                 "VALUES (@PartNo, @AssetNo, 'ReturnVendor', @Supplier, @TransDate, @Remarks, @SiteCode, @SubStore)",
                 "@PartNo", partNo, "@AssetNo", assetNo, "@Supplier", supplierName, "@TransDate", date.ToString("yyyy-MM-dd HH:mm:ss"),
                 "@Remarks", remarks, "@SiteCode", siteCode, "@SubStore", subStore);
-            Stockcode.Select("UPDATE Repairable SET AtVendor = 0, SiteCode = @SiteCode WHERE AssetNo = @AssetNo", "@SiteCode", siteCode, "@AssetNo", assetNo);
+            Stockcode.Select("UPDATE Repairable SET AtVendor = 0, SiteCode = @SiteCode, SubStore = @SubStore WHERE AssetNo = @AssetNo", "@SiteCode", siteCode, "@SubStore", subStore, "@AssetNo", assetNo);
         }
     }
 }

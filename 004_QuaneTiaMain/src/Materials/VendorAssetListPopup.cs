@@ -11,7 +11,7 @@ namespace QuaneTia.Main.Materials
 
         protected VendorAssetListPopup(string title, string partNo, int atVendor)
             : base(title,
-                  "SELECT AssetNo, AssetDescription, SiteCode, LocationNo, PlantCode FROM Repairable WHERE PartNo = @PartNo AND ISNULL(AtVendor, 0) = @AtVendor ORDER BY AssetNo",
+                  "SELECT AssetNo, AssetDescription, SiteCode, LocationNo, PlantCode FROM Repairable WHERE PartNo = @PartNo AND ISNULL(AtVendor, 0) = CONVERT(INT, @AtVendor) ORDER BY AssetNo",
                   "@PartNo", partNo, "@AtVendor", atVendor.ToString())
         {
         }
