@@ -59,7 +59,6 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtStockNo").Text = code;
                 Get<RadTextBox>(popup, "txtStockDescription").Text = description;
                 Get<RadTextBox>(popup, "txtUOM").Text = "PCS";
-                Get<RadTextBox>(popup, "txtStatus").Text = "A";
                 Get<RadTextBox>(popup, "txtPrice2").Text = price;
                 Get<RadCheckBox>(popup, "chkRepairable").Checked = repairable;
                 Get<RadCheckBox>(popup, "chkShelfItem").Checked = shelfItem;
@@ -118,7 +117,8 @@ namespace QuaneTia.Tests
             Until(() => ((DataTable)Get<MCCB>(form, "mccbPartNo").DataSource).Rows.Cast<DataRow>().Any(r => (string)r["StockNo"] == part) ? "listed" : null);
             Select(form, part, "S" + Run + "1");
             Assert.Equal("PCS", OnUi(() => Get<RadTextBox>(form, "txtUOM").Text));
-            Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));
+            Assert.Equal("A", OnUi(() => Get<RadTextBox>(form, "txtStatus").Text));   // a new part is active: its departments and transactions are offered
+            Assert.True(OnUi(() => Get<MCCB>(form, "drpDeptCode").Enabled && Get<RadButton>(form, "btnAdjustSave").Enabled));
         }
 
         /// <summary>
@@ -214,7 +214,18 @@ namespace QuaneTia.Tests
             });
             Assert.Equal(7, Balance(part, s1));
 
-            // adjustment: not below zero; -2 counted out
+            // adjustment: the empty quantity left with Tab gives the program's error window (its total can't be worked out), and the screen stays
+            answer = DialogResult.No;
+            Click(() =>
+            {
+                Get<RadPageView>(form, "Tabs").SelectedPage = (RadPageViewPage)Get<RadTextBox>(form, "txtAdjustQuantity").Parent;
+                Get<RadTextBox>(form, "txtAdjustQuantity").Focus();
+                var tab = System.Windows.Forms.Message.Create(Get<RadTextBox>(form, "txtAdjustQuantity").Controls[0].Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);   // WM_KEYDOWN
+                Get<RadTextBox>(form, "txtAdjustQuantity").Controls[0].PreProcessMessage(ref tab);
+            });
+            Assert.Contains("Input string was not in a correct format", Assert.Throws<InvalidOperationException>(() => Until(() => (string)null, 10)).Message);
+            messages.Clear();
+            // not below zero; -2 counted out
             Assert.Contains("Not enough stock to make this adjustment", Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-8"; }));
             Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-2"; });
             Assert.Equal(5, Balance(part, s1));
@@ -478,8 +489,8 @@ namespace QuaneTia.Tests
             });
         }
 
-        /// <summary>Clicks a button of a window (its tab shown) and waits until its handler returns, answering Yes.</summary>
-        void Do(Form window, string button, Action set = null)
+        /// <summary>Clicks a button of a window (its tab shown) and, when wait, waits until its handler returns, answering Yes.</summary>
+        void Do(Form window, string button, Action set = null, bool wait = true)
         {
             answer = DialogResult.Yes;
             bool done = false;
@@ -492,7 +503,7 @@ namespace QuaneTia.Tests
                 Get<RadButton>(window, button).PerformClick();
                 done = true;
             });
-            Until(() => done ? "done" : null);
+            if (wait) Until(() => done ? "done" : null);
             answer = DialogResult.OK;
         }
 
@@ -547,10 +558,18 @@ namespace QuaneTia.Tests
             Assert.Equal("1", Scalar("SELECT AtVendor FROM Repairable WHERE AssetNo = N'" + asset + "'"));
             Assert.Equal(1, OnUi(() => Get<RadGridView>(edit, "grdIssueVendorList").Rows.Count));
 
-            // received back from the vendor into the site
+            // received back from the vendor into the site, the asset picked in the list of assets at a vendor
+            Do(edit, "btnReturnVendorAssetList", wait: false);
+            var atVendor = Until(() => Open<ReceiveVendorAssetListPopup>());
+            Click(() =>
+            {
+                var grid = Get<RadGridView>(atVendor, "grdList");
+                grid.CurrentRow = grid.Rows.First(r => Convert.ToString(r.Cells["AssetNo"].Value) == asset);
+                Get<RadButton>(atVendor, "btnOk").PerformClick();
+            });
+            Until(() => Equals(Get<MCCB>(edit, "drpReturnVendorAssetNo").SelectedValue, asset) ? "picked" : null);
             Do(edit, "btnReturnVendorSave", () =>
             {
-                Get<MCCB>(edit, "drpReturnVendorAssetNo").SelectedValue = asset;
                 Get<MCCB>(edit, "drpReturnVendorDeptCode").SelectedValue = "MAIN";
                 Get<RadDropDownList>(edit, "drpReturnVendorSubStore").SelectedValue = s1;
             });
@@ -566,6 +585,7 @@ namespace QuaneTia.Tests
             });
             Assert.Equal("IssueAsset", Scalar("SELECT TOP 1 TransType FROM RepairableTransfer WHERE AssetNo = N'" + asset + "' ORDER BY ID DESC"));
             Assert.Equal(loc, Scalar("SELECT LocationNo FROM Repairable WHERE AssetNo = N'" + asset + "'"));
+            Assert.Equal("Location", OnUi(() => Convert.ToString(Get<RadGridView>(edit, "grdRepairable").Rows[0].Cells["Present Location"].Value)));
 
             // the asset's movements, from its row in the part's asset list
             DoubleClickCell(Get<RadGridView>(edit, "grdRepairable"), 0, "Asset NO");
@@ -577,6 +597,13 @@ namespace QuaneTia.Tests
             }));
             Click(() => history.DialogResult = DialogResult.OK);
             Until(() => Open<RepairableAssetTransferPopup>() == null ? "closed" : null);
+
+            // the Receive page's asset list is closed with its Close button
+            Do(edit, "btnReceiveAssetList", wait: false);
+            var assets = Until(() => Open<QuaneTia.Main.Assets.AssetList>());
+            Assert.True(OnUi(() => Get<RadButton>(assets, "btnClose").Visible));
+            Click(() => Get<RadButton>(assets, "btnClose").PerformClick());
+            Until(() => Open<QuaneTia.Main.Assets.AssetList>() == null ? "closed" : null);
             Click(() => edit.DialogResult = DialogResult.OK);
             Until(() => Open<EditRepairable>() == null ? "closed" : null);
         }
