@@ -882,7 +882,7 @@ namespace QuaneTia.Main
         private void pnlCompany_MouseDown(object sender, MouseEventArgs e)
         {
             //This code will move the window when we click and drag the top center panel.
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);

@@ -363,7 +363,7 @@ namespace QuaneTia.Main.Assets
         #region Panel Events
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Releasing mouse capture and sending a non-client button-down on the caption area
                 // lets Windows drag this borderless form by its title panel.

@@ -491,7 +491,7 @@ namespace QuaneTia.Main.Assets
         /// <param name="e">event arguments</param>
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 SendMessage(Handle, WM_NCLBUTTONDOWN, 2, 0);

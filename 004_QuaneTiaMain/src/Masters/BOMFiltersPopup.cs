@@ -104,7 +104,7 @@ namespace QuaneTia.Main.Masters
         /// </summary>
         void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Capture must be released first; while the panel holds the mouse, Windows will
                 // not start the move.

@@ -213,7 +213,7 @@ namespace QuaneTia.Main.Masters
 
         private void grpBOMList_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Releasing the mouse capture and then sending a caption click lets Windows drag

@@ -293,7 +293,7 @@ namespace QuaneTia.Main.Masters
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 DRAQuestionEdit.ReleaseCapture();
                 DRAQuestionEdit.SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);

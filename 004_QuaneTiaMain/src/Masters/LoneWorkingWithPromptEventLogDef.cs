@@ -87,7 +87,7 @@ namespace QuaneTia.Main.Masters
         private void grpBOMList_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             //This is to move the form without a title bar
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 LoneWorkingWithPromptEventLogDef.ReleaseCapture();
                 LoneWorkingWithPromptEventLogDef.SendMessage(this.Handle, LoneWorkingWithPromptEventLogDef.WM_NCLBUTTONDOWN, LoneWorkingWithPromptEventLogDef.HT_CAPTION, 0);

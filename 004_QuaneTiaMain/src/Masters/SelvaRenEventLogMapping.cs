@@ -103,7 +103,7 @@ namespace QuaneTia.Main.Masters
 
         private void grpBOMList_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Posting a caption hit-test to the window lets the borderless dialog be dragged

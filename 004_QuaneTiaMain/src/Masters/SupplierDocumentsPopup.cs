@@ -250,7 +250,7 @@ namespace QuaneTia.Main.Masters
         #endregion
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Releasing capture and sending a caption hit to the window lets the borderless
                 // title panel drag the form like a real title bar.

@@ -167,7 +167,7 @@ namespace QuaneTia.Main.Materials
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            if (e.Button == System.Windows.Forms.MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Releasing the mouse capture and then sending a caption click to the window makes
                 // Windows drag the borderless form as if its title bar were held.

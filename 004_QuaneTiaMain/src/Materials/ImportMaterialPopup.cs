@@ -118,7 +118,7 @@ namespace QuaneTia.Main.Materials
         /// <param name="e"></param>
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // The mouse capture is released first so Windows can treat the following message
                 // as a press on the caption. That starts the normal window drag on a form whose

@@ -108,7 +108,7 @@ namespace QuaneTia.Main.Materials
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Left)
+            if (e.Button != MouseButtons.Left || Environment.OSVersion.Platform != PlatformID.Win32NT)
                 return;
             PurchaseProposalByStockPopup.ReleaseCapture();
             PurchaseProposalByStockPopup.SendMessage(this.Handle, 161, 2, 0);

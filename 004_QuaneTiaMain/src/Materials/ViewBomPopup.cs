@@ -275,7 +275,7 @@ namespace QuaneTia.Main.Materials
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Releasing the mouse capture and then sending a caption click to the form lets

@@ -578,7 +578,7 @@ namespace QuaneTia.Main.Preventive
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
             //if left button clicked 
-            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            if (e.Button == System.Windows.Forms.MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 SendMessage(this.Handle, WM_NCLBUTTONDOWN, 2, 0);

@@ -156,7 +156,7 @@ namespace QuaneTia.Main.Preventive
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 NewPMScheduleDateMonthPopup.ReleaseCapture();
                 // Releasing capture and sending a caption hit (2 is HTCAPTION) lets Windows drag

@@ -32,7 +32,7 @@ namespace QuaneTia.Main.Preventive
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Releasing capture and sending a non-client button-down on the caption lets the
                 // title panel drag the form.

@@ -237,7 +237,7 @@ namespace QuaneTia.Main.Preventive
         }
 		private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left)
+			if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
 			{
 				ReleaseCapture();
 				// The value 2 equals HT_CAPTION. Making Windows treat a click on the title panel

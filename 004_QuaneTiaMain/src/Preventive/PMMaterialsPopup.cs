@@ -284,7 +284,7 @@ namespace QuaneTia.Main.Preventive
         /// <param name="e">The <see cref="System.Windows.Forms.MouseEventArgs"/> instance containing the event data.</param>
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Releasing the mouse capture and posting a non-client button-down with HT_CAPTION

@@ -115,7 +115,7 @@ namespace QuaneTia.Main.Preventive
         /// <summary>Starts a window drag from its title panel, as the other popups' pnlTitle_MouseDown do.</summary>
         public static void DragWindow(Form form, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 NewPMTask.ReleaseCapture();
                 NewPMTask.SendMessage(form.Handle, NewPMTask.WM_NCLBUTTONDOWN, NewPMTask.HT_CAPTION, 0);

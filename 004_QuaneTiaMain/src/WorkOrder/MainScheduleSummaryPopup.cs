@@ -166,7 +166,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            if (e.Button == System.Windows.Forms.MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Releasing mouse capture and posting a caption click lets Windows drag this
                 // borderless-looking form from the title panel.

@@ -514,7 +514,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Mouse capture has to be released first, otherwise Windows does not start the
                 // move.

@@ -237,7 +237,7 @@ namespace QuaneTia.Main.WorkOrder
         /// <param name="e"></param>
         private void pnlTitle_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Releasing the mouse capture and sending a caption click lets Windows drag the

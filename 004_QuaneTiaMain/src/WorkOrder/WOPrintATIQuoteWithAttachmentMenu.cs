@@ -315,7 +315,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            if (e.Button == System.Windows.Forms.MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // The title bar is custom, so the mouse capture is released and a caption click is
                 // faked. This lets Windows drag the form as if the title bar were grabbed.

@@ -93,7 +93,7 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         public static void DragByTitle(Form form, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 SendMessage(form.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);

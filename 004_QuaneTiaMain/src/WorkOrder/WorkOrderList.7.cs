@@ -1056,7 +1056,7 @@ namespace QuaneTia.Main.WorkOrder
         private void grpBoxAssetList_MouseDown(object sender, MouseEventArgs e)
         {
             this.DisableWOFormTimers();
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 SendMessage(this.Handle, WM_NCLBUTTONDOWN, 2, 0);

@@ -217,7 +217,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Releasing the mouse capture and sending a caption hit-test makes Windows treat

@@ -280,7 +280,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 // Releasing the mouse capture and sending a caption hit on the non-client area
                 // lets the borderless title panel drag the window like a real title bar.

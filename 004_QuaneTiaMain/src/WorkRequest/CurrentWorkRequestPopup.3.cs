@@ -127,7 +127,7 @@ namespace QuaneTia.Main.WorkRequest
         #region Move Form
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
         {
-            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            if (e.Button == System.Windows.Forms.MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 ReleaseCapture();
                 // Releasing the capture and sending a non-client button-down with hit-test 2 (the

@@ -409,7 +409,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
 
 		private void pnlTitle_MouseDown(object sender, MouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left)
+			if (e.Button == MouseButtons.Left && Environment.OSVersion.Platform == PlatformID.Win32NT)
 			{
 				ReleaseCapture();
 				// ReleaseCapture drops the mouse capture the control holds. The caption hit-test
