@@ -155,7 +155,7 @@ namespace Telerik.WinControls
         public DisplayStyle DisplayStyle { get => Get("DisplayStyle", DisplayStyle.ImageAndText); set => Set("DisplayStyle", value); }
         public string ToolTipText { get => Get<string>("ToolTipText"); set => Set("ToolTipText", value); }
         public object Tag { get => Get<object>("Tag"); set => Set("Tag", value); }
-        public string Name { get => Get<string>("Name"); set => Set("Name", value); }
+        public string Name { get => Get("Name", ""); set => Set("Name", value); }
         public string Class { get => Get<string>("Class"); set => Set("Class", value); }
         public string AccessibleName { get => Get<string>("AccessibleName"); set => Set("AccessibleName", value); }
         public string AccessibleDescription { get => Get<string>("AccessibleDescription"); set => Set("AccessibleDescription", value); }

@@ -349,6 +349,9 @@ namespace Telerik.WinControls.UI
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing,
                 ColumnHeadersHeight = 26,
+                // its own binding context: a combo box cell's first edit would otherwise make one for the form, which
+                // rebinds the view, ends that edit and leaves no editing control
+                BindingContext = new BindingContext(),
             };
             view.RowTemplate.Height = 22;
             view.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 209, 109);
