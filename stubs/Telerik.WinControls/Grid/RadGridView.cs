@@ -810,12 +810,18 @@ namespace Telerik.WinControls.UI
         private static bool IsEmpty(object v) => v == null || v == DBNull.Value || (v is string s && s.Length == 0);
 
         /// <summary>Adds the typed new row: UserAddingRow may cancel; else it joins Rows (and the bound table), a check box left untouched unchecked, and UserAddedRow follows.</summary>
-        private void CommitNewRow()
+        // the new row's values as UserAddingRow last refused them: asked again on Enter or once a value is changed, not
+        // each time the focus comes back (from the refusal's own message box)
+        private bool refused;
+        private void CommitNewRow() => CommitNewRow(false);
+        private void CommitNewRow(bool enter)
         {
-            if (newRow == null || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
+            if (newRow == null || (refused && !enter) || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
             var a = new GridViewRowCancelEventArgs(newRow);
+            refused = true;
             UserAddingRow?.Invoke(this, a);
             if (a.Cancel) { InvalidateView(); return; }
+            refused = false;
             var typed = newRow;
             newRow = null;
             var row = master.NewRow();
@@ -842,7 +848,7 @@ namespace Telerik.WinControls.UI
         /// <summary>Enter typed in the new row's editor adds the row, as it does outside an editor (the editor takes the key before the grid's KeyDown).</summary>
         private void EditorEnter(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); CommitNewRow(); });
+            if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); CommitNewRow(true); });
         }
         private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
 
@@ -883,6 +889,7 @@ namespace Telerik.WinControls.UI
                 ValueChanging?.Invoke(ActiveEditor ?? (object)this, a);
                 if (a.Cancel) return;
                 row.SetValue(col, a.NewValue);
+                if (row == newRow) refused = false;
                 ValueChanged?.Invoke(ActiveEditor ?? (object)this, EventArgs.Empty);
                 CellValueChanged?.Invoke(this, new GridViewCellEventArgs(row, col, ActiveEditor));
             };
@@ -1019,7 +1026,7 @@ namespace Telerik.WinControls.UI
             };
             view.RowValidated += (s, e) => { if (!syncing && e.RowIndex == NewRowViewIndex) Later(CommitNewRow); };
             view.Leave += (s, e) => { if (newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); Later(CommitNewRow); } };
-            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); CommitNewRow(); e.Handled = true; } };
+            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); CommitNewRow(true); e.Handled = true; } };
             view.DataError += (s, e) => { e.ThrowException = false; DataError?.Invoke(this, EventArgs.Empty); };
             view.ColumnHeaderMouseClick += (s, e) =>
             {
