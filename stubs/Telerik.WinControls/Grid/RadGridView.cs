@@ -850,6 +850,7 @@ namespace Telerik.WinControls.UI
         {
             if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); CommitNewRow(true); });
         }
+        private RadMultiColumnComboBox multiEditor;   // the editor of the multi-column combo columns (the cell's own drop-down picks)
         private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
 
         private void WireView()
@@ -1003,6 +1004,12 @@ namespace Telerik.WinControls.UI
                 ed.Control = e.Control; ed.OwnerElement = CurrentCell;
                 e.Control.PreviewKeyDown -= EditorEnter; e.Control.PreviewKeyDown += EditorEnter;
                 ActiveEditor = ed;
+                if (col is GridViewMultiComboBoxColumn multi)
+                {
+                    multiEditor = multiEditor ?? new RadMultiColumnComboBox();
+                    multiEditor.DataSource = multi.DataSource; multiEditor.DisplayMember = multi.DisplayMember; multiEditor.ValueMember = multi.ValueMember;
+                    ActiveEditor = multiEditor.MultiColumnComboBoxElement;
+                }
                 var req = new EditorRequiredEventArgs { EditorType = ed.GetType(), Editor = ed };
                 EditorRequired?.Invoke(this, req);
                 CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(row, col, ed));

@@ -93,10 +93,14 @@ namespace Telerik.WinControls.UI
         }
         internal void CheckMatch() => CheckForCompleteMatchAndUpdateText();
     }
-    public class RadMultiColumnComboBoxElement : MultiColumnComboBoxElement, ISupportInitialize
+    /// <summary>Also the grid's editor of a multi-column combo column (its ActiveEditor), holding the column's rows.</summary>
+    public class RadMultiColumnComboBoxElement : MultiColumnComboBoxElement, ISupportInitialize, IInputEditor
     {
         public void BeginInit() { }
         public void EndInit() { }
+        public object Value { get => SelectedValue; set => SelectedValue = value; }
+        public void BeginEdit() { }
+        public bool EndEdit() => true;
     }
 
     /// <summary>The grid a multi-column combo drops down.</summary>
