@@ -6,8 +6,12 @@
 IF NOT EXISTS (SELECT 1 FROM [UserInfo])
 INSERT INTO [UserInfo] (CompanyName) VALUES (N'QuaneTia')
 GO
+-- the site's plant: the Department screen keeps a site's plant fixed once saved
+IF NOT EXISTS (SELECT 1 FROM [Plants] WHERE PlantNo = N'MAIN')
+INSERT INTO [Plants] (PlantNo, PlantName) VALUES (N'MAIN', N'Main plant')
+GO
 IF NOT EXISTS (SELECT 1 FROM [Site] WHERE SiteCode = N'MAIN')
-INSERT INTO [Site] (SiteCode, Sitename, upsize_ts) VALUES (N'MAIN', N'Main site', GETDATE())
+INSERT INTO [Site] (SiteCode, Sitename, PlantNo, upsize_ts) VALUES (N'MAIN', N'Main site', N'MAIN', GETDATE())
 GO
 IF NOT EXISTS (SELECT 1 FROM [Employees] WHERE EmployeeNO = N'ADMIN')
 INSERT INTO [Employees] (EmployeeNO, FirstName, UserID, [Password], Category, EmpType, SiteCode, [LANGUAGE], Central, Auth, ExecLevel,

@@ -157,6 +157,7 @@ namespace QuaneTia.Main.Masters
             this.txtBOMListNo.Name = "txtBOMListNo";
             this.txtBOMListNo.Size = new System.Drawing.Size(200, 24);
             this.txtBOMListNo.TabIndex = 8;
+            this.txtBOMListNo.Tag = "Please enter BOM No.;";
             this.txtBOMListNo.Leave += new System.EventHandler(this.txtBOMListNo_Leave);
             // 
             // radLabel2
@@ -333,6 +334,7 @@ namespace QuaneTia.Main.Masters
             this.btnClose.Size = new System.Drawing.Size(110, 28);
             this.btnClose.TabIndex = 25;
             this.btnClose.Text = "Close";
+            this.btnClose.Click += new System.EventHandler(this.imgClose_Click);
             // 
             // grdBomList
             // 

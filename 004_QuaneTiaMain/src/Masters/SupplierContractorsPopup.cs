@@ -15,7 +15,8 @@ namespace QuaneTia.Main.Masters
 {
     /// <summary>
     /// A supplier or contractor, new (empty SupplierNo) or opened for editing: its details and
-    /// security clearance. Save hands back the saved number in UpdatedSupplierNo with OK.
+    /// security clearance. Save hands back the saved number in UpdatedSupplierNo with OK; Close also
+    /// answers OK (with no number), as the list closes its overlay only on OK.
     /// </summary>
     public partial class SupplierContractorsPopup : Form
     {
@@ -110,12 +111,12 @@ namespace QuaneTia.Main.Masters
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.Cancel;
+            DialogResult = DialogResult.OK;
         }
 
         private void imgClose_Click(object sender, EventArgs e)
         {
-            DialogResult = DialogResult.Cancel;
+            DialogResult = DialogResult.OK;
         }
 
         private void pnlTitle_MouseDown(object sender, MouseEventArgs e)

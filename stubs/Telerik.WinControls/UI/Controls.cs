@@ -349,6 +349,17 @@ namespace Telerik.WinControls.UI
 
         public override string Text { get => box.Text; set { box.Text = value; base.Text = value; } }
         public bool TextWrap { get; set; }
+
+        // lower than a line of its text, the box keeps a line's height centred on the control (which clips it): Mono
+        // draws only whole lines, so a 15-pixel box in a 10-point font showed no caption, where the real control shows it
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int line = box.Font.Height + 2;
+            if (Height >= line) { if (box.Dock != DockStyle.Fill) box.Dock = DockStyle.Fill; return; }
+            box.Dock = DockStyle.None;
+            box.SetBounds(0, (Height - line) / 2, Width, line);
+        }
         private bool readOnly;
         public bool ReadOnly { get => readOnly; set { readOnly = value; if (box is CheckBox cb && !(this is RadCheckBox)) cb.AutoCheck = !value; } }
         public ContentAlignment TextAlignment { get => box.TextAlign; set => box.TextAlign = value; }

@@ -304,6 +304,8 @@ namespace Telerik.WinControls.UI
                 b.MouseLeave += (s, e) => el.RaiseMouseLeave();
                 var size = b.GetPreferredSize(Size.Empty);
                 size = new Size(size.Width + 6, large ? Math.Max(size.Height, height - 4) : 24);
+                // a small button's text stays on its one line (Mono's preferred width wrapped it over the buttons below)
+                if (!large) size.Width = Math.Max(size.Width, TextRenderer.MeasureText(b.Text, b.Font).Width + (b.Image?.Width ?? 0) + 12);
                 if (vertical && y + size.Height > top + height) { y = top; x = right + 2; }
                 b.Bounds = new Rectangle(x, y, size.Width, size.Height);
                 target.Controls.Add(b);
