@@ -83,6 +83,14 @@ namespace QuaneTia.Tests
             DataGridViewCell cell = view.Rows[ViewRow(grid, row)].Cells[column];
             view.Focus();
             view.CurrentCell = cell;
+            if (cell is DataGridViewComboBoxCell)
+            {
+                // a drop-down cell as the user opens it: the view's own edit with its editing control, the item picked
+                if (!view.BeginEdit(true)) return;
+                ((ComboBox)view.EditingControl).SelectedItem = text;
+                view.EndEdit();
+                return;
+            }
             // the view's own steps of an edit in virtual mode: begin, the typed value pushed, end
             var begin = new DataGridViewCellCancelEventArgs(cell.ColumnIndex, cell.RowIndex);
             Invoke(view, "OnCellBeginEdit", begin);

@@ -71,7 +71,19 @@ namespace QuaneTia.Tests
         {
             RadGridView grid = Get<RadGridView>(form, gridName);
             grid.NewRowInfo.Cells[column].Value = value;
-            typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+            typeof(RadGridView).GetMethod("CommitNewRow", Any, null, new[] { typeof(bool) }, null).Invoke(grid, new object[] { true });
+        }
+
+        /// <summary>Commits the new-row line as the grid does by itself when the focus leaves it.</summary>
+        static void Commit(RadGridView grid) => typeof(RadGridView).GetMethod("CommitNewRow", Any, null, Type.EmptyTypes, null).Invoke(grid, null);
+
+        /// <summary>Moving the mouse off a Masters item before any Masters item was clicked keeps the ribbon as it was.</summary>
+        [Fact]
+        public void LeavingAMastersItemBeforeAnyWasClickedShowsNoError()
+        {
+            EndProgram();
+            RadButtonElement item = Get<RadButtonElement>(LoggedIn(), "mnuBOMList");
+            OnUi(() => item.GetType().GetMethod("RaiseMouseLeave", Any).Invoke(item, null));
         }
 
         [Fact]
@@ -202,6 +214,12 @@ namespace QuaneTia.Tests
             Click(() => { Set(popup, "txtSupplierName", "Acme pumps ltd"); Press(popup, "btnSave"); });
             Until(() => Scalar("SELECT SupplierName FROM Suppliers WHERE SupplierNo = '" + code + "'") == "Acme pumps ltd" ? "saved" : null);
 
+            // Close takes the popup and the overlay under it away
+            Click(() => Press(form, "btnNewSupplier"));
+            popup = Until(() => Open<SupplierContractorsPopup>());
+            Click(() => Press(popup, "btnClose"));
+            Until(() => Application.OpenForms.Cast<Form>().Any(f => f.Visible && (f is SupplierContractorsPopup || f.GetType().Name == "PopupOverLay")) ? null : "closed");
+
             answer = DialogResult.Yes;
             Delete(form, "grdSupplier", "SupplierNo", code);
             Until(() => Column(form, "grdSupplier", "SupplierNo").Contains(code) ? null : "gone");
@@ -310,6 +328,12 @@ namespace QuaneTia.Tests
             Assert.Equal("There is a problem with your license settings. Please contact the system administrator.", Message());
             Click(() => { Set(form, "txtDeptCode", "main"); Raise(Get<Control>(form, "txtDeptCode"), "OnLeave"); });
             Assert.Equal("Department Code already exists", Message());
+
+            // the seeded site keeps its plant when edited (the plant box is locked then), so the licence check answers
+            GridClick(form, "grdDepartment", "SiteCode", "MAIN");
+            Until(() => Get<Control>(form, "txtDeptCode").Text == "MAIN" ? "opened" : null);
+            Click(() => Press(form, "btnSave"));
+            Assert.Equal("There is a problem with your license settings. Please contact the system administrator.", Message());
         }
 
 
@@ -424,6 +448,11 @@ namespace QuaneTia.Tests
             Assert.NotEqual("", id);
             Click(() => AddRow(form, "grdSelvaRen", "SelvaRen", trade));
             Assert.Equal("SelvaRen already exists!", Message());
+            int seen = messages.Count;
+            Click(() => Commit(Get<RadGridView>(form, "grdSelvaRen")));   // the focus back from the message box
+            System.Threading.Thread.Sleep(1000);
+            Until(() => "answered");
+            Assert.Equal(seen, messages.Count);
 
             // the default trade is picked from the drop-down the new row joined
             OnUi(() => Get<RadDropDownList>(form, "drpSelvaRen").SelectedValue = Convert.ToInt32(id));
@@ -545,6 +574,10 @@ namespace QuaneTia.Tests
             string bom = Code("BOM");
             Click(() => Press(form, "btnNewBOMList"));
             BOMListPopup popup = Until(() => Open<BOMListPopup>());
+            Click(() => Press(popup, "btnSave"));
+            Assert.Equal("Please enter BOM No.", Message());
+            Click(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Get<Control>(popup, "pnlTitle"), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) }));   // the title pressed
             Click(() => Press(popup, "btnSavePart"));
             Assert.Equal("Please select a part first", Message());
             Click(() =>
@@ -573,7 +606,7 @@ namespace QuaneTia.Tests
             });
             Assert.Equal("Bom List has been saved", Message());
             Assert.Equal("5", Scalar("SELECT PartsQty FROM partslistdetails WHERE BOMNo = '" + bom + "' AND PartsNo = '" + part + "'"));
-            Click(() => Raise(Get<PictureBox>(popup, "imgClose"), "OnClick"));
+            Click(() => Press(popup, "btnClose"));
             Until(() => Open<BOMListPopup>() == null ? "closed" : null);
 
             answer = DialogResult.Yes;
