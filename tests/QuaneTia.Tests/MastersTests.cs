@@ -71,11 +71,11 @@ namespace QuaneTia.Tests
         {
             RadGridView grid = Get<RadGridView>(form, gridName);
             grid.NewRowInfo.Cells[column].Value = value;
-            typeof(RadGridView).GetMethod("CommitNewRow", Any, null, new[] { typeof(bool) }, null).Invoke(grid, new object[] { true });
+            typeof(RadGridView).GetMethod("EnterNewRow", Any).Invoke(grid, null);
         }
 
         /// <summary>Commits the new-row line as the grid does by itself when the focus leaves it.</summary>
-        static void Commit(RadGridView grid) => typeof(RadGridView).GetMethod("CommitNewRow", Any, null, Type.EmptyTypes, null).Invoke(grid, null);
+        static void Commit(RadGridView grid) => typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
 
         /// <summary>Moving the mouse off a Masters item before any Masters item was clicked keeps the ribbon as it was.</summary>
         [Fact]

@@ -812,16 +812,18 @@ namespace Telerik.WinControls.UI
         /// <summary>Adds the typed new row: UserAddingRow may cancel; else it joins Rows (and the bound table), a check box left untouched unchecked, and UserAddedRow follows.</summary>
         // the new row's values as UserAddingRow last refused them: asked again on Enter or once a value is changed, not
         // each time the focus comes back (from the refusal's own message box)
-        private bool refused;
-        private void CommitNewRow() => CommitNewRow(false);
-        private void CommitNewRow(bool enter)
+        private string refused;
+        private void EnterNewRow() { refused = null; CommitNewRow(); }
+        private void CommitNewRow()
         {
-            if (newRow == null || (refused && !enter) || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
+            if (newRow == null || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
+            string values = string.Join("\u001f", shown.Select(c => Convert.ToString(newRow.GetValue(c))));
+            if (values == refused) return;
             var a = new GridViewRowCancelEventArgs(newRow);
-            refused = true;
+            refused = values;
             UserAddingRow?.Invoke(this, a);
             if (a.Cancel) { InvalidateView(); return; }
-            refused = false;
+            refused = null;
             var typed = newRow;
             newRow = null;
             var row = master.NewRow();
@@ -848,7 +850,7 @@ namespace Telerik.WinControls.UI
         /// <summary>Enter typed in the new row's editor adds the row, as it does outside an editor (the editor takes the key before the grid's KeyDown).</summary>
         private void EditorEnter(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); CommitNewRow(true); });
+            if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); EnterNewRow(); });
         }
         private RadMultiColumnComboBox multiEditor;   // the editor of the multi-column combo columns (the cell's own drop-down picks)
         private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
@@ -890,7 +892,6 @@ namespace Telerik.WinControls.UI
                 ValueChanging?.Invoke(ActiveEditor ?? (object)this, a);
                 if (a.Cancel) return;
                 row.SetValue(col, a.NewValue);
-                if (row == newRow) refused = false;
                 ValueChanged?.Invoke(ActiveEditor ?? (object)this, EventArgs.Empty);
                 CellValueChanged?.Invoke(this, new GridViewCellEventArgs(row, col, ActiveEditor));
             };
@@ -1033,7 +1034,7 @@ namespace Telerik.WinControls.UI
             };
             view.RowValidated += (s, e) => { if (!syncing && e.RowIndex == NewRowViewIndex) Later(CommitNewRow); };
             view.Leave += (s, e) => { if (newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); Later(CommitNewRow); } };
-            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); CommitNewRow(true); e.Handled = true; } };
+            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); EnterNewRow(); e.Handled = true; } };
             view.DataError += (s, e) => { e.ThrowException = false; DataError?.Invoke(this, EventArgs.Empty); };
             view.ColumnHeaderMouseClick += (s, e) =>
             {
