@@ -793,6 +793,7 @@ namespace QuaneTia.Tests
             MCCB names = Get<MCCB>(form, "drpEmpName");
             RadButton save = Get<RadButton>(form, "btnSave");
             MCCB site = Get<MCCB>(form, "drpDeptCode");
+            Assert.Equal("MAIN", OnUi(() => site.Text));   // opens on the login site, picked from its list
             Assert.Equal(new[] { "Site not selected." }, Messages(() => { site.SelectedIndex = -1; save.PerformClick(); }));
             Assert.Equal(new[] { "Employee not selected." }, Messages(() => { site.SelectedValue = "MAIN"; save.PerformClick(); }));
             Assert.Equal(new[] { "Supplier Supervisor information inserted" }, Messages(() => { suppliers.SelectedValue = supplier; names.SelectedValue = "ADMIN"; save.PerformClick(); }));

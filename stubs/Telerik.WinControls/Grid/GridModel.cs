@@ -935,8 +935,9 @@ namespace Telerik.WinControls.Data
         internal virtual bool Matches(Telerik.WinControls.UI.GridViewTemplate t, Telerik.WinControls.UI.GridViewRowInfo row)
         {
             if (f_none()) return true;
-            var col = t.Columns[PropertyName];
-            object v = col == null ? null : row.GetValue(col);
+            // a property that no column shows is read from the row's data item (a designer's own columns may not match it)
+            var col = t.Columns[PropertyName] ?? new Telerik.WinControls.UI.GridViewTextBoxColumn(PropertyName);
+            object v = row.GetValue(col);
             if (v == DBNull.Value) v = null;
             object w = Value == DBNull.Value ? null : Value;
             string vs = v == null ? "" : (v is DateTime dv && w is DateTime ? dv.ToString("o") : Convert.ToString(v, CultureInfo.CurrentCulture));
