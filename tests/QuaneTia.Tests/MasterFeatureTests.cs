@@ -83,6 +83,14 @@ namespace QuaneTia.Tests
             DataGridViewCell cell = view.Rows[ViewRow(grid, row)].Cells[column];
             view.Focus();
             view.CurrentCell = cell;
+            if (cell is DataGridViewComboBoxCell)
+            {
+                // a drop-down cell as the user opens it: the view's own edit with its editing control, the item picked
+                if (!view.BeginEdit(true)) return;
+                ((ComboBox)view.EditingControl).SelectedItem = text;
+                view.EndEdit();
+                return;
+            }
             // the view's own steps of an edit in virtual mode: begin, the typed value pushed, end
             var begin = new DataGridViewCellCancelEventArgs(cell.ColumnIndex, cell.RowIndex);
             Invoke(view, "OnCellBeginEdit", begin);
@@ -785,6 +793,7 @@ namespace QuaneTia.Tests
             MCCB names = Get<MCCB>(form, "drpEmpName");
             RadButton save = Get<RadButton>(form, "btnSave");
             MCCB site = Get<MCCB>(form, "drpDeptCode");
+            Assert.Equal("MAIN", OnUi(() => site.Text));   // opens on the login site, picked from its list
             Assert.Equal(new[] { "Site not selected." }, Messages(() => { site.SelectedIndex = -1; save.PerformClick(); }));
             Assert.Equal(new[] { "Employee not selected." }, Messages(() => { site.SelectedValue = "MAIN"; save.PerformClick(); }));
             Assert.Equal(new[] { "Supplier Supervisor information inserted" }, Messages(() => { suppliers.SelectedValue = supplier; names.SelectedValue = "ADMIN"; save.PerformClick(); }));

@@ -349,6 +349,9 @@ namespace Telerik.WinControls.UI
                 EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing,
                 ColumnHeadersHeight = 26,
+                // its own binding context: a combo box cell's first edit would otherwise make one for the form, which
+                // rebinds the view, ends that edit and leaves no editing control
+                BindingContext = new BindingContext(),
             };
             view.RowTemplate.Height = 22;
             view.DefaultCellStyle.SelectionBackColor = Color.FromArgb(255, 209, 109);
@@ -807,12 +810,20 @@ namespace Telerik.WinControls.UI
         private static bool IsEmpty(object v) => v == null || v == DBNull.Value || (v is string s && s.Length == 0);
 
         /// <summary>Adds the typed new row: UserAddingRow may cancel; else it joins Rows (and the bound table), a check box left untouched unchecked, and UserAddedRow follows.</summary>
+        // the new row's values as UserAddingRow last refused them: asked again on Enter or once a value is changed, not
+        // each time the focus comes back (from the refusal's own message box)
+        private string refused;
+        private void EnterNewRow() { refused = null; CommitNewRow(); }
         private void CommitNewRow()
         {
             if (newRow == null || shown.All(c => IsEmpty(newRow.GetValue(c)))) return;
+            string values = string.Join("\u001f", shown.Select(c => Convert.ToString(newRow.GetValue(c))));
+            if (values == refused) return;
             var a = new GridViewRowCancelEventArgs(newRow);
+            refused = values;
             UserAddingRow?.Invoke(this, a);
             if (a.Cancel) { InvalidateView(); return; }
+            refused = null;
             var typed = newRow;
             newRow = null;
             var row = master.NewRow();
@@ -839,8 +850,9 @@ namespace Telerik.WinControls.UI
         /// <summary>Enter typed in the new row's editor adds the row, as it does outside an editor (the editor takes the key before the grid's KeyDown).</summary>
         private void EditorEnter(object sender, PreviewKeyDownEventArgs e)
         {
-            if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); CommitNewRow(); });
+            if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); EnterNewRow(); });
         }
+        private RadMultiColumnComboBox multiEditor;   // the editor of the multi-column combo columns (the cell's own drop-down picks)
         private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
 
         private void WireView()
@@ -993,6 +1005,12 @@ namespace Telerik.WinControls.UI
                 ed.Control = e.Control; ed.OwnerElement = CurrentCell;
                 e.Control.PreviewKeyDown -= EditorEnter; e.Control.PreviewKeyDown += EditorEnter;
                 ActiveEditor = ed;
+                if (col is GridViewMultiComboBoxColumn multi)
+                {
+                    multiEditor = multiEditor ?? new RadMultiColumnComboBox();
+                    multiEditor.DataSource = multi.DataSource; multiEditor.DisplayMember = multi.DisplayMember; multiEditor.ValueMember = multi.ValueMember;
+                    ActiveEditor = multiEditor.MultiColumnComboBoxElement;
+                }
                 var req = new EditorRequiredEventArgs { EditorType = ed.GetType(), Editor = ed };
                 EditorRequired?.Invoke(this, req);
                 CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
@@ -1016,7 +1034,7 @@ namespace Telerik.WinControls.UI
             };
             view.RowValidated += (s, e) => { if (!syncing && e.RowIndex == NewRowViewIndex) Later(CommitNewRow); };
             view.Leave += (s, e) => { if (newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); Later(CommitNewRow); } };
-            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); CommitNewRow(); e.Handled = true; } };
+            view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); EnterNewRow(); e.Handled = true; } };
             view.DataError += (s, e) => { e.ThrowException = false; DataError?.Invoke(this, EventArgs.Empty); };
             view.ColumnHeaderMouseClick += (s, e) =>
             {
