@@ -73,6 +73,7 @@ CREATE TABLE [dbo].[WorkOrders] (
     [AreaID] INT NULL,
     [DAreaID] INT NULL,
     [FaultDescription] NVARCHAR(MAX) NULL,
+    [FaultWRNo] NVARCHAR(20) NULL,
     [RepeatEffort] NVARCHAR(50) NULL,
     [PICOnDuty] NVARCHAR(20) NULL,
     [ForemanID] INT NULL,
