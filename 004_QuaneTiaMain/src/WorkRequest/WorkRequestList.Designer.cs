@@ -68,7 +68,7 @@ namespace QuaneTia.Main.WorkRequest
             this.btnExport.Click += this.btnExport_Click;
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Text = "No. of Records";
-            this.radLabel1.Location = new System.Drawing.Point(670, 12);
+            this.radLabel1.Location = new System.Drawing.Point(630, 12);
             this.txtNoOfRecords.Name = "txtNoOfRecords";
             this.txtNoOfRecords.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.txtNoOfRecords.Location = new System.Drawing.Point(770, 10);
