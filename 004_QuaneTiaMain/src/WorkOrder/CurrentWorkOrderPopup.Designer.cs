@@ -3905,10 +3905,10 @@ namespace QuaneTia.Main.WorkOrder
             this.btnCreateWRByWONotes.Text = "Create WR By WO Notes";
             this.btnCreateWRByWONotes.Click += this.btnCreateWRByWONotes_Click;
             this.txtWorkRequestNoFromNotes.Name = "txtWorkRequestNoFromNotes";
-            this.txtWorkRequestNoFromNotes.Location = new System.Drawing.Point(480, 74);
-            this.txtWorkRequestNoFromNotes.Size = new System.Drawing.Size(180, 22);
+            this.txtWorkRequestNoFromNotes.Location = new System.Drawing.Point(660, 74);
+            this.txtWorkRequestNoFromNotes.Size = new System.Drawing.Size(160, 22);
             this.lblWorkRequestNoFromNotes.Name = "lblWorkRequestNoFromNotes";
-            this.lblWorkRequestNoFromNotes.Location = new System.Drawing.Point(670, 74);
+            this.lblWorkRequestNoFromNotes.Location = new System.Drawing.Point(480, 74);
             this.lblWorkRequestNoFromNotes.Size = new System.Drawing.Size(150, 18);
             this.lblWorkRequestNoFromNotes.Text = "Work Request No From Notes";
             this.pnlCreateWR.Name = "pnlCreateWR";

@@ -303,7 +303,9 @@ namespace Telerik.WinControls.UI
                 b.MouseEnter += (s, e) => el.RaiseMouseEnter();
                 b.MouseLeave += (s, e) => el.RaiseMouseLeave();
                 var size = b.GetPreferredSize(Size.Empty);
-                size = new Size(size.Width + 6, large ? Math.Max(size.Height, height - 4) : 24);
+                // Mono's preferred size wraps a long text (a count in "[2] opened Work Request(s)" was cut off): one line's width at least.
+                int oneLine = TextRenderer.MeasureText(b.Text ?? "", b.Font).Width + (large || b.Image == null ? 0 : b.Image.Width) + 12;
+                size = new Size(Math.Max(size.Width + 6, oneLine), large ? Math.Max(size.Height, height - 4) : 24);
                 if (vertical && y + size.Height > top + height) { y = top; x = right + 2; }
                 b.Bounds = new Rectangle(x, y, size.Width, size.Height);
                 target.Controls.Add(b);
