@@ -334,7 +334,7 @@ namespace QuaneTia.Main.WorkRequest
         {
             //Call Web API for notification
             string sqlscript = "SELECT COUNT(1) FROM WorkPriority WHERE WorkPriorityID = @WorkPriorityID AND ShowInWO = 1";
-            sqlscript = sqlscript.Replace("@WorkPriorityID", Convert.ToString(this.drpWorkPriority.SelectedValue));
+            sqlscript = sqlscript.Replace("@WorkPriorityID", Convert.ToInt32(this.drpWorkPriority.SelectedValue).ToString());
             bool IsEnabledForNotification = InnerQuery.IntegerQuery(sqlscript) > 0;
 
             if (Features.IsFeatureEnabled("213") && IsEnabledForNotification)

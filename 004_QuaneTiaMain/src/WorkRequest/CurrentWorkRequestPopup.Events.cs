@@ -295,12 +295,13 @@ namespace QuaneTia.Main.WorkRequest
         #region Save
 
         /// <summary>
-        /// With the fault report in use (feature 205) its area, detailed area and impressions
-        /// must be given; they are taken into FaultReport.
+        /// With the fault report in use (feature 205) and areas for the asset's category to pick
+        /// from (as the work order asks for one), its area, detailed area and impressions must be
+        /// given; they are taken into FaultReport.
         /// </summary>
         private bool PrepareFaultReport()
         {
-            if (!InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "205")))
+            if (!InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "205")) || drpArea.Items.Count == 0)
             {
                 return true;
             }
