@@ -26,7 +26,7 @@ CREATE TABLE [dbo].[WORequest] (
     [PressNumber] NVARCHAR(50) NULL,
     [TotalImpressions] NVARCHAR(50) NULL,
     [FaultDescription] NVARCHAR(MAX) NULL,
-    [RepeatEffort] NVARCHAR(50) NULL,
+    [RepeatEffort] BIT NULL,
     [PICOnDuty] NVARCHAR(20) NULL,
     [ForemanID] INT NULL,
     [PMWorkorderNo] NVARCHAR(20) NULL,

@@ -74,7 +74,7 @@ CREATE TABLE [dbo].[WorkOrders] (
     [DAreaID] INT NULL,
     [FaultDescription] NVARCHAR(MAX) NULL,
     [FaultWRNo] NVARCHAR(20) NULL,
-    [RepeatEffort] NVARCHAR(50) NULL,
+    [RepeatEffort] BIT NULL,
     [PICOnDuty] NVARCHAR(20) NULL,
     [ForemanID] INT NULL,
     [PMWorkorderNo] NVARCHAR(20) NULL,

@@ -297,11 +297,12 @@ namespace QuaneTia.Main.WorkRequest
         /// <summary>
         /// With the fault report in use (feature 205) and areas for the asset's category to pick
         /// from (as the work order asks for one), its area, detailed area and impressions must be
-        /// given; they are taken into FaultReport.
+        /// given, here or in the Fault Report window; those given here are taken into FaultReport.
         /// </summary>
         private bool PrepareFaultReport()
         {
-            if (!InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "205")) || drpArea.Items.Count == 0)
+            if (!InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "205")) || drpArea.Items.Count == 0
+                || (drpArea.SelectedIndex < 0 && FaultReport != null && FaultReport.Area != null && FaultReport.DetailedArea != null))
             {
                 return true;
             }
