@@ -417,6 +417,9 @@ namespace QuaneTia.Main.WorkRequest
         private void InitializeComponent()
         {
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.pnlTitle = new Telerik.WinControls.UI.RadPanel();
             this.imgClose = new System.Windows.Forms.PictureBox();
@@ -925,40 +928,52 @@ namespace QuaneTia.Main.WorkRequest
             this.txtAttachmentRequestNo.Size = new System.Drawing.Size(180, 22);
             this.txtExternalFilePath.Name = "txtExternalFilePath";
             this.txtExternalFilePath.Location = new System.Drawing.Point(165, 40);
-            this.txtExternalFilePath.Size = new System.Drawing.Size(480, 22);
+            this.txtExternalFilePath.Size = new System.Drawing.Size(460, 22);
             this.radPanel4.Name = "radPanel4";
             this.btnClearFileLink.Name = "btnClearFileLink";
-            this.btnClearFileLink.Location = new System.Drawing.Point(890, 40);
+            this.btnClearFileLink.Location = new System.Drawing.Point(870, 40);
             this.btnClearFileLink.Size = new System.Drawing.Size(110, 26);
             this.btnClearFileLink.Text = "Clear File Link";
             this.btnClearFileLink.Click += this.btnClearFileLink_Click;
             this.btnBrowse.Name = "btnBrowse";
-            this.btnBrowse.Location = new System.Drawing.Point(660, 40);
+            this.btnBrowse.Location = new System.Drawing.Point(640, 40);
             this.btnBrowse.Size = new System.Drawing.Size(110, 26);
             this.btnBrowse.Text = "Browse";
             this.btnBrowse.Click += this.btnBrowse_Click;
             this.btnViewFile.Name = "btnViewFile";
-            this.btnViewFile.Location = new System.Drawing.Point(775, 40);
+            this.btnViewFile.Location = new System.Drawing.Point(755, 40);
             this.btnViewFile.Size = new System.Drawing.Size(110, 26);
             this.btnViewFile.Text = "View File";
             this.btnViewFile.Click += this.btnViewFile_Click;
             this.radPanel5.Name = "radPanel5";
             this.btnSaveAttachment.Name = "btnSaveAttachment";
-            this.btnSaveAttachment.Location = new System.Drawing.Point(660, 70);
+            this.btnSaveAttachment.Location = new System.Drawing.Point(640, 70);
             this.btnSaveAttachment.Size = new System.Drawing.Size(110, 26);
             this.btnSaveAttachment.Text = "Save Attachment";
             this.btnSaveAttachment.Click += this.btnSaveAttachment_Click;
             this.txtExternalDocDesc.Name = "txtExternalDocDesc";
             this.txtExternalDocDesc.Location = new System.Drawing.Point(165, 70);
-            this.txtExternalDocDesc.Size = new System.Drawing.Size(480, 22);
+            this.txtExternalDocDesc.Size = new System.Drawing.Size(460, 22);
             this.grdExternalDoc.Name = "grdExternalDoc";
             this.grdExternalDoc.Location = new System.Drawing.Point(10, 105);
             this.grdExternalDoc.Size = new System.Drawing.Size(960, 400);
             gridViewTextBoxColumn1.FieldName = "Delete";
             gridViewTextBoxColumn1.HeaderText = "Delete";
             gridViewTextBoxColumn1.Name = "Delete";
+            gridViewTextBoxColumn2.FieldName = "FileLink";
+            gridViewTextBoxColumn2.HeaderText = "FileLink";
+            gridViewTextBoxColumn2.Name = "FileLink";
+            gridViewTextBoxColumn3.FieldName = "FileDescription";
+            gridViewTextBoxColumn3.HeaderText = "FileDescription";
+            gridViewTextBoxColumn3.Name = "FileDescription";
+            gridViewTextBoxColumn4.FieldName = "AutoID";
+            gridViewTextBoxColumn4.HeaderText = "AutoID";
+            gridViewTextBoxColumn4.Name = "AutoID";
             this.grdExternalDoc.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn1});
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3,
+            gridViewTextBoxColumn4});
             this.tabIncidentReport.Name = "tabIncidentReport";
             this.tabIncidentReport.Controls.Add(this.radLabel27);
             this.tabIncidentReport.Controls.Add(this.txtIncidentRequestNo);

@@ -173,7 +173,7 @@ namespace QuaneTia.Main.WorkRequest
             DataSet ds = Asset.SelectExtDocsBySourceID(General.GetTextForSP(strRequestNo), WorkRequestAttachmentSource);
             if (ds.Tables.Count > 0)
             {
-                Binder.BindDataGridView(ref grdExternalDoc, ds.Tables[0], true);
+                Binder.BindDataGridView(ref grdExternalDoc, ds.Tables[0], false);
             }
         }
 
