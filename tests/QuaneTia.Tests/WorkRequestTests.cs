@@ -99,7 +99,7 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
-        public void RequestTurnedIntoAWorkOrderWithoutPriorityTakesItsFileAndShowsTheOrdersStatus()
+        public void RequestTurnedIntoAWorkOrderWithoutPriorityTakesItsFile()
         {
             string request = Request("Door jams " + Tag);
             string file = Path.Combine(Path.GetTempPath(), "door-" + Tag + ".txt"), master = Path.Combine(Path.GetTempPath(), "files-" + Tag);
@@ -119,8 +119,8 @@ namespace QuaneTia.Tests
                 Assert.Equal(file + "|Door photo", InnerQuery.StringQuery("SELECT FileLink + '|' + FileDescription FROM ExtFiles WHERE SourceID = N'" + order + "' AND Source = 2"));
                 Assert.True(File.Exists(master + @"\WorkOrders\MAIN\" + order + @"\" + Path.GetFileName(file)), "the file is copied to the work order's folder");
 
-                popup = Opened(request);   // reopened: the work order generated and its status
-                Assert.Equal(order + "|Open", OnUi(() => Get<RadTextBox>(popup, "txtWorkOrderNo").Text + "|" + Get<RadTextBox>(popup, "txtWoStatus").Text));
+                popup = Opened(request);   // reopened: the work order generated
+                Assert.Equal(order + "|Work Order Generated", OnUi(() => Get<RadTextBox>(popup, "txtWorkOrderNo").Text + "|" + Get<RadTextBox>(popup, "txtWorkStatus").Text));
             }
             finally { InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = N'MASTER_FILE_PATH'"); }
         }

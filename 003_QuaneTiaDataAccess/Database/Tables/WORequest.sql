@@ -21,6 +21,7 @@ CREATE TABLE [dbo].[WORequest] (
     [Requestby] NVARCHAR(100) NULL,
     [Telno] NVARCHAR(50) NULL,
     [WorkorderNo] NVARCHAR(20) NULL,
+    [WoStatus] INT NULL,
     [AreaID] INT NULL,
     [DAreaID] INT NULL,
     [PressNumber] NVARCHAR(50) NULL,
