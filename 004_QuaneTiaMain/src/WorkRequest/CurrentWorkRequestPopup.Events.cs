@@ -173,7 +173,7 @@ namespace QuaneTia.Main.WorkRequest
             DataSet ds = Asset.SelectExtDocsBySourceID(General.GetTextForSP(strRequestNo), WorkRequestAttachmentSource);
             if (ds.Tables.Count > 0)
             {
-                Binder.BindDataGridView(ref grdExternalDoc, ds.Tables[0], true);
+                Binder.BindDataGridView(ref grdExternalDoc, ds.Tables[0], false);
             }
         }
 
@@ -295,12 +295,14 @@ namespace QuaneTia.Main.WorkRequest
         #region Save
 
         /// <summary>
-        /// With the fault report in use (feature 205) its area, detailed area and impressions
-        /// must be given; they are taken into FaultReport.
+        /// With the fault report in use (feature 205) and areas for the asset's category to pick
+        /// from (as the work order asks for one), its area, detailed area and impressions must be
+        /// given, here or in the Fault Report window; those given here are taken into FaultReport.
         /// </summary>
         private bool PrepareFaultReport()
         {
-            if (!InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "205")))
+            if (!InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "205")) || drpArea.Items.Count == 0
+                || (drpArea.SelectedIndex < 0 && FaultReport != null && FaultReport.Area != null && FaultReport.DetailedArea != null))
             {
                 return true;
             }
