@@ -346,6 +346,7 @@ namespace QuaneTia.Tests
                 Assert.Equal("Data has been saved", Message());
                 Assert.Equal(5, Balance(part, s1));
                 Assert.Equal("8", Scalar("SELECT Price1 FROM Receive WHERE StockNo = N'" + part + "'"));
+                Assert.Equal(supplier, Scalar("SELECT SupplierNo FROM StockCode WHERE StockNo = N'" + part + "'"));   // the part's supplier, as the purchase proposal reads it
             });
         }
 

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
 using QuaneTia.Main.Materials;
@@ -31,8 +32,9 @@ namespace QuaneTia.Tests
         /// A part of supplier S+tag in sub-store SS+tag of the admin's site MAIN, on the purchase proposal (balance 0,
         /// re-order quantity 5 at 10.00), and what creating orders reads: default payment term, base currency, default
         /// deliver-to place and the PO e-mail configuration (the masters' rows, made here once; the GST and tax rates are seeded).
+        /// When received, the part has no supplier until 1 of it is received from S+tag on the Materials screen (re-order level 1).
         /// </summary>
-        string PartOnProposal()
+        string PartOnProposal(bool received = false)
         {
             InnerQuery.VoidQuery(
                 "IF NOT EXISTS (SELECT 1 FROM payment_term WHERE isDefault = -1) INSERT INTO payment_term (pay_term_desc, isDefault) VALUES (N'30 days', -1);" +
@@ -41,9 +43,33 @@ namespace QuaneTia.Tests
                 "IF NOT EXISTS (SELECT 1 FROM master_deliverto WHERE SiteCode = N'MAIN' AND IsDefault = 1) INSERT INTO master_deliverto (DeliverTo, SiteCode, IsDefault) VALUES (N'Main store, 1 Main Road', N'MAIN', 1);" +
                 "IF NOT EXISTS (SELECT 1 FROM Email_system) INSERT INTO Email_system (systemtype) VALUES (1);" +
                 "INSERT INTO Suppliers (SupplierNo, SupplierName, Active) VALUES (N'S" + tag + "', N'Supplier " + tag + "', -1);" +
-                "INSERT INTO StockCode (StockNo, StockDescription, UOM, Price2, SupplierNo) VALUES (N'P" + tag + "', N'Bearing " + tag + "', N'EA', 10, N'S" + tag + "');" +
+                "INSERT INTO StockCode (StockNo, StockDescription, UOM, Price2, SupplierNo) VALUES (N'P" + tag + "', N'Bearing " + tag + "', N'EA', 10, " + (received ? "NULL" : "N'S" + tag + "'") + ");" +
                 "INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode) VALUES (N'SS" + tag + "', N'Store " + tag + "', N'MAIN');" +
-                "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, re_order_level, reorder_qty) VALUES (N'P" + tag + "', N'SS" + tag + "', N'MAIN', 0, 5)");
+                "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, re_order_level, reorder_qty) VALUES (N'P" + tag + "', N'SS" + tag + "', N'MAIN', " + (received ? 1 : 0) + ", 5)");
+            if (received)
+            {
+                MaterialList form = FromRibbon<MaterialList>("imgBtnMaterial");
+                Until(() =>
+                {
+                    var parts = Get<MCCB>(form, "mccbPartNo");
+                    if (!Equals(parts.SelectedValue, "P" + tag)) parts.SelectedValue = "P" + tag;
+                    return Get<RadTextBox>(form, "txtPartDescription").Text != string.Empty ? "shown" : null;
+                });
+                answer = DialogResult.Yes;
+                Click(() =>
+                {
+                    Get<MCCB>(form, "drpDeptCode").SelectedValue = "MAIN";
+                    Get<MCCB>(form, "drpSubStore").SelectedValue = "SS" + tag;
+                    Get<RadPageView>(form, "Tabs").SelectedPage = Get<RadPageViewPage>(form, "tabReceive");
+                    Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = "S" + tag;
+                    Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "1";
+                    Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "10";
+                    Get<RadButton>(form, "btnReceiveSave").PerformClick();
+                });
+                Assert.Equal("Do you wish to save this transaction?", Message());
+                Until(() => Get<RadGridView>(form, "grdReceive").Rows.Count == 1 ? "received" : null);
+                answer = DialogResult.OK;
+            }
             return "P" + tag;
         }
 
@@ -106,7 +132,7 @@ namespace QuaneTia.Tests
             string folder = Path.Combine(Path.GetTempPath(), "po-" + tag);
             Directory.CreateDirectory(folder);
             InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = 'PO_REPORT_FOLDER'; INSERT INTO KeyValue ([Key], [Value]) VALUES ('PO_REPORT_FOLDER', N'" + folder + "')");
-            string part = PartOnProposal();
+            string part = PartOnProposal(received: true);   // its supplier given by the receipt, as no other screen gives it
             PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
 
             // nothing picked, and a part without a supplier picked: the code's own messages
