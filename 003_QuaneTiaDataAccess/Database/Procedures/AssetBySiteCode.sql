@@ -4,7 +4,7 @@ CREATE PROCEDURE [dbo].[AssetBySiteCode]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT Assets.AssetNumber, Assets.AssetDescription, AssetStatus.AssetStatusDesc, Assets.SiteCode, Assets.DepartmentNo, Assets.LocationNo, Assets.AssetCatCode, AssetCategories.AssetCategory, Assets.Criticality, Assets.Status, Assets.Manufacturer, Assets.ModelNumber, Assets.SerialNumber
+    SELECT Assets.AssetNumber, Assets.AssetDescription, AssetStatus.AssetStatusDesc, Assets.SiteCode, Assets.DepartmentNo, Assets.LocationNo, Assets.AssetCatCode, AssetCategories.AssetCategory, Assets.Criticality, Assets.Status, Assets.Manufacturer, Assets.ModelNumber, Assets.SerialNumber, Assets.PartsListNo
     FROM [Assets] WITH (NOLOCK)
     LEFT JOIN [AssetStatus] WITH (NOLOCK) ON AssetStatus.AssetStatusID = Assets.Status
     LEFT JOIN [AssetCategories] WITH (NOLOCK) ON AssetCategories.AssetCatCode = Assets.AssetCatCode

@@ -4,7 +4,7 @@ CREATE PROCEDURE [dbo].[AssetsByLocationNo]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT Assets.AssetNumber, Assets.AssetDescription, WarrantyContract.Warranty_contract, Assets.Warranty_ContractExpiry, AssetStatus.AssetStatusDesc, Assets.DepartmentNo, Assets.LocationNo, Assets.SiteCode, Assets.AssetCatCode, Assets.Manufacturer, Assets.ModelNumber, Assets.Criticality, AssetCategories.AssetCategory, Assets.Status, Assets.SerialNumber
+    SELECT Assets.AssetNumber, Assets.AssetDescription, WarrantyContract.Warranty_contract, Assets.Warranty_ContractExpiry, AssetStatus.AssetStatusDesc, Assets.DepartmentNo, Assets.LocationNo, Assets.SiteCode, Assets.AssetCatCode, Assets.Manufacturer, Assets.ModelNumber, Assets.Criticality, AssetCategories.AssetCategory, Assets.Status, Assets.SerialNumber, Assets.PartsListNo
     FROM [Assets] WITH (NOLOCK)
     LEFT JOIN [AssetStatus] WITH (NOLOCK) ON AssetStatus.AssetStatusID = Assets.Status
     LEFT JOIN [WarrantyContract] WITH (NOLOCK) ON WarrantyContract.Warranty_contractID = Assets.Warranty_Contract

@@ -3,7 +3,9 @@ CREATE PROCEDURE [dbo].[WoLaborByWorkorderNo]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT WorkorderLaborID, EmployeeNo, LogDate, StartDate, EndDate, Mileage, HourlySalary, SalaryHours, OverTime1, OverTime2, OverTime3, TotHour, TotCost, Comment
-    FROM WorkorderLabor WITH (NOLOCK) WHERE WorkorderNo = @WoNo ORDER BY StartDate
+    SELECT WorkorderLabor.WorkorderLaborID, WorkorderLabor.EmployeeNo, Employees.FirstName, WorkorderLabor.LogDate, WorkorderLabor.StartDate, WorkorderLabor.EndDate, WorkorderLabor.Mileage, WorkorderLabor.HourlySalary,
+        WorkorderLabor.SalaryHours, WorkorderLabor.OverTime1, WorkorderLabor.OverTime2, WorkorderLabor.OverTime3, WorkorderLabor.TotHour, WorkorderLabor.TotCost, WorkorderLabor.Comment
+    FROM WorkorderLabor WITH (NOLOCK) LEFT JOIN Employees WITH (NOLOCK) ON Employees.EmployeeNO = WorkorderLabor.EmployeeNo
+    WHERE WorkorderLabor.WorkorderNo = @WoNo ORDER BY WorkorderLabor.StartDate
 END
 GO

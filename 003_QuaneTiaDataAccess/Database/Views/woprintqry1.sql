@@ -18,5 +18,5 @@ LEFT JOIN Location ON workorders.LocationNo = Location.LocationNo
 LEFT JOIN FailureCause ON workorders.FailureCauseCode = FailureCause.FailureCauseCode
 LEFT JOIN employees AS Receiver ON workorders.EmployeeNo = Receiver.EmployeeNO
 LEFT JOIN employees AS Requester ON workorders.RequestorNo = Requester.EmployeeNO
-LEFT JOIN Suppliers ON workorders.SupplierNo = Suppliers.SupplierNo
+LEFT JOIN Suppliers ON workorders.EmployeeID2 = Suppliers.SupplierNo
 GO

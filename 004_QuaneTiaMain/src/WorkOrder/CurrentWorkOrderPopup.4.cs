@@ -61,6 +61,7 @@ namespace QuaneTia.Main.WorkOrder
 
                         BindPartNoDropdown();
                         PopulateInventoryList();
+                        PopulateEmployeeList();
                         PopulateDirectList();
                         PopulateAssignToList();
 
