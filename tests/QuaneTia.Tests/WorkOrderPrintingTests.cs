@@ -252,6 +252,24 @@ namespace QuaneTia.Tests
             Assert.Contains(lines, l => l.Contains("Pump check " + wo[0]));
             Assert.Contains(lines, l => l.Contains("Pump check " + wo[1]));
             Assert.DoesNotContain(lines, l => l.Contains(wo[2]));
+
+            answer = DialogResult.Yes;   // printed with their attachments: each work order to the printer, its print stamped
+            Click(() => Get<RadButton>(batch, "btnPrintWithAttachement").PerformClick());
+            Assert.StartsWith("Only Excel,Word and PDF attachments will be printed", Message());
+            string spool = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "QuaneTia-printed");   // the report stand-in's printer
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkorderPrintDate WHERE WorkorderNo IN (N'" + wo[0] + "', N'" + wo[1] + "')") == 2 ? "stamped" : null);
+            Assert.Contains(System.IO.Directory.GetFiles(spool).SelectMany(System.IO.File.ReadAllLines), l => l.Contains(wo[1]) && l.Contains("Pump check " + wo[1]));
+            Assert.Equal("", Value("print_date", wo[2]));
+        }
+
+        [Fact]
+        public void PrintWOInListPreviewsTheListedWorkOrders()
+        {
+            string wo = WorkOrders("I", 1)[0];
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo) ? "listed" : null);
+            Click(() => Get<RadButton>(list, "btnPrintWOInList").PerformClick());
+            Assert.Contains(Viewed(), l => l.Contains("Pump check " + wo));
         }
 
         [Fact]

@@ -300,8 +300,19 @@ namespace QuaneTia.Tests
             OnUi(() =>
             {
                 Get<RadMultiColumnComboBox>(current, "drpDeptCode").SelectedValue = "MAIN";   // the site whose sub stores issue
-                Get<RadMultiColumnComboBox>(current, "mccbPartNo").SelectedValue = part;
                 Get<RadMultiColumnComboBox>(current, "drpSubStore").SelectedValue = store;
+            });
+            ClickOnItsPage(current, "btnPartMaterialBrowse");   // the part picked from the stock list (the asset's parts list handed on)
+            StockListPopup stock = Until(() => Open<StockListPopup>());
+            Click(() =>
+            {
+                RadGridView parts = Get<RadGridView>(stock, "grdList");
+                parts.CurrentRow = parts.Rows.First(r => Convert.ToString(r.Cells["StockNo"].Value) == part);
+                Get<RadButton>(stock, "btnOk").PerformClick();
+            });
+            Until(() => Convert.ToString(Get<RadMultiColumnComboBox>(current, "mccbPartNo").SelectedValue) == part ? "picked" : null);
+            OnUi(() =>
+            {
                 Type(Get<Control>(current, "txtQuantityMaterials"), "4");
             });
             Assert.Equal("Do you want to add this record ?", Press(current, "btnSaveMaterialsIssue", DialogResult.Yes));
@@ -339,6 +350,26 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void LabourLineIsCostedAtTheEmployeesRatesAndSaved()
+        {
+            string fitter = "R" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, SiteCode, HourlySalary, OT1, OT2, OT3) VALUES (N'" + fitter + "', N'Rated " + Tag + "', N'MAIN', 20, 30, 40, 50)");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            OnUi(() =>
+            {
+                Get<RadMultiColumnComboBox>(current, "drpEmployee").SelectedValue = fitter;   // its rates read as it is picked
+                Get<RadDateTimePicker>(current, "datStartDateLabour").Value = DateTime.Today.AddDays(-1);   // worked since yesterday
+                Type(Get<Control>(current, "txtNormalHours"), "2");
+                Type(Get<Control>(current, "txtOT1Hours"), "1");
+            });
+            Assert.Equal("3|70", OnUi(() => Get<Control>(current, "txtHoursTotal").Text + "|" + Get<Control>(current, "txtCostTotal").Text));   // 2 x 20 + 1 x 30
+            Assert.Equal("Do you want to add this record ?", Press(current, "btnAddLabour", DialogResult.Yes));
+            Until(() => Column(Get<RadGridView>(current, "grdLabour"), "EmployeeNo").Contains(fitter) ? "listed" : null);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("3|70", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), TotHour) + '|' + CONVERT(NVARCHAR(20), TotCost) FROM WorkorderLabor WHERE WorkorderNo = N'" + number + "' AND EmployeeNo = N'" + fitter + "'"));
+        }
+
+        [Fact]
         public void SupplierPickedWithItsStaffAndSaved()
         {
             string supplier = "SUP" + Tag, fitter = "E" + Tag;
@@ -357,6 +388,10 @@ namespace QuaneTia.Tests
             Assert.Contains(fitter, OnUi(() => Column(Get<RadGridView>(current, "grdAssignTo"), "EmployeeNo")));   // the supplier's staff join the assignees
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
             Assert.Equal(supplier, InnerQuery.StringQuery("SELECT EmployeeID2 FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            ClickOnItsPage(current, "btnPrintPreviewWo2");   // and printed on the work order
+            var viewer = Until(() => Open<SubReportReportViewerPopup>());
+            var report = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer");
+            Assert.Contains("Boilers Ltd " + Tag, Until(() => report.Text is string t && t.Length > 0 ? t : null));
         }
 
         [Fact]
