@@ -265,9 +265,26 @@ namespace QuaneTia.Tests
         [Fact]
         public void LoneWorkingLogsShowTheWorkOrdersCheckInsAndAuditTrail()
         {
-            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
-            InnerQuery.VoidQuery("INSERT INTO WOLoneWorkingLog (WorkorderNo, EmployeeNo, LogDate, Status) VALUES (N'" + number + "', N'ADMIN', GETDATE(), N'Checked in');"
-                + "INSERT INTO WOLoneWorkingMgmtLog (WorkorderNo, EmployeeNo, ActionDate, [Action]) VALUES (N'" + number + "', N'ADMIN', GETDATE(), N'Escalated')");
+            // the DRA page of a work order raised from a request, with the mobile app's answer to a DRA question (feature 237)
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            string number = NewWorkOrder(list, "Boiler leaks " + Tag);
+            InnerQuery.VoidQuery("INSERT INTO DRAQuestions (SiteCode, SiteQuestionNo, QuestionText, Controls) VALUES (N'MAIN', 1, N'Isolated " + Tag + "?', N'Lock out " + Tag + "');"
+                + "INSERT INTO WORequest (RequestNo, SiteCode, RequestStatus, WorkorderNo) VALUES (N'Q" + Tag + "', N'MAIN', 2, N'" + number + "');"
+                + "INSERT INTO DRAQuestionsWO (WorkorderNo, DRAID, Answer) SELECT N'" + number + "', DRAID, 1 FROM DRAQuestions WHERE QuestionText = N'Isolated " + Tag + "?';"
+                + "INSERT INTO WOLoneWorkingLog (WorkorderNo, EmployeeNo, LogDate, Status) VALUES (N'" + number + "', N'ADMIN', GETDATE(), N'Checked in');"
+                + "INSERT INTO WOLoneWorkingMgmtLog (WorkorderNo, EmployeeNo, ActionDate, [Action]) VALUES (N'" + number + "', N'ADMIN', GETDATE(), N'Escalated');"
+                + "IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 237) INSERT INTO tblFeatures (featureid, [status]) VALUES (237, 0);"
+                + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 237");
+            CurrentWorkOrderPopup current;
+            try
+            {
+                Until(() => Column(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #").Contains(number) ? "listed" : null);
+                DoubleClick(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #", number);
+                current = Until(() => Open<CurrentWorkOrderPopup>());
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 237"); }
+            Assert.Equal(new[] { "Yes" }, OnUi(() => Column(Get<RadGridView>(current, "grdDRAQuestionWO"), "AnsStatus")));
+            Assert.Equal(new[] { "Lock out " + Tag }, OnUi(() => Column(Get<RadGridView>(current, "grdDRAControlsWO"), "Controls")));
             ClickOnItsPage(current, "btnLoneWorkingBrowse");
             LoneWorkingLog log = Until(() => Open<LoneWorkingLog>());
             Assert.Equal(new[] { "Checked in" }, OnUi(() => Column(Get<RadGridView>(log, "grdList"), "Status")));

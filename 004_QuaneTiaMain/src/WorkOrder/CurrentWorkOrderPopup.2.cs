@@ -554,6 +554,7 @@ namespace QuaneTia.Main.WorkOrder
             if ((DRAQuestionSet.Tables[0].Rows.Count > 0 && capImgCount > 0) && Features.IsFeatureEnabled("237"))
             {
                 Tabs.Pages["tabDRA"].Item.Visibility = ElementVisibility.Visible;
+                SetDRATab();
             }
             else
             {

@@ -4119,6 +4119,7 @@
             this.grdDRAControlsWO.Name = "grdDRAControlsWO";
             this.grdDRAControlsWO.Location = new System.Drawing.Point(10, 270);
             this.grdDRAControlsWO.Size = new System.Drawing.Size(1040, 200);
+            this.grdDRAControlsWO.MasterTemplate.Templates.Add(new Telerik.WinControls.UI.GridViewTemplate());   // the file links of each control row
             this.tableLayoutPanel30.Name = "tableLayoutPanel30";
             this.panel1.Name = "panel1";
             this.lblPreparedDate.Name = "lblPreparedDate";
