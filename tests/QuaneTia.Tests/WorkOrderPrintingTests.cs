@@ -324,7 +324,7 @@ namespace QuaneTia.Tests
                 Until(() => show.Visibility == ElementVisibility.Visible ? "shown" : null);
                 WorkOrderList list = FromRibbon<WorkOrderList>("mnuShowMeAlarmingWOs");
                 RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
-                string[] listed = Until(() => grid.Rows.Count > 0 ? grid.Rows.Select(r => Convert.ToString(r.Cells["Work Order #"].Value)).ToArray() : null);
+                string[] listed = Until(() => grid.ChildRows.Count > 0 ? grid.ChildRows.Select(r => Convert.ToString(r.Cells["Work Order #"].Value)).ToArray() : null);   // the rows the list's alarm filters leave shown
                 Assert.Contains(wo[0], listed);
                 Assert.DoesNotContain(wo[1], listed);
 
