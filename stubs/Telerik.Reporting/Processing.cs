@@ -135,7 +135,7 @@ namespace Telerik.Reporting.Processing
         private static readonly Regex FieldRef = new Regex(@"Fields\.(\[(?<n>[^\]]+)\]|(?<n>\w+))(?<d>\.ToShortDateString\(\))?");
         private static readonly Regex ParamRef = new Regex(@"Parameters\.(?<n>\w+)(\.Value)?");
         private static readonly Regex Aggregate = new Regex(@"^(?<f>Count|Sum)\((Fields\.)?(?<n>\w+)\)$");
-        private static readonly Regex Term = new Regex(@"""[^""]*""|Fields\.(\[[^\]]+\]|\w+)(\.ToShortDateString\(\))?|Parameters\.\w+(\.Value)?");
+        private static readonly Regex Term = new Regex(@"""[^""]*""|'[^']*'|Fields\.(\[[^\]]+\]|\w+)(\.ToShortDateString\(\))?|Parameters\.\w+(\.Value)?");
 
         /// <summary>The rows of the report being rendered, over which Count(X) and Sum(X) run.</summary>
         [ThreadStatic] private static List<DataRow> scope;
@@ -274,7 +274,7 @@ namespace Telerik.Reporting.Processing
                 return m.Groups["f"].Value == "Count" ? (object)values.Count : values.Sum(v => Convert.ToDecimal(v));
             }
             if (Regex.IsMatch(Term.Replace(e, "T"), @"^T(\s*\+\s*T)+$"))   // "=Fields.A + "" - "" + Fields.B": the terms joined as text
-                return string.Concat(Term.Matches(e).Cast<Match>().Select(t => t.Value.StartsWith("\"") ? t.Value.Trim('"') : Convert.ToString(Evaluate("=" + t.Value, row, parameters))));
+                return string.Concat(Term.Matches(e).Cast<Match>().Select(t => t.Value.StartsWith("\"") || t.Value.StartsWith("'") ? t.Value.Trim('"', '\'') : Convert.ToString(Evaluate("=" + t.Value, row, parameters))));
             string s = FieldRef.Replace(e, x =>
             {
                 object v = FieldValue(row, x.Groups["n"].Value);
