@@ -432,7 +432,7 @@ namespace Telerik.WinControls.UI
         public SortDescriptorCollection SortDescriptors => master.SortDescriptors;
         public GroupDescriptorCollection GroupDescriptors => master.GroupDescriptors;
         public GridViewRelationCollection Relations => master.Relations;
-        public object DataSource { get => master.DataSource; set => master.DataSource = value; }
+        public object DataSource { get => master.DataSource; set { newRow = null; master.DataSource = value; } }   // a rebound grid starts a fresh new row
         public string DataMember { get => master.DataMember; set => master.DataMember = value; }
         public int RowCount => master.RowCount;
         public int ColumnCount => master.Columns.Count;
@@ -989,13 +989,40 @@ namespace Telerik.WinControls.UI
             view.EditingControlShowing += (s, e) =>
             {
                 var row = RowAt(view.CurrentCell.RowIndex); var col = ColumnAt(view.CurrentCell.ColumnIndex);
-                BaseInputEditor ed = col is GridViewDateTimeColumn ? new RadDateTimeEditor() : col is GridViewDecimalColumn ? new GridSpinEditor() : col is GridViewComboBoxColumn ? (BaseInputEditor)new RadDropDownListEditor() : new RadTextBoxEditor();
-                ed.Control = e.Control; ed.OwnerElement = CurrentCell;
-                e.Control.PreviewKeyDown -= EditorEnter; e.Control.PreviewKeyDown += EditorEnter;
+                IInputEditor ed;
+                if (col is GridViewMultiComboBoxColumn mcol)
+                {
+                    // a multi-column combo cell is edited through a RadMultiColumnComboBoxElement (handlers cast ActiveEditor to it)
+                    var mc = new RadMultiColumnComboBox { DisplayMember = mcol.DisplayMember, ValueMember = mcol.ValueMember, DataSource = mcol.DataSource };
+                    var v = row?.GetValue(col);
+                    if (IsEmpty(v)) mc.SelectedIndex = -1; else mc.SelectedValue = v;
+                    ed = mc.MultiColumnComboBoxElement;
+                }
+                else
+                {
+                    BaseInputEditor b = col is GridViewDateTimeColumn ? new RadDateTimeEditor() : col is GridViewDecimalColumn ? new GridSpinEditor() : col is GridViewComboBoxColumn ? (BaseInputEditor)new RadDropDownListEditor() : new RadTextBoxEditor();
+                    b.Control = e.Control; b.OwnerElement = CurrentCell;
+                    ed = b;
+                }
+                if (e.Control != null) { e.Control.PreviewKeyDown -= EditorEnter; e.Control.PreviewKeyDown += EditorEnter; }   // Mono gives a combo cell's first edit no control
                 ActiveEditor = ed;
                 var req = new EditorRequiredEventArgs { EditorType = ed.GetType(), Editor = ed };
                 EditorRequired?.Invoke(this, req);
                 CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
+                if (ed is RadMultiColumnComboBoxElement me && e.Control is ComboBox box)
+                {
+                    // the cell's drop-down offers the rows the editor holds once the handlers have filled it
+                    string picked = me.Owner.SelectedIndex >= 0 ? me.Owner.DisplayOf(me.EditorControl.CurrentRow) : "";
+                    box.Items.Clear();
+                    box.Items.Add("");
+                    var texts = view.Columns[view.CurrentCell.ColumnIndex] as DataGridViewComboBoxColumn;
+                    foreach (var r in me.EditorControl.Rows)
+                    {
+                        box.Items.Add(me.Owner.DisplayOf(r));
+                        if (texts != null && !texts.Items.Contains(me.Owner.DisplayOf(r))) texts.Items.Add(me.Owner.DisplayOf(r));   // so the cell takes the text picked
+                    }
+                    box.SelectedItem = picked;
+                }
             };
             view.CellValidating += (s, e) =>
             {

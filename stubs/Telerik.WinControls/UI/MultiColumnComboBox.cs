@@ -93,10 +93,14 @@ namespace Telerik.WinControls.UI
         }
         internal void CheckMatch() => CheckForCompleteMatchAndUpdateText();
     }
-    public class RadMultiColumnComboBoxElement : MultiColumnComboBoxElement, ISupportInitialize
+    public class RadMultiColumnComboBoxElement : MultiColumnComboBoxElement, ISupportInitialize, IInputEditor
     {
         public void BeginInit() { }
         public void EndInit() { }
+        // the editor of a grid's multi-column combo cell: its value is the selected row's value
+        object IInputEditor.Value { get => Owner?.SelectedValue; set { if (Owner != null) Owner.SelectedValue = value; } }
+        void IInputEditor.BeginEdit() { }
+        bool IInputEditor.EndEdit() => true;
     }
 
     /// <summary>The grid a multi-column combo drops down.</summary>
