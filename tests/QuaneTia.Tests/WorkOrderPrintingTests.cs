@@ -295,6 +295,19 @@ namespace QuaneTia.Tests
 
             // a bill typed into the grid's new-row line
             RadGridView grid = Get<RadGridView>(accounts, "grdUtilityAccount");
+            // the site cell drops down the sites through the multi-column editor the form's handlers fill
+            string[] sites = OnUi(() =>
+            {
+                grid.CurrentRow = grid.NewRowInfo;
+                grid.NewRowInfo.Cells["SiteCode"].BeginEdit();   // Mono's grid opens no editor on a combo cell's first edit: the user clicks it again
+                grid.CancelEdit();
+                grid.NewRowInfo.Cells["SiteCode"].BeginEdit();
+                var editor = (RadMultiColumnComboBoxElement)grid.ActiveEditor;
+                string[] offered = editor.EditorControl.Rows.Select(r => Convert.ToString(r.Cells[0].Value)).ToArray();
+                grid.CancelEdit();
+                return offered;
+            });
+            Assert.Contains("MAIN", sites);
             OnUi(() =>
             {
                 grid.NewRowInfo.Cells["SiteCode"].Value = "MAIN";
@@ -302,8 +315,10 @@ namespace QuaneTia.Tests
                 grid.NewRowInfo.Cells["AccountNumber"].Value = "AC" + Tag;
                 grid.NewRowInfo.Cells["Amount"].Value = 125.5m;
                 grid.NewRowInfo.Cells["InvoiceDate"].Value = new DateTime(2026, 11, 30);
-                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);   // Enter on the new row
+                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);   // then leaving the grid: the bill is not added again
             });
+            Assert.Equal("1", InnerQuery.StringQuery("SELECT COUNT(*) FROM UtilityAccount WHERE AccountNumber = N'AC" + Tag + "'"));
             Assert.Equal(125.5m, Convert.ToDecimal(InnerQuery.StringQuery("SELECT Amount FROM UtilityAccount WHERE AccountNumber = N'AC" + Tag + "' AND UtilityType = N'Water " + Tag + "'"), System.Globalization.CultureInfo.InvariantCulture));
             Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["AccountNumber"].Value) == "AC" + Tag) ? "listed" : null);
         }
