@@ -252,6 +252,24 @@ namespace QuaneTia.Tests
             Assert.Contains(lines, l => l.Contains("Pump check " + wo[0]));
             Assert.Contains(lines, l => l.Contains("Pump check " + wo[1]));
             Assert.DoesNotContain(lines, l => l.Contains(wo[2]));
+
+            answer = DialogResult.Yes;   // printed with their attachments: each work order to the printer, its print stamped
+            Click(() => Get<RadButton>(batch, "btnPrintWithAttachement").PerformClick());
+            Assert.StartsWith("Only Excel,Word and PDF attachments will be printed", Message());
+            string spool = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "QuaneTia-printed");   // the report stand-in's printer
+            Until(() => InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkorderPrintDate WHERE WorkorderNo IN (N'" + wo[0] + "', N'" + wo[1] + "')") == 2 ? "stamped" : null);
+            Assert.Contains(System.IO.Directory.GetFiles(spool).SelectMany(System.IO.File.ReadAllLines), l => l.Contains(wo[1]) && l.Contains("Pump check " + wo[1]));
+            Assert.Equal("", Value("print_date", wo[2]));
+        }
+
+        [Fact]
+        public void PrintWOInListPreviewsTheListedWorkOrders()
+        {
+            string wo = WorkOrders("I", 1)[0];
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo) ? "listed" : null);
+            Click(() => Get<RadButton>(list, "btnPrintWOInList").PerformClick());
+            Assert.Contains(Viewed(), l => l.Contains("Pump check " + wo));
         }
 
         [Fact]
@@ -277,6 +295,19 @@ namespace QuaneTia.Tests
 
             // a bill typed into the grid's new-row line
             RadGridView grid = Get<RadGridView>(accounts, "grdUtilityAccount");
+            // the site cell drops down the sites through the multi-column editor the form's handlers fill
+            string[] sites = OnUi(() =>
+            {
+                grid.CurrentRow = grid.NewRowInfo;
+                grid.NewRowInfo.Cells["SiteCode"].BeginEdit();   // Mono's grid opens no editor on a combo cell's first edit: the user clicks it again
+                grid.CancelEdit();
+                grid.NewRowInfo.Cells["SiteCode"].BeginEdit();
+                var editor = (RadMultiColumnComboBoxElement)grid.ActiveEditor;
+                string[] offered = editor.EditorControl.Rows.Select(r => Convert.ToString(r.Cells[0].Value)).ToArray();
+                grid.CancelEdit();
+                return offered;
+            });
+            Assert.Contains("MAIN", sites);
             OnUi(() =>
             {
                 grid.NewRowInfo.Cells["SiteCode"].Value = "MAIN";
@@ -284,8 +315,10 @@ namespace QuaneTia.Tests
                 grid.NewRowInfo.Cells["AccountNumber"].Value = "AC" + Tag;
                 grid.NewRowInfo.Cells["Amount"].Value = 125.5m;
                 grid.NewRowInfo.Cells["InvoiceDate"].Value = new DateTime(2026, 11, 30);
-                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);
+                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);   // Enter on the new row
+                typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);   // then leaving the grid: the bill is not added again
             });
+            Assert.Equal("1", InnerQuery.StringQuery("SELECT COUNT(*) FROM UtilityAccount WHERE AccountNumber = N'AC" + Tag + "'"));
             Assert.Equal(125.5m, Convert.ToDecimal(InnerQuery.StringQuery("SELECT Amount FROM UtilityAccount WHERE AccountNumber = N'AC" + Tag + "' AND UtilityType = N'Water " + Tag + "'"), System.Globalization.CultureInfo.InvariantCulture));
             Until(() => grid.Rows.Any(r => Convert.ToString(r.Cells["AccountNumber"].Value) == "AC" + Tag) ? "listed" : null);
         }
@@ -306,7 +339,7 @@ namespace QuaneTia.Tests
                 Until(() => show.Visibility == ElementVisibility.Visible ? "shown" : null);
                 WorkOrderList list = FromRibbon<WorkOrderList>("mnuShowMeAlarmingWOs");
                 RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
-                string[] listed = Until(() => grid.Rows.Count > 0 ? grid.Rows.Select(r => Convert.ToString(r.Cells["Work Order #"].Value)).ToArray() : null);
+                string[] listed = Until(() => grid.ChildRows.Count > 0 ? grid.ChildRows.Select(r => Convert.ToString(r.Cells["Work Order #"].Value)).ToArray() : null);   // the rows the list's alarm filters leave shown
                 Assert.Contains(wo[0], listed);
                 Assert.DoesNotContain(wo[1], listed);
 

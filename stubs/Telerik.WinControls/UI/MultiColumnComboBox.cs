@@ -98,9 +98,10 @@ namespace Telerik.WinControls.UI
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public object Value { get => SelectedValue; set => SelectedValue = value; }
-        public void BeginEdit() { }
-        public bool EndEdit() => true;
+        // the editor of a grid's multi-column combo cell: its value is the selected row's value
+        object IInputEditor.Value { get => Owner?.SelectedValue; set { if (Owner != null) Owner.SelectedValue = value; } }
+        void IInputEditor.BeginEdit() { }
+        bool IInputEditor.EndEdit() => true;
     }
 
     /// <summary>The grid a multi-column combo drops down.</summary>
