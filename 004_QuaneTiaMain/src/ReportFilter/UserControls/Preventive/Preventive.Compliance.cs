@@ -10,7 +10,7 @@ namespace QuaneTia.DataAccess
         /// <summary>
         /// PM compliance by month of target completion for the PM compliance chart: PM work orders
         /// (type 2) whose target completion date lies in the range, scheduled (not cancelled,
-        /// status 3), closed (status 2) by their target date, and the compliance percentage. The
+        /// status 3), closed (status 2) by their target day, and the compliance percentage. The
         /// lists (work types, within type 2, statuses, priorities, asset categories) are comma-separated ids and
         /// empty for all; the location may come quoted.
         /// </summary>
@@ -18,8 +18,8 @@ namespace QuaneTia.DataAccess
         {
             const string sql = "SELECT DATEPART(year, w.PMTarCompDate) AS Year, DATEPART(month, w.PMTarCompDate) AS Month,"
                 + " SUM(CASE WHEN w.WorkStatus <> 3 THEN 1 ELSE 0 END) AS Scheduled,"
-                + " SUM(CASE WHEN w.WorkStatus = 2 AND w.ActDateEnd <= w.PMTarCompDate THEN 1 ELSE 0 END) AS ClosedOnTime,"
-                + " SUM(CASE WHEN w.WorkStatus = 2 AND w.ActDateEnd <= w.PMTarCompDate THEN 1 ELSE 0 END) * 100.0 / NULLIF(SUM(CASE WHEN w.WorkStatus <> 3 THEN 1 ELSE 0 END), 0) AS Compliance"
+                + " SUM(CASE WHEN w.WorkStatus = 2 AND DATEDIFF(day, w.PMTarCompDate, w.ActDateEnd) <= 0 THEN 1 ELSE 0 END) AS ClosedOnTime,"
+                + " SUM(CASE WHEN w.WorkStatus = 2 AND DATEDIFF(day, w.PMTarCompDate, w.ActDateEnd) <= 0 THEN 1 ELSE 0 END) * 100.0 / NULLIF(SUM(CASE WHEN w.WorkStatus <> 3 THEN 1 ELSE 0 END), 0) AS Compliance"
                 + " FROM WorkOrders w LEFT JOIN Assets a ON a.AssetNumber = w.AssetNo"
                 + " WHERE w.WorkType = 2 AND w.PMTarCompDate BETWEEN @StartDate AND @EndDate"
                 + " AND (@SiteCode = '' OR w.SiteCode = @SiteCode) AND (@DeptNo = '' OR w.DeptNo = @DeptNo) AND (@SelvaRen = '' OR CAST(w.WOTrade AS varchar(20)) = @SelvaRen)"

@@ -11,7 +11,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Purchasing
 
         /// <summary>The columns the first-commit PO list reports show (the PO user-defined fields are kept by no screen).</summary>
         internal const string POList = "SELECT m.pr_no, m.order_date, sp.SupplierName, e.FirstName, m.req_by AS reqby, " + OrderStatus + " AS order_status,"
-            + " " + DeliveryStatus + " AS del_status, " + DeliveryStatus + " AS DeliveryStatuss, m.exp_del_date, m.order_amount, pt.pay_term_desc,"
+            + " " + DeliveryStatus + " AS del_status, ISNULL(@Status, 'All') AS DeliveryStatuss, m.exp_del_date, m.order_amount, pt.pay_term_desc,"
             + " CAST(NULL AS NVARCHAR(50)) AS POUserDefined1, CAST(NULL AS NVARCHAR(50)) AS POUserDefined2"
             + " FROM purchase_req_master m LEFT JOIN Suppliers sp ON sp.SupplierNo = m.supplier_no LEFT JOIN Employees e ON e.EmployeeNO = m.req_by"
             + " LEFT JOIN payment_term pt ON pt.pay_term_id = m.pay_term_id";

@@ -210,7 +210,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         {
             Query = "SELECT DATEPART(year, w.DateReceived) AS Year, DATEPART(week, w.DateReceived) AS Week, COUNT(*) AS Received,"
                 + " SUM(CASE WHEN w.ActDateEnd IS NOT NULL THEN 1 ELSE 0 END) AS Completed,"
-                + " SUM(CASE WHEN w.ActDateEnd IS NOT NULL AND w.ActDateEnd <= w.EstDateEnd THEN 1 ELSE 0 END) AS CompletedOnTime"
+                + " SUM(CASE WHEN DATEDIFF(day, w.EstDateEnd, w.ActDateEnd) <= 0 THEN 1 ELSE 0 END) AS CompletedOnTime"
                 + WorkorderReportSql.Where + " GROUP BY DATEPART(year, w.DateReceived), DATEPART(week, w.DateReceived) ORDER BY Year, Week";
             CreateReport = () => new WorkOrdersWeeklyKPIReport();
         }

@@ -55,7 +55,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
             : base(repNo, "PM Work Orders Returned By Target Completion Date", true)
         {
             SetCriteria("Trade", WorkorderPMReportSql.Trades, "SelvaRen");
-            Query = WorkorderPMReportSql.List + ", CASE WHEN p.ActDateEnd <= p.PMTarCompDate THEN 'Yes' ELSE 'No' END AS ReturnedByTarget"
+            Query = WorkorderPMReportSql.List + ", CASE WHEN DATEDIFF(day, p.PMTarCompDate, p.ActDateEnd) <= 0 THEN 'Yes' ELSE 'No' END AS ReturnedByTarget"
                 + WorkorderPMReportSql.Where + " AND p.ActDateEnd IS NOT NULL ORDER BY p.WorkorderNo";
             CreateReport = () => new QuaneTia.Reports.WorkorderPM.PMWOReturnedByTargetCompletionDateReport();
         }
