@@ -63,6 +63,8 @@ namespace QuaneTia.Main.WorkOrder
                         PopulateInventoryList();
                         PopulateDirectList();
                         PopulateAssignToList();
+                        PopulateEmployeeList();
+                        ClearLabour();
 
                         SetWorkOrderNo(Convert.ToString(table.Rows[0]["WorkorderNo"]));
                         txtReceivedDateTime.Text = Convert.ToString(table.Rows[0]["DateReceived"]);

@@ -10,7 +10,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
     {
         internal const string Trades = "SELECT SelvaRen, SelvaRenID FROM SelvaRen ORDER BY SelvaRen";
         internal const string WorkStatuses = "SELECT WorkStatus, WorkStatusID FROM WorkStatus ORDER BY WorkStatusID";
-        internal const string Employees = "SELECT EmployeeNO, FirstName FROM Employees WHERE SiteCode = @SiteCode ORDER BY EmployeeNO";
+        internal const string Employees = "SELECT EmployeeNO, FirstName FROM Employees WHERE @SiteCode IN (SiteCode, EmpDeptCode) ORDER BY EmployeeNO";
         internal const string Locations = "SELECT LocationNo, LocationDescription FROM Location WHERE SiteCode = @SiteCode ORDER BY LocationNo";
         internal const string AccountCodes = "SELECT Cost_Center_Code, Description FROM CostCenterElements ORDER BY Cost_Center_Code";
 
