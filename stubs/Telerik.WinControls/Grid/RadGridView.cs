@@ -432,7 +432,8 @@ namespace Telerik.WinControls.UI
         public SortDescriptorCollection SortDescriptors => master.SortDescriptors;
         public GroupDescriptorCollection GroupDescriptors => master.GroupDescriptors;
         public GridViewRelationCollection Relations => master.Relations;
-        public object DataSource { get => master.DataSource; set => master.DataSource = value; }
+        // a new binding empties the new-row line, as the typed row is the old binding's (a UserAddingRow handler that saves the row itself, rebinds and cancels saved it again on the next Enter)
+        public object DataSource { get => master.DataSource; set { newRow = null; master.DataSource = value; } }
         public string DataMember { get => master.DataMember; set => master.DataMember = value; }
         public int RowCount => master.RowCount;
         public int ColumnCount => master.Columns.Count;
@@ -866,7 +867,7 @@ namespace Telerik.WinControls.UI
                 if (col is GridViewComboBoxColumn cbc && cbc.DataSource != null)
                 {
                     var text = Convert.ToString(v);
-                    v = null;
+                    v = cbc.DropDownStyle == RadDropDownStyle.DropDown && text.Length > 0 ? text : null;   // an editable combo keeps a value its list lacks
                     foreach (var item in RadListElementBase.Rows(cbc.DataSource))
                         if (Convert.ToString(RadListElementBase.Member(item, cbc.DisplayMember)) == text) { v = RadListElementBase.Member(item, string.IsNullOrEmpty(cbc.ValueMember) ? cbc.DisplayMember : cbc.ValueMember); break; }
                 }
@@ -986,8 +987,35 @@ namespace Telerik.WinControls.UI
                 CellBeginEdit?.Invoke(this, a);
                 e.Cancel = a.Cancel;
             };
+            // Mono's combo box cell does not drop down: its items are offered in a menu under the cell, the one picked is its value
+            view.CellClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(view[e.ColumnIndex, e.RowIndex] is DataGridViewComboBoxCell cell) || cell.ReadOnly) return;
+                var menu = new ContextMenuStrip();
+                if (ColumnAt(e.ColumnIndex) is GridViewComboBoxColumn combo && combo.DropDownStyle == RadDropDownStyle.DropDown)
+                {
+                    // an editable combo also takes a value typed in, set as the menu closes
+                    var box = new ToolStripTextBox();
+                    menu.Closed += (o, a) =>
+                    {
+                        if (box.Text.Length == 0) return;
+                        var list = ((DataGridViewComboBoxColumn)view.Columns[e.ColumnIndex]).Items;
+                        if (!list.Contains(box.Text)) list.Add(box.Text);
+                        view.CurrentCell = cell; cell.Value = box.Text;
+                    };
+                    menu.Items.Add(box);
+                }
+                foreach (var item in cell.Items)
+                {
+                    var text = Convert.ToString(item);
+                    menu.Items.Add(text.Length == 0 ? " " : text, null, (o, a) => { view.CurrentCell = cell; cell.Value = text; });
+                }
+                var r = view.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                menu.Show(view, new Point(r.Left, r.Bottom));
+            };
             view.EditingControlShowing += (s, e) =>
             {
+                if (e.Control == null) return;   // Mono shows no editing control for a combo box cell (nor, now and then, for the new row's first cell)
                 var row = RowAt(view.CurrentCell.RowIndex); var col = ColumnAt(view.CurrentCell.ColumnIndex);
                 BaseInputEditor ed = col is GridViewDateTimeColumn ? new RadDateTimeEditor() : col is GridViewDecimalColumn ? new GridSpinEditor() : col is GridViewComboBoxColumn ? (BaseInputEditor)new RadDropDownListEditor() : new RadTextBoxEditor();
                 ed.Control = e.Control; ed.OwnerElement = CurrentCell;
