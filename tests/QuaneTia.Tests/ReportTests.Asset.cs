@@ -219,6 +219,8 @@ namespace QuaneTia.Tests
             lines = Previewed("drpPurchasing", "PO List By Date And Delivery Status Report", status: "No Delivery");
             Row(lines, Order2);
             Assert.Empty(Rows(lines, Order1));
+            lines = Previewed("drpPurchasing", "PO List By Date And Delivery Status Report");
+            Assert.Contains(lines, l => l.Contains("Delivery Status : | All"));   // the header reads the status chosen, not the first order's
             lines = Previewed("drpPurchasing", "Item Received List Report");
             Row(lines, Order1, "SEAL-" + Tag, "Mechanical seal", "3", "DO-" + Tag);
             Assert.Empty(Rows(lines, "BRG-" + Tag));

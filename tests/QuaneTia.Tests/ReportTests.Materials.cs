@@ -127,8 +127,8 @@ namespace QuaneTia.Tests
         {
             string trade = "TR" + Run, open = "PO" + Run, done = "PC" + Run;
             Sql("INSERT INTO SelvaRen (SelvaRen, isDefault) VALUES (@p0, 0)", trade);
-            // an open PM work order past its target completion, and a closed one finished before its target
-            foreach (var (wo, status, target, end) in new[] { (open, 1, DateTime.Today.AddDays(-1), (object)DBNull.Value), (done, 2, DateTime.Today.AddDays(1), DateTime.Today) })
+            // an open PM work order past its target completion, and a closed one finished on its target day (after that day's midnight)
+            foreach (var (wo, status, target, end) in new[] { (open, 1, DateTime.Today.AddDays(-1), (object)DBNull.Value), (done, 2, DateTime.Today, DateTime.Today.AddHours(10)) })
                 Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, SiteCode, WorkStatus, WorkPriority, WOTrade, DateReceived, PMTarStartDate, PMTarCompDate, ActDateStart, ActDateEnd)"
                     + " VALUES (@p0, @p1, N'PM-RPT', 1, N'MAIN', @p2, 1, (SELECT SelvaRenID FROM SelvaRen WHERE SelvaRen = @p3), @p4, @p4, @p5, @p4, @p6)",
                     wo, "PM check " + wo, status, trade, DateTime.Today.AddDays(-3), target, end);
@@ -394,8 +394,8 @@ namespace QuaneTia.Tests
         public void PMComplianceExportsThePMWorkOrdersAndTheirCounts()
         {
             string onTime = "CO" + Run, late = "CL" + Run;
-            // two PM work orders (work type 2) due yesterday, closed on the day and a day late
-            foreach (var (wo, end) in new[] { (onTime, DateTime.Today.AddDays(-1)), (late, DateTime.Today) })
+            // two PM work orders (work type 2) due yesterday, closed on the day (at 10:00) and a day late
+            foreach (var (wo, end) in new[] { (onTime, DateTime.Today.AddDays(-1).AddHours(10)), (late, DateTime.Today.AddHours(10)) })
                 Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, SiteCode, WorkType, WorkStatus, DateReceived, PMTarStartDate, PMTarCompDate, ActDateEnd)"
                     + " VALUES (@p0, N'Compliance PM', N'PM-CMP', N'MAIN', 2, 2, @p1, @p1, @p1, @p2)", wo, DateTime.Today.AddDays(-1), end);
             Control filter = OpenOnMain("drpPreventive", "PM Compliance Report", out _);
@@ -403,6 +403,9 @@ namespace QuaneTia.Tests
             string[] lines = Export(filter, onTime, "PMComplianceReportChart.xlsx");
             Assert.Contains(lines, l => l.Contains(onTime) && l.Split('\t').Contains("Yes"));
             Assert.Contains(lines, l => l.Contains(late) && l.Split('\t').Contains("No"));
+            // the month's row of the compliance table counts as closed on time the PM work orders the list marks compliant
+            string[] month = lines.SkipWhile(l => !l.StartsWith("[WOsComplianceTable]")).Last(l => l.StartsWith(DateTime.Today.AddDays(-1).Year + "\t")).Split('\t');
+            Assert.Equal(lines.Count(l => l.Split('\t').Last().Trim() == "Yes").ToString(), month[3]);
             OnUi(() => { });
             Assert.Empty(messages);
         }

@@ -27,7 +27,7 @@ namespace QuaneTia.Tests
 
         /// <summary>
         /// The test's section of site MAIN with its location, asset (category), trade, failure cause, cleaner, cost center and account
-        /// code, four work orders received five days ago (1 corrective open, 2 breakdown closed, 3 preventive and 4 corrective in progress, neither started) with
+        /// code, four work orders received five days ago (1 corrective open, 2 breakdown closed on its estimated end day, 3 preventive and 4 corrective in progress, neither started) with
         /// costs, downtime, labour and a rating, an assignment and a utility bill.
         /// </summary>
         static void Data()
@@ -47,7 +47,7 @@ namespace QuaneTia.Tests
                 + "INSERT INTO SelvaRen (SelvaRen) VALUES (N'Trade " + T + "');"
                 + "INSERT INTO FailureCause (FailureCauseCode, FailureCauseDescription) VALUES (N'F" + T + "', N'Height error " + T + "');"
                 + "INSERT INTO CleanerGroups (CleanerGroup, SiteCode) VALUES (N'Cleaners " + T + "', N'MAIN');"
-                + "INSERT INTO Employees (EmployeeNO, FirstName, SiteCode, CleanerGroupID) SELECT N'E" + T + "', N'Cleaner " + T + "', N'MAIN', MAX(ID) FROM CleanerGroups WHERE CleanerGroup = N'Cleaners " + T + "';"
+                + "INSERT INTO Employees (EmployeeNO, FirstName, EmpDeptCode, CleanerGroupID) SELECT N'E" + T + "', N'Cleaner " + T + "', N'MAIN', MAX(ID) FROM CleanerGroups WHERE CleanerGroup = N'Cleaners " + T + "';"
                 + "INSERT INTO CostCenter (CostCenterNo, CostCenterName, SiteCode) VALUES (N'CC" + T + "', N'Center " + T + "', N'MAIN');"
                 + "INSERT INTO CostCenterElements (Cost_Center_Code, Description, CostCenterNo) VALUES (N'AC" + T + "', N'Account " + T + "', N'CC" + T + "');"
                 + "INSERT INTO Rating (Rate, Description) VALUES (N'R" + T + "', N'Very good " + T + "');"
@@ -55,8 +55,8 @@ namespace QuaneTia.Tests
                 + " WOPartCost, WODICost, WOLaborCost, FailureCauseCode, DownTime, cost_center_no, cost_center_id, CustFeedback, EstDuration) SELECT N'W" + T + "1', N'MAIN', N'" + Dept + "', N'L" + T + "', N'A" + T + "', 1, 1, " + trade
                 + ", N'Lift stuck " + T + "', " + day + ", DATEADD(hour, 2, " + day + "), DATEADD(day, 1, " + day + "), 100, 20, 30, N'F" + T + "', 4, N'CC" + T + "', MAX(cost_center_id), N'R" + T + "', 2"
                 + " FROM CostCenterElements WHERE Cost_Center_Code = N'AC" + T + "';"
-                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, AssetNo, WorkType, WorkStatus, WOTrade, ProblemDescription, DateReceived, ActDateStart, ActDateEnd, WOPartCost, WOLaborCost, FailureCauseCode, DownTime)"
-                + " VALUES (N'W" + T + "2', N'MAIN', N'" + Dept + "', N'L" + T + "', N'A" + T + "', 3, 2, " + trade + ", N'Motor burnt " + T + "', " + day + ", " + day + ", DATEADD(day, 1, " + day + "), 50, 10, N'F" + T + "', 2);"
+                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, AssetNo, WorkType, WorkStatus, WOTrade, ProblemDescription, DateReceived, ActDateStart, ActDateEnd, EstDateEnd, WOPartCost, WOLaborCost, FailureCauseCode, DownTime)"
+                + " VALUES (N'W" + T + "2', N'MAIN', N'" + Dept + "', N'L" + T + "', N'A" + T + "', 3, 2, " + trade + ", N'Motor burnt " + T + "', " + day + ", " + day + ", DATEADD(hour, 10, " + day + "), " + day + ", 50, 10, N'F" + T + "', 2);"
                 + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, WorkType, WorkStatus, ProblemDescription, DateReceived, PMTarStartDate, EstManHours, EstDuration)"
                 + " VALUES (N'W" + T + "3', N'MAIN', N'" + Dept + "', N'L" + T + "', 2, 1, N'Clean hall " + T + "', " + day + ", " + day + ", 3, 3);"
                 + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, WorkType, WorkStatus, ProblemDescription, DateReceived, EstDateStart)"
@@ -161,7 +161,7 @@ namespace QuaneTia.Tests
             lines = Preview(Filter("drpWorkOrder", "Work Order Rating Report"));
             Assert.True(Row(lines, "W" + T + "1", "R" + T, "Very good"), string.Join("\n", lines));
             lines = Preview(Filter("drpWorkOrder", "Work Orders Weekly KPI Report"));
-            Assert.True(Row(lines, "| 4 | 1 | 0"), string.Join("\n", lines));   // received, completed, on time
+            Assert.True(Row(lines, "| 4 | 1 | 1"), string.Join("\n", lines));   // received, completed, on time (on its estimated end day)
 
             filter = Filter("drpWorkOrder", "Utility Account Report");
             Pick(filter, "Water " + T);
