@@ -6,6 +6,7 @@ using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main;
 using QuaneTia.Main.ReportFilter.UserControls;
+using QuaneTia.Main.WorkOrder;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -26,7 +27,7 @@ namespace QuaneTia.Tests
         static string Corrective, Preventive, Breakdown;
 
         /// <summary>
-        /// The test's section of site MAIN with its location, asset (category), trade, failure cause, cleaner, cost center and account
+        /// The test's section of site MAIN with its location, asset (category), trade, failure cause, cleaner (its default site and Central set, as the employee screens keep them), cost center and account
         /// code, four work orders received five days ago (1 corrective open, 2 breakdown closed on its estimated end day, 3 preventive and 4 corrective in progress, neither started) with
         /// costs, downtime, labour and a rating, an assignment and a utility bill.
         /// </summary>
@@ -47,7 +48,7 @@ namespace QuaneTia.Tests
                 + "INSERT INTO SelvaRen (SelvaRen) VALUES (N'Trade " + T + "');"
                 + "INSERT INTO FailureCause (FailureCauseCode, FailureCauseDescription) VALUES (N'F" + T + "', N'Height error " + T + "');"
                 + "INSERT INTO CleanerGroups (CleanerGroup, SiteCode) VALUES (N'Cleaners " + T + "', N'MAIN');"
-                + "INSERT INTO Employees (EmployeeNO, FirstName, EmpDeptCode, CleanerGroupID) SELECT N'E" + T + "', N'Cleaner " + T + "', N'MAIN', MAX(ID) FROM CleanerGroups WHERE CleanerGroup = N'Cleaners " + T + "';"
+                + "INSERT INTO Employees (EmployeeNO, FirstName, EmpDeptCode, Central, CleanerGroupID) SELECT N'E" + T + "', N'Cleaner " + T + "', N'MAIN', 1, MAX(ID) FROM CleanerGroups WHERE CleanerGroup = N'Cleaners " + T + "';"
                 + "INSERT INTO CostCenter (CostCenterNo, CostCenterName, SiteCode) VALUES (N'CC" + T + "', N'Center " + T + "', N'MAIN');"
                 + "INSERT INTO CostCenterElements (Cost_Center_Code, Description, CostCenterNo) VALUES (N'AC" + T + "', N'Account " + T + "', N'CC" + T + "');"
                 + "INSERT INTO Rating (Rate, Description) VALUES (N'R" + T + "', N'Very good " + T + "');"
@@ -68,8 +69,8 @@ namespace QuaneTia.Tests
             Corrective = Type(1); Preventive = Type(2); Breakdown = Type(3);
         }
 
-        /// <summary>Opens the report of the group and sets its filter to the test's section (site MAIN, from a month ago).</summary>
-        Control Filter(string group, string report)
+        /// <summary>Opens the report of the group and sets its filter to the test's section, or the one given (site MAIN, from a month ago).</summary>
+        Control Filter(string group, string report, string section = null)
         {
             Data();
             Control filter = OpenReport(group, report, out _);
@@ -77,10 +78,10 @@ namespace QuaneTia.Tests
             OnUi(() =>
             {
                 site.SiteComboBox.SelectedValue = "MAIN";
-                site.SectionComboBox.SelectedValue = Dept;
+                site.SectionComboBox.SelectedValue = section ?? Dept;
                 if (filter.Controls.Find("TextBoxDateFrom", true).FirstOrDefault() is RadDateTimePicker from) from.Value = DateTime.Today.AddMonths(-1);
             });
-            Assert.Equal(Dept, OnUi(() => Convert.ToString(site.SectionComboBox.SelectedValue)));
+            Assert.Equal(section ?? Dept, OnUi(() => Convert.ToString(site.SectionComboBox.SelectedValue)));
             return filter;
         }
 
@@ -268,6 +269,54 @@ namespace QuaneTia.Tests
             Assert.True(Row(lines, "W" + T + "1", "Height error " + T) && Row(lines, "W" + T + "2", "F" + T), string.Join("\n", lines));
             lines = Preview(Filter("drpCustomReports", "Cleaners PM Estimated Labour vs Actual Report"));
             Assert.True(Row(lines, "Cleaners " + T, "W" + T + "3", "3", "4", "1"), string.Join("\n", lines));
+        }
+
+        /// <summary>
+        /// A PM work order of a section of its own, given on the current work order's pages (its cost centre fields shown, feature 6) the
+        /// cleaner's labour, the cost centre's account code and a rating, and saved: the cleaners', account code and rating reports list it.
+        /// </summary>
+        [Fact]
+        public void LabourAccountCodeAndRatingGivenOnTheWorkOrderReachTheReports()
+        {
+            Data();
+            string section = "X" + T, wo = "W" + T + "5";
+            InnerQuery.VoidQuery("INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'" + section + "', N'Yard " + T + "', N'MAIN');"
+                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, LocationNo, WorkType, WorkStatus, WorkPriority, WOTrade, ProblemDescription, DateReceived, PMNo, PMTarStartDate, PMTarCompDate, EstManHours)"
+                + " SELECT N'" + wo + "', N'MAIN', N'" + section + "', N'L" + T + "', 2, 1, 1, MAX(SelvaRenID), N'Sweep yard " + T + "', GETDATE(), N'PM-" + T + "', CAST(GETDATE() AS DATE), CAST(GETDATE() AS DATE), 2"
+                + " FROM SelvaRen WHERE SelvaRen = N'Trade " + T + "';"
+                + "IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 6) UPDATE tblFeatures SET [status] = -1 WHERE featureid = 6 ELSE INSERT INTO tblFeatures (featureid, [status]) VALUES (6, -1)");
+            try
+            {
+                CurrentWorkOrderPopup current = WorkOrderFromList(wo);
+                OnUi(() => Get<MCCB>(current, "drpCostCenter").SelectedValue = "CC" + T);
+                Until(() => Get<MCCB>(current, "drpAccountCode").EditorControl.Rows.Count > 0 ? "listed" : null);
+                OnUi(() =>
+                {
+                    Get<MCCB>(current, "drpAccountCode").SelectedIndex = 0;
+                    Get<MCCB>(current, "drpCustomerFeedBack").SelectedValue = "R" + T;
+                    Get<MCCB>(current, "drpEmployee").SelectedValue = "E" + T;
+                    Get<RadDateTimePicker>(current, "datStartDateLabour").Value = DateTime.Today;
+                    Get<RadDateTimePicker>(current, "datEndDateLabour").Value = DateTime.Today.AddDays(1);
+                    var hours = Get<Control>(current, "txtNormalHours");
+                    hours.Text = "3";
+                    typeof(Control).GetMethod("OnLeave", Any).Invoke(hours, new object[] { EventArgs.Empty });
+                });
+                answer = DialogResult.Yes;
+                ClickOnItsPage(current, "btnAddLabour");
+                Assert.Equal("Do you want to add this record ?", Message());
+                answer = DialogResult.OK;
+                ClickOnItsPage(current, "btnSave");
+                Assert.Equal("Work order has been saved", Message());
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 6"); }
+            Dispose();   // the work order window left, the reports opened in a new start
+
+            string[] lines = Preview(Filter("drpCustomReports", "Cleaners PM Estimated Labour vs Actual Report", section));
+            Assert.True(Row(lines, "Cleaners " + T, wo, "2", "3", "1"), string.Join("\n", lines));   // estimated, actual, variance
+            lines = Preview(Filter("drpWorkOrder", "Monthly WO Cost Monitoring By Account Code Report", section));
+            Assert.True(Row(lines, "AC" + T, DateTime.Today.Year.ToString()), string.Join("\n", lines));
+            lines = Preview(Filter("drpWorkOrder", "Work Order Rating Report", section));
+            Assert.True(Row(lines, wo, "R" + T, "Very good"), string.Join("\n", lines));
         }
     }
 }

@@ -329,6 +329,10 @@ namespace Telerik.WinControls.UI
             RootElement.Children.Add(DateTimePickerElement);
             var tb = new RadMaskedEditBoxElement();
             tb.Build(picker);
+            // a date written into the picker's box sets the picker, as Telerik's box takes its text (General.SetDefaultTime writes the day picked
+            // there after setting today: a day picked once was today, so by hand each day had to be picked twice)
+            var apply = tb.Apply;
+            tb.Apply = (name, v) => { if (name == "Text" && DateTime.TryParse(Convert.ToString(v), out DateTime d)) Value = d; else apply?.Invoke(name, v); };
             DateTimePickerElement.TextBoxElement = tb;
             DateTimePickerElement.Children.Add(tb);
             var border = new FillPrimitive();
