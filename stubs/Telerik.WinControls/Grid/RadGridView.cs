@@ -877,7 +877,7 @@ namespace Telerik.WinControls.UI
                 if (col is GridViewComboBoxColumn cbc && cbc.DataSource != null)
                 {
                     var text = Convert.ToString(v);
-                    v = null;
+                    v = cbc.DropDownStyle == RadDropDownStyle.DropDown && text.Length > 0 ? text : null;   // an editable combo keeps a value its list lacks
                     foreach (var item in RadListElementBase.Rows(cbc.DataSource))
                         if (Convert.ToString(RadListElementBase.Member(item, cbc.DisplayMember)) == text) { v = RadListElementBase.Member(item, string.IsNullOrEmpty(cbc.ValueMember) ? cbc.DisplayMember : cbc.ValueMember); break; }
                 }

@@ -10,7 +10,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
     {
         internal const string Trades = "SELECT SelvaRen, SelvaRenID FROM SelvaRen ORDER BY SelvaRen";
         internal const string WorkStatuses = "SELECT WorkStatus, WorkStatusID FROM WorkStatus ORDER BY WorkStatusID";
-        internal const string Employees = "SELECT EmployeeNO, FirstName FROM Employees WHERE SiteCode = @SiteCode ORDER BY EmployeeNO";
+        internal const string Employees = "SELECT EmployeeNO, FirstName FROM Employees WHERE @SiteCode IN (SiteCode, EmpDeptCode) ORDER BY EmployeeNO";
         internal const string Locations = "SELECT LocationNo, LocationDescription FROM Location WHERE SiteCode = @SiteCode ORDER BY LocationNo";
         internal const string AccountCodes = "SELECT Cost_Center_Code, Description FROM CostCenterElements ORDER BY Cost_Center_Code";
 
@@ -210,7 +210,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
         {
             Query = "SELECT DATEPART(year, w.DateReceived) AS Year, DATEPART(week, w.DateReceived) AS Week, COUNT(*) AS Received,"
                 + " SUM(CASE WHEN w.ActDateEnd IS NOT NULL THEN 1 ELSE 0 END) AS Completed,"
-                + " SUM(CASE WHEN w.ActDateEnd IS NOT NULL AND w.ActDateEnd <= w.EstDateEnd THEN 1 ELSE 0 END) AS CompletedOnTime"
+                + " SUM(CASE WHEN DATEDIFF(day, w.EstDateEnd, w.ActDateEnd) <= 0 THEN 1 ELSE 0 END) AS CompletedOnTime"
                 + WorkorderReportSql.Where + " GROUP BY DATEPART(year, w.DateReceived), DATEPART(week, w.DateReceived) ORDER BY Year, Week";
             CreateReport = () => new WorkOrdersWeeklyKPIReport();
         }
