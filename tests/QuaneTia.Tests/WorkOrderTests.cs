@@ -352,6 +352,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Are you sure?", Press(current, "btnSaveMaterialsReturn", DialogResult.Yes));
             Assert.Equal("Record Updated", Message());
             Assert.Equal(7, Balance(part, store));
+            Assert.Equal(new[] { "Administrator" }, OnUi(() => Column(Get<RadGridView>(current, "grdIssuesMaterials"), "FirstName")));   // who issued it, kept with the issue
 
             // a direct issue, kept with the work order when it is saved
             OnUi(() =>
@@ -384,6 +385,27 @@ namespace QuaneTia.Tests
             Until(() => Column(Get<RadGridView>(current, "grdLabour"), "EmployeeNo").Contains(fitter) ? "listed" : null);
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
             Assert.Equal("3|70", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), TotHour) + '|' + CONVERT(NVARCHAR(20), TotCost) FROM WorkorderLabor WHERE WorkorderNo = N'" + number + "' AND EmployeeNo = N'" + fitter + "'"));
+        }
+
+        [Fact]
+        public void ForemanAndPMWorkOrderNoAreSavedWithTheWorkOrder()
+        {
+            // the foreman fields of the DRA page (feature 254), the past due count never sent
+            InnerQuery.VoidQuery("INSERT INTO SGYForeman (ForemanID, EmployeeID, EmployeeLastName) SELECT ISNULL(MAX(ForemanID), 0) + 1, N'ADMIN', N'Foreman " + Tag + "' FROM SGYForeman;"
+                + "IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 254) INSERT INTO tblFeatures (featureid, [status]) VALUES (254, 0);"
+                + "UPDATE tblFeatures SET [status] = -1 WHERE featureid = 254");
+            try
+            {
+                CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+                OnUi(() =>
+                {
+                    Pick(Get<RadDropDownList>(current, "drpForeman"), "Foreman " + Tag);
+                    Get<Control>(current, "txtPMWorkorderNo").Text = "PM" + Tag;
+                });
+                Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+                Assert.Equal("Foreman " + Tag + "|PM" + Tag + "|0", InnerQuery.StringQuery("SELECT f.EmployeeLastName + '|' + w.PMWorkorderNo + '|' + CONVERT(NVARCHAR(20), w.PastDueSentCount) FROM WorkOrders w JOIN SGYForeman f ON f.ForemanID = w.ForemanID WHERE w.WorkorderNo = N'" + number + "'"));
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 254"); }
         }
 
         [Fact]

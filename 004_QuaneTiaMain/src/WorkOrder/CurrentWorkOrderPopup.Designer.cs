@@ -4195,6 +4195,7 @@
             this.txtPastDueSentCount.Name = "txtPastDueSentCount";
             this.txtPastDueSentCount.Location = new System.Drawing.Point(330, 746);
             this.txtPastDueSentCount.Size = new System.Drawing.Size(180, 22);
+            this.txtPastDueSentCount.Text = "0";
             this.txtPMWorkorderNo.Name = "txtPMWorkorderNo";
             this.txtPMWorkorderNo.Location = new System.Drawing.Point(520, 746);
             this.txtPMWorkorderNo.Size = new System.Drawing.Size(180, 22);

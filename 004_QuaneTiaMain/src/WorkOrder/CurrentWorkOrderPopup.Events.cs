@@ -372,7 +372,8 @@ namespace QuaneTia.Main.WorkOrder
                 .Replace("@QtyIssue", Convert.ToString(row["QtyIssue"])).Replace("@WONo", EscapeSql(strWorkOrder))
                 .Replace("@Price3", Convert.ToString(row["Price3"])).Replace("@SiteCode", General.GetText(strDeptCode))
                 .Replace("@SubStoreCode", General.GetText(Convert.ToString(row["SubStoreCode"])))
-                .Replace("@BatchNo", batchNo.Length == 0 ? "NULL" : "N'" + EscapeSql(batchNo) + "'").Replace("@Transfer", "0"));
+                .Replace("@BatchNo", batchNo.Length == 0 ? "NULL" : "N'" + EscapeSql(batchNo) + "'").Replace("@Transfer", "0")
+                .Replace("@CreatedByEmpNo", General.GetText(Convert.ToString(row["CreatedByEmpNo"]))));
             row["IsNew"] = false;
         }
 
