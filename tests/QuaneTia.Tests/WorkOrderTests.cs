@@ -337,6 +337,12 @@ namespace QuaneTia.Tests
             Assert.Equal(6, Balance(part, store));
             Assert.Equal("4|2.5|10", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), i.QtyIssue) + '|' + CONVERT(NVARCHAR(20), i.Price3) + '|' + CONVERT(NVARCHAR(20), w.WOPartCost) FROM Issue i JOIN WorkOrders w ON w.WorkorderNo = i.WONo WHERE i.WONo = N'" + number + "'"));
 
+            RadMultiColumnComboBox returned = Get<RadMultiColumnComboBox>(current, "drpPartNoMaterialReturn");
+            Button arrow = OnUi(() => returned.Controls.OfType<Button>().Single());
+            OnUi(() => arrow.PerformClick());   // the return's part list, opened by its arrow, holds the part just issued
+            Assert.Equal(new[] { part }, OnUi(() => Column(returned.EditorControl, "StockNo")));
+            OnUi(() => arrow.PerformClick());
+
             // returned from the work order reopened (its issued parts listed for return)
             OnUi(() => current.DialogResult = DialogResult.Cancel);
             DoubleClick(Get<RadGridView>(list, "grdWorkOrder"), "Work Order #", number);

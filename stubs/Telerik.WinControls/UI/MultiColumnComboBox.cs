@@ -145,7 +145,7 @@ namespace Telerik.WinControls.UI
             Controls.Add(arrow);
             SetStyle(ControlStyles.Selectable, false);
             inner = text;
-            arrow.Click += (s, e) => { if (drop.Visible) ClosePopupNow(); else OpenPopup(); };
+            arrow.Click += (s, e) => { if (drop.Visible) ClosePopupNow(); else { OnClick(e); OpenPopup(); } };   // a click on the arrow is the control's click, as on its text (handlers fill the list there)
             text.Click += (s, e) => OnClick(e);
             text.KeyDown += OnTextKeyDown;
             text.KeyPress += (s, e) => OnKeyPress(e);
