@@ -186,6 +186,8 @@ namespace QuaneTia.Main.Administration
             lstAssignDept.Items.Clear();
             imgSignature.Image = null;
             grdExternalDoc.DataSource = null;
+            txtExternalFilePath.Text = txtExternalDocDesc.Text = string.Empty;
+            btnBrowseAttachment.Enabled = true;
             rdbEmployee.IsChecked = true;
         }
 
@@ -289,10 +291,13 @@ namespace QuaneTia.Main.Administration
                 Binder.BindDataGridView(ref grdExternalDoc, ds.Tables[0], false);
         }
 
-        /// <summary>Warns when the chosen cleaner group is already given to another employee.</summary>
+        /// <summary>
+        /// Warns when the chosen cleaner group is already given to another employee; not while the window is made (the
+        /// list's binding picks its first group before the employee number is set).
+        /// </summary>
         private void IsCleanerGroupAlreadyAssigned()
         {
-            if (drpCleanerGroup.SelectedIndex < 0)
+            if (!Visible || drpCleanerGroup.SelectedIndex < 0)
                 return;
             string assignedTo = ParamQuery.Scalar(Resources.Resources.SQLScript_Administration.CleanerGroupAssignedEmployee,
                 "@CleanerGroupID", Convert.ToString(drpCleanerGroup.SelectedValue), "@EmpNo", txtEmpNo.Text.Trim());
