@@ -673,5 +673,42 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(popup, "btnClose").PerformClick());
             Closed(popup);
         }
+
+        [Fact]
+        public void CleanerGroupWarnedOnlyWhenAnotherEmployeeHasIt_NewEmployeeFromTheWindowStartsClear()
+        {
+            string empNo = "CG" + Unique, group = "Crew " + Unique;
+            InnerQuery.VoidQuery("INSERT INTO CleanerGroups (CleanerGroup, SiteCode) VALUES (N'" + group + "', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, SiteCode, CleanerGroupID) SELECT N'" + empNo + "', N'Cleaner', N'MAIN', ID FROM CleanerGroups WHERE CleanerGroup = N'" + group + "'");
+            string file = Path.Combine(Path.GetTempPath(), "rota-" + Unique + ".txt");
+            File.WriteAllText(file, "rota");
+
+            // the employee of a cleaner group opens with its group and no warning
+            var list = FromRibbon<EmployeeList>("imgBtnEmployee");
+            DoubleClickRow(Get<RadGridView>(list, "grdEmployeeList"), "EmployeeNo", empNo);
+            var popup = Until(() => Open<EmployeeListPopup>());
+            Assert.Equal(group, OnUi(() => Get<RadDropDownList>(popup, "drpCleanerGroup").Text));
+            OnUi(() => Get<RadPageView>(popup, "Tabs").SelectedPage = Get<RadPageViewPage>(popup, "tabAttachment"));
+            Click(() => Get<RadButton>(popup, "btnBrowseAttachment").PerformClick());
+            AnswerFileDialog(file);
+            Until(() => Get<RadTextBox>(popup, "txtExternalFilePath").Text != string.Empty ? "picked" : null);
+
+            // New: the new employee picking that group is told who has it; saved, the window shows it with its attachment fields empty
+            Click(() => Get<RadButton>(popup, "btnNewEmployee").PerformClick());
+            var second = Until(() => Application.OpenForms.OfType<EmployeeListPopup>().FirstOrDefault(f => f.Visible && f != popup));
+            Assert.DoesNotContain(messages, m => m.Contains("cleaner group"));
+            Click(() =>
+            {
+                Get<RadTextBox>(second, "txtEmpNo").Text = empNo + "N";
+                Get<RadTextBox>(second, "txtEmpName").Text = "Second cleaner";
+                var groups = Get<RadDropDownList>(second, "drpCleanerGroup");
+                groups.SelectedIndex = groups.Items.IndexOf(groups.Items.First(i => i.Text == group));
+            });
+            Assert.Equal("This cleaner group is already assigned to employee " + empNo, Message());
+            Click(() => Get<RadButton>(second, "btnSave").PerformClick());
+            Assert.Equal("Record Updated", Message());
+            Until(() => popup.Visible && Get<RadTextBox>(popup, "txtEmpNo").Text == empNo + "N" ? "reloaded" : null);
+            Assert.Equal(string.Empty, OnUi(() => Get<RadTextBox>(popup, "txtExternalFilePath").Text + Get<RadTextBox>(popup, "txtExternalDocDesc").Text));
+        }
     }
 }
