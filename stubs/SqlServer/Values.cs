@@ -167,7 +167,7 @@ public static class Values
 
     public static object DateAdd(object part, object n, object d)
     {
-        var dt = AsDate(d); if (dt == null || n is DBNull) return DBNull.Value;
+        var dt = AsDate(d); if (dt == null || n is null or DBNull) return DBNull.Value;
         double k = Convert.ToDouble(n, Inv); int i = (int)k;
         DateTime r = Part(part) switch
         {

@@ -206,6 +206,7 @@ namespace QuaneTia.Tests
                 Assert.Equal(new[] { "LO" + Unique }, Column(Get<RadGridView>(auto, "grdCourses"), "CourseCode"));
                 Click(() => Get<RadButton>(auto, "btnAdd").PerformClick());
                 Until(() => Rows(trainings, "CourseCode").Contains("LO" + Unique) ? "auto-added" : null);
+                Assert.Contains(string.Empty, Column(trainings, "ExpiryDate"));   // not yet taken: no dates (not 01/01/1900, shown red as expired)
 
                 // deleted from its edit window
                 answer = DialogResult.Yes;
