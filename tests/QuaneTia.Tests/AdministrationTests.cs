@@ -618,6 +618,7 @@ namespace QuaneTia.Tests
             // the employee's window on the General tab saves the departments its Departments tab assigns
             DoubleClickRow(grid, "EmployeeNo", empNo);
             var employee = Until(() => Open<EmployeeListPopup>());
+            Assert.Equal(ElementVisibility.Visible, OnUi(() => Get<RadPageView>(employee, "Tabs").SelectedPage.Item.Visibility));   // it opens on a page whose tab shows
             OnUi(() => Get<RadPageView>(employee, "Tabs").SelectedPage = Get<RadPageViewPage>(employee, "tabDepartments"));
             OnUi(() => Get<RadMultiColumnComboBox>(employee, "drpDeptPlant").SelectedValue = plant);
             Until(() => Get<RadListControl>(employee, "lstAvailabelDept").Items.Count > 0 ? "sites" : null);

@@ -1308,7 +1308,7 @@ namespace QuaneTia.Main.Administration
             this.Tabs.Controls.Add(this.tabSupervisor);
             this.Tabs.Location = new System.Drawing.Point(0, 334);
             this.Tabs.Name = "Tabs";
-            this.Tabs.SelectedPage = this.tabAccessibility;
+            this.Tabs.SelectedPage = this.tabSecurityClearence;
             this.Tabs.Size = new System.Drawing.Size(1000, 330);
             this.Tabs.TabIndex = 75;
             // 
