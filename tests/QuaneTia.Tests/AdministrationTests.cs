@@ -73,7 +73,7 @@ namespace QuaneTia.Tests
         public void EmployeesUsersNewSaveEditAndTheNewUserLogsIn()
         {
             string empNo = "E" + Unique, site = "S" + Unique, plant = "P" + Unique;
-            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'Test site', N'" + plant + "')");
+            InnerQuery.VoidQuery("INSERT INTO Plants (PlantNo, PlantName) VALUES (N'" + plant + "', N'Test plant'); INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'Test site', N'" + plant + "')");
             InnerQuery.VoidQuery("INSERT INTO employees_sites (empno, sitecode) VALUES (N'ADMIN', N'" + site + "')");
             var list = FromRibbon<EmployeeList>("imgBtnEmployeeUser");
             var grid = Get<RadGridView>(list, "grdEmployeeList");
@@ -586,7 +586,7 @@ namespace QuaneTia.Tests
         public void EmployeesListFiltersAndDeletes_UserWindowKeepsSignatureAndSpellCheckerLanguage()
         {
             string empNo = "G" + Unique, site = "GS" + Unique, plant = "GP" + Unique;
-            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'General site', N'" + plant + "')");
+            InnerQuery.VoidQuery("INSERT INTO Plants (PlantNo, PlantName) VALUES (N'" + plant + "', N'General plant'); INSERT INTO Site (SiteCode, Sitename, PlantNo) VALUES (N'" + site + "', N'General site', N'" + plant + "')");
             InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID) VALUES (N'" + empNo + "', N'User " + Unique + "', N'g" + Unique + "')");
             InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName) VALUES (N'" + empNo + "X', N'Leaver " + Unique + "')");
             var signature = new System.IO.MemoryStream();
