@@ -453,6 +453,16 @@ namespace QuaneTia.Tests
             System.Threading.Thread.Sleep(1000);
             Until(() => "answered");
             Assert.Equal(seen, messages.Count);
+            // the refused row stays on the new-row line until Escape there drops it
+            RadGridView trades = Get<RadGridView>(form, "grdSelvaRen");
+            Assert.Equal(trade, OnUi(() => Convert.ToString(trades.NewRowInfo.Cells["SelvaRen"].Value)));
+            OnUi(() =>
+            {
+                DataGridView view = trades.Controls.OfType<DataGridView>().First();
+                view.CurrentCell = view[0, (int)typeof(RadGridView).GetProperty("NewRowViewIndex", Any).GetValue(trades)];
+                typeof(RadGridView).GetMethod("ProcessCmdKey", Any).Invoke(trades, new object[] { new Message(), Keys.Escape });
+            });
+            Assert.Equal("", OnUi(() => Convert.ToString(trades.NewRowInfo.Cells["SelvaRen"].Value)));
 
             // the default trade is picked from the drop-down the new row joined
             OnUi(() => Get<RadDropDownList>(form, "drpSelvaRen").SelectedValue = Convert.ToInt32(id));

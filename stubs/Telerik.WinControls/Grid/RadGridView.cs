@@ -852,6 +852,16 @@ namespace Telerik.WinControls.UI
         {
             if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) Later(() => { view.EndEdit(); EnterNewRow(); });
         }
+        /// <summary>Escape on the new-row line drops what was typed there, edited or not: a row UserAddingRow refused stays
+        /// there until then.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.Escape || newRow == null || view.CurrentCell?.RowIndex != NewRowViewIndex) return base.ProcessCmdKey(ref msg, keyData);
+            view.CancelEdit(); view.EndEdit();
+            newRow = null; refused = null;
+            InvalidateView();
+            return true;
+        }
         private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
 
         private void WireView()
