@@ -447,13 +447,17 @@ namespace QuaneTia.Tests
         [Fact]
         public void ScheduleMetersMakesAnIncrementalMeterAndShowsIt()
         {
-            var (task, asset, trade) = ScheduleData();
-            string meterNo = Unique("M");
+            var (task, _, trade) = ScheduleData();
+            string meterNo = Unique("M"), asset = "0" + meterNo;   // first in the asset lists, and already with a PM (a meter of its own)
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Pump', N'MAIN', 1)");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, AssetNo, SiteCode, PMActive) VALUES (N'" + asset + "', N'" + asset + "', N'MAIN', 0)");
             PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            int asked = messages.Count;
             Click(() => Get<RadButton>(list, "btnNew").PerformClick());
             NewPMMeter meter = Until(() => Open<NewPMMeter>());
             Click(() => Get<RadButton>(meter, "btnSave").PerformClick());
             Assert.Equal("Please Enter Meter No.", Message());
+            Assert.Equal(asked + 1, messages.Count);   // nothing asked of the asset the list's binding picked (the meter windows asked if it 'already has an existing PM scheduled')
             answer = DialogResult.Yes;
             Click(() =>
             {
@@ -469,6 +473,7 @@ namespace QuaneTia.Tests
                 Get<RadMaskedEditBox>(meter, "txtPMDueAt").Value = 600;
                 Get<RadButton>(meter, "btnSave").PerformClick();
             });
+            Assert.Equal("This Asset already has an existing PM scheduled, do you wish to proceed ?", Message());   // once, for the asset picked
             Assert.Equal("Do you wish to save the data ?", Message());
             Assert.Equal("New PM Meter Inserted Successfully", Message());
             answer = DialogResult.OK;
@@ -482,6 +487,7 @@ namespace QuaneTia.Tests
 
             CurrPMMeter current = Until(() => Open<CurrPMMeter>());
             Assert.Equal("Pump hours", OnUi(() => Get<RadTextBox>(current, "txtDescription").Text));
+            Assert.Equal("New PM Meter Inserted Successfully", messages.Last());   // opened without asking again
             Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkIncrementalMeter").Checked));
             // an existing meter edited: Save keeps the new description and frequency
             answer = DialogResult.Yes;
