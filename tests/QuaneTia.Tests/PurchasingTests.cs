@@ -473,7 +473,8 @@ namespace QuaneTia.Tests
             Assert.Equal("Please Enter Cancel Date", Message());
             Click(() =>
             {
-                Get<RadDateTimePicker>(popup, "datCancelDate").Value = DateTime.Today;
+                Get<RadDateTimePicker>(popup, "datCancelDate").Value = DateTime.Today;   // the order's own day, picked and left as the user does
+                typeof(Control).GetMethod("OnLeave", Any).Invoke(Get<RadDateTimePicker>(popup, "datCancelDate"), new object[] { EventArgs.Empty });
                 Get<RadButton>(popup, "btnCancelItem").PerformClick();
             });
             Assert.Equal("Quantity Cancel Has Been Updated", Message());

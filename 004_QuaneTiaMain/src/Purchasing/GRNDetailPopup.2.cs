@@ -327,7 +327,7 @@ namespace QuaneTia.Main.Purchasing
         {
             if (!string.IsNullOrWhiteSpace(Convert.ToString(datCancelDate.Value)) && !string.IsNullOrWhiteSpace(txtDateOrdered.Text))
             {
-                if (datCancelDate.Value <= Convert.ToDateTime(txtDateOrdered.Text))
+                if (datCancelDate.Value < Convert.ToDateTime(txtDateOrdered.Text))
                 {
                     RadMessageBox.Show(General.GetCaptionForMsgBox("Cancel Date Cannot Be Lesser Than Order Date", "MB1006", true), "", MessageBoxButtons.OK, RadMessageIcon.Error);
                     datCancelDate.SetToNullValue();
