@@ -453,6 +453,7 @@ namespace QuaneTia.Tests
                     Get<RadTextBox>(bulk, "txtWorkOrderNo").Text = wo;
                     Get<MCCB>(bulk, "drpStockNo").SelectedValue = a;
                     Get<MCCB>(bulk, "drpStockNo").SelectedValue = a;
+                    Get<MCCB>(bulk, "drpStockNo").MultiColumnComboBoxElement.ShowPopup();   // b picked from the dropped list, as by hand
                     Get<MCCB>(bulk, "drpStockNo").SelectedValue = b;
                 });
                 Assert.Equal(new[] { a + " 2", b + " 1" }, OnUi(() => Get<RadGridView>(bulk, "grdIssue").Rows.Select(r => r.Cells["StockCode"].Value + " " + r.Cells["Quantity"].Value).ToArray()));
@@ -461,6 +462,8 @@ namespace QuaneTia.Tests
                 Assert.Equal("Do you wish to save this transaction ?", Message());
                 Assert.Equal("Stocks has been issued", Message());
                 answer = DialogResult.OK;
+                // the dialogs (they disable and repaint the windows) picked no part of the list again
+                Assert.Equal(new[] { a + " 2", b + " 1" }, OnUi(() => Get<RadGridView>(bulk, "grdIssue").Rows.Select(r => r.Cells["StockCode"].Value + " " + r.Cells["Quantity"].Value).ToArray()));
                 Assert.Equal(3, Balance(a, s1));
                 Assert.Equal(4, Balance(b, s1));
                 Assert.Equal("2", Scalar("SELECT COUNT(*) FROM Issue WHERE WONo = N'" + wo + "'"));

@@ -550,7 +550,7 @@ namespace Telerik.WinControls.UI
         public bool CancelEdit() => view.CancelEdit();
         public void CloseEditor() => view.EndEdit();
         public void Refresh(bool full) => InvalidateView();
-        public override void Refresh() { InvalidateView(); base.Refresh(); }
+        public override void Refresh() { KeepingCurrentRow(InvalidateView); base.Refresh(); }   // a repaint (also the one a modal dialog makes as it disables the forms) leaves the current row as it is, also none
 
         // ---- internals: keeping the DataGridView in step ----
 
