@@ -1001,6 +1001,7 @@ namespace Telerik.WinControls.UI
             {
                 var row = RowAt(view.CurrentCell.RowIndex); var col = ColumnAt(view.CurrentCell.ColumnIndex);
                 IInputEditor ed;
+                if (col is GridViewComboBoxColumn typable && typable.DropDownStyle == RadDropDownStyle.DropDown && e.Control is ComboBox textBox) textBox.DropDownStyle = ComboBoxStyle.DropDown;   // an editable combo takes a value typed in
                 if (col is GridViewMultiComboBoxColumn mcol)
                 {
                     // a multi-column combo cell is edited through a RadMultiColumnComboBoxElement (handlers cast ActiveEditor to it)
@@ -1037,6 +1038,9 @@ namespace Telerik.WinControls.UI
             };
             view.CellValidating += (s, e) =>
             {
+                // a value typed into an editable combo joins the cell's items, so the cell takes it (CellValuePushed keeps it though the list lacks it)
+                if (view.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn items && ColumnAt(e.ColumnIndex) is GridViewComboBoxColumn typed && typed.DropDownStyle == RadDropDownStyle.DropDown
+                    && Convert.ToString(e.FormattedValue).Length > 0 && !items.Items.Contains(e.FormattedValue)) items.Items.Add(e.FormattedValue);
                 if (CellValidating == null || !view.IsCurrentCellInEditMode) return;
                 var row = RowAt(e.RowIndex); var col = ColumnAt(e.ColumnIndex);
                 var a = new CellValidatingEventArgs(row, col, e.FormattedValue, row?.GetValue(col), ActiveEditor);
