@@ -312,7 +312,11 @@ namespace QuaneTia.Tests
             {
                 grid.NewRowInfo.Cells["SiteCode"].Value = "MAIN";
                 grid.NewRowInfo.Cells["UtilityType"].Value = "Water " + Tag;
-                grid.NewRowInfo.Cells["AccountNumber"].Value = "AC" + Tag;
+                // the account number typed into its editable combo cell, as the user types it (Mono opens no editor on a combo cell's first edit)
+                DataGridView view = grid.Controls.OfType<DataGridView>().First();
+                for (int i = 0; i < 2 && view.EditingControl == null; i++) { grid.CancelEdit(); grid.NewRowInfo.Cells["AccountNumber"].BeginEdit(); }
+                view.EditingControl.Text = "AC" + Tag;
+                grid.EndEdit();
                 grid.NewRowInfo.Cells["Amount"].Value = 125.5m;
                 grid.NewRowInfo.Cells["InvoiceDate"].Value = new DateTime(2026, 11, 30);
                 typeof(RadGridView).GetMethod("CommitNewRow", Any).Invoke(grid, null);   // Enter on the new row
