@@ -78,6 +78,10 @@ IF NOT EXISTS (SELECT 1 FROM [tbl_language])
 INSERT INTO [tbl_language] (LanguageID, [Language]) VALUES (1, N'English'), (2, N'Chinese'), (3, N'Spanish'), (4, N'Bulgarian'), (5, N'Dutch'), (6, N'polski'),
     (7, N'French'), (8, N'Arabic'), (9, N'Swedish'), (10, N'Portuguese'), (11, N'German'), (12, N'Russian')
 GO
+-- the customer feedback ratings a closed work order's Closing page offers (Rating: no screen writes it)
+IF NOT EXISTS (SELECT 1 FROM [Rating])
+INSERT INTO [Rating] (Rate, [Description]) VALUES (N'1', N'Very poor'), (N'2', N'Poor'), (N'3', N'Fair'), (N'4', N'Good'), (N'5', N'Very good')
+GO
 IF NOT EXISTS (SELECT 1 FROM [po_pr_indication])
 INSERT INTO [po_pr_indication] (po_or_pr) VALUES (0)
 GO

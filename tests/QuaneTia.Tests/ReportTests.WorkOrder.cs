@@ -293,7 +293,7 @@ namespace QuaneTia.Tests
                 OnUi(() =>
                 {
                     Get<MCCB>(current, "drpAccountCode").SelectedIndex = 0;
-                    Get<MCCB>(current, "drpCustomerFeedBack").SelectedValue = "R" + T;
+                    Get<MCCB>(current, "drpCustomerFeedBack").SelectedValue = "5";   // the seeded rating scale: no screen writes Rating
                     Get<MCCB>(current, "drpEmployee").SelectedValue = "E" + T;
                     Get<RadDateTimePicker>(current, "datStartDateLabour").Value = DateTime.Today;
                     Get<RadDateTimePicker>(current, "datEndDateLabour").Value = DateTime.Today.AddDays(1);
@@ -316,7 +316,7 @@ namespace QuaneTia.Tests
             lines = Preview(Filter("drpWorkOrder", "Monthly WO Cost Monitoring By Account Code Report", section));
             Assert.True(Row(lines, "AC" + T, DateTime.Today.Year.ToString()), string.Join("\n", lines));
             lines = Preview(Filter("drpWorkOrder", "Work Order Rating Report", section));
-            Assert.True(Row(lines, wo, "R" + T, "Very good"), string.Join("\n", lines));
+            Assert.True(Row(lines, wo, "5", "Very good"), string.Join("\n", lines));
         }
     }
 }
