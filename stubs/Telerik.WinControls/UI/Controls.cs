@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Layouts;
@@ -115,6 +116,7 @@ namespace Telerik.WinControls.UI
             Bind(LabelElement); Bind(text); Bind(fill, text: false);
             LabelElement.Read = n => n == "Text" ? Text : null;
             base.AutoSize = true;
+            SetAutoSizeMode(AutoSizeMode.GrowAndShrink);   // a label that wrapped beside a box before the form was scaled shrinks back to one line
             SetStyle(ControlStyles.Selectable, false);
             TabStop = false;
         }
@@ -131,9 +133,17 @@ namespace Telerik.WinControls.UI
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitText(); Invalidate(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); FitText(); Invalidate(); }
 
+        private bool wrapped;
+
         public override Size GetPreferredSize(Size proposedSize)
         {
             var s = TextRenderer.MeasureText(string.IsNullOrEmpty(Text) ? " " : TextMarkup.Plain(Text), Font);
+            // a label wider than the room before the box beside it (Mono's font is wider than the one the designer measured) wraps in that room
+            // instead of covering the box's value
+            int right = Left + s.Width + Padding.Horizontal + 2;
+            int room = !AutoSize || TextWrap || Parent == null || Parent is TableLayoutPanel ? 0 : Parent.Controls.Cast<Control>().Where(c => c != this && c.Left > Left && c.Left < right && c.Top < Top + s.Height && c.Bottom > Top).Select(c => c.Left - Left - 2).DefaultIfEmpty(0).Min();
+            wrapped = room > Padding.Horizontal + 2;
+            if (wrapped) s = TextRenderer.MeasureText(TextMarkup.Plain(Text), Font, new Size(room - Padding.Horizontal - 2, int.MaxValue), TextFormatFlags.WordBreak);
             return new Size(s.Width + Padding.Horizontal + 2, s.Height + Padding.Vertical + 2);
         }
 
@@ -147,7 +157,7 @@ namespace Telerik.WinControls.UI
             base.OnPaint(e);
             var r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal, Height - Padding.Vertical);
             if (Image != null) { e.Graphics.DrawImage(Image, r.X, r.Y + (r.Height - Image.Height) / 2); r.X += Image.Width + 2; r.Width -= Image.Width + 2; }
-            var flags = TextFormat.Of(TextAlignment) | (TextWrap || !AutoSize ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
+            var flags = TextFormat.Of(TextAlignment) | (TextWrap || wrapped || !AutoSize ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
             TextRenderer.DrawText(e.Graphics, TextMarkup.Plain(Text), Font, r, Enabled ? ForeColor : SystemColors.GrayText, flags);
         }
     }
