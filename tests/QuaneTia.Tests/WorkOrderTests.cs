@@ -387,6 +387,8 @@ namespace QuaneTia.Tests
                 Type(Get<Control>(current, "txtOT1Hours"), "1");
             });
             Assert.Equal("3|70", OnUi(() => Get<Control>(current, "txtHoursTotal").Text + "|" + Get<Control>(current, "txtCostTotal").Text));   // 2 x 20 + 1 x 30
+            // no label of the page covers the box beside it (under Mono's wider font the labour cost total lay under its label)
+            Assert.Empty(OnUi(() => { Control page = Get<Control>(current, "txtHoursTotal").Parent; return page.Controls.OfType<RadLabel>().Where(l => page.Controls.Cast<Control>().Any(c => !(c is RadLabel) && l.Bounds.IntersectsWith(c.Bounds))).Select(l => l.Text).ToList(); }));
             Assert.Equal("Do you want to add this record ?", Press(current, "btnAddLabour", DialogResult.Yes));
             Until(() => Column(Get<RadGridView>(current, "grdLabour"), "EmployeeNo").Contains(fitter) ? "listed" : null);
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
