@@ -547,7 +547,7 @@ namespace QuaneTia.Main.WorkOrder
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tblToolTip.Name = "tblToolTip";
             this.radLabel3.Name = "radLabel3";
-            this.radLabel3.Location = new System.Drawing.Point(490, 42);
+            this.radLabel3.Location = new System.Drawing.Point(610, 10);
             this.radLabel3.Size = new System.Drawing.Size(150, 18);
             this.radLabel3.Text = "Max Rec To Display";
             this.radLabel4.Name = "radLabel4";
