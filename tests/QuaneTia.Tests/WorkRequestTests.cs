@@ -126,6 +126,18 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void AssetPickedOnARequestWithoutLocationFillsItsLocationAndDescription()
+        {
+            Masters();
+            string request = "MAINR" + Tag + "NL";
+            InnerQuery.VoidQuery("INSERT INTO WORequest (RequestNo, SiteCode, RequestStatus, ProblemDesc, ReceivedDate, EmployeeNo) VALUES (N'" + request + "', N'MAIN', 1, N'Pump hums', GETDATE(), N'ADMIN')");
+            CurrentWorkRequestPopup popup = Opened(request);
+            OnUi(() => Get<RadMultiColumnComboBox>(popup, "drpAssetNo").SelectedValue = "A" + Tag);
+            Assert.Equal("L" + Tag + "|Cooling pump", OnUi(() => Convert.ToString(Get<RadMultiColumnComboBox>(popup, "drpLocationNo").SelectedValue) + "|" + Get<RadTextBox>(popup, "txtAssetNo").Text));
+            OnUi(() => popup.DialogResult = DialogResult.Cancel);
+        }
+
+        [Fact]
         public void FaultReportIsSavedWithTheRequestAndGoesToItsWorkOrder()
         {
             string category = "C" + Tag;
