@@ -258,15 +258,17 @@ public class Translator
         return (tryIt ? "tsql_tryconvert(" : "tsql_convert(") + Lit(TypeName(t)) + ", " + Expr(v) + ", " + (style != null ? Expr(style) : "NULL") + ", " + Lit(from?.Name) + ")";
     }
 
+    static bool num(SqlType t) => t != null && t.Kind is Kind.Int or Kind.BigInt or Kind.SmallInt or Kind.TinyInt or Kind.Decimal or Kind.Float or Kind.Bit;
+
     string Binary(BinaryExpression b)
     {
         string a = Expr(b.FirstExpression), c = Expr(b.SecondExpression);
         var ta = TypeOf(b.FirstExpression); var tc = TypeOf(b.SecondExpression);
-        bool num(SqlType t) => t != null && t.Kind is Kind.Int or Kind.BigInt or Kind.SmallInt or Kind.TinyInt or Kind.Decimal or Kind.Float or Kind.Bit;
         switch (b.BinaryExpressionType)
         {
             case BinaryExpressionType.Add:
-                if (ta?.Kind == Kind.NVarChar || tc?.Kind == Kind.NVarChar) return "(" + a + " || " + c + ")";
+                // a string and a number add as numbers (the string is converted), as SQL Server does
+                if ((ta?.Kind == Kind.NVarChar || tc?.Kind == Kind.NVarChar) && !num(ta) && !num(tc)) return "(" + a + " || " + c + ")";
                 if (ta?.Kind == Kind.DateTime && num(tc)) return "tsql_dateadd('day', " + c + ", " + a + ")";
                 if (num(ta) && num(tc)) return "(" + a + " + " + c + ")";
                 return "tsql_add(" + a + ", " + c + ")";
@@ -424,7 +426,7 @@ public class Translator
             case BinaryExpression b:
                 {
                     var ta = TypeOf(b.FirstExpression); var tb = TypeOf(b.SecondExpression);
-                    if (b.BinaryExpressionType == BinaryExpressionType.Add && (ta?.Kind == Kind.NVarChar || tb?.Kind == Kind.NVarChar)) return SqlType.NVarChar;
+                    if (b.BinaryExpressionType == BinaryExpressionType.Add && (ta?.Kind == Kind.NVarChar || tb?.Kind == Kind.NVarChar) && !num(ta) && !num(tb)) return SqlType.NVarChar;
                     if (ta?.Kind == Kind.DateTime && tb?.Kind == Kind.DateTime && b.BinaryExpressionType == BinaryExpressionType.Subtract) return SqlType.Int;
                     if (ta == null || tb == null) return ta ?? tb;
                     int Rank(SqlType t) => t.Kind switch { Kind.DateTime => 6, Kind.Float => 5, Kind.Decimal => 4, Kind.BigInt => 3, Kind.Int => 2, _ => 1 };

@@ -246,6 +246,8 @@ public static class Values
         if (a is string sa && b is string sb) return sa + sb;
         if (a is string s1 && !double.TryParse(s1, NumberStyles.Float, Inv, out _) || b is string s2 && !double.TryParse(s2, NumberStyles.Float, Inv, out _))
             return Text(a) + Text(b);
+        if (a is string i1 && long.TryParse(i1, NumberStyles.Integer, Inv, out long l1)) a = l1;
+        if (b is string i2 && long.TryParse(i2, NumberStyles.Integer, Inv, out long l2)) b = l2;
         if (a is long x && b is long y) return x + y;
         return Convert.ToDouble(a, Inv) + Convert.ToDouble(b, Inv);
     }
