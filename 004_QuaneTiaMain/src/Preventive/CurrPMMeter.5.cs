@@ -21,14 +21,7 @@ namespace QuaneTia.Main.Preventive
     {
         private void BindDeptCode() { PMMeterForms.BindDeptCode(ref drpDeptCode); }
 
-        /// <summary>Binds with the asset check detached, as the schedule windows bind their assets: the bound list's
-        /// first row would ask 'already has an existing PM scheduled' of an asset nobody picked.</summary>
-        private void BindAssetNoDropdown()
-        {
-            drpAssetNo.SelectedIndexChanged -= drpAssetNo_SelectedIndexChanged;
-            PMMeterForms.BindAssets(ref drpAssetNo, strDeptCode);
-            drpAssetNo.SelectedIndexChanged += drpAssetNo_SelectedIndexChanged;
-        }
+        private void BindAssetNoDropdown() { PMMeterForms.BindAssets(ref drpAssetNo, strDeptCode, drpAssetNo_SelectedIndexChanged); }
 
         private void BindSelvaRenDropdown() { PMMeterForms.BindSelvaRen(ref drpSelvaRen); }
 

@@ -22,12 +22,16 @@ namespace QuaneTia.Main.Preventive
             drp.SelectedIndex = -1;
         }
 
-        public static void BindAssets(ref MCCB drp, string deptNo)
+        /// <summary>Binds with the window's asset check detached, as the schedule windows bind their assets: the bound
+        /// list's first row would ask 'already has an existing PM scheduled' of an asset nobody picked.</summary>
+        public static void BindAssets(ref MCCB drp, string deptNo, EventHandler assetCheck)
         {
+            drp.SelectedIndexChanged -= assetCheck;
             string featureStatus = InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "157")) ? "1" : "0";
             DataSet ds = InnerQuery.SelectQuery(SQLScript_Preventive.SelectAllAssetsForPMSchedule.Replace("@FeatureStatus", featureStatus).Replace("@DeptNo", (deptNo ?? string.Empty).Replace("'", "''")));
             Binder.FillMultiColumnComboMCCB(ref drp, ds.Tables[0], "AssetNumber", "AssetNumber", -1);
             drp.SelectedIndex = -1;
+            drp.SelectedIndexChanged += assetCheck;
         }
 
         public static void BindSelvaRen(ref RadDropDownList drp)
