@@ -86,6 +86,9 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, SiteCode, WorkStatus, WorkType, AssetNo, LocationNo, ProblemDescription, DateReceived) VALUES (N'"
                 + order + "', N'MAIN', 1, 3, N'A" + Tag + "', N'L" + Tag + "', N'Pump vibrates', GETDATE())");
             CurrentWorkOrderPopup current = WorkOrderFromList(order);
+            OnUi(() => Get<RadTextBox>(current, "txtNotes").Text = "Check the pump");
+            ClickOnItsPage(current, "btnSave");   // edited and saved once first: later edits are still seen
+            Assert.Equal("Work order has been saved", Message());
             OnUi(() => Get<RadTextBox>(current, "txtNotes").Text = "Check coupling alignment " + Tag);
             ClickOnItsPage(current, "btnCreateWRByWONotes");
             Assert.Equal("Work Request Created", Until(() => messages.LastOrDefault(m => m == "Work Request Created")));

@@ -523,7 +523,7 @@ namespace QuaneTia.Main.WorkOrder
             }
             saveLstAttachment();
             oldWorkStatus = status;
-            TrackChanges.IsChanged = false;
+            TrackChanges.ClearChanges();
             RadMessageBox.Show(General.GetCaptionForMsgBox("Work order has been saved", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             return true;
         }
