@@ -115,7 +115,7 @@ namespace QuaneTia.Tests
             });
             Click(() => Get<RadButton>(current, "btnSave").PerformClick());
             Assert.Equal("Work order has been saved", Message());
-            Assert.Equal("Boiler leaks at the valve " + Tag, InnerQuery.StringQuery("SELECT ProblemDescription FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
+            Assert.Equal("Boiler leaks at the valve " + Tag + "|<none>", InnerQuery.StringQuery("SELECT ProblemDescription + '|' + ISNULL(RequestorNo, '<none>') FROM WorkOrders WHERE WorkorderNo = N'" + number + "'"));
             Assert.Equal("Please select an employee", Press(current, "btnAssignToAdd"));   // an employee assigned
             ClickOnItsPage(current, "btnAvailableEmployee");   // picked among the employees not assigned
             EmployeeNotAssignedPopup available = Until(() => Open<EmployeeNotAssignedPopup>());
