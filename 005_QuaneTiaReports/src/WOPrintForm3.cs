@@ -1636,7 +1636,7 @@ namespace QuaneTia.Reports
             textBox19.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Inch(2.4100000858306885D), Telerik.Reporting.Drawing.Unit.Inch(0.15999984741210938D));
             textBox19.Style.Font.Bold = true;
             textBox19.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(9D);
-            textBox19.Value = "= Fields.TaskNo";
+            textBox19.Value = "= IIf(Fields.TaskNo = 'NULL', '', Fields.TaskNo)";
             // 
             // textBox20
             // 

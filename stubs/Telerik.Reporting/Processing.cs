@@ -136,6 +136,7 @@ namespace Telerik.Reporting.Processing
         private static readonly Regex ParamRef = new Regex(@"Parameters\.(?<n>\w+)(\.Value)?");
         private static readonly Regex Aggregate = new Regex(@"^(?<f>Count|Sum)\((Fields\.)?(?<n>\w+)\)$");
         private static readonly Regex Term = new Regex(@"""[^""]*""|'[^']*'|Fields\.(\[[^\]]+\]|\w+)(\.ToShortDateString\(\))?|Parameters\.\w+(\.Value)?");
+        private static readonly Regex IIf = new Regex(@"^IIf\(\s*(?<a>[^,=]+?)\s*=\s*(?<b>[^,]+?)\s*,\s*(?<t>[^,]+?)\s*,\s*(?<f>[^,]+?)\s*\)$", RegexOptions.IgnoreCase);
 
         /// <summary>The rows of the report being rendered, over which Count(X) and Sum(X) run.</summary>
         [ThreadStatic] private static List<DataRow> scope;
@@ -257,7 +258,7 @@ namespace Telerik.Reporting.Processing
             return Convert.ToString(value);
         }
 
-        /// <summary>Plain text stays as it is; "=Fields.X", "= Parameters.X.Value", "=Now()", "=RowNumber()" and "=Count(X)" / "=Sum(X)" (over the report's rows) take their values;
+        /// <summary>Plain text stays as it is; "=Fields.X", "= Parameters.X.Value", "=Now()", "=RowNumber()" and "=Count(X)" / "=Sum(X)" (over the report's rows) and "=IIf(A = B, C, D)" take their values;
         /// in any other expression each field and parameter is replaced by its value.</summary>
         internal static object Evaluate(object expression, DataRow row, IDictionary<string, object> parameters)
         {
@@ -280,6 +281,10 @@ namespace Telerik.Reporting.Processing
                 var values = scope.Select(r => FieldValue(r, m.Groups["n"].Value)).Where(v => v != null).ToList();
                 return m.Groups["f"].Value == "Count" ? (object)values.Count : values.Sum(v => Convert.ToDecimal(v));
             }
+            m = IIf.Match(e);
+            if (m.Success)   // "=IIf(A = B, C, D)": C where A and B are equal as text, else D
+                return string.Equals(Convert.ToString(Operand(m.Groups["a"].Value, row, parameters)), Convert.ToString(Operand(m.Groups["b"].Value, row, parameters)))
+                    ? Operand(m.Groups["t"].Value, row, parameters) : Operand(m.Groups["f"].Value, row, parameters);
             if (Regex.IsMatch(Term.Replace(e, "T"), @"^T(\s*\+\s*T)+$"))   // "=Fields.A + "" - "" + Fields.B": the terms joined as text
                 return string.Concat(Term.Matches(e).Cast<Match>().Select(t => t.Value.StartsWith("\"") || t.Value.StartsWith("'") ? t.Value.Trim('"', '\'') : Convert.ToString(Evaluate("=" + t.Value, row, parameters))));
             string s = FieldRef.Replace(e, x =>
@@ -289,6 +294,12 @@ namespace Telerik.Reporting.Processing
             });
             s = ParamRef.Replace(s, x => Convert.ToString(ParamValue(parameters, x.Groups["n"].Value)));
             return s.Replace("Now()", DateTime.Now.ToString());
+        }
+
+        /// <summary>A quoted text as its text, anything else as an expression.</summary>
+        private static object Operand(string term, DataRow row, IDictionary<string, object> parameters)
+        {
+            return Regex.IsMatch(term, @"^(""[^""]*""|'[^']*')$") ? term.Substring(1, term.Length - 2) : Evaluate("=" + term, row, parameters);
         }
 
         private static object FieldValue(DataRow row, string name)

@@ -269,7 +269,8 @@ namespace QuaneTia.Tests
             WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
             Until(() => Get<RadGridView>(list, "grdWorkOrder").Rows.Any(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo) ? "listed" : null);
             Click(() => Get<RadButton>(list, "btnPrintWOInList").PerformClick());
-            Assert.Contains(Viewed(), l => l.Contains("Pump check " + wo));
+            string line = Viewed().First(l => l.Contains("Pump check " + wo));
+            Assert.Contains("Task No : | Site Code", line);   // no task: nothing printed beside its label
         }
 
         [Fact]
