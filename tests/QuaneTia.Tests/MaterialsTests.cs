@@ -396,7 +396,7 @@ namespace QuaneTia.Tests
             // the proposed part's order lines, from its row (an order as purchasing writes it)
             string po = "PO" + Run + "R";
             InnerQuery.VoidQuery("INSERT INTO purchase_req_master (pr_no, order_date, sitecode, supplier_no) VALUES (N'" + po + "', GETDATE(), N'MAIN', N'" + supplier + "')");
-            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, uprice) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 2, 4)");
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, unit_price) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 2, 4)");
             var grid = Get<RadGridView>(form, "grdPurchaseNormal");
             DoubleClickCell(grid, OnUi(() => grid.Rows.ToList().FindIndex(r => Convert.ToString(r.Cells["StockNo"].Value) == part)), "StockNo");
             var lines = Until(() => Open<PurchaseProposalByStockPopup>());
@@ -672,7 +672,7 @@ namespace QuaneTia.Tests
 
             // an order line of the part (as purchasing writes it) is on order
             InnerQuery.VoidQuery("INSERT INTO purchase_req_master (pr_no, order_date, sitecode, supplier_no) VALUES (N'" + po + "', GETDATE(), N'MAIN', N'" + supplier + "')");
-            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, uprice) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 7, 2)");
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, unit_price) VALUES ((SELECT ISNULL(MAX(pr_id), 0) + 1 FROM purchase_req_details), N'" + po + "', N'" + part + "', 7, 2)");
             Press(form, "btnOnOrder", wait: false);
             var onOrder = Until(() => Open<OnOrderPopup>());
             Assert.Equal("7", Until(() => Get<RadGridView>(onOrder, "grdList").Rows.Where(r => Convert.ToString(r.Cells["PONo"].Value) == po).Select(r => Convert.ToString(r.Cells["OnOrder"].Value)).FirstOrDefault()));

@@ -18,7 +18,6 @@ CREATE TABLE [dbo].[purchase_req_details] (
     [currency_id] INT NULL,
     [conv_rate] FLOAT NULL DEFAULT 1,
     [conv_total] FLOAT NULL DEFAULT 0,
-    [SubStoreCode] NVARCHAR(20) NULL,
-    [uprice] FLOAT NULL DEFAULT 0
+    [SubStoreCode] NVARCHAR(20) NULL
 )
 GO
