@@ -230,7 +230,7 @@ namespace QuaneTia.Tests
                 var pairs = lines.Select((l, i) => l + " | " + (i + 1 < lines.Length ? lines[i + 1] : ""));
                 Assert.True(pairs.Any(l => l.Contains(Part) && values.All(v => l.Split(' ', '\t', '|').Contains(v))), report + ": " + string.Join(Environment.NewLine, lines));
                 if (report == "Stock Balance Report")   // the part's average price and its value at that price (not the store's 3), group and site, and the sub-store's total value (6 at 2.5 and the dormant part's 4 at 4)
-                    Assert.True(pairs.Any(l => l.Contains(Part) && l.Contains("| 2.50 |") && l.Contains("| 15 |") && l.Contains("RG" + Run) && l.Contains("Main site")) && lines.Any(l => l.StartsWith("Total Stock | 31")), string.Join(Environment.NewLine, lines));
+                    Assert.True(pairs.Any(l => l.Contains(Part) && l.Contains("| 2.50 |") && l.EndsWith(" 6 | 15") && l.Contains("RG" + Run) && l.Contains("Main site")) && lines.Any(l => l.StartsWith("Total Stock | 31")), string.Join(Environment.NewLine, lines));
                 if (report == "Stock Take List By Sub Store Report")   // the rows numbered 1, 2
                     Assert.True(lines.Count(l => l.StartsWith("1 |") || l.StartsWith("2 |")) == 2, string.Join(Environment.NewLine, lines));
                 Dispose();
