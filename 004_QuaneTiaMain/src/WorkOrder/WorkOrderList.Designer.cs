@@ -519,6 +519,8 @@ namespace QuaneTia.Main.WorkOrder
             this.txtMaxRecToDisplay.Name = "txtMaxRecToDisplay";
             this.txtMaxRecToDisplay.Location = new System.Drawing.Point(770, 10);
             this.txtMaxRecToDisplay.Size = new System.Drawing.Size(180, 22);
+            this.txtMaxRecToDisplay.Mask = "d";
+            this.txtMaxRecToDisplay.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtMaxRecToDisplay.KeyPress += this.txtMaxRecToDisplay_KeyPress;
             this.txtMaxRecToDisplay.Leave += this.txtMaxRecToDisplay_Leave;
             this.txtMaxRecToDisplay.TextChanged += this.txtMaxRecToDisplay_TextChanged;

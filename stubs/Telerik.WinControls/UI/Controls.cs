@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Layouts;
@@ -224,10 +225,20 @@ namespace Telerik.WinControls.UI
         public void NotifyDefault(bool value) { }
         public void PerformClick() { if (Enabled && Visible) OnClick(EventArgs.Empty); }
 
+        private static readonly FieldInfo FormDialogResult = typeof(Form).GetField("dialog_result", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
+        /// As a Windows Forms button: the form takes the button's DialogResult before the Click handlers,
+        /// which may change it (None keeps the form open). Mono's Form ends a modal form as soon as its
+        /// DialogResult is set, so there the result waits in the form's field until the handlers ran.
+        /// </summary>
         protected override void OnClick(EventArgs e)
         {
+            Form f = DialogResult != DialogResult.None ? FindForm() : null;
+            bool held = f != null && f.Modal && FormDialogResult != null;
+            if (held) FormDialogResult.SetValue(f, DialogResult); else if (f != null) f.DialogResult = DialogResult;
             base.OnClick(e);
-            if (DialogResult != DialogResult.None && FindForm() is Form f) f.DialogResult = DialogResult;
+            if (held && !f.IsDisposed && f.DialogResult != DialogResult.None) f.DialogResult = f.DialogResult;
         }
     }
 

@@ -220,7 +220,7 @@ namespace Telerik.WinControls.UI
                 string c = e.KeyChar.ToString();
                 if (c == nf.NumberDecimalSeparator && Decimals > 0 && !box.Text.Contains(c)) return;
                 if (c == nf.NegativeSign && box.SelectionStart == 0 && !box.Text.Contains(c)) return;
-                if (c == nf.NumberGroupSeparator) return;
+                if (c == nf.NumberGroupSeparator && !mask.StartsWith("d") && !mask.StartsWith("D")) return;
                 e.Handled = true;
             };
         }
