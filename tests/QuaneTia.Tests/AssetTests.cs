@@ -241,6 +241,33 @@ namespace QuaneTia.Tests
     
 
         /// <summary>Asset E{Tag} at location L{Tag}, made through the asset list's New Asset button when it is not there yet.</summary>
+        [Fact]
+        public void WithEscClosingOnCurrentAssetsCloseAnsweredNoStaysAndYesTakesItsOverlay()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            Func<int> overlays = () => Application.OpenForms.OfType<PopupOverLay>().Count(f => f.Visible);
+            int before = OnUi(overlays);
+            OnUi(() => QuaneTia.Common.Classes.AppValues.EnableESC = true);   // as Additional Features' Save sets it
+            try
+            {
+                DoubleClickRow(Get<RadGridView>(list, "grdAssetList"), "AssetNumber", "E" + Tag);
+                CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
+                RadButton close = Get<RadButton>(current, "btnClose");
+                Assert.Same(close, OnUi(() => current.CancelButton));
+                OnUi(() => Get<RadTextBox>(current, "txtModelNo").Text = "changed");
+                answer = DialogResult.No;
+                Click(() => close.PerformClick());
+                Assert.Equal("Changes detected. Are you sure you want to exit this screen without saving?", Message());
+                answer = DialogResult.Yes;   // a Close that is not clicked (the window closed after No) shows no question
+                Click(() => close.PerformClick());
+                Assert.Equal("Changes detected. Are you sure you want to exit this screen without saving?", Message());
+                Until(() => Open<CurrentAssetPopup>() == null && overlays() == before ? "closed with its overlay" : null);
+            }
+            finally { OnUi(() => QuaneTia.Common.Classes.AppValues.EnableESC = false); answer = DialogResult.OK; }
+        }
+
         void AssetMadeThroughItsScreen(AssetList list)
         {
             Masters();
