@@ -752,7 +752,18 @@ namespace QuaneTia.Tests
             try
             {
                 OnUi(() => grid.Columns.Move(grid.Columns["Work Status"].Index, 0));   // dragged to the front
-                OnUi(() => Type(Get<Control>(list, "txtMaxRecToDisplay"), "1"));     // at most one row
+                OnUi(() =>   // at most one row, typed key by key: the letter is refused
+                {
+                    Control max = Get<Control>(list, "txtMaxRecToDisplay");
+                    TextBox box = max.Controls.OfType<TextBox>().First();
+                    foreach (char key in "a1")
+                    {
+                        var press = new KeyPressEventArgs(key);
+                        typeof(Control).GetMethod("OnKeyPress", Any).Invoke(box, new object[] { press });
+                        if (!press.Handled) box.SelectedText = key.ToString();
+                    }
+                    Type(max, max.Text);
+                });
                 OnUi(() => list.Close());
                 list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");   // opened again: both kept for the user
                 grid = Get<RadGridView>(list, "grdWorkOrder");
