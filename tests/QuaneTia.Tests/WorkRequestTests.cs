@@ -119,8 +119,13 @@ namespace QuaneTia.Tests
                 Assert.Equal(file + "|Door photo", InnerQuery.StringQuery("SELECT FileLink + '|' + FileDescription FROM ExtFiles WHERE SourceID = N'" + order + "' AND Source = 2"));
                 Assert.True(File.Exists(master + @"\WorkOrders\MAIN\" + order + @"\" + Path.GetFileName(file)), "the file is copied to the work order's folder");
 
-                popup = Opened(request);   // reopened: the work order generated
-                Assert.Equal(order + "|Work Order Generated", OnUi(() => Get<RadTextBox>(popup, "txtWorkOrderNo").Text + "|" + Get<RadTextBox>(popup, "txtWorkStatus").Text));
+                popup = Opened(request);   // reopened: the work order generated, its status by name
+                Assert.Equal(order + "|Work Order Generated|Open", OnUi(() => Get<RadTextBox>(popup, "txtWorkOrderNo").Text + "|" + Get<RadTextBox>(popup, "txtWorkStatus").Text + "|" + Get<RadTextBox>(popup, "txtWoStatus").Text));
+                OnUi(() => popup.DialogResult = DialogResult.Cancel);
+                InnerQuery.VoidQuery("UPDATE WorkOrders SET WorkStatus = 2 WHERE WorkorderNo = N'" + order + "'");
+                Workorder.UpdateWorkRequestWorkStatus("2", order);   // as the work order's Close Wo does
+                popup = Opened(request);
+                Assert.Equal("Closed", OnUi(() => Get<RadTextBox>(popup, "txtWoStatus").Text));
             }
             finally { InnerQuery.VoidQuery("DELETE FROM KeyValue WHERE [Key] = N'MASTER_FILE_PATH'"); }
         }
