@@ -64,6 +64,21 @@ namespace QuaneTia.Tests
             });
         }
 
+        /// <summary>Ticks (or clears) the check box of the row whose column holds value as a click on it does, in the grid's own view (on the program's thread).</summary>
+        static void Tick(Form form, string gridName, string keyColumn, string value, string checkColumn)
+        {
+            RadGridView grid = Get<RadGridView>(form, gridName);
+            DataGridView view = grid.Controls.OfType<DataGridView>().First();
+            int rowIndex = (int)typeof(RadGridView).GetMethod("ViewIndexOf", Any).Invoke(grid, new object[] { Row(grid, keyColumn, value) });
+            int columnIndex = ((System.Collections.IList)typeof(RadGridView).GetField("shown", Any).GetValue(grid)).IndexOf(grid.Columns[checkColumn]);
+            view.CurrentCell = view[columnIndex, rowIndex];
+            view.BeginEdit(false);
+            DataGridViewCheckBoxCell box = (DataGridViewCheckBoxCell)view.CurrentCell;
+            box.EditingCellFormattedValue = !Convert.ToBoolean(box.EditingCellFormattedValue);
+            view.NotifyCurrentCellDirty(true);
+            typeof(DataGridView).GetMethod("OnCellContentClick", Any, null, new[] { typeof(DataGridViewCellEventArgs) }, null).Invoke(view, new object[] { new DataGridViewCellEventArgs(columnIndex, rowIndex) });
+        }
+
         void Delete(Form form, string grid, string keyColumn, string value) => GridClick(form, grid, keyColumn, value, "Delete");
 
         /// <summary>Types value into the grid's new-row line and commits it as Enter does (on the program's thread).</summary>
@@ -472,6 +487,13 @@ namespace QuaneTia.Tests
             string priority = Code("Urgent ");
             OnUi(() => AddRow(form, "grdWorkPriority", "WorkPriority", priority));
             Assert.NotEqual("", Scalar("SELECT WorkPriorityID FROM WorkPriority WHERE WorkPriority = '" + priority + "' AND IsDefault = 0"));
+            // its Default ticked is saved, and Delete right after removes it
+            OnUi(() => Tick(form, "grdWorkPriority", "WorkPriority", priority, "isDefault"));
+            Assert.Equal("True", Scalar("SELECT IsDefault FROM WorkPriority WHERE WorkPriority = '" + priority + "'"));
+            answer = DialogResult.Yes;
+            Delete(form, "grdWorkPriority", "WorkPriority", priority);
+            UntilListed(form, "grdWorkPriority", "WorkPriority", priority, false);
+            Assert.Equal("", Scalar("SELECT WorkPriorityID FROM WorkPriority WHERE WorkPriority = '" + priority + "'"));
 
             string term = Code("FOB ");
             OnUi(() => AddRow(form, "grdTermOfSale", "term_name", term));

@@ -184,6 +184,7 @@ namespace QuaneTia.Main.Masters
                 InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscWorkPriorityUpdateIsDefault);
             }
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscWorkPriorityInsert.Replace("@WorkPriority", General.GetText(Convert.ToString(e.Rows[0].Cells["WorkPriority"].Value))).Replace("@isDefault", _isDefault.ToString()));
+            BindWorkPriority(Convert.ToString(e.Rows[0].Cells["WorkPriority"].Value));
         }
 
         private void grdWorkType_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -222,6 +223,7 @@ namespace QuaneTia.Main.Masters
                 InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscWorkTypeUpdateIsDefault);
             }
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscWorkTypeInsert.Replace("@WorkTypeDescription", General.GetText(Convert.ToString(e.Rows[0].Cells["WorkTypeDescription"].Value))).Replace("@isDefault", _isDefault.ToString()));
+            BindWorkType(Convert.ToString(e.Rows[0].Cells["WorkTypeDescription"].Value));
         }
 
         private void grdAssetStatus_UserAddingRow(object sender, GridViewRowCancelEventArgs e)

@@ -660,6 +660,7 @@ namespace Telerik.WinControls.UI
             binding = false;
             if (list is DataView dv) foreach (var c in Columns) if (dv.Table.Columns.Contains(c.FieldName) && c.DataType == typeof(string) && c.GetType() == typeof(GridViewTextBoxColumn)) c.DataType = dv.Table.Columns[c.FieldName].DataType;
             byItem.Clear();
+            Grid?.CancelEdit();   // new data closes the editor of a cell of the old rows
             Rows.list.Clear();
             LoadRows();
             Grid?.RaiseDataBindingComplete();

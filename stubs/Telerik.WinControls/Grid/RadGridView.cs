@@ -862,6 +862,13 @@ namespace Telerik.WinControls.UI
             InvalidateView();
             return true;
         }
+        private void InitEditor(GridViewRowInfo row, GridViewColumn col, IInputEditor ed)
+        {
+            ActiveEditor = ed;
+            var req = new EditorRequiredEventArgs { EditorType = ed.GetType(), Editor = ed };
+            EditorRequired?.Invoke(this, req);
+            CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
+        }
         private void Later(Action a) { if (IsHandleCreated && !IsDisposed && !Disposing) BeginInvoke(a); }
 
         private void WireView()
@@ -901,6 +908,7 @@ namespace Telerik.WinControls.UI
                 ValueChanging?.Invoke(ActiveEditor ?? (object)this, a);
                 if (a.Cancel) return;
                 row.SetValue(col, a.NewValue);
+                if (ActiveEditor is RadCheckBoxEditor tick) tick.Value = a.NewValue;
                 ValueChanged?.Invoke(ActiveEditor ?? (object)this, EventArgs.Empty);
                 CellValueChanged?.Invoke(this, new GridViewCellEventArgs(row, col, ActiveEditor));
             };
@@ -1006,6 +1014,7 @@ namespace Telerik.WinControls.UI
                 var a = new GridViewCellCancelEventArgs(row, col, null);
                 CellBeginEdit?.Invoke(this, a);
                 e.Cancel = a.Cancel;
+                if (!e.Cancel && col is GridViewCheckBoxColumn) InitEditor(row, col, new RadCheckBoxEditor { OwnerElement = MakeCell(row, col, e.RowIndex), Value = row.GetValue(col) });   // a check-box cell shows no editing control; its editor holds the value
             };
             view.EditingControlShowing += (s, e) =>
             {
@@ -1027,10 +1036,7 @@ namespace Telerik.WinControls.UI
                     ed = b;
                 }
                 if (e.Control != null) { e.Control.PreviewKeyDown -= EditorEnter; e.Control.PreviewKeyDown += EditorEnter; }   // Mono gives a combo cell's first edit no control
-                ActiveEditor = ed;
-                var req = new EditorRequiredEventArgs { EditorType = ed.GetType(), Editor = ed };
-                EditorRequired?.Invoke(this, req);
-                CellEditorInitialized?.Invoke(this, new GridViewCellEventArgs(row, col, ed));
+                InitEditor(row, col, ed);
                 if (ed is RadMultiColumnComboBoxElement me && e.Control is ComboBox box)
                 {
                     // the cell's drop-down offers the rows the editor holds once the handlers have filled it
