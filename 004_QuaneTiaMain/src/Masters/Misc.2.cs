@@ -146,6 +146,7 @@ namespace QuaneTia.Main.Masters
         private void grdWorkStatus_UserAddedRow(object sender, Telerik.WinControls.UI.GridViewRowEventArgs e)
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscWorkStatusInsert.Replace("@WorkStatus", General.GetText(Convert.ToString(e.Rows[0].Cells["WorkStatus"].Value))));
+            BindWorkStatus(Convert.ToString(e.Rows[0].Cells["WorkStatus"].Value));
         }
 
         private void grdWorkPriority_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -256,6 +257,7 @@ namespace QuaneTia.Main.Masters
         private void grdAssetStatus_UserAddedRow(object sender, Telerik.WinControls.UI.GridViewRowEventArgs e)
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscAssetStatusInsert.Replace("@AssetStatusDesc", General.GetText(Convert.ToString(e.Rows[0].Cells["AssetStatusDesc"].Value))));
+            BindAssetStatus(Convert.ToString(e.Rows[0].Cells["AssetStatusDesc"].Value));
         }
 
         private void grdSelvaRen_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -289,6 +291,7 @@ namespace QuaneTia.Main.Masters
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscSelvaRenInsert.Replace("@SelvaRen", General.GetText(Convert.ToString(e.Rows[0].Cells["SelvaRen"].Value))));
             BindSelvaRenDropdown();
+            BindSelvaRen(Convert.ToString(e.Rows[0].Cells["SelvaRen"].Value));
         }
 
         private void grdAssetCriticality_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -353,6 +356,7 @@ namespace QuaneTia.Main.Masters
         private void grdWarrantyList_UserAddedRow(object sender, Telerik.WinControls.UI.GridViewRowEventArgs e)
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscWarrantyContractInsert.Replace("@Warranty_contract", General.GetText(Convert.ToString(e.Rows[0].Cells["Warranty_contract"].Value))));
+            BindWarrantyList(Convert.ToString(e.Rows[0].Cells["Warranty_contract"].Value));
         }
 
         private void grdTermOfSale_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -386,6 +390,7 @@ namespace QuaneTia.Main.Masters
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscTerm_Of_SaleInsert.Replace("@term_name", General.GetText(Convert.ToString(e.Rows[0].Cells["term_name"].Value))));
             BindTermsOfSaleDropdown();
+            BindTerm_Of_SaleSelect(Convert.ToString(e.Rows[0].Cells["term_name"].Value));
         }
 
         private void grdShippedViaList_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -419,6 +424,7 @@ namespace QuaneTia.Main.Masters
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscShip_ViaInsert.Replace("@ship_name", General.GetText(Convert.ToString(e.Rows[0].Cells["ship_name"].Value))));
             BindShippedViaDropdown();
+            BindShippedViaList(Convert.ToString(e.Rows[0].Cells["ship_name"].Value));
         }
 
         private void grdPaymentTerms_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -452,6 +458,7 @@ namespace QuaneTia.Main.Masters
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscPayment_TermInsert.Replace("@pay_term_desc", General.GetText(Convert.ToString(e.Rows[0].Cells["pay_term_desc"].Value))));
             BindPaymentTermsDropdown();
+            BindPaymentTerms(Convert.ToString(e.Rows[0].Cells["pay_term_desc"].Value));
         }
 
         private void grdGSTPercentage_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -484,6 +491,7 @@ namespace QuaneTia.Main.Masters
         private void grdGSTPercentage_UserAddedRow(object sender, Telerik.WinControls.UI.GridViewRowEventArgs e)
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscPurchase_GSTInsert.Replace("@GST", General.GetText(Convert.ToString(e.Rows[0].Cells["GST"].Value))));
+            BindGSTPercentage(Convert.ToString(e.Rows[0].Cells["GST"].Value));
         }
 
         private void grdTaxPercentage_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -516,6 +524,7 @@ namespace QuaneTia.Main.Masters
         private void grdTaxPercentage_UserAddedRow(object sender, Telerik.WinControls.UI.GridViewRowEventArgs e)
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscTblTaxRateInsert.Replace("@TaxRate", General.GetText(Convert.ToString(e.Rows[0].Cells["TaxRate"].Value))));
+            BindTaxPercentage(Convert.ToString(e.Rows[0].Cells["TaxRate"].Value));
         }
 
         private void grdPartLocation_UserAddingRow(object sender, GridViewRowCancelEventArgs e)
@@ -548,6 +557,7 @@ namespace QuaneTia.Main.Masters
         private void grdPartLocation_UserAddedRow(object sender, Telerik.WinControls.UI.GridViewRowEventArgs e)
         {
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.MiscPartLocationInsert.Replace("@PartLocation", General.GetText(Convert.ToString(e.Rows[0].Cells["PartLocation"].Value))));
+            BindPartLocation("");
         }
     }
 
