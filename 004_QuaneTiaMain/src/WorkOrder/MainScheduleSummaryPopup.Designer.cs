@@ -68,13 +68,13 @@ namespace QuaneTia.Main.WorkOrder
             this.drpDeptCode.Location = new System.Drawing.Point(170, 40);
             this.drpDeptCode.Size = new System.Drawing.Size(180, 22);
             this.btnDisplay.Name = "btnDisplay";
-            this.btnDisplay.Location = new System.Drawing.Point(10, 136);
+            this.btnDisplay.Location = new System.Drawing.Point(10, 208);
             this.btnDisplay.Size = new System.Drawing.Size(110, 26);
             this.btnDisplay.Text = "Display";
             this.btnDisplay.Click += this.btnDisplay_Click;
             this.lstWorkStatus.Name = "lstWorkStatus";
             this.lstWorkStatus.Location = new System.Drawing.Point(170, 104);
-            this.lstWorkStatus.Size = new System.Drawing.Size(180, 22);
+            this.lstWorkStatus.Size = new System.Drawing.Size(180, 94);
             this.lstWorkStatus.SelectedIndexChanged += this.lstWorkStatus_SelectedIndexChanged;
             this.btnClearDeleteStatus.Name = "btnClearDeleteStatus";
             this.btnClearDeleteStatus.Location = new System.Drawing.Point(550, 104);
