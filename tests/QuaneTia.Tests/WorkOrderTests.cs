@@ -891,5 +891,31 @@ namespace QuaneTia.Tests
             Until(() => current.Visible ? null : "closed");
             Assert.Equal("Check the belt tension|1|MAIN|A" + Tag, InnerQuery.StringQuery("SELECT ProblemDesc + '|' + CONVERT(NVARCHAR(5), RequestStatus) + '|' + SiteCode + '|' + AssetNo FROM WORequest WHERE PMWorkorderNo = N'" + number + "'"));
         }
+
+        /// <summary>Edit Remarks writes the steps to remarks_upload.xls tagged with the work order; Import Data takes a remark typed there, Save keeps it; a file of another work order is refused.</summary>
+        [Fact]
+        public void PMCheckListRemarksComeBackFromTheRemarksSheet()
+        {
+            string number = GeneratedPMWorkOrder("E");
+            CurrentWorkOrderPopup current = WorkOrderFromList(number);
+            ExcelTemplatesBesideTheProgram();
+            string file = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET", "ExcelReport") + @"\remarks_upload.xls";
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            ClickOnItsPage(current, "btnEditRemarksUploadFilePMChk");
+            string sheet = Until(() => System.IO.File.Exists(file) && System.IO.File.ReadAllText(file).Contains(number + "\t") ? System.IO.File.ReadAllText(file) : null);
+            Assert.Contains("\n1\tCheck the belt tension\t", sheet);
+            System.IO.File.WriteAllText(file, sheet.Replace("\n1\tCheck the belt tension\t", "\n1\tCheck the belt tension\tTension fine " + Tag));
+            int seen = messages.Count;
+            ClickOnItsPage(current, "btnImportDataPMChk");
+            PickFile(file);
+            Until(() => Column(Get<RadGridView>(current, "grdBatchUpdatePMchk"), "remarks").Contains("Tension fine " + Tag) ? "imported" : null);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal(new[] { "Work order has been saved" }, messages.Skip(seen));   // no error box on the way
+            Assert.Equal("Tension fine " + Tag, InnerQuery.StringQuery("SELECT remarks FROM workorderelements WHERE WorkorderNo = N'" + number + "'"));
+            System.IO.File.WriteAllText(file, sheet.Replace(number + "\t", "PM-OTHER\t"));
+            ClickOnItsPage(current, "btnImportDataPMChk");
+            PickFile(file);
+            Assert.StartsWith("You have not performed step 1.", Message());
+        }
     }
 }

@@ -20,7 +20,7 @@ namespace QuaneTia.Main.WorkOrder
         {
             // Removing "bin\Debug" lets a debugger run resolve the template from the project
             // folder instead of the build output.
-            string originalFile = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport\\" + "remarks_upload.xls");
+            string originalFile = Path.Combine(AppValues.ApplicationPath.Replace("bin\\Debug", string.Empty), "ExcelReport", "remarks_upload.xls");
 
             if (System.IO.File.Exists(originalFile) == false)
             {
@@ -77,7 +77,7 @@ namespace QuaneTia.Main.WorkOrder
 
                     #region Assign Data
 
-                    Microsoft.Office.Interop.Excel.Application application = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                    Microsoft.Office.Interop.Excel.Application application = new Microsoft.Office.Interop.Excel.Application();
                     application.Visible = false;
                     _Workbook workbook = application.Workbooks.Open(editFile, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                                                        Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
@@ -114,14 +114,14 @@ namespace QuaneTia.Main.WorkOrder
                     // Quit and ReleaseComObject are needed so the hidden Excel process does not
                     // stay alive after the export.
                     application.Quit();
-                    Marshal.ReleaseComObject(application);
-                    Marshal.ReleaseComObject(workbook);
-                    Marshal.ReleaseComObject(xlWorksheet);
+                    if (Marshal.IsComObject(application)) Marshal.ReleaseComObject(application);
+                    if (Marshal.IsComObject(workbook)) Marshal.ReleaseComObject(workbook);
+                    if (Marshal.IsComObject(xlWorksheet)) Marshal.ReleaseComObject(xlWorksheet);
 
                     #region Remarks Upload
 
                     MessageFilter.Register();
-                    Microsoft.Office.Interop.Excel.Application application2 = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+                    Microsoft.Office.Interop.Excel.Application application2 = new Microsoft.Office.Interop.Excel.Application();
                     application2.Visible = false;
                     _Workbook workbook2 = application2.Workbooks.Open(editFile, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
                                                        Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
@@ -176,9 +176,9 @@ namespace QuaneTia.Main.WorkOrder
                         System.IO.File.SetAttributes(editFile, FileAttributes.Normal);
                     }
                     application2.Quit();
-                    Marshal.ReleaseComObject(application2);
-                    Marshal.ReleaseComObject(workbook2);
-                    Marshal.ReleaseComObject(objWorksheet);
+                    if (Marshal.IsComObject(application2)) Marshal.ReleaseComObject(application2);
+                    if (Marshal.IsComObject(workbook2)) Marshal.ReleaseComObject(workbook2);
+                    if (Marshal.IsComObject(objWorksheet)) Marshal.ReleaseComObject(objWorksheet);
                     #endregion
 
                     System.IO.File.SetAttributes(originalFile, FileAttributes.Normal);

@@ -2736,18 +2736,18 @@
             gridViewCommandColumn2.HeaderText = "Document";
             gridViewCommandColumn2.Name = "Document";
             this.grdBatchUpdatePMchk.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn50,
+            gridViewTextBoxColumn51,
+            gridViewTextBoxColumn46,
+            gridViewTextBoxColumn52,
             gridViewTextBoxColumn41,
             gridViewTextBoxColumn42,
             gridViewTextBoxColumn43,
             gridViewTextBoxColumn44,
             gridViewTextBoxColumn45,
-            gridViewTextBoxColumn46,
             gridViewTextBoxColumn47,
             gridViewTextBoxColumn48,
             gridViewTextBoxColumn49,
-            gridViewTextBoxColumn50,
-            gridViewTextBoxColumn51,
-            gridViewTextBoxColumn52,
             gridViewTextBoxColumn53,
             gridViewCommandColumn1,
             gridViewCommandColumn2});
