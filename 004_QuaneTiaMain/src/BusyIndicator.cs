@@ -137,7 +137,7 @@ namespace QuaneTia.Main
                         DataRow row = dtData.Select(focusColumnString).FirstOrDefault();
 
                         if (row != null)
-                            focusIndex = dtData.Rows.IndexOf(row);
+                            focusIndex = row.Table.Rows.IndexOf(row);
                     }
                 }
                 

@@ -6,21 +6,23 @@ namespace QuaneTia.Main
 {
     /// <summary>
     /// A "please wait" cover shown over the main window while a grid loads in the background.
-    /// Each GetBusyIndicatorPopup shows a new cover; the loader closes it when it is done.
+    /// GetBusyIndicatorPopup shows one cover at a time; the loader closes it when it is done.
     /// </summary>
     public partial class BusyIndicatorPopup : Form
     {
         private static Form parentForm;
+        private static BusyIndicatorPopup current;
 
         /// <summary>The window the cover is laid over; Master sets it once it is built.</summary>
         public static new Form ParentForm { get { return parentForm; } set { parentForm = value; } }
 
-        /// <summary>Shows a new cover over ParentForm (or in the middle of the screen) and returns it.</summary>
+        /// <summary>Returns the cover still open, else shows a new one over ParentForm (or in the middle of the screen).</summary>
         public static BusyIndicatorPopup GetBusyIndicatorPopup
         {
             get
             {
-                BusyIndicatorPopup popup = new BusyIndicatorPopup();
+                if (current != null && !current.IsDisposed) return current;
+                BusyIndicatorPopup popup = current = new BusyIndicatorPopup();
                 if (ParentForm != null && !ParentForm.IsDisposed && ParentForm.Visible)
                 {
                     popup.StartPosition = FormStartPosition.Manual;

@@ -763,7 +763,11 @@ namespace QuaneTia.Tests
                         if (!press.Handled) box.SelectedText = key.ToString();
                     }
                     Type(max, max.Text);
+                    Get<RadButton>(list, "btnRefresh").PerformClick();   // Refresh clicked straight away: a second load
                 });
+                int seen = messages.Count;
+                Until(() => Open<BusyIndicatorPopup>() == null && grid.Rows.Count > 0 ? "no cover left" : null);
+                Assert.Equal(seen, messages.Count);   // no error box either
                 OnUi(() => list.Close());
                 list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");   // opened again: both kept for the user
                 grid = Get<RadGridView>(list, "grdWorkOrder");
