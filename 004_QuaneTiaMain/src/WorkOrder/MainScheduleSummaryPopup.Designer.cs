@@ -27,6 +27,7 @@ namespace QuaneTia.Main.WorkOrder
             this.txtWorkStatus = new Telerik.WinControls.UI.RadTextBoxControl();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel2 = new Telerik.WinControls.UI.RadLabel();
+            this.radLabel3 = new Telerik.WinControls.UI.RadLabel();
             this.SuspendLayout();
             this.customShape1.Dimension = new System.Drawing.Rectangle(0, 0, 0, 0);
             this.object_160be756_d14e_4c9b_b36a_7d6a2675c3c8.Name = "object_160be756_d14e_4c9b_b36a_7d6a2675c3c8";
@@ -47,7 +48,7 @@ namespace QuaneTia.Main.WorkOrder
             this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTitle.ForeColor = System.Drawing.Color.White;
             this.lblTitle.Location = new System.Drawing.Point(18, 5);
-            this.lblTitle.Text = "Main Schedule Summary Popup";
+            this.lblTitle.Text = "Maint. Schedule Summary";
             this.tblRepairable.Name = "tblRepairable";
             this.lblAssetNo.Name = "lblAssetNo";
             this.lblAssetNo.Location = new System.Drawing.Point(770, 430);
@@ -85,7 +86,7 @@ namespace QuaneTia.Main.WorkOrder
             this.datFromDate.Location = new System.Drawing.Point(170, 72);
             this.datFromDate.Size = new System.Drawing.Size(180, 22);
             this.datTODate.Name = "datTODate";
-            this.datTODate.Location = new System.Drawing.Point(360, 72);
+            this.datTODate.Location = new System.Drawing.Point(390, 72);
             this.datTODate.Size = new System.Drawing.Size(180, 22);
             this.radPanel1.Name = "radPanel1";
             this.radPanel1.Location = new System.Drawing.Point(770, 430);
@@ -96,11 +97,15 @@ namespace QuaneTia.Main.WorkOrder
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Location = new System.Drawing.Point(10, 104);
             this.radLabel1.Size = new System.Drawing.Size(150, 18);
-            this.radLabel1.Text = "lst Work Status";
+            this.radLabel1.Text = "Work Status";
             this.radLabel2.Name = "radLabel2";
             this.radLabel2.Location = new System.Drawing.Point(10, 72);
             this.radLabel2.Size = new System.Drawing.Size(150, 18);
-            this.radLabel2.Text = "From Date";
+            this.radLabel2.Text = "From*";
+            this.radLabel3.Name = "radLabel3";
+            this.radLabel3.Location = new System.Drawing.Point(360, 72);
+            this.radLabel3.Size = new System.Drawing.Size(25, 18);
+            this.radLabel3.Text = "To";
             this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.btnClose.Location = new System.Drawing.Point(10, 384);
             this.btnClose.Size = new System.Drawing.Size(110, 26);
@@ -126,12 +131,13 @@ namespace QuaneTia.Main.WorkOrder
             this.Controls.Add(this.txtWorkStatus);
             this.Controls.Add(this.radLabel1);
             this.Controls.Add(this.radLabel2);
+            this.Controls.Add(this.radLabel3);
             this.Font = new System.Drawing.Font("Calibri", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "MainScheduleSummaryPopup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Main Schedule Summary Popup";
+            this.Text = "Maint. Schedule Summary";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -38,6 +38,7 @@ namespace QuaneTia.Main.WorkOrder
         private Telerik.WinControls.UI.RadTextBoxControl txtWorkStatus;
         private Telerik.WinControls.UI.RadLabel radLabel1;
         private Telerik.WinControls.UI.RadLabel radLabel2;
+        private Telerik.WinControls.UI.RadLabel radLabel3;
 
         [System.Runtime.InteropServices.DllImportAttribute("user32.dll")]
         public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);

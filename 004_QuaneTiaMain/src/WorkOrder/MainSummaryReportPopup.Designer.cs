@@ -69,7 +69,7 @@ namespace QuaneTia.Main.WorkOrder
             this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTitle.ForeColor = System.Drawing.Color.White;
             this.lblTitle.Location = new System.Drawing.Point(18, 5);
-            this.lblTitle.Text = "Main Summary Report Popup";
+            this.lblTitle.Text = "Maint. Summary Report";
             this.tblRepairable.Name = "tblRepairable";
             this.lblAssetNo.Name = "lblAssetNo";
             this.lblAssetNo.Location = new System.Drawing.Point(770, 470);
@@ -148,7 +148,7 @@ namespace QuaneTia.Main.WorkOrder
             this.radLabel4.Name = "radLabel4";
             this.radLabel4.Location = new System.Drawing.Point(10, 168);
             this.radLabel4.Size = new System.Drawing.Size(150, 18);
-            this.radLabel4.Text = "From Date";
+            this.radLabel4.Text = "From*";
             this.datFromDate.Name = "datFromDate";
             this.datFromDate.Location = new System.Drawing.Point(170, 168);
             this.datFromDate.Size = new System.Drawing.Size(180, 22);
@@ -169,7 +169,7 @@ namespace QuaneTia.Main.WorkOrder
             this.radLabel5.Name = "radLabel5";
             this.radLabel5.Location = new System.Drawing.Point(10, 200);
             this.radLabel5.Size = new System.Drawing.Size(150, 18);
-            this.radLabel5.Text = "To Date";
+            this.radLabel5.Text = "To";
             this.radLabel6.Name = "radLabel6";
             this.radLabel6.Location = new System.Drawing.Point(10, 232);
             this.radLabel6.Size = new System.Drawing.Size(150, 18);
@@ -261,7 +261,7 @@ namespace QuaneTia.Main.WorkOrder
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "MainSummaryReportPopup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Main Summary Report Popup";
+            this.Text = "Maint. Summary Report";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
