@@ -66,6 +66,7 @@ namespace QuaneTia.Main.WorkOrder
             this.imgClose.Size = new System.Drawing.Size(20, 20);
             this.imgClose.Click += this.imgClose_Click;
             this.lblTitle.Name = "lblTitle";
+            this.lblTitle.Tag = "TitleName";
             this.lblTitle.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTitle.ForeColor = System.Drawing.Color.White;
             this.lblTitle.Location = new System.Drawing.Point(18, 5);
@@ -260,6 +261,8 @@ namespace QuaneTia.Main.WorkOrder
             this.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(65)))), ((int)(((byte)(65)))), ((int)(((byte)(65)))));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "MainSummaryReportPopup";
+            this.Tag = "MainSummaryReportPopup";
+            this.Load += new System.EventHandler(this.ViewBOMPopup_Load);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Maint. Summary Report";
             this.ResumeLayout(false);
