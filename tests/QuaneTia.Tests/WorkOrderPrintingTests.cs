@@ -174,6 +174,12 @@ namespace QuaneTia.Tests
             Until(() => Open<QuaneTia.Main.ProgressDialog>() == null ? "done" : null);
             Until(() => Open<QuaneTia.Main.Preventive.MeterReadingPopup>());   // and the program goes on (no error box)
             Assert.Empty(messages);
+            // The sheet is written on a thread of its own, whose error ends the program; this test host's legacy exception
+            // policy ends that thread alone, unseen: the thread's work runs once more here, where an error fails the test.
+            var export = OnUi(() => new ReportFromMeterReadingExcel());
+            foreach (var field in new (string, object)[] { ("dtReport", new System.Data.DataTable { Columns = { "Meter" } }), ("strExcelFileName", "MultiReadings.xls"), ("strSelectSheet", "Sheet1") })
+                typeof(ReportFromMeterReadingExcel).GetField(field.Item1, Any).SetValue(export, field.Item2);
+            typeof(ReportFromMeterReadingExcel).GetMethod("GenerateReportFromExcelTemplate", Any).Invoke(export, null);
         }
 
         /// <summary>The lines the report viewer shows, once it shows them; the viewer is closed again.</summary>
