@@ -514,6 +514,7 @@ namespace QuaneTia.Tests
             string oldNo = "L" + Unique, newNo = "LN" + Unique;
             InnerQuery.VoidQuery("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (N'" + oldNo + "', N'Boiler room', N'MAIN')");
             InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, LocationNo, SiteCode) VALUES (N'A" + Unique + "', N'Boiler', N'" + oldNo + "', N'MAIN')");
+            InnerQuery.VoidQuery("INSERT INTO LocationOwners (SiteCode, EmployeeNo, LocationNo) VALUES (N'MAIN', N'ADMIN', N'" + oldNo + "')");
             var screen = FromRibbon<CodeChange>("btnCodeChanges");
             Click(() => Get<RadButton>(screen, "btnLocationUpdate").PerformClick());
             Assert.Equal("New Location No cannot be empty", Message());
@@ -525,6 +526,7 @@ namespace QuaneTia.Tests
             Assert.Equal("Record Updated", Message());
             Assert.Equal(newNo, InnerQuery.StringQuery("SELECT LocationNo FROM Location WHERE LocationDescription = N'Boiler room' AND LocationNo LIKE N'%" + Unique + "'"));
             Assert.Equal(newNo, InnerQuery.StringQuery("SELECT LocationNo FROM Assets WHERE AssetNumber = N'A" + Unique + "'"));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM LocationOwners WHERE LocationNo = N'" + newNo + "'"));
 
             Click(() => Get<RadButton>(screen, "btnLocationNoChangeLog").PerformClick());
             var log = Until(() => Open<CodeChangeLog>());
@@ -540,6 +542,8 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'" + section + "', N'Workshop', N'MAIN')");
             InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, DepartmentNo, StockNo, SiteCode) VALUES (N'" + asset + "', N'Pump', N'" + section + "', N'" + part + "', N'MAIN')");
             InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active) VALUES (N'" + task + "', N'Greasing', -1)");
+            InnerQuery.VoidQuery("INSERT INTO ExtFiles (SourceID, Source, FileLink) VALUES (N'" + asset + "', 1, N'pump.pdf'); INSERT INTO stockcode_levels (stock_no, sub_store_code) VALUES (N'" + part + "', N'S1')");
+            InnerQuery.VoidQuery("INSERT INTO multiplepm (PMNo, MTaskNo) VALUES (N'PM" + Unique + "', N'" + task + "'); INSERT INTO PMSchedule (PMNo, SectionNo) VALUES (N'PM" + Unique + "', N'" + section + "')");
             var screen = FromRibbon<CodeChange>("btnCodeChanges");
 
             OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpPartNo").SelectedValue = part);
@@ -570,6 +574,9 @@ namespace QuaneTia.Tests
             Assert.Equal(part + "N", InnerQuery.StringQuery("SELECT StockNo FROM StockCode WHERE StockDescription = N'Bearing' AND StockNo LIKE N'" + part + "%'"));
             Assert.Equal(section + "N", InnerQuery.StringQuery("SELECT DepartmentNo FROM Department WHERE DepartmentNo LIKE N'" + section + "%'"));
             Assert.Equal(task + "N", InnerQuery.StringQuery("SELECT ChecklistNo FROM PMChecklist WHERE ChecklistNo LIKE N'" + task + "%'"));
+            Assert.Equal("pump.pdf", InnerQuery.StringQuery("SELECT FileLink FROM ExtFiles WHERE Source = 1 AND SourceID = N'" + asset + "N'"));
+            Assert.Equal("S1", InnerQuery.StringQuery("SELECT sub_store_code FROM stockcode_levels WHERE stock_no = N'" + part + "N'"));
+            Assert.Equal(new object[] { task + "N", section + "N" }, InnerQuery.SelectQuery("SELECT MTaskNo, SectionNo FROM multiplepm m JOIN PMSchedule p ON p.PMNo = m.PMNo WHERE m.PMNo = N'PM" + Unique + "'").Tables[0].Rows[0].ItemArray);
 
             // each change listed in its own log
             foreach (var (button, oldCode) in new[] { ("btnPartNoChangeLog", part), ("btnSectionNoChangeLog", section), ("btnAssetNoChangeLog", asset), ("btnPMTaskNoChangeLog", task) })
