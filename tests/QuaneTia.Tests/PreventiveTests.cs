@@ -586,11 +586,12 @@ namespace QuaneTia.Tests
             MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
             Click(() => Get<RadButton>(reading, "btnSave").PerformClick());
             Assert.Equal("Meter No cannot be null", Message());
+            DateTime day = DateTime.Today.AddDays(DateTime.Today.Day > 1 ? -1 : 0);   // yesterday, where the calendar shows it
             Click(() =>
             {
                 Get<MCCB>(reading, "drpMeterNo").SelectedValue = meterNo;
                 Get<RadMaskedEditBox>(reading, "txtCurrentReading").Value = 650;
-                Get<RadDateTimePicker>(reading, "datReadingDate").Value = DateTime.Now.AddMinutes(-1);
+                PickDay(Get<RadDateTimePicker>(reading, "datReadingDate"), day);
                 Get<RadButton>(reading, "btnSave").PerformClick();
             });
             answer = DialogResult.Yes;
@@ -598,7 +599,8 @@ namespace QuaneTia.Tests
             answer = DialogResult.OK;
             Until(() => Cells(Get<RadGridView>(reading, "grdMeterReading"), "MeterNo").Contains(meterNo) ? "shown" : null);
             Until(() => Cells(Get<RadGridView>(reading, "grdMeterHistory"), "Meter No").Contains(meterNo) ? "in the history" : null);
-            DataRow saved = Rows("SELECT Reading, LastReading, LastPMDue, GenStatus FROM Readings WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            DataRow saved = Rows("SELECT Reading, LastReading, LastPMDue, GenStatus, [Date] FROM Readings WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(day, Convert.ToDateTime(saved["Date"]).Date);   // the day picked, not the day of the save
             Assert.Equal(650, Convert.ToDouble(saved["Reading"]));
             Assert.Equal(100, Convert.ToDouble(saved["LastReading"]));
             Assert.Equal("Yes", saved["GenStatus"]);   // past the 600 the PM is due at
