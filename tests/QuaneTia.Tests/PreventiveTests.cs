@@ -1199,9 +1199,12 @@ namespace QuaneTia.Tests
                     Get<RadButton>(popup, "btnSave").PerformClick();
                 });
                 Assert.Equal(box == "chkLocation" ? "Please select a Location" : "Please select a section", Message());
+                OnUi(() => Get<MCCB>(popup, pick).MultiColumnComboBoxElement.ShowPopup());   // its list dropped from its arrow, as by hand
+                Assert.True(OnUi(() => Get<MCCB>(popup, pick).IsPopupOpen), pick + " does not open");
                 Click(() =>
                 {
                     Get<MCCB>(popup, pick).SelectedValue = place;
+                    Get<MCCB>(popup, pick).MultiColumnComboBoxElement.ClosePopup();
                     Get<MCCB>(popup, "drpTaskNo").SelectedValue = task;
                     Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
                     Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 2;   // months of 28 days

@@ -826,6 +826,7 @@ namespace QuaneTia.Main.Preventive
             this.chkLocation.Size = new System.Drawing.Size(73, 17);
             this.chkLocation.Tag = "Label59";
             this.chkLocation.Text = "Location";
+            this.chkAsset.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkAsset.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.chkAsset.Location = new System.Drawing.Point(5, 7);
             this.chkAsset.Size = new System.Drawing.Size(55, 17);
@@ -954,7 +955,10 @@ namespace QuaneTia.Main.Preventive
             this.btnSave.Click += this.btnSave_Click;
             this.btnViewChange.Click += this.btnViewChange_Click;
             this.btnViewPMSchedule.Click += this.btnViewPMSchedule_Click;
+            this.chkAsset.CheckStateChanged += this.chkAsset_CheckStateChanged;
+            this.chkLocation.CheckStateChanged += this.chkLocation_CheckStateChanged;
             this.chkMultiplePM.CheckStateChanged += this.chkMultiplePM_CheckStateChanged;
+            this.chkSection.CheckStateChanged += this.chkSection_CheckStateChanged;
             this.drpDayWeek.SelectedIndexChanged += this.drpDayWeek_SelectedIndexChanged;
             this.drpStartMonth.SelectedIndexChanged += this.drpStartMonth_SelectedIndexChanged;
             this.drpTaskNo.SelectedIndexChanged += this.drpTaskNo_SelectedIndexChanged;

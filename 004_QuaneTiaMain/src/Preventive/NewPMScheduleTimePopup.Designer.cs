@@ -404,6 +404,7 @@ namespace QuaneTia.Main.Preventive
             this.chkLocation.Size = new System.Drawing.Size(73, 17);
             this.chkLocation.Tag = "Label59";
             this.chkLocation.Text = "Location";
+            this.chkAsset.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkAsset.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.chkAsset.Location = new System.Drawing.Point(5, 7);
             this.chkAsset.Size = new System.Drawing.Size(55, 17);
@@ -1056,8 +1057,11 @@ namespace QuaneTia.Main.Preventive
             this.btnViewChange.Click += this.btnViewChange_Click;
             this.btnViewPMSchedule.Click += this.btnViewPMSchedule_Click;
             this.chkActual.CheckStateChanged += this.chkActual_CheckStateChanged;
+            this.chkAsset.CheckStateChanged += this.chkAsset_CheckStateChanged;
+            this.chkLocation.CheckStateChanged += this.chkLocation_CheckStateChanged;
             this.chkMultiplePM.CheckStateChanged += this.chkMultiplePM_CheckStateChanged;
             this.chkSchedule.CheckStateChanged += this.chkSchedule_CheckStateChanged;
+            this.chkSection.CheckStateChanged += this.chkSection_CheckStateChanged;
             this.datTargetStartDate.ValueChanged += this.datTargetStartDate_ValueChanged;
             this.drpSelvaRen.SelectedIndexChanged += this.drpSelvaRen_SelectedIndexChanged;
             this.drpTaskNo.SelectedIndexChanged += this.drpTaskNo_SelectedIndexChanged;
