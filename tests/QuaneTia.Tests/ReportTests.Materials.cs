@@ -32,7 +32,7 @@ namespace QuaneTia.Tests
             }
         }
 
-        /// <summary>A part of an attribute group, in a sub-store of MAIN (reorder level 8), with a receipt of 10 (a batch), an issue of 3, a return of 1 and an adjustment of -2, yesterday.</summary>
+        /// <summary>A part of an attribute group, in a sub-store of MAIN (reorder level 8), with a receipt of 10 (a batch), an issue of 3 to a location and a return of 1 from it (as the Materials tabs write them: the location in Dept), and an adjustment of -2, yesterday.</summary>
         void Stock()
         {
             DateTime Yesterday = DateTime.Today.AddDays(-1).AddHours(10);
@@ -46,8 +46,9 @@ namespace QuaneTia.Tests
             Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', N'A', 4, 4, -1, 0)", Dormant, "Dormant part " + Run);
             Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 8, 10, 4)", Dormant, SubStore);
             Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code) VALUES (@p0, @p2, 4, 4, 4, N'MAIN', @p1)", Dormant, SubStore, DateTime.Today.AddMonths(-14));
-            Sql("INSERT INTO Issue (StockNo, DateIssue, QtyIssue, Price3, WONo, SiteCode, Sub_store_code, Comments) VALUES (@p0, @p2, 3, 2.5, 77, N'MAIN', @p1, N'issued')", Part, SubStore, Yesterday);
-            Sql("INSERT INTO Returns (StockNo, [Date], Qty, RetPrice, WONo, SiteCode, Sub_store_code, Comment) VALUES (@p0, @p2, 1, 2.5, 77, N'MAIN', @p1, N'returned')", Part, SubStore, Yesterday);
+            Sql("INSERT INTO Location (LocationNo, LocationDescription, SiteCode) VALUES (@p0, @p1, N'MAIN')", "RL" + Run, "Report room " + Run);
+            Sql("INSERT INTO Issue (StockNo, DateIssue, QtyIssue, Price3, WONo, Dept, SiteCode, Sub_store_code, Comments) VALUES (@p0, @p2, 3, 2.5, N'', @p3, N'MAIN', @p1, N'issued')", Part, SubStore, Yesterday, "RL" + Run);
+            Sql("INSERT INTO Returns (StockNo, [Date], Qty, RetPrice, WONo, Dept, SiteCode, Sub_store_code, Comment) VALUES (@p0, @p2, 1, 2.5, N'', @p3, N'MAIN', @p1, N'returned')", Part, SubStore, Yesterday, "RL" + Run);
             Sql("INSERT INTO Adjustment (StockNo, [Date], Person, QtyAdj, Price4, Comment, SiteCode, Sub_store_code) VALUES (@p0, @p2, N'ADMIN', -2, 2.5, N'adjusted', N'MAIN', @p1)", Part, SubStore, Yesterday);
             // the base currency (Masters, Currency Code) that the stock value reports name, where none is set yet
             Sql("IF NOT EXISTS (SELECT 1 FROM Base_currency) BEGIN INSERT INTO Currency_Rate (country_name, currency_name, conversion_rate) VALUES (N'Singapore', N'SGD', 1);"
@@ -195,6 +196,8 @@ namespace QuaneTia.Tests
                 try { text = ExportToExcel(filter, "rawdata.xls", Part); }
                 catch (Exception e) { throw new Exception(report, e); }
                 Assert.True(text.Split('\n').Any(l => l.Contains(Part) && l.Split('\t').Contains(quantity)), report + ": " + text);
+                if (report == "Part Issue Report" || report == "Part Return Report")   // the location the part went to, with its name
+                    Assert.True(text.Split('\n').Any(l => l.Contains(Part) && l.Contains("RL" + Run + "\tReport room " + Run)), report + ": " + text);
                 Dispose();
             }
             Assert.Empty(messages);
