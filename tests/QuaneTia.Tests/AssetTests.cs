@@ -67,7 +67,7 @@ namespace QuaneTia.Tests
             return NewAsset(FromRibbon<AssetList>("imgBtnAssets"), number, description);
         }
 
-        void ShowPage(CurrentAssetPopup current, string page) =>
+        void ShowPage(Form current, string page) =>
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, page));
 
         static void Pick(RadDropDownList list, string value) =>
@@ -138,7 +138,7 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>A new asset through AssetList's New Asset button: NewAssetPopup saves it and opens it in CurrentAssetPopup.</summary>
-        CurrentAssetPopup NewAsset(AssetList list, string number, string description)
+        CurrentAssetPopup NewAsset(AssetList list, string number, string description, Action<NewAssetPopup> beforeSave = null)
         {
             Click(() => Get<RadButton>(list, "btnNewAsset").PerformClick());
             NewAssetPopup popup = Until(() => Open<NewAssetPopup>());
@@ -158,6 +158,7 @@ namespace QuaneTia.Tests
             ClickRow(location.EditorControl, "LocationNo", "L" + Tag, "LocationNo", "OnCellClick");
             Until(() => Convert.ToString(location.SelectedValue) == "L" + Tag ? "picked" : null);
             OnUi(() => typeof(NewAssetPopup).GetMethod("drpLocation_Leave", Any).Invoke(popup, new object[] { popup, EventArgs.Empty }));
+            beforeSave?.Invoke(popup);
             Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
             return Until(() => Open<CurrentAssetPopup>());
         }
@@ -454,6 +455,26 @@ namespace QuaneTia.Tests
             RadGridView grid = Get<RadGridView>(current, "grdExternalDoc");
             Until(() => Column(grid, "FileLink").Contains(file) ? "listed" : null);
             Assert.Equal("Wiring diagram", InnerQuery.StringQuery("SELECT FileDescription FROM ExtFiles WHERE SourceID = N'D" + Tag + "' AND Source = 1"));
+        }
+
+        [Fact]
+        public void NewAssetsAttachmentIsListedBeforeSaveAndKeptWithTheAsset()
+        {
+            LocationMadeThroughItsScreen();
+            Masters();
+            string file = Path.Combine(Path.GetTempPath(), "manual-" + Tag + ".pdf");
+            CurrentAssetPopup current = NewAsset(FromRibbon<AssetList>("imgBtnAssets"), "M" + Tag, "Dosing pump", popup =>
+            {
+                ShowPage(popup, "tabExternalDocument");
+                OnUi(() => { Get<RadTextBox>(popup, "txtExternalFilePath").Text = file; Get<RadTextBox>(popup, "txtExternalDocDesc").Text = "Pump manual"; });
+                Click(() => Get<RadButton>(popup, "btnExternalDocumentSave").PerformClick());
+                RadGridView grid = Get<RadGridView>(popup, "grdExternalDoc");
+                Until(() => Column(grid, "ExtFilePath").Contains(file) ? "listed" : null);
+                Assert.Equal(new[] { "Pump manual" }, Column(grid, "ExtFileDesc"));
+                ShowPage(popup, "tabAsset");
+            });
+            ShowPage(current, "tabExternalDocument");
+            Until(() => Column(Get<RadGridView>(current, "grdExternalDoc"), "FileLink").Contains(file) ? "listed" : null);
         }
 
         [Fact]
