@@ -268,6 +268,36 @@ namespace QuaneTia.Tests
             finally { OnUi(() => QuaneTia.Common.Classes.AppValues.EnableESC = false); answer = DialogResult.OK; }
         }
 
+        [Fact]
+        public void CurrentAssetClosesWithoutAskingAfterItsWorkOrderHistoryIsShownAndAsksAfterAnEdit()
+        {
+            LocationMadeThroughItsScreen();
+            AssetList list = FromRibbon<AssetList>("imgBtnAssets");
+            AssetMadeThroughItsScreen(list);
+            int seen = messages.Count;
+            DoubleClickRow(Get<RadGridView>(list, "grdAssetList"), "AssetNumber", "E" + Tag);
+            CurrentAssetPopup current = Until(() => Open<CurrentAssetPopup>());
+            ShowPage(current, "tabWorkOrderHistory");   // fills the page's totals
+            ShowPage(current, "tabAsset");              // where Close is
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+            Assert.Equal(seen, messages.Count);
+
+            DoubleClickRow(Get<RadGridView>(list, "grdAssetList"), "AssetNumber", "E" + Tag);
+            current = Until(() => Open<CurrentAssetPopup>());
+            OnUi(() => Get<RadTextBox>(current, "txtModelNo").Text = "edited");
+            ShowPage(current, "tabWorkOrderHistory");
+            ShowPage(current, "tabAsset");
+            answer = DialogResult.Yes;
+            try
+            {
+                Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+                Assert.Equal("Changes detected. Are you sure you want to exit this screen without saving?", Message());
+                Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+            }
+            finally { answer = DialogResult.OK; }
+        }
+
         void AssetMadeThroughItsScreen(AssetList list)
         {
             Masters();

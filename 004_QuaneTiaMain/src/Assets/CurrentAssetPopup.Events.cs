@@ -34,6 +34,7 @@ namespace QuaneTia.Main.Assets
         {
             RadPageViewPage page = Tabs.SelectedPage;
             if (page == null || string.IsNullOrEmpty(strAssetNo) || isLoaded.ContainsKey(page.Name)) return;
+            bool changed = TrackChanges.IsChanged;
             if (page == tabRelationship) BindRelationShip();
             else if (page == tabExternalDocument) BindExternalDocument();
             else if (page == tabPMMeter) BindPMMeter();
@@ -41,6 +42,8 @@ namespace QuaneTia.Main.Assets
             else if (page == tabWorkOrderHistory) BindWorkOrderHistory();
             else return;
             isLoaded.Add(page.Name, true);
+            // the totals the work order history page fills are no edit of the user's
+            if (!changed && TrackChanges.FrmContol == this) TrackChanges.ClearChanges();
         }
 
         #endregion
