@@ -137,15 +137,21 @@ namespace QuaneTia.Main
                                 doc.Close(ref saveOption, ref format, ref Route);
                                 // ReleaseComObject followed by FinalReleaseComObject drops every
                                 // reference count on the runtime wrapper.
-                                if (System.Runtime.InteropServices.Marshal.IsComObject(doc)) System.Runtime.InteropServices.Marshal.ReleaseComObject(doc);
-                                if (System.Runtime.InteropServices.Marshal.IsComObject(doc)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(doc))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(doc);
+                                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc);
+                                }
                             }
 
                             if (wordApp != null)
                             {
                                 wordApp.Quit(ref saveOption, ref format, ref Route);
-                                if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
-                                if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wordApp);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp))
+                                {
+                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
+                                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wordApp);
+                                }
                             }
 
                             // Clearing the locals lets the GC.Collect call below finalize any

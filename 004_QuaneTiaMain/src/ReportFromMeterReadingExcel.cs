@@ -343,13 +343,16 @@ namespace QuaneTia.Main
                     excel.Quit();
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
-                    if (Marshal.IsComObject(workbook)) Marshal.ReleaseComObject(workbook);
-                    if (Marshal.IsComObject(wSheet)) Marshal.ReleaseComObject(wSheet);
-                    if (Marshal.IsComObject(excel)) Marshal.ReleaseComObject(excel);
+                    if (Marshal.IsComObject(excel))
+                    {
+                        Marshal.ReleaseComObject(workbook);
+                        Marshal.ReleaseComObject(wSheet);
+                        Marshal.ReleaseComObject(excel);
 
-                    if (Marshal.IsComObject(workbook)) Marshal.FinalReleaseComObject(workbook);
-                    if (Marshal.IsComObject(wSheet)) Marshal.FinalReleaseComObject(wSheet);
-                    if (Marshal.IsComObject(excel)) Marshal.FinalReleaseComObject(excel);
+                        Marshal.FinalReleaseComObject(workbook);
+                        Marshal.FinalReleaseComObject(wSheet);
+                        Marshal.FinalReleaseComObject(excel);
+                    }
                     MessageFilter.Revoke();// Turn off the COM IMessageFilter 
                 }
             }

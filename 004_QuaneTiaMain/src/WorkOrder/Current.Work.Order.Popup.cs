@@ -114,9 +114,12 @@ namespace QuaneTia.Main.WorkOrder
                     // Quit and ReleaseComObject are needed so the hidden Excel process does not
                     // stay alive after the export.
                     application.Quit();
-                    if (Marshal.IsComObject(application)) Marshal.ReleaseComObject(application);
-                    if (Marshal.IsComObject(workbook)) Marshal.ReleaseComObject(workbook);
-                    if (Marshal.IsComObject(xlWorksheet)) Marshal.ReleaseComObject(xlWorksheet);
+                    if (Marshal.IsComObject(application))
+                    {
+                        Marshal.ReleaseComObject(application);
+                        Marshal.ReleaseComObject(workbook);
+                        Marshal.ReleaseComObject(xlWorksheet);
+                    }
 
                     #region Remarks Upload
 
@@ -176,9 +179,12 @@ namespace QuaneTia.Main.WorkOrder
                         System.IO.File.SetAttributes(editFile, FileAttributes.Normal);
                     }
                     application2.Quit();
-                    if (Marshal.IsComObject(application2)) Marshal.ReleaseComObject(application2);
-                    if (Marshal.IsComObject(workbook2)) Marshal.ReleaseComObject(workbook2);
-                    if (Marshal.IsComObject(objWorksheet)) Marshal.ReleaseComObject(objWorksheet);
+                    if (Marshal.IsComObject(application2))
+                    {
+                        Marshal.ReleaseComObject(application2);
+                        Marshal.ReleaseComObject(workbook2);
+                        Marshal.ReleaseComObject(objWorksheet);
+                    }
                     #endregion
 
                     System.IO.File.SetAttributes(originalFile, FileAttributes.Normal);

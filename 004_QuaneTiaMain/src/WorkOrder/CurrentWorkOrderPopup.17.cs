@@ -515,10 +515,13 @@ namespace QuaneTia.Main.WorkOrder
                 // Excel process can exit. The early returns only call Quit.
                 xlApp.Quit();
 
-                if (System.Runtime.InteropServices.Marshal.IsComObject(xlWorkbook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorkbook);
-                if (System.Runtime.InteropServices.Marshal.IsComObject(detailWS)) System.Runtime.InteropServices.Marshal.ReleaseComObject(detailWS);
-                if (System.Runtime.InteropServices.Marshal.IsComObject(headerWS)) System.Runtime.InteropServices.Marshal.ReleaseComObject(headerWS);
-                if (System.Runtime.InteropServices.Marshal.IsComObject(xlApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(xlApp))
+                {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlWorkbook);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(detailWS);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(headerWS);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(xlApp);
+                }
             }
             catch
             {
