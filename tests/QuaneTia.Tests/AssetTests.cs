@@ -241,7 +241,6 @@ namespace QuaneTia.Tests
         }
     
 
-        /// <summary>Asset E{Tag} at location L{Tag}, made through the asset list's New Asset button when it is not there yet.</summary>
         [Fact]
         public void WithEscClosingOnCurrentAssetsCloseAnsweredNoStaysAndYesTakesItsOverlay()
         {
@@ -299,6 +298,7 @@ namespace QuaneTia.Tests
             finally { answer = DialogResult.OK; }
         }
 
+        /// <summary>Asset E{Tag} at location L{Tag}, made through the asset list's New Asset button when it is not there yet.</summary>
         void AssetMadeThroughItsScreen(AssetList list)
         {
             Masters();
