@@ -1601,6 +1601,23 @@ namespace QuaneTia.DataAccess
         }
 
         /// <summary>
+        /// To Update the Work Order's internal labour hours from its labour lines.
+        /// </summary>
+        /// <param name="WorkOrderNo">Work Order No</param>
+        public static void UpdateWoLaborHours(string WorkOrderNo)
+        {
+            Database database = DatabaseFactory.CreateDatabase();
+            using (DbCommand dbCommand = database.GetStoredProcCommand("UpdateWoLaborHours"))
+            {
+                database.AddInParameter(dbCommand, "WoNo", DbType.String, WorkOrderNo);
+
+                database.ExecuteNonQuery(dbCommand);
+            }
+
+            database = null;
+        }
+
+        /// <summary>
         /// Id is passed as a string even though it names a row.
         /// </summary>
         public static void DeleteWorkorderLabor(string Id)

@@ -395,6 +395,35 @@ namespace QuaneTia.Tests
             Assert.Equal("3|70", InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), TotHour) + '|' + CONVERT(NVARCHAR(20), TotCost) FROM WorkorderLabor WHERE WorkorderNo = N'" + number + "' AND EmployeeNo = N'" + fitter + "'"));
         }
 
+        /// <summary>Two labour lines saved: the asset's work order history gives the work order their hours; the grid's Delete and a save take one line's off.</summary>
+        [Fact]
+        public void LabourHoursReachTheAssetsHistoryAndADeletedLineLeavesThem()
+        {
+            string fitter = "H" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, SiteCode, HourlySalary) VALUES (N'" + fitter + "', N'Hours " + Tag + "', N'MAIN', 20)");
+            CurrentWorkOrderPopup current = OpenNewWorkOrder(out WorkOrderList list, out string number);
+            foreach (string hours in new[] { "2", "1.5" })
+            {
+                OnUi(() =>
+                {
+                    Get<RadMultiColumnComboBox>(current, "drpEmployee").SelectedValue = fitter;
+                    Get<RadDateTimePicker>(current, "datStartDateLabour").Value = DateTime.Today.AddDays(-1);
+                    Type(Get<Control>(current, "txtNormalHours"), hours);
+                });
+                Assert.Equal("Do you want to add this record ?", Press(current, "btnAddLabour", DialogResult.Yes));
+            }
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Func<string> history = () => Convert.ToString(Workorder.SelectWOHistoryByAssetNo("A" + Tag).Tables[0].Select("WorkorderNo = '" + number + "'")[0]["TotalManHours"]);
+            Assert.Equal("3.5", history());
+            answer = DialogResult.Yes;
+            CommandClick(Get<RadGridView>(current, "grdLabour"), "TotHour", "2", "Delete");
+            Assert.Equal(Common.Classes.Messages.DeleteMsg, Message());
+            answer = DialogResult.OK;
+            Assert.Equal("1.5", OnUi(() => Get<Control>(current, "txtTotalHoursLabour").Text));
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("1.5", history());
+        }
+
         [Fact]
         public void ForemanAndPMWorkOrderNoAreSavedWithTheWorkOrder()
         {

@@ -331,6 +331,7 @@ namespace QuaneTia.Main.WorkOrder
                     }
                     dtDeleteLabour.Rows.Clear();
                 }
+                DataAccess.Workorder.UpdateWoLaborHours(strWorkOrder);
 
                 PopulateEmployeeList();
                 isLabourDetailChanged = false;

@@ -20,7 +20,7 @@
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn10 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn11 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn12 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn13 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn13 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn14 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn15 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn16 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
@@ -1874,9 +1874,9 @@
             this.grdLabour.Name = "grdLabour";
             this.grdLabour.Location = new System.Drawing.Point(10, 10);
             this.grdLabour.Size = new System.Drawing.Size(1040, 200);
-            gridViewTextBoxColumn13.FieldName = "Delete";
-            gridViewTextBoxColumn13.HeaderText = "Delete";
-            gridViewTextBoxColumn13.Name = "Delete";
+            gridViewCommandColumn13.FieldName = "Delete";
+            gridViewCommandColumn13.HeaderText = "Delete";
+            gridViewCommandColumn13.Name = "Delete";
             gridViewTextBoxColumn14.FieldName = "Mileage";
             gridViewTextBoxColumn14.HeaderText = "Mileage";
             gridViewTextBoxColumn14.Name = "Mileage";
@@ -1914,7 +1914,7 @@
             gridViewTextBoxColumn25.HeaderText = "Comment";
             gridViewTextBoxColumn25.Name = "Comment";
             this.grdLabour.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn13,
+            gridViewCommandColumn13,
             gridViewTextBoxColumn14,
             gridViewTextBoxColumn15,
             gridViewTextBoxColumn16,
@@ -1928,6 +1928,7 @@
             gridViewTextBoxColumn24,
             gridViewTextBoxColumn25});
             this.grdLabour.CellDoubleClick += this.grdLabour_CellDoubleClick;
+            this.grdLabour.CommandCellClick += this.grdLabour_CommandCellClick;
             this.tabLabour.Controls.Add(this.lblHoursTotal);
             this.tabLabour.Controls.Add(this.txtHoursTotal);
             this.tabDirectIssue.Controls.Add(this.datDateDirectIssue);

@@ -251,6 +251,28 @@ namespace QuaneTia.Main.WorkOrder
             ClearLabour();
         }
 
+        /// <summary>
+        /// The labour grid's Delete: the line leaves the list and the totals; a saved line's id goes
+        /// to dtDeleteLabour, which the save deletes.
+        /// </summary>
+        private void grdLabour_CommandCellClick(object sender, EventArgs e)
+        {
+            if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, "MB2139"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() != YES)
+                return;
+            DataRow row = dtLabour.Select("AutoId='" + grdLabour.CurrentRow.Cells["AutoId"].Value + "'").FirstOrDefault();
+            if (row == null)
+                return;
+            if (!Convert.ToString(row["Tag"]).Equals("New"))
+                dtDeleteLabour.Rows.Add(row["WorkorderLaborID"]);
+            txtTotalHoursLabour.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtTotalHoursLabour.Text) - NumberOf(Convert.ToString(row["TotHour"])), 2));
+            txtTotalCostLabour.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtTotalCostLabour.Text) - NumberOf(Convert.ToString(row["TotCost"])), 2));
+            txtTotalLabourCostWOCost.Text = txtTotalCostLabour.Text;
+            dtLabour.Rows.Remove(row);
+            Binder.BindDataGridView(ref grdLabour, dtLabour, true);
+            ClearLabour();
+            isLabourDetailChanged = true;
+        }
+
         private void ClearLabour()
         {
             drpEmployee.SelectedIndexChanged -= drpEmployee_SelectedIndexChanged;
