@@ -176,6 +176,16 @@ namespace QuaneTia.Tests
             OnUi(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
             Assert.Equal(3, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + cancelled + "'"));
+
+            Click(() => current.Close());
+            Until(() => current.Visible ? null : "closed");
+            Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());   // the closed one listed
+            RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => Column(grid, "Work Order #").Contains(closed) ? "listed" : null);
+            DoubleClick(grid, "Work Order #", closed);
+            current = Until(() => Open<CurrentWorkOrderPopup>());   // Amend Closed Wo opens it again
+            Assert.Equal("Are you sure you want to re-open workorder", Press(current, "btnAmendClosedWo", DialogResult.Yes));
+            Until(() => InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + closed + "'") == 1 ? "open" : null);
         }
     
         /// <summary>An open work request of the main site (the program has no screen that raises one by hand).</summary>
