@@ -453,7 +453,15 @@ namespace Telerik.WinControls.UI
         public RadRadioButton() : base(new RadioButton { AutoCheck = false })
         {
             Box.Click += (s, e) => { if (!Box.Checked && !ReadOnly) IsChecked = true; };
-            Box.CheckedChanged += (s, e) => Changed();
+            Box.CheckedChanged += (s, e) =>
+            {
+                Changed();
+                // Radio buttons of one container exclude each other, as the real control does (also when Mono's own
+                // mouse handling checks the box, which it does in spite of AutoCheck).
+                if (Box.Checked && Parent != null)
+                    foreach (Control c in Parent.Controls)
+                        if (c != this && c is RadRadioButton r && r.IsChecked) r.IsChecked = false;
+            };
         }
         public override ToggleState ToggleState
         {
@@ -463,10 +471,6 @@ namespace Telerik.WinControls.UI
                 bool on = value == ToggleState.On;
                 if (Box.Checked == on || !AskChanging(value)) return;
                 Box.Checked = on;
-                // Radio buttons of one container exclude each other, as the real control does.
-                if (on && Parent != null)
-                    foreach (Control c in Parent.Controls)
-                        if (c != this && c is RadRadioButton r && r.IsChecked) r.IsChecked = false;
             }
         }
     }
