@@ -521,6 +521,11 @@ namespace QuaneTia.Tests
             ClickOnItsPage(current, "btnExternalDocumentSave");
             Until(() => Column(Get<RadGridView>(current, "grdExternalDoc"), "FileDescription").Contains("Quote " + Tag) ? "listed" : null);
             Assert.EndsWith("quote-" + Tag + ".txt", InnerQuery.StringQuery("SELECT FileLink FROM ExtFiles WHERE SourceID = N'" + number + "' AND Source = 2"));
+            answer = DialogResult.Yes;   // the list's Delete: the record, and the file as well
+            CommandClick(Get<RadGridView>(current, "grdExternalDoc"), "FileDescription", "Quote " + Tag, "Delete");
+            Until(() => Column(Get<RadGridView>(current, "grdExternalDoc"), "FileDescription").Contains("Quote " + Tag) ? null : "gone");
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM ExtFiles WHERE SourceID = N'" + number + "' AND Source = 2"));
+            Assert.False(System.IO.File.Exists(file));
         }
 
         [Fact]

@@ -67,8 +67,8 @@
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn57 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn58 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn59 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn60 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn61 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn60 = new Telerik.WinControls.UI.GridViewCommandColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn61 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn62 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn63 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn64 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
@@ -2948,12 +2948,12 @@
             this.grdExternalDoc.Name = "grdExternalDoc";
             this.grdExternalDoc.Location = new System.Drawing.Point(10, 248);
             this.grdExternalDoc.Size = new System.Drawing.Size(1040, 200);
-            gridViewTextBoxColumn60.FieldName = "Delete";
-            gridViewTextBoxColumn60.HeaderText = "Delete";
-            gridViewTextBoxColumn60.Name = "Delete";
-            gridViewTextBoxColumn61.FieldName = "View";
-            gridViewTextBoxColumn61.HeaderText = "View";
-            gridViewTextBoxColumn61.Name = "View";
+            gridViewCommandColumn60.FieldName = "Delete";
+            gridViewCommandColumn60.HeaderText = "Delete";
+            gridViewCommandColumn60.Name = "Delete";
+            gridViewCommandColumn61.FieldName = "View";
+            gridViewCommandColumn61.HeaderText = "View";
+            gridViewCommandColumn61.Name = "View";
             gridViewTextBoxColumn62.FieldName = "AutoID";
             gridViewTextBoxColumn62.HeaderText = "AutoID";
             gridViewTextBoxColumn62.Name = "AutoID";
@@ -2964,8 +2964,8 @@
             gridViewTextBoxColumn64.HeaderText = "FileDescription";
             gridViewTextBoxColumn64.Name = "FileDescription";
             this.grdExternalDoc.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn60,
-            gridViewTextBoxColumn61,
+            gridViewCommandColumn60,
+            gridViewCommandColumn61,
             gridViewTextBoxColumn62,
             gridViewTextBoxColumn63,
             gridViewTextBoxColumn64});
