@@ -574,6 +574,9 @@ namespace Telerik.WinControls.UI
             syncing = true;
             try
             {
+                // no current cell while the columns go: Mono redraws the current (button) cell as it leaves it, at a column
+                // index that the clearing has already taken away
+                view.CurrentCell = null;
                 view.Columns.Clear();
                 shown.Clear();
                 foreach (var c in master.Columns)
