@@ -434,6 +434,42 @@ namespace QuaneTia.Tests
             Assert.Equal("1.5", history());
         }
 
+        /// <summary>A row's Delete in the Assign To, Job Plan, Safety Instruction and Direct Issue lists: No keeps the row; Yes and a save take it off the work order, and the other row stays.</summary>
+        [Fact]
+        public void RowDeletesOfTheAssignToJobPlanSafetyAndDirectIssueListsAreSaved()
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            string number = NewWorkOrder(list, "Boiler leaks " + Tag), wo = "N'" + number + "'";
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, SiteCode) VALUES (N'X" + Tag + "', N'Drainer', N'MAIN');"
+                + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo) VALUES (" + wo + ", N'ADMIN');"
+                + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo) VALUES (" + wo + ", N'X" + Tag + "');"
+                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (" + wo + ", 1, N'Isolate');"
+                + "INSERT INTO JobTask (WoNo, SeqId, Details) VALUES (" + wo + ", 2, N'Drain');"
+                + "INSERT INTO SITask (WoNo, SeqId, Details) VALUES (" + wo + ", 1, N'Lock out');"
+                + "INSERT INTO SITask (WoNo, SeqId, Details) VALUES (" + wo + ", 2, N'Gloves');"
+                + "INSERT INTO WODirect (WONo, StockDesc, Qty, Price) VALUES (" + wo + ", N'Scaffold hire', 2, 30);"
+                + "INSERT INTO WODirect (WONo, StockDesc, Qty, Price) VALUES (" + wo + ", N'Crane', 1, 100)");
+            RadGridView orders = Get<RadGridView>(list, "grdWorkOrder");
+            Until(() => Column(orders, "Work Order #").Contains(number) ? "listed" : null);
+            DoubleClick(orders, "Work Order #", number);
+            CurrentWorkOrderPopup current = Until(() => Open<CurrentWorkOrderPopup>());
+            answer = DialogResult.No;
+            CommandClick(Get<RadGridView>(current, "grdJobPlan"), "Details", "Drain", "Delete");
+            Assert.Equal(Common.Classes.Messages.DeleteMsg, Message());
+            Assert.Equal(new[] { "Isolate", "Drain" }, OnUi(() => Column(Get<RadGridView>(current, "grdJobPlan"), "Details")));
+            answer = DialogResult.Yes;
+            foreach (var (grid, column, value) in new[] { ("grdAssignTo", "EmployeeNo", "X" + Tag), ("grdJobPlan", "Details", "Drain"), ("grdSafetyInstruction", "Details", "Lock out"), ("grdDirectIssue", "StockDesc", "Crane") })
+            {
+                CommandClick(Get<RadGridView>(current, grid), column, value, "Delete");
+                Assert.Equal(Common.Classes.Messages.DeleteMsg, Message());
+            }
+            answer = DialogResult.OK;
+            Assert.Equal("60", OnUi(() => Get<Control>(current, "txtTotalDirectIssue").Text));
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("ADMIN|Isolate|1 Gloves|Scaffold hire", InnerQuery.StringQuery("SELECT (SELECT EmployeeNo FROM assigntoworkorder WHERE WorkorderNo = " + wo + ") + '|' + (SELECT Details FROM JobTask WHERE WoNo = " + wo
+                + ") + '|' + (SELECT CONVERT(NVARCHAR(10), SeqId) + ' ' + Details FROM SITask WHERE WoNo = " + wo + ") + '|' + (SELECT StockDesc FROM WODirect WHERE WONo = " + wo + ")"));
+        }
+
         [Fact]
         public void ForemanAndPMWorkOrderNoAreSavedWithTheWorkOrder()
         {

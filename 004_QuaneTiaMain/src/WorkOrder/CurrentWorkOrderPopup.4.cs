@@ -64,6 +64,8 @@ namespace QuaneTia.Main.WorkOrder
                         PopulateEmployeeList();
                         PopulateDirectList();
                         PopulateAssignToList();
+                        PopulateJobPlan();
+                        PopulateSafetyIns();
 
                         SetWorkOrderNo(Convert.ToString(table.Rows[0]["WorkorderNo"]));
                         txtReceivedDateTime.Text = Convert.ToString(table.Rows[0]["DateReceived"]);

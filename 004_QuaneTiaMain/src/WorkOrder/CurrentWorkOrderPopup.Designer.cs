@@ -8,16 +8,16 @@
 
         private void InitializeComponent()
         {
-            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn3 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn4 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn5 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn6 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn6 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn7 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn8 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn9 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn10 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn10 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn11 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn12 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn13 = new Telerik.WinControls.UI.GridViewCommandColumn();
@@ -33,7 +33,7 @@
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn23 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn24 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn25 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
-            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn26 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewCommandColumn gridViewCommandColumn26 = new Telerik.WinControls.UI.GridViewCommandColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn27 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn28 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
             Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn29 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
@@ -1372,9 +1372,9 @@
             this.grdAssignTo.Name = "grdAssignTo";
             this.grdAssignTo.Location = new System.Drawing.Point(10, 106);
             this.grdAssignTo.Size = new System.Drawing.Size(1040, 200);
-            gridViewTextBoxColumn1.FieldName = "Delete";
-            gridViewTextBoxColumn1.HeaderText = "Delete";
-            gridViewTextBoxColumn1.Name = "Delete";
+            gridViewCommandColumn3.FieldName = "Delete";
+            gridViewCommandColumn3.HeaderText = "Delete";
+            gridViewCommandColumn3.Name = "Delete";
             gridViewTextBoxColumn2.FieldName = "EstStartDate";
             gridViewTextBoxColumn2.HeaderText = "EstStartDate";
             gridViewTextBoxColumn2.Name = "EstStartDate";
@@ -1388,12 +1388,13 @@
             gridViewTextBoxColumn5.HeaderText = "RecordID";
             gridViewTextBoxColumn5.Name = "RecordID";
             this.grdAssignTo.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn1,
+            gridViewCommandColumn3,
             gridViewTextBoxColumn2,
             gridViewTextBoxColumn3,
             gridViewTextBoxColumn4,
             gridViewTextBoxColumn5});
             this.grdAssignTo.CellDoubleClick += this.grdAssignTo_CellDoubleClick;
+            this.grdAssignTo.CommandCellClick += this.grdAssignTo_CommandCellClick;
             this.radPanel5.Name = "radPanel5";
             this.radLabel43.Name = "radLabel43";
             this.radLabel43.Location = new System.Drawing.Point(10, 12);
@@ -1597,9 +1598,9 @@
             this.grdJobPlan.Name = "grdJobPlan";
             this.grdJobPlan.Location = new System.Drawing.Point(10, 38);
             this.grdJobPlan.Size = new System.Drawing.Size(1040, 200);
-            gridViewTextBoxColumn6.FieldName = "Delete";
-            gridViewTextBoxColumn6.HeaderText = "Delete";
-            gridViewTextBoxColumn6.Name = "Delete";
+            gridViewCommandColumn6.FieldName = "Delete";
+            gridViewCommandColumn6.HeaderText = "Delete";
+            gridViewCommandColumn6.Name = "Delete";
             gridViewTextBoxColumn7.FieldName = "Details";
             gridViewTextBoxColumn7.HeaderText = "Details";
             gridViewTextBoxColumn7.Name = "Details";
@@ -1610,11 +1611,12 @@
             gridViewTextBoxColumn9.HeaderText = "SeqId";
             gridViewTextBoxColumn9.Name = "SeqId";
             this.grdJobPlan.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn6,
+            gridViewCommandColumn6,
             gridViewTextBoxColumn7,
             gridViewTextBoxColumn8,
             gridViewTextBoxColumn9});
             this.grdJobPlan.CellDoubleClick += this.grdJobPlan_CellDoubleClick;
+            this.grdJobPlan.CommandCellClick += this.grdJobPlan_CommandCellClick;
             this.tabSafetyInstructions.Controls.Add(this.radGridView1);
             this.tabSafetyInstructions.Controls.Add(this.btnClearSafetyInstruction);
             this.tabSafetyInstructions.Controls.Add(this.grdSafetyInstruction);
@@ -1669,9 +1671,9 @@
             this.grdSafetyInstruction.Name = "grdSafetyInstruction";
             this.grdSafetyInstruction.Location = new System.Drawing.Point(10, 280);
             this.grdSafetyInstruction.Size = new System.Drawing.Size(1040, 200);
-            gridViewTextBoxColumn10.FieldName = "Delete";
-            gridViewTextBoxColumn10.HeaderText = "Delete";
-            gridViewTextBoxColumn10.Name = "Delete";
+            gridViewCommandColumn10.FieldName = "Delete";
+            gridViewCommandColumn10.HeaderText = "Delete";
+            gridViewCommandColumn10.Name = "Delete";
             gridViewTextBoxColumn11.FieldName = "Details";
             gridViewTextBoxColumn11.HeaderText = "Details";
             gridViewTextBoxColumn11.Name = "Details";
@@ -1679,10 +1681,11 @@
             gridViewTextBoxColumn12.HeaderText = "SeqId";
             gridViewTextBoxColumn12.Name = "SeqId";
             this.grdSafetyInstruction.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn10,
+            gridViewCommandColumn10,
             gridViewTextBoxColumn11,
             gridViewTextBoxColumn12});
             this.grdSafetyInstruction.CellDoubleClick += this.grdSafetyInstruction_CellDoubleClick;
+            this.grdSafetyInstruction.CommandCellClick += this.grdSafetyInstruction_CommandCellClick;
             this.radPanel16.Name = "radPanel16";
             this.tableLayoutPanel13.Name = "tableLayoutPanel13";
             this.txtSafetyInstructionName.Name = "txtSafetyInstructionName";
@@ -2156,9 +2159,9 @@
             this.grdDirectIssue.Name = "grdDirectIssue";
             this.grdDirectIssue.Location = new System.Drawing.Point(10, 98);
             this.grdDirectIssue.Size = new System.Drawing.Size(1040, 200);
-            gridViewTextBoxColumn26.FieldName = "Delete";
-            gridViewTextBoxColumn26.HeaderText = "Delete";
-            gridViewTextBoxColumn26.Name = "Delete";
+            gridViewCommandColumn26.FieldName = "Delete";
+            gridViewCommandColumn26.HeaderText = "Delete";
+            gridViewCommandColumn26.Name = "Delete";
             gridViewTextBoxColumn27.FieldName = "Date";
             gridViewTextBoxColumn27.HeaderText = "Date";
             gridViewTextBoxColumn27.Name = "Date";
@@ -2199,7 +2202,7 @@
             gridViewTextBoxColumn39.HeaderText = "DirectID";
             gridViewTextBoxColumn39.Name = "DirectID";
             this.grdDirectIssue.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
-            gridViewTextBoxColumn26,
+            gridViewCommandColumn26,
             gridViewTextBoxColumn27,
             gridViewTextBoxColumn28,
             gridViewTextBoxColumn29,
@@ -2214,6 +2217,7 @@
             gridViewTextBoxColumn38,
             gridViewTextBoxColumn39});
             this.grdDirectIssue.CellDoubleClick += this.grdDirectIssue_CellDoubleClick;
+            this.grdDirectIssue.CommandCellClick += this.grdDirectIssue_CommandCellClick;
             this.tabMaterials.Controls.Add(this.pnlIssuesMaterials);
             this.tabMaterials.Controls.Add(this.datDateIssueMaterials);
             this.tabMaterials.Controls.Add(this.txtPartDescMaterials);

@@ -273,6 +273,72 @@ namespace QuaneTia.Main.WorkOrder
             isLabourDetailChanged = true;
         }
 
+        /// <summary>
+        /// The delete question for the grid's current row: the row of table whose key column holds
+        /// that row's key, or null when the answer is No. A saved row's AutoId goes to deleted,
+        /// which the save deletes.
+        /// </summary>
+        private DataRow RowToDelete(DataTable table, RadGridView grid, string key, DataTable deleted)
+        {
+            if (table == null || RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, "MB2139"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() != YES)
+                return null;
+            DataRow row = table.Select(key + "='" + grid.CurrentRow.Cells[key].Value + "'").FirstOrDefault();
+            if (row != null && deleted != null && !Convert.ToString(row["Tag"]).Equals("New"))
+                deleted.Rows.Add(row["AutoId"]);
+            return row;
+        }
+
+        /// <summary>
+        /// The Delete of the Assign To, Job Plan and Safety Instruction grids: the row leaves its
+        /// list.
+        /// </summary>
+        private void grdAssignTo_CommandCellClick(object sender, EventArgs e)
+        {
+            DataRow row = RowToDelete(dtEmployee, grdAssignTo, "RecordID", dtDeleteEmployee);
+            if (row == null)
+                return;
+            dtEmployee.Rows.Remove(row);
+            Binder.BindDataGridView(ref grdAssignTo, dtEmployee, true);
+            ClearAssignTo();
+            isEmpAssignmntChanged = true;
+        }
+
+        private void grdJobPlan_CommandCellClick(object sender, EventArgs e)
+        {
+            DataRow row = RowToDelete(dtJobPlan, grdJobPlan, "SeqId", dtDeleteJobPlan);
+            if (row == null)
+                return;
+            dtJobPlan.Rows.Remove(row);
+            Binder.BindDataGridView(ref grdJobPlan, dtJobPlan, true);
+            ClearJobPlan();
+            isJobplanChanged = true;
+        }
+
+        private void grdSafetyInstruction_CommandCellClick(object sender, EventArgs e)
+        {
+            DataRow row = RowToDelete(dtSafetyInst, grdSafetyInstruction, "SeqId", dtDeleteSafetyInst);
+            if (row == null)
+                return;
+            dtSafetyInst.Rows.Remove(row);
+            Binder.BindDataGridView(ref grdSafetyInstruction, dtSafetyInst, true);
+            ClearSafetyInstruction();
+            isSafetyInstChanged = true;
+        }
+
+        /// <summary>
+        /// The direct issue grid's Delete: DeleteDirect takes the line off the list and the total.
+        /// </summary>
+        private void grdDirectIssue_CommandCellClick(object sender, EventArgs e)
+        {
+            DataRow row = RowToDelete(dtDirectIssue, grdDirectIssue, "AutoId", null);
+            if (row == null)
+                return;
+            DeleteDirect(dtDirectIssue.Rows.IndexOf(row));
+            Binder.BindDataGridView(ref grdDirectIssue, dtDirectIssue, true);
+            ClearDirectIssue();
+            isDirectIssueChanged = true;
+        }
+
         private void ClearLabour()
         {
             drpEmployee.SelectedIndexChanged -= drpEmployee_SelectedIndexChanged;

@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[DeleteJobTask]
+    @AutoId BIGINT
+AS
+BEGIN
+    SET NOCOUNT ON
+    DELETE FROM JobTask WHERE AutoId = @AutoId
+END
+GO

@@ -1,0 +1,8 @@
+CREATE PROCEDURE [dbo].[DeleteSITask]
+    @AutoId BIGINT
+AS
+BEGIN
+    SET NOCOUNT ON
+    DELETE FROM SITask WHERE AutoId = @AutoId
+END
+GO
