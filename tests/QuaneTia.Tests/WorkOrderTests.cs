@@ -380,7 +380,7 @@ namespace QuaneTia.Tests
             ClickOnItsPage(current, "btnAddDirectIssue");
             Until(() => Column(Get<RadGridView>(current, "grdDirectIssue"), "StockDesc").Contains("Scaffold hire") ? "listed" : null);
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
-            Assert.Equal("Scaffold hire|60", InnerQuery.StringQuery("SELECT StockDesc + '|' + CONVERT(NVARCHAR(20), Qty * Price) FROM WODirect WHERE WONo = N'" + number + "'"));
+            Assert.Equal("Scaffold hire|60|no invoice", InnerQuery.StringQuery("SELECT StockDesc + '|' + CONVERT(NVARCHAR(20), Qty * Price) + '|' + ISNULL(CONVERT(NVARCHAR(20), InvoiceReceivedDate), 'no invoice') FROM WODirect WHERE WONo = N'" + number + "'"));
         }
 
         [Fact]

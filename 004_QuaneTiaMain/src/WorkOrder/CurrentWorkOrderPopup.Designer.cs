@@ -3751,9 +3751,11 @@
             this.datInvoiceReceived.Name = "datInvoiceReceived";
             this.datInvoiceReceived.Location = new System.Drawing.Point(10, 596);
             this.datInvoiceReceived.Size = new System.Drawing.Size(180, 22);
+            this.datInvoiceReceived.Value = this.datInvoiceReceived.NullDate;
             this.datInvoiceSent.Name = "datInvoiceSent";
             this.datInvoiceSent.Location = new System.Drawing.Point(200, 596);
             this.datInvoiceSent.Size = new System.Drawing.Size(180, 22);
+            this.datInvoiceSent.Value = this.datInvoiceSent.NullDate;
             this.btnMap.Name = "btnMap";
             this.btnMap.Location = new System.Drawing.Point(390, 596);
             this.btnMap.Size = new System.Drawing.Size(110, 26);
