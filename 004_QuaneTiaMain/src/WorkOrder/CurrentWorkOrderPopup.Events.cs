@@ -257,13 +257,9 @@ namespace QuaneTia.Main.WorkOrder
         /// </summary>
         private void grdLabour_CommandCellClick(object sender, EventArgs e)
         {
-            if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, "MB2139"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() != YES)
-                return;
-            DataRow row = dtLabour.Select("AutoId='" + grdLabour.CurrentRow.Cells["AutoId"].Value + "'").FirstOrDefault();
+            DataRow row = RowToDelete(dtLabour, grdLabour, "AutoId", dtDeleteLabour, "WorkorderLaborID");
             if (row == null)
                 return;
-            if (!Convert.ToString(row["Tag"]).Equals("New"))
-                dtDeleteLabour.Rows.Add(row["WorkorderLaborID"]);
             txtTotalHoursLabour.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtTotalHoursLabour.Text) - NumberOf(Convert.ToString(row["TotHour"])), 2));
             txtTotalCostLabour.Text = Convert.ToString(Math.Round(Convert.ToDouble(txtTotalCostLabour.Text) - NumberOf(Convert.ToString(row["TotCost"])), 2));
             txtTotalLabourCostWOCost.Text = txtTotalCostLabour.Text;
@@ -275,16 +271,16 @@ namespace QuaneTia.Main.WorkOrder
 
         /// <summary>
         /// The delete question for the grid's current row: the row of table whose key column holds
-        /// that row's key, or null when the answer is No. A saved row's AutoId goes to deleted,
-        /// which the save deletes.
+        /// that row's key, or null when the answer is No. A saved row's id (its column id) goes to
+        /// deleted, which the save deletes.
         /// </summary>
-        private DataRow RowToDelete(DataTable table, RadGridView grid, string key, DataTable deleted)
+        private DataRow RowToDelete(DataTable table, RadGridView grid, string key, DataTable deleted, string id = "AutoId")
         {
             if (table == null || RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, "MB2139"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() != YES)
                 return null;
             DataRow row = table.Select(key + "='" + grid.CurrentRow.Cells[key].Value + "'").FirstOrDefault();
             if (row != null && deleted != null && !Convert.ToString(row["Tag"]).Equals("New"))
-                deleted.Rows.Add(row["AutoId"]);
+                deleted.Rows.Add(row[id]);
             return row;
         }
 
