@@ -736,5 +736,45 @@ namespace QuaneTia.Tests
             }
             finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 179"); }
         }
+
+        [Fact]
+        public void DisposingAnAssetWithAnOpenWorkOrderWarnsAndTheOtherStatusRulesFollow()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("DS" + Tag, "Drain pump");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, AssetNo, SiteCode, ProblemDescription, DateReceived, WorkStatus) VALUES (N'DS" + Tag + "', N'DS" + Tag + "', N'MAIN', N'Seized', GETDATE(), 1)");
+            RadDropDownList status = Get<RadDropDownList>(current, "drpAssetStatus");
+            answer = DialogResult.No;   // not disposed: the saved status comes back
+            Click(() => Pick(status, "Disposed"));
+            Assert.Equal("There are work orders still open for this asset. Are you sure you wish to continue?", Message());
+            Until(() => status.Text == "Active" ? "kept" : null);
+            answer = DialogResult.Yes;
+            Click(() => Pick(status, "Disposed"));
+            Assert.Equal("There are work orders still open for this asset. Are you sure you wish to continue?", Message());
+            Assert.Equal("There are active Workorder  For This Asset! Do you wish to proceed?", Message());
+            Until(() => status.Text == "Disposed" ? "disposed" : null);
+            answer = DialogResult.OK;
+        }
+
+        [Fact]
+        public void WithMultipleAssetsInPMChecklistsWorkOrderHistoryAndChildHistoryListTheWorkOrdersAndTotals()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("WH" + Tag, "Chiller");
+            InnerQuery.VoidQuery("INSERT INTO Sibling (AssetNo, Sibling) VALUES (N'WH" + Tag + "', N'WC" + Tag + "');"
+                + "INSERT INTO WorkOrders (WorkorderNo, AssetNo, ProblemDescription, DateReceived, WorkStatus, InternalLaborHours, WOLaborCost, WOPartCost, WODICost) VALUES "
+                + "(N'WH1" + Tag + "', N'WH" + Tag + "', N'Low gas', GETDATE(), 2, 3, 30, 20, 5), (N'WH2" + Tag + "', NULL, N'Quarterly PM', GETDATE(), 1, 1, 10, NULL, NULL), (N'WH3" + Tag + "', N'WC" + Tag + "', N'Fan belt', GETDATE(), 2, 0, 0, 0, 0);"
+                + "INSERT INTO workorderelements (WorkorderNo, seqno, TaskDesc, assetno) VALUES (N'WH2" + Tag + "', 1, N'Check the gas', N'WH" + Tag + "')");   // a PM checklist step on the asset
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid = 7; INSERT INTO tblFeatures (featureid, featureDesc, [status]) VALUES (7, N'Multiple Assets in PM Checklist', 1)");
+            try
+            {
+                ShowPage(current, "tabWorkOrderHistory");
+                Assert.Equal(new[] { "WH1" + Tag, "WH2" + Tag }, Column(Get<RadGridView>(current, "grdWorkOrderHistory"), "WorkorderNo").OrderBy(n => n));
+                Assert.Equal("4|40|20|5|65", OnUi(() => string.Join("|", new[] { "txtTotalManHrs", "txtTotalLaborCost", "txtTotalPartCost", "txtTotalDirectIssueCost", "txtGrandTotal" }.Select(n => Get<RadTextBox>(current, n).Text))));
+                Click(() => Get<RadButton>(current, "btnViewChildHistory").PerformClick());
+                SiblingHistoryPopup history = Until(() => Open<SiblingHistoryPopup>());
+                Assert.Equal(new[] { "WH3" + Tag }, Column(Get<RadGridView>(history, "grdWorkOrderHistory"), "WorkorderNo"));
+                OnUi(() => history.DialogResult = DialogResult.OK);
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 7"); }
+        }
     }
 }

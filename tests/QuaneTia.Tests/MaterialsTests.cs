@@ -50,7 +50,7 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>A new part made with the screen's New Part window.</summary>
-        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false, bool shelfItem = false, string subStore = null)
+        void NewPart(MaterialList form, string code, string description, string price = "12.5", bool repairable = false, bool shelfItem = false, string subStore = null, bool allowNegative = false)
         {
             Click(() => Get<RadButton>(form, "btnNewPart").PerformClick());
             var popup = Until(() => Open<QuaneTia.Main.Assets.StockMasterAddNewPopup>());
@@ -62,6 +62,7 @@ namespace QuaneTia.Tests
                 Get<RadTextBox>(popup, "txtPrice2").Text = price;
                 Get<RadCheckBox>(popup, "chkRepairable").Checked = repairable;
                 Get<RadCheckBox>(popup, "chkShelfItem").Checked = shelfItem;
+                Get<RadCheckBox>(popup, "chkAllowNegative").Checked = allowNegative;
                 if (subStore != null) Get<RadDropDownList>(popup, "drpLevelSubStore").SelectedValue = subStore;
                 if (subStore != null) Get<RadTextBox>(popup, "txtReorderLevel").Text = "3";
                 Get<RadButton>(popup, "btnSave").PerformClick();
@@ -686,6 +687,24 @@ namespace QuaneTia.Tests
             Assert.Equal("15", Until(() => Get<RadGridView>(direct, "grdList").Rows.Where(r => Convert.ToString(r.Cells["WONo"].Value) == wo).Select(r => Convert.ToString(r.Cells["Total"].Value)).FirstOrDefault()));
             Click(() => direct.DialogResult = DialogResult.OK);
             Until(() => Open<DirectIssueListPopup>() == null ? "closed" : null);
+        }
+
+        [Fact]
+        public void NegativeBalancePartIsIssuedFromASubStoreWhereItIsNotYetRegistered()
+        {
+            string part = "P" + Run + "N", s1 = "S" + Run + "N", wo = "W" + Run + "N";
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, ProblemDescription, SiteCode, WorkStatus, DateReceived) VALUES (N'" + wo + "', N'Hose', N'MAIN', 1, GETDATE())");
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Hose clip", "3", allowNegative: true);
+            Select(form, part, s1);
+            Save(form, "btnIssueSave", () =>
+            {
+                Get<RadTextBox>(form, "txtIssueWONo").Text = wo;
+                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "2";
+            });
+            Assert.Equal("-2", Scalar("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + s1 + "'"));   // kept in the sub-store now, below zero
+            Assert.Equal(-2, SubBalance(form));
         }
     }
 }
