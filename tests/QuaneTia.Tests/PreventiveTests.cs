@@ -1226,5 +1226,29 @@ namespace QuaneTia.Tests
                 Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
             }
         }
+
+        [Fact]
+        public void WithFeature2MeterGenerationIssuesEachWorkOrderItsChecklistsPartsAndReleasesTheLock()
+        {
+            string task = ScheduleData().task, meterNo = MeterData(task), other = MeterData(ScheduleData().task), part = Unique("P");
+            InnerQuery.VoidQuery("IF NOT EXISTS (SELECT 1 FROM SubStore WHERE SiteCode = N'MAIN') INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode, IsDefault) VALUES (N'MAIN', N'Main store', N'MAIN', 1)");
+            string store = General.getDefaultSubStore("MAIN");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, AvgPrice) VALUES (N'" + part + "', N'V-belt', 4); INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 2); "
+                + "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode) VALUES (N'" + part + "', N'" + store + "', N'MAIN'); INSERT INTO Receive (StockNo, [Date], QtyRec, SiteCode, Sub_store_code) VALUES (N'" + part + "', GETDATE(), 5, N'MAIN', N'" + store + "')");
+            foreach (string meter in new[] { meterNo, other })
+                InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meter + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            Feature(2, -1);
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
+            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(other) ? "listed" : null, 60);
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+            Feature(2, 0);
+            // the part of the first meter's task issued to its work order from the default sub-store, none to the other's; the stock 2 less, the lock released
+            DataRow issued = Rows("SELECT i.StockNo, i.QtyIssue, i.Price3, i.Sub_store_code, i.CreatedByEmpNo FROM Issue i INNER JOIN WorkOrders w ON w.WorkorderNo = i.WONo WHERE w.PMNo = N'" + meterNo + "'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { part, 2.0, 4.0, store, AppValues.LoginEmpNo }, issued.ItemArray);   // issued by the user who generated
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM Issue i INNER JOIN WorkOrders w ON w.WorkorderNo = i.WONo WHERE w.PMNo = N'" + other + "'"));
+            Assert.Equal(3, InnerQuery.IntegerQuery("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + store + "'"));
+            Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));
+        }
     }
 }

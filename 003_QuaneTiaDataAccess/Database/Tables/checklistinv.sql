@@ -2,6 +2,7 @@
 CREATE TABLE [dbo].[checklistinv] (
     [ChecklistNo] NVARCHAR(50) NOT NULL,
     [StockNo] NVARCHAR(50) NOT NULL,
-    [Quantity] FLOAT NULL DEFAULT 0
+    [Quantity] FLOAT NULL DEFAULT 0,
+    [partno] AS ([StockNo])
 )
 GO

@@ -153,7 +153,7 @@ namespace QuaneTia.Main.Preventive
 
             if (InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "2")))
             {
-                DataSet dsMaterials = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectPartNofromchecklistinv);
+                DataSet dsMaterials = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectPartNofromchecklistinv.Replace("@ChecklistNo", EscapeSql(ChecklistNo)));
 
                 string substore = General.getDefaultSubStore(sitecode);
                 if (string.IsNullOrWhiteSpace(substore))
@@ -167,7 +167,7 @@ namespace QuaneTia.Main.Preventive
                     sqlStr1 = sqlStr1.Replace("@StockNo", General.GetText(Convert.ToString(dsMaterials.Tables[0].Rows[z]["partno"]))).Replace("@DateIssue", DateTime.Now.ToString(AppValues.DateFormatString))
                         .Replace("@QtyIssue", Convert.ToString(dsMaterials.Tables[0].Rows[z]["qty"])).Replace("@WONo", EscapeSql(WoNo))
                         .Replace("@Price3", Convert.ToString(dsMaterials.Tables[0].Rows[z]["avgprice"])).Replace("@SiteCode", General.GetText(Convert.ToString(sitecode)))
-                                    .Replace("@SubStoreCode", General.GetText(substore)).Replace("@BatchNo", "NULL").Replace("@Transfer", "0");
+                                    .Replace("@SubStoreCode", General.GetText(substore)).Replace("@BatchNo", "NULL").Replace("@Transfer", "0").Replace("@CreatedByEmpNo", General.GetText(AppValues.LoginEmpNo));
                     InnerQuery.VoidQuery(sqlStr1);
                 }
                 InnerQuery.VoidQuery("Update stockcode set allow_negative_value = 1 from checklistinv left join stockcode on checklistinv.partno = stockcode.stockno where checklistinv.checklistno = N'" + EscapeSql(ChecklistNo) + "' and isnull(stockcode.shelfitem,0) <> -1");
