@@ -162,7 +162,7 @@ namespace QuaneTia.Main.Preventive
                 }
                 for (int z = 0; z < dsMaterials.Tables[0].Rows.Count; z++)
                 {
-                    registerPartToSubStoreIfRequired(Convert.ToString(dsMaterials.Tables[0].Rows[z]["partno"]), sitecode);
+                    registerPartToSubStoreIfRequired(Convert.ToString(dsMaterials.Tables[0].Rows[z]["partno"]), substore);
                     string sqlStr1 = Resources.Resources.SQLScript_WorkOrder.CurrWoIssueInsert;
                     sqlStr1 = sqlStr1.Replace("@StockNo", General.GetText(Convert.ToString(dsMaterials.Tables[0].Rows[z]["partno"]))).Replace("@DateIssue", DateTime.Now.ToString(AppValues.DateFormatString))
                         .Replace("@QtyIssue", Convert.ToString(dsMaterials.Tables[0].Rows[z]["qty"])).Replace("@WONo", EscapeSql(WoNo))
