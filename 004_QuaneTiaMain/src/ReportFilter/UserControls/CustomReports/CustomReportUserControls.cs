@@ -5,11 +5,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
     /// <summary>The query parts that the custom report filters share.</summary>
     internal static class CustomReportSql
     {
-        internal const string AssetSystems = "SELECT AssetSystem, COUNT(*) AS NoOfRows FROM Assets WHERE SiteCode = @SiteCode AND ISNULL(AssetSystem, '') <> '' GROUP BY AssetSystem ORDER BY AssetSystem";
-
-        /// <summary>PM work orders done by cleaner groups, target start in the date range.</summary>
-        internal const string CleanerWhere = " FROM PMWOList p WHERE p.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR p.DeptNo = @DepartmentNo)"
-            + " AND p.PMTarStartDate BETWEEN @DateFrom AND @DateTo AND ISNULL(p.CleanerGroups, '') <> ''";
+        /// <summary>The asset systems of the site: the asset categories (as the Asset System Availability report takes them) that its assets have.</summary>
+        internal const string AssetSystems = "SELECT c.AssetCategory AS AssetSystem, COUNT(*) AS NoOfRows FROM Assets a INNER JOIN AssetCategories c ON c.AssetCatCode = a.AssetCatCode"
+            + " WHERE a.SiteCode = @SiteCode GROUP BY c.AssetCategory ORDER BY c.AssetCategory";
 
         /// <summary>PM work orders (work type 2) with the labour that cleaners (employees of a cleaner group) booked, target start in the date range.</summary>
         internal const string CleanerPMWhere = " FROM WorkOrders w INNER JOIN WorkorderLabor l ON l.WorkorderNo = w.WorkorderNo INNER JOIN Employees e ON e.EmployeeNO = l.EmployeeNo"
@@ -26,9 +24,11 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
         public CleanersSummaryReportFilter(int repNo)
             : base(repNo, "Cleaners Summary", true)
         {
+            // Each cleaner group's PM work orders (as the Cleaners PM Estimated Labour vs Actual report lists them), counted and totalled.
             Query = "SELECT p.CleanerGroups, COUNT(*) AS NoOfWorkOrders, SUM(CASE WHEN p.ActDateEnd IS NOT NULL THEN 1 ELSE 0 END) AS Completed,"
-                + " SUM(ISNULL(p.EstimatedDuration, 0)) AS EstimatedHours, SUM(ISNULL(p.LabourHoursTotal, 0)) AS ActualHours"
-                + CustomReportSql.CleanerWhere + " GROUP BY p.CleanerGroups ORDER BY p.CleanerGroups";
+                + " SUM(p.EstimatedHours) AS EstimatedHours, SUM(p.ActualHours) AS ActualHours FROM (SELECT g.CleanerGroup AS CleanerGroups, w.WorkorderNo, w.ActDateEnd,"
+                + " ISNULL(w.EstManHours, 0) AS EstimatedHours, SUM(ISNULL(l.TotHour, 0)) AS ActualHours" + CustomReportSql.CleanerPMWhere
+                + " GROUP BY g.CleanerGroup, w.WorkorderNo, w.ActDateEnd, w.EstManHours) p GROUP BY p.CleanerGroups ORDER BY p.CleanerGroups";
             CreateReport = () => new CleanersSummaryReport();
         }
     }
@@ -39,9 +39,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.CustomReports
             : base(repNo, "Asset System", false)
         {
             SetCriteria("Asset System", CustomReportSql.AssetSystems, "AssetSystem");
-            Query = "SELECT a.AssetSystem, a.AssetNumber, a.AssetDescription, a.AssetCategory, a.LocationNo, a.Criticality FROM Assets a"
-                + " WHERE a.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR a.DepartmentNo = @DepartmentNo) AND (@Criteria IS NULL OR a.AssetSystem = @Criteria)"
-                + " AND ISNULL(a.AssetSystem, '') <> '' ORDER BY a.AssetSystem, a.AssetNumber";
+            Query = "SELECT c.AssetCategory AS AssetSystem, a.AssetNumber, a.AssetDescription, a.LocationNo, a.Criticality FROM Assets a INNER JOIN AssetCategories c ON c.AssetCatCode = a.AssetCatCode"
+                + " WHERE a.SiteCode = @SiteCode AND (@DepartmentNo IS NULL OR a.DepartmentNo = @DepartmentNo) AND (@Criteria IS NULL OR c.AssetCategory = @Criteria)"
+                + " ORDER BY c.AssetCategory, a.AssetNumber";
             CreateReport = () => new QuaneTia.Reports.CustomReports.AssetSystemReport();
         }
     }

@@ -82,9 +82,12 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Purchasing
             : base(repNo, "Spend Report By Cost Center And Account Code", true)
         {
             SetCriteria("Cost Center", "SELECT CostCenterNo, CostCenterName FROM CostCenter WHERE SiteCode = @SiteCode OR ISNULL(SiteCode, '') = '' ORDER BY CostCenterNo", "CostCenterNo");
-            Query = "SELECT m.cost_center_no, m.account_code, COUNT(*) AS Orders, SUM(m.order_amount) AS Spend FROM purchase_req_master m"
-                + PurchasingReportSql.Where + " AND (@Criteria IS NULL OR m.cost_center_no = @Criteria)"
-                + " GROUP BY m.cost_center_no, m.account_code ORDER BY m.cost_center_no, m.account_code";
+            // The order lines' spend by their account code (CostCenterElements) and its cost center, else the order's cost center.
+            Query = "SELECT ISNULL(e.CostCenterNo, m.cost_center_no) AS cost_center_no, e.Cost_Center_Code AS account_code, COUNT(DISTINCT m.pr_no) AS Orders,"
+                + " SUM(ISNULL(d.total_price, 0)) AS Spend FROM purchase_req_master m INNER JOIN purchase_req_details d ON d.po_req_no = m.pr_no"
+                + " LEFT JOIN CostCenterElements e ON e.cost_center_id = d.cost_center_id" + PurchasingReportSql.Where
+                + " AND (@Criteria IS NULL OR ISNULL(e.CostCenterNo, m.cost_center_no) = @Criteria)"
+                + " GROUP BY ISNULL(e.CostCenterNo, m.cost_center_no), e.Cost_Center_Code ORDER BY ISNULL(e.CostCenterNo, m.cost_center_no), e.Cost_Center_Code";
             CreateReport = () => new QuaneTia.Reports.Purchasing.SpendReportByCostCenterAndAccountCodeReport();
         }
     }
