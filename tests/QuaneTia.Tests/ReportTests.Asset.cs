@@ -316,5 +316,17 @@ namespace QuaneTia.Tests
             Assert.Contains("Item Cancelled Report", text);
             Assert.Contains("Purchasing", text);
         }
+
+        [Fact]
+        public void SpendReportTotalsTheOrderLinesByCostCenterAndAccountCode()
+        {
+            // a line of the first order on an account code of the cost center (3 at 40)
+            Data();
+            InnerQuery.VoidQuery("INSERT INTO CostCenterElements (Cost_Center_Code, Description, CostCenterNo) VALUES (N'AC" + Tag + "', N'Spares', N'K" + Tag + "');"
+                + "INSERT INTO purchase_req_details (pr_id, po_req_no, part_no, qty, unit_price, total_price, cost_center_id) SELECT MAX(d.pr_id) + 1, N'" + Order1 + "', N'GSK-" + Tag + "', 3, 40, 120,"
+                + " (SELECT MAX(cost_center_id) FROM CostCenterElements WHERE Cost_Center_Code = N'AC" + Tag + "') FROM purchase_req_details d");
+            string[] lines = Previewed("drpPurchasing", "Spend Report By Cost Center And Account Code", "K" + Tag);
+            Row(lines, "K" + Tag, "AC" + Tag, "| 1 | 120");
+        }
     }
 }

@@ -93,7 +93,7 @@ namespace QuaneTia.Tests
             OnUi(() => pick.SelectedValue = value);
         }
 
-        /// <summary>The reports of issue 30: the work order group's 25, then the custom reports' 5.</summary>
+        /// <summary>The reports of issues 30 and 60: the work order group's 25, then the custom reports' 7.</summary>
         static readonly string[] Reports =
         {
             "Work Order List Report", "Work Order Aging Report", "Work Order Status Chart Report", "Work Order Status Statistics Report", "Work Order Cost Report",
@@ -103,7 +103,8 @@ namespace QuaneTia.Tests
             "Workorder Cost By Cost Center Report", "Work Orders By Employees Report", "Employee Work Order Man Hours Report", "Work Order Rating Report",
             "Work Order Back Log Report", "Work Orders Weekly KPI Report", "Utility Account Report", "Monthly WO Cost Monitoring By Account Code Report",
             "Yearly WO Cost Monitoring By Account Code Report",
-            "Asset System Availability Report", "Response Time Report", "Work Order List By Category And Type", "Height Error Report", "Cleaners PM Estimated Labour vs Actual Report"
+            "Asset System Availability Report", "Response Time Report", "Work Order List By Category And Type", "Height Error Report", "Cleaners PM Estimated Labour vs Actual Report",
+            "Cleaners Summary Report", "Asset System Report"
         };
 
         static bool Row(string[] lines, params string[] parts) => lines.Any(l => parts.All(l.Contains));
@@ -317,6 +318,18 @@ namespace QuaneTia.Tests
             Assert.True(Row(lines, "AC" + T, DateTime.Today.Year.ToString()), string.Join("\n", lines));
             lines = Preview(Filter("drpWorkOrder", "Work Order Rating Report", section));
             Assert.True(Row(lines, wo, "5", "Very good"), string.Join("\n", lines));
+        }
+
+        [Fact]
+        public void CleanersSummaryAndAssetSystemPreviewTheirRows()
+        {
+            // the cleaners' one PM work order (estimated 3 hours, 4 booked), open
+            string[] lines = Preview(Filter("drpCustomReports", "Cleaners Summary Report"));
+            Assert.True(Row(lines, "Cleaners " + T, "| 1 | 0 | 3 | 4"), string.Join("\n", lines));
+            Control filter = Filter("drpCustomReports", "Asset System Report");
+            Pick(filter, "Category " + T);
+            lines = Preview(filter);
+            Assert.True(Row(lines, "Category " + T, "A" + T, "Lift " + T, "L" + T), string.Join("\n", lines));
         }
     }
 }
