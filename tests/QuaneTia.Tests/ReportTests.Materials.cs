@@ -437,10 +437,10 @@ namespace QuaneTia.Tests
             string task = "RE" + Run, wo = "RV" + Run;
             Sql("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (@p0, N'Estimated task', 1, 2)", task);
             Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, TaskNo, SiteCode, WorkType, WorkStatus, DateReceived, ActDateEnd) VALUES (@p0, N'Task PM', N'PM-EST', @p1, N'MAIN', 2, 2, @p2, @p2)", wo, task, DateTime.Today.AddHours(9));
-            Sql("INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, SalaryHours, OverTime1, TotHour) VALUES (@p0, N'ADMIN', 2.5, 0.5, 3)", wo);
+            Sql("INSERT INTO WorkorderLabor (WorkorderNo, EmployeeNo, HourlySalary, OverTime1, TotHour) VALUES (@p0, N'ADMIN', 2.5, 0.5, 3)", wo);
             Control filter = OpenOnMain("drpPreventive", "PM Task Estimated Labour Vs Actual Report", out _);
             Dates(filter, DateTime.Today, DateTime.Today);
-            // estimated 120, normal 150, OT1 30, actual 180, variance 60 minutes
+            // estimated 120, normal (the work order window keeps it in HourlySalary) 150, OT1 30, actual 180, variance 60 minutes
             Assert.Contains(Export(filter, wo, "PMTaskEstimated_VS_ActualLabourHours.xlsx"), l => l.Contains(wo + "\t") && l.Contains(task + "\tEstimated task\t120\t150\t30\t") && l.TrimEnd().EndsWith("180\t60"));
             OnUi(() => { });
             Assert.Empty(messages);
