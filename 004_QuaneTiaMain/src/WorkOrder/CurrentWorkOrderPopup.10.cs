@@ -210,9 +210,11 @@ namespace QuaneTia.Main.WorkOrder
                     {
                         DataRow Ro = dtEmployee.NewRow();
                         Ro["EmployeeNo"] = Convert.ToString(d1.Rows[i]["employeeno"]);
-                        Ro["EmployeeName"] = Convert.ToString(d1.Rows[i]["firstname"]);
-                        Ro["EstStartDate"] = string.Empty;
-                        Ro["EstEndDate"] = string.Empty;
+                        Ro["firstName"] = Convert.ToString(d1.Rows[i]["firstname"]);
+                        Ro["EstStartDate"] = DBNull.Value;
+                        Ro["EstEndDate"] = DBNull.Value;
+                        Ro["AutoId"] = 0;
+                        Ro["Tag"] = "New";
                         this.dtEmployee.Rows.Add(Ro);
                         isEmpAssignmntChanged = true;
                     }
