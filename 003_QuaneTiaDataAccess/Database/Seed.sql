@@ -245,9 +245,10 @@ GO
 IF NOT EXISTS (SELECT 1 FROM [KeyValue] WHERE [Key] = N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE')
 INSERT INTO [KeyValue] ([Key], [Value], [Description]) VALUES (N'EMAIL_TEXT_FOR_LOCATION_OWNER_WO_STATUS_CHANGE', N'The status of a work order on your location has changed.', N'Text of the e-mail sent to a location owner when a work order changes status')
 GO
--- The Yes/No choices Asset Category Owner's status drop-down lists (its save compares with 'Yes').
+-- The Yes/No choices Asset Category Owner's status drop-down lists (its save compares with 'Yes') and the work order's
+-- "over 100k" list (-1 yes, 0 no).
 IF NOT EXISTS (SELECT 1 FROM [YesNo])
-INSERT INTO [YesNo] (Description) VALUES (N'Yes'), (N'No')
+INSERT INTO [YesNo] (Description, Num) VALUES (N'Yes', -1), (N'No', 0)
 GO
 -- The one GST rate and the one tax rate that Misc edits (its GST and Tax grids add no row) and new purchase orders read.
 IF NOT EXISTS (SELECT 1 FROM [purchase_GST])

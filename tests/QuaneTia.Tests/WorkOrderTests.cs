@@ -1001,5 +1001,81 @@ namespace QuaneTia.Tests
             PickFile(file);
             Assert.StartsWith("You have not performed step 1.", Message());
         }
+
+        /// <summary>Enter in the work order box loads the work order typed, or says an unknown one does not exist; the Capital Projects "over 100k" list (Yes as a ROM price of 100k or more selects it) and the User Defined lists hold their rows.</summary>
+        [Fact]
+        public void NumberTypedLoadsItsWorkOrderAndTheYesNoAndUserDefinedListsHoldTheirRows()
+        {
+            InnerQuery.VoidQuery("INSERT INTO UserDefined1 (UserDefined1) VALUES (N'Budget " + Tag + "'); INSERT INTO UserDefined2 (UserDefined2) VALUES (N'Zone " + Tag + "');"
+                + "IF NOT EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 22) INSERT INTO tblFeatures (featureid, [status]) VALUES (22, 0); UPDATE tblFeatures SET [status] = -1 WHERE featureid = 22");
+            CurrentWorkOrderPopup current;
+            string other;
+            try
+            {
+                WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+                other = NewWorkOrder(list, "Fan rattles " + Tag);
+                InnerQuery.VoidQuery("UPDATE WorkOrders SET ROMPrice = 150000 WHERE WorkorderNo = N'" + other + "'");
+                current = OpenNewWorkOrder(out list, out string number);
+                Assert.Equal(new[] { "Yes", "No" }, OnUi(() => Get<RadDropDownList>(current, "drpOver100CapiProj").Items.Select(i => i.Text).ToArray()));
+                Assert.Contains("Budget " + Tag, OnUi(() => Get<RadDropDownList>(current, "drpUserDefined1").Items.Select(i => i.Text).ToArray()));
+                Assert.Contains("Zone " + Tag, OnUi(() => Get<RadDropDownList>(current, "drpUserDefined2").Items.Select(i => i.Text).ToArray()));
+                RadTextBox box = Get<RadTextBox>(current, "txtWoBasicInfo");
+                Action<string> enter = text => Click(() =>
+                {
+                    box.Text = text;
+                    typeof(Control).GetMethod("OnKeyPress", Any).Invoke(box.Controls.OfType<TextBox>().First(), new object[] { new KeyPressEventArgs('\r') });
+                });
+                enter("NO" + Tag);
+                Assert.Equal("Work Order No does not exist", Message());
+                Assert.Equal(number, OnUi(() => box.Text));
+                enter(other);
+                Until(() => Get<RadTextBox>(current, "txtProblemDesc").Text == "Fan rattles " + Tag ? "loaded" : null);
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 22"); }
+            Assert.Equal("Yes", OnUi(() => Get<RadDropDownList>(current, "drpOver100CapiProj").Text));
+        }
+
+        /// <summary>Delete All With No PO Link takes off the direct issue lines whose PR number no order has (and those with none), and keeps a line of an existing order.</summary>
+        [Fact]
+        public void DeleteAllWithNoPOLinkKeepsOnlyTheLinesOfAnExistingOrder()
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            string number = NewWorkOrder(list, "Roof leaks " + Tag), wo = "N'" + number + "'";
+            InnerQuery.VoidQuery("INSERT INTO purchase_req_master (pr_no, sitecode) VALUES (N'PO" + Tag + "', N'MAIN');"
+                + "INSERT INTO WODirect (WONo, StockDesc, Qty, Price, PRNo) VALUES (" + wo + ", N'Scaffold hire', 2, 30, N'PO" + Tag + "');"
+                + "INSERT INTO WODirect (WONo, StockDesc, Qty, Price, PRNo) VALUES (" + wo + ", N'Crane', 1, 100, N'NOPO" + Tag + "');"
+                + "INSERT INTO WODirect (WONo, StockDesc, Qty, Price) VALUES (" + wo + ", N'Skip', 1, 50)");
+            CurrentWorkOrderPopup current = WorkOrderFromList(number);
+            Assert.Equal("Are you sure you want to delete all direct issues with No PO link?", Press(current, "btnDeleteAllWithNoPOLink", DialogResult.Yes));
+            Until(() => Column(Get<RadGridView>(current, "grdDirectIssue"), "StockDesc").SequenceEqual(new[] { "Scaffold hire" }) ? "kept" : null);
+            Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+            Assert.Equal("Scaffold hire", InnerQuery.StringQuery("SELECT StockDesc FROM WODirect WHERE WONo = " + wo));
+        }
+
+        /// <summary>
+        /// With feature 149 a work order of a request set to Parts On Hold starts at the request's received date; with
+        /// feature 166 its save gives the request the work order's work type.
+        /// </summary>
+        [Fact]
+        public void WithFeatures149And166TheRequestGivesTheStartAndTakesTheWorkType()
+        {
+            string request = OpenRequest("Gate stuck " + Tag);
+            InnerQuery.VoidQuery("DELETE FROM tblFeatures WHERE featureid IN (149, 166); INSERT INTO tblFeatures (featureid, [status]) VALUES (149, -1), (166, -1)");
+            try
+            {
+                string number = NewWorkOrder(FromRibbon<WorkOrderList>("ImgBtnWorkOrder"), "Gate stuck " + Tag);
+                InnerQuery.VoidQuery("UPDATE WORequest SET WorkorderNo = N'" + number + "', RequestStatus = 2, ReceivedDate = '2026-01-05 09:30', WorkType = 3 WHERE RequestNo = N'" + request + "'");
+                CurrentWorkOrderPopup current = WorkOrderFromList(number);
+                OnUi(() =>
+                {
+                    Pick(Get<RadDropDownList>(current, "drpWorkType"), "Corrective");
+                    Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Parts On Hold");
+                });
+                Assert.Equal(new DateTime(2026, 1, 5, 9, 30, 0), OnUi(() => Get<RadDateTimePicker>(current, "datActualStart").Value));
+                Assert.Equal("Work order has been saved", Press(current, "btnSave"));
+                Assert.Equal("Corrective", InnerQuery.StringQuery("SELECT t.WorkTypeDescription FROM WORequest r JOIN WorkType t ON t.WorkTypeID = r.WorkType WHERE r.RequestNo = N'" + request + "'"));
+            }
+            finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid IN (149, 166)"); }
+        }
     }
 }
