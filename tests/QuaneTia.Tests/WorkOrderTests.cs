@@ -1077,5 +1077,31 @@ namespace QuaneTia.Tests
             }
             finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid IN (149, 166)"); }
         }
+
+        /// <summary>An employee whose view is limited to assigned work orders logs in and is listed only the work order assigned to them.</summary>
+        [Fact]
+        public void EmployeeLimitedToAssignedWorkOrdersIsListedOnlyTheirs()
+        {
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            string theirs = NewWorkOrder(list, "Light out " + Tag), others = NewWorkOrder(list, "Drain blocked " + Tag);
+            InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName, UserID, [Password], SiteCode, OpenWorkorders, Limit_WOView_To_AssignedWOs) VALUES (N'L" + Tag + "', N'Limited " + Tag + "', N'lim" + Tag + "', N'pw', N'MAIN', 1, 1);"
+                + "INSERT INTO employees_accessibility (empno, module_name, access_module, read_only) VALUES (N'L" + Tag + "', N'WO', -1, 0);"
+                + "INSERT INTO assigntoworkorder (WorkorderNo, EmployeeNo) VALUES (N'" + theirs + "', N'L" + Tag + "')");
+            try
+            {
+                Master master = LoggedIn();
+                answer = DialogResult.Yes;
+                Click(() => Get<RadItem>(master, "mnuLogOff").PerformClick());
+                Login login = Until(() => Open<Login>());
+                answer = DialogResult.OK;
+                LogInAs(login, "lim" + Tag, "pw");
+                Until(() => Open<Master>());
+                RadGridView grid = Get<RadGridView>(FromRibbon<WorkOrderList>("ImgBtnWorkOrder"), "grdWorkOrder");
+                Until(() => Column(grid, "Work Order #").Contains(theirs) ? "listed" : null);
+                Assert.Equal(new[] { theirs }, OnUi(() => Column(grid, "Work Order #")));
+                Assert.DoesNotContain(others, OnUi(() => Column(grid, "Work Order #")));
+            }
+            finally { EndProgram(); }
+        }
     }
 }
