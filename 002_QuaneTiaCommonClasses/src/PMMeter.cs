@@ -34,7 +34,7 @@ namespace QuaneTia.Common.Classes
         {
             string sPMNo = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.GetPMNoByWo.Replace("@WoNo", KeyValues.EscapeSqlLiteral(WorkOrderNo)));
             
-            if (sPMNo != getMaxWOForPM(sPMNo))
+            if (WorkOrderNo != getMaxWOForPM(sPMNo))
             {
                 return true;
             }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.Preventive;
+using QuaneTia.Main.WorkOrder;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -1224,6 +1225,56 @@ namespace QuaneTia.Tests
                 Assert.Equal(place, OnUi(() => Get<RadCheckBox>(current, box).Checked ? Convert.ToString(Get<MCCB>(current, pick).SelectedValue) : "not checked"));
                 Click(() => Get<RadButton>(current, "btnClose").PerformClick());
                 Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
+            }
+        }
+
+        /// <summary>A preventive work order of the PM (a schedule's, PM type 1, or a meter's, PM type 2) on the asset, open, with its trade.</summary>
+        static string PMWorkOrder(string pmNo, int pmType, string task, string asset, int trade)
+        {
+            string wo = Unique("PMWO");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, TaskNo, AssetNo, SiteCode, WorkStatus, WorkType, WOTrade, DateReceived) VALUES (N'" + wo + "', N'Lubricate', N'" + pmNo + "', "
+                + pmType + ", N'" + task + "', N'" + asset + "', N'MAIN', 1, 2, " + trade + ", GETDATE())");
+            return wo;
+        }
+
+        static void Pick(RadDropDownList list, string text) => list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
+
+        [Fact]
+        public void CancellingAPMWorkOrderIsRefusedWhenItsPMRunsFromActualCompletionAndACancelledOneOpensAgain()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string byDate = Unique("PM"), byCompletion = Unique("PM"), meter = MeterData(task), actualMeter = MeterData(task);
+            foreach (var (pmNo, typePMGen) in new[] { (byDate, "1"), (byCompletion, "2") })
+                InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, TypePMGen, SiteCode) VALUES (N'" + pmNo + "', N'Check', N'" + asset + "', N'" + task + "', '" + typePMGen + "', N'MAIN')");
+            InnerQuery.VoidQuery("UPDATE PMMeters SET PMType = 1 WHERE MeterNo = N'" + actualMeter + "'");   // the next PM counts from the actual completion
+            foreach (var (pmNo, pmType, refused) in new[] { (byDate, 1, false), (byCompletion, 1, true), (meter, 2, false), (actualMeter, 2, true) })
+            {
+                string wo = PMWorkOrder(pmNo, pmType, task, asset, trade);
+                CurrentWorkOrderPopup current = WorkOrderFromList(wo);
+                Assert.Equal(pmNo, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpPMNo").SelectedValue)));
+                Click(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
+                if (refused)
+                    Assert.Equal("This work order cannot be cancelled because it is based on an actual schedule", Message());
+                else
+                {
+                    ClickOnItsPage(current, "btnSave");
+                    Assert.Equal("Work order has been saved", Message());
+                }
+                Assert.Equal(refused ? 1 : 3, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + wo + "'"));
+                Assert.Equal(refused ? "Open" : "Cancelled", OnUi(() => Get<RadDropDownList>(current, "drpWorkStatus").Text));
+                OnUi(() => current.DialogResult = DialogResult.Cancel);
+                if (refused) continue;
+
+                // the cancelled one opens again from the list of all work orders
+                WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+                Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
+                RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+                Until(() => Cells(grid, "Work Order #").Contains(wo) ? "listed" : null);
+                Click(() => ((GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid))(grid,
+                    new GridViewCellEventArgs(grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo), grid.Columns["Work Order #"], null)));
+                current = Until(() => Open<CurrentWorkOrderPopup>());
+                Assert.Equal("Cancelled", OnUi(() => Get<RadDropDownList>(current, "drpWorkStatus").Text));
+                OnUi(() => current.DialogResult = DialogResult.Cancel);
             }
         }
     }
