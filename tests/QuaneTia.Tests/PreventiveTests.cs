@@ -1277,5 +1277,35 @@ namespace QuaneTia.Tests
                 OnUi(() => current.DialogResult = DialogResult.Cancel);
             }
         }
+
+        [Fact]
+        public void AMeterPMWorkOrderOpensWithItsMeterAndClosesWithAReadingWithinTheMetersDailyMaximum()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string meter = MeterData(task);
+            InnerQuery.VoidQuery("UPDATE PMMeters SET max_daily_reading = 50 WHERE MeterNo = N'" + meter + "'");
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meter + "', N'Compressor hours', 620, 100, 600, GETDATE(), -1, GETDATE(), N'No')");
+            string wo = PMWorkOrder(meter, 2, task, asset, trade);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
+            Assert.Equal(meter, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpPMNo").SelectedValue)));
+            Assert.Equal("Compressor hours", OnUi(() => Get<RadTextBox>(current, "txtPMNo").Text));
+            OnUi(() =>
+            {
+                Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Closed");
+                Get<RadDateTimePicker>(current, "datActualStart").Value = DateTime.Today.AddHours(8);
+                Get<RadDateTimePicker>(current, "datActualEnd").Value = DateTime.Today.AddHours(10);
+                Get<RadTextBox>(current, "txtMeterReadingAfterPM").Text = "800";   // 180 up in a day of at most 50
+            });
+            ClickOnItsPage(current, "btnCloseWo");
+            Assert.Equal("Invalid meter reading. Please check reading. Maximum allowed daily increment: 50", Message());
+            Assert.Equal("620", OnUi(() => Get<RadTextBox>(current, "txtLatestMeterReading").Text));
+            OnUi(() => Get<RadTextBox>(current, "txtMeterReadingAfterPM").Text = "650");
+            answer = DialogResult.Yes;
+            ClickOnItsPage(current, "btnCloseWo");
+            Assert.Equal("Closed work orders cannot be modified by unauthorised users. Do you wish to proceed ?", Message());
+            Until(() => current.Visible ? null : "closed");
+            DataRow closed = Rows("SELECT WorkStatus, PMMetReading FROM WorkOrders WHERE WorkorderNo = N'" + wo + "'").Rows[0];
+            Assert.Equal(new[] { 2d, 650d }, new[] { Convert.ToDouble(closed["WorkStatus"]), Convert.ToDouble(closed["PMMetReading"]) });
+        }
     }
 }

@@ -2662,7 +2662,7 @@
             this.radLabel141.Text = "Printed";
             this.radPanel31.Name = "radPanel31";
             this.radLabel142.Name = "radLabel142";
-            this.radLabel142.Location = new System.Drawing.Point(10, 550);
+            this.radLabel142.Location = new System.Drawing.Point(10, 250);
             this.radLabel142.Size = new System.Drawing.Size(150, 18);
             this.radLabel142.Text = "Meter Reading After PM";
             this.btnEditRemarksUploadFilePMChk.Name = "btnEditRemarksUploadFilePMChk";
@@ -2676,7 +2676,7 @@
             this.btnImportDataPMChk.Text = "Import Data";
             this.btnImportDataPMChk.Click += this.btnImportDataPMChk_Click;
             this.radLabel143.Name = "radLabel143";
-            this.radLabel143.Location = new System.Drawing.Point(360, 550);
+            this.radLabel143.Location = new System.Drawing.Point(360, 250);
             this.radLabel143.Size = new System.Drawing.Size(150, 18);
             this.radLabel143.Text = "Latest Meter Reading";
             this.radLabel144.Name = "radLabel144";
@@ -2904,8 +2904,8 @@
             this.tabAttachment.Controls.Add(this.radLabel138);
             this.tabAttachment.Controls.Add(this.radLabel137);
             this.tabAttachment.Controls.Add(this.radLabel141);
-            this.tabAttachment.Controls.Add(this.radLabel142);
-            this.tabAttachment.Controls.Add(this.radLabel143);
+            this.tabWorkOrderClosing.Controls.Add(this.radLabel142);
+            this.tabWorkOrderClosing.Controls.Add(this.radLabel143);
             this.tabAttachment.Controls.Add(this.grdPrintingAssetAttachment);
             this.tabAttachment.Controls.Add(this.btnGetAttachmentPrintingAsset);
             this.tabAttachment.Controls.Add(this.radLabel155);
@@ -2929,8 +2929,8 @@
             this.tabAttachment.Controls.Add(this.txtPrinted);
             this.tabAttachment.Controls.Add(this.lblPrinted);
             this.tabAttachment.Controls.Add(this.btnPrintedBrowse);
-            this.tabAttachment.Controls.Add(this.txtMeterReadingAfterPM);
-            this.tabAttachment.Controls.Add(this.txtLatestMeterReading);
+            this.tabWorkOrderClosing.Controls.Add(this.txtMeterReadingAfterPM);
+            this.tabWorkOrderClosing.Controls.Add(this.txtLatestMeterReading);
             this.tabAttachment.Controls.Add(this.btnViewPR);
             this.tabAttachment.Controls.Add(this.btnCalculateDates);
             this.tabAttachment.Controls.Add(this.txtWOCloseBy);
@@ -3076,10 +3076,10 @@
             this.radLabel171.Text = "Wo Assign To";
             this.radPanel39.Name = "radPanel39";
             this.txtMeterReadingAfterPM.Name = "txtMeterReadingAfterPM";
-            this.txtMeterReadingAfterPM.Location = new System.Drawing.Point(170, 550);
+            this.txtMeterReadingAfterPM.Location = new System.Drawing.Point(170, 250);
             this.txtMeterReadingAfterPM.Size = new System.Drawing.Size(180, 22);
             this.txtLatestMeterReading.Name = "txtLatestMeterReading";
-            this.txtLatestMeterReading.Location = new System.Drawing.Point(520, 550);
+            this.txtLatestMeterReading.Location = new System.Drawing.Point(520, 250);
             this.txtLatestMeterReading.Size = new System.Drawing.Size(180, 22);
             this.btnViewPR.Name = "btnViewPR";
             this.btnViewPR.Location = new System.Drawing.Point(710, 550);
