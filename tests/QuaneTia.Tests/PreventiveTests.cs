@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using QuaneTia.Common.Classes;
 using QuaneTia.DataAccess;
 using QuaneTia.Main.Preventive;
+using QuaneTia.Main.WorkOrder;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -1249,6 +1250,86 @@ namespace QuaneTia.Tests
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM Issue i INNER JOIN WorkOrders w ON w.WorkorderNo = i.WONo WHERE w.PMNo = N'" + other + "'"));
             Assert.Equal(3, InnerQuery.IntegerQuery("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + store + "'"));
             Assert.Equal(0, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM PMLock WHERE SiteCode = N'MAIN'"));
+        }
+
+        /// <summary>A preventive work order of the PM (a schedule's, PM type 1, or a meter's, PM type 2) on the asset, open, with its trade.</summary>
+        static string PMWorkOrder(string pmNo, int pmType, string task, string asset, int trade)
+        {
+            string wo = Unique("PMWO");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, TaskNo, AssetNo, SiteCode, WorkStatus, WorkType, WOTrade, DateReceived) VALUES (N'" + wo + "', N'Lubricate', N'" + pmNo + "', "
+                + pmType + ", N'" + task + "', N'" + asset + "', N'MAIN', 1, 2, " + trade + ", GETDATE())");
+            return wo;
+        }
+
+        static void Pick(RadDropDownList list, string text) => list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
+
+        [Fact]
+        public void CancellingAPMWorkOrderIsRefusedWhenItsPMRunsFromActualCompletionAndACancelledOneOpensAgain()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string byDate = Unique("PM"), byCompletion = Unique("PM"), meter = MeterData(task), actualMeter = MeterData(task);
+            foreach (var (pmNo, typePMGen) in new[] { (byDate, "1"), (byCompletion, "2") })
+                InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, AssetNo, ChecklistNo, TypePMGen, SiteCode) VALUES (N'" + pmNo + "', N'Check', N'" + asset + "', N'" + task + "', '" + typePMGen + "', N'MAIN')");
+            InnerQuery.VoidQuery("UPDATE PMMeters SET PMType = 1 WHERE MeterNo = N'" + actualMeter + "'");   // the next PM counts from the actual completion
+            foreach (var (pmNo, pmType, refused) in new[] { (byDate, 1, false), (byCompletion, 1, true), (meter, 2, false), (actualMeter, 2, true) })
+            {
+                string wo = PMWorkOrder(pmNo, pmType, task, asset, trade);
+                CurrentWorkOrderPopup current = WorkOrderFromList(wo);
+                Assert.Equal(pmNo, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpPMNo").SelectedValue)));
+                Click(() => Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Cancelled"));
+                if (refused)
+                    Assert.Equal("This work order cannot be cancelled because it is based on an actual schedule", Message());
+                else
+                {
+                    ClickOnItsPage(current, "btnSave");
+                    Assert.Equal("Work order has been saved", Message());
+                }
+                Assert.Equal(refused ? 1 : 3, InnerQuery.IntegerQuery("SELECT WorkStatus FROM WorkOrders WHERE WorkorderNo = N'" + wo + "'"));
+                Assert.Equal(refused ? "Open" : "Cancelled", OnUi(() => Get<RadDropDownList>(current, "drpWorkStatus").Text));
+                OnUi(() => current.DialogResult = DialogResult.Cancel);
+                if (refused) continue;
+
+                // the cancelled one opens again from the list of all work orders
+                WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+                Click(() => Get<RadButton>(list, "btnViewAll").PerformClick());
+                RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
+                Until(() => Cells(grid, "Work Order #").Contains(wo) ? "listed" : null);
+                Click(() => ((GridViewCellEventHandler)typeof(RadGridView).GetField("CellDoubleClick", Any).GetValue(grid))(grid,
+                    new GridViewCellEventArgs(grid.Rows.First(r => Convert.ToString(r.Cells["Work Order #"].Value) == wo), grid.Columns["Work Order #"], null)));
+                current = Until(() => Open<CurrentWorkOrderPopup>());
+                Assert.Equal("Cancelled", OnUi(() => Get<RadDropDownList>(current, "drpWorkStatus").Text));
+                OnUi(() => current.DialogResult = DialogResult.Cancel);
+            }
+        }
+
+        [Fact]
+        public void AMeterPMWorkOrderOpensWithItsMeterAndClosesWithAReadingWithinTheMetersDailyMaximum()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string meter = MeterData(task);
+            InnerQuery.VoidQuery("UPDATE PMMeters SET max_daily_reading = 50 WHERE MeterNo = N'" + meter + "'");
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meter + "', N'Compressor hours', 620, 100, 600, GETDATE(), -1, GETDATE(), N'No')");
+            string wo = PMWorkOrder(meter, 2, task, asset, trade);
+            CurrentWorkOrderPopup current = WorkOrderFromList(wo);
+            Assert.Equal(meter, OnUi(() => Convert.ToString(Get<MCCB>(current, "drpPMNo").SelectedValue)));
+            Assert.Equal("Compressor hours", OnUi(() => Get<RadTextBox>(current, "txtPMNo").Text));
+            OnUi(() =>
+            {
+                Pick(Get<RadDropDownList>(current, "drpWorkStatus"), "Closed");
+                Get<RadDateTimePicker>(current, "datActualStart").Value = DateTime.Today.AddHours(8);
+                Get<RadDateTimePicker>(current, "datActualEnd").Value = DateTime.Today.AddHours(10);
+                Get<RadTextBox>(current, "txtMeterReadingAfterPM").Text = "800";   // 180 up in a day of at most 50
+            });
+            ClickOnItsPage(current, "btnCloseWo");
+            Assert.Equal("Invalid meter reading. Please check reading. Maximum allowed daily increment: 50", Message());
+            Assert.Equal("620", OnUi(() => Get<RadTextBox>(current, "txtLatestMeterReading").Text));
+            OnUi(() => Get<RadTextBox>(current, "txtMeterReadingAfterPM").Text = "650");
+            answer = DialogResult.Yes;
+            ClickOnItsPage(current, "btnCloseWo");
+            Assert.Equal("Closed work orders cannot be modified by unauthorised users. Do you wish to proceed ?", Message());
+            Until(() => current.Visible ? null : "closed");
+            DataRow closed = Rows("SELECT WorkStatus, PMMetReading FROM WorkOrders WHERE WorkorderNo = N'" + wo + "'").Rows[0];
+            Assert.Equal(new[] { 2d, 650d }, new[] { Convert.ToDouble(closed["WorkStatus"]), Convert.ToDouble(closed["PMMetReading"]) });
         }
     }
 }
