@@ -543,5 +543,51 @@ namespace QuaneTia.Tests
                 EndProgram();
             }
         }
+
+        [Fact]
+        public void PrintingAssetListsTheAssetsFilesPrintsEachAndGetsThemAgain()
+        {
+            Feature(5);   // the Printing Asset tab
+            WorkOrders("A", 0);   // the Urgent priority
+            string site = "S" + Tag, asset = "P" + Tag, dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "asset" + Tag);
+            string pdf = System.IO.Path.Combine(dir, "manual.pdf"), gone = System.IO.Path.Combine(dir, "gone.xls");
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(pdf, "%PDF-1.4");
+            string files = "INSERT INTO ExtFiles (SourceID, Source, FileLink, FileDescription) VALUES (N'" + asset + "', 1, N'";   // the asset window's files
+            // a site of its own: the next number can't be read off MAIN's test work orders (W...)
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename) VALUES (N'" + site + "', N'Pumps'); INSERT INTO employees_sites (empno, sitecode) VALUES (N'ADMIN', N'" + site + "');"
+                + "INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode) VALUES (N'" + asset + "', N'Feed pump', N'" + site + "');"
+                + files + pdf + "', N'Manual'), (N'" + asset + "', 1, N'" + gone + "', N'Parts')");
+            LoggedIn();
+            OnUi(() => QuaneTia.Common.Classes.AppValues.EmpSites = QuaneTia.Common.Classes.General.GetEmployeeSites("ADMIN"));   // as the department screen refreshes them
+            WorkOrderList list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");
+            Click(() => Get<RadButton>(list, "btnNewWorkOrder").PerformClick());
+            NewWorkOrderPopup popup = Until(() => Open<NewWorkOrderPopup>());
+            OnUi(() =>
+            {
+                Get<RadDropDownList>(popup, "drpDeptCode").SelectedValue = site;
+                Get<RadDropDownList>(popup, "drpAssetNo").SelectedValue = asset;
+                Get<RadDropDownList>(popup, "drpWorkType").SelectedIndex = Get<RadDropDownList>(popup, "drpWorkPriority").SelectedIndex = 0;
+                Get<RadTextBox>(popup, "txtProblemDesc").Text = "Feed pump vibrates";
+            });
+            Click(() => Get<RadButton>(popup, "btnSave").PerformClick());
+            CurrentWorkOrderPopup current = WorkOrderFromList(Message().Split(':')[1].Trim());
+            RadGridView grid = Get<RadGridView>(current, "grdPrintingAssetAttachment");
+            Func<string[]> listed = () => OnUi(() => grid.Rows.Select(r => Convert.ToString(r.Cells["attachment"].Value)).ToArray());
+            Assert.Equal(new[] { pdf, gone }, listed());
+            answer = DialogResult.Yes;
+            foreach (string print in new[] { "btnPrintAssetPrintingAsset", "btnPrintWOPrintingAsset" })
+            {
+                ClickOnItsPage(current, print);
+                Assert.Equal("Please save changes before printing. Do you wish to continue?", Message());
+                if (print == "btnPrintWOPrintingAsset") Assert.StartsWith("Only Excel,Word and PDF attachments will be printed", Message());
+                Assert.StartsWith("Unable to print the attachment file: manual.pdf", Message());   // handed to CLPrint, not installed here
+                Assert.Equal("The following attached file is not found: " + gone, Message());
+            }
+            InnerQuery.VoidQuery(files + dir + "/wiring.docx', N'Wiring')");
+            ClickOnItsPage(current, "btnGetAttachmentPrintingAsset");
+            Assert.Equal("Process Complete", Message());
+            Assert.Equal(new[] { pdf, gone, dir + "/wiring.docx" }, listed());
+        }
     }
 }

@@ -66,6 +66,8 @@ namespace QuaneTia.Main.WorkOrder
                         PopulateAssignToList();
                         PopulateJobPlan();
                         PopulateSafetyIns();
+                        if (InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "5")))
+                            getLstAssetAttachmentFrmAttchTbl();
 
                         SetWorkOrderNo(Convert.ToString(table.Rows[0]["WorkorderNo"]));
                         txtReceivedDateTime.Text = Convert.ToString(table.Rows[0]["DateReceived"]);

@@ -2824,6 +2824,8 @@
             this.tabPrintingAsset.Controls.Add(this.radLabel6);
             this.tabPrintingAsset.Controls.Add(this.txtWoPrintingAsset);
             this.tabPrintingAsset.Controls.Add(this.lblWsPrintingAsset);
+            this.tabPrintingAsset.Controls.Add(this.grdPrintingAssetAttachment);
+            this.tabPrintingAsset.Controls.Add(this.btnGetAttachmentPrintingAsset);
             this.tabPrintingAsset.Name = "tabPrintingAsset";
             this.tabPrintingAsset.AutoScroll = true;
             this.tabPrintingAsset.Text = "Printing Asset";
@@ -2837,7 +2839,7 @@
             this.radLabel153.Size = new System.Drawing.Size(120, 18);
             this.radLabel153.Text = "Created By";
             this.grdPrintingAssetAttachment.Name = "grdPrintingAssetAttachment";
-            this.grdPrintingAssetAttachment.Location = new System.Drawing.Point(10, 10);
+            this.grdPrintingAssetAttachment.Location = new System.Drawing.Point(10, 46);
             this.grdPrintingAssetAttachment.Size = new System.Drawing.Size(1040, 200);
             gridViewTextBoxColumn54.FieldName = "attachment";
             gridViewTextBoxColumn54.HeaderText = "attachment";
@@ -2878,7 +2880,7 @@
             this.btnPrintAssetPrintingAsset.Text = "Print Asset Printing Asset";
             this.btnPrintAssetPrintingAsset.Click += this.btnPrintAssetPrintingAsset_Click;
             this.btnGetAttachmentPrintingAsset.Name = "btnGetAttachmentPrintingAsset";
-            this.btnGetAttachmentPrintingAsset.Location = new System.Drawing.Point(10, 216);
+            this.btnGetAttachmentPrintingAsset.Location = new System.Drawing.Point(10, 252);
             this.btnGetAttachmentPrintingAsset.Size = new System.Drawing.Size(110, 26);
             this.btnGetAttachmentPrintingAsset.Text = "Get Attachment Printing Asset";
             this.btnGetAttachmentPrintingAsset.Click += this.btnGetAttachmentPrintingAsset_Click;
@@ -2906,8 +2908,6 @@
             this.tabAttachment.Controls.Add(this.radLabel141);
             this.tabAttachment.Controls.Add(this.radLabel142);
             this.tabAttachment.Controls.Add(this.radLabel143);
-            this.tabAttachment.Controls.Add(this.grdPrintingAssetAttachment);
-            this.tabAttachment.Controls.Add(this.btnGetAttachmentPrintingAsset);
             this.tabAttachment.Controls.Add(this.radLabel155);
             this.tabAttachment.Controls.Add(this.radLabel158);
             this.tabAttachment.Controls.Add(this.radLabel160);

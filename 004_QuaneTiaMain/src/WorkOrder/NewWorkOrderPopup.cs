@@ -101,6 +101,9 @@ namespace QuaneTia.Main.WorkOrder
                 "@ProblemDescription", txtProblemDesc.Text, "@DateReceived", received, "@DateRequired", datRequiredDate.Value,
                 "@AssetNo", Convert.ToString(drpAssetNo.SelectedValue), "@LocationNo", Convert.ToString(drpLocationNo.SelectedValue),
                 "@EmployeeNo", AppValues.LoginEmpNo);
+            // With the Printing Asset tab (feature 5) the asset's files become the work order's print list.
+            if (drpAssetNo.SelectedIndex >= 0 && Features.IsFeatureEnabled("5"))
+                AssetModule.transferAttachmentFrom_extassetfiles_to_wo_asset_attachment(Convert.ToString(drpAssetNo.SelectedValue), workOrderNo);
             AppValues.SelectedFocusValue = workOrderNo;
             RadMessageBox.Show(General.GetCaptionForMsgBox("Work order has been created", "", true) + " : " + workOrderNo, "", MessageBoxButtons.OK, RadMessageIcon.Info);
             DialogResult = DialogResult.OK;
