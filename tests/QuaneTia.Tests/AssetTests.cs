@@ -70,7 +70,7 @@ namespace QuaneTia.Tests
         void ShowPage(Form current, string page) =>
             OnUi(() => Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, page));
 
-        static void Pick(RadDropDownList list, string value) =>
+        new static void Pick(RadDropDownList list, string value) =>
             list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => Convert.ToString(i.Value) == value || i.Text == value));
 
         static void Pick(RadMultiColumnComboBox combo, string value) => combo.SelectedValue = value;

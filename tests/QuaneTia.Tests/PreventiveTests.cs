@@ -1261,8 +1261,6 @@ namespace QuaneTia.Tests
             return wo;
         }
 
-        static void Pick(RadDropDownList list, string text) => list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
-
         [Fact]
         public void CancellingAPMWorkOrderIsRefusedWhenItsPMRunsFromActualCompletionAndACancelledOneOpensAgain()
         {

@@ -312,6 +312,14 @@ namespace QuaneTia.Tests
             return Until(() => Open<ReportHelpPopup>());
         }
 
+        /// <summary>The values of the grid's column, row by row.</summary>
+        protected static string[] Column(RadGridView grid, string column) =>
+            grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        /// <summary>Selects the drop-down's item with that text.</summary>
+        protected static void Pick(RadDropDownList list, string text) =>
+            list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
+
         /// <summary>Opens the work order from the work order list (the list's CellDoubleClick on its row, as the user double-clicks it) as the current work order.</summary>
         protected CurrentWorkOrderPopup WorkOrderFromList(string workOrder)
         {

@@ -33,10 +33,6 @@ namespace QuaneTia.Tests
                 + "IF NOT EXISTS (SELECT 1 FROM Assets WHERE AssetNumber = N'A" + Tag + "') INSERT INTO Assets (AssetNumber, AssetDescription, LocationNo, SiteCode) VALUES (N'A" + Tag + "', N'Boiler', N'L" + Tag + "', N'MAIN')");
         }
 
-        /// <summary>The values of one column over the grid's rows (on the program's thread, as inside Until).</summary>
-        static string[] Column(RadGridView grid, string column) =>
-            grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-
         /// <summary>Double-clicks the grid's row whose column holds value, as the user does (the grid's CellDoubleClick).</summary>
         void DoubleClick(RadGridView grid, string column, string value)
         {
@@ -63,9 +59,6 @@ namespace QuaneTia.Tests
         /// <summary>The values of one column over the rows the grid's filters leave (on the program's thread).</summary>
         static string[] Shown(RadGridView grid, string column) =>
             grid.ChildRows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-
-        static void Pick(RadDropDownList list, string text) =>
-            list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
 
         /// <summary>Raises a work order through the list's New button and returns its number, as the code's message gives it.</summary>
         string NewWorkOrder(WorkOrderList list, string problem)

@@ -34,8 +34,6 @@ namespace QuaneTia.Tests
             return WorkOrderFromList(no);
         }
 
-        static string[] Column(RadGridView grid, string column) => grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-
         /// <summary>The rows of the query, their columns joined by spaces, the rows by "|".</summary>
         static string Rows(string sql) => string.Join("|", InnerQuery.SelectQuery(sql).Tables[0].Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
 

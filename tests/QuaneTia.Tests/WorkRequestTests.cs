@@ -39,12 +39,6 @@ namespace QuaneTia.Tests
             return no;
         }
 
-        static string[] Column(RadGridView grid, string column) =>
-            grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-
-        static void Pick(RadDropDownList list, string text) =>
-            list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == text));
-
         /// <summary>The request opened from the General tab's request list, as the user double-clicks its row.</summary>
         CurrentWorkRequestPopup Opened(string request)
         {
