@@ -290,6 +290,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             this.Name = "PMTaskEstimatedVsActualReportUserControl";
             this.Size = new System.Drawing.Size(550, 412);
             this.Tag = "PMTaskEstimatedVsActualReportUserControl";
+            this.Load += this.PMTaskEstimated_VsActualReportUserControl_Load;
             this.radPanelDates.ResumeLayout(false);
             this.radPanelTable.ResumeLayout(false);
             this.radPanelLogo.ResumeLayout(false);
