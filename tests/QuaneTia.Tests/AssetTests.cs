@@ -776,5 +776,31 @@ namespace QuaneTia.Tests
             }
             finally { InnerQuery.VoidQuery("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 7"); }
         }
+
+        [Fact]
+        public void IncludeChildHistoryAddsTheChildAssetsWorkOrdersToTheHistoryAndTotalsAndOffListsTheAssetsOwnAgain()
+        {
+            CurrentAssetPopup current = NewCurrentAsset("IH" + Tag, "Boiler");
+            InnerQuery.VoidQuery("INSERT INTO Sibling (AssetNo, Sibling) VALUES (N'IH" + Tag + "', N'IC" + Tag + "');"
+                + "INSERT INTO WorkOrders (WorkorderNo, AssetNo, ProblemDescription, DateReceived, WorkStatus, InternalLaborHours, WOLaborCost, WOPartCost, WODICost) VALUES "
+                + "(N'IH1" + Tag + "', N'IH" + Tag + "', N'Burner fault', GETDATE(), 2, 3, 30, 20, 5), (N'IC1" + Tag + "', N'IC" + Tag + "', N'Pump seal', GETDATE(), 2, 2, 15, 10, 1)");
+            RadGridView grid = Get<RadGridView>(current, "grdWorkOrderHistory");
+            RadToggleButton toggle = Get<RadToggleButton>(current, "btnViewChildHistoryToggle");
+            Func<string> totals = () => OnUi(() => string.Join("|", new[] { "txtTotalManHrs", "txtTotalLaborCost", "txtTotalPartCost", "txtTotalDirectIssueCost", "txtGrandTotal" }.Select(n => Get<RadTextBox>(current, n).Text)));
+            ShowPage(current, "tabWorkOrderHistory");
+            Assert.Equal(new[] { "IH1" + Tag }, Column(grid, "WorkorderNo"));
+            Click(() => toggle.IsChecked = true);
+            Until(() => Column(grid, "WorkorderNo").Length == 2 ? "added" : null);
+            Assert.Equal(new[] { "IC1" + Tag, "IH1" + Tag }, Column(grid, "WorkorderNo").OrderBy(n => n));
+            Assert.Equal("5|45|30|6|81", totals());
+            Click(() => toggle.IsChecked = false);
+            Until(() => Column(grid, "WorkorderNo").Length == 1 ? "own only" : null);
+            Assert.Equal("3|30|20|5|55", totals());
+            int seen = messages.Count;   // the totals it filled are no edit: Close asks nothing
+            ShowPage(current, "tabAsset");
+            Click(() => Get<RadButton>(current, "btnClose").PerformClick());
+            Until(() => Open<CurrentAssetPopup>() == null ? "closed" : null);
+            Assert.Equal(seen, messages.Count);
+        }
     }
 }

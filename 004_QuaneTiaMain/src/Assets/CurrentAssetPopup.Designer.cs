@@ -3234,6 +3234,7 @@ namespace QuaneTia.Main.Assets
             this.btnViewChildHistoryToggle.Size = new System.Drawing.Size(170, 24);
             this.btnViewChildHistoryToggle.TabIndex = 33;
             this.btnViewChildHistoryToggle.Text = "Include Child History";
+            this.btnViewChildHistoryToggle.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.btnViewChildHistoryToggle_ToggleStateChanged);
             // 
             // grdWorkOrderHistory
             // 

@@ -204,6 +204,17 @@ namespace QuaneTia.Main.Assets
             popupOverLay.Close();
             frmObjectIDs.Dispose();
         }
+
+        /// <summary>
+        /// Include Child History fills the work order history again, with the work orders of the
+        /// child assets while it is on; the totals it fills are no edit of the user's.
+        /// </summary>
+        private void btnViewChildHistoryToggle_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        {
+            bool changed = TrackChanges.IsChanged;
+            BindWorkOrderHistory(btnViewChildHistoryToggle.IsChecked);
+            if (!changed && TrackChanges.FrmContol == this) TrackChanges.ClearChanges();
+        }
         #endregion
 
         #region Grid events

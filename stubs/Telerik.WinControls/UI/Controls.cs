@@ -357,7 +357,11 @@ namespace Telerik.WinControls.UI
         protected readonly ButtonBase box;
         private bool changing;
 
-        public RadToggleButton() : this(new CheckBox { Appearance = Appearance.Button, TextAlign = ContentAlignment.MiddleCenter }) { ((CheckBox)box).CheckStateChanged += (s, e) => Changed(); }
+        public RadToggleButton() : this(new ToggleBox { Appearance = Appearance.Button, TextAlign = ContentAlignment.MiddleCenter }) { ((CheckBox)box).CheckStateChanged += (s, e) => Changed(); }
+
+        // the real toggle button holds no Windows Forms check box: its box raises no CheckedChanged, which code that
+        // watches the check boxes of a form for edits (TrackChanges) would take for one
+        private sealed class ToggleBox : CheckBox { protected override void OnCheckedChanged(EventArgs e) { } }
 
         protected RadToggleButton(ButtonBase box)
         {
