@@ -706,5 +706,24 @@ namespace QuaneTia.Tests
             Assert.Equal("-2", Scalar("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + s1 + "'"));   // kept in the sub-store now, below zero
             Assert.Equal(-2, SubBalance(form));
         }
+
+        [Fact]
+        public void IssueWithTheQuantityDeletedAsksForAValidQuantity()
+        {
+            string part = "P" + Run + "Q", s1 = "S" + Run + "Q";
+            var form = OpenMaterials();
+            SubStores(form, s1);
+            NewPart(form, part, "Gasket", "5");
+            Select(form, part, s1);
+            // the digits deleted in the box as a user does, then Issue clicked: the code's own quantity check, no error window
+            var shown = Save(form, "btnIssueSave", () =>
+            {
+                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Focus();
+                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Controls[0].Text = "";
+            });
+            Assert.Equal(new[] { "Please provide a valid Quantity of Issue" }, shown);
+            Assert.Equal("0.00", OnUi(() => Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text));
+            Assert.Equal("0", Scalar("SELECT COUNT(*) FROM Issue WHERE StockNo = N'" + part + "'"));
+        }
     }
 }

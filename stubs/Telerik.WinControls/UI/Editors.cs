@@ -246,10 +246,11 @@ namespace Telerik.WinControls.UI
 
         private string Format(decimal d) => mask.StartsWith("N") || mask.StartsWith("n") || mask.StartsWith("F") || mask.StartsWith("f") ? d.ToString(mask, CultureInfo.CurrentCulture) : d.ToString("F" + Decimals, CultureInfo.CurrentCulture);
 
+        /// <summary>A numeric mask holds a number: its text in the mask's format, 0 where the digits were deleted.</summary>
         private void Reformat()
         {
-            if (maskType == MaskType.Numeric && !string.IsNullOrEmpty(mask) && decimal.TryParse(box.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal d))
-                box.Text = Format(d);
+            if (maskType == MaskType.Numeric && !string.IsNullOrEmpty(mask))
+                box.Text = Format(decimal.TryParse(box.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal d) ? d : 0m);
         }
 
         protected override void OnBoxLeave() { Reformat(); }
