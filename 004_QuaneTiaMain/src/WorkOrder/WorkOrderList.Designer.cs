@@ -521,6 +521,7 @@ namespace QuaneTia.Main.WorkOrder
             this.txtMaxRecToDisplay.Size = new System.Drawing.Size(180, 22);
             this.txtMaxRecToDisplay.Mask = "d";
             this.txtMaxRecToDisplay.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
+            this.txtMaxRecToDisplay.EnableNullValueInput = true;
             this.txtMaxRecToDisplay.KeyPress += this.txtMaxRecToDisplay_KeyPress;
             this.txtMaxRecToDisplay.Leave += this.txtMaxRecToDisplay_Leave;
             this.txtMaxRecToDisplay.TextChanged += this.txtMaxRecToDisplay_TextChanged;

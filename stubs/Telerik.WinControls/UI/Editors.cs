@@ -246,10 +246,13 @@ namespace Telerik.WinControls.UI
 
         private string Format(decimal d) => mask.StartsWith("N") || mask.StartsWith("n") || mask.StartsWith("F") || mask.StartsWith("f") ? d.ToString(mask, CultureInfo.CurrentCulture) : d.ToString("F" + Decimals, CultureInfo.CurrentCulture);
 
+        /// <summary>Lets a numeric mask hold no value: emptied, it stays empty and Value = null empties it.</summary>
+        public bool EnableNullValueInput { get; set; }
+
         /// <summary>A numeric mask holds a number: its text in the mask's format, 0 where the digits were deleted.</summary>
         private void Reformat()
         {
-            if (maskType == MaskType.Numeric && !string.IsNullOrEmpty(mask))
+            if (maskType == MaskType.Numeric && !string.IsNullOrEmpty(mask) && !(EnableNullValueInput && string.IsNullOrWhiteSpace(box.Text)))
                 box.Text = Format(decimal.TryParse(box.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal d) ? d : 0m);
         }
 
@@ -273,7 +276,7 @@ namespace Telerik.WinControls.UI
                 var a = new CancelEventArgs();
                 ValueChanging?.Invoke(this, a);
                 if (a.Cancel) return;
-                if (value == null || value == DBNull.Value) { box.Text = maskType == MaskType.Numeric ? Format(0m) : ""; return; }
+                if (value == null || value == DBNull.Value) { box.Text = maskType == MaskType.Numeric && !EnableNullValueInput ? Format(0m) : ""; return; }
                 if (maskType == MaskType.Numeric) box.Text = Format(Convert.ToDecimal(value, CultureInfo.CurrentCulture));
                 else if (maskType == MaskType.DateTime && value is DateTime dt) box.Text = dt.ToString(mask);
                 else box.Text = Convert.ToString(value);
