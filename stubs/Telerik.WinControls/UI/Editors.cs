@@ -257,6 +257,7 @@ namespace Telerik.WinControls.UI
         }
 
         protected override void OnBoxLeave() { Reformat(); }
+        public override string Text { get => base.Text; set { base.Text = value; if (string.IsNullOrWhiteSpace(value)) Reformat(); } }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ValueChanged?.Invoke(this, EventArgs.Empty); }
 
