@@ -603,7 +603,7 @@ namespace QuaneTia.Tests
             DataRow saved = Rows("SELECT Reading, LastReading, LastPMDue, GenStatus, [Date] FROM Readings WHERE MeterNo = N'" + meterNo + "'").Rows[0];
             Assert.Equal(day, Convert.ToDateTime(saved["Date"]).Date);   // the day picked, not the day of the save
             Assert.Equal(650, Convert.ToDouble(saved["Reading"]));
-            Assert.Equal(100, Convert.ToDouble(saved["LastReading"]));
+            Assert.Equal(0, Convert.ToDouble(saved["LastReading"]));   // no reading yet: the numeric box shows 0.00, never empty
             Assert.Equal("Yes", saved["GenStatus"]);   // past the 600 the PM is due at
         }
     
