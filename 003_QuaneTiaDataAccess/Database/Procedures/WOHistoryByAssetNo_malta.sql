@@ -6,16 +6,11 @@ CREATE PROCEDURE [dbo].[WOHistoryByAssetNo_malta]
 AS
 BEGIN
     SET NOCOUNT ON
-    SELECT WorkOrders.AssetNo, WorkOrders.WorkorderNo, WorkOrders.DateReceived, WorkType.WorkTypeDescription, WorkStatus.WorkStatus,
-        WorkOrders.ProblemDescription, WorkOrders.ActDateEnd, ISNULL(WorkOrders.InternalLaborHours, 0) + ISNULL(WorkOrders.ExternalLaborHours, 0) AS TotalManHours,
-        WorkOrders.WOLaborCost, WorkOrders.WOPartCost, WorkOrders.WODICost
-    FROM [WorkOrders] WITH (NOLOCK)
-    LEFT JOIN [WorkType] WITH (NOLOCK) ON WorkType.WorkTypeID = WorkOrders.WorkType
-    LEFT JOIN [WorkStatus] WITH (NOLOCK) ON WorkStatus.WorkStatusID = WorkOrders.WorkStatus
-    WHERE WorkOrders.AssetNo = @AssetNo
-        OR WorkOrders.WorkorderNo IN (SELECT WorkorderNo FROM [workorderelements] WHERE assetno = @AssetNo)
-        OR (@IncludeChildAssetHistory = 1 AND (WorkOrders.AssetNo IN (SELECT Sibling FROM [Sibling] WHERE AssetNo = @AssetNo)
-            OR WorkOrders.WorkorderNo IN (SELECT WorkorderNo FROM [workorderelements] WHERE assetno IN (SELECT Sibling FROM [Sibling] WHERE AssetNo = @AssetNo))))
-    ORDER BY WorkOrders.DateReceived DESC
+    SELECT * FROM [WOHistory]
+    WHERE WOHistory.AssetNo = @AssetNo
+        OR WOHistory.WorkorderNo IN (SELECT WorkorderNo FROM [workorderelements] WHERE assetno = @AssetNo)
+        OR (@IncludeChildAssetHistory = 1 AND (WOHistory.AssetNo IN (SELECT Sibling FROM [Sibling] WHERE AssetNo = @AssetNo)
+            OR WOHistory.WorkorderNo IN (SELECT WorkorderNo FROM [workorderelements] WHERE assetno IN (SELECT Sibling FROM [Sibling] WHERE AssetNo = @AssetNo))))
+    ORDER BY WOHistory.DateReceived DESC
 END
 GO
