@@ -446,7 +446,7 @@ namespace QuaneTia.Tests
                 };
                 save();
                 Assert.Equal("Information has been saved", Message());
-                Assert.Contains("L" + Tag, Column(Get<RadGridView>(owners, "grd"), "LocationNo"));
+                Until(() => Column(Get<RadGridView>(owners, "grd"), "LocationNo").Contains("L" + Tag) ? "listed" : null);   // the list is filled again once the message is answered
                 save();
                 Assert.Equal("The selected Employee No already exists against the Site Code or Location No.!", Message());
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using QuaneTia.DataAccess;
@@ -824,7 +825,18 @@ namespace QuaneTia.Tests
             RadGridView grid = Get<RadGridView>(list, "grdWorkOrder");
             try
             {
-                OnUi(() => grid.Columns.Move(grid.Columns["Work Status"].Index, 0));   // dragged to the front
+                OnUi(() =>   // Work Status's header dragged onto the first column's, as the user does
+                {
+                    DataGridView view = grid.Controls.OfType<DataGridView>().First();
+                    Point Header(GridViewColumn column)
+                    {
+                        Rectangle r = view.GetColumnDisplayRectangle(view.Columns[column.Name].Index, false);
+                        return new Point(r.X + r.Width / 2, view.ColumnHeadersHeight / 2);
+                    }
+                    Point from = Header(grid.Columns["Work Status"]), to = Header(grid.Columns[0]);
+                    foreach (var (raise, at) in new[] { ("OnMouseDown", from), ("OnMouseMove", to), ("OnMouseUp", to) })
+                        typeof(Control).GetMethod(raise, Any).Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) });
+                });
                 OnUi(() =>   // at most one row, typed key by key: the letter is refused
                 {
                     Control max = Get<Control>(list, "txtMaxRecToDisplay");
@@ -845,6 +857,7 @@ namespace QuaneTia.Tests
                 list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");   // opened again: both kept for the user
                 grid = Get<RadGridView>(list, "grdWorkOrder");
                 Assert.Equal("Work Status", OnUi(() => grid.Columns[0].Name));
+                Assert.Equal(0, OnUi(() => grid.Controls.OfType<DataGridView>().First().Columns["Work Status"].DisplayIndex));   // shown first
                 Assert.Equal("1", OnUi(() => Get<Control>(list, "txtMaxRecToDisplay").Text));
                 Until(() => grid.Rows.Count == 1 ? "one row" : null);
             }

@@ -261,7 +261,8 @@ namespace Telerik.WinControls.UI
         public void AddRange(params GridViewDataColumn[] columns) { owner.updating++; foreach (var c in columns) Add(c); owner.updating--; owner.ColumnsChanged(); }
         public GridViewDataColumn Add(string name) { var c = new GridViewTextBoxColumn(name); Add(c); return c; }
         public GridViewDataColumn Add(string name, string headerText, string fieldName) { var c = new GridViewTextBoxColumn(name, fieldName) { HeaderText = headerText }; Add(c); return c; }
-        public void Move(int oldIndex, int newIndex) { var c = this[oldIndex]; owner.updating++; RemoveAt(oldIndex); Insert(newIndex, c); owner.updating--; owner.ColumnsChanged(); }
+        // a move rebuilds nothing: the grid shows the columns in their new order
+        public void Move(int oldIndex, int newIndex) { var c = this[oldIndex]; if (!Asking(NotifyCollectionChangedAction.Move, newIndex, c)) return; Items.RemoveAt(oldIndex); Items.Insert(newIndex, c); if (owner.updating == 0) owner.Grid?.ColumnsMoved(); Told(NotifyCollectionChangedAction.Move, c); }
         public GridViewDataColumn[] ToArray() => this.ToList().ToArray();
         protected override void InsertItem(int index, GridViewDataColumn item) { if (!Asking(NotifyCollectionChangedAction.Add, index, item)) return; item.Owner = owner; base.InsertItem(index, item); owner.ColumnsChanged(); Told(NotifyCollectionChangedAction.Add, item); }
         protected override void RemoveItem(int index) { var c = this[index]; if (!Asking(NotifyCollectionChangedAction.Remove, index, c)) return; c.Owner = null; base.RemoveItem(index); owner.ColumnsChanged(); Told(NotifyCollectionChangedAction.Remove, c); }

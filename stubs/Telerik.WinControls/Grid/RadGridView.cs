@@ -400,13 +400,14 @@ namespace Telerik.WinControls.UI
 
         private void PlaceFilterBoxes()
         {
-            if (!filterBar.Visible) return;
+            // also while the grid is hidden (on a tab page not shown yet), where Visible reads false
+            if (filterBoxes.Count == 0) return;
             for (int i = 0; i < shown.Count && i < view.Columns.Count; i++)
             {
                 if (!filterBoxes.TryGetValue(shown[i], out var box)) continue;
                 var r = view.Columns[i].Visible ? view.GetColumnDisplayRectangle(i, false) : Rectangle.Empty;
                 box.Visible = r.Width > 4;
-                if (box.Visible) box.Bounds = new Rectangle(view.Left + r.X, 1, r.Width, 20);
+                if (r.Width > 4) box.Bounds = new Rectangle(view.Left + r.X, 1, r.Width, 20);
             }
         }
 
@@ -618,6 +619,19 @@ namespace Telerik.WinControls.UI
             RowsReset();
         }
 
+        /// <summary>After a column Move: the view's columns take the Columns' order as display indexes.</summary>
+        internal void ColumnsMoved()
+        {
+            if (initDepth > 0) return;
+            if (shown.Count != master.Columns.Count) { ColumnsReset(); return; }
+            int n = master.Columns.Count, k = 0;
+            while (k < n && view.Columns[shown.IndexOf(master.Columns[k])].DisplayIndex == k) k++;
+            // Mono numbers the display indexes 0..n-1 again after each set: from the first column out of place, each goes last, in the Columns' order
+            for (; k < n; k++) view.Columns[shown.IndexOf(master.Columns[k])].DisplayIndex = n;
+            view.Invalidate();
+            PlaceFilterBoxes();
+        }
+
         internal void ColumnChanged(GridViewColumn c, string property)
         {
             int i = shown.IndexOf(c as GridViewDataColumn);
@@ -701,7 +715,7 @@ namespace Telerik.WinControls.UI
                 foreach (var r in master.Rows) if (r != row) r.SetSelectedQuiet(false);
                 row?.SetSelectedQuiet(true);
             }
-            if (currentColumn == null && row != null) currentColumn = shown.FirstOrDefault(c => c.IsVisible);
+            if (currentColumn == null && row != null) currentColumn = master.Columns.FirstOrDefault(c => c.IsVisible);
             SyncCurrentCell();
             SyncSelectionToView();
             CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(old, row));
@@ -714,7 +728,7 @@ namespace Telerik.WinControls.UI
             if (syncing || !view.IsHandleCreated) return;
             int r = ViewIndexOf(current);
             int c = currentColumn is GridViewDataColumn dc ? shown.IndexOf(dc) : -1;
-            if (c < 0 || !view.Columns[c].Visible) c = shown.FindIndex(x => x.IsVisible);
+            if (c < 0 || !view.Columns[c].Visible) c = shown.IndexOf(master.Columns.FirstOrDefault(x => x.IsVisible));
             syncing = true;
             try
             {
@@ -836,6 +850,8 @@ namespace Telerik.WinControls.UI
             UserAddedRow?.Invoke(this, new GridViewRowEventArgs(added));
             InvalidateView();
         }
+        private GridViewDataColumn dragFrom;
+        private bool headerDragged;
         private GridViewDataColumn ColumnAt(int index) => index >= 0 && index < shown.Count ? shown[index] : null;
 
         private GridDataCellElement MakeCell(GridViewRowInfo row, GridViewDataColumn col, int rowIndex)
@@ -922,7 +938,7 @@ namespace Telerik.WinControls.UI
                 if (row == newRow && e.RowIndex == NewRowViewIndex)
                 {
                     e.CellStyle.BackColor = Color.FromArgb(248, 248, 248);
-                    if (col == shown.FirstOrDefault(x => x.IsVisible) && shown.All(x => IsEmpty(newRow.GetValue(x))) && view.CurrentCell?.RowIndex != e.RowIndex)
+                    if (col == master.Columns.FirstOrDefault(x => x.IsVisible) && shown.All(x => IsEmpty(newRow.GetValue(x))) && view.CurrentCell?.RowIndex != e.RowIndex)
                     { e.Value = "Click here to add a new row"; e.CellStyle.ForeColor = Color.Gray; e.FormattingApplied = true; }
                     return;
                 }
@@ -1079,8 +1095,24 @@ namespace Telerik.WinControls.UI
             view.Leave += (s, e) => { if (newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); Later(CommitNewRow); } };
             view.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && newRow != null && view.CurrentCell?.RowIndex == NewRowViewIndex) { view.EndEdit(); EnterNewRow(); e.Handled = true; } };
             view.DataError += (s, e) => { e.ThrowException = false; DataError?.Invoke(this, EventArgs.Empty); };
+            // a header dragged onto another column's header moves its column there (AllowColumnReorder); no sort then
+            view.MouseDown += (s, e) =>
+            {
+                var h = view.HitTest(e.X, e.Y);
+                headerDragged = false;
+                dragFrom = e.Button == MouseButtons.Left && master.AllowColumnReorder && h.Type == DataGridViewHitTestType.ColumnHeader && view.Cursor != Cursors.VSplit && ColumnAt(h.ColumnIndex)?.AllowReorder == true ? ColumnAt(h.ColumnIndex) : null;
+            };
+            view.MouseMove += (s, e) => { if (dragFrom != null && e.Button == MouseButtons.Left && ColumnAt(view.HitTest(e.X, e.Y).ColumnIndex) is GridViewDataColumn over && over != dragFrom) headerDragged = true; };
+            view.MouseUp += (s, e) =>
+            {
+                var h = view.HitTest(e.X, e.Y);
+                if (dragFrom != null && headerDragged && h.Type == DataGridViewHitTestType.ColumnHeader && ColumnAt(h.ColumnIndex) is GridViewDataColumn to && to != dragFrom)
+                    master.Columns.Move(master.Columns.IndexOf(dragFrom), master.Columns.IndexOf(to));
+                dragFrom = null;
+            };
             view.ColumnHeaderMouseClick += (s, e) =>
             {
+                if (headerDragged) return;
                 var col = ColumnAt(e.ColumnIndex);
                 if (col == null) return;
                 if (HeaderButtonHit(e.ColumnIndex, e.Location)) { ShowFilterPopup(col, e.ColumnIndex); return; }
@@ -1221,7 +1253,7 @@ namespace Telerik.WinControls.UI
         private void CopySelection()
         {
             var rows = SelectedRows.Count > 0 ? SelectedRows.ToList() : current != null ? new List<GridViewRowInfo> { current } : new List<GridViewRowInfo>();
-            var lines = rows.Select(r => string.Join("\t", shown.Where(c => c.IsVisible).Select(c => c.FormatValue(r.GetValue(c)))));
+            var lines = rows.Select(r => string.Join("\t", master.Columns.Where(c => c.IsVisible).Select(c => c.FormatValue(r.GetValue(c)))));
             var text = string.Join(Environment.NewLine, lines);
             var data = new DataObject(DataFormats.Text, text);
             var a = new GridViewClipboardEventArgs(false, DataFormats.Text, data, master);
