@@ -715,7 +715,7 @@ namespace Telerik.WinControls.UI
                 foreach (var r in master.Rows) if (r != row) r.SetSelectedQuiet(false);
                 row?.SetSelectedQuiet(true);
             }
-            if (currentColumn == null && row != null) currentColumn = master.Columns.FirstOrDefault(c => c.IsVisible);
+            if (currentColumn == null && row != null) currentColumn = shown.FirstOrDefault(c => c.IsVisible);
             SyncCurrentCell();
             SyncSelectionToView();
             CurrentRowChanged?.Invoke(this, new CurrentRowChangedEventArgs(old, row));
@@ -728,7 +728,7 @@ namespace Telerik.WinControls.UI
             if (syncing || !view.IsHandleCreated) return;
             int r = ViewIndexOf(current);
             int c = currentColumn is GridViewDataColumn dc ? shown.IndexOf(dc) : -1;
-            if (c < 0 || !view.Columns[c].Visible) c = shown.IndexOf(master.Columns.FirstOrDefault(x => x.IsVisible));
+            if (c < 0 || !view.Columns[c].Visible) c = shown.FindIndex(x => x.IsVisible);
             syncing = true;
             try
             {
@@ -938,7 +938,7 @@ namespace Telerik.WinControls.UI
                 if (row == newRow && e.RowIndex == NewRowViewIndex)
                 {
                     e.CellStyle.BackColor = Color.FromArgb(248, 248, 248);
-                    if (col == master.Columns.FirstOrDefault(x => x.IsVisible) && shown.All(x => IsEmpty(newRow.GetValue(x))) && view.CurrentCell?.RowIndex != e.RowIndex)
+                    if (col == shown.FirstOrDefault(x => x.IsVisible) && shown.All(x => IsEmpty(newRow.GetValue(x))) && view.CurrentCell?.RowIndex != e.RowIndex)
                     { e.Value = "Click here to add a new row"; e.CellStyle.ForeColor = Color.Gray; e.FormattingApplied = true; }
                     return;
                 }
@@ -1253,7 +1253,7 @@ namespace Telerik.WinControls.UI
         private void CopySelection()
         {
             var rows = SelectedRows.Count > 0 ? SelectedRows.ToList() : current != null ? new List<GridViewRowInfo> { current } : new List<GridViewRowInfo>();
-            var lines = rows.Select(r => string.Join("\t", master.Columns.Where(c => c.IsVisible).Select(c => c.FormatValue(r.GetValue(c)))));
+            var lines = rows.Select(r => string.Join("\t", shown.Where(c => c.IsVisible).Select(c => c.FormatValue(r.GetValue(c)))));
             var text = string.Join(Environment.NewLine, lines);
             var data = new DataObject(DataFormats.Text, text);
             var a = new GridViewClipboardEventArgs(false, DataFormats.Text, data, master);
