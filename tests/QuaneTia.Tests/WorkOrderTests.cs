@@ -423,7 +423,7 @@ namespace QuaneTia.Tests
             CommandClick(Get<RadGridView>(current, "grdLabour"), "TotHour", "2", "Delete");
             Assert.Equal(Common.Classes.Messages.DeleteMsg, Message());
             answer = DialogResult.OK;
-            Assert.Equal("1.5", OnUi(() => Get<Control>(current, "txtTotalHoursLabour").Text));
+            Until(() => Get<Control>(current, "txtTotalHoursLabour").Text == "1.5" ? "counted again" : null);   // once the question is answered
             Assert.Equal("Work order has been saved", Press(current, "btnSave"));
             Assert.Equal("1.5", history());
         }
