@@ -1099,8 +1099,9 @@ namespace Telerik.WinControls.UI
             view.MouseDown += (s, e) =>
             {
                 var h = view.HitTest(e.X, e.Y);
+                var col = ColumnAt(h.ColumnIndex);
                 headerDragged = false;
-                dragFrom = e.Button == MouseButtons.Left && master.AllowColumnReorder && h.Type == DataGridViewHitTestType.ColumnHeader && view.Cursor != Cursors.VSplit && ColumnAt(h.ColumnIndex)?.AllowReorder == true ? ColumnAt(h.ColumnIndex) : null;
+                dragFrom = e.Button == MouseButtons.Left && master.AllowColumnReorder && h.Type == DataGridViewHitTestType.ColumnHeader && view.Cursor != Cursors.VSplit && col?.AllowReorder == true ? col : null;
             };
             view.MouseMove += (s, e) => { if (dragFrom != null && e.Button == MouseButtons.Left && ColumnAt(view.HitTest(e.X, e.Y).ColumnIndex) is GridViewDataColumn over && over != dragFrom) headerDragged = true; };
             view.MouseUp += (s, e) =>
