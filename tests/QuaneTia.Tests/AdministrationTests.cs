@@ -31,9 +31,6 @@ namespace QuaneTia.Tests
 
         protected string[] Column(RadGridView grid, string column) => OnUi(() => Rows(grid, column));
 
-        /// <summary>The Windows Forms grid the Telerik stand-in shows a RadGridView in, where the user's clicks land.</summary>
-        static DataGridView View(RadGridView grid) => grid.Controls.OfType<DataGridView>().First();
-
         static int ViewColumn(RadGridView grid, string column) => View(grid).Columns.Contains(column) ? View(grid).Columns[column].Index : -1;
 
         /// <summary>Double-clicks the row whose column holds value, as the user does (posted: it may open a modal window).</summary>

@@ -65,8 +65,6 @@ namespace QuaneTia.Tests
 
         // ---- the grid as the user works it: typing into cells and the new-row line, the row's buttons ----
 
-        static DataGridView View(RadGridView grid) => (DataGridView)typeof(RadGridView).GetField("view", Any).GetValue(grid);
-
         static int ViewRow(RadGridView grid, GridViewRowInfo row)
         {
             bool onTop = (bool)typeof(RadGridView).GetProperty("NewRowOnTop", Any).GetValue(grid);

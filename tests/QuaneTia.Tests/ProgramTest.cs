@@ -312,6 +312,9 @@ namespace QuaneTia.Tests
             return Until(() => Open<ReportHelpPopup>());
         }
 
+        /// <summary>The Windows Forms grid the Telerik stand-in shows a RadGridView in, where the user's clicks land.</summary>
+        protected static DataGridView View(RadGridView grid) => grid.Controls.OfType<DataGridView>().First();
+
         /// <summary>The values of the grid's column, row by row.</summary>
         protected static string[] Column(RadGridView grid, string column) =>
             grid.Rows.Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();

@@ -827,7 +827,7 @@ namespace QuaneTia.Tests
             {
                 OnUi(() =>   // Work Status's header dragged onto the first column's, as the user does
                 {
-                    DataGridView view = grid.Controls.OfType<DataGridView>().First();
+                    DataGridView view = View(grid);
                     Point Header(GridViewColumn column)
                     {
                         Rectangle r = view.GetColumnDisplayRectangle(view.Columns[column.Name].Index, false);
@@ -857,7 +857,7 @@ namespace QuaneTia.Tests
                 list = FromRibbon<WorkOrderList>("ImgBtnWorkOrder");   // opened again: both kept for the user
                 grid = Get<RadGridView>(list, "grdWorkOrder");
                 Assert.Equal("Work Status", OnUi(() => grid.Columns[0].Name));
-                Assert.Equal(0, OnUi(() => grid.Controls.OfType<DataGridView>().First().Columns["Work Status"].DisplayIndex));   // shown first
+                Assert.Equal(0, OnUi(() => View(grid).Columns["Work Status"].DisplayIndex));   // shown first
                 Assert.Equal("1", OnUi(() => Get<Control>(list, "txtMaxRecToDisplay").Text));
                 Until(() => grid.Rows.Count == 1 ? "one row" : null);
             }
@@ -931,7 +931,7 @@ namespace QuaneTia.Tests
             GridViewRowInfo row = grid.Rows.First(r => Convert.ToString(r.Cells[column].Value) == value);
             grid.CurrentRow = row;
             grid.CurrentColumn = grid.Columns[command];
-            DataGridView view = grid.Controls.OfType<DataGridView>().First();
+            DataGridView view = View(grid);
             bool onTop = grid.AllowAddNewRow && (bool)typeof(RadGridView).GetProperty("NewRowOnTop", Any).GetValue(grid);
             int at = grid.ChildRows.IndexOf(row) + (onTop ? 1 : 0), col = view.Columns[command].Index;
             typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(view, new object[] { new DataGridViewCellEventArgs(col, at) });
