@@ -216,10 +216,8 @@ namespace QuaneTia.Main.Materials
 
         private void txtReceiveQuantity_Leave(object sender, EventArgs e)
         {
-            // Both boxes are parsed with the current culture, and non-numeric or empty text throws
-            // FormatException. For example, price 2.5 and quantity 4 give "10".
-            this.txtReceiveTotal.Text = Convert.ToString(Convert.ToDouble(this.txtReceiveUnitPrice.Text) *
-                Convert.ToDouble(this.txtReceiveQuantity.Text));
+            // For example, price 2.5 and quantity 4 give "10".
+            this.txtReceiveTotal.Text = Product(this.txtReceiveUnitPrice.Text, this.txtReceiveQuantity.Text);
         }
 
         private void txtIssueQuantity_Leave(object sender, EventArgs e)
@@ -238,14 +236,23 @@ namespace QuaneTia.Main.Materials
         private void txtAdjustQuantity_Leave(object sender, EventArgs e)
         {
             // A negative adjustment quantity gives a negative total.
-            this.txtAdjustTotal.Text = Convert.ToString(Convert.ToDouble(this.txtAdjustQuantity.Text) *
-                Convert.ToDouble(this.txtAdjustAvgUPrice.Text));
+            this.txtAdjustTotal.Text = Product(this.txtAdjustQuantity.Text, this.txtAdjustAvgUPrice.Text);
         }
 
         private void txtSubStoreQuantity_Leave(object sender, EventArgs e)
         {
             this.txtSubStoreTotal.Text = Convert.ToString(Convert.ToDouble(this.txtSubStoreQuantity.Text) *
                Convert.ToDouble(this.txtSubStoreAvgUPrice.Text));
+        }
+
+        /// <summary>
+        /// The product of two boxes' numbers, parsed with the current culture, as text; empty when either box is empty
+        /// or holds no number.
+        /// </summary>
+        private static string Product(string first, string second)
+        {
+            double a, b;
+            return double.TryParse(first, out a) && double.TryParse(second, out b) ? Convert.ToString(a * b) : string.Empty;
         }
     }
 }
