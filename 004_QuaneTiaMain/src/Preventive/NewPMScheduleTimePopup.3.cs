@@ -82,9 +82,10 @@ namespace QuaneTia.Main.Preventive
                 }
             #endregion
 
-            // Passes only when the cleaner group and both standard times are all set or all empty.
-            // A group without times, or times without a group, falls into the messages below.
-            if (Features.IsFeatureEnabled("232") && !((drpCleanerGroup.SelectedItems.Count != 0) && tpStandardTimeFrom.Value != null && tpStandardTimeTo.Value != null || (drpCleanerGroup.SelectedItems.Count == 0) && tpStandardTimeFrom.Value == null && tpStandardTimeTo.Value == null))
+            // Passes only when the cleaner group and both standard times are all set, the start not after
+            // the end, or all empty. A group without times, times without a group, or a start after the
+            // end falls into the messages below.
+            if (Features.IsFeatureEnabled("232") && (!((drpCleanerGroup.SelectedItems.Count != 0) && tpStandardTimeFrom.Value != null && tpStandardTimeTo.Value != null || (drpCleanerGroup.SelectedItems.Count == 0) && tpStandardTimeFrom.Value == null && tpStandardTimeTo.Value == null) || (drpCleanerGroup.SelectedItems.Count != 0 && tpStandardTimeFrom.Value > tpStandardTimeTo.Value)))
             {
                 // This branch is also reached when times are set but no group is chosen, so the
                 // message asks for the group.
@@ -219,6 +220,9 @@ namespace QuaneTia.Main.Preventive
                 //Preventive Master Operations Display
                 chkShowInOpsDisplay.Checked
                  );
+
+                if (!blnSaved)
+                    return;
 
                 // Multiple-task rows are saved after the schedule row itself has been added.
                 saveAllMultiPM();
