@@ -443,9 +443,9 @@ namespace QuaneTia.Main.Materials
                 if (txtReceiveUnitPrice.Text.Trim().Equals(String.Empty) || Convert.ToDouble(txtReceiveUnitPrice.Text) == 0)
                     txtReceiveUnitPrice.Text = TextAvgUnitPriceRec.Text;
             }
-            // Runs whether or not the feature is on, so both boxes must hold numbers by this
-            // point. For example, 2.5 × 8 = 20.
-            txtReceiveTotal.Text = Convert.ToString(Convert.ToDouble(txtReceiveUnitPrice.Text) * Convert.ToDouble(txtReceiveQuantity.Text));
+            // Runs whether or not the feature is on; an empty or non-numeric box leaves the total empty.
+            // For example, 2.5 × 8 = 20.
+            txtReceiveTotal.Text = Product(txtReceiveUnitPrice.Text, txtReceiveQuantity.Text);
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace QuaneTia.Main.Materials
                 return;
             }
             //Check to validate the Unit Price is still 0 
-            if (Convert.ToDouble(txtReceiveUnitPrice.Text) <= 0)
+            if (!double.TryParse(txtReceiveUnitPrice.Text, out double unitPrice) || unitPrice <= 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please provide Unit Price", "MB1188"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 txtReceiveUnitPrice.Focus();
