@@ -147,6 +147,8 @@ namespace QuaneTia.Main.Preventive
                     nIsMultiplePMOn, Convert.ToString(drpSelvaRen.SelectedValue), strDeptNo = this.strDeptNo,
                     Convert.ToString(drpSupplier.SelectedValue), nPMStatus,null,null,cleanerFree,  standardTimeFrom.Equals(string.Empty) ? (string) null : standardTimeFrom, standardTimeTo.Equals(string.Empty) ? (string) null : standardTimeTo,loneWorking,// SFT-2008
                     txtPMRemarks.Text.Trim(), chkShowInOpsDisplay.Checked); // SFT-2073
+                if (!status)
+                    return;
                 TrackChanges.ClearChanges();
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Schedule Updated", "MB668"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
