@@ -176,6 +176,13 @@ namespace QuaneTia.Tests
 
             // receive: the vendor is required; then 10 at 10.0 into the first sub-store
             Assert.Contains("Please select a vendor", Save(form, "btnReceiveSave", () => { Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "10"; }));
+            // an empty unit price leaves the quantity box without a total and is asked for on Save
+            Assert.Contains("Please provide Unit Price", Save(form, "btnReceiveSave", () =>
+            {
+                Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
+                Get<RadTextBox>(form, "txtReceiveUnitPrice").Text = "";
+                Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Select();
+            }));
             var shown = Save(form, "btnReceiveSave", () =>
             {
                 Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
@@ -215,16 +222,18 @@ namespace QuaneTia.Tests
             });
             Assert.Equal(7, Balance(part, s1));
 
-            // adjustment: the empty quantity left with Tab gives the program's error window (its total can't be worked out), and the screen stays
-            answer = DialogResult.No;
+            // adjustment: the empty quantity left with Tab leaves the total empty, with no error window, and the screen stays
+            bool left = false;
             Click(() =>
             {
                 Get<RadPageView>(form, "Tabs").SelectedPage = (RadPageViewPage)Get<RadTextBox>(form, "txtAdjustQuantity").Parent;
                 Get<RadTextBox>(form, "txtAdjustQuantity").Focus();
                 var tab = System.Windows.Forms.Message.Create(Get<RadTextBox>(form, "txtAdjustQuantity").Controls[0].Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);   // WM_KEYDOWN
                 Get<RadTextBox>(form, "txtAdjustQuantity").Controls[0].PreProcessMessage(ref tab);
+                left = true;
             });
-            Assert.Contains("Input string was not in a correct format", Assert.Throws<InvalidOperationException>(() => Until(() => (string)null, 10)).Message);
+            Until(() => left ? "left" : null);
+            Assert.Equal("", OnUi(() => Get<RadTextBox>(form, "txtAdjustTotal").Text));
             messages.Clear();
             // not below zero; -2 counted out
             Assert.Contains("Not enough stock to make this adjustment", Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-8"; }));
