@@ -1157,18 +1157,35 @@ namespace QuaneTia.Tests
             var (task, asset, trade) = ScheduleData();
             string pmNo = Unique("PM");
             PMScheduleList list = FromRibbon<PMScheduleList>("mnuItemScheduleTime");
-            NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
-            Click(() =>
+            // with feature 232 the cleaner group's standard start must not be after its end
+            InnerQuery.VoidQuery("INSERT INTO CleanerGroups (CleanerGroup, SiteCode) VALUES (N'Crew " + pmNo + "', N'MAIN')");
+            Feature(232, -1);
+            try
             {
-                OnTheAsset(popup, pmNo, "Belt change", trade, asset, task);
-                Get<RadCheckBox>(popup, "chkActual").Checked = true;   // the next PM counted from the last one's completion
-                Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
-                Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;
-                Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
-                Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(1);
-                Get<RadButton>(popup, "btnSave").PerformClick();
-            });
-            Assert.Equal("New PM Schedule Time Saved", Saved());
+                NewPMScheduleTimePopup popup = NewSchedule<NewPMScheduleTimePopup>(list, "rbTime");
+                Click(() =>
+                {
+                    OnTheAsset(popup, pmNo, "Belt change", trade, asset, task);
+                    Get<RadCheckBox>(popup, "chkActual").Checked = true;   // the next PM counted from the last one's completion
+                    Get<RadMaskedEditBox>(popup, "txtFrequency").Value = 1;
+                    Get<MCCB>(popup, "drpFrequencyUnit").SelectedIndex = 1;
+                    Get<RadMaskedEditBox>(popup, "txtWorkperiodDays").Value = 1;
+                    Get<RadDateTimePicker>(popup, "datTargetStartDate").Value = DateTime.Today.AddDays(1);
+                    Get<MultiSelectDropDown.CustomDropDownList>(popup, "drpCleanerGroup").Items.OfType<MultiSelectDropDown.CustomListDataItem>().First(i => i.Text == "Crew " + pmNo).Checked = true;
+                    Get<RadTimePicker>(popup, "tpStandardTimeFrom").Value = DateTime.Today.AddHours(14);
+                    Get<RadTimePicker>(popup, "tpStandardTimeTo").Value = DateTime.Today.AddHours(10);
+                    Get<RadButton>(popup, "btnSave").PerformClick();
+                });
+                Assert.Equal("The Standard Time From should be less than the Standard Time To.", Message());
+                Click(() =>
+                {
+                    Get<RadTimePicker>(popup, "tpStandardTimeTo").Value = DateTime.Today.AddHours(16);
+                    Get<RadButton>(popup, "btnSave").PerformClick();
+                });
+                Assert.Equal("New PM Schedule Time Saved", Saved());
+            }
+            finally { Feature(232, 0); }
+            Assert.Equal("14:00:00", InnerQuery.StringQuery("SELECT StandardTimeFrom FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
             Assert.Equal("2", InnerQuery.StringQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = N'" + pmNo + "'"));
             CurrPMScheduleTimePopup current = Until(() => Open<CurrPMScheduleTimePopup>());
             Func<bool[]> startDateAndNextDate = () => OnUi(() => new[] { Get<RadDateTimePicker>(current, "datTargetStartDate").Enabled, Get<RadDateTimePicker>(current, "datNextDateAct").Visible });
