@@ -966,7 +966,6 @@ namespace QuaneTia.Common.Classes
 
         /// <summary>
         /// sets a default values to null and press toolstrip button will reset the data
-        /// Ticket No. 0000856
         /// </summary>
         /// <param name="sender"></param>
         public static void SetDefaultTime(object sender)
@@ -1242,7 +1241,6 @@ namespace QuaneTia.Common.Classes
 
         /// <summary>
         /// To check whether the user needs to a popup of duplicate work order number is/ has to available.
-        /// ticket no :0000906
         /// </summary>
         /// <param name="deptCode"></param>
         /// <returns></returns>
@@ -1588,7 +1586,6 @@ namespace QuaneTia.Common.Classes
             return true;
         }
         /// <summary>
-        /// Ticket #: 1188366
         /// Date: 22-Jan-2016
         /// Description: Method to remove special charactors e.g. \r\n and Tab space
         /// to display as a new line in a word row. Eg: Notes, ServiceRequest.
@@ -1601,7 +1598,7 @@ namespace QuaneTia.Common.Classes
         }
 
         /// <summary>
-        /// Ticket: #0001585;    Date: 20 July 2016
+        /// Date: 20 July 2016
         /// Description: This method will remove "," from alphanumeric number value.
         /// </summary>
         /// <param name="StrText"></param>
@@ -1615,7 +1612,6 @@ namespace QuaneTia.Common.Classes
         /// <summary>
         /// Changed Methodname as Initialize for common usage
         /// Changes the border color of the tab page container
-        /// Ticket No:0950456
         /// </summary>
         /// <param name="pageView"></param>
         public static void InitializeTabControl(RadPageView pageView)

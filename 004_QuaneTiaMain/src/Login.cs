@@ -571,11 +571,11 @@ namespace QuaneTia.Main
             AppValues.IsCleanerOpsFeatureEnabled = Features.IsFeatureEnabled("252");
             #endregion
             #endregion
-            #region SA-181 08-SEP-2017
+            #region 08-SEP-2017
             AppValues.AlarmingWOFeatureEnabled = Features.IsFeatureEnabled("183");
             #endregion
 
-            #region V1.57.2.5 22-Jan-2018 - Refer PR#20180103031858 - Disable application close invervel on operations user login
+            #region V1.57.2.5 22-Jan-2018 - Disable application close invervel on operations user login
             if ((AppValues.IsOperationsUser || AppValues.IsCleanerOpsUser) && objTimerIdle != null) objTimerIdle.Stop();
             #endregion
 
@@ -830,7 +830,7 @@ namespace QuaneTia.Main
         #endregion
 
 
-        #region SQL-90 27-May-2020
+        #region 27-May-2020
         /// <summary>
         /// Get LocalName
         /// </summary>

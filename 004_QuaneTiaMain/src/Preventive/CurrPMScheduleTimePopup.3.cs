@@ -104,7 +104,6 @@ namespace QuaneTia.Main.Preventive
                 }
 
 
-                // SFT-2044 and SFT-2075
                 string cleanerFree = string.Empty;
                 string standardTimeFrom = string.Empty;
                 string standardTimeTo = string.Empty;
@@ -145,8 +144,8 @@ namespace QuaneTia.Main.Preventive
                     Convert.ToDateTime(txtInitialDate.Text),datTargetStartDate.Value,!string.IsNullOrWhiteSpace(txtActualCompleteDate.Text) ? Convert.ToDateTime(txtActualCompleteDate.Text): DateTime.MinValue,Convert.ToDateTime(txtTargetCompleteDate.Text),!string.IsNullOrWhiteSpace(strBackDatedDate) ? Convert.ToDateTime(strBackDatedDate).ToString(AppValues.DateFormatString) : "",          
                     strCategoryModel, strCategoryType, Convert.ToInt32(General.RemoveCommaFromNumeric(txtPMCounter.Text)),
                     nIsMultiplePMOn, Convert.ToString(drpSelvaRen.SelectedValue), strDeptNo = this.strDeptNo,
-                    Convert.ToString(drpSupplier.SelectedValue), nPMStatus,null,null,cleanerFree,  standardTimeFrom.Equals(string.Empty) ? (string) null : standardTimeFrom, standardTimeTo.Equals(string.Empty) ? (string) null : standardTimeTo,loneWorking,// SFT-2008
-                    txtPMRemarks.Text.Trim(), chkShowInOpsDisplay.Checked); // SFT-2073
+                    Convert.ToString(drpSupplier.SelectedValue), nPMStatus,null,null,cleanerFree,  standardTimeFrom.Equals(string.Empty) ? (string) null : standardTimeFrom, standardTimeTo.Equals(string.Empty) ? (string) null : standardTimeTo,loneWorking,
+                    txtPMRemarks.Text.Trim(), chkShowInOpsDisplay.Checked);
                 TrackChanges.ClearChanges();
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Schedule Updated", "MB668"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }

@@ -35,14 +35,14 @@ namespace QuaneTia.Main.WorkOrder
 			}
 			else
 			{
-				if (drpSelvaRen.SelectedIndex < 0)  /* Ticket No 2194 */
+				if (drpSelvaRen.SelectedIndex < 0)
 				{
 					RadMessageBox.Show(General.GetCaptionForMsgBox("Please select selvaren", "MB1173"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
 					Tabs.SelectedPage = tabBasicInfo;
 					drpSelvaRen.Focusable = true;
 					return;
 				}
-				if (drpWorkType.SelectedIndex < 0) /* Ticket No 3239 */
+				if (drpWorkType.SelectedIndex < 0)
 				{
 					RadMessageBox.Show(General.GetCaptionForMsgBox("Please select work type", "MB1123"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
 					Tabs.SelectedPage = tabBasicInfo;
@@ -95,7 +95,7 @@ namespace QuaneTia.Main.WorkOrder
                             RadMessageBox.Show(General.GetCaptionForMsgBox("Please select an asset ", "MB950"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                             if (drpAssetNo.Visible)
                             {
-                                drpAssetNo.Focus();   /* Ticket No 3778 */
+                                drpAssetNo.Focus();
                             }
                             return;
                         }
@@ -105,7 +105,7 @@ namespace QuaneTia.Main.WorkOrder
                 {
                     if (InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "159")) || InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "257")))
                     {
-                        if (drpFailureCode.SelectedIndex < 0)  /* Ticket No 3783 */
+                        if (drpFailureCode.SelectedIndex < 0)
                         {
                             RadMessageBox.Show(General.GetCaptionForMsgBox("Please select failure code", "MB2068"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                             if (drpFailureCode.Visible)
@@ -151,7 +151,7 @@ namespace QuaneTia.Main.WorkOrder
                         datEstimatedEnd.Focus();
                         return;
                     }
-                    if (datEstimatedEnd.Value <= datEstimatedStart.Value) /* Ticket No 3786  */
+                    if (datEstimatedEnd.Value <= datEstimatedStart.Value)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("estimated date end must be higher than estimated date start", "MB1131"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         Tabs.SelectedPage = tabWorkOrderClosing;

@@ -604,7 +604,7 @@ namespace QuaneTia.Main.WorkOrder
             //Set default cost center
             if (InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "21")))
             {
-                #region default cost center due to the ticket 11401
+                #region default cost center
                 // Feature 21 presets the cost center for work types "9" and "22". The cost center
                 // handler is detached so that its own change logic does not run for this automatic
                 // value.

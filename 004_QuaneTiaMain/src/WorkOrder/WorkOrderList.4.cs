@@ -45,11 +45,11 @@ namespace QuaneTia.Main.WorkOrder
                     //until we will not get a called of btnRefresh_Click no filter will be applied. 
                     if (!string.IsNullOrEmpty(AppValues.SelectedFocusValue))
                     {
-                        if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled) //ENH 154
+                        if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled)
                         {
                             BindGrid(strLastExecuedQuery + SortOrderForOperationsUser, AppValues.SelectedFocusValue, 0);
                         }
-                        else if (AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled) //ENH 154
+                        else if (AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled)
                         {
                             BindGrid(strLastExecuedQuery + SortOrderForCleanerOpsUser, AppValues.SelectedFocusValue, 0);
                         }
@@ -58,7 +58,6 @@ namespace QuaneTia.Main.WorkOrder
                             BindGrid(strLastExecuedQuery + " ORDER BY workorders.SiteCode Asc,datereceived desc", AppValues.SelectedFocusValue, 0);
                         }
 
-                        //ENH-219
                         txtNoOfRecords.Text = InnerQuery.StringQuery("Select count(*) from (" + strLastExecuedQuery.Replace("@Top", "") + ") as tbl1");
                     }
 
@@ -224,12 +223,12 @@ namespace QuaneTia.Main.WorkOrder
             DisableWOFormTimers();
             DataSet ds = new DataSet();
             string strSQl = string.Empty;
-            if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled)//ENH 154
+            if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled)
             {
                 strSQl = QuaneTia.Resources.Resources.SQLScript_WorkOrder.WorkOrderListWoByStatus.Replace("@LastQuery", strLastExecuedQuery.Replace("ORDER BY workorders.SiteCode Asc,datereceived desc", string.Empty).Replace(SortOrderForOperationsUser, string.Empty).Replace("@Top", " Top " + (txtMaxRecToDisplay.Text != string.Empty ? txtMaxRecToDisplay.Text : txtNoOfRecords.Text))) + SortOrderForOperationsUserWOByStatus;
                 ds = InnerQuery.SelectQuery(strSQl);
             }
-            else if (AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled)//ENH 154
+            else if (AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled)
             {
                 strSQl = QuaneTia.Resources.Resources.SQLScript_WorkOrder.WorkOrderListWoByStatus.Replace("@LastQuery", strLastExecuedQuery.Replace("ORDER BY EstDateStart DESC", string.Empty).Replace(SortOrderForCleanerOpsUser, string.Empty).Replace("@Top", " Top " + (txtMaxRecToDisplay.Text != string.Empty ? txtMaxRecToDisplay.Text : txtNoOfRecords.Text))) + SortOrderForCleanerOpsUserWOByStatus;
                 ds = InnerQuery.SelectQuery(strSQl);
@@ -349,7 +348,6 @@ namespace QuaneTia.Main.WorkOrder
                 }
             }
        
-            //ENH 154
             if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled)
             {
                 int firstSelvarenCode = 0;
@@ -402,11 +400,9 @@ namespace QuaneTia.Main.WorkOrder
                 ApplyFilterForCleanerOpsUser();
             }
 
-            //ENH 219
             strLastExecuedQuery = strSQl;
             txtNoOfRecords.Text = InnerQuery.StringQuery("Select count(*) from (" + strSQl.Replace("@Top","") + ") as tbl1");
            
-            //ENH 154
             if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled)
             {
                 BindGrid(strSQl + SortOrderForOperationsUser, string.Empty, 0);
@@ -497,7 +493,6 @@ namespace QuaneTia.Main.WorkOrder
                         {
                             bool result = InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.NewWorkorderPrintDateInsert.Replace("@workorderno", strWOList[i].Replace("'", "''")).Replace("@empno", (AppValues.LoginEmpNo ?? string.Empty).Replace("'", "''")));
 
-                            //ENH-1321
                             bool result2 = InnerQuery.BooleanQuery("update workorders set print_date = GetDate() where workorderno = N'" + strWOList[i].Replace("'", "''") + "'");
                         }
                     }
@@ -651,7 +646,6 @@ namespace QuaneTia.Main.WorkOrder
                 AppValues.IsWOListRefreshTimerStopped = true;
             if (AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled)
                 AppValues.IsWOListRefreshTimerForCleanerOpsUserStopped = true;
-            //ENH 165
             if (AppValues.IsOperationsUser && AppValues.IsMobileAppLoggedInUsersListRefreshFeatureEnabled)
                 AppValues.IsMobileAppLoggedInUsersListRefreshTimerStopped = true;
         }
@@ -665,13 +659,11 @@ namespace QuaneTia.Main.WorkOrder
                 AppValues.IsWOListRefreshTimerStopped = false;
             if (AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled)
                 AppValues.IsWOListRefreshTimerForCleanerOpsUserStopped = false;
-            //ENH 165
             if (AppValues.IsOperationsUser && AppValues.IsMobileAppLoggedInUsersListRefreshFeatureEnabled)
                 AppValues.IsMobileAppLoggedInUsersListRefreshTimerStopped = false;
         }
 
         /// <summary>
-        /// ENH-939
         /// This event handler is invoked when the view of each cell is being formatted.
         /// </summary>
         /// <param name="sender"></param>

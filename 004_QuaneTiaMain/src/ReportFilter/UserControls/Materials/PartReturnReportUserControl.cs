@@ -386,7 +386,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
 
             }
         }
-        #region ILimitToList AFS-29846
+        #region ILimitToList
         /// <summary>
         /// This is reapplied whenever the selection changes, so the sub-store box keeps accepting
         /// only listed entries even after the binder refills it.
@@ -399,7 +399,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
 
         private void mccbSubStore_SelectedIndexChanged(object sender, EventArgs e)
         {
-            LimitToList(); //AFS-29846
+            LimitToList();
         }
 
         private void mccbSubStore_Leave(object sender, EventArgs e)
