@@ -122,8 +122,7 @@ namespace QuaneTia.Main
             var EquipmentPartsListDetailQuery = others;
            
             DataSet EquipmentPartsListQueryDataSet = InnerQuery.SelectQuery(EquipmentPartsListDetailQuery);
-            DataTable dataTable = EquipmentPartsListQueryDataSet.Tables[0];
-            return dataTable;
+            return EquipmentPartsListQueryDataSet.Tables[0];
         }
         public void GenerateAnnualPMScheduleCompactVersion()
         {

@@ -634,14 +634,12 @@ namespace QuaneTia.Main
             {
                 if (charSet == 1)
                 {
-                    string lbl = InnerQuery.StringQuery(Resources.SQLScript_General.tbl_fontSelectSelectedCharSet);
-                    return lbl;
+                    return InnerQuery.StringQuery(Resources.SQLScript_General.tbl_fontSelectSelectedCharSet);
 
                 }
                 else
                 {
-                    string lbl = InnerQuery.StringQuery(Resources.SQLScript_General.tbl_fontSelectSelectedFontName);
-                    return lbl;
+                    return InnerQuery.StringQuery(Resources.SQLScript_General.tbl_fontSelectSelectedFontName);
                 }
             }
             else

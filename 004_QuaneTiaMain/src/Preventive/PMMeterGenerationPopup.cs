@@ -187,8 +187,7 @@ namespace QuaneTia.Main.Preventive
 
         private int GetNoOfWOEmailReceivers(string SelectedSites)
         {
-            int NoOfReceivers = InnerQuery.IntegerQuery(Resources.Resources.SQLScript_Preventive.SelectReceiversForPMGenerated.Replace("@selectedSites", SelectedSites));
-            return NoOfReceivers;
+            return InnerQuery.IntegerQuery(Resources.Resources.SQLScript_Preventive.SelectReceiversForPMGenerated.Replace("@selectedSites", SelectedSites));
         }
 
         private void PrintWOPrintForm3(string WorkOrderNo)

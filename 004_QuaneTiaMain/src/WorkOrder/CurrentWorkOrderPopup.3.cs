@@ -199,9 +199,7 @@ namespace QuaneTia.Main.WorkOrder
 
         private string GetExternalTaskFilename(string TaskNo)
         {
-            String FileName = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoGetFileLinkByTaskNo.Replace("@TaskNo", EscapeSqlValue(TaskNo)));
-
-            return FileName;
+            return InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoGetFileLinkByTaskNo.Replace("@TaskNo", EscapeSqlValue(TaskNo)));
         }
 
         private void SetAWRApproveButtonLabel()

@@ -334,8 +334,7 @@ namespace QuaneTia.Main.WorkOrder
             // The whole filter, starting with WHERE, replaces the "@Filter" token in the stored
             // script, so the script must contain that token exactly once where a WHERE clause is
             // valid.
-            DataSet dsWODetails = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.SelectWOCountByFilters.Replace("@Filter", strFilter));
-            return dsWODetails;
+            return InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.SelectWOCountByFilters.Replace("@Filter", strFilter));
         }
 
         private DataSet GetMainDetailsWO(bool IsPM)
@@ -378,8 +377,7 @@ namespace QuaneTia.Main.WorkOrder
                 strFilter += " AND workorders.sitecode in('" + SqlText(Convert.ToString(this.drpDeptCode.SelectedValue)) + "')";
             }
 
-            DataSet dsWODetails = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.SelectWorkOrderDetailForORCAReport.Replace("@Filter", strFilter));
-            return dsWODetails;
+            return InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.SelectWorkOrderDetailForORCAReport.Replace("@Filter", strFilter));
         }
 
         /// <summary>

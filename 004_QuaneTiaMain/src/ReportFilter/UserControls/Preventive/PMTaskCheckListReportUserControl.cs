@@ -157,8 +157,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
             StringBuilder str = new StringBuilder();
             str.Append(" WHERE     (dbo.pmchecklist.ChecklistNo = '").Append(Convert.ToString(mccbTaskNo.SelectedValue).Replace("'", "''")).Append("') order by SeqNo");
             DataSet dsReportValues = InnerQuery.SelectQuery(query_text + str.ToString());
-            DataTable dtReportValues = dsReportValues.Tables[0];
-            return dtReportValues;
+            return dsReportValues.Tables[0];
         }
 
         private void radButtonPreview_Click(object sender, EventArgs e)
