@@ -189,7 +189,7 @@ namespace QuaneTia.Main
                 }
             }
 
-            int pmMeterTaskNo = (int)InnerQuery.IntegerQuery(Resources.Resources.SQLScript_Preventive.SelectPmCounterFromPmmeters.Replace("@MeterNo", EscapeSqlLiteral(PMNo))) + 1;
+            int pmMeterTaskNo = InnerQuery.IntegerQuery(Resources.Resources.SQLScript_Preventive.SelectPmCounterFromPmmeters.Replace("@MeterNo", EscapeSqlLiteral(PMNo))) + 1;
 
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Preventive.DeleteFrommultiplepmmetertemp2ByEmpNo.Replace("@EmpNo", AppValues.LoginEmpNo));
             InnerQuery.VoidQuery(Resources.Resources.SQLScript_Preventive.AddNewmultiplepmmetertemp2.Replace("@EmpNo", AppValues.LoginEmpNo));

@@ -217,7 +217,7 @@ namespace QuaneTia.Main
                             datatype[col - 1] = "System.Double";
                         }
                     }
-                    int totalCount = dtReport.Rows.Count * ((int)dtReport.Columns.Count);
+                    int totalCount = dtReport.Rows.Count * dtReport.Columns.Count;
                     // Step size for progress updates, roughly one per cent of the cells. For
                     // example, 50 rows by 8 columns gives 400 cells, so per5Count is 5 and the bar
                     // moves every 5 cells. The +1 keeps the step above zero when there are fewer

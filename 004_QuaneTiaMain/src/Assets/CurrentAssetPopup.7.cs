@@ -64,7 +64,7 @@ namespace QuaneTia.Main.Assets
                 {
                     if (CheckWorkordersStillOpenForAsset())
                     {
-                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("There are work orders still open for this asset. Are you sure you wish to continue?", "MB584", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, (RadMessageIcon)RadMessageIcon.Question).ToString() == "No")
+                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("There are work orders still open for this asset. Are you sure you wish to continue?", "MB584", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "No")
                         {
                             SetDefaultStatus(strStatussaved);
                             return;
@@ -80,7 +80,7 @@ namespace QuaneTia.Main.Assets
                         if ((Convert.ToInt32(drpAssetStatus.SelectedValue) > 2) &&
                             (Convert.ToInt32(drpAssetStatus.SelectedValue) < 5))
                         {
-                            RadMessageBox.Show(General.GetCaptionForMsgBox("Invalid Selection Entered", "MB590", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Info);
+                            RadMessageBox.Show(General.GetCaptionForMsgBox("Invalid Selection Entered", "MB590", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Info);
                             SetDefaultStatus(strStatussaved);
                         }
                         break;
@@ -89,7 +89,7 @@ namespace QuaneTia.Main.Assets
                         if ((Convert.ToInt32(drpAssetStatus.SelectedValue)
                             == 1) && (drpLocation.SelectedIndex < 0))
                         {
-                            RadMessageBox.Show(General.GetCaptionForMsgBox("Please transfer the asset to a Location first before changing the status", "MB592", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Info);
+                            RadMessageBox.Show(General.GetCaptionForMsgBox("Please transfer the asset to a Location first before changing the status", "MB592", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Info);
                             SetDefaultStatus(strStatussaved);
                         }
                         break;
@@ -99,7 +99,7 @@ namespace QuaneTia.Main.Assets
                             && (Convert.ToInt32(drpAssetStatus.SelectedValue)
                             != 5))
                         {
-                            RadMessageBox.Show(General.GetCaptionForMsgBox("Invalid Selection Entered", "MB590", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Info);
+                            RadMessageBox.Show(General.GetCaptionForMsgBox("Invalid Selection Entered", "MB590", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Info);
                             SetDefaultStatus(strStatussaved);
                         }
                         break;
@@ -109,7 +109,7 @@ namespace QuaneTia.Main.Assets
                             != 2) && (Convert.ToInt32(drpAssetStatus.SelectedValue)
                             != 5))
                         {
-                            RadMessageBox.Show(General.GetCaptionForMsgBox("Invalid Selection Entered", "MB590", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Info);
+                            RadMessageBox.Show(General.GetCaptionForMsgBox("Invalid Selection Entered", "MB590", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Info);
                             SetDefaultStatus(strStatussaved);
                         }
                         break;
@@ -138,7 +138,7 @@ namespace QuaneTia.Main.Assets
                     if (PMExist(txtAssetNo.Text))
                     {
 
-                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("There are active PMs for this Asset! Do you wish to proceed?", "MB591", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, (RadMessageIcon)RadMessageIcon.Question).ToString() == "No")
+                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("There are active PMs for this Asset! Do you wish to proceed?", "MB591", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "No")
                         {
                             SetDefaultStatus(strStatussaved);
                             return;
@@ -147,7 +147,7 @@ namespace QuaneTia.Main.Assets
                     if (WOExist(txtAssetNo.Text))
                     {
 
-                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("There are active Workorder  For This Asset! Do you wish to proceed?", "MB593", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, (RadMessageIcon)RadMessageIcon.Question).ToString() == "No")
+                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("There are active Workorder  For This Asset! Do you wish to proceed?", "MB593", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "No")
                         {
                             SetDefaultStatus(strStatussaved);
                         }
@@ -213,7 +213,7 @@ namespace QuaneTia.Main.Assets
         {
             if (drpEmployeeNo.SelectedIndex < 0)
             {
-                RadMessageBox.Show(General.GetCaptionForMsgBox("Please select an employee", "MB783", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Info);
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please select an employee", "MB783", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Info);
             }
             else
             {
@@ -225,7 +225,7 @@ namespace QuaneTia.Main.Assets
                     DataRow selectedRow = dtEmployee.Select("EmployeeNo='" + drpEmployeeNo.SelectedValue + "'").FirstOrDefault();
                     if (selectedRow != null)
                     {
-                        RadMessageBox.Show(General.GetCaptionForMsgBox("The selected employee has already been added", "MB1245", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Info);
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("The selected employee has already been added", "MB1245", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
                     }
 
@@ -619,7 +619,7 @@ namespace QuaneTia.Main.Assets
 
                 else
                 {
-                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, "", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Info);
+                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, "", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Info);
                 }
 
 
@@ -627,13 +627,13 @@ namespace QuaneTia.Main.Assets
 
             else
             {
-                if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, "MB2139", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, (RadMessageIcon)RadMessageIcon.Question).ToString() == "Yes")
+                if (RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteMsg, "MB2139", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "Yes")
                 {
 
                     try
                     {
                         //If the user wants, the file itself is deleted as well
-                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("Do you want to delete the external file as well", "MB553", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, (RadMessageIcon)RadMessageIcon.Question).ToString() == "Yes")
+                        if (RadMessageBox.Show(General.GetCaptionForMsgBox("Do you want to delete the external file as well", "MB553", true), "", System.Windows.Forms.MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "Yes")
                         {
                             // The file on disk is removed before the database record. If
                             // File.Delete throws, the record is kept and the catch below reports
@@ -650,7 +650,7 @@ namespace QuaneTia.Main.Assets
                     }
                     catch
                     {
-                        RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteProblem, "MB2133", true), "", System.Windows.Forms.MessageBoxButtons.OK, (RadMessageIcon)RadMessageIcon.Error);
+                        RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.DeleteProblem, "MB2133", true), "", System.Windows.Forms.MessageBoxButtons.OK, RadMessageIcon.Error);
                     }
                 }
             }

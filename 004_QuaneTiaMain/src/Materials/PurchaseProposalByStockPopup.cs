@@ -38,7 +38,7 @@ namespace QuaneTia.Main.Materials
         public const int HT_CAPTION = 2;
         public string strPartNo = string.Empty;
         public string strDeptNo = string.Empty;
-        private IContainer components = (IContainer)null;
+        private IContainer components = null;
         private RadLabel radLabel1;
         private RadTextBox txtNoOfRecords;
 
@@ -63,10 +63,10 @@ namespace QuaneTia.Main.Materials
             }
             this.ControlBox = false;
             this.Text = string.Empty;
-            this.imgClose.Image = (Image)QuaneTia.Images.Properties.Resources.Close;
-            this.btnClose.Image = (Image)QuaneTia.Images.Properties.Resources.ic_close_blue;
-            this.btnViewOpen.Image = (Image)QuaneTia.Images.Properties.Resources.View;
-            this.btnViewAll.Image = (Image)QuaneTia.Images.Properties.Resources.view_all;
+            this.imgClose.Image = QuaneTia.Images.Properties.Resources.Close;
+            this.btnClose.Image = QuaneTia.Images.Properties.Resources.ic_close_blue;
+            this.btnViewOpen.Image = QuaneTia.Images.Properties.Resources.View;
+            this.btnViewAll.Image = QuaneTia.Images.Properties.Resources.view_all;
             this.BindGrid();
             if (AppValues.EnableESC)
             {

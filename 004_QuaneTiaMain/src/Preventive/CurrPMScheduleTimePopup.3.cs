@@ -144,7 +144,7 @@ namespace QuaneTia.Main.Preventive
                     Convert.ToDateTime(txtInitialDate.Text),datTargetStartDate.Value,!string.IsNullOrWhiteSpace(txtActualCompleteDate.Text) ? Convert.ToDateTime(txtActualCompleteDate.Text): DateTime.MinValue,Convert.ToDateTime(txtTargetCompleteDate.Text),!string.IsNullOrWhiteSpace(strBackDatedDate) ? Convert.ToDateTime(strBackDatedDate).ToString(AppValues.DateFormatString) : "",          
                     strCategoryModel, strCategoryType, Convert.ToInt32(General.RemoveCommaFromNumeric(txtPMCounter.Text)),
                     nIsMultiplePMOn, Convert.ToString(drpSelvaRen.SelectedValue), strDeptNo = this.strDeptNo,
-                    Convert.ToString(drpSupplier.SelectedValue), nPMStatus,null,null,cleanerFree,  standardTimeFrom.Equals(string.Empty) ? (string) null : standardTimeFrom, standardTimeTo.Equals(string.Empty) ? (string) null : standardTimeTo,loneWorking,
+                    Convert.ToString(drpSupplier.SelectedValue), nPMStatus,null,null,cleanerFree,  standardTimeFrom.Equals(string.Empty) ? null : standardTimeFrom, standardTimeTo.Equals(string.Empty) ? null : standardTimeTo,loneWorking,
                     txtPMRemarks.Text.Trim(), chkShowInOpsDisplay.Checked);
                 TrackChanges.ClearChanges();
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Schedule Updated", "MB668"), "", MessageBoxButtons.OK, RadMessageIcon.Info);

@@ -229,7 +229,7 @@ namespace QuaneTia.Main.WorkOrder
                     if (dtJobPlan != null)
                     {
                         // The duplicate check filters on the typed text, not on the rounded SeqId.
-                        DataRow row11 = ((IEnumerable<DataRow>)dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", ""))).FirstOrDefault<DataRow>();
+                        DataRow row11 = dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", "")).FirstOrDefault<DataRow>();
                         if (row11 != null)
                         {
                             RadMessageBox.Show(General.GetCaptionForMsgBox("Seq No Already Exist!", "MB1250", true), "", MessageBoxButtons.OK, RadMessageIcon.Error);
@@ -290,11 +290,11 @@ namespace QuaneTia.Main.WorkOrder
                 {
                     // Only a changed number is checked for duplicates, so saving a task under its
                     // own number passes.
-                    if ((double)(Convert.ToDouble(txtJobSeqNo.Text.Replace(",", ""))) != (double)intJobSeqId)
+                    if (Convert.ToDouble(txtJobSeqNo.Text.Replace(",", "")) != intJobSeqId)
                     {
                         if (dtJobPlan != null)
                         {
-                            DataRow row11 = ((IEnumerable<DataRow>)dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", ""))).FirstOrDefault<DataRow>();
+                            DataRow row11 = dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", "")).FirstOrDefault<DataRow>();
                             if (row11 != null)
                             {
                                 RadMessageBox.Show(General.GetCaptionForMsgBox("Seq No Already Exist!", "MB1250", true), "", MessageBoxButtons.OK, RadMessageIcon.Error);
@@ -345,7 +345,7 @@ namespace QuaneTia.Main.WorkOrder
                         // updated here, and ReOrderSequence is then given the whole table.
                         if (dtJobPlan != null)
                         {
-                            DataRow row11 = ((IEnumerable<DataRow>)dtJobPlan.Select("SeqId=" + (object)intJobSeqId)).FirstOrDefault<DataRow>();
+                            DataRow row11 = dtJobPlan.Select("SeqId=" + intJobSeqId).FirstOrDefault<DataRow>();
                             if (row11 != null)
                             {
                                 row11["SeqId"] = (object)SeqId;

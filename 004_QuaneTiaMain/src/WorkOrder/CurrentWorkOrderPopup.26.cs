@@ -94,7 +94,7 @@ namespace QuaneTia.Main.WorkOrder
         element1.AutoSize = true;
         if (e.Column.Name.Equals("View"))
         {
-          element1.Image = (Image) QuaneTia.Images.Properties.Resources.View;
+          element1.Image = QuaneTia.Images.Properties.Resources.View;
         }
         else
         {
@@ -104,9 +104,9 @@ namespace QuaneTia.Main.WorkOrder
             string query = "IF EXISTS(SELECT 1 FROM ExtFiles WHERE SourceID = '@SourceID') SELECT 1 ELSE SELECT 0";
             string sql = query.Replace("@SourceID", str.Replace("'", "''"));
             if (InnerQuery.IntegerQuery(sql) == 1)
-              element1.Image = (Image) QuaneTia.Images.Properties.Resources.Attach;
+              element1.Image = QuaneTia.Images.Properties.Resources.Attach;
             else
-              element1.Image = (Image) QuaneTia.Images.Properties.Resources.Attach_NoFiles;
+              element1.Image = QuaneTia.Images.Properties.Resources.Attach_NoFiles;
           }
           else if (e.Column.Name.Equals("Document"))
           {
@@ -114,10 +114,10 @@ namespace QuaneTia.Main.WorkOrder
             string query = "IF EXISTS(SELECT 1 FROM ExtFiles WHERE SourceID = '@SourceID' AND Source = 10) SELECT 1 ELSE SELECT 0";
             string sql = query.Replace("@SourceID", str.Replace("'", "''"));
             if (InnerQuery.IntegerQuery(sql) == 1)
-              element1.Image = (Image) QuaneTia.Images.Properties.Resources.Attach;
+              element1.Image = QuaneTia.Images.Properties.Resources.Attach;
           }
           else
-            element1.Image = (Image) QuaneTia.Images.Properties.Resources.delete;
+            element1.Image = QuaneTia.Images.Properties.Resources.delete;
         }
       }
     }
@@ -133,7 +133,7 @@ namespace QuaneTia.Main.WorkOrder
         {
           parent.Close();
           frmAttachment.Dispose();
-          frmAttachment = (Attachments) null;
+          frmAttachment = null;
         }
       }
       if (!this.grdBatchUpdatePMchk.CurrentColumn.Name.Equals("Document"))
@@ -159,7 +159,7 @@ namespace QuaneTia.Main.WorkOrder
         return;
       parent.Close();
       updateCommentsPopup.Dispose();
-      updateCommentsPopup = (WOUpdateCommentsPopup) null;
+      updateCommentsPopup = null;
       this.fillUpdateComments();
     }
 
@@ -187,7 +187,7 @@ namespace QuaneTia.Main.WorkOrder
         return;
       parent.Close();
       loneWorkingLog.Dispose();
-      loneWorkingLog = (Main.WorkOrder.LoneWorkingLog) null;
+      loneWorkingLog = null;
     }
 
     private void tableLayoutPanel2_Paint(object sender, PaintEventArgs e)
@@ -216,7 +216,7 @@ namespace QuaneTia.Main.WorkOrder
         return;
       parent.Close();
       workOrderLog.Dispose();
-      workOrderLog = (Main.WorkOrder.LoneWorkingMgmtWOLog) null;
+      workOrderLog = null;
     }
 
     private void txtProblemDesc_Enter(object sender, EventArgs e)

@@ -59,12 +59,12 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
 
             reportNo = repNo;
 
-            this.imgInfo.Image = (Image)Images.Properties.Resources.Information;
+            this.imgInfo.Image = Images.Properties.Resources.Information;
             Image _img = Images.Properties.Resources.Icon;
             if (AppValues.BrandName == Enums.Brand.CMMS) _img = Images.Properties.Resources.Icon_cw;
             this.imgReportsLogo.Image = _img;
-            this.radButtonPreview.Image = (Image)Images.Properties.Resources.Print2;
-            this.radButtonExportToExcel.Image = (Image)Images.Properties.Resources.excel2;
+            this.radButtonPreview.Image = Images.Properties.Resources.Print2;
+            this.radButtonExportToExcel.Image = Images.Properties.Resources.excel2;
         }
 
         /// <summary>
