@@ -99,7 +99,7 @@ namespace QuaneTia.Main.Materials
         {
             DataSet dataSet = DataAccess.InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Materials.getPOProposalSQLViewOpen.Replace("@StockNo", EscapeSql(this.strPartNo)).Replace("@DeptNo", EscapeSql(this.strDeptNo)));
             for (int index = 0; index < dataSet.Tables[0].Rows.Count; ++index)
-                dataSet.Tables[0].Rows[index]["total_price"] = (object)((Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_ordered"]) - Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_cancelled"])) * Convert.ToDouble(dataSet.Tables[0].Rows[index]["uprice"]));
+                dataSet.Tables[0].Rows[index]["total_price"] = (Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_ordered"]) - Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_cancelled"])) * Convert.ToDouble(dataSet.Tables[0].Rows[index]["uprice"]);
             this.txtNoOfRecords.Text = Convert.ToString(dataSet.Tables[0].Rows.Count);
             Binder.BindDataGridView(ref this.grdPendinglist, dataSet.Tables[0], true);
         }
@@ -118,7 +118,7 @@ namespace QuaneTia.Main.Materials
         {
             DataSet dataSet = DataAccess.InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Materials.getPOProposalSQLViewAll.Replace("@StockNo", EscapeSql(this.strPartNo)).Replace("@DeptNo", EscapeSql(this.strDeptNo)));
             for (int index = 0; index < dataSet.Tables[0].Rows.Count; ++index)
-                dataSet.Tables[0].Rows[index]["total_price"] = (object)((Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_ordered"]) - Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_cancelled"])) * Convert.ToDouble(dataSet.Tables[0].Rows[index]["uprice"]));
+                dataSet.Tables[0].Rows[index]["total_price"] = (Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_ordered"]) - Convert.ToDouble(dataSet.Tables[0].Rows[index]["qty_cancelled"])) * Convert.ToDouble(dataSet.Tables[0].Rows[index]["uprice"]);
             this.txtNoOfRecords.Text = Convert.ToString(dataSet.Tables[0].Rows.Count);
             Binder.BindDataGridView(ref this.grdPendinglist, dataSet.Tables[0], true);
         }
@@ -256,7 +256,7 @@ namespace QuaneTia.Main.Materials
             this.btnViewOpen.Name = "btnViewOpen";
             this.btnViewOpen.Size = new Size(110, 24);
             this.btnViewOpen.TabIndex = 11;
-            this.btnViewOpen.Tag = (object)"cmdViewOpen";
+            this.btnViewOpen.Tag = "cmdViewOpen";
             this.btnViewOpen.Text = "View Open";
             this.btnViewOpen.TextAlignment = ContentAlignment.MiddleLeft;
             this.btnViewOpen.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -271,7 +271,7 @@ namespace QuaneTia.Main.Materials
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new Size(110, 24);
             this.btnClose.TabIndex = 11;
-            this.btnClose.Tag = (object)"cmdClose";
+            this.btnClose.Tag = "cmdClose";
             this.btnClose.Text = "Close";
             this.btnClose.TextAlignment = ContentAlignment.MiddleLeft;
             this.btnClose.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -286,7 +286,7 @@ namespace QuaneTia.Main.Materials
             this.btnViewAll.Name = "btnViewAll";
             this.btnViewAll.Size = new Size(110, 24);
             this.btnViewAll.TabIndex = 11;
-            this.btnViewAll.Tag = (object)"cmdViewClosed";
+            this.btnViewAll.Tag = "cmdViewClosed";
             this.btnViewAll.Text = "View All";
             this.btnViewAll.TextAlignment = ContentAlignment.MiddleLeft;
             this.btnViewAll.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -401,7 +401,7 @@ namespace QuaneTia.Main.Materials
             this.grdPendinglist.ShowHeaderCellButtons = true;
             this.grdPendinglist.Size = new Size(767, 324);
             this.grdPendinglist.TabIndex = 3;
-            this.grdPendinglist.Tag = (object)"lstPending";
+            this.grdPendinglist.Tag = "lstPending";
             this.tblRepairable.BackColor = Color.White;
             this.tblRepairable.ColumnCount = 2;
             this.tblRepairable.ColumnStyles.Add(new ColumnStyle());
@@ -441,7 +441,7 @@ namespace QuaneTia.Main.Materials
             this.radLabel1.Name = "radLabel1";
             this.radLabel1.Size = new Size(105, 17);
             this.radLabel1.TabIndex = 9;
-            this.radLabel1.Tag = (object)"Label4";
+            this.radLabel1.Tag = "Label4";
             this.radLabel1.Text = "Part Description";
             this.txtPartNo.Font = new Font("Calibri", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.txtPartNo.Location = new Point(1, 1);
@@ -463,7 +463,7 @@ namespace QuaneTia.Main.Materials
             this.txtLocationNo.Name = "txtLocationNo";
             this.txtLocationNo.Size = new Size(109, 20);
             this.txtLocationNo.TabIndex = 1;
-            this.txtLocationNo.Tag = (object)"Label11";
+            this.txtLocationNo.Tag = "Label11";
             this.txtLocationNo.Text = "UOM";
             this.txtDeptCode.Font = new Font("Arial Rounded MT Bold", 9f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.txtDeptCode.ForeColor = Color.FromArgb(65, 65, 65);
@@ -471,7 +471,7 @@ namespace QuaneTia.Main.Materials
             this.txtDeptCode.Name = "txtDeptCode";
             this.txtDeptCode.Size = new Size(49, 20);
             this.txtDeptCode.TabIndex = 1;
-            this.txtDeptCode.Tag = (object)"Label2";
+            this.txtDeptCode.Tag = "Label2";
             this.txtDeptCode.Text = "Part No";
             this.NestedRadGridView.AllowAddNewRow = false;
             this.NestedRadGridView.AllowCellContextMenu = false;
@@ -483,7 +483,7 @@ namespace QuaneTia.Main.Materials
             this.radLabel8.Name = "radLabel8";
             this.radLabel8.Size = new Size(49, 20);
             this.radLabel8.TabIndex = 8;
-            this.radLabel8.Tag = (object)"Label9";
+            this.radLabel8.Tag = "Label9";
             this.radLabel8.TextWrap = false;
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -499,7 +499,7 @@ namespace QuaneTia.Main.Materials
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
-            this.Tag = (object)"frmPOProposalByStock";
+            this.Tag = "frmPOProposalByStock";
             this.Text = "List of PO        ";
             this.Load += new EventHandler(this.ToolTransferPopup_Load);
             this.pnlTitle.EndInit();

@@ -247,7 +247,7 @@ namespace QuaneTia.Main.WorkOrder
                             {
                                 if (index == Convert.ToInt32(SeqId) - 1)
                                     ++num1;
-                                dtJobPlan.Rows[index]["SeqId"] = (object)(num1 + 1);
+                                dtJobPlan.Rows[index]["SeqId"] = num1 + 1;
                                 ++num1;
                                 ++index;
                             }
@@ -263,17 +263,17 @@ namespace QuaneTia.Main.WorkOrder
                             // as "New" or "Update" for saving. Rows already tagged "New" keep that
                             // tag.
                             if (!Convert.ToString(dtJobPlan.Rows[index1]["Tag"]).Equals("New"))
-                                dtJobPlan.Rows[index1]["Tag"] = (object)"Update";
+                                dtJobPlan.Rows[index1]["Tag"] = "Update";
                             ++index1;
                         }
                         // Accepting before the add leaves only the new row in the Added state
                         // until the final accept.
                         dtJobPlan.AcceptChanges();
                         DataRow row12 = dtJobPlan.NewRow();
-                        row12["SeqId"] = (object)SeqId;
-                        row12["Details"] = (object)txtJobDetails.Text;
-                        row12["Remarks"] = (object)txtJobRemarks.Text;
-                        row12["Tag"] = (object)"New";
+                        row12["SeqId"] = SeqId;
+                        row12["Details"] = txtJobDetails.Text;
+                        row12["Remarks"] = txtJobRemarks.Text;
+                        row12["Tag"] = "New";
                         dtJobPlan.Rows.Add(row12);
 
                         isJobplanChanged = true;
@@ -316,9 +316,9 @@ namespace QuaneTia.Main.WorkOrder
                                 // pass.
                                 if (Convert.ToInt32(dtJobPlan.Rows[index]["SeqId"]) == intJobSeqId)
                                 {
-                                    dtJobPlan.Rows[index]["SeqId"] = (object)SeqId;
-                                    dtJobPlan.Rows[index]["Details"] = (object)txtJobDetails.Text;
-                                    dtJobPlan.Rows[index]["Remarks"] = (object)txtJobRemarks.Text;
+                                    dtJobPlan.Rows[index]["SeqId"] = SeqId;
+                                    dtJobPlan.Rows[index]["Details"] = txtJobDetails.Text;
+                                    dtJobPlan.Rows[index]["Remarks"] = txtJobRemarks.Text;
                                     ++index;
                                 }
                                 if (index != dtJobPlan.Rows.Count)
@@ -327,11 +327,11 @@ namespace QuaneTia.Main.WorkOrder
                                     // make room for the moved task.
                                     if (SeqId == Convert.ToInt32(dtJobPlan.Rows[index]["SeqId"]))
                                     {
-                                        dtJobPlan.Rows[index]["SeqId"] = (object)(num1 + 1);
+                                        dtJobPlan.Rows[index]["SeqId"] = num1 + 1;
                                         ++num1;
                                     }
                                     else
-                                        dtJobPlan.Rows[index]["SeqId"] = (object)num1;
+                                        dtJobPlan.Rows[index]["SeqId"] = num1;
                                     ++num1;
                                 }
                                 isJobplanChanged = true;
@@ -348,9 +348,9 @@ namespace QuaneTia.Main.WorkOrder
                             DataRow row11 = dtJobPlan.Select("SeqId=" + intJobSeqId).FirstOrDefault<DataRow>();
                             if (row11 != null)
                             {
-                                row11["SeqId"] = (object)SeqId;
-                                row11["Details"] = (object)txtJobDetails.Text;
-                                row11["Remarks"] = (object)txtJobRemarks.Text;
+                                row11["SeqId"] = SeqId;
+                                row11["Details"] = txtJobDetails.Text;
+                                row11["Remarks"] = txtJobRemarks.Text;
                                 dtJobPlan.AcceptChanges();
                                 ReOrderSequence(ref dtJobPlan);
 
@@ -364,7 +364,7 @@ namespace QuaneTia.Main.WorkOrder
                         while (index1 < dtJobPlan.Rows.Count)
                         {
                             if (!Convert.ToString(dtJobPlan.Rows[index1]["Tag"]).Equals("New"))
-                                dtJobPlan.Rows[index1]["Tag"] = (object)"Update";
+                                dtJobPlan.Rows[index1]["Tag"] = "Update";
                             ++index1;
                         }
                         dtJobPlan.AcceptChanges();

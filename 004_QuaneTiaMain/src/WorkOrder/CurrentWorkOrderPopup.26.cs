@@ -22,10 +22,10 @@ namespace QuaneTia.Main.WorkOrder
       string str1 = Convert.ToString(this.drpWorkStatus.SelectedValue);
       if (e.Position < 0)
       {
-        int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("Please select work status", "MB1168", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+        RadMessageBox.Show(General.GetCaptionForMsgBox("Please select work status", "MB1168", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
         e.Cancel = true;
         if (!str1.Equals(string.Empty))
-          this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+          this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
       }
       else
       {
@@ -43,17 +43,17 @@ namespace QuaneTia.Main.WorkOrder
           {
             if (!this.strPMType.Equals("1") && PMMeter.CanActualPMWOUpdatePMTablesUponClosing(this.strWorkOrder))
             {
-              int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+              RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
               if (!str1.Equals(string.Empty))
-                this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+                this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
               e.Cancel = true;
               return;
             }
             if (this.strPMType.Equals("1"))
             {
-              int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+              RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
               if (!str1.Equals(string.Empty))
-                this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+                this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
               e.Cancel = true;
               return;
             }
@@ -64,9 +64,9 @@ namespace QuaneTia.Main.WorkOrder
           bool flag2 = Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("2");
           if (Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("3") | flag2)
           {
-            int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("You are not authorised to close or cancel workorders", "MB1166", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+            RadMessageBox.Show(General.GetCaptionForMsgBox("You are not authorised to close or cancel workorders", "MB1166", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             if (!str1.Equals(string.Empty))
-              this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+              this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
             e.Cancel = true;
           }
         }
@@ -147,7 +147,7 @@ namespace QuaneTia.Main.WorkOrder
       }
       else
       {
-        int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+        RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
       }
     }
 
@@ -221,27 +221,27 @@ namespace QuaneTia.Main.WorkOrder
 
     private void txtProblemDesc_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtProblemDesc;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtProblemDesc;
     }
 
     private void txtCauseDesciptions_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtCauseDesciptions;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtCauseDesciptions;
     }
 
     private void txtActionTake_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtActionTake;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtActionTake;
     }
 
     private void txtPreventionTaken_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtPreventionTaken;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtPreventionTaken;
     }
 
     private void txtNotes_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtNotes;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtNotes;
     }
 
     private void txtDowntime_TextChanged(object sender, EventArgs e)
@@ -254,7 +254,7 @@ namespace QuaneTia.Main.WorkOrder
       RadTextBox radTextBox = (RadTextBox) sender;
       if (string.IsNullOrEmpty(radTextBox.Text))
       {
-        int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("Please Enter a Workorder No", "MB1170", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+        RadMessageBox.Show(General.GetCaptionForMsgBox("Please Enter a Workorder No", "MB1170", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
         this.SetWorkOrderNo(this.strWorkOrder);
       }
       else
