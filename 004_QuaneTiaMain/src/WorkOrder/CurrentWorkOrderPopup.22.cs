@@ -241,14 +241,14 @@ namespace QuaneTia.Main.WorkOrder
                         // sort at the end of each add keeps.
                         if (SeqId <= dtJobPlan.Rows.Count)
                         {
-                            int num1 = 0;
+                            int seqNo = 0;
                             int index = 0;
                             while (index < dtJobPlan.Rows.Count)
                             {
                                 if (index == Convert.ToInt32(SeqId) - 1)
-                                    ++num1;
-                                dtJobPlan.Rows[index]["SeqId"] = num1 + 1;
-                                ++num1;
+                                    ++seqNo;
+                                dtJobPlan.Rows[index]["SeqId"] = seqNo + 1;
+                                ++seqNo;
                                 ++index;
                             }
                         }
@@ -269,12 +269,12 @@ namespace QuaneTia.Main.WorkOrder
                         // Accepting before the add leaves only the new row in the Added state
                         // until the final accept.
                         dtJobPlan.AcceptChanges();
-                        DataRow row12 = dtJobPlan.NewRow();
-                        row12["SeqId"] = SeqId;
-                        row12["Details"] = txtJobDetails.Text;
-                        row12["Remarks"] = txtJobRemarks.Text;
-                        row12["Tag"] = "New";
-                        dtJobPlan.Rows.Add(row12);
+                        DataRow newRow = dtJobPlan.NewRow();
+                        newRow["SeqId"] = SeqId;
+                        newRow["Details"] = txtJobDetails.Text;
+                        newRow["Remarks"] = txtJobRemarks.Text;
+                        newRow["Tag"] = "New";
+                        dtJobPlan.Rows.Add(newRow);
 
                         isJobplanChanged = true;
                     }
@@ -307,7 +307,7 @@ namespace QuaneTia.Main.WorkOrder
                     {
                         if (dtJobPlan != null)
                         {
-                            int num1 = 1;
+                            int seqNo = 1;
                             int index = 0;
                             while (index < dtJobPlan.Rows.Count)
                             {
@@ -327,12 +327,12 @@ namespace QuaneTia.Main.WorkOrder
                                     // make room for the moved task.
                                     if (SeqId == Convert.ToInt32(dtJobPlan.Rows[index]["SeqId"]))
                                     {
-                                        dtJobPlan.Rows[index]["SeqId"] = num1 + 1;
-                                        ++num1;
+                                        dtJobPlan.Rows[index]["SeqId"] = seqNo + 1;
+                                        ++seqNo;
                                     }
                                     else
-                                        dtJobPlan.Rows[index]["SeqId"] = num1;
-                                    ++num1;
+                                        dtJobPlan.Rows[index]["SeqId"] = seqNo;
+                                    ++seqNo;
                                 }
                                 isJobplanChanged = true;
                                 ++index;

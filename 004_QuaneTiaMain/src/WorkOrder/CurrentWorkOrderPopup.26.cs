@@ -19,41 +19,41 @@ namespace QuaneTia.Main.WorkOrder
   {
     private void drpWorkStatus_SelectedIndexChanging(object sender, PositionChangingCancelEventArgs e)
     {
-      string str1 = Convert.ToString(this.drpWorkStatus.SelectedValue);
+      string strOldStatus = Convert.ToString(this.drpWorkStatus.SelectedValue);
       if (e.Position < 0)
       {
         RadMessageBox.Show(General.GetCaptionForMsgBox("Please select work status", "MB1168", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
         e.Cancel = true;
-        if (!str1.Equals(string.Empty))
-          this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
+        if (!strOldStatus.Equals(string.Empty))
+          this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
       }
       else
       {
-        bool flag1 = Convert.ToString(this.drpWorkType.SelectedValue).Equals("2");
+        bool isPreventive = Convert.ToString(this.drpWorkType.SelectedValue).Equals("2");
         int position = e.Position;
-        string str2 = Convert.ToString(this.drpWorkStatus.Items[position].Value);
-        if (flag1 && str2.Equals("3"))
+        string strNewStatus = Convert.ToString(this.drpWorkStatus.Items[position].Value);
+        if (isPreventive && strNewStatus.Equals("3"))
         {
-          string str3 = string.Empty;
+          string strPM = string.Empty;
           if (this.strPMType.Equals("1"))
-            str3 = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectTypePMgenByPMNo.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
+            strPM = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectTypePMgenByPMNo.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
           else
-            str3 = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectPmTypeByPMNoAndType.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
-          if (!string.IsNullOrEmpty(str3))
+            strPM = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectPmTypeByPMNoAndType.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
+          if (!string.IsNullOrEmpty(strPM))
           {
             if (!this.strPMType.Equals("1") && PMMeter.CanActualPMWOUpdatePMTablesUponClosing(this.strWorkOrder))
             {
               RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
-              if (!str1.Equals(string.Empty))
-                this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
+              if (!strOldStatus.Equals(string.Empty))
+                this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
               e.Cancel = true;
               return;
             }
             if (this.strPMType.Equals("1"))
             {
               RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
-              if (!str1.Equals(string.Empty))
-                this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
+              if (!strOldStatus.Equals(string.Empty))
+                this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
               e.Cancel = true;
               return;
             }
@@ -61,12 +61,12 @@ namespace QuaneTia.Main.WorkOrder
         }
         if (!AppValues.LoginAuth)
         {
-          bool flag2 = Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("2");
-          if (Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("3") | flag2)
+          bool isClose = Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("2");
+          if (Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("3") | isClose)
           {
             RadMessageBox.Show(General.GetCaptionForMsgBox("You are not authorised to close or cancel workorders", "MB1166", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
-            if (!str1.Equals(string.Empty))
-              this.drpWorkStatus.SelectedValue = Convert.ToInt32(str1);
+            if (!strOldStatus.Equals(string.Empty))
+              this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
             e.Cancel = true;
           }
         }
