@@ -368,7 +368,7 @@ namespace QuaneTia.Main.Assets
                 // Releasing mouse capture and sending a non-client button-down on the caption area
                 // lets Windows drag this borderless form by its title panel.
                 ReleaseCapture();
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, 2, 0);
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
         #endregion

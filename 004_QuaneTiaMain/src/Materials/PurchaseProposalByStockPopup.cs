@@ -111,7 +111,7 @@ namespace QuaneTia.Main.Materials
             if (e.Button != MouseButtons.Left || Environment.OSVersion.Platform != PlatformID.Win32NT)
                 return;
             PurchaseProposalByStockPopup.ReleaseCapture();
-            PurchaseProposalByStockPopup.SendMessage(this.Handle, 161, 2, 0);
+            PurchaseProposalByStockPopup.SendMessage(this.Handle, PurchaseProposalByStockPopup.WM_NCLBUTTONDOWN, PurchaseProposalByStockPopup.HT_CAPTION, 0);
         }
 
         private void BindGrid()

@@ -161,7 +161,7 @@ namespace QuaneTia.Main.Preventive
                 NewPMScheduleDateMonthPopup.ReleaseCapture();
                 // Releasing capture and sending a caption hit (2 is HTCAPTION) lets Windows drag
                 // this form by the title panel.
-                NewPMScheduleDateMonthPopup.SendMessage(this.Handle, NewPMScheduleDateMonthPopup.WM_NCLBUTTONDOWN, 2, 0);
+                NewPMScheduleDateMonthPopup.SendMessage(this.Handle, NewPMScheduleDateMonthPopup.WM_NCLBUTTONDOWN, NewPMScheduleDateMonthPopup.HT_CAPTION, 0);
             }
         }
 

@@ -37,7 +37,7 @@ namespace QuaneTia.Main.Preventive
                 // Releasing capture and sending a non-client button-down on the caption lets the
                 // title panel drag the form.
                 ReleaseCapture();
-                SendMessage(base.Handle, WM_NCLBUTTONDOWN, 2, 0);
+                SendMessage(base.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 

@@ -245,7 +245,7 @@ namespace QuaneTia.Main.Preventive
 				ReleaseCapture();
 				// The value 2 equals HT_CAPTION. Making Windows treat a click on the title panel
 				// as a caption click lets the user drag the form.
-				SendMessage(this.Handle, WM_NCLBUTTONDOWN, 2, 0);
+				SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
 			}
 		}
 

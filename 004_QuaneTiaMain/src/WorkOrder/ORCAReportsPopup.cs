@@ -101,7 +101,7 @@ namespace QuaneTia.Main.WorkOrder
                 // WM_NCLBUTTONDOWN with HT_CAPTION makes Windows treat the press as a click on the
                 // caption, so the form drags with the mouse. The mouse capture held by the panel
                 // must be released first or the system move loop does not start.
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, 2, 0);
+                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 

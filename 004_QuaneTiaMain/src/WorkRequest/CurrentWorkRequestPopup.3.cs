@@ -132,7 +132,7 @@ namespace QuaneTia.Main.WorkRequest
                 ReleaseCapture();
                 // Releasing the capture and sending a non-client button-down with hit-test 2 (the
                 // caption) lets Windows drag the form as if its title bar were pressed.
-                SendMessage(Handle, WM_NCLBUTTONDOWN, 2, 0);
+                SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
         #endregion
