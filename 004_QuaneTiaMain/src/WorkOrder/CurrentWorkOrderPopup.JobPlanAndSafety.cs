@@ -229,7 +229,7 @@ namespace QuaneTia.Main.WorkOrder
                     if (dtJobPlan != null)
                     {
                         // The duplicate check filters on the typed text, not on the rounded SeqId.
-                        DataRow row11 = ((IEnumerable<DataRow>)dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", ""))).FirstOrDefault<DataRow>();
+                        DataRow row11 = dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", "")).FirstOrDefault<DataRow>();
                         if (row11 != null)
                         {
                             RadMessageBox.Show(General.GetCaptionForMsgBox("Seq No Already Exist!", "MB1250", true), "", MessageBoxButtons.OK, RadMessageIcon.Error);
@@ -241,14 +241,14 @@ namespace QuaneTia.Main.WorkOrder
                         // sort at the end of each add keeps.
                         if (SeqId <= dtJobPlan.Rows.Count)
                         {
-                            int num1 = 0;
+                            int seqNo = 0;
                             int index = 0;
                             while (index < dtJobPlan.Rows.Count)
                             {
                                 if (index == Convert.ToInt32(SeqId) - 1)
-                                    ++num1;
-                                dtJobPlan.Rows[index]["SeqId"] = (object)(num1 + 1);
-                                ++num1;
+                                    ++seqNo;
+                                dtJobPlan.Rows[index]["SeqId"] = seqNo + 1;
+                                ++seqNo;
                                 ++index;
                             }
                         }
@@ -263,18 +263,18 @@ namespace QuaneTia.Main.WorkOrder
                             // as "New" or "Update" for saving. Rows already tagged "New" keep that
                             // tag.
                             if (!Convert.ToString(dtJobPlan.Rows[index1]["Tag"]).Equals("New"))
-                                dtJobPlan.Rows[index1]["Tag"] = (object)"Update";
+                                dtJobPlan.Rows[index1]["Tag"] = "Update";
                             ++index1;
                         }
                         // Accepting before the add leaves only the new row in the Added state
                         // until the final accept.
                         dtJobPlan.AcceptChanges();
-                        DataRow row12 = dtJobPlan.NewRow();
-                        row12["SeqId"] = (object)SeqId;
-                        row12["Details"] = (object)txtJobDetails.Text;
-                        row12["Remarks"] = (object)txtJobRemarks.Text;
-                        row12["Tag"] = (object)"New";
-                        dtJobPlan.Rows.Add(row12);
+                        DataRow newRow = dtJobPlan.NewRow();
+                        newRow["SeqId"] = SeqId;
+                        newRow["Details"] = txtJobDetails.Text;
+                        newRow["Remarks"] = txtJobRemarks.Text;
+                        newRow["Tag"] = "New";
+                        dtJobPlan.Rows.Add(newRow);
 
                         isJobplanChanged = true;
                     }
@@ -290,11 +290,11 @@ namespace QuaneTia.Main.WorkOrder
                 {
                     // Only a changed number is checked for duplicates, so saving a task under its
                     // own number passes.
-                    if ((double)(Convert.ToDouble(txtJobSeqNo.Text.Replace(",", ""))) != (double)intJobSeqId)
+                    if (Convert.ToDouble(txtJobSeqNo.Text.Replace(",", "")) != intJobSeqId)
                     {
                         if (dtJobPlan != null)
                         {
-                            DataRow row11 = ((IEnumerable<DataRow>)dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", ""))).FirstOrDefault<DataRow>();
+                            DataRow row11 = dtJobPlan.Select("SeqId=" + txtJobSeqNo.Text.Replace(",", "")).FirstOrDefault<DataRow>();
                             if (row11 != null)
                             {
                                 RadMessageBox.Show(General.GetCaptionForMsgBox("Seq No Already Exist!", "MB1250", true), "", MessageBoxButtons.OK, RadMessageIcon.Error);
@@ -307,7 +307,7 @@ namespace QuaneTia.Main.WorkOrder
                     {
                         if (dtJobPlan != null)
                         {
-                            int num1 = 1;
+                            int seqNo = 1;
                             int index = 0;
                             while (index < dtJobPlan.Rows.Count)
                             {
@@ -316,9 +316,9 @@ namespace QuaneTia.Main.WorkOrder
                                 // pass.
                                 if (Convert.ToInt32(dtJobPlan.Rows[index]["SeqId"]) == intJobSeqId)
                                 {
-                                    dtJobPlan.Rows[index]["SeqId"] = (object)SeqId;
-                                    dtJobPlan.Rows[index]["Details"] = (object)txtJobDetails.Text;
-                                    dtJobPlan.Rows[index]["Remarks"] = (object)txtJobRemarks.Text;
+                                    dtJobPlan.Rows[index]["SeqId"] = SeqId;
+                                    dtJobPlan.Rows[index]["Details"] = txtJobDetails.Text;
+                                    dtJobPlan.Rows[index]["Remarks"] = txtJobRemarks.Text;
                                     ++index;
                                 }
                                 if (index != dtJobPlan.Rows.Count)
@@ -327,12 +327,12 @@ namespace QuaneTia.Main.WorkOrder
                                     // make room for the moved task.
                                     if (SeqId == Convert.ToInt32(dtJobPlan.Rows[index]["SeqId"]))
                                     {
-                                        dtJobPlan.Rows[index]["SeqId"] = (object)(num1 + 1);
-                                        ++num1;
+                                        dtJobPlan.Rows[index]["SeqId"] = seqNo + 1;
+                                        ++seqNo;
                                     }
                                     else
-                                        dtJobPlan.Rows[index]["SeqId"] = (object)num1;
-                                    ++num1;
+                                        dtJobPlan.Rows[index]["SeqId"] = seqNo;
+                                    ++seqNo;
                                 }
                                 isJobplanChanged = true;
                                 ++index;
@@ -345,12 +345,12 @@ namespace QuaneTia.Main.WorkOrder
                         // updated here, and ReOrderSequence is then given the whole table.
                         if (dtJobPlan != null)
                         {
-                            DataRow row11 = ((IEnumerable<DataRow>)dtJobPlan.Select("SeqId=" + (object)intJobSeqId)).FirstOrDefault<DataRow>();
+                            DataRow row11 = dtJobPlan.Select("SeqId=" + intJobSeqId).FirstOrDefault<DataRow>();
                             if (row11 != null)
                             {
-                                row11["SeqId"] = (object)SeqId;
-                                row11["Details"] = (object)txtJobDetails.Text;
-                                row11["Remarks"] = (object)txtJobRemarks.Text;
+                                row11["SeqId"] = SeqId;
+                                row11["Details"] = txtJobDetails.Text;
+                                row11["Remarks"] = txtJobRemarks.Text;
                                 dtJobPlan.AcceptChanges();
                                 ReOrderSequence(ref dtJobPlan);
 
@@ -364,7 +364,7 @@ namespace QuaneTia.Main.WorkOrder
                         while (index1 < dtJobPlan.Rows.Count)
                         {
                             if (!Convert.ToString(dtJobPlan.Rows[index1]["Tag"]).Equals("New"))
-                                dtJobPlan.Rows[index1]["Tag"] = (object)"Update";
+                                dtJobPlan.Rows[index1]["Tag"] = "Update";
                             ++index1;
                         }
                         dtJobPlan.AcceptChanges();

@@ -19,41 +19,41 @@ namespace QuaneTia.Main.WorkOrder
   {
     private void drpWorkStatus_SelectedIndexChanging(object sender, PositionChangingCancelEventArgs e)
     {
-      string str1 = Convert.ToString(this.drpWorkStatus.SelectedValue);
+      string strOldStatus = Convert.ToString(this.drpWorkStatus.SelectedValue);
       if (e.Position < 0)
       {
-        int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("Please select work status", "MB1168", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+        RadMessageBox.Show(General.GetCaptionForMsgBox("Please select work status", "MB1168", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
         e.Cancel = true;
-        if (!str1.Equals(string.Empty))
-          this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+        if (!strOldStatus.Equals(string.Empty))
+          this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
       }
       else
       {
-        bool flag1 = Convert.ToString(this.drpWorkType.SelectedValue).Equals("2");
+        bool isPreventive = Convert.ToString(this.drpWorkType.SelectedValue).Equals("2");
         int position = e.Position;
-        string str2 = Convert.ToString(this.drpWorkStatus.Items[position].Value);
-        if (flag1 && str2.Equals("3"))
+        string strNewStatus = Convert.ToString(this.drpWorkStatus.Items[position].Value);
+        if (isPreventive && strNewStatus.Equals("3"))
         {
-          string str3 = string.Empty;
+          string strPM = string.Empty;
           if (this.strPMType.Equals("1"))
-            str3 = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectTypePMgenByPMNo.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
+            strPM = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectTypePMgenByPMNo.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
           else
-            str3 = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectPmTypeByPMNoAndType.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
-          if (!string.IsNullOrEmpty(str3))
+            strPM = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectPmTypeByPMNoAndType.Replace("@PMNo", Convert.ToString(this.drpPMNo.SelectedValue)));
+          if (!string.IsNullOrEmpty(strPM))
           {
             if (!this.strPMType.Equals("1") && PMMeter.CanActualPMWOUpdatePMTablesUponClosing(this.strWorkOrder))
             {
-              int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
-              if (!str1.Equals(string.Empty))
-                this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+              RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+              if (!strOldStatus.Equals(string.Empty))
+                this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
               e.Cancel = true;
               return;
             }
             if (this.strPMType.Equals("1"))
             {
-              int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
-              if (!str1.Equals(string.Empty))
-                this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+              RadMessageBox.Show(General.GetCaptionForMsgBox("This work order cannot be cancelled because it is based on an actual schedule", "MB1169", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+              if (!strOldStatus.Equals(string.Empty))
+                this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
               e.Cancel = true;
               return;
             }
@@ -61,12 +61,12 @@ namespace QuaneTia.Main.WorkOrder
         }
         if (!AppValues.LoginAuth)
         {
-          bool flag2 = Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("2");
-          if (Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("3") | flag2)
+          bool isClose = Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("2");
+          if (Convert.ToString(this.drpWorkStatus.Items[position].Value).Equals("3") | isClose)
           {
-            int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("You are not authorised to close or cancel workorders", "MB1166", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
-            if (!str1.Equals(string.Empty))
-              this.drpWorkStatus.SelectedValue = (object) Convert.ToInt32(str1);
+            RadMessageBox.Show(General.GetCaptionForMsgBox("You are not authorised to close or cancel workorders", "MB1166", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+            if (!strOldStatus.Equals(string.Empty))
+              this.drpWorkStatus.SelectedValue = Convert.ToInt32(strOldStatus);
             e.Cancel = true;
           }
         }
@@ -94,7 +94,7 @@ namespace QuaneTia.Main.WorkOrder
         element1.AutoSize = true;
         if (e.Column.Name.Equals("View"))
         {
-          element1.Image = (Image) QuaneTia.Images.Properties.Resources.View;
+          element1.Image = QuaneTia.Images.Properties.Resources.View;
         }
         else
         {
@@ -104,9 +104,9 @@ namespace QuaneTia.Main.WorkOrder
             string query = "IF EXISTS(SELECT 1 FROM ExtFiles WHERE SourceID = '@SourceID') SELECT 1 ELSE SELECT 0";
             string sql = query.Replace("@SourceID", str.Replace("'", "''"));
             if (InnerQuery.IntegerQuery(sql) == 1)
-              element1.Image = (Image) QuaneTia.Images.Properties.Resources.Attach;
+              element1.Image = QuaneTia.Images.Properties.Resources.Attach;
             else
-              element1.Image = (Image) QuaneTia.Images.Properties.Resources.Attach_NoFiles;
+              element1.Image = QuaneTia.Images.Properties.Resources.Attach_NoFiles;
           }
           else if (e.Column.Name.Equals("Document"))
           {
@@ -114,10 +114,10 @@ namespace QuaneTia.Main.WorkOrder
             string query = "IF EXISTS(SELECT 1 FROM ExtFiles WHERE SourceID = '@SourceID' AND Source = 10) SELECT 1 ELSE SELECT 0";
             string sql = query.Replace("@SourceID", str.Replace("'", "''"));
             if (InnerQuery.IntegerQuery(sql) == 1)
-              element1.Image = (Image) QuaneTia.Images.Properties.Resources.Attach;
+              element1.Image = QuaneTia.Images.Properties.Resources.Attach;
           }
           else
-            element1.Image = (Image) QuaneTia.Images.Properties.Resources.delete;
+            element1.Image = QuaneTia.Images.Properties.Resources.delete;
         }
       }
     }
@@ -133,7 +133,7 @@ namespace QuaneTia.Main.WorkOrder
         {
           parent.Close();
           frmAttachment.Dispose();
-          frmAttachment = (Attachments) null;
+          frmAttachment = null;
         }
       }
       if (!this.grdBatchUpdatePMchk.CurrentColumn.Name.Equals("Document"))
@@ -147,7 +147,7 @@ namespace QuaneTia.Main.WorkOrder
       }
       else
       {
-        int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+        RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.FileMsg, "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
       }
     }
 
@@ -159,7 +159,7 @@ namespace QuaneTia.Main.WorkOrder
         return;
       parent.Close();
       updateCommentsPopup.Dispose();
-      updateCommentsPopup = (WOUpdateCommentsPopup) null;
+      updateCommentsPopup = null;
       this.fillUpdateComments();
     }
 
@@ -187,7 +187,7 @@ namespace QuaneTia.Main.WorkOrder
         return;
       parent.Close();
       loneWorkingLog.Dispose();
-      loneWorkingLog = (Main.WorkOrder.LoneWorkingLog) null;
+      loneWorkingLog = null;
     }
 
     private void tableLayoutPanel2_Paint(object sender, PaintEventArgs e)
@@ -216,32 +216,32 @@ namespace QuaneTia.Main.WorkOrder
         return;
       parent.Close();
       workOrderLog.Dispose();
-      workOrderLog = (Main.WorkOrder.LoneWorkingMgmtWOLog) null;
+      workOrderLog = null;
     }
 
     private void txtProblemDesc_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtProblemDesc;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtProblemDesc;
     }
 
     private void txtCauseDesciptions_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtCauseDesciptions;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtCauseDesciptions;
     }
 
     private void txtActionTake_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtActionTake;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtActionTake;
     }
 
     private void txtPreventionTaken_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtPreventionTaken;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtPreventionTaken;
     }
 
     private void txtNotes_Enter(object sender, EventArgs e)
     {
-      this.radSpellChecker1.AutoSpellCheckControl = (object) this.txtNotes;
+      this.radSpellChecker1.AutoSpellCheckControl = this.txtNotes;
     }
 
     private void txtDowntime_TextChanged(object sender, EventArgs e)
@@ -254,7 +254,7 @@ namespace QuaneTia.Main.WorkOrder
       RadTextBox radTextBox = (RadTextBox) sender;
       if (string.IsNullOrEmpty(radTextBox.Text))
       {
-        int num = (int) RadMessageBox.Show(General.GetCaptionForMsgBox("Please Enter a Workorder No", "MB1170", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+        RadMessageBox.Show(General.GetCaptionForMsgBox("Please Enter a Workorder No", "MB1170", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
         this.SetWorkOrderNo(this.strWorkOrder);
       }
       else
