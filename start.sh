@@ -1,13 +1,13 @@
 #!/bin/sh
 # Starts QuaneTia as a user runs it: builds if needed, starts the SQL Server stand-in on 127.0.0.1:1433
-# (its data under ~/.quanetia/sql, the database made from 003_QuaneTiaDataAccess/Database on the first
+# (its data under ~/.quanetia/sql, the database made from QuaneTia.DataAccess/Database on the first
 # start) unless a server already listens there, runs the program under Mono, and stops the stand-in it
 # started when the program ends. QUANETIA_SQL_PORT picks another port.
 set -e
 cd "$(dirname "$0")"
 PORT="${QUANETIA_SQL_PORT:-1433}"
 DATA="$HOME/.quanetia/sql"
-EXE=004_QuaneTiaMain/bin/Debug/QuaneTia.Main.exe
+EXE=QuaneTia.Main/bin/Debug/QuaneTia.Main.exe
 SQL=stubs/SqlServer/bin/Debug/SqlServer.dll
 
 [ -f "$EXE" ] && [ -f "$SQL" ] || dotnet build QuaneTia.sln -nologo -v q
@@ -15,7 +15,7 @@ SQL=stubs/SqlServer/bin/Debug/SqlServer.dll
 SERVER=
 if ! bash -c "exec 3<>/dev/tcp/127.0.0.1/$PORT" 2>/dev/null; then
     SCRIPT=
-    [ -d "$DATA" ] || SCRIPT="--script 003_QuaneTiaDataAccess/Database"
+    [ -d "$DATA" ] || SCRIPT="--script QuaneTia.DataAccess/Database"
     mkdir -p "$DATA"
     dotnet "$SQL" --port "$PORT" --data "$DATA" $SCRIPT >"$DATA/server.log" 2>&1 &
     SERVER=$!

@@ -384,7 +384,7 @@ namespace QuaneTia.Tests
         [Fact]
         public void UserGuideOpenedWhereTheCodeFindsItAndItsMessageWhenAbsent()
         {
-            // the guide ships in the program's folder (004_QuaneTiaMain/bin/Debug); the test host's folder has none
+            // the guide ships in the program's folder (QuaneTia.Main/bin/Debug); the test host's folder has none
             string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserGuideSQL.pdf");
             string guide = Path.Combine(QuaneTia.Common.Classes.AppValues.ApplicationPath, "UserGuideSQL.pdf");
             Assert.True(File.Exists(shipped));

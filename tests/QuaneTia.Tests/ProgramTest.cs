@@ -215,7 +215,7 @@ namespace QuaneTia.Tests
         }
 
         /// <summary>
-        /// The Excel templates (004_QuaneTiaMain/ExcelReport, copied to the test's output) where the program looks for them:
+        /// The Excel templates (QuaneTia.Main/ExcelReport, copied to the test's output) where the program looks for them:
         /// beside its executable, which in a test run is the test host's.
         /// </summary>
         protected static void ExcelTemplatesBesideTheProgram()

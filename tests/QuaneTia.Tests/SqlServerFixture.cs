@@ -11,7 +11,7 @@ namespace QuaneTia.Tests
 {
     /// <summary>
     /// Starts the already-built SQL Server stand-in (stubs/SqlServer) on a free port with a fresh data folder,
-    /// creates the database from 003_QuaneTiaDataAccess/Database, and points DatabaseFactory at it.
+    /// creates the database from QuaneTia.DataAccess/Database, and points DatabaseFactory at it.
     /// </summary>
     public class SqlServerFixture : IDisposable
     {
@@ -34,7 +34,7 @@ namespace QuaneTia.Tests
 
             dataDir = Path.Combine(Path.GetTempPath(), "quanetia-sql-" + Guid.NewGuid().ToString("N"));
             var start = new ProcessStartInfo("dotnet",
-                $"\"{dll}\" --port {port} --data \"{dataDir}\" --script \"{Path.Combine(root, "003_QuaneTiaDataAccess", "Database")}\" --watch-stdin")
+                $"\"{dll}\" --port {port} --data \"{dataDir}\" --script \"{Path.Combine(root, "QuaneTia.DataAccess", "Database")}\" --watch-stdin")
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,   // the server stops when this test run ends, even if Dispose never runs
