@@ -176,7 +176,7 @@ namespace QuaneTia.Tests
 
             // receive: the vendor is required; then 10 at 10.0 into the first sub-store
             Assert.Contains("Please select a vendor", Save(form, "btnReceiveSave", () => { Get<RadMaskedEditBox>(form, "txtReceiveQuantity").Text = "10"; }));
-            // an empty unit price leaves the quantity box without a total and is asked for on Save
+            // an empty unit price: leaving the quantity box raises no error, and Save asks for the price
             Assert.Contains("Please provide Unit Price", Save(form, "btnReceiveSave", () =>
             {
                 Get<RadDropDownList>(form, "drpReceiveSupplierName").SelectedValue = supplier;
