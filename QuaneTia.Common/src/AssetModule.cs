@@ -34,7 +34,7 @@ namespace QuaneTia.Common.Classes
                         string employee_sites = General.GetEmployeeSites(Convert.ToString(dtAssetEmployee.Rows[x]["employeeno"]), true);
                         if (Strings.InStr(1, employee_sites, Convert.ToString(dtAssetEmployee.Rows[x]["sitecode"]), CompareMethod.Binary) < 1)
                         {
-                            InnerQuery.VoidQuery(Resources.Resources.SQLScript_Asset.AssetTransferPopupDeleteAssetEmployee.Replace("@AssetNo", General.GetText(Convert.ToString(dtAssetEmployee.Rows[x]["assetno"])).Replace("@EmpNo", General.GetText(Convert.ToString(dtAssetEmployee.Rows[x]["employeeno"])))));
+                            InnerQuery.VoidQuery(Resources.Resources.SQLScript_Asset.AssetTransferPopupDeleteAssetEmployee.Replace("@AssetNo", General.GetText(Convert.ToString(dtAssetEmployee.Rows[x]["assetno"]))).Replace("@EmpNo", General.GetText(Convert.ToString(dtAssetEmployee.Rows[x]["employeeno"]))));
                         }
                     }
 
