@@ -368,13 +368,15 @@ namespace QuaneTia.Common.Classes
 
                     string RelatedID = e.CellElement.RowElement.Data.Cells["SourceID"].Value.ToString();
                     // Document cells read SourceID and also require Source = 10. When nothing
-                    // matches, no image is assigned here.
+                    // matches, the image is cleared.
                     string qry = "IF EXISTS(SELECT 1 FROM ExtFiles WHERE SourceID = '@SourceID' AND Source = 10) SELECT 1 ELSE SELECT 0";
                     qry = qry.Replace("@SourceID", RelatedID.Replace("'", "''"));
                     bool IsFiles = InnerQuery.IntegerQuery(qry) == 1 ? true : false;
 
                     if (IsFiles)
                         btn.Image = QuaneTia.Images.Properties.Resources.Attach;
+                    else
+                        btn.Image = null;
                 }
                 else
                 {
