@@ -22,7 +22,8 @@ namespace QuaneTia.Common.Classes
 
                 if (funcReturnValue == "1")
                 {
-                    SendMailUsingOutlook(recipients, cc, attachments, subject, msg);
+                    if (!SendMailUsingOutlook(recipients, cc, attachments, subject, msg))
+                        RadMessageBox.Show("Error Sending Email using Outlook.", "", MessageBoxButtons.OK, RadMessageIcon.Error);
                 }
                 else
                 {
@@ -532,7 +533,8 @@ namespace QuaneTia.Common.Classes
                 Microsoft.Office.Interop.Outlook.Application outlookApp = new Microsoft.Office.Interop.Outlook.Application();
                 Microsoft.Office.Interop.Outlook.NameSpace olNS = outlookApp.GetNamespace("MAPI");
                 Microsoft.Office.Interop.Outlook.MAPIFolder olFolder = olNS.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox);
-                recipient = ((Microsoft.Office.Interop.Outlook.MailItem)olFolder.Items[1]).SenderEmailAddress;
+                if (String.IsNullOrWhiteSpace(recipient))
+                    recipient = ((Microsoft.Office.Interop.Outlook.MailItem)olFolder.Items[1]).SenderEmailAddress;
                 oMsg.HTMLBody =  msg.Replace("\r\n", "<br>").Replace("\n", "<br>");
                 int sigHtmlLength = oMsg.Body.Length + 1;
                 int sigStart = 1;
