@@ -532,6 +532,13 @@ namespace QuaneTia.Common.Classes
                         if (!System.IO.Directory.Exists(folderPath))
                             System.IO.Directory.CreateDirectory(folderPath);
 
+                        if (!string.IsNullOrEmpty(SourceID))
+                        {
+                            folderPath = folderPath + @"\" + SourceID;
+                            if (!System.IO.Directory.Exists(folderPath))
+                                System.IO.Directory.CreateDirectory(folderPath);
+                        }
+
                         if (!subSourceID.Equals(string.Empty))
                         {
                             folderPath = folderPath + @"\" + subSourceID;
@@ -1149,7 +1156,7 @@ namespace QuaneTia.Common.Classes
                 }
                 else
                 {
-                    if (!(refText.Substring(0, 1).Equals("*")))
+                    if (!refText.StartsWith("*"))
                         refText = AppValues.noTransIndicator + RelableME(refText);
                     else
                         refText = RelableME(refText);
