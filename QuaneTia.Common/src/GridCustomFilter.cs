@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
@@ -172,9 +173,9 @@ namespace QuaneTia.Common.Classes
                     // [Select All] Show/Hide Checkbox
                     topnode.Checked = true;
                     DataView dv = new DataView(DtSource);
-                    // Single quotes are doubled so that a search like O'Neil stays a valid
-                    // DataView RowFilter literal.
-                    string safeFilterText = (filterText ?? string.Empty).Replace("'", "''");
+                    // Single quotes are doubled and LIKE wildcards and brackets are enclosed in
+                    // brackets, so that the search stays a valid DataView RowFilter literal.
+                    string safeFilterText = Regex.Replace((filterText ?? string.Empty).Replace("'", "''"), @"[*%\[\]]", "[$0]");
                     // Example: typing "ab" gives "Name like '%ab%'", which keeps every row whose
                     // display value contains "ab".
                     dv.RowFilter = DisplayMember + " like " + "'%" + safeFilterText + "%'";
@@ -354,10 +355,9 @@ namespace QuaneTia.Common.Classes
 
                     string strExp = grid.FilterDescriptors.Expression.ToString();
 
-                    // Only a substring test on the member name; when the LIKE clause is missing,
-                    // IndexOf returns -1 and the resulting exception is swallowed by the outer
-                    // catch.
-                    if (strExp.Contains(filterMember))
+                    // The box is filled only when the expression holds a LIKE clause for this
+                    // column.
+                    if (strExp.Contains(filterMember) && strExp.Contains("(" + FilterActualColumn + " LIKE '%"))
                     {
                         int indexStart;
                         // The offset 9 is " LIKE '%" (8 characters) plus the leading "(". For a
@@ -588,7 +588,7 @@ namespace QuaneTia.Common.Classes
             RadDateTimePicker FromDate = (RadDateTimePicker)PopupDateFilter.Controls[2];
             RadDateTimePicker ToDate = (RadDateTimePicker)PopupDateFilter.Controls[5];
 
-            if (!string.IsNullOrEmpty(Convert.ToString(ToDate.Value)))
+            if (!string.IsNullOrEmpty(ToDate.Text))
             {
                 // The To date is moved to 23:59:59 so that the whole last day is included; for
                 // example 05/03 becomes 05/03 23:59:59.
