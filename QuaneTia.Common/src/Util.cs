@@ -297,7 +297,7 @@ namespace QuaneTia.Common.Classes
                 else if (colType.Equals("System.Double") || colType.Equals("System.Decimal")) //number fonmat
                     xlRange.NumberFormat = "#,##0.00";
                 else if (colType.Equals("System.Int32") && customFormat) //number fonmat
-                    xlRange.NumberFormat = "#,##0,###";
+                    xlRange.NumberFormat = "#,##0";
                 else if (colType.Equals("System.Int32") && !customFormat) //number fonmat
                     xlRange.NumberFormat = "0";
                 else
@@ -471,7 +471,7 @@ namespace QuaneTia.Common.Classes
 
         public static string Serialize<T>(T obj)
         {
-            using (StreamWriter writer = new StreamWriter(new MemoryStream(), Encoding.UTF8))
+            using (StreamWriter writer = new StreamWriter(new MemoryStream(), new UTF8Encoding(false)))
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(T));
                 serializer.Serialize(writer, obj);
