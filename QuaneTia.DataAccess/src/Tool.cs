@@ -241,6 +241,11 @@ namespace QuaneTia.DataAccess
             {
                 this.currCustodian=Convert.ToString(dr["CurrCustodian"]);
             }
+
+            if (tbl.Columns.Contains("SectionNo") == true)
+            {
+                this.sectionNo=Convert.ToString(dr["SectionNo"]);
+            }
         }
         #endregion
 
