@@ -770,6 +770,8 @@ namespace QuaneTia.DataAccess
             }
             if (dt.Columns.Contains("msrepl_tran_version"))
             {
+                if (!(dr["msrepl_tran_version"] is DBNull))
+                    msrepl_tran_version = new Guid(Convert.ToString(dr["msrepl_tran_version"]));
             }
             if (dt.Columns.Contains("cost_center_no"))
             {
