@@ -181,6 +181,11 @@ namespace QuaneTia.Main.Administration
                     txtNewPart.Text = string.Empty;
                     txtNewPart.Focus();
                 }
+                else if (drpPartNo.SelectedValue == null)
+                {
+                    RadMessageBox.Show(General.GetCaptionForMsgBox("Please select a Part No"), "",
+                             MessageBoxButtons.OK, RadMessageIcon.Info);
+                }
                 else
                 {
                     DataAccess.Stockcode.UpdatePartNo(0, drpPartNo.SelectedValue.ToString(), txtNewPart.Text.Trim(), AppValues.LoginEmpID);
@@ -617,11 +622,26 @@ namespace QuaneTia.Main.Administration
         {
             try
             {
-                DataAccess.Stockcode.UpdateTaskNo(4, drpTaskNo.SelectedValue.ToString(), txtNewTaskNo.Text.Trim(), AppValues.LoginEmpID);
-                ResetTaskNo();
-                BindPMTaskNoDropdown();
-                RadMessageBox.Show(General.GetCaptionForMsgBox("Record Updated"), "",
+                if (string.IsNullOrWhiteSpace(txtNewTaskNo.Text))
+                {
+                    RadMessageBox.Show(General.GetCaptionForMsgBox("New Task No cannot be empty"), "",
                              MessageBoxButtons.OK, RadMessageIcon.Info);
+                    txtNewTaskNo.Text = string.Empty;
+                    txtNewTaskNo.Focus();
+                }
+                else if (drpTaskNo.SelectedValue == null)
+                {
+                    RadMessageBox.Show(General.GetCaptionForMsgBox("Please select a Task No"), "",
+                             MessageBoxButtons.OK, RadMessageIcon.Info);
+                }
+                else
+                {
+                    DataAccess.Stockcode.UpdateTaskNo(4, drpTaskNo.SelectedValue.ToString(), txtNewTaskNo.Text.Trim(), AppValues.LoginEmpID);
+                    ResetTaskNo();
+                    BindPMTaskNoDropdown();
+                    RadMessageBox.Show(General.GetCaptionForMsgBox("Record Updated"), "",
+                             MessageBoxButtons.OK, RadMessageIcon.Info);
+                }
             }
             catch (Exception ex)
             {
