@@ -333,12 +333,12 @@ namespace QuaneTia.Main.Administration
 
                 employeeList.Dispose();
                 employeeList = null;
-                if (AppValues.NewItemInfo.Success)
+                if (AppValues.NewItemInfo != null && AppValues.NewItemInfo.Success)
                 {
                     ReloadForm(AppValues.NewItemInfo.EmployeeNo);
                     AppValues.NewItemInfo = null;
-                    this.Show();
                 }
+                this.Show();
             }
         }
         private void CheckedAllAllowAssets()
