@@ -435,7 +435,6 @@ namespace QuaneTia.Main.Administration
                 {
                     strQuery = "SELECT Course.CourseID, Course.CourseCode, Course.CourseName, CASE WHEN Course.IsMandatory = 1 THEN 'Yes' ELSE 'No' END AS IsMandatory, TrainingType.TrainingType, Course.ValidityInMonths, Course.ReminderIntervalDays " +
                            "   FROM Course JOIN TrainingType ON Course.TrainingTypeID = TrainingType.TrainingTypeID " +
-                           "   JOIN CourseSelvaRen ON Course.CourseID = CourseSelvaRen.CourseID " +
                            "   WHERE Course.CourseID NOT IN (SELECT CourseID FROM EmployeeTrainings WHERE EmployeeNo = '" + txtEmpNo.Text.Trim().Replace("'", "''") + "') " +
                            "   AND Course.CourseID IN (SELECT CourseID FROM CourseSites WHERE SiteCode = '" + DefaultsiteCode + "') " +
                            "ORDER BY Course.IsMandatory DESC, Course.CourseCode ASC";
