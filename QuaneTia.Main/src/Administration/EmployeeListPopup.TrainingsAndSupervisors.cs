@@ -78,6 +78,7 @@ namespace QuaneTia.Main.Administration
                     e.RowElement.ForeColor = ColorTranslator.FromHtml("#FFBF00");
             }
 
+            grdEmpTrainings.CellFormatting -= grdEmpTrainings_CellFormatting;
             grdEmpTrainings.CellFormatting += grdEmpTrainings_CellFormatting;
         }
 
