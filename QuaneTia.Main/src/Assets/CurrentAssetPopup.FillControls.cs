@@ -392,7 +392,10 @@ namespace QuaneTia.Main.Assets
                         return;
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    RadMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                }
             }
         }
         #endregion
