@@ -261,7 +261,7 @@ namespace QuaneTia.Main.Assets
         /// </summary>
         private void CalDepValue()
         {
-            if (Convert.ToDouble(this.txtEstimatedLife.Text) == 0)
+            if (string.IsNullOrWhiteSpace(this.txtEstimatedLife.Text) || Convert.ToDouble(this.txtEstimatedLife.Text) == 0)
             {
                 this.txtCurrentValue.Value = 0d;
             }
