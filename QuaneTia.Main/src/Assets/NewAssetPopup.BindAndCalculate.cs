@@ -141,9 +141,9 @@ namespace QuaneTia.Main.Assets
         /// </summary>
         private void CalDepValue()
         {
-            // A zero life sets the value to 0 and returns before the division below can divide by
-            // zero. This text is converted as it stands, without removing thousands separators.
-            if (Convert.ToDouble(txtEstimatedLife.Text) == 0)
+            // An empty or zero life sets the value to 0 and returns before the division below can
+            // divide by zero. This text is converted as it stands, without removing thousands separators.
+            if (string.IsNullOrWhiteSpace(txtEstimatedLife.Text) || Convert.ToDouble(txtEstimatedLife.Text) == 0)
             {
                 txtCurrentValue.Value = 0d;
                 return;
