@@ -16,8 +16,16 @@ namespace QuaneTia.Main
 
         static Telerik.WinControls.UI.RadGridView GridData;
         static Telerik.WinControls.UI.RadTextBox TextBoxData;
+        static BackgroundWorker activeWorker;
         public static void BindGridData(ref Telerik.WinControls.UI.RadGridView Grid, string Query, string FocusColumn, string FocusValue, Telerik.WinControls.UI.RadTextBox txtNoOfRecord, int focusRowIndex = 0)
         {
+            if (activeWorker != null && activeWorker.IsBusy && GridData != Grid)
+            {
+                // The grid, query and table are shared, so another grid waits for the running query.
+                Telerik.WinControls.UI.RadGridView waitingGrid = Grid;
+                activeWorker.RunWorkerCompleted += (sender, e) => BindGridData(ref waitingGrid, Query, FocusColumn, FocusValue, txtNoOfRecord, focusRowIndex);
+                return;
+            }
             GridData = Grid;
           
             if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled && GridData.Name.Equals("grdWorkOrder") || AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled && GridData.Name.Equals("grdWorkOrder"))
@@ -65,6 +73,7 @@ namespace QuaneTia.Main
 
             TextBoxData = txtNoOfRecord;
             focusIndex = focusRowIndex;
+            activeWorker = myBackgroundWorker;
             if (!myBackgroundWorker.IsBusy)
                 myBackgroundWorker.RunWorkerAsync();
 
@@ -87,7 +96,11 @@ namespace QuaneTia.Main
 
         static void myBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (dtData.Rows.Count > 0)
+            if (e.Error != null)
+            {
+                RadMessageBox.Show(e.Error.Message);
+            }
+            else if (dtData.Rows.Count > 0)
             {
                 if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled && GridData.Name.Equals("grdWorkOrder") || AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled && GridData.Name.Equals("grdWorkOrder"))
                 {
