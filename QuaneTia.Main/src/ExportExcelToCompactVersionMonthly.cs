@@ -34,6 +34,9 @@ namespace QuaneTia.Main
             Microsoft.Office.Interop.Excel.Application appExcelInterop = new
             Microsoft.Office.Interop.Excel.Application();
             appExcelInterop.Visible = false;
+            _Workbook workbook = null;
+            try
+            {
 
             //Report generation
 
@@ -57,7 +60,7 @@ namespace QuaneTia.Main
                 dtScheduleColl = dsSchedule.Tables[0];
             }
 
-            _Workbook workbook = appExcelInterop.Workbooks.Open(this.strExcelFilePath, Missing.Value, Missing.Value, Missing.Value,
+            workbook = appExcelInterop.Workbooks.Open(this.strExcelFilePath, Missing.Value, Missing.Value, Missing.Value,
         Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value,
         Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
@@ -172,6 +175,14 @@ namespace QuaneTia.Main
             headerCells.WrapText = false;
             headerCells = (Range)xlSheet.Range["A1", "A1"];
             headerCells.Select();
+            }
+            catch
+            {
+                appExcelInterop.DisplayAlerts = false;
+                appExcelInterop.Quit();
+                if (Marshal.IsComObject(appExcelInterop)) Marshal.ReleaseComObject(appExcelInterop);
+                throw;
+            }
             //Save
             try
             {
