@@ -1225,7 +1225,8 @@ namespace QuaneTia.Main
                     // The timer is stopped here as well as being flagged, because this form is
                     // only hidden and the timer would otherwise keep polling under the Login form.
                     LoneWorkingAckDesktopAlert.Popup.ClosePopup(RadPopupCloseReason.CloseCalled);
-                    objLoneWorkingWOsForAckAlertTimer.Stop();
+                    if (objLoneWorkingWOsForAckAlertTimer != null)
+                        objLoneWorkingWOsForAckAlertTimer.Stop();
                     LoneWorkingAckDesktopAlert = null;
                     LoneWorkingWOsAckWindow = null;
                 }
@@ -2746,7 +2747,8 @@ namespace QuaneTia.Main
             if ((AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled) || (AppValues.IsCleanerOpsUser && AppValues.IsWOListRefreshForCleanerOpsUserFeatureEnabled))
             {
                 this.LoneWorkingAckDesktopAlert.Popup.ClosePopup(RadPopupCloseReason.CloseCalled);
-                objLoneWorkingWOsForAckAlertTimer.Stop();
+                if (objLoneWorkingWOsForAckAlertTimer != null)
+                    objLoneWorkingWOsForAckAlertTimer.Stop();
             }
         }
 
