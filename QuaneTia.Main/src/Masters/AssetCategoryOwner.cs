@@ -448,8 +448,8 @@ namespace QuaneTia.Main.Masters
                
                     this.drpAssetCategoryDesc.SelectedValue = Convert.ToString(e.Row.Cells["AssetCategoryCode"].Value);
                     this.drpAssetCategoryCode.SelectedValue = Convert.ToString(e.Row.Cells["AssetCategory"].Value);
-                    this.drpEmpName.SelectedValue = Convert.ToString(e.Row.Cells["EmployeeNo"].Value);
                     this.drpEmpCode.SelectedValue = Convert.ToString(e.Row.Cells["FirstName"].Value);
+                    this.drpEmpName.SelectedValue = Convert.ToString(e.Row.Cells["EmployeeNo"].Value);
                     this.drpDepartment.SelectedValue = Convert.ToString(e.Row.Cells["SiteCode"].Value);
                     this.drpStatus.SelectedValue = Convert.ToString(e.Row.Cells["Active"].Value);
                     // The edit flag and ID are set after the combos, so save uses this row's ID in
@@ -465,27 +465,37 @@ namespace QuaneTia.Main.Masters
         /// </summary>
         private void drpAssetCategoryCode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.drpAssetCategoryDesc.SelectedValueChanged -= drpAssetCategoryDesc_SelectedIndexChanged;
+            this.drpAssetCategoryDesc.SelectedIndexChanged -= drpAssetCategoryDesc_SelectedIndexChanged;
             this.drpAssetCategoryDesc.SelectedValue = this.drpAssetCategoryCode.Text;
-            this.drpAssetCategoryDesc.SelectedValueChanged += drpAssetCategoryDesc_SelectedIndexChanged;
+            this.drpAssetCategoryDesc.SelectedIndexChanged += drpAssetCategoryDesc_SelectedIndexChanged;
         }
         private void drpAssetCategoryDesc_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.drpAssetCategoryCode.SelectedValueChanged -= drpAssetCategoryCode_SelectedIndexChanged;
+            this.drpAssetCategoryCode.SelectedIndexChanged -= drpAssetCategoryCode_SelectedIndexChanged;
             this.drpAssetCategoryCode.SelectedValue = this.drpAssetCategoryDesc.Text;
-            this.drpAssetCategoryCode.SelectedValueChanged += drpAssetCategoryCode_SelectedIndexChanged;
+            this.drpAssetCategoryCode.SelectedIndexChanged += drpAssetCategoryCode_SelectedIndexChanged;
         }
         private void drpEmpCode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.drpEmpName.SelectedValueChanged -= drpEmpName_SelectedIndexChanged;
+            this.drpEmpName.SelectedIndexChanged -= drpEmpName_SelectedIndexChanged;
             this.drpEmpName.SelectedValue = this.drpEmpCode.Text;
-            this.drpEmpName.SelectedValueChanged += drpEmpName_SelectedIndexChanged;
+            this.drpEmpName.SelectedIndexChanged += drpEmpName_SelectedIndexChanged;
         }
         private void drpEmpName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.drpEmpCode.SelectedValueChanged -= drpEmpCode_SelectedIndexChanged;
+            this.drpEmpCode.SelectedIndexChanged -= drpEmpCode_SelectedIndexChanged;
             this.drpEmpCode.SelectedValue = this.drpEmpName.Text;
-            this.drpEmpCode.SelectedValueChanged += drpEmpCode_SelectedIndexChanged;
+            // A first name that two employees share finds the first of them; the row of the picked EmployeeNo is taken.
+            string empNo = Convert.ToString(this.drpEmpName.SelectedValue);
+            foreach (GridViewRowInfo row in this.drpEmpCode.EditorControl.Rows)
+            {
+                if (empNo != string.Empty && Convert.ToString(row.Cells["EmployeeNo"].Value) == empNo)
+                {
+                    this.drpEmpCode.EditorControl.CurrentRow = row;
+                    break;
+                }
+            }
+            this.drpEmpCode.SelectedIndexChanged += drpEmpCode_SelectedIndexChanged;
         }
         private void grdAssetCategoryOwner_CellFormatting(object sender, CellFormattingEventArgs e)
         {
