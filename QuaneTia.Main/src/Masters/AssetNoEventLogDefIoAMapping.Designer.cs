@@ -272,7 +272,7 @@ namespace QuaneTia.Main.Masters
             // txtImpactOnAvailability
             // 
             this.txtImpactOnAvailability.Location = new System.Drawing.Point(505, 108);
-            this.txtImpactOnAvailability.Mask = "999.99";
+            this.txtImpactOnAvailability.Mask = "n2";
             this.txtImpactOnAvailability.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
             this.txtImpactOnAvailability.Name = "txtImpactOnAvailability";
             this.txtImpactOnAvailability.NullText = "Enter Value";
