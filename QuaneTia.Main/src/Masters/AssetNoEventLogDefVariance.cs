@@ -146,12 +146,12 @@ namespace QuaneTia.Main.Masters
                 RadMessageBox.Show("Asset not selected.", "", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
 
-            else if (Convert.ToInt32(txtCalcMeanDays.Text.Trim()) < 7)
+            else if (ToDays(txtCalcMeanDays.Text.Trim()) < 7)
             {
                 RadMessageBox.Show("Calc Mean Days can not be less than 7.", "", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
 
-            else if (Convert.ToInt32(txtAssessmentDays.Text.Trim()) < 7)
+            else if (ToDays(txtAssessmentDays.Text.Trim()) < 7)
             {
                 RadMessageBox.Show("Assessment Days can not be less than 7.", "", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
@@ -241,7 +241,7 @@ namespace QuaneTia.Main.Masters
         {
             try
             {
-                string sql = "UPDATE spoc_AssetNoEventLogDefVariance SET AssetNo = '@AssetNo', EventLogDef = '@EventLogDef', TriggerVariance = @TriggerVariance, CalcMeanDays = @CalcMeanDays, IgnoreDays = @IgnoreDays, AssessmentDays = @AssessmentDays, Active = @Active WHERE ID = @ID";
+                string sql = "UPDATE spoc_AssetNoEventLogDefVariance SET AssetNo = '@AssetNo', EventLogDef = '@EventLogDef', TriggerVariance = '@TriggerVariance', CalcMeanDays = '@CalcMeanDays', IgnoreDays = '@IgnoreDays', AssessmentDays = '@AssessmentDays', Active = '@Active' WHERE ID = @ID";
                 sql = sql.Replace("@AssetNo", EscapeSqlText(assetNo))
                             .Replace("@EventLogDef", EscapeSqlText(eventLogDef))
                             .Replace("@TriggerVariance", ToSqlNumber(triggerVariance))
@@ -403,6 +403,12 @@ namespace QuaneTia.Main.Masters
             drpAssetNo.Focus();
         }
 
+        private static int ToDays(string value)
+        {
+            int days;
+            return int.TryParse(value, NumberStyles.Number, CultureInfo.CurrentCulture, out days) ? days : 0;
+        }
+
         private static string EscapeSqlText(string value)
         {
             return value == null ? string.Empty : value.Replace("'", "''");
@@ -410,7 +416,7 @@ namespace QuaneTia.Main.Masters
 
         private static string ToSqlNumber(string value)
         {
-            if (string.IsNullOrEmpty(value)) return value;
+            if (string.IsNullOrEmpty(value)) return "0";
             return decimal.Parse(value, NumberStyles.Number, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
         }
         #endregion User Defined Methods
