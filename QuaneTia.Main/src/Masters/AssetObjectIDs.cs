@@ -80,7 +80,7 @@ namespace QuaneTia.Main.Masters
         {
             if (e.KeyCode == Keys.Escape)
             {                
-                this.DialogResult = DialogResult.OK;
+                imgClose_Click(sender, EventArgs.Empty);
             }         
         }       
 
