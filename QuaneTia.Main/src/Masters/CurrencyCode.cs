@@ -136,7 +136,7 @@ namespace QuaneTia.Main.Masters
                         }
                     }
 
-                    InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.CurrencyCodeUpdate.Replace("@country_name",General.GetText(txtCountryName.Text)).Replace("@currency_name", General.GetText(txtCurrencyName.Text)).Replace("@conversion_rate", txtConversionRate.Text).Replace("@currency_id", General.GetText(Convert.ToString(intCurrencyCoe))));
+                    InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.CurrencyCodeUpdate.Replace("@country_name",General.GetText(txtCountryName.Text)).Replace("@currency_name", General.GetText(txtCurrencyName.Text)).Replace("@conversion_rate", Convert.ToDouble(txtConversionRate.Text).ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture)).Replace("@currency_id", General.GetText(Convert.ToString(intCurrencyCoe))));
                     RadMessageBox.Show(General.GetCaptionForMsgBox("Currency has been updated", "MB836"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
 
                 }
