@@ -273,8 +273,8 @@ namespace QuaneTia.Main.Masters
 
                 if (intSequenceNo < CurrentRiskNo)
                 {
-                    CmdString = "UPDATE DRAQuestions SET SiteQuestionNo = SiteQuestionNo + 1 WHERE DRAID <> @DRAID AND SiteQuestionNo >= @SiteQuestionNo AND SiteCode = '@SiteCode'";
-                    CmdString = CmdString.Replace("@DRAID", DRAID.ToString()).Replace("@SiteQuestionNo", intSequenceNo.ToString()).Replace("@SiteCode", General.GetText(drpDeptCode.SelectedValue.ToString()));
+                    CmdString = "UPDATE DRAQuestions SET SiteQuestionNo = SiteQuestionNo + 1 WHERE DRAID <> @DRAID AND (SiteQuestionNo >= @SiteQuestionNo AND SiteQuestionNo < @OldSiteQuestionNo) AND SiteCode = '@SiteCode'";
+                    CmdString = CmdString.Replace("@DRAID", DRAID.ToString()).Replace("@OldSiteQuestionNo", CurrentRiskNo.ToString()).Replace("@SiteQuestionNo", intSequenceNo.ToString()).Replace("@SiteCode", General.GetText(drpDeptCode.SelectedValue.ToString()));
                     InnerQuery.VoidQuery(CmdString);
                 }
                 else if (intSequenceNo > CurrentRiskNo)
