@@ -452,6 +452,8 @@ namespace QuaneTia.Main.Masters
                 chkLWSMS.Checked = Convert.ToString(e.Row.Cells["lw_sms"].Value).ToLower().Equals("true");
                 if (!Convert.ToString(e.Row.Cells["lw_wotrade"].Value).Equals(string.Empty))
                     drpSelvaRen.SelectedValue = Convert.ToInt32(e.Row.Cells["lw_wotrade"].Value);
+                else
+                    drpSelvaRen.SelectedIndex = -1;
             }
 
             txtDeptCode.Enabled = false;
