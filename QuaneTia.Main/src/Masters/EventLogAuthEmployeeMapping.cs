@@ -266,16 +266,26 @@ namespace QuaneTia.Main.Masters
 
         private void drpEmpCode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            drpEmpName.SelectedValueChanged -= drpEmpName_SelectedIndexChanged;
+            drpEmpName.SelectedIndexChanged -= drpEmpName_SelectedIndexChanged;
             drpEmpName.SelectedValue = this.drpEmpCode.Text;
-            drpEmpName.SelectedValueChanged += drpEmpName_SelectedIndexChanged;
+            drpEmpName.SelectedIndexChanged += drpEmpName_SelectedIndexChanged;
         }
 
         private void drpEmpName_SelectedIndexChanged(object sender, EventArgs e)
         {
-            drpEmpCode.SelectedValueChanged -= drpEmpCode_SelectedIndexChanged;
+            drpEmpCode.SelectedIndexChanged -= drpEmpCode_SelectedIndexChanged;
             drpEmpCode.SelectedValue = this.drpEmpName.Text;
-            drpEmpCode.SelectedValueChanged += drpEmpCode_SelectedIndexChanged;
+            // A first name that two employees share finds the first of them; the row of the picked EmployeeNo is taken.
+            string empNo = Convert.ToString(drpEmpName.SelectedValue);
+            foreach (GridViewRowInfo row in drpEmpCode.EditorControl.Rows)
+            {
+                if (empNo != string.Empty && Convert.ToString(row.Cells["EmployeeNo"].Value) == empNo)
+                {
+                    drpEmpCode.EditorControl.CurrentRow = row;
+                    break;
+                }
+            }
+            drpEmpCode.SelectedIndexChanged += drpEmpCode_SelectedIndexChanged;
         }
 
         private void grd_CellDoubleClick(object sender, GridViewCellEventArgs e)
@@ -286,8 +296,8 @@ namespace QuaneTia.Main.Masters
             }
             else
             {
-                drpEmpName.SelectedValue = Convert.ToString(e.Row.Cells["EmployeeNo"].Value);
                 drpEmpCode.SelectedValue = Convert.ToString(e.Row.Cells["FirstName"].Value);
+                drpEmpName.SelectedValue = Convert.ToString(e.Row.Cells["EmployeeNo"].Value);
                 txtEventLogDef.Text = Convert.ToString(e.Row.Cells["EventLogDefinition"].Value);
 
                 IsEdit = true;
