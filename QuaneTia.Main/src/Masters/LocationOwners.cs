@@ -263,6 +263,24 @@ namespace QuaneTia.Main.Masters
                     // only filled when IsEdit is set, so in this branch it should hold a number.
                     int intRecordId = Convert.ToInt32(lblID.Text);
 
+                    if (strDeptCode.Equals(string.Empty))
+                    {
+                        RadMessageBox.Show("Site not selected.", string.Empty, MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                        return;
+                    }
+
+                    if (stEmpid.Equals(string.Empty))
+                    {
+                        RadMessageBox.Show("Employee not selected.", string.Empty, MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                        return;
+                    }
+
+                    if (strLocCode.Equals(string.Empty))
+                    {
+                        RadMessageBox.Show("location No. not selected.", string.Empty, MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                        return;
+                    }
+
                     // The duplicate check uses the values now in the combos, not the row's
                     // original values, because the update may move the record to another site,
                     // employee or location.
