@@ -118,7 +118,7 @@ namespace QuaneTia.Main.Masters
         {
             if (e.RowIndex == -1) return;
 
-            string sEventLogDef = ((System.Object)(e.Row.Cells["EventLogDef"].Value)).ToString();
+            string sEventLogDef = Convert.ToString(e.Row.Cells["EventLogDef"].Value);
             string sQry = "SELECT COUNT(1) FROM spoc_EventLogDefinitionsLW WHERE EventLogDef = '@EventLogDef'";
             sQry = sQry.Replace("@EventLogDef", General.GetText(sEventLogDef.ToString()));
             if (InnerQuery.IntegerQuery(sQry) > 0)
@@ -149,8 +149,11 @@ namespace QuaneTia.Main.Masters
         private void grdSelvaRen_UserDeletingRow(object sender, GridViewRowCancelEventArgs e)
         {
             string sQry = "DELETE FROM spoc_EventLogDefinitionsLW WHERE EventLogLWID = @EventLogLWID";
-            InnerQuery.VoidQuery(sQry.Replace("@EventLogLWID", General.GetText(Convert.ToString(e.Rows[0].Cells["EventLogLWID"].Value))));
-            BindGrid();
+            foreach (GridViewRowInfo row in e.Rows)
+            {
+                InnerQuery.VoidQuery(sQry.Replace("@EventLogLWID", General.GetText(Convert.ToString(row.Cells["EventLogLWID"].Value))));
+            }
+            this.BeginInvoke(new MethodInvoker(BindGrid));
         }
 
         private void grdSelvaRen_CellBeginEdit(object sender, GridViewCellCancelEventArgs e)
