@@ -24,6 +24,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -66,6 +67,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -100,6 +102,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -140,6 +143,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -172,6 +176,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -200,6 +205,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -232,6 +238,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -262,6 +269,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -294,6 +302,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
@@ -330,6 +339,7 @@ namespace QuaneTia.Main.Masters
                 }
                 else
                 {
+                    ((Telerik.WinControls.RadElement)(e.CellElement)).Children[0].Children[0].Visibility = Telerik.WinControls.ElementVisibility.Visible;
                     Telerik.WinControls.UI.RadButtonElement button = ((Telerik.WinControls.UI.RadButtonElement)(((Telerik.WinControls.RadElement)(e.CellElement)).Children[0]));
                     button.ButtonFillElement.BackColor = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor2 = System.Drawing.Color.Transparent;
