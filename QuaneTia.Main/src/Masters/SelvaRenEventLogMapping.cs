@@ -204,6 +204,11 @@ namespace QuaneTia.Main.Masters
                                 " VALUES(" + "'" + EscapeSql(Convert.ToString(e.Rows[0].Cells["EventlogDefinition"].Value)) + "'" + ", " +
                                 "'" + EscapeSql(Convert.ToString(e.Rows[0].Cells["SelvaRenID"].Value)) + "'" + ")";
             QuaneTia.DataAccess.InnerQuery.VoidQuery(strQuery);
+            DataRowView addedRow = e.Rows[0].DataBoundItem as DataRowView;
+            if (addedRow != null)
+                addedRow["ID"] = QuaneTia.DataAccess.InnerQuery.IntegerQuery("SELECT MAX(ID) FROM spoc_SelvaRenEventLogDefinitionMapping WHERE EventLogDefinition = '" +
+                                EscapeSql(Convert.ToString(e.Rows[0].Cells["EventlogDefinition"].Value)) + "' AND SelvaRenID = '" +
+                                EscapeSql(Convert.ToString(e.Rows[0].Cells["SelvaRenID"].Value)) + "'");
         }
 
         private void grd_ValueChanging(object sender, ValueChangingEventArgs e)
@@ -217,7 +222,7 @@ namespace QuaneTia.Main.Masters
             if (!(sender is RadMultiColumnComboBoxElement)) return;
 
             string cmbDisplayMemeber = ((RadMultiColumnComboBoxElement)sender).DisplayMember;
-            string newValue = ((object)e.NewValue).ToString();
+            string newValue = Convert.ToString(e.NewValue);
 
             GridViewRowInfo selectedRow = grd.SelectedRows[0];
             // The hidden ID column holds the database key used to exclude this record from the
