@@ -207,6 +207,16 @@ namespace QuaneTia.Main.Masters
                     if (grd.SelectedRows.Count == 0) return;
                     string empno = Convert.ToString(drpEmpCode.SelectedValue);
                     string sitecode = Convert.ToString(drpDeptCode.SelectedValue);
+                    if (sitecode.Equals(string.Empty))
+                    {
+                        RadMessageBox.Show("Site not selected.", "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                        return; //Let user select the value.
+                    }
+                    if (empno.Equals(string.Empty))
+                    {
+                        RadMessageBox.Show("Employee not selected.", "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                        return; //Let user select the value.
+                    }
                     int rowID = Convert.ToInt32(lblID.Text);
 
                     if (IsMappingExistsBeforeUpdate(empno, sitecode, rowID))
