@@ -322,7 +322,7 @@ namespace QuaneTia.Main.Masters
                 btnElement.ButtonFillElement.BackColor3 = Color.Transparent;
                 btnElement.ButtonFillElement.BackColor4 = Color.Transparent;
                 btnElement.TextImageRelation = TextImageRelation.Overlay;
-                btnElement.DisplayStyle = DisplayStyle.Text;
+                btnElement.DisplayStyle = DisplayStyle.Image;
                 btnElement.ImageAlignment = ContentAlignment.MiddleCenter;
                 btnElement.Image = Images.Properties.Resources.delete;
                 btnElement.AutoSize = true;
