@@ -141,6 +141,7 @@ namespace QuaneTia.Main.Masters
                 // nothing is translated.
                 General.TranslateFromControls(this, null);
             }
+            FillControls();
             General.TransalateGridHeader(ref grdExternalDoc);
 
             // Change tracking is attached only when a supplier number is present, which keeps the
@@ -239,9 +240,9 @@ namespace QuaneTia.Main.Masters
         /// </summary>
         private void BindExternalDocument()
         {
-            // The source ID passed here is empty, so the list is not filtered by the supplier
-            // number.
-            DataSet tmpDataSet = Asset.SelectExtDocsBySourceID(string.Empty, (int)Enums.FormCode.SuppliersDocument);
+            // The source ID passed here is the supplier number, so the list is filtered by the
+            // supplier.
+            DataSet tmpDataSet = Asset.SelectExtDocsBySourceID(strSupplierNo, (int)Enums.FormCode.SuppliersDocument);
             if (tmpDataSet.Tables.Count > 0)
             {
                 Binder.BindDataGridView(ref grdExternalDoc, tmpDataSet.Tables[0], true);
