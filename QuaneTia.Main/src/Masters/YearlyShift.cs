@@ -155,10 +155,11 @@ namespace QuaneTia.Main.Masters
                     // Same containment test as the insert path, but rows carrying the same shift
                     // letter are left out, so a range may sit inside another range of its own
                     // shift.
-                    query = "SELECT COUNT(1) FROM YearlyShift WHERE StartDateTime >= '@StartDateTime' AND EndDateTime <= '@EndDateTime' AND Shift <> '@Shift'";
+                    query = "SELECT COUNT(1) FROM YearlyShift WHERE StartDateTime >= '@StartDateTime' AND EndDateTime <= '@EndDateTime' AND Shift <> '@Shift' AND ID <> @ID";
                     query = query.Replace("@StartDateTime", startDateTime);
                     query = query.Replace("@EndDateTime", endDateTime);
                     query = query.Replace("@Shift", shift.Replace("'", "''"));
+                    query = query.Replace("@ID", recordID.ToString());
 
                     if (InnerQuery.IntegerQuery(query) > 0)
                     {
