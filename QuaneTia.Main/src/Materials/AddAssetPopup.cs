@@ -200,6 +200,7 @@ namespace QuaneTia.Main.Materials
         private void filterLocationByDeptCode(string strDeptcode)
         {
             DataSet ds = QuaneTia.DataAccess.Location.SelectBySiteCode(strDeptcode);
+            this.drpLocationNo.DataSource = null;
             if (ds.Tables.Count > 0)
             {
                 if (ds.Tables[0].Rows.Count > 0)
