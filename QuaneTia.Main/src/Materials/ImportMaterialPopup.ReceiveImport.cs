@@ -117,9 +117,9 @@ namespace QuaneTia.Main.Materials
                     insertValues["@Date"] = Date;
                     insertValues["@MRNNo"] = EscapeSqlText(exMRNNo);
                     insertValues["@Vendor"] = EscapeSqlText(exVendorNo);
-                    insertValues["@QtyRec"] = RecQty.ToString();
+                    insertValues["@QtyRec"] = RecQty.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     insertValues["@PONo"] = EscapeSqlText(exPONo);
-                    insertValues["@Price1"] = Cost.ToString();
+                    insertValues["@Price1"] = Cost.ToString(System.Globalization.CultureInfo.InvariantCulture);
                     insertValues["@SiteCode"] = EscapeSqlText(exSiteCode);
                     insertValues["@SubStoreCode"] = EscapeSqlText(exSubstoreCode);
                     insertValues["@BatchNo"] = EscapeSqlText(exBatchNo);
@@ -142,15 +142,20 @@ namespace QuaneTia.Main.Materials
                         }
                         catch { }
                     }
+                    else if (string.IsNullOrEmpty(OldAvgPrice) && !string.IsNullOrEmpty(exPrice1))
+                    {
+                        NewAvgPrice = Cost;
+                    }
 
-                    InnerQuery.VoidQuery(Resources.Resources.SQLScript_Materials.ImportMaterialPopupAvgPriceUpdate.Replace("@AvgPrice", NewAvgPrice.ToString()).Replace("@StockNo", EscapeSqlText(exStockCode)));
-
-                    RadMessageBox.Show(General.GetCaptionForMsgBox("Data has been saved", "MB525"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                    InnerQuery.VoidQuery(Resources.Resources.SQLScript_Materials.ImportMaterialPopupAvgPriceUpdate.Replace("@AvgPrice", NewAvgPrice.ToString(System.Globalization.CultureInfo.InvariantCulture)).Replace("@StockNo", EscapeSqlText(exStockCode)));
 
                 }
+
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Data has been saved", "MB525"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
-            catch
+            catch (Exception ex)
             {
+                RadMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
             finally
             {
