@@ -147,7 +147,7 @@ namespace QuaneTia.Main.Materials
                 double siteBalanceStockDbl = Convert.ToDouble(siteBalanceStockString);
                 if (siteBalanceStockDbl < 0) siteBalanceStockDbl = -siteBalanceStockDbl;
                 var avgPriceStockSiteStr =
-                    Convert.ToString((Convert.ToDouble(txtAveragePrice.Text) * Convert.ToDouble(txtDeptTotalBalance.Text) +
+                    Convert.ToString((Convert.ToDouble(txtAveragePrice.Text) * siteBalanceStockDbl +
                                       (Convert.ToDouble(txtReceiveQuantity.Text) *
                                        Convert.ToDouble(txtReceiveUnitPrice.Text))) /
                                      (siteBalanceStockDbl + Convert.ToDouble(txtReceiveQuantity.Text)));
@@ -165,7 +165,7 @@ namespace QuaneTia.Main.Materials
                 if (subStoreBalanceStockDbl < 0) subStoreBalanceStockDbl = -subStoreBalanceStockDbl;
                 
                 avgPriceStockSubStoreStr =
-                    Convert.ToString((Convert.ToDouble(TextAvgUnitPriceRec.Text) * Convert.ToDouble(subStoreTotalBalanceString) +
+                    Convert.ToString((Convert.ToDouble(TextAvgUnitPriceRec.Text) * subStoreBalanceStockDbl +
                                       (Convert.ToDouble(txtReceiveQuantity.Text) *
                                        Convert.ToDouble(txtReceiveUnitPrice.Text))) /
                                      (subStoreBalanceStockDbl + Convert.ToDouble(txtReceiveQuantity.Text)));
