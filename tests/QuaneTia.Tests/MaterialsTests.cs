@@ -258,6 +258,9 @@ namespace QuaneTia.Tests
             Assert.Equal(3, Balance(part, s2));
             Assert.Equal(5, OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtDeptTotalBalance").Text)));
             Assert.Equal(1, OnUi(() => Get<RadGridView>(form, "grdSubStoreTransfer").Rows.Count));
+            // an adjustment in the other sub-store is checked against that sub-store's balance: 3 counted out of the second
+            Save(form, "btnAdjustSave", () => { Get<MCCB>(form, "drpAdjustStoreCode").SelectedValue = s2; Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-3"; });
+            Assert.Equal(0, Balance(part, s2));
 
             // the transaction list shows each of them
             Click(() => Get<RadButton>(form, "btnTransactionList").PerformClick());

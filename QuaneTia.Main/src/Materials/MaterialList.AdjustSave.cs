@@ -129,7 +129,7 @@ namespace QuaneTia.Main.Materials
             {
                 strSQLStmt = Resources.Resources.SQLScript_Materials.MaterialListBalanceStockFromStockShelfItem
                                         .Replace("@SiteCode", General.GetText(Convert.ToString(drpDeptCode.SelectedValue)))
-                                        .Replace("@SubStoreCode", General.GetText(Convert.ToString(drpSubStore.SelectedValue)))
+                                        .Replace("@SubStoreCode", General.GetText(Convert.ToString(drpAdjustStoreCode.SelectedValue)))
                                         .Replace("@StockNo", General.GetText(strStockNo))    
                                         .Replace("@BatchNo", General.GetText(txtAdjustBatchNo.Text));
             }
@@ -137,7 +137,7 @@ namespace QuaneTia.Main.Materials
             {
                 strSQLStmt = Resources.Resources.SQLScript_Materials.MaterialListBalanceStockFromStockBalanceBySubStore
                                         .Replace("@SiteCode", General.GetText(Convert.ToString(drpDeptCode.SelectedValue)))
-                                        .Replace("@SubStoreCode", General.GetText(Convert.ToString(drpSubStore.SelectedValue)))
+                                        .Replace("@SubStoreCode", General.GetText(Convert.ToString(drpAdjustStoreCode.SelectedValue)))
                                         .Replace("@StockNo", General.GetText(strStockNo));
             }
 
