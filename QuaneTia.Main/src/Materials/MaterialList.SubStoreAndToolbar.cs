@@ -185,7 +185,7 @@ namespace QuaneTia.Main.Materials
                 // start at 0, and the store price comes from the standard price box.
                 string strCodeLevel = QuaneTia.Resources.Resources.SQLScript_Materials.MaterialListStockCodeLevelInsert.Replace("@stock_no", QuaneTia.Common.Classes.General.GetText(nStockNo))
                         .Replace("@sub_store_code", QuaneTia.Common.Classes.General.GetText(Convert.ToString(drpSubStoreToSubStore.SelectedValue)))
-                        .Replace("@SiteCode", QuaneTia.Common.Classes.General.GetText(Convert.ToString(drpDeptCode.SelectedValue)))
+                        .Replace("@SiteCode", QuaneTia.Common.Classes.General.GetText(Convert.ToString(drpSubStoreToDeptCode.SelectedValue)))
                         .Replace("@max_level", "0")
                         .Replace("@re_order_level", "0")
                         .Replace("@min_level", "0")
