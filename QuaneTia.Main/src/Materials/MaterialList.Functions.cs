@@ -182,6 +182,7 @@ namespace QuaneTia.Main.Materials
 
             if (!txtStatus.Text.Equals("A"))
             {
+                btnDirectIssue.Enabled = false;
                 btnReceiveSave.Enabled = false;
                 btnIssueSave.Enabled = false;
                 btnReturnSave.Enabled = false;
