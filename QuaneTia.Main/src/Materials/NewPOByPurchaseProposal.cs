@@ -348,12 +348,12 @@ namespace QuaneTia.Main.Materials
             string sPRNo;
             if (string.IsNullOrWhiteSpace(sQuery))
             {
-                sPRNo = Convert.ToString(this.drpDeptCode.SelectedValue) + Convert.ToString(General.GetServerDate().Year).Substring(2) + "000001";
+                sPRNo = Convert.ToString(this.CurrentSiteCode) + Convert.ToString(General.GetServerDate().Year).Substring(2) + "000001";
             }
             else
             {
                 sPRNo = Convert.ToString(Convert.ToInt32("1" + sQuery.Substring(sQuery.Length - 6)) + 1).Substring(1);
-                sPRNo = Convert.ToString(this.drpDeptCode.SelectedValue) + Convert.ToString(General.GetServerDate().Year).Substring(2) + sPRNo;
+                sPRNo = Convert.ToString(this.CurrentSiteCode) + Convert.ToString(General.GetServerDate().Year).Substring(2) + sPRNo;
             }
 
             string sPRNoSql = sPRNo.Replace("'", "''");
@@ -362,7 +362,7 @@ namespace QuaneTia.Main.Materials
             string sEmpNoSql = (AppValues.LoginEmpNo ?? string.Empty).Replace("'", "''");
 
             string sDelId = "SELECT DeliverId FROM master_deliverto WHERE SiteCode = '@SiteCode' AND IsDefault = 1";
-            sDelId = sDelId.Replace("@SiteCode", this.drpDeptCode.SelectedValue.ToString().Replace("'", "''"));
+            sDelId = sDelId.Replace("@SiteCode", Convert.ToString(this.CurrentSiteCode).Replace("'", "''"));
             string iDelId = InnerQuery.StringQuery(sDelId);
 
             string costCenter = string.Empty;
