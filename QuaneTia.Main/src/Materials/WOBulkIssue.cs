@@ -310,7 +310,7 @@ namespace QuaneTia.Main.Materials
 
             DataRow selectRow = IssueDataTable.AsEnumerable().SingleOrDefault(r => r.Field<string>("StockCode").Equals(stockNo));
             if (selectRow != null)
-                quantity += Convert.ToInt32(selectRow["Quantity"].ToString());
+                quantity += Convert.ToDouble(selectRow["Quantity"]);
 
             drpStockNo.MultiColumnComboBoxElement.ClosePopup();
 
