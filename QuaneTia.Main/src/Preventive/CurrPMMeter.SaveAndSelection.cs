@@ -211,6 +211,12 @@ namespace QuaneTia.Main.Preventive
                         intAswo,Convert.ToString(drpSupplier.SelectedValue),
                         intPM);
 
+                    if (!blnSave)
+                    {
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("PM Meter could not be updated", ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                        return;
+                    }
+
 
                     for (int intLoop = 0; intLoop < grdMultiple.RowCount; intLoop++)
                     {
