@@ -1346,5 +1346,27 @@ namespace QuaneTia.Tests
             DataRow closed = Rows("SELECT WorkStatus, PMMetReading FROM WorkOrders WHERE WorkorderNo = N'" + wo + "'").Rows[0];
             Assert.Equal(new[] { 2d, 650d }, new[] { Convert.ToDouble(closed["WorkStatus"]), Convert.ToDouble(closed["PMMetReading"]) });
         }
+
+        [Fact]
+        public void AnExistingThresholdMeterSavedKeepsItsLimitTasksAndMeterReading()
+        {
+            var (low, asset, trade) = ScheduleData();
+            string high = ScheduleData().task, meterNo = Unique("M");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, Lowerlimit, Upperlimit, PMLowTaskNo, PMUppTaskNo, Units, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                + "VALUES (N'" + meterNo + "', N'Tank level', N'" + asset + "', N'MAIN', '1', 1, 20, 0, 10, 50, N'" + low + "', N'" + high + "', N'bar', 0, N'" + trade + "', 0, -1)");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            RadGridView grid = Get<RadGridView>(list, "grdList");
+            Until(() => Cells(grid, "MeterNo").Contains(meterNo) ? "listed" : null);
+            DoubleClickCell(grid, OnUi(() => Array.IndexOf(Cells(grid, "MeterNo"), meterNo)), "MeterNo");
+            CurrPMMeter current = Until(() => Open<CurrPMMeter>());
+            Assert.True(OnUi(() => Get<RadCheckBox>(current, "chkThresholdMeter").Checked));
+            answer = DialogResult.Yes;
+            Click(() => Get<RadButton>(current, "btnSave").PerformClick());
+            Assert.Equal("Do you wish to save the data ?", Message());
+            Assert.Equal("PM Meter Updated", Message());
+            answer = DialogResult.OK;
+            DataRow saved = Rows("SELECT PMLowTaskNo, PMUppTaskNo, StartMeterReading FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
+            Assert.Equal(new object[] { low, high, 20 }, new object[] { saved["PMLowTaskNo"], saved["PMUppTaskNo"], Convert.ToInt32(saved["StartMeterReading"]) });
+        }
     }
 }

@@ -199,10 +199,7 @@ namespace QuaneTia.Main.Preventive
                     drpUpperTaskNo.Enabled = true;
                     txtUpperTaskDesc.Enabled = true;
 
-                    txtMeterReading.Value = 0d;
                     txtMeterFrequency.Value = 0d;
-                    drpLowerTaskNo.SelectedValue = null;
-                    drpUpperTaskNo.SelectedValue = null;
                     txtMaxDailyInc.Value = 0d;
 
                     drpPMTaskNo.SelectedIndex = -1;
@@ -345,9 +342,9 @@ namespace QuaneTia.Main.Preventive
         private bool isMeteredPMForAssetAmendable(string AssetNo, string MeterNo)
         {
             bool isamendable = true;
-            string SitecodeFromPmMeter = SQLScript_Preventive.SelectSiteCodeFromPmMeters.Replace("@assetno", AssetNo).Replace("@meterno", MeterNo);
-            string SitecodeFromAsset = SQLScript_Preventive.SelectSiteCodeFromAssets.Replace("@assetnumber", AssetNo);
-            if (SitecodeFromPmMeter == SitecodeFromAsset)
+            string SitecodeFromPmMeter = InnerQuery.StringQuery(SQLScript_Preventive.SelectSiteCodeFromPmMeters.Replace("@assetno", General.GetText(AssetNo)).Replace("@meterno", General.GetText(MeterNo)));
+            string SitecodeFromAsset = InnerQuery.StringQuery(SQLScript_Preventive.SelectSiteCodeFromAssets.Replace("@assetnumber", General.GetText(AssetNo)));
+            if (!string.IsNullOrEmpty(SitecodeFromPmMeter) && !string.IsNullOrEmpty(SitecodeFromAsset) && SitecodeFromPmMeter != SitecodeFromAsset)
             {
                 isamendable = false;
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This PM cannot be amended because the asset it is refering to has been transfered to another site.", "MB1279", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
