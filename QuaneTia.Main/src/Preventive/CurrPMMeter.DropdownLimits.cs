@@ -56,20 +56,20 @@ namespace QuaneTia.Main.Preventive
                 QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.AddNewmultiplepmmetertemp2.Replace("@EmpNo", QuaneTia.Common.Classes.AppValues.LoginEmpNo));
                 DataSet ds1 = QuaneTia.DataAccess.InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectAllFrommultiplepmmetertemp2.Replace("@PMNo", QuaneTia.Common.Classes.General.GetText(PMNo)).Replace("@EmpNo", QuaneTia.Common.Classes.AppValues.LoginEmpNo));
                 counter = QuaneTia.DataAccess.InnerQuery.IntegerQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectPmCounterFromPmmeters.Replace("@MeterNo", QuaneTia.Common.Classes.General.GetText(txtMeterNo.Text)));
-                if (ds.Tables[0].Rows.Count > 0)
+                if (ds1.Tables[0].Rows.Count > 0)
                 {
                     while (counter < PMCounter - 1)
                     {
                         taskNo = QuaneTia.DataAccess.InnerQuery.StringQuery("select pminctaskno from pmmeters where meterno = N'" + QuaneTia.Common.Classes.General.GetText(txtMeterNo.Text) + "'");
                         for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
                         {
-                            if (ds.Tables[0].Rows[i]["MCount"].ToString() == Convert.ToString(counter + 1))
+                            if (ds1.Tables[0].Rows[i]["MCount"].ToString() == Convert.ToString(counter + 1))
                             {
-                                taskNo = ds.Tables[0].Rows[i]["MTaskNo"].ToString();
-                                ds.Tables[0].Rows[i]["MCount"] = Convert.ToInt32(ds.Tables[0].Rows[i]["MCount"]) + Convert.ToInt32(ds.Tables[0].Rows[i]["MSeq"]);
-                                if (!string.IsNullOrWhiteSpace(ds.Tables[0].Rows[i]["FreqDays"].ToString()) && ds.Tables[0].Rows[i]["FreqDays"].ToString() != "0")
+                                taskNo = ds1.Tables[0].Rows[i]["MTaskNo"].ToString();
+                                ds1.Tables[0].Rows[i]["MCount"] = Convert.ToInt32(ds1.Tables[0].Rows[i]["MCount"]) + Convert.ToInt32(ds1.Tables[0].Rows[i]["MSeq"]);
+                                if (!string.IsNullOrWhiteSpace(ds1.Tables[0].Rows[i]["FreqDays"].ToString()) && ds1.Tables[0].Rows[i]["FreqDays"].ToString() != "0")
                                 {
-                                    ds.Tables[0].Rows[i]["NextDate"] = Convert.ToDateTime(ds.Tables[0].Rows[i]["NextDate"]).AddDays(Convert.ToInt32(ds.Tables[0].Rows[i]["FreqDays"]));
+                                    ds1.Tables[0].Rows[i]["NextDate"] = Convert.ToDateTime(ds1.Tables[0].Rows[i]["NextDate"]).AddDays(Convert.ToInt32(ds1.Tables[0].Rows[i]["FreqDays"]));
                                 }
                             }
                         }
