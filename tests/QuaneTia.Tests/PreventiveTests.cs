@@ -759,6 +759,18 @@ namespace QuaneTia.Tests
             SavesANewName(current, pmNo, "Edited ");
             DataRow edited = Rows("SELECT TypePMGen, TargetStartDate, NextDate FROM PMSchedule WHERE PMNo = N'" + pmNo + "'").Rows[0];
             Assert.Equal(new object[] { "5", start, start.AddMonths(1) }, new object[] { Convert.ToString(edited["TypePMGen"]), Convert.ToDateTime(edited["TargetStartDate"]), Convert.ToDateTime(edited["NextDate"]) });
+            // the forecast of the first task in the second-task list, every second PM
+            Click(() =>
+            {
+                Get<RadCheckBox>(current, "chkMultiplePM").Checked = true;
+                Get<RadPageView>(current, "Tabs").SelectedPage = Get<RadPageViewPage>(current, "tabAttachment");   // the multiple PM page
+                Get<MCCB>(current, "drpTaskNoMultiple").SelectedIndex = 0;
+                RadMaskedEditBox sequence = Get<RadMaskedEditBox>(current, "txtTaskSequence");
+                sequence.Value = 2;
+                typeof(Control).GetMethod("OnLeave", Any).Invoke(sequence, new object[] { EventArgs.Empty });
+                Get<RadButton>(current, "btnViewChange").PerformClick();
+            });
+            Until(() => Open<PMForecastPlanPopup>());
         }
     
 

@@ -200,6 +200,12 @@ namespace QuaneTia.Main.Preventive
                     bool blnFlag = QuaneTia.DataAccess.Preventive.AddMultiPm(General.GetTextForSP(txtPMNo.Text), General.GetTextForSP(txtRemarks.Text), Convert.ToInt32(General.RemoveCommaFromNumeric(txtTaskSequence.Text)), Convert.ToDateTime(txtStartDateMultiple.Text)
                            , Convert.ToInt32(General.RemoveCommaFromNumeric(txtSequence.Text)), Convert.ToString(drpTaskNoMultiple.SelectedValue), Convert.ToInt32(txtDateSeqNo.Text), strDeptNo);
 
+                    if (!blnFlag)
+                    {
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("The record could not be saved", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                        return;
+                    }
+
 
                     // Inputs are cleared and the grid rebound so the new row appears and the next
                     // entry starts empty.
@@ -274,7 +280,7 @@ namespace QuaneTia.Main.Preventive
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please enter Pm Name", "MB945"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
 
-            else if (drpTaskNoMultiple.SelectedIndex <= 0)
+            else if (drpTaskNoMultiple.SelectedIndex < 0)
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please select task no to view PM Forecast", "MB671"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 drpTaskNoMultiple.Focus();
@@ -416,6 +422,12 @@ namespace QuaneTia.Main.Preventive
                     bAllItemsInPMMustComplete,
                     txtPMRemarks.Text.Trim());
 
+                if (!blnFlag)
+                {
+                    RadMessageBox.Show(General.GetCaptionForMsgBox("The schedule could not be updated", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                    return;
+                }
+
                 TrackChanges.ClearChanges();
 
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Schedule Updated", "MB668"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
@@ -428,8 +440,8 @@ namespace QuaneTia.Main.Preventive
             {
                 PMScheduleTypePopup PMSchedule = new PMScheduleTypePopup(true);
                 PopupOverLay PMSchedulePopup = new PopupOverLay();
-                // This form stays hidden while the schedule type is chosen and is shown again only
-                // on cancel or when it reloads itself.
+                // This form stays hidden while the schedule type is chosen and is shown again unless
+                // the new schedule's own window closes with OK.
                 this.Hide();
 
                 DialogResult blnResult = PMSchedule.ShowDialog(PMSchedulePopup);
@@ -470,6 +482,10 @@ namespace QuaneTia.Main.Preventive
                                         CurrPMScheduleTime = null;
                                         DialogResult = DialogResult.OK;
                                     }
+                                    else
+                                    {
+                                        this.Show();
+                                    }
 
 
                                     break;
@@ -485,6 +501,10 @@ namespace QuaneTia.Main.Preventive
                                         CurrPMScheduleDayWeek.Dispose();
                                         CurrPMScheduleDayWeek = null;
                                         DialogResult = DialogResult.OK;
+                                    }
+                                    else
+                                    {
+                                        this.Show();
                                     }
                                     break;
                                 }
@@ -502,6 +522,10 @@ namespace QuaneTia.Main.Preventive
 
                                 }
                         }
+                    }
+                    else
+                    {
+                        this.Show();
                     }
 
                 }
