@@ -128,9 +128,15 @@ namespace QuaneTia.Main.Preventive
                 drpDayWeek.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(drpDayWeek_SelectedIndexChanged);
 
                 drpStartMonth.SelectedIndexChanged -= new Telerik.WinControls.UI.Data.PositionChangedEventHandler(drpStartMonth_SelectedIndexChanged);
-                drpStartMonth.SelectedValue = Convert.ToString(Convert.ToInt32(Convert.ToDateTime(txtTargetStartDate.Text).Month) - 1);
+                if (!string.IsNullOrWhiteSpace(txtTargetStartDate.Text))
+                {
+                    drpStartMonth.SelectedValue = Convert.ToString(Convert.ToInt32(Convert.ToDateTime(txtTargetStartDate.Text).Month) - 1);
+                }
                 drpStartMonth.SelectedIndexChanged += new Telerik.WinControls.UI.Data.PositionChangedEventHandler(drpStartMonth_SelectedIndexChanged);
-                txtYear.Value = Convert.ToDateTime(txtTargetStartDate.Text).Year;
+                if (!string.IsNullOrWhiteSpace(txtTargetStartDate.Text))
+                {
+                    txtYear.Value = Convert.ToDateTime(txtTargetStartDate.Text).Year;
+                }
 
                 if (ds.Tables[0].Rows[0]["SupplierNo"] != null)
                 {
@@ -195,9 +201,11 @@ namespace QuaneTia.Main.Preventive
         private bool isScheduledPMForAssetAmendable(string AssetNo, string PMNo)
         {
             bool canAmendPM = true;
-            if (Resources.Resources.SQLScript_Preventive.SelectSiteCodeForPMSchedule.Replace("@assetno", AssetNo).
-                                                            Replace("@pmno", PMNo) == Resources.Resources.SQLScript_Preventive.SelectSiteCodeFromAssets
-                                                                                                .Replace("@assetnumber", AssetNo))
+            string pmSiteCode = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectSiteCodeForPMSchedule.Replace("@assetno", General.GetText(AssetNo)).
+                                                            Replace("@pmno", General.GetText(PMNo)));
+            string assetSiteCode = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectSiteCodeFromAssets
+                                                                                                .Replace("@assetnumber", General.GetText(AssetNo)));
+            if (!string.IsNullOrEmpty(pmSiteCode) && !string.IsNullOrEmpty(assetSiteCode) && pmSiteCode != assetSiteCode)
             {
                 canAmendPM = false;
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This PM cannot be amended because the asset it is refering to has been transfered to another site.", "MB1279", true), "",
