@@ -299,7 +299,7 @@ namespace QuaneTia.Main.Preventive
                 MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            if (!(drpTaskNoMultiple.SelectedIndex > 0))
+            if (!(drpTaskNoMultiple.SelectedIndex > -1))
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Please select task no to view PM Forecast", "MB671"), "",
                 MessageBoxButtons.OK, RadMessageIcon.Info);
@@ -401,6 +401,10 @@ namespace QuaneTia.Main.Preventive
                     ((int)Enums.PMType.ByDayWeek).ToString(), strFM, Convert.ToInt32(General.RemoveCommaFromNumeric(txtPMCounter.Text)), MultiplePMFlag, Convert.ToString(drpSelvaRen.SelectedValue), strDeptNo,
                     Convert.ToString(drpSupplier.SelectedValue), PMStatusFlag, Convert.ToInt32(drpWeekMonth.SelectedValue), Convert.ToInt32(drpDayWeek.SelectedValue) + 1,
                     null, null, null, bLoneWork, txtPMRemarks.Text.Trim(), null);
+                if (!updated)
+                {
+                    return;
+                }
                 // Changes are cleared only after the update call, so the tracker treats the saved
                 // values as the new baseline.
                 TrackChanges.ClearChanges();
@@ -414,11 +418,11 @@ namespace QuaneTia.Main.Preventive
             {
                 PMScheduleTypePopup openPMScheduleTypePopup = new PMScheduleTypePopup(true);
                 PopupOverLay overlay = new PopupOverLay();
-                // This form is hidden while the type dialog is open and is shown again only on
-                // cancel or after a day-of-week reload.
+                // This form is hidden while the type dialog is open and is shown again unless the
+                // new schedule's own window closes with OK.
                 Hide();
                 DialogResult result = openPMScheduleTypePopup.ShowDialog(overlay);
-                if (result == DialogResult.Cancel)
+                if (result != DialogResult.OK)
                 {
                     overlay.Close();
                     openPMScheduleTypePopup.Dispose();
@@ -453,6 +457,10 @@ namespace QuaneTia.Main.Preventive
                                     // to its caller.
                                     DialogResult = DialogResult.OK;
                                 }
+                                else
+                                {
+                                    Show();
+                                }
                                 break;
                             case ((int)Enums.PMType.ByDayWeek):
                                 ReloadForm(AppValues.NewItemInfo.PMNo, AppValues.NewItemInfo.DeptNo, AppValues.NewItemInfo.DeptDesc);
@@ -472,8 +480,16 @@ namespace QuaneTia.Main.Preventive
                                     openCurrPMScheduleDateMonthPopup = null;
                                     DialogResult = DialogResult.OK;
                                 }
+                                else
+                                {
+                                    Show();
+                                }
                                 break;
                         }
+                    }
+                    else
+                    {
+                        Show();
                     }
                 }
             }
