@@ -204,7 +204,8 @@ namespace QuaneTia.Main.Preventive
             }
             else
             {
-                txtDays.Value = Convert.ToDouble(((GridViewRowInfo)drpFrequencyUnit.SelectedItem).Cells[1].Value) * Convert.ToDouble(txtFrequency.Text);
+                if (drpFrequencyUnit.SelectedIndex > -1)
+                    txtDays.Value = Convert.ToDouble(((GridViewRowInfo)drpFrequencyUnit.SelectedItem).Cells[1].Value) * Convert.ToDouble(txtFrequency.Text);
                 if (chkSchedule.Checked)
                 {
                     if (!string.IsNullOrWhiteSpace(datTargetStartDate.Text))
@@ -225,7 +226,7 @@ namespace QuaneTia.Main.Preventive
                 {
                     txtStartDateMultiple.Text = datTargetStartDate.Value.AddDays(Convert.ToInt32(General.RemoveCommaFromNumeric(txtDays.Text)) * (Convert.ToInt32(General.RemoveCommaFromNumeric(txtTaskSequence.Text)) - 1)).ToString(sysFormat);
                 }
-                if (validateDateAct())
+                else if (validateDateAct())
                 {
                     txtStartDateMultiple.Text = datTargetStartDate.Value.AddDays(Convert.ToInt32(General.RemoveCommaFromNumeric(txtDays.Text)) * (Convert.ToInt32(General.RemoveCommaFromNumeric(txtTaskSequence.Text)) - 1)).ToString(sysFormat);
                 }
