@@ -161,8 +161,8 @@ namespace QuaneTia.Main.Preventive
                 /* If the report to be displayed is PM Listing */
                 var clsPMScheduleTypePopup = new PMScheduleTypePopup(true);
                 var v_PMScheduleTypePopup = new PopupOverLay();
-                // This form is hidden while the type picker is open. Cancel and types 1 and 2 show
-                // it again.
+                // This form is hidden while the type picker is open. It is shown again unless the
+                // new schedule's own window closes with OK.
                 Hide();
                 switch (clsPMScheduleTypePopup.ShowDialog(v_PMScheduleTypePopup))
                 {
@@ -205,6 +205,10 @@ namespace QuaneTia.Main.Preventive
                                         // returns OK.
                                         DialogResult = DialogResult.OK;
                                     }
+                                    else
+                                    {
+                                        Show();
+                                    }
                                     break;
 
                                 case 4:
@@ -218,8 +222,16 @@ namespace QuaneTia.Main.Preventive
                                         clsCurrPMScheduleDateMonthPopup = null;
                                         DialogResult = DialogResult.OK;
                                     }
+                                    else
+                                    {
+                                        Show();
+                                    }
                                     break;
                             }
+                        }
+                        else
+                        {
+                            Show();
                         }
                         break;
                 }
