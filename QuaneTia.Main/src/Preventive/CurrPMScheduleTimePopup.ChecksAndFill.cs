@@ -333,7 +333,7 @@ namespace QuaneTia.Main.Preventive
                         radLabel20.Visible = false;
                     }
                     DataSet dsCheck1 = InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectPMNoFromWorkOrdersByStatus.Replace("@PMNo", General.GetText(this.txtPMNo.Text)));
-                    if (dsCheck.Tables[0].Rows.Count > 0)
+                    if (dsCheck1.Tables[0].Rows.Count > 0)
                     {
                         btnSave.Enabled = false;
                         btnDeleteMultiplePM.Enabled = false;
