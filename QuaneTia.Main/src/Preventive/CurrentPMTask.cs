@@ -69,17 +69,18 @@ namespace QuaneTia.Main.Preventive
                 InnerQuery.VoidQuery(Resources.Resources.SQLScript_Preventive.DeleteAssignToFromCheckList.Replace("@ChecklistNo", General.GetText(txtPMTaskNo.Text)));
 
                 InnerQuery.VoidQuery(Resources.Resources.SQLScript_Preventive.DeleteMaterialFromCheckList.Replace("@ChecklistNo", General.GetText(txtPMTaskNo.Text)));
+                bool boolAllAdded = true;
                 for (int i = 0; i < grdCheckListDetails.RowCount; i++)
                 {
-                    bool boolResult = DataAccess.Preventive.AddChecklistElements(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToInt64(grdCheckListDetails.Rows[i].Cells["SeqNo"].Value), Convert.ToString(grdCheckListDetails.Rows[i].Cells["TaskDescription"].Value), Convert.ToString(grdCheckListDetails.Rows[i].Cells["Document"].Value));
+                    boolAllAdded &= DataAccess.Preventive.AddChecklistElements(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToInt64(grdCheckListDetails.Rows[i].Cells["SeqNo"].Value), Convert.ToString(grdCheckListDetails.Rows[i].Cells["TaskDescription"].Value), Convert.ToString(grdCheckListDetails.Rows[i].Cells["Document"].Value));
                 }
                 for (int i = 0; i < grdAssignTo.RowCount; i++)
                 {
-                    bool boolResult = DataAccess.Preventive.AddChecklistAssignTo(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToString(grdAssignTo.Rows[i].Cells["EmployeeNO"].Value));
+                    boolAllAdded &= DataAccess.Preventive.AddChecklistAssignTo(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToString(grdAssignTo.Rows[i].Cells["EmployeeNO"].Value));
                 }
                 for (int i = 0; i < grdMaterialList.RowCount; i++)
                 {
-                    bool boolResult = DataAccess.Preventive.AddChecklistMaterial(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToString(grdMaterialList.Rows[i].Cells["StockNo"].Value), Convert.ToDouble(grdMaterialList.Rows[i].Cells["Quantity"].Value));
+                    boolAllAdded &= DataAccess.Preventive.AddChecklistMaterial(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToString(grdMaterialList.Rows[i].Cells["StockNo"].Value), Convert.ToDouble(grdMaterialList.Rows[i].Cells["Quantity"].Value));
                 }
                 if (boolPMScheduleAvailable)
                 {
@@ -87,6 +88,11 @@ namespace QuaneTia.Main.Preventive
                     InnerQuery.VoidQuery("Update pmmeters set PMActive = 0 where PMIncTaskNo ='" + General.GetText(txtPMTaskNo.Text) + "'");
                 }
 
+                if (!boolAllAdded)
+                {
+                    RadMessageBox.Show(General.GetCaptionForMsgBox(Messages.InsertProblem, "", true), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                    return;
+                }
                 TrackChanges.ClearChanges();
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Checklist Updated", "MB632", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
             }
