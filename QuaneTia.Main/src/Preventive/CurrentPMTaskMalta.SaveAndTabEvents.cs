@@ -152,7 +152,8 @@ namespace QuaneTia.Main.Preventive
         {
             txtSeqNo.Text = string.Empty;
             txtTaskDescription.Text = string.Empty;
-            drpAssetNo.DataSource = null;
+            if (drpAssetNo.Items.Count > 0)
+                drpAssetNo.SelectedIndex = -1;
             txtAcceptableLimits.Text = string.Empty;
             intSafetySeqId = 0;
             btnAdd.Text = "Add";
@@ -275,6 +276,12 @@ namespace QuaneTia.Main.Preventive
                             {
                                 dtSeqList.Rows[i]["SeqNo"] = reqSeq;
                                 dtSeqList.Rows[i]["TaskDescription"] = txtTaskDescription.Text;
+                                dtSeqList.Rows[i]["AssetNo"] = Convert.ToString(drpAssetNo.SelectedValue);
+                                if (drpAssetNo.SelectedIndex > -1)
+                                {
+                                    dtSeqList.Rows[i]["AssetDescription"] = Convert.ToString(((GridViewRowInfo)drpAssetNo.SelectedItem).Cells[1].Value);
+                                }
+                                dtSeqList.Rows[i]["AcceptableLimits"] = txtAcceptableLimits.Text;
                                 i++;
                             }
                             if (i == dtSeqList.Rows.Count)
