@@ -269,7 +269,7 @@ namespace QuaneTia.Main.Preventive
 
 
             dtSeqList.Columns.Clear();
-            dtSeqList.Columns.Add("SeqNo");
+            dtSeqList.Columns.Add("SeqNo", typeof(long));
             dtSeqList.Columns.Add("TaskDescription");
             dtSeqList.Columns.Add("Tag", typeof(string));
             dtSeqList.Columns.Add("AssetNo");
@@ -312,7 +312,7 @@ namespace QuaneTia.Main.Preventive
                     // the overlay is closed and the copy form is disposed.
                     this.Hide();
                     result = frm.ShowDialog(overlay);
-                    if (result == DialogResult.Cancel)
+                    if (result != DialogResult.OK)
                     {
                         overlay.Close();
                         frm.Dispose();
@@ -331,6 +331,10 @@ namespace QuaneTia.Main.Preventive
                             AppValues.NewItemInfo = null;
                             base.Show();
                         }
+                        else
+                        {
+                            base.Show();
+                        }
                     }
                 }
                 else
@@ -339,7 +343,7 @@ namespace QuaneTia.Main.Preventive
                     overlay = new PopupOverLay();
                     this.Hide();
                     result = frm.ShowDialog(overlay);
-                    if (result == DialogResult.Cancel)
+                    if (result != DialogResult.OK)
                     {
                         overlay.Close();
                         frm.Dispose();
@@ -353,6 +357,10 @@ namespace QuaneTia.Main.Preventive
                         {
                             ReloadForm(AppValues.NewItemInfo.PMTaskNo);
                             AppValues.NewItemInfo = null;
+                            base.Show();
+                        }
+                        else
+                        {
                             base.Show();
                         }
                     }
