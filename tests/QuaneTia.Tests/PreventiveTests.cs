@@ -184,6 +184,29 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void MeterReadingAllowsTheDailyMaximumForEachDaySinceTheLastReading()
+        {
+            string meterNo = MeterData(ScheduleData().task);
+            InnerQuery.VoidQuery("UPDATE PMMeters SET max_daily_reading = 50 WHERE MeterNo = N'" + meterNo + "'");
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 620, 100, 600, GETDATE(), -1, DATEADD(day, -5, GETDATE()), N'No')");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            DateTime day = DateTime.Today.AddDays(DateTime.Today.Day > 1 ? -1 : 0);
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<MCCB>(reading, "drpMeterNo").SelectedValue = meterNo;
+                Get<RadMaskedEditBox>(reading, "txtCurrentReading").Value = 700;   // 80 up in four days or more of at most 50
+                PickDay(Get<RadDateTimePicker>(reading, "datReadingDate"), day);
+                Get<RadButton>(reading, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this new record ?", Message());
+            answer = DialogResult.OK;
+            Until(() => Rows("SELECT Reading FROM Readings WHERE MeterNo = N'" + meterNo + "' AND Reading = 700").Rows.Count == 1 ? "saved" : null);
+        }
+
+        [Fact]
         public void TaskListMakesShowsAndEditsAPMTask()
         {
             string taskNo = Unique("T");

@@ -218,7 +218,7 @@ namespace QuaneTia.Main.Preventive
                 return blnSaveStatus;
             }
             string curDate = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectReadingsDateByMeterNo.Replace("@meterno", SqlText(MeterNo)));
-            if (!string.IsNullOrWhiteSpace(curDate))
+            if (string.IsNullOrWhiteSpace(curDate))
             {
                 curDate = General.GetServerDate().ToString(AppValues.DateTimeFormatString);
             }
@@ -231,7 +231,7 @@ namespace QuaneTia.Main.Preventive
             }
             else
             {
-                incr = Convert.ToInt32((Convert.ToDateTime(curDate) - CurrentDate).TotalDays);
+                incr = Math.Max(1, Convert.ToInt32((CurrentDate - Convert.ToDateTime(curDate)).TotalDays));
             }
             // The limit is the last reading plus incr days of increment. With a maximum of 50 a
             // day, a last reading of 1000 and incr of 1, anything above 1050 is rejected.
@@ -344,6 +344,7 @@ namespace QuaneTia.Main.Preventive
             }
             else if (!GetlastReadingForDate())
             {
+                message = General.GetCaptionForMsgBox("Invalid reading entered. Your reading is inconsistent", "MB997");
             }
             else if (!ReadingValid(Convert.ToString(drpMeterNo.SelectedValue), Convert.ToDouble(txtCurrentReading.Value), datReadingDate.Value))
             {
@@ -471,6 +472,7 @@ namespace QuaneTia.Main.Preventive
             drpMeterNo.SelectedIndexChanged -= drpMeterNo_SelectedIndexChanged;
             DataSet ds = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectAllPmMetersBySiteCode.Replace("@sitecode", SqlText(strDeptCode)));
             Binder.FillMultiColumnComboMCCB(ref drpMeterNo, ds.Tables[0], "MeterNo", "MeterNo", -1, true, true);
+            drpMeterNo.EditorControl.ViewCellFormatting -= drpMeterNo_EditorControl_ViewCellFormatting;
             drpMeterNo.EditorControl.ViewCellFormatting += drpMeterNo_EditorControl_ViewCellFormatting;
             drpMeterNo.SelectedIndex = -1;
             drpMeterNo.SelectedIndexChanged += drpMeterNo_SelectedIndexChanged;
