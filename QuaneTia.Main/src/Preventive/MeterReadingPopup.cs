@@ -208,6 +208,8 @@ namespace QuaneTia.Main.Preventive
                     txtStartMeter.Value = 0;
                     txtFrequency.Value = 0;
                     txtPMDue.Value = 0;
+                    txtNextStartDate.Text = string.Empty;
+                    txtFrequencyDays.Value = 0;
 
                     
                     // A PM type of "1" is shown as Actual and loads the last work order. Any other
@@ -215,6 +217,9 @@ namespace QuaneTia.Main.Preventive
                     if (Convert.ToString(((Telerik.WinControls.UI.GridViewRowInfo)(drpMeterNo.SelectedItem)).Cells["pmtype"].Value) == "1")
                     {
                         txtPMType.Text = "Actual";
+                        txtLastWO.Visible = true;
+                        radLabel3.Visible = true;
+                        txtStatus.Visible = true;
                         GetActualWorkorderNo();
                     }
                     else
