@@ -158,6 +158,12 @@ namespace QuaneTia.Main.Preventive
                         Convert.ToString(drpSelvaRen.SelectedValue), dbactivatedate,
                         blnactual, dbRBplanned, Convert.ToString (drpDeptCode.SelectedValue), Convert.ToString(drpSupplier.SelectedValue));
 
+                    if (!isSaved)
+                    {
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("PM Meter could not be saved."), "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                        return;
+                    }
+
                     #region Insert Data in PMMultiple grid
 
                     for (int i = 0; i < grdMultiple.RowCount; i++)
