@@ -197,7 +197,7 @@ namespace QuaneTia.Main.Preventive
             this.txtTaskDescription.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
             this.drpPMTaskNo.EditorControl.BackColor = System.Drawing.SystemColors.Window;
-            this.drpPMTaskNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", float.Parse("8.25"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpPMTaskNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", float.Parse("8.25", System.Globalization.CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.drpPMTaskNo.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
             this.drpPMTaskNo.EditorControl.Location = new System.Drawing.Point(0, 0);
             this.drpPMTaskNo.EditorControl.MasterTemplate.AllowAddNewRow = false;
@@ -393,7 +393,7 @@ namespace QuaneTia.Main.Preventive
             this.txtAssetDescription.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
             this.drpAssetNo.EditorControl.BackColor = System.Drawing.SystemColors.Window;
-            this.drpAssetNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", float.Parse("8.25"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpAssetNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", float.Parse("8.25", System.Globalization.CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.drpAssetNo.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
             this.drpAssetNo.EditorControl.Location = new System.Drawing.Point(0, 0);
             this.drpAssetNo.EditorControl.MasterTemplate.AllowAddNewRow = false;
@@ -530,7 +530,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel38.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left)));
             this.radLabel38.AutoSize = false;
             this.radLabel38.BackColor = System.Drawing.Color.Transparent;
-            this.radLabel38.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9.75"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel38.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9.75", System.Globalization.CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel38.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel38.Location = new System.Drawing.Point(8, 214);
             this.radLabel38.Name = "radLabel38";
