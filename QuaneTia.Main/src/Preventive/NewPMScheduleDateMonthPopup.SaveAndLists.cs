@@ -288,6 +288,11 @@ namespace QuaneTia.Main.Preventive
                     }
                 }
                 bool blnPMSaved = Preventive.AddPmSchedule(General.GetTextForSP(this.txtPMNo.Text), General.GetTextForSP(this.txtPMName.Text), assetNo, locationNo, sectionNo, Convert.ToString(this.drpTaskNo.SelectedValue), Convert.ToInt32(General.RemoveCommaFromNumeric(this.txtWorkperiodDays.Text)), 2, null, Convert.ToInt32(General.RemoveCommaFromNumeric(this.txtFrequency.Text)), this.datTargetStartDate.Value, this.datTargetStartDate.Value, Convert.ToDateTime(this.txtTargetCompleteDate.Text), Convert.ToDateTime(this.txtNextStartDate.Text), strPMType, intCheckSource, Convert.ToInt32(General.RemoveCommaFromNumeric(this.txtPMCounter.Text)), intMulPMStatus, Convert.ToString(this.drpSelvaRen.SelectedValue), this.strDeptNo, Convert.ToString(this.drpSupplier.SelectedValue), null, null, null, null, null, boolLoneWorking, this.txtPMRemarks.Text.Trim(), null);
+                if (!blnPMSaved)
+                {
+                    RadMessageBox.Show(General.GetCaptionForMsgBox("PM Schedule could not be saved", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
+                    return;
+                }
                 this.saveAllMultiPM();
                 RadMessageBox.Show(General.GetCaptionForMsgBox("New PM Schedule Time Saved", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
                 PMNo = this.txtPMNo.Text;
