@@ -53,13 +53,13 @@ namespace QuaneTia.Main.Preventive
                 {
                     // Every row's date is recomputed from the current start date and frequency, so
                     // changing either shifts the whole list together. Row date = start + frequency
-                    // × MSDcount months; with frequency 2 and MSDcount 3, a start on the 15th of
-                    // January gives the 15th of July.
+                    // × (MSDcount − 1) months, as the row was made; with frequency 2 and MSDcount 3,
+                    // a start on the 15th of January gives the 15th of May.
                     grdMultipleTask.Rows[index].Cells["MTSdate"].Value =
                         datTargetStartDate.Value.AddMonths(
                             Convert.ToInt32(General.RemoveCommaFromNumeric(txtFrequency.Text))
                             *
-                            Convert.ToInt32(grdMultipleTask.Rows[index].Cells["MSDcount"].Value));
+                            (Convert.ToInt32(grdMultipleTask.Rows[index].Cells["MSDcount"].Value) - 1));
                 }
             }
         }
