@@ -282,6 +282,11 @@ namespace QuaneTia.Main.Preventive
 
                     bool Success = DataAccess.Preventive.AddPmSchedule(General.GetTextForSP(txtPMNo.Text), General.GetTextForSP(txtPMName.Text), strAssetNo, strLocationNo, strSectionNo, Convert.ToString(drpTaskNo.SelectedValue), Convert.ToInt32(General.RemoveCommaFromNumeric(txtWorkperiodDays.Text)), 2, null, Convert.ToInt32(General.RemoveCommaFromNumeric(txtFrequency.Text)), Convert.ToDateTime(txtTargetStartDate.Text), Convert.ToDateTime(txtTargetStartDate.Text), Convert.ToDateTime(txtTargetCompleteDate.Text), Convert.ToDateTime(txtNextDate.Text), "3", strPMType, Convert.ToInt32(General.RemoveCommaFromNumeric(txtPMCounter.Text)), IsMultiPM, Convert.ToString(drpSelvaRen.SelectedValue), strDeptNo, Convert.ToString(drpSupplier.SelectedValue), Convert.ToInt32(drpWeekMonth.SelectedValue), Convert.ToInt32(drpDayWeek.SelectedValue)+1,null,null,null, isLoneWorking, txtPMRemarks.Text.Trim());
 
+                    if (!Success)
+                    {
+                        RadMessageBox.Show(General.GetCaptionForMsgBox("PM Schedule was not saved", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
+                        return;
+                    }
                     saveAllMultiPM();
                     RadMessageBox.Show(General.GetCaptionForMsgBox("New PM Schedule Saved", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                     PMNo = txtPMNo.Text;
