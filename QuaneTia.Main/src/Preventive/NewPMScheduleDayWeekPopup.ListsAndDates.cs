@@ -25,7 +25,7 @@ namespace QuaneTia.Main.Preventive
 		{
 			DataSet ds = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.NewWoAssetStatusByAssetNo.Replace("@AssetNo", General.GetText(AssetNo)));
 
-			if (ds.Tables.Count > 0)
+			if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
 			{
 				DataTable dt = ds.Tables[0];
 				if (Convert.ToString(dt.Rows[0]["status"]).Equals("2") || Convert.ToString(dt.Rows[0]["status"]).Equals("3") || Convert.ToString(dt.Rows[0]["status"]).Equals("4") || Convert.ToString(dt.Rows[0]["status"]).Equals("5"))
