@@ -40,22 +40,32 @@ namespace QuaneTia.Main.Preventive
                         .Replace("@SafetyNo", General.GetText(Convert.ToString(drpSafetyInstruction.SelectedValue)))
                         .Replace("@LocNo",Convert.ToString( drpLocationNo.SelectedValue)));
 
+                    bool blnAllSaved = true;
                     for (int intRow = 0; intRow < grdCheckListDetails.RowCount; intRow++)
                     {
                         bool isAdd = QuaneTia.DataAccess.Preventive.AddChecklistElements(txtPMTaskNo.Text, Convert.ToInt64(grdCheckListDetails.Rows[intRow].Cells["SeqNo"].Value), Convert.ToString(grdCheckListDetails.Rows[intRow].Cells["TaskDescription"].Value), Convert.ToString(grdCheckListDetails.Rows[intRow].Cells["Document"].Value));
+                        if (!isAdd) blnAllSaved = false;
                     }
 
                     for (int intRow = 0; intRow < grdAssignTo.RowCount; intRow++)
                     {
                         bool isAdd = QuaneTia.DataAccess.Preventive.AddChecklistAssignTo(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToString(grdAssignTo.Rows[intRow].Cells["EmployeeNO"].Value));
+                        if (!isAdd) blnAllSaved = false;
                     }
 
                     for (int intRow = 0; intRow < grdMaterialList.RowCount; intRow++)
                     {
                         bool isAdd = QuaneTia.DataAccess.Preventive.AddChecklistMaterial(General.GetTextForSP(txtPMTaskNo.Text), Convert.ToString(grdMaterialList.Rows[intRow].Cells["StockNo"].Value), Convert.ToDouble(grdMaterialList.Rows[intRow].Cells["Quantity"].Value));
+                        if (!isAdd) blnAllSaved = false;
                     }
 
                     strPMTask = txtPMTaskNo.Text;
+
+                    if (!blnAllSaved)
+                    {
+                        RadMessageBox.Show(General.GetCaptionForMsgBox(QuaneTia.Common.Classes.Messages.InsertProblem, ""), "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                        return;
+                    }
 
                     RadMessageBox.Show(General.GetCaptionForMsgBox("PM Task Inserted Successfully", ""), "", MessageBoxButtons.OK, RadMessageIcon.Info);
 
@@ -147,6 +157,8 @@ namespace QuaneTia.Main.Preventive
                 }
             }
 
+            private object objLastLocationNo;
+
             private void drpLocationNo_SelectedIndexChanged(object sender, EventArgs e)
             {
                 if (grdCheckListDetails.RowCount > 0)
@@ -159,10 +171,11 @@ namespace QuaneTia.Main.Preventive
                     }
                     else
                     {
-                        this.DialogResult = DialogResult.OK;
+                        drpLocationNo.SelectedValue = objLastLocationNo;
                     }
                     drpLocationNo.SelectedIndexChanged += drpLocationNo_SelectedIndexChanged;
                 }
+                objLastLocationNo = drpLocationNo.SelectedValue;
              btnCancel_Click(sender, e);
             }
 

@@ -315,6 +315,7 @@ namespace QuaneTia.Main.Preventive
                 // user changes still fire it.
                 drpLocationNo.SelectedIndexChanged -= drpLocationNo_SelectedIndexChanged;
                 drpLocationNo.SelectedValue = LocationNo;
+                objLastLocationNo = drpLocationNo.SelectedValue;
                 drpLocationNo.SelectedIndexChanged += drpLocationNo_SelectedIndexChanged;
             }
             
