@@ -179,6 +179,8 @@ namespace QuaneTia.Main.Preventive
 
         #region -  drpLocationNo_SelectedIndexChanged  -
 
+        private object lastAcceptedLocationNo;
+
         private void drpLocationNo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (grdCheckListDetails.RowCount > 0)
@@ -191,10 +193,13 @@ namespace QuaneTia.Main.Preventive
                 }
                 else
                 {
-                    DialogResult = System.Windows.Forms.DialogResult.OK;
+                    drpLocationNo.SelectedValue = lastAcceptedLocationNo;
+                    drpLocationNo.SelectedIndexChanged += new System.EventHandler(this.drpLocationNo_SelectedIndexChanged);
+                    return;
                 }
                 drpLocationNo.SelectedIndexChanged += new System.EventHandler(this.drpLocationNo_SelectedIndexChanged);
             }
+            lastAcceptedLocationNo = drpLocationNo.SelectedValue;
             drpAssetNo.SelectedIndex = -1;
             drpAssetNo.DataSource = null;
             btnCancel_Click(sender, e);

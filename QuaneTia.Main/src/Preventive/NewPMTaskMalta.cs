@@ -312,6 +312,7 @@ namespace QuaneTia.Main.Preventive
 				// reattached right after.
 				this.drpLocationNo.SelectedIndexChanged -= drpLocationNo_SelectedIndexChanged;
 				this.drpLocationNo.SelectedValue = LocationNo;
+				lastAcceptedLocationNo = this.drpLocationNo.SelectedValue;
 				this.BindAsset();
 				this.drpLocationNo.SelectedIndexChanged += drpLocationNo_SelectedIndexChanged;
 			}
