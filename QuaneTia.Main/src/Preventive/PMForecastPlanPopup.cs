@@ -328,8 +328,7 @@ namespace QuaneTia.Main.Preventive
 
         private void StoreTask(DataTable dt)
         {
-            const Int32 TM = 365;
-            for (int i = 0; i < TM; i++)
+            for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (Convert.ToInt32(dt.Rows[i]["PMCount"]) == TaskSeqNo)
                 {
