@@ -267,14 +267,11 @@ namespace QuaneTia.Main.Preventive
             PMForecastReportPopup popup = new PMForecastReportPopup();
             PopupOverLay popupOverLay = new PopupOverLay();
 
-            // The overlay is closed and the popup disposed only when the report returns OK. Any
-            // other result leaves both undisposed.
-            if (popup.ShowDialog(popupOverLay) == DialogResult.OK)
-            {
-                popupOverLay.Close();
-                popup.Dispose();
-                popup = null;
-            }
+            // The overlay is closed and the popup disposed whatever result the report returns.
+            popup.ShowDialog(popupOverLay);
+            popupOverLay.Close();
+            popup.Dispose();
+            popup = null;
         }
 
         /// <summary>
