@@ -570,6 +570,25 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void TransactionsListACancelledLineThatHasNoReceiveDate()
+        {
+            PurchaseOrderList list = FromRibbon<PurchaseOrderList>("imgBtnPurchasing");
+            string po = NewPO(PartOnProposal(), list);
+            InnerQuery.VoidQuery("INSERT INTO Trans (PONO, POItemId, Status, Qty, UnitPrice, DirectOrPart) " +
+                "SELECT po_req_no, pr_id, 'Cancelled', 1, 10, 0 FROM purchase_req_details WHERE po_req_no = N'" + po + "'");
+            Click(() => Get<RadButton>(list, "btnTransactions").PerformClick());
+            TransactionPopup popup = Until(() => Open<TransactionPopup>());
+            RadGridView grid = Get<RadGridView>(popup, "grdTransactionList");
+            Click(() =>
+            {
+                Get<RadDropDownList>(popup, "drpTransactionType").SelectedValue = "3";
+                Get<RadButton>(popup, "btnSearch").PerformClick();
+            });
+            Assert.Equal("Cancelled|", Until(() => grid.Rows.Where(r => Convert.ToString(r.Cells["PONumber"].Value) == po)
+                .Select(r => r.Cells["Status"].Value + "|" + Convert.ToString(r.Cells["DateReceive"].Value)).FirstOrDefault()));
+        }
+
+        [Fact]
         public void TransactionsAreExportedToExcel()
         {
             string part = PartOnProposal();

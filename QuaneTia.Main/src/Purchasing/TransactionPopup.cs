@@ -103,7 +103,7 @@ namespace QuaneTia.Main.Purchasing
                 drTransaction["Status"] = rsPOInv["Status"].ToString();
                 drTransaction["Quatity"] = rsPOInv["Qty"].ToString();
                 drTransaction["UnitPrice"] = rsPOInv["unitprice"].ToString();
-                drTransaction["DateReceive"] = rsPOInv["RecDate"].ToString();
+                drTransaction["DateReceive"] = Convert.IsDBNull(rsPOInv["RecDate"]) ? (object)DBNull.Value : rsPOInv["RecDate"].ToString();
                 drTransaction["DoNo"] = rsPOInv["DONo"].ToString();
                 drTransaction["GRNNo"] = rsPOInv["grn_no"].ToString();
 
