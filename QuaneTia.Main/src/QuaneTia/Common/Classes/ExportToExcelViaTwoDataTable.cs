@@ -54,6 +54,8 @@ namespace QuaneTia.Common.Classes
 
             xlsApp = new Microsoft.Office.Interop.Excel.Application();
             xlsApp.Visible = false;
+            try
+            {
             workbook = xlsApp.Workbooks.Open(StringExcelFilePath);
 
             Excel._Worksheet worksheet = null;
@@ -99,7 +101,7 @@ namespace QuaneTia.Common.Classes
             FormatExcelColumns(worksheet, excelrangeReportData);
 
             //Formatting start
-            Excel._Worksheet xlWorksheet = workbook.Sheets[strSheetName];
+            Excel._Worksheet xlWorksheet = string.IsNullOrEmpty(strSheetName) ? null : workbook.Sheets[strSheetName];
             SetHeaderAndFilterOfExcelReport(worksheet, xlWorksheet);
 
             Enums.OfficeVersion ExcelVersion = Utility.GetOfficeVersion();
@@ -115,6 +117,14 @@ namespace QuaneTia.Common.Classes
 
             //Saving data into workbook
             workbook.Save();
+            }
+            catch
+            {
+                xlsApp.DisplayAlerts = false;
+                xlsApp.Quit();
+                Marshal.ReleaseComObject(xlsApp);
+                throw;
+            }
 
             try
             {
@@ -252,7 +262,7 @@ namespace QuaneTia.Common.Classes
                 else if (strColumnType.Equals("System.Double") || strColumnType.Equals("System.Decimal"))
                     excelrange.NumberFormat = "#,##0.00";
                 else if (strColumnType.Equals("System.Int32"))
-                    excelrange.NumberFormat = "#,##0,###";
+                    excelrange.NumberFormat = "#,##0";
                 else
                 {
                     excelrange.NumberFormat = "@";
@@ -296,6 +306,8 @@ namespace QuaneTia.Common.Classes
             worksheetData.Range["A2", "K2"].HorizontalAlignment = Excel.XlHAlign.xlHAlignLeft;
 
             //End Format for Applied Filter
+
+            if (worksheetAppliedFilter == null) return;
 
             var arrData = strDataString.Split('|');
 
