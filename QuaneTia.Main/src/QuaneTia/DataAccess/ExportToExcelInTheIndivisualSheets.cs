@@ -95,7 +95,11 @@ namespace QuaneTia.DataAccess
             // while Excel is busy are handled by the filter.
             MessageFilter.Register();
 
-            Excel.Application ExcelApp = new Excel.Application();
+            Excel.Application ExcelApp = null;
+            bool saveStarted = false;
+            try
+            {
+            ExcelApp = new Excel.Application();
             ExcelApp.Visible = false;
             Excel._Workbook workbook = ExcelApp.Workbooks.Open(StringExcelFilePath, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
             Excel._Worksheet worksheetForChartTitle = null;
@@ -110,9 +114,9 @@ namespace QuaneTia.DataAccess
             ClearExceldataRangeforFirstSheet.Clear();
             ClearExceldataRangeforFirstSheet.ClearFormats();
 
-            // The end row is Rows.Count + 1, one header row plus the data rows, counted from row
-            // 1. For example, 4 columns and 10 rows give A1:D11.
-            Excel.Range ExceldataRangeforFirstSheet = worksheetForChartTitle.get_Range("A" + StartCellColumnsSecondSheet, String.Format("{0}{1}", Utility.GetExcelColumnName(dsDataSetTables.Tables[0].Columns.Count), dsDataSetTables.Tables[0].Rows.Count + 1));
+            // The end row is offset by the header row, one header row plus the data rows. For
+            // example, with the header in row 1, 4 columns and 10 rows give A1:D11.
+            Excel.Range ExceldataRangeforFirstSheet = worksheetForChartTitle.get_Range("A" + StartCellColumnsSecondSheet, String.Format("{0}{1}", Utility.GetExcelColumnName(dsDataSetTables.Tables[0].Columns.Count), dsDataSetTables.Tables[0].Rows.Count + StartCellColumnsSecondSheet));
 
 
             Excel._Worksheet worksheet = (Excel._Worksheet)workbook.Sheets[DefaultSelectedExcelSheet];
@@ -275,6 +279,7 @@ namespace QuaneTia.DataAccess
             // A failing Save or Close surfaces as an ExternalException, for example when the
             // target file is already open in Excel. The Excel instance is then quit and released
             // without saving.
+            saveStarted = true;
             try
             {
                 workbook.RefreshAll();
@@ -303,6 +308,21 @@ namespace QuaneTia.DataAccess
             finally
             {
                 MessageFilter.Revoke();
+            }
+            }
+            catch
+            {
+                if (!saveStarted)
+                {
+                    if (ExcelApp != null)
+                    {
+                        ExcelApp.DisplayAlerts = false;
+                        ExcelApp.Quit();
+                        Marshal.ReleaseComObject(ExcelApp);
+                    }
+                    MessageFilter.Revoke();
+                }
+                throw;
             }
         }
 
@@ -440,9 +460,9 @@ namespace QuaneTia.DataAccess
                 // format, and every other type becomes text ("@").
                 strColumnType = Convert.ToString(dtReportData.Columns[i].DataType);
 
-                // The format covers rows 4 to 3 + range height, counted from the data side of the
-                // table. Width 13 is set as a base for every column.
-                Excel.Range columnRange = worksheet.get_Range(Utility.GetCellAddress(i + 1, 4), Utility.GetCellAddress(i + 1, 3 + range.Rows.Count));
+                // The format covers every row of the range, from its first row to its last. Width
+                // 13 is set as a base for every column.
+                Excel.Range columnRange = worksheet.get_Range(Utility.GetCellAddress(i + 1, range.Row), Utility.GetCellAddress(i + 1, range.Row + range.Rows.Count - 1));
                 columnRange.ColumnWidth = 13;
                 if (strColumnType.Equals("System.DateTime"))
                 {
