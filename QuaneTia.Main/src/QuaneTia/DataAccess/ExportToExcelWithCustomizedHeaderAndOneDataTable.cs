@@ -123,7 +123,7 @@ namespace QuaneTia.DataAccess
             if( !noHeaderRequiredGlobal )
                 customRange = worksheet[ "A2", string.Format(
                                          "{0}{1}", Utility.GetExcelColumnName( ReportData.Columns.Count ),
-                                         1 + ReportData.Rows.Count ) ];
+                                         2 + ReportData.Rows.Count ) ];
             else
                 customRange = worksheet[ "A7", string.Format(
                                          "{0}{1}", Utility.GetExcelColumnName( ReportData.Columns.Count ),
@@ -145,7 +145,7 @@ namespace QuaneTia.DataAccess
                 // The "SheetName" entry names the sheet that receives the title and filter
                 // details. The loop that writes those details skips this entry.
                 object tempValue = strSelectDataSheet;
-                publicParamValues.TryGetValue( "SheetName", out tempValue );
+                if( publicParamValues.TryGetValue( "SheetName", out tempValue ) )
                 strSelectDataSheet = tempValue.ToString();
                 Excel._Worksheet worksheet1 = (Excel._Worksheet)workbook.Sheets[strSelectDataSheet];
                 // The argument order is swapped here: the SheetName sheet becomes the method's
@@ -330,10 +330,10 @@ namespace QuaneTia.DataAccess
 
             #region Formatting Inner Worksheet
             int reportDataColumnCount = ReportData.Columns.Count;
-            // The last column letter is built as a single lowercase letter from the column count.
-            // For example, 5 columns give 'e', and the address becomes "e1"; Excel addresses are
+            // The last column name is built from the column count.
+            // For example, 5 columns give column E, and the address becomes "E1"; Excel addresses are
             // not case sensitive.
-            char lastColumnAddress = (char)( 97 + reportDataColumnCount - 1 );
+            string lastColumnAddress = Utility.GetExcelColumnName( reportDataColumnCount );
             // The title is merged and centred across the table only when there are more than 7
             // columns. Otherwise the title row is just shaded.
             if( reportDataColumnCount > 7 )
@@ -384,7 +384,7 @@ namespace QuaneTia.DataAccess
             for( int i = 0; i < ReportData.Columns.Count; i++ )
             {
                 colType = ReportData.Columns[ i ].DataType.ToString();
-                oRng = worksheet[ Utility.GetCellAddress( i + 1, 7 ), Utility.GetCellAddress( i + 1, 7 + range.Rows.Count ) ];
+                oRng = worksheet[ Utility.GetCellAddress( i + 1, range.Row ), Utility.GetCellAddress( i + 1, range.Row + range.Rows.Count ) ];
 
                 // The type is compared by its full name, so only exactly DateTime, Double, Decimal
                 // and Int32 get numeric or date formats. Every other type, including other integer
@@ -398,7 +398,7 @@ namespace QuaneTia.DataAccess
                 else if( colType.Equals( "System.Double" ) || colType.Equals( "System.Decimal" ) )
                     oRng.NumberFormat = "#,##0.00";
                 else if( colType.Equals( "System.Int32" ) )
-                    oRng.NumberFormat = "#,##0,###";
+                    oRng.NumberFormat = "#,##0";
                 else
                     oRng.NumberFormat = "@";
             }
