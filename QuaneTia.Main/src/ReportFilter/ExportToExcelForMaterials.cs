@@ -38,10 +38,13 @@ namespace QuaneTia.Main.ReportFilter
         public void ExportData()
         {
             Excel.Application xlApp = new Excel.Application();
+            Excel.Workbook xlWorkbook = null;
+            try
+            {
             xlApp.Visible = false;
             // With alerts off, Save overwrites the template without asking the user.
             xlApp.DisplayAlerts = false;
-            Excel.Workbook xlWorkbook = xlApp.Workbooks.Open(ReportFilePath);
+            xlWorkbook = xlApp.Workbooks.Open(ReportFilePath);
             Excel.Worksheet xlWorkSheet = null;
 
             ((Excel.Worksheet)xlApp.ActiveWorkbook.Sheets["Sheet1"]).Select(Missing.Value);
@@ -79,6 +82,12 @@ namespace QuaneTia.Main.ReportFilter
             // A1 is selected so the file opens at the top left.
             range = xlWorkSheet.Range["A1", "A1"] as Excel.Range;
             range.Select();
+            }
+            catch
+            {
+                xlApp.Quit();
+                throw;
+            }
             try
             {
                 // Saving throws a COMException, which is an ExternalException, when the file is
