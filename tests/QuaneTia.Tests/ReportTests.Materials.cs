@@ -300,6 +300,15 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void DormantPartsReportAsksForTheMonthsInNumbers()
+        {
+            Control filter = OpenOnMain("drpMaterials", "List Of Dormant Parts Report", out _);
+            OnUi(() => Get<RadTextBox>(filter, "radTextBoxNoOfMoths").Text = "twelve");
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            Assert.Contains("numbers only", Message());
+        }
+
+        [Fact]
         public void PMTaskReportsListTheTasksAndATasksChecklist()
         {
             string task = "RT" + Run;

@@ -138,9 +138,16 @@ namespace QuaneTia.Main.ReportFilter.UserControls
             // the same whatever the machine's culture is.
             string startStr = DateTime.Today.ToString(AppValues.DateTimeFormatString, CultureInfo.InvariantCulture);
             // The lower bound is today minus the month count; with 12 months and today 15 March,
-            // it is 15 March of the year before. A non-numeric month entry makes Convert.ToInt32
-            // throw here.
-            string endStr = (DateTime.Today.AddMonths(Convert.ToInt32(radTextBoxNoOfMoths.Text) * -1)).ToString(AppValues.DateTimeFormatString, CultureInfo.InvariantCulture);
+            // it is 15 March of the year before. A non-numeric month entry stops the preview with
+            // a message.
+            int months;
+            if (!int.TryParse(radTextBoxNoOfMoths.Text, out months))
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("Please enter the number of months in numbers only", " ", true), "", MessageBoxButtons.OK,
+                                   RadMessageIcon.Error);
+                return;
+            }
+            string endStr = (DateTime.Today.AddMonths(months * -1)).ToString(AppValues.DateTimeFormatString, CultureInfo.InvariantCulture);
 
             // A part is dormant when its last issue falls outside the window or it was never
             // issued; without the IS NULL branch, never-issued parts would drop out.
