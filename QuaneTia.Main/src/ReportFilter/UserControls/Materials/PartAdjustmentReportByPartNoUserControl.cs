@@ -236,10 +236,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                 dtPartAdjustmentReport.Columns["Comment"].ColumnName = General.GetCaptionForColumn("Comments");
                 dtPartAdjustmentReport.Columns["TransactionStartDate"].ColumnName = General.GetCaptionForColumn("Transaction Start Date");
                 dtPartAdjustmentReport.Columns["TransactionEndDate"].ColumnName = General.GetCaptionForColumn("Transaction End Date");
-                // The SAP column is removed by its English caption, so this relies on
-                // GetCaptionForColumn("SAP No") returning "SAP No" when feature 11 is off; a
-                // translated caption would make Remove fail.
-                if (!DataAccess.InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11"))) dtPartAdjustmentReport.Columns.Remove("SAP No");
+                // The SAP column is removed by the same caption it was renamed to when feature 11
+                // is off, so it is found whichever caption set is active.
+                if (!DataAccess.InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11"))) dtPartAdjustmentReport.Columns.Remove(General.GetCaptionForColumn("SAP No"));
 
                 ExportToExcelForMaterials exportToExcel = new ExportToExcelForMaterials();
                 string fileName = "rawdata.xls";
