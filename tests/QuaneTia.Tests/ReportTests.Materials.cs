@@ -300,6 +300,31 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void PartAdjustmentReportExportsWithMultilingualCaptions()
+        {
+            Stock();
+            Control filter = OpenOnMain("drpMaterials", "Part Adjustment Report", out _);
+            Dates(filter, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            Pick(filter, "mccbSubStore", SubStore);
+            bool disabled = AppValues.disableML;
+            string indicator = AppValues.noTransIndicator, language = AppValues.Language;
+            try
+            {
+                // multilingual on, as Additional Features sets it: a caption with no translation gets the "*" mark
+                AppValues.disableML = false;
+                AppValues.noTransIndicator = "*";
+                AppValues.Language = "L1";
+                Assert.Contains(Part, ExportToExcel(filter, "rawdata.xls", Part));
+            }
+            finally
+            {
+                AppValues.disableML = disabled;
+                AppValues.noTransIndicator = indicator;
+                AppValues.Language = language;
+            }
+        }
+
+        [Fact]
         public void DormantPartsReportAsksForTheMonthsInNumbers()
         {
             Control filter = OpenOnMain("drpMaterials", "List Of Dormant Parts Report", out _);

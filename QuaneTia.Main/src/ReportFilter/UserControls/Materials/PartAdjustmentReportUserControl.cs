@@ -206,7 +206,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
 
                 // The SAP No column is kept only when feature 11 is enabled in the features table.
                 if (!InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11")))
-                    dtRawData.Columns.Remove("SAP No");
+                    dtRawData.Columns.Remove(General.GetCaptionForColumn("SAP No"));
 
 
                 ExportToExcelForMaterials objNewWor = new ExportToExcelForMaterials();
