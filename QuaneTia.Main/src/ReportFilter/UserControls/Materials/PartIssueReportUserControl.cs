@@ -283,11 +283,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                 dtReport.Columns.Remove("Dept");
                 dtReport.Columns.Remove("Warehouse");
 
-                // The SAP column is removed by its caption text, which only matches if
-                // GetCaptionForColumn("SAP No") returned "SAP No" unchanged; under a translated
-                // caption this lookup uses a different name than the rename produced.
+                // The SAP column is removed by the same caption that the rename gave it.
                 if (!InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11")))
-                    dtReport.Columns.Remove("SAP No");
+                    dtReport.Columns.Remove(General.GetCaptionForColumn("SAP No"));
 
 
                 ExportToExcelForMaterials exportToexcel = new ExportToExcelForMaterials();
