@@ -228,10 +228,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                 dt.Columns["TransactionEndDate"].ColumnName = General.GetCaptionForColumn("Transaction End Date");
 
                 // The SAP number column is dropped unless the feature check for id 11 returns
-                // true. It is removed by its untranslated caption, so this only finds the column
-                // when the translated caption for "SAP No" is the same text.
+                // true. It is removed by the same translated caption it was renamed to above.
                 if (!InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11")))
-                    dt.Columns.Remove("SAP No");
+                    dt.Columns.Remove(General.GetCaptionForColumn("SAP No"));
 
                 ExportToExcelForMaterials objExcelHelper = new ExportToExcelForMaterials();
                 string excelFilenameExp = "rawdata.xls";
