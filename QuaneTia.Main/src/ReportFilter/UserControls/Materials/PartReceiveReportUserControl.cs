@@ -246,11 +246,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                     dtDue.Columns["TransactionEndDate"].ColumnName = General.GetCaptionForColumn("Transaction End Date");
 
                     // When feature 11 is off, the SAP column is dropped. This runs after the
-                    // renames, so the caption lookup for "SAP No" must return exactly "SAP No" for
-                    // the removal to find the column.
+                    // renames, so the column is removed by its translated caption.
                     if (!InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11")))
                     {
-                        dtDue.Columns.Remove("SAP No");
+                        dtDue.Columns.Remove(General.GetCaptionForColumn("SAP No"));
                     }
                     ExportToExcelForMaterials oExport = new ExportToExcelForMaterials();
 
