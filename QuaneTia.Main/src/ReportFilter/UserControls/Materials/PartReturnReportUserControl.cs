@@ -213,10 +213,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                     dataTable.Columns["TransactionStartDate"].ColumnName = General.GetCaptionForColumn("Transaction Start Date");
                     dataTable.Columns["TransactionEndDate"].ColumnName = General.GetCaptionForColumn("Transaction End Date");
                     // The SAP column is removed by its translated caption, so this must run after
-                    // the rename above. It also assumes the caption for "SAP No" is exactly "SAP
-                    // No".
+                    // the rename above. It looks the caption up the same way the rename does.
                     if (!QuaneTia.DataAccess.InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11")))
-                        dataTable.Columns.Remove("SAP No");
+                        dataTable.Columns.Remove(General.GetCaptionForColumn("SAP No"));
                     ExportToExcelForMaterials exportToExcel = new ExportToExcelForMaterials();
 
                     #region Office Automation
