@@ -146,10 +146,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                 // Feature 11 controls the SAP No column; when the feature query returns false the
                 // column is left out of the export.
                 if (!InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11")))
-                    dtReport.Columns.Remove("SAP No");
+                    dtReport.Columns.Remove(General.GetCaptionForColumn("SAP No"));
                 // Feature 160 controls the Used On column in the same way.
                 if (!InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "160")))
-                    dtReport.Columns.Remove("Used On");
+                    dtReport.Columns.Remove(General.GetCaptionForColumn("Used On"));
                 ExportToExcelForMaterials objMyReqExport = new ExportToExcelForMaterials();
                 // Every export writes to the same file name, so each run replaces the previous
                 // file.

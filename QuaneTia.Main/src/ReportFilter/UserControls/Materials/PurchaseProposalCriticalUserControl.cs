@@ -140,9 +140,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Materials
                 // Feature 11 controls the SAP No column and feature 160 the Used On column; when a
                 // check returns false, that column is dropped.
                 if (!InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "11")))
-                    dtReport.Columns.Remove("SAP No");
+                    dtReport.Columns.Remove(General.GetCaptionForColumn("SAP No"));
                 if (!InnerQuery.BooleanQuery(QuaneTia.Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "160")))
-                    dtReport.Columns.Remove("Used On");
+                    dtReport.Columns.Remove(General.GetCaptionForColumn("Used On"));
                 ExportToExcelForMaterials objMyReqExport = new ExportToExcelForMaterials();
                 string file = "rawdata.xls";
                 string excelPath = Utility.GetExcelFilePathInAppData(file);
