@@ -140,7 +140,11 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
                         if (!destFileFullPath.Equals(string.Empty))
                             DataToExcel.Export(dt, destFileFullPath, General.GetCaptionForColumn("PM Task Checklist"), "");
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        Cursor.Current = Cursors.Default;
+                        RadMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                    }
                     Cursor.Current = Cursors.Default;
                 }
             }

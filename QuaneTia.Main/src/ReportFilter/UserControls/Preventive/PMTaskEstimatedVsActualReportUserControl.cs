@@ -212,7 +212,11 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
                             DataToExcel.Export(dtReportValues, destFileFullPath,
                                 General.GetCaptionForColumn("PM TASK ESTIMATED LABOR VS ACTUAL"), "pivot");
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        Cursor.Current = Cursors.Default;
+                        RadMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                    }
                     Cursor.Current = Cursors.Default;
                 }
             }
