@@ -251,6 +251,27 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void CostByCostCenterReportTakesInTheWholeEndDay()
+        {
+            Data();
+            string day = "DATEADD(day, -5, CAST(CAST(GETDATE() AS DATE) AS DATETIME))";
+            InnerQuery.VoidQuery("INSERT INTO Department (DepartmentNo, DepartmentDescription, SiteCode) VALUES (N'S" + T + "', N'Late section " + T + "', N'MAIN');"
+                + "INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, WorkType, WorkStatus, ProblemDescription, DateReceived, WOPartCost, cost_center_no, cost_center_id)"
+                + " SELECT N'W" + T + "7', N'MAIN', N'S" + T + "', 1, 1, N'Late call " + T + "', DATEADD(hour, 15, " + day + "), 70, N'CC" + T + "', MAX(cost_center_id)"
+                + " FROM CostCenterElements WHERE Cost_Center_Code = N'AC" + T + "'");
+            Control filter = Filter("drpWorkOrder", "Workorder Cost By Cost Center Report", "S" + T);
+            var center = Get<MCCB>(filter, "mccbCostCenter");
+            Until(() => center.EditorControl.Rows.Any(r => Convert.ToString(r.Cells["CostCenterNo"].Value) == "CC" + T) ? "listed" : null);
+            OnUi(() =>
+            {
+                center.SelectedValue = "CC" + T;
+                Get<RadDateTimePicker>(filter, "TextBoxDateTo").Value = DateTime.Today.AddDays(-5);
+            });
+            string[] lines = Preview(filter);
+            Assert.True(Row(lines, "CC" + T, "W" + T + "7", "Late call"), string.Join("\n", lines));
+        }
+
+        [Fact]
         public void CustomReportsAreListedAndPreviewTheirRows()
         {
             Control filter = Filter("drpCustomReports", "Asset System Availability Report");

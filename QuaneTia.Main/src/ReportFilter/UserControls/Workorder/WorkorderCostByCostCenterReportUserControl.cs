@@ -285,9 +285,9 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             System.Text.StringBuilder whereClause = new System.Text.StringBuilder();
             // The script must end just before BETWEEN, on the date expression being filtered.
             // Dates use the invariant culture and the app's format so the SQL parses the same on
-            // every locale. Both ends are inclusive, so the To date at midnight drops later times
+            // every locale. Both ends are inclusive, so the To date is taken to the last second of
             // that day.
-            whereClause.Append(" BETWEEN '").Append(this.TextBoxDateFrom.Value.ToString(AppValues.DateTimeFormatString, CultureInfo.InvariantCulture)).Append("' And '").Append(this.TextBoxDateTo.Value.ToString(AppValues.DateTimeFormatString, CultureInfo.InvariantCulture)).Append("' ");
+            whereClause.Append(" BETWEEN '").Append(this.TextBoxDateFrom.Value.ToString(AppValues.DateTimeFormatString, CultureInfo.InvariantCulture)).Append("' And '").Append(this.TextBoxDateTo.Value.Date.AddDays(1).AddSeconds(-1).ToString(AppValues.DateTimeFormatString, CultureInfo.InvariantCulture)).Append("' ");
 
            //FILTER
             if (!Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue).Equals(string.Empty))
