@@ -320,13 +320,12 @@ namespace QuaneTia.Main.ReportFilter.UserControls.WorkorderPM
                 dt.Rows[0]["Section"] = Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue).Equals(string.Empty) ? "ALL" : Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue);
 
                 dt.Columns.Add("DateFrom", typeof(string));
-                // The captions follow the picker text, not the radio state. A date typed while
-                // "All" is selected is shown in the header even though the query did not filter on
-                // it.
-                dt.Rows[0]["DateFrom"] = TextBoxDateFrom.Text.Equals(string.Empty) ? "ALL" : Convert.ToDateTime(TextBoxDateFrom.Value).ToShortDateString();
+                // The captions show "ALL" unless the date range radio button is on, so a date
+                // typed while "All" is selected is not shown in the header.
+                dt.Rows[0]["DateFrom"] = (!radRadioButtonDateRange.IsChecked || TextBoxDateFrom.Text.Equals(string.Empty)) ? "ALL" : Convert.ToDateTime(TextBoxDateFrom.Value).ToShortDateString();
 
                 dt.Columns.Add("DateTo", typeof(string));
-                dt.Rows[0]["DateTo"] = TextBoxDateTo.Text.Equals(string.Empty) ? "ALL" : Convert.ToDateTime(TextBoxDateTo.Value).ToShortDateString();
+                dt.Rows[0]["DateTo"] = (!radRadioButtonDateRange.IsChecked || TextBoxDateTo.Text.Equals(string.Empty)) ? "ALL" : Convert.ToDateTime(TextBoxDateTo.Value).ToShortDateString();
 
                 dt.Columns.Add("WOTrade", typeof(string));
                 dt.Rows[0]["WOTrade"] = customDropDownListWOTrade.SelectedItems.Count == 0 ? "ALL" : GetSelectedTextsForDisplay(customDropDownListWOTrade);
