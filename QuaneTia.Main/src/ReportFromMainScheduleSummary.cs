@@ -164,7 +164,7 @@ namespace QuaneTia.Main
             }
             // The second assignment overwrites the first, so data goes to whichever sheet is
             // active; that equals strSelectSheet only when it was non-blank and selected above.
-            oSheet = (Excel._Worksheet)oBook.Sheets[strSelectSheet];
+            oSheet = string.IsNullOrWhiteSpace(strSelectSheet) ? null : (Excel._Worksheet)oBook.Sheets[strSelectSheet];
             oSheet = (Excel._Worksheet)oBook.ActiveSheet;
             Excel.Range usedRange = oSheet.Cells.SpecialCells(Excel.XlCellType.xlCellTypeLastCell);
             Excel.Range rng = oSheet.Range["A1", usedRange];
