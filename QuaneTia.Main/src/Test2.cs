@@ -26,7 +26,7 @@ namespace QuaneTia.Main
             radDateTimePicker1.Value = Convert.ToDateTime("01-01-2014");
             datRequiredDate.Enabled = false;
             datRequiredDate.Visible = false;
-            datRequiredDate.Value = Convert.ToDateTime("04-Nov-14 12:00:00 AM");
+            datRequiredDate.Value = new DateTime(2014, 11, 4, 0, 0, 0);
             radDateTimePicker2.Format = DateTimePickerFormat.Custom;
             // HH is the 24-hour clock, so an English culture shows "Jan - 01 - 2014 00:00".
             radDateTimePicker2.CustomFormat = "MMM - dd - yyyy HH:mm";
@@ -58,7 +58,7 @@ namespace QuaneTia.Main
                 {
                     // The element Tag holds the date last written here. If the new value falls on
                     // the same day, no rewrite is needed.
-                    if (Convert.ToDateTime(dt.DateTimePickerElement.Tag).Day == dt.Value.Day)
+                    if (Convert.ToDateTime(dt.DateTimePickerElement.Tag).Date == dt.Value.Date)
                     {
                         return;
                     }
