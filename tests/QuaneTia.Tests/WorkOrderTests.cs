@@ -960,6 +960,27 @@ namespace QuaneTia.Tests
             Until(() => Column(Get<RadGridView>(attachments, "grdExternalDoc"), "FileDescription").Contains("Readings " + Tag) ? "listed" : null);
             string step = InnerQuery.StringQuery("SELECT CONVERT(NVARCHAR(20), Woelementid) FROM workorderelements WHERE WorkorderNo = N'" + number + "'");
             Assert.EndsWith("belt-" + Tag + ".txt", InnerQuery.StringQuery("SELECT FileLink FROM ExtFiles WHERE SourceID = N'" + step + "' AND Source = 3"));
+            // a second file; the first row is double-clicked for editing, then the second selected before Save
+            string second = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "belt2-" + Tag + ".txt");
+            System.IO.File.WriteAllText(second, "More readings");
+            Click(() => Get<RadButton>(attachments, "btnBrowse").PerformClick());
+            PickFile(second);
+            Until(() => Get<RadTextBox>(attachments, "txtExternalFilePath").Text.EndsWith("belt2-" + Tag + ".txt") ? "picked" : null);
+            OnUi(() => Get<RadTextBox>(attachments, "txtExternalDocDesc").Text = "Second " + Tag);
+            Click(() => Get<RadButton>(attachments, "btnExternalDocumentSave").PerformClick());
+            RadGridView files = Get<RadGridView>(attachments, "grdExternalDoc");
+            Until(() => Column(files, "FileDescription").Contains("Second " + Tag) ? "listed" : null);
+            DoubleClickCell(files, Array.IndexOf(Column(files, "FileDescription"), "Readings " + Tag), "FileDescription");
+            Until(() => Get<RadTextBox>(attachments, "txtExternalDocDesc").Text == "Readings " + Tag ? "editing" : null);
+            OnUi(() =>
+            {
+                files.CurrentRow = files.Rows.First(r => Convert.ToString(r.Cells["FileDescription"].Value) == "Second " + Tag);
+                Get<RadTextBox>(attachments, "txtExternalDocDesc").Text = "Edited " + Tag;
+            });
+            Click(() => Get<RadButton>(attachments, "btnExternalDocumentSave").PerformClick());
+            Until(() => Column(files, "FileDescription").Contains("Edited " + Tag) ? "saved" : null);
+            Assert.Equal("Edited " + Tag, InnerQuery.StringQuery("SELECT FileDescription FROM ExtFiles WHERE SourceID = N'" + step + "' AND Source = 3 AND FileLink LIKE N'%belt-" + Tag + ".txt'"));
+            Assert.Equal("Second " + Tag, InnerQuery.StringQuery("SELECT FileDescription FROM ExtFiles WHERE SourceID = N'" + step + "' AND Source = 3 AND FileLink LIKE N'%belt2-" + Tag + ".txt'"));
         }
 
         [Fact]

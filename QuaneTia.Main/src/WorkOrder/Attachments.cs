@@ -15,6 +15,7 @@ namespace QuaneTia.Main.WorkOrder
         private string SourceID = string.Empty;
         private string SubSourceID = string.Empty;
         private QuaneTia.Common.Classes.Enums.AttachmentType AttachmntType;
+        private long EditAutoID;
 
         /// <summary>
         /// The constructor hides the system caption and control box, and the custom title panel and
@@ -97,6 +98,7 @@ namespace QuaneTia.Main.WorkOrder
         {
             txtExternalFilePath.Text = Convert.ToString(e.Row.Cells["FileLink"].Value);
             txtExternalDocDesc.Text = Convert.ToString(e.Row.Cells["FileDescription"].Value);
+            EditAutoID = Convert.ToInt64(e.Row.Cells["AutoID"].Value.ToString());
             btnBrowse.Enabled = false;
         }
 
@@ -160,7 +162,7 @@ namespace QuaneTia.Main.WorkOrder
             {
                 // Browse stays enabled until a grid row is double-clicked, so an enabled button
                 // means the path box holds new files to add, while a disabled one means the
-                // selected row's description is being edited. Each '|'-separated path in the box
+                // double-clicked row's description is being edited. Each '|'-separated path in the box
                 // becomes its own record, and they all share the one description.
                 if (btnBrowse.Enabled)
                 {
@@ -171,7 +173,7 @@ namespace QuaneTia.Main.WorkOrder
                         DataAccess.Asset.AddExtFiles(SourceID, Convert.ToInt32(AttachmntType), Common.Classes.General.GetTextForSP(Convert.ToString(strFileLink[i])), Common.Classes.General.GetTextForSP(Convert.ToString(txtExternalDocDesc.Text)));
                 }
                 else
-                    DataAccess.Asset.UpdateExtFiles(Common.Classes.General.GetTextForSP(txtExternalDocDesc.Text), Convert.ToInt64(this.grdExternalDoc.SelectedRows[0].Cells["AutoID"].Value.ToString()));
+                    DataAccess.Asset.UpdateExtFiles(Common.Classes.General.GetTextForSP(txtExternalDocDesc.Text), EditAutoID);
                 // Reload the grid first, then clear the inputs and turn Browse back on. This puts
                 // the form back in add mode, so the next save inserts records instead of updating
                 // the last row that was edited.
