@@ -39,7 +39,7 @@ namespace QuaneTia.Main.WorkOrder
                 else
                 {
                     // Stored before any prompt, so a later index-change event for this same asset
-                    // takes the short path above.
+                    // takes the short path above unless the user answers No.
                     AssetSelectedValue = Convert.ToString(drpAssetNo.SelectedValue);
 
                     string str123 = Resources.Resources.SQLScript_WorkOrder.NewWoAssetStatusByAssetNo.Replace("@AssetNo", General.GetText(Convert.ToString(drpAssetNo.SelectedValue)));
@@ -70,6 +70,7 @@ namespace QuaneTia.Main.WorkOrder
                                 drpAssetNo.SelectedValue = null;
                                 drpAssetNo.Text = string.Empty;
                                 txtAssetNo.Text = string.Empty;
+                                AssetSelectedValue = "-1";
                                 this.drpAssetNo.SelectedIndexChanged += new System.EventHandler(this.drpAssetNo_SelectedIndexChanged);
                                 // These are the same feature 205 fields that the deselection
                                 // branch clears.
