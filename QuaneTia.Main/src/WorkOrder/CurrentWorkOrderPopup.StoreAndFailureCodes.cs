@@ -621,7 +621,7 @@ namespace QuaneTia.Main.WorkOrder
 
             if (drpEmployee.SelectedIndex >= 0)
             {
-                if (QuaneTia.Common.Classes.General.CheckEmployeeRetired(System.Convert.ToString(drpEmpReq.SelectedValue)))
+                if (QuaneTia.Common.Classes.General.CheckEmployeeRetired(System.Convert.ToString(drpEmployee.SelectedValue)))
                 {
                     Telerik.WinControls.RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox(Common.Classes.General.GetCaptionForMsgBox("This employee is already retired.Please select another one",
                         "MB1255", false), "MB739", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
