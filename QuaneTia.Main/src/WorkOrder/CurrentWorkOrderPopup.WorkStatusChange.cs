@@ -24,7 +24,7 @@ namespace QuaneTia.Main.WorkOrder
             {
                 if (drpEmployeeName.SelectedIndex > -1)
                 {
-                    if (General.CheckEmployeeRetired(Convert.ToString(drpEmpReq.SelectedValue)))
+                    if (General.CheckEmployeeRetired(Convert.ToString(drpEmployeeName.SelectedValue)))
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("This employee is already retired.Please select another one", "MB1255"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         return;
@@ -135,7 +135,9 @@ namespace QuaneTia.Main.WorkOrder
 
         private void txtQtyRtnMaterialsReturn_Leave(object sender, EventArgs e)
         {
-            txtTotalMaterialsReturn.Text = Convert.ToString(Convert.ToDouble(txtQtyRtnMaterialsReturn.Text) * Convert.ToDouble(txtAvgUPriceMaterialReturn.Text));
+            double qtyReturn, avgUPrice;
+            if (!double.TryParse(txtQtyRtnMaterialsReturn.Text, out qtyReturn) || !double.TryParse(txtAvgUPriceMaterialReturn.Text, out avgUPrice)) return;
+            txtTotalMaterialsReturn.Text = Convert.ToString(qtyReturn * avgUPrice);
         }
 
         private void drpWorkStatus_SelectedIndexChanged(object sender, PositionChangedEventArgs e)
