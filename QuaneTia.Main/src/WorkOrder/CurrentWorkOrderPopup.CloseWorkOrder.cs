@@ -66,7 +66,8 @@ namespace QuaneTia.Main.WorkOrder
 
                 if (txtMeterReadingAfterPM.Visible)
                 {
-                    if (string.IsNullOrEmpty(txtMeterReadingAfterPM.Text) || Convert.ToDouble(txtMeterReadingAfterPM.Text) < Convert.ToDouble(txtLatestMeterReading.Text))
+                    double readingAfterPM, latestReading;
+                    if (string.IsNullOrEmpty(txtMeterReadingAfterPM.Text) || !double.TryParse(txtMeterReadingAfterPM.Text, out readingAfterPM) || !double.TryParse(txtLatestMeterReading.Text, out latestReading) || readingAfterPM < latestReading)
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Meter reading after pm must be higher than meter reading at wo generation", "MB1174"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                         Tabs.SelectedPage = tabWorkOrderClosing;
@@ -380,10 +381,9 @@ namespace QuaneTia.Main.WorkOrder
 						string userName = InnerQuery.StringQuery("SELECT firstName FROM EMPLOYEES WHERE EmployeeNo = '" + EscapeSql(Convert.ToString(AppValues.LoginEmpNo)) + "'");
 						NotifyLocationOwnerEmail("Closed", strWorkOrder, prevStatus, (lblWsBasicInfo.Text).ToString(), userName);
 						prevStatus = (lblWsBasicInfo.Text).ToString();
+
+						DialogResult = DialogResult.OK;
 					}
-
-
-					DialogResult = DialogResult.OK;
 				}
 			}
 		}
