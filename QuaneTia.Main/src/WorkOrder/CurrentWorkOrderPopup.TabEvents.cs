@@ -438,12 +438,16 @@ namespace QuaneTia.Main.WorkOrder
         /// <param name="e">Default Event Parameter</param>
         private void txtQuantityMaterials_Leave(object sender, EventArgs e)
         {
-            txtTotalIssueMaterials.Text = Convert.ToString(Convert.ToDouble(txtQuantityMaterials.Text) * Convert.ToDouble(txtAvgUPriceIssueMaterial.Text));
+            double quantity, price;
+            if (double.TryParse(txtQuantityMaterials.Text, out quantity) && double.TryParse(txtAvgUPriceIssueMaterial.Text, out price))
+                txtTotalIssueMaterials.Text = Convert.ToString(quantity * price);
         }
 
         private void txtAvgUPriceIssueMaterial_Leave(object sender, EventArgs e)
         {
-            txtTotalIssueMaterials.Text = Convert.ToString(Convert.ToDouble(txtQuantityMaterials.Text) * Convert.ToDouble(txtAvgUPriceIssueMaterial.Text));
+            double quantity, price;
+            if (double.TryParse(txtQuantityMaterials.Text, out quantity) && double.TryParse(txtAvgUPriceIssueMaterial.Text, out price))
+                txtTotalIssueMaterials.Text = Convert.ToString(quantity * price);
         }
 
         private void btnSaveMaterialsIssue_Click(object sender, EventArgs e)
