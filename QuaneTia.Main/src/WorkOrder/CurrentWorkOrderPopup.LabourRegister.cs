@@ -306,7 +306,8 @@ namespace QuaneTia.Main.WorkOrder
 
         private void txtNormalHours_Leave(object sender, EventArgs e)
         {
-            if (Convert.ToDouble(txtNormalHours.Text) >= 0)
+            double normalHours;
+            if (double.TryParse(txtNormalHours.Text, out normalHours) && normalHours >= 0)
             {
                 if (drpEmployee.SelectedIndex >= 0)
                 {
@@ -320,7 +321,8 @@ namespace QuaneTia.Main.WorkOrder
         }
         private void txtOT1Hours_Leave(object sender, EventArgs e)
         {
-            if (Convert.ToDouble(txtOT1Hours.Text) >= 0)
+            double ot1Hours;
+            if (double.TryParse(txtOT1Hours.Text, out ot1Hours) && ot1Hours >= 0)
             {
                 if (drpEmployee.SelectedIndex >= 0)
                 {
@@ -334,7 +336,8 @@ namespace QuaneTia.Main.WorkOrder
         }
         private void txtOT2Hours_Leave(object sender, EventArgs e)
         {
-            if (Convert.ToDouble(txtOT2Hours.Text) >= 0)
+            double ot2Hours;
+            if (double.TryParse(txtOT2Hours.Text, out ot2Hours) && ot2Hours >= 0)
             {
                 if (drpEmployee.SelectedIndex >= 0)
                 {
@@ -348,7 +351,8 @@ namespace QuaneTia.Main.WorkOrder
         }
         private void txtOT3Hours_Leave(object sender, EventArgs e)
         {
-            if (Convert.ToDouble(txtOT3Hours.Text) >= 0)
+            double ot3Hours;
+            if (double.TryParse(txtOT3Hours.Text, out ot3Hours) && ot3Hours >= 0)
             {
                 if (drpEmployee.SelectedIndex >= 0)
                 {
