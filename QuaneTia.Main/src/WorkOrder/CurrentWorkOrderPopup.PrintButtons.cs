@@ -31,8 +31,8 @@ namespace QuaneTia.Main.WorkOrder
                 dt.Columns.Add("EmpFirstName");
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    string fname = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.ReportFirstNameSelectFromWorkOrder.Replace("@WorkOrderNo", Convert.ToString(dt.Rows[i]["WorkorderNo"])));
-                    string ddept = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.ReportDeptNoSelectFromWorkOrder.Replace("@WorkOrderNo", Convert.ToString(dt.Rows[i]["WorkorderNo"])));
+                    string fname = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.ReportFirstNameSelectFromWorkOrder.Replace("@WorkOrderNo", EscapeSql(Convert.ToString(dt.Rows[i]["WorkorderNo"]))));
+                    string ddept = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.ReportDeptNoSelectFromWorkOrder.Replace("@WorkOrderNo", EscapeSql(Convert.ToString(dt.Rows[i]["WorkorderNo"]))));
 
 
                     dt.Rows[i]["WoDeptNo"] = ddept;
@@ -50,7 +50,7 @@ namespace QuaneTia.Main.WorkOrder
                 if (report.Items.Find("subReportPartsUsed", true).Length > 0)
                 {
                     Telerik.Reporting.SubReport subreport = report.Items.Find("subReportPartsUsed", true)[0] as Telerik.Reporting.SubReport;
-                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportPartsListByWoNo.Replace("@WorkOrderNo", strWorkOrder));
+                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportPartsListByWoNo.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                     if (dsp.Tables.Count > 0)
                     {
                         if (dsp.Tables[0].Rows.Count == 0)
@@ -60,7 +60,7 @@ namespace QuaneTia.Main.WorkOrder
                 if (report.Items.Find("subReportAssignTo", true).Length > 0)
                 {
                     Telerik.Reporting.SubReport subreport = report.Items.Find("subReportAssignTo", true)[0] as Telerik.Reporting.SubReport;
-                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportAssignToByWoNo.Replace("@WorkOrderNo", strWorkOrder));
+                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportAssignToByWoNo.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                     if (dsp.Tables.Count > 0)
                     {
                         if (dsp.Tables[0].Rows.Count == 0)
@@ -71,7 +71,7 @@ namespace QuaneTia.Main.WorkOrder
                 if (report.Items.Find("subReportLabourDetails", true).Length > 0)
                 {
                     Telerik.Reporting.SubReport subreport = report.Items.Find("subReportLabourDetails", true)[0] as Telerik.Reporting.SubReport;
-                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportEmployeeListByWoNo.Replace("@WorkOrderNo", strWorkOrder));
+                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportEmployeeListByWoNo.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                     if (dsp.Tables.Count > 0)
                     {
                         if (dsp.Tables[0].Rows.Count == 0)
@@ -82,7 +82,7 @@ namespace QuaneTia.Main.WorkOrder
                 if (report.Items.Find("subReportSafetyInstruction", true).Length > 0)
                 {
                     Telerik.Reporting.SubReport subreport = report.Items.Find("subReportSafetyInstruction", true)[0] as Telerik.Reporting.SubReport;
-                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportSafetyInstByWoNo.Replace("@WorkOrderNo", strWorkOrder));
+                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportSafetyInstByWoNo.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                     if (dsp.Tables.Count > 0)
                     {
                         if (dsp.Tables[0].Rows.Count == 0)
@@ -92,7 +92,7 @@ namespace QuaneTia.Main.WorkOrder
                 if (report.Items.Find("SubReportJobPlan", true).Length > 0)
                 {
                     Telerik.Reporting.SubReport subreport = report.Items.Find("SubReportJobPlan", true)[0] as Telerik.Reporting.SubReport;
-                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportJobPlan.Replace("@WorkOrderNo", strWorkOrder));
+                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportJobPlan.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                     if (dsp.Tables.Count > 0)
                     {
                         if (dsp.Tables[0].Rows.Count == 0)
@@ -103,7 +103,7 @@ namespace QuaneTia.Main.WorkOrder
                 if (report.Items.Find("subReportCheckList", true).Length > 0)
                 {
                     Telerik.Reporting.SubReport subreport = report.Items.Find("subReportCheckList", true)[0] as Telerik.Reporting.SubReport;
-                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportCheckListByWoNo.Replace("@WorkOrderNo", strWorkOrder));
+                    DataSet dsp = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportCheckListByWoNo.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                     if (dsp.Tables.Count > 0)
                     {
                         if (dsp.Tables[0].Rows.Count == 0)
@@ -253,7 +253,7 @@ namespace QuaneTia.Main.WorkOrder
 
                         PrintWOPrintForm3();
 
-                        DataSet ds1 = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectExtFilesByWoNo.Replace("@WorkOrderNo", strWorkOrder));
+                        DataSet ds1 = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectExtFilesByWoNo.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                         if (ds1.Tables.Count > 0)
                         {
                             DataTable dt1 = ds1.Tables[0];
@@ -298,7 +298,7 @@ namespace QuaneTia.Main.WorkOrder
 
                         PrintWOPrintForm3();
 
-                        DataSet ds1 = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectExtFilesByWoNo.Replace("@WorkOrderNo", strWorkOrder));
+                        DataSet ds1 = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.CurrWoSelectExtFilesByWoNo.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
                         if (ds1.Tables.Count > 0)
                         {
                             DataTable dt1 = ds1.Tables[0];
@@ -355,7 +355,7 @@ namespace QuaneTia.Main.WorkOrder
         private void btnPrintJobActual_Click(object sender, EventArgs e)
         {
 
-            DataSet ds = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportWoNotesSelectAll.Replace("@WorkOrderNo", strWorkOrder));
+            DataSet ds = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.ReportWoNotesSelectAll.Replace("@WorkOrderNo", EscapeSql(strWorkOrder)));
             if (ds.Tables.Count > 0)
             {
                 Telerik.Reporting.Report report = new WONotes();
