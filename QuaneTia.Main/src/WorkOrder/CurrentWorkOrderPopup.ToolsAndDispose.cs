@@ -75,7 +75,9 @@ namespace QuaneTia.Main.WorkOrder
 
     private void txtAvgUPriceMaterialReturn_Leave(object sender, EventArgs e)
     {
-      this.txtTotalMaterialsReturn.Text = Convert.ToString(Convert.ToDouble(this.txtQtyRtnMaterialsReturn.Text) * Convert.ToDouble(this.txtAvgUPriceMaterialReturn.Text));
+      double qty, price;
+      if (double.TryParse(this.txtQtyRtnMaterialsReturn.Text, out qty) && double.TryParse(this.txtAvgUPriceMaterialReturn.Text, out price))
+        this.txtTotalMaterialsReturn.Text = Convert.ToString(qty * price);
     }
 
     private void grdBatchUpdatePMchk_CellFormatting(object sender, CellFormattingEventArgs e)
