@@ -43,12 +43,15 @@ namespace QuaneTia.Main.WorkOrder
                 SqlCommand cmd1 = new SqlCommand(sqlQry1, cn);
                 cmd1.Parameters.AddWithValue("@WorkOrderNo", strWorkOrder ?? string.Empty);
                 SqlDataReader dr1 = cmd1.ExecuteReader();
-                if (dr1.Read())
+                if (dr1.Read() && !dr1.IsDBNull(0))
                 {
                     byte[] imgByte = (byte[])dr1[0];
                     using (System.IO.MemoryStream imgStream = new System.IO.MemoryStream(imgByte))
                     {
-                        imgSignature.Image = Image.FromStream(imgStream);                
+                        using (Image tmpImage = Image.FromStream(imgStream))
+                        {
+                            imgSignature.Image = new Bitmap(tmpImage);
+                        }
                     }
                 }
             }
@@ -181,7 +184,7 @@ namespace QuaneTia.Main.WorkOrder
             txtTotalImpressions.Text = FaultReport.TotalImpressions.ToString();
             if (FaultReport.Area != null && !FaultReport.Area.AreaID.Equals(string.Empty))
                 drpArea.SelectedValue = FaultReport.Area.AreaID;
-            if (FaultReport.Area != null && !FaultReport.Area.AreaID.Equals(string.Empty))
+            if (FaultReport.DetailedArea != null && !FaultReport.DetailedArea.DetailedAreaID.Equals(string.Empty))
                 drpDetailedArea.SelectedValue = FaultReport.DetailedArea.DetailedAreaID;
         }
 
