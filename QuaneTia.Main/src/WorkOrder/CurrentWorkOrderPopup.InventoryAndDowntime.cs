@@ -164,8 +164,8 @@ namespace QuaneTia.Main.WorkOrder
                     }
 
                     // Each row's Total is quantity times price, written into the double column
-                    // added at 140.
-                    dt.Rows[i]["Total"] = Convert.ToString(Convert.ToDouble(dt.Rows[i]["QtyIssue"]) * Convert.ToDouble(dt.Rows[i]["Price3"]));
+                    // added at 140, and left empty when either value is missing.
+                    dt.Rows[i]["Total"] = string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["QtyIssue"])) || string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["Price3"])) ? (object)DBNull.Value : Convert.ToString(Convert.ToDouble(dt.Rows[i]["QtyIssue"]) * Convert.ToDouble(dt.Rows[i]["Price3"]));
                 }
 
                 this.dtIssueMaterials = dt;
