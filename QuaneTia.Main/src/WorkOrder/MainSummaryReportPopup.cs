@@ -398,9 +398,14 @@ namespace QuaneTia.Main.WorkOrder
             {
                 // Choosing a department also selects the site that owns it. Setting the site
                 // raises drpDeptCode_SelectedIndexChanged, which rebinds and clears the department
-                // list; BindSection detaches this handler while it rebinds.
+                // list, so the chosen department is selected again afterwards; BindSection
+                // detaches this handler while it rebinds.
+                string strDeptNo = Convert.ToString(this.drpState.SelectedValue);
                 string strSiteCode = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.SelectSiteCodeByDepartmentNo.Replace("@departmentno", SqlText(Convert.ToString(this.drpState.SelectedValue))));
                 this.drpDeptCode.SelectedValue = strSiteCode;
+                this.drpState.SelectedIndexChanged -= new PositionChangedEventHandler(this.drpState_SelectedIndexChanged);
+                this.drpState.SelectedValue = strDeptNo;
+                this.drpState.SelectedIndexChanged += new PositionChangedEventHandler(this.drpState_SelectedIndexChanged);
                 this.BindLocation();
             }
             else
