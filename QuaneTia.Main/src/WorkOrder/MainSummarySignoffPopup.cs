@@ -289,9 +289,11 @@ namespace QuaneTia.Main.WorkOrder
             if (this.drpState.SelectedIndex > -1)
             {
                 string plantCode = InnerQuery.StringQuery(Resources.Resources.SQLScript_WorkOrder.SelectSiteCodeByDepartmentNo.Replace("@departmentno",Convert.ToString(this.drpState.SelectedValue).Replace("'", "''")));
-                // Setting the site from the department raises drpDeptCode_SelectedIndexChanged
-                // whenever the value actually changes. That handler rebinds the department list.
+                // The site handler is detached while the site is set from the department, so the
+                // department list is not rebound and the chosen department is kept.
+                this.drpDeptCode.SelectedIndexChanged -= new System.EventHandler(this.drpDeptCode_SelectedIndexChanged);
                 this.drpDeptCode.SelectedValue = plantCode;
+                this.drpDeptCode.SelectedIndexChanged += new System.EventHandler(this.drpDeptCode_SelectedIndexChanged);
                 this.BindLocation();
             }
             else 
@@ -350,8 +352,7 @@ namespace QuaneTia.Main.WorkOrder
                 return;
             }
 
-            // Equal dates pass this check, but the strict upper bound in GetMainDetailsWO can
-            // still return no rows for them.
+            // Equal dates pass this check and select the work orders of that single day.
             if (this.datFromDate.Value > this.datToDate.Value) 
             {
                 RadMessageBox.Show(General.GetCaptionForMsgBox("Date from cannot be more than date to.", string.Empty, true), string.Empty, MessageBoxButtons.OK, RadMessageIcon.Error);
@@ -469,10 +470,9 @@ namespace QuaneTia.Main.WorkOrder
             if (IsPM)
             {
                 strFilter = " WHERE CONVERT(DATETIME,workorders.pmtarstartdate) >= '" + this.datFromDate.Value.ToString(AppValues.DateFormatString) + "'";
-                // The upper bound is strict. A start value equal to the formatted to-date does not
-                // match, so what the last day covers depends on whether AppValues.DateFormatString
-                // carries a time part.
-                strFilter = strFilter + " AND CONVERT(DATETIME,workorders.pmtarstartdate) < '" + this.datToDate.Value.ToString(AppValues.DateFormatString) + "'";
+                // The upper bound is strictly before the day after the to-date, so the whole
+                // to-date is included.
+                strFilter = strFilter + " AND CONVERT(DATETIME,workorders.pmtarstartdate) < '" + this.datToDate.Value.Date.AddDays(1).ToString(AppValues.DateFormatString) + "'";
                 // PM orders are the work types 2 and 7, filtered on their target start date.
                 // Non-PM orders, in the else branch, use the actual start date.
                 strFilter = strFilter + " AND workorders.worktype in(2,7) ";
@@ -480,7 +480,7 @@ namespace QuaneTia.Main.WorkOrder
             else
             {
                 strFilter = " WHERE CONVERT(DATETIME,workorders.actdatestart) >= '" + this.datFromDate.Value.ToString(AppValues.DateFormatString) + "'";
-                strFilter = strFilter + " AND CONVERT(DATETIME,workorders.actdatestart) < '" + this.datToDate.Value.ToString(AppValues.DateFormatString) + "'";
+                strFilter = strFilter + " AND CONVERT(DATETIME,workorders.actdatestart) < '" + this.datToDate.Value.Date.AddDays(1).ToString(AppValues.DateFormatString) + "'";
                 strFilter = strFilter + " AND workorders.worktype not in(2,7) ";
             }
 
