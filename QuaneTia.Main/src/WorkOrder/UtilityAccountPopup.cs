@@ -287,28 +287,24 @@ namespace QuaneTia.Main.WorkOrder
 
                             string[] cells = r.Split('\t');
 
-                            try
-                            {
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[0]))) dtPaidDate = "'" + Convert.ToDateTime(cells[0]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
-                                strSiteCode = ToSqlText(cells[1]);
-                                strDepartmentNo = ToSqlText(cells[2]);
-                                meter = ToSqlText(cells[3]);
-                                utilityType = ToSqlText(cells[4]);
-                                accountNumber = ToSqlText(cells[5]);
-                                supplierName = ToSqlText(cells[6]);
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[0]))) dtPaidDate = "'" + Convert.ToDateTime(cells[0]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
+                            strSiteCode = ToSqlText(cells[1]);
+                            strDepartmentNo = ToSqlText(cells[2]);
+                            meter = ToSqlText(cells[3]);
+                            utilityType = ToSqlText(cells[4]);
+                            accountNumber = ToSqlText(cells[5]);
+                            supplierName = ToSqlText(cells[6]);
 
-                                paymentMethod = ToSqlText(cells[15]);
-                                comment = ToSqlText(cells[16]);
+                            paymentMethod = ToSqlText(cells[15]);
+                            comment = ToSqlText(cells[16]);
 
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[7]))) dtInvoiceDate = "'" + Convert.ToDateTime(cells[7]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[8]))) strAmount = ToSqlNumber(cells[8]);
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[9]))) dtMeterReadDate = "'" + Convert.ToDateTime(cells[9]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[10]))) meterReading = ToSqlNumber(cells[10]);
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[11]))) consumption = ToSqlNumber(cells[11]);
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[12]))) latePaymentCharges = ToSqlNumber(cells[12]);
-                                if (!string.IsNullOrEmpty(Convert.ToString(cells[13]))) dtPaymentDate = "'" + Convert.ToDateTime(cells[13]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
-                            }
-                            catch { }
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[7]))) dtInvoiceDate = "'" + Convert.ToDateTime(cells[7]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[8]))) strAmount = ToSqlNumber(cells[8]);
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[9]))) dtMeterReadDate = "'" + Convert.ToDateTime(cells[9]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[10]))) meterReading = ToSqlNumber(cells[10]);
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[11]))) consumption = ToSqlNumber(cells[11]);
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[12]))) latePaymentCharges = ToSqlNumber(cells[12]);
+                            if (!string.IsNullOrEmpty(Convert.ToString(cells[13]))) dtPaymentDate = "'" + Convert.ToDateTime(cells[13]).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) + "'";
 
                             if (IsPasteNewRow)
                             {
@@ -335,7 +331,11 @@ namespace QuaneTia.Main.WorkOrder
                             i++;
                         }
                     }
-                    catch { }
+                    catch
+                    {
+                        string strMsg = QuaneTia.Common.Classes.General.GetCaptionForMsgBox(Classes.Messages.UpdateProblem, "MB2129", true);
+                        RadMessageBox.Show(strMsg, "", MessageBoxButtons.OK, RadMessageIcon.Error);
+                    }
 
                     BindGrid();
                 }
@@ -502,6 +502,7 @@ namespace QuaneTia.Main.WorkOrder
             string strMsg = Classes.General.GetCaptionForMsgBox(Classes.Messages.DeleteMsg, "MB2139", true);
 
             DialogResult result = RadMessageBox.Show(strMsg, "", MessageBoxButtons.YesNo, RadMessageIcon.Question);
+            e.Cancel = true;
             if (result.ToString() == "Yes")
             {
                 try
@@ -583,7 +584,8 @@ namespace QuaneTia.Main.WorkOrder
             {
                 try
                 {
-                    string strColumnSetValue = "[" + e.Column.Name + "] = N'" + QuaneTia.Common.Classes.General.GetText(Convert.ToString(e.Value)) + "'";
+                    string strValue = e.Value is DateTime ? ((DateTime)e.Value).ToString(AppValues.DateFormatString, CultureInfo.InvariantCulture) : Convert.ToString(e.Value, CultureInfo.InvariantCulture);
+                    string strColumnSetValue = "[" + e.Column.Name + "] = N'" + QuaneTia.Common.Classes.General.GetText(strValue) + "'";
                     string rowIndex = Convert.ToString(QuaneTia.Common.Classes.General.GetText(Convert.ToString(e.Row.Cells["UtilityAccountID"].Value)));
                     string strScript = Resources.Resources.SQLScript_WorkOrder.UtilityAccountUpdate.Replace("@ColumnUpdate", strColumnSetValue).Replace("@UtilityAccountID", rowIndex);
                     InnerQuery.VoidQuery(strScript);
