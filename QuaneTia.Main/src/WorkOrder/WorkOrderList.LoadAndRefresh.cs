@@ -597,9 +597,9 @@ namespace QuaneTia.Main.WorkOrder
             // here we will bind number of records as per the value
             // set in text box
             if (string.IsNullOrEmpty(txtMaxRecToDisplay.Text) || Convert.ToInt32(txtMaxRecToDisplay.Text) <= 0)
-                this.strLastExecuedQuery = this.strLastExecuedQuery.Replace("@Top", "");
+                strQuery = strQuery.Replace("@Top", "");
             else
-                this.strLastExecuedQuery = this.strLastExecuedQuery.Replace("@Top", (" Top " + txtMaxRecToDisplay.Text));
+                strQuery = strQuery.Replace("@Top", (" Top " + txtMaxRecToDisplay.Text));
 
             if (AppValues.IsOperationsUser && AppValues.IsWOListRefreshFeatureEnabled)
                 BindGrid(strQuery + SortOrderForOperationsUser, string.Empty, 0);
@@ -669,6 +669,8 @@ namespace QuaneTia.Main.WorkOrder
             {
                 if (WRClosed)
                     e.RowElement.ForeColor = Color.Red;
+                else if (!ShowUnPrintedWOInGreen)
+                    e.RowElement.ResetValue(VisualElement.ForeColorProperty, Telerik.WinControls.ValueResetFlags.Local);
             }
             else
             {
