@@ -62,8 +62,8 @@ namespace QuaneTia.Main.WorkOrder
                 if (objSelectWO.ShowDialog(popup) == DialogResult.OK)
                 {
                     string strWO = objSelectWO.strWorkOrder;
-                    // The overlay and the popup are closed and disposed only on the OK path. On
-                    // any other result neither is closed here.
+                    // The overlay and the popup are closed and disposed here on the OK path; any
+                    // other result closes them in the else branch below.
                     popup.Close();
                     objSelectWO.Dispose();
                     objSelectWO = null;
@@ -84,6 +84,11 @@ namespace QuaneTia.Main.WorkOrder
                     // it runs only after a confirmed edit.
                     txtNoOfRecords.Text = InnerQuery.StringQuery("Select count(*) from (" + strLastExecuedQuery.Replace("@Top","") + ") as tbl1");
 
+                }
+                else
+                {
+                    popup.Close();
+                    objSelectWO.Dispose();
                 }
                 EnableWOFormTimers();
             }
