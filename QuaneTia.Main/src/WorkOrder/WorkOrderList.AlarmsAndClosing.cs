@@ -132,7 +132,9 @@ namespace QuaneTia.Main.WorkOrder
             var dtInfo = (DataTable)grdWorkOrder.DataSource;  //Datasource of DataTable             
             if (dtInfo == null || dtInfo.Rows.Count == 0)
             {
+                Cursor.Current = System.Windows.Forms.Cursors.Default;
                 RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox("No Record to export", "MB538", true),"",MessageBoxButtons.OK, RadMessageIcon.Info);
+                EnableWOFormTimers();
                 return;
             }
             var view = dtInfo.DefaultView;
