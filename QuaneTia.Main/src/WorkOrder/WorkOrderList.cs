@@ -397,10 +397,11 @@ namespace QuaneTia.Main.WorkOrder
                 {
                     // Each first name becomes an N'...' literal followed by a comma, so two names
                     // give N'A',N'B', and the trailing comma is trimmed below. If no names come
-                    // back, the IN list ends up empty.
+                    // back, the IN list holds NULL and matches no row.
                     strEmpsNames += "N'" + General.GetText(Convert.ToString(dt.Rows[i]["FirstName"])) + "',";
                 }
                 string strEmpsNameFilter = strEmpsNames.TrimEnd(',');
+                if (strEmpsNameFilter.Length == 0) strEmpsNameFilter = "NULL";
                 // This inner join keeps only the work orders that have an assignment to an
                 // employee whose first name is in the list. Unassigned work orders drop out of the
                 // result, and an order with several matching assignees can appear once per match.
