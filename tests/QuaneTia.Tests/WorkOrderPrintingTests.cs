@@ -534,6 +534,7 @@ namespace QuaneTia.Tests
                 Assert.Equal("WO(s) are updated successfully.", Message());
                 Assert.Equal("11", Value("WorkStatus", wo[0]));
                 Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WOStatusAudit WHERE WOStatus = 11 AND WONo = N'" + wo[0] + "'"));
+                Assert.Equal("ADMIN", InnerQuery.StringQuery("SELECT EmpNo FROM WOStatusAudit WHERE WOStatus = 11 AND WONo = N'" + wo[0] + "'"));   // the signed-in employee acknowledged it
             }
             finally
             {

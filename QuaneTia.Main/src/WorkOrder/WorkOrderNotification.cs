@@ -293,7 +293,7 @@ namespace QuaneTia.Main.WorkOrder
                                 // 00000042 followed by the year digits.
                                 sSqlUpdQry = "Update WorkOrders set WorkStatus = 11 where WorkOrderNo = '@WorkOrderNo'; " +
                                 " INSERT INTO WOStatusAudit(ID, WONo, WOStatus, DT, EmpNo, SiteCode, [Source])" +
-                                " VALUES((Select RIGHT('00000000'+CONVERT(VARCHAR,(Max(left(ID,8)) + 1)), 8) + Right(Year(getDate()),2) from WOStatusAudit), '@WorkOrderNo', 11, GETDATE(), 'A001', '@SiteCode', 'WO')";
+                                " VALUES((Select RIGHT('00000000'+CONVERT(VARCHAR,(Max(left(ID,8)) + 1)), 8) + Right(Year(getDate()),2) from WOStatusAudit), '@WorkOrderNo', 11, GETDATE(), '" + (AppValues.LoginEmpNo ?? string.Empty).Replace("'", "''") + "', '@SiteCode', 'WO')";
 
                                 // The placeholders are replaced as text, not bound as parameters.
                                 // The template already quotes them, and doubling any single quote
