@@ -212,7 +212,7 @@ namespace QuaneTia.Main.WorkOrder
                 }
                 else
                 {
-                    if (SelectedWorkOrders.Contains(Convert.ToString(grdWOBulk.Rows[i].Cells["Work Order #"].Value)))
+                    if (("," + SelectedWorkOrders + ",").Contains(",N'" + Convert.ToString(grdWOBulk.Rows[i].Cells["Work Order #"].Value).Replace("'", "''") + "',"))
                     {
                         grdWOBulk.Rows[i].Cells["IsChecked"].Value = true;
                     }
