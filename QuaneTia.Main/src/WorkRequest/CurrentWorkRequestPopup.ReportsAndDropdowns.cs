@@ -47,10 +47,9 @@ namespace QuaneTia.Main.WorkRequest
             xlApp = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
             xlApp.Visible = false;
 
-            Excel._Workbook workbook = xlApp.Workbooks.Open(strSiteMapFileName);
-             
             try
             {
+                Excel._Workbook workbook = xlApp.Workbooks.Open(strSiteMapFileName);
                 // After the macro returns, the clicked command bar button carries the chosen
                 // section in ShortcutText and the location in DescriptionText; both are read
                 // below.
@@ -236,7 +235,7 @@ namespace QuaneTia.Main.WorkRequest
                     // message is shown.
                     if (dstOutlook.Tables[0].Rows.Count > 0)
                     {
-                        if (Convert.ToString(dstOutlook.Tables[0].Rows[0]) == "1")
+                        if (Convert.ToString(dstOutlook.Tables[0].Rows[0][0]) == "1")
                             bEmailSent = QuaneTia.Common.Classes.EmailNotification.SendMailUsingOutlook(emailids, string.Empty, _attachments, _emailSubject, _emailBody, true);
                         else
                         {
@@ -302,7 +301,7 @@ namespace QuaneTia.Main.WorkRequest
 
                     if (FaultReport != null)
                     {
-                        sProblemDesc = "Press Number:" + FaultReport.PressNumber + ". Total Impressions:" + FaultReport.TotalImpressions + ", Area:" + FaultReport.Area.AreaDescription + ", Detailed Area:" + FaultReport.DetailedArea.DetailedAreaDesc + "; " + FaultReport.FaultDescription;
+                        sProblemDesc = "Press Number:" + FaultReport.PressNumber + ". Total Impressions:" + FaultReport.TotalImpressions + ", Area:" + (FaultReport.Area != null ? FaultReport.Area.AreaDescription : string.Empty) + ", Detailed Area:" + (FaultReport.DetailedArea != null ? FaultReport.DetailedArea.DetailedAreaDesc : string.Empty) + "; " + FaultReport.FaultDescription;
                     }
                     // The confirmation is only asked when the user has already chosen an asset or
                     // location or typed a problem description, and one of them differs from the
