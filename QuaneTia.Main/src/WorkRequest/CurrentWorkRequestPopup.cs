@@ -292,7 +292,7 @@ namespace QuaneTia.Main.WorkRequest
 
             if (FaultReport.Area != null && !FaultReport.Area.AreaID.Equals(string.Empty))
                 drpArea.SelectedValue = FaultReport.Area.AreaID;
-            if (FaultReport.Area != null && !FaultReport.Area.AreaID.Equals(string.Empty))
+            if (FaultReport.Area != null && !FaultReport.Area.AreaID.Equals(string.Empty) && FaultReport.DetailedArea != null)
                 drpDetailedArea.SelectedValue = FaultReport.DetailedArea.DetailedAreaID;
 
         }
