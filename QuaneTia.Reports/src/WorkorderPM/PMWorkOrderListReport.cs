@@ -967,14 +967,16 @@ namespace QuaneTia.Reports.WorkorderPM
                 textBox46.Format = "{0:d}";
             }
 
-            // Hides header cells and a detail cell by name. They are not hidden as header and
+            // Hides header cells and their detail cells by name. They are hidden as header and
             // detail pairs, so check the alignment whenever you change this list.
             if (InnerQuery.BooleanQuery(Resources.Resources.SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "132")) == true)
             {
                 textBoxSection.Visible = false;
                 textBoxLocationNo.Visible = false;
                 textBox32.Visible = false;
+                textBox31.Visible = false;
                 textBoxTargetStart.Visible = false;
+                textBox40.Visible = false;
             }
         }
 
