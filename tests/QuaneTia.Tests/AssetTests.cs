@@ -93,6 +93,21 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void AssetTransferDropsTheEmployeesThatDoNotWorkAtTheNewSite()
+        {
+            string asset = "XA" + Tag, stays = "ES" + Tag, leaves = "EL" + Tag;
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode) VALUES (N'" + asset + "', N'Crane', N'NEW" + Tag + "');"
+                + "INSERT INTO Employees (EmployeeNO, FirstName, UserID, SiteCode) VALUES (N'" + stays + "', N'Stays', N'u" + stays + "', N'NEW" + Tag + "');"
+                + "INSERT INTO Employees (EmployeeNO, FirstName, UserID, SiteCode) VALUES (N'" + leaves + "', N'Leaves', N'u" + leaves + "', N'MAIN');"
+                + "INSERT INTO AssetEmployees (AssetNo, EmployeeNo) VALUES (N'" + asset + "', N'" + stays + "'), (N'" + asset + "', N'" + leaves + "')");
+
+            QuaneTia.Common.Classes.AssetModule.checkAssetsEmployeesAfterAssetTransfer(asset);
+
+            Assert.Equal(stays, InnerQuery.StringQuery("SELECT EmployeeNo FROM AssetEmployees WHERE AssetNo = N'" + asset + "'"));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM AssetEmployees WHERE AssetNo = N'" + asset + "'"));
+        }
+
+        [Fact]
         public void LocationIsCreatedEditedAndListed()
         {
             LocationList list = FromRibbon<LocationList>("imgBtnLocations");
