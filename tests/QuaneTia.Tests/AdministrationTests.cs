@@ -562,6 +562,11 @@ namespace QuaneTia.Tests
             Click(() => { Get<RadTextBox>(screen, "txtNewAssetNo").Text = asset + "N"; Get<RadButton>(screen, "btnAssetUpdate").PerformClick(); });
             Assert.Equal("Record Updated", Message());
 
+            // no task picked: an empty new number is refused, then the task is asked for
+            Click(() => Get<RadButton>(screen, "btnTaskNoUpdate").PerformClick());
+            Assert.Equal("New Task No cannot be empty", Message());
+            Click(() => { Get<RadTextBox>(screen, "txtNewTaskNo").Text = task + "N"; Get<RadButton>(screen, "btnTaskNoUpdate").PerformClick(); });
+            Assert.Equal("Please select a Task No", Message());
             OnUi(() => Get<RadMultiColumnComboBox>(screen, "drpTaskNo").SelectedValue = task);
             Click(() => { Get<RadTextBox>(screen, "txtNewTaskNo").Text = task + "N"; Get<RadButton>(screen, "btnTaskNoUpdate").PerformClick(); });
             Assert.Equal("Record Updated", Message());
@@ -698,6 +703,12 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(popup, "btnBrowseAttachment").PerformClick());
             AnswerFileDialog(file);
             Until(() => Get<RadTextBox>(popup, "txtExternalFilePath").Text != string.Empty ? "picked" : null);
+
+            // New, closed unsaved with its close icon: this window comes back
+            Click(() => Get<RadButton>(popup, "btnNewEmployee").PerformClick());
+            var unsaved = Until(() => Application.OpenForms.OfType<EmployeeListPopup>().FirstOrDefault(f => f.Visible && f != popup));
+            Click(() => typeof(Control).GetMethod("OnClick", Any).Invoke(Get<PictureBox>(unsaved, "imgClose"), new object[] { EventArgs.Empty }));
+            Until(() => popup.Visible ? "shown" : null);
 
             // New: the new employee picking that group is told who has it; saved, the window shows it with its attachment fields empty
             Click(() => Get<RadButton>(popup, "btnNewEmployee").PerformClick());
