@@ -42,14 +42,14 @@ namespace QuaneTia.Main
 
         private void radDateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
-            NewMethod(sender);
+            WriteDateOnlyText(sender);
         }
 
         /// <summary>
         /// Shared ValueChanged handler for the pickers. It writes the picked date back into the
         /// text box and guards against running again on the change that write causes.
         /// </summary>
-        private static void NewMethod(object sender)
+        private static void WriteDateOnlyText(object sender)
         {
             RadDateTimePicker dt = sender as RadDateTimePicker;
             if (dt != null)
@@ -89,19 +89,19 @@ namespace QuaneTia.Main
         }
         private void radDateTimePicker2_ValueChanged(object sender, EventArgs e)
         {
-            NewMethod(sender);
+            WriteDateOnlyText(sender);
         }
         private void radDateTimePicker3_ValueChanged(object sender, EventArgs e)
         {
-            NewMethod(sender);
+            WriteDateOnlyText(sender);
         }
         private void radDateTimePicker4_ValueChanged(object sender, EventArgs e)
         {
-            NewMethod(sender);
+            WriteDateOnlyText(sender);
         }
         private void radDateTimePicker5_ValueChanged(object sender, EventArgs e)
         {
-            NewMethod(sender);
+            WriteDateOnlyText(sender);
         }
         private void datRequiredDate_ValueChanged(object sender, EventArgs e)
         {
