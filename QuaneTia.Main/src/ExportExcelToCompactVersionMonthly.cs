@@ -4,7 +4,6 @@ using QuaneTia.DataAccess;
 using System.Data;
 using Microsoft.Office.Interop.Excel;
 using System.Drawing.Printing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Reflection;
