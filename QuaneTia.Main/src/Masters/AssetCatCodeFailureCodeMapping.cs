@@ -354,22 +354,22 @@ namespace QuaneTia.Main.Masters
             // SelectedIndexChanged, so this pair may not stop the description handler from
             // re-entering and setting this box back. Keep the events matched when changing either
             // sync handler.
-            this.drpFailureCauseDescription.SelectedValueChanged -= new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
+            this.drpFailureCauseDescription.SelectedIndexChanged -= new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
             // Sets the description box's value, its FailureCauseCode column, from this box's Text,
             // which is the code. Both boxes list the same codes, so this selects the matching row.
             this.drpFailureCauseDescription.SelectedValue = this.drpFailureCauseCode.Text;
-            this.drpFailureCauseDescription.SelectedValueChanged += new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
+            this.drpFailureCauseDescription.SelectedIndexChanged += new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
         }
 
         private void drpFailureCauseDescription_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The same event mismatch applies here: it detaches by SelectedValueChanged while the
             // code box's handler was attached to SelectedIndexChanged.
-            this.drpFailureCauseCode.SelectedValueChanged -= new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
+            this.drpFailureCauseCode.SelectedIndexChanged -= new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
             // The code box's value column is FailureCauseDescription, so the description text
             // shown here selects the row with that description.
             this.drpFailureCauseCode.SelectedValue = this.drpFailureCauseDescription.Text;
-            this.drpFailureCauseCode.SelectedValueChanged += new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
+            this.drpFailureCauseCode.SelectedIndexChanged += new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
         }
 
         private void grd_CellFormatting(object sender, CellFormattingEventArgs e)

@@ -266,16 +266,16 @@ namespace QuaneTia.Main.Masters
 
         private void drpFailureCauseCode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.drpFailureCauseDescription.SelectedValueChanged -= new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
+            this.drpFailureCauseDescription.SelectedIndexChanged -= new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
             this.drpFailureCauseDescription.SelectedValue = this.drpFailureCauseCode.Text;
-            this.drpFailureCauseDescription.SelectedValueChanged += new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
+            this.drpFailureCauseDescription.SelectedIndexChanged += new EventHandler(this.drpFailureCauseDescription_SelectedIndexChanged);
         }
 
         private void drpFailureCauseDescription_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.drpFailureCauseCode.SelectedValueChanged -= new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
+            this.drpFailureCauseCode.SelectedIndexChanged -= new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
             this.drpFailureCauseCode.SelectedValue = this.drpFailureCauseDescription.Text;
-            this.drpFailureCauseCode.SelectedValueChanged += new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
+            this.drpFailureCauseCode.SelectedIndexChanged += new EventHandler(this.drpFailureCauseCode_SelectedIndexChanged);
         }
 
         private void grd_CellFormatting(object sender, CellFormattingEventArgs e)
