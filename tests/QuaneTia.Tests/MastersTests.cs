@@ -567,6 +567,12 @@ namespace QuaneTia.Tests
             Assert.Equal("B", Scalar("SELECT Shift FROM YearlyShift WHERE YEAR(StartDateTime) = " + start.Year));
             Click(fill);
             Assert.Equal("Date Range already exists!", Message());
+
+            // the stored range gets another shift letter, its dates kept
+            GridClick(form, "grd", "StartDateTime", Convert.ToString(start));
+            Click(() => { Get<RadDropDownList>(form, "drpShift").SelectedIndex = 2; Press(form, "btnSave"); });
+            Assert.Equal("Record Updated", Message());
+            Assert.Equal("C", Scalar("SELECT Shift FROM YearlyShift WHERE YEAR(StartDateTime) = " + start.Year));
         }
 
         [Fact]
@@ -595,6 +601,24 @@ namespace QuaneTia.Tests
             Click(() => { Get<RadDropDownList>(form, "drpStatus").SelectedValue = "No"; Press(form, "btnSave"); });
             Assert.Equal("Record Updated", Message());
             Assert.Equal("0", Scalar("SELECT Active FROM AssetCategoryOwners WHERE AssetCategoryCode = '" + category + "'"));
+        }
+
+        [Fact]
+        public void AssetCategoryOwnerKeepsTheEmployeePickedByNameWhenTwoShareIt()
+        {
+            string category = Code("OW");
+            InnerQuery.VoidQuery("INSERT INTO AssetCategories (AssetCatCode, AssetCategory) VALUES ('" + category + "', 'Boilers')");
+            foreach (string suffix in new[] { "A", "B" })
+                InnerQuery.VoidQuery("INSERT INTO Employees (EmployeeNO, FirstName) VALUES (N'" + category + suffix + "', N'Twin " + category + "')");
+            AssetCategoryOwner form = FromRibbon<AssetCategoryOwner>("mnuAssetCategoryOwner");
+            Click(() =>
+            {
+                Get<RadMultiColumnComboBox>(form, "drpAssetCategoryDesc").SelectedValue = category;
+                Get<RadMultiColumnComboBox>(form, "drpEmpName").SelectedValue = category + "B";
+                Press(form, "btnSave");
+            });
+            Assert.Equal("Asset category owner information inserted", Message());
+            Assert.Equal(category + "B", Scalar("SELECT EmployeeNo FROM AssetCategoryOwners WHERE AssetCategoryCode = '" + category + "'"));
         }
 
         [Fact]
