@@ -76,7 +76,7 @@ namespace QuaneTia.Main.Masters
             txtCurrencyName.Text = string.Empty;
             txtConversionRate.Text = string.Empty;
             IsEdit = false;
-            intCurrencyCoe = 0;
+            intCurrencyCode = 0;
             txtCurrencyName.Focus();
         }
 
@@ -122,7 +122,7 @@ namespace QuaneTia.Main.Masters
                 try
                 {
 
-                    DataSet dsCheckBaseCurrencyExist = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Master.CurrencyCodeBaseCurrencySelectByCurrencyID.Replace("@currency_id", Convert.ToString(intCurrencyCoe)));
+                    DataSet dsCheckBaseCurrencyExist = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Master.CurrencyCodeBaseCurrencySelectByCurrencyID.Replace("@currency_id", Convert.ToString(intCurrencyCode)));
                     if (dsCheckBaseCurrencyExist.Tables.Count > 0)
                     {
                         DataTable dtCheckBaseCurrencyExist = dsCheckBaseCurrencyExist.Tables[0];
@@ -136,7 +136,7 @@ namespace QuaneTia.Main.Masters
                         }
                     }
 
-                    InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.CurrencyCodeUpdate.Replace("@country_name",General.GetText(txtCountryName.Text)).Replace("@currency_name", General.GetText(txtCurrencyName.Text)).Replace("@conversion_rate", Convert.ToDouble(txtConversionRate.Text).ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture)).Replace("@currency_id", General.GetText(Convert.ToString(intCurrencyCoe))));
+                    InnerQuery.VoidQuery(Resources.Resources.SQLScript_Master.CurrencyCodeUpdate.Replace("@country_name",General.GetText(txtCountryName.Text)).Replace("@currency_name", General.GetText(txtCurrencyName.Text)).Replace("@conversion_rate", Convert.ToDouble(txtConversionRate.Text).ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture)).Replace("@currency_id", General.GetText(Convert.ToString(intCurrencyCode))));
                     RadMessageBox.Show(General.GetCaptionForMsgBox("Currency has been updated", "MB836"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
 
                 }
@@ -228,7 +228,7 @@ namespace QuaneTia.Main.Masters
 
         private void txtCurrencyName_Leave(object sender, EventArgs e)
         {
-                if (!string.IsNullOrEmpty(InnerQuery.StringQuery(Resources.Resources.SQLScript_Master.CurrencyCodeExists.Replace("@CurrencyName", General.GetText(txtCurrencyName.Text).Trim().ToUpper()).Replace("@currency_id", Convert.ToString(intCurrencyCoe)))))
+                if (!string.IsNullOrEmpty(InnerQuery.StringQuery(Resources.Resources.SQLScript_Master.CurrencyCodeExists.Replace("@CurrencyName", General.GetText(txtCurrencyName.Text).Trim().ToUpper()).Replace("@currency_id", Convert.ToString(intCurrencyCode)))))
                 {
                     RadMessageBox.Show(General.GetCaptionForMsgBox("Currency name already exists in the list", "MB850"), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                     txtCurrencyName.Text = string.Empty;
@@ -305,7 +305,7 @@ namespace QuaneTia.Main.Masters
             }
             else
             {
-                intCurrencyCoe = Convert.ToInt64(e.Row.Cells["currency_id"].Value);
+                intCurrencyCode = Convert.ToInt64(e.Row.Cells["currency_id"].Value);
                 txtCountryName.Text = Convert.ToString(e.Row.Cells["Country Name"].Value);
                 txtCurrencyName.Text = Convert.ToString(e.Row.Cells["Currency Name"].Value);
                 txtConversionRate.Text = Convert.ToString(e.Row.Cells["Conversion Rate"].Value);
@@ -329,7 +329,7 @@ namespace QuaneTia.Main.Masters
         public static extern bool ReleaseCapture();
 
         bool IsEdit = false;
-        long intCurrencyCoe = 0;
+        long intCurrencyCode = 0;
 
         private System.ComponentModel.IContainer components = null;
 
