@@ -120,7 +120,7 @@ namespace QuaneTia.Main.Masters
 
             string sEventLogDef = Convert.ToString(e.Row.Cells["EventLogDef"].Value);
             string sQry = "SELECT COUNT(1) FROM spoc_EventLogDefinitionsLW WHERE EventLogDef = '@EventLogDef'";
-            sQry = sQry.Replace("@EventLogDef", General.GetText(sEventLogDef.ToString()));
+            sQry = sQry.Replace("@EventLogDef", General.GetText(sEventLogDef));
             if (InnerQuery.IntegerQuery(sQry) > 0)
             {
                 //Beacuse of event is launched one more time due to following update query. Hence disabled the event for a while. 
