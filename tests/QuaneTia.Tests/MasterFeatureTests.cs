@@ -773,6 +773,11 @@ namespace QuaneTia.Tests
             OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "EventLogDef"); });
             Assert.Equal(new[] { "Record Updated" }, Messages(() => { assessment.Text = "21"; save.PerformClick(); }));
             Assert.Equal(21, Convert.ToInt32(Query("SELECT AssessmentDays FROM spoc_AssetNoEventLogDefVariance WHERE EventLogDef = '" + definition + "'").Rows[0][0]));
+            // the ignore days and the trigger variance emptied on an edit
+            row = Until(() => Row(grid, "EventLogDef", definition));
+            OnUi(() => { row.IsSelected = true; grid.CurrentRow = row; DoubleClick(grid, row, "EventLogDef"); });
+            Assert.Equal(new[] { "Record Updated" }, Messages(() => { Get<RadMaskedEditBox>(variance, "txtIgnoreDays").Text = ""; Get<RadMaskedEditBox>(variance, "txtTriggerVariance").Text = ""; save.PerformClick(); }));
+            Assert.Equal(0, Convert.ToInt32(Query("SELECT IgnoreDays FROM spoc_AssetNoEventLogDefVariance WHERE EventLogDef = '" + definition + "'").Rows[0][0]));
         }
     
         /// <summary>
