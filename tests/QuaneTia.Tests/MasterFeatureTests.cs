@@ -473,6 +473,10 @@ namespace QuaneTia.Tests
             Assert.Equal(new[] { "Event Log Def. or SelvaRen not selected" }, Messages(() => { Type(grid, null, "EventLogDefinition", definition); Press(grid, Keys.Enter); }));
             OnUi(() => { Type(grid, null, "SelvaRenID", trade); Press(grid, Keys.Enter); });
             Until(() => Query("SELECT * FROM spoc_SelvaRenEventLogDefinitionMapping WHERE EventLogDefinition = '" + definition + "'").Rows.Count == 1 ? "saved" : null);
+            GridViewRowInfo added = Until(() => Row(grid, "EventLogDefinition", definition));   // the added row renamed before the form is opened again
+            OnUi(() => { added.IsSelected = true; grid.CurrentRow = added; Type(grid, added, "EventLogDefinition", definition + "N"); });
+            Assert.Equal(1, Query("SELECT * FROM spoc_SelvaRenEventLogDefinitionMapping WHERE EventLogDefinition = '" + definition + "N'").Rows.Count);
+            OnUi(() => Type(grid, added, "EventLogDefinition", definition));
             Assert.Equal(new[] { "Event Log Def. and SelvaRen mapping already exists!" }, Messages(() => { Type(grid, null, "EventLogDefinition", definition); Type(grid, null, "SelvaRenID", trade); Press(grid, Keys.Enter); }));
             OnUi(() => form.DialogResult = DialogResult.OK);
             form = FromRibbon<SelvaRenEventLogMapping>("btnEventLogDefSelvaRenMapping");
