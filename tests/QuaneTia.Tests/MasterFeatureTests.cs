@@ -604,6 +604,26 @@ namespace QuaneTia.Tests
             Assert.Equal(0, Query("SELECT * FROM DRAQuestions WHERE QuestionText LIKE 'Is the area safe " + Unique + "%'").Rows.Count);
         }
     
+        /// <summary>DRA Questions: a question moved up to an earlier number pushes down only the questions from that number to its old one.</summary>
+        [Fact]
+        public void DRAQuestionMovedUpRenumbersOnlyTheQuestionsItPasses()
+        {
+            int last = Convert.ToInt32("0" + Convert.ToString(Query("SELECT MAX(SiteQuestionNo) FROM DRAQuestions WHERE SiteCode = 'MAIN'").Rows[0][0]));
+            string[] questions = { "First " + Unique + "?", "Second " + Unique + "?", "Third " + Unique + "?" };
+            for (int i = 0; i < questions.Length; i++)
+                InnerQuery.VoidQuery("INSERT INTO DRAQuestions (SiteCode, SiteQuestionNo, QuestionText, Controls) VALUES ('MAIN', " + (last + 1 + i) + ", '" + questions[i] + "', 'Barriers')");
+            long second = Convert.ToInt64(Query("SELECT DRAID FROM DRAQuestions WHERE QuestionText = '" + questions[1] + "'").Rows[0][0]);
+            LoggedIn();
+            Click(() => new DRAQuestionEdit(second).Show());   // as the DRA Questions list opens it for the double-clicked question
+            DRAQuestionEdit edit = Until(() => Open<DRAQuestionEdit>());
+            answer = DialogResult.Yes;
+            Messages(() => { Get<RadMaskedEditBox>(edit, "txtQuestionNo").Value = last + 1; Get<RadButton>(edit, "btnSave").PerformClick(); }, 2);
+            OnUi(() => edit.Close());
+            int[] numbers = questions.Select(q => Convert.ToInt32(Query("SELECT SiteQuestionNo FROM DRAQuestions WHERE QuestionText = '" + q + "'").Rows[0][0])).ToArray();
+            InnerQuery.VoidQuery("DELETE FROM DRAQuestions WHERE QuestionText IN ('" + string.Join("', '", questions) + "')");   // the list opens on an empty table only
+            Assert.Equal(new[] { last + 2, last + 1, last + 3 }, numbers);
+        }
+
         /// <summary>
         /// User Defined 1 and 2: a value typed into the new row is added, a duplicate refused, (2) renamed in its cell; a
         /// value a work order uses is kept, an unused one deleted.
