@@ -509,7 +509,7 @@ namespace QuaneTia.Main.Masters
                 button.ButtonFillElement.BackColor3 = Color.Transparent;
                 button.ButtonFillElement.BackColor4 = Color.Transparent;
                 button.TextImageRelation = TextImageRelation.Overlay;
-                button.DisplayStyle = DisplayStyle.Text;
+                button.DisplayStyle = DisplayStyle.Image;
                 button.ImageAlignment = ContentAlignment.MiddleCenter;
                 button.Image = QuaneTia.Images.Properties.Resources.delete;
 

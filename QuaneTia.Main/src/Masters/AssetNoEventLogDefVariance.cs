@@ -315,7 +315,7 @@ namespace QuaneTia.Main.Masters
                     btn.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     btn.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     btn.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    btn.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    btn.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     btn.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     btn.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     btn.AutoSize = true;

@@ -405,7 +405,7 @@ namespace QuaneTia.Main.Masters
                 button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
 
                 button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                 button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                 button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                 button.AutoSize = true;

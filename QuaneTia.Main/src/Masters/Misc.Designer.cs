@@ -31,7 +31,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -74,7 +74,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -109,7 +109,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -150,7 +150,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -183,7 +183,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -212,7 +212,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -245,7 +245,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -276,7 +276,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -309,7 +309,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;
@@ -346,7 +346,7 @@ namespace QuaneTia.Main.Masters
                     button.ButtonFillElement.BackColor3 = System.Drawing.Color.Transparent;
                     button.ButtonFillElement.BackColor4 = System.Drawing.Color.Transparent;
                     button.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
-                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                    button.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                     button.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                     button.Image = global::QuaneTia.Images.Properties.Resources.delete;
                     button.AutoSize = true;

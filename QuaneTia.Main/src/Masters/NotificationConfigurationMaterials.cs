@@ -119,7 +119,7 @@ namespace QuaneTia.Main.Masters
                 element.ButtonFillElement.BackColor4 = Color.Transparent;
 
                 element.TextImageRelation = TextImageRelation.Overlay;
-                element.DisplayStyle = Telerik.WinControls.DisplayStyle.Text;
+                element.DisplayStyle = Telerik.WinControls.DisplayStyle.Image;
                 element.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                 element.Image = QuaneTia.Images.Properties.Resources.delete;
                 element.AutoSize = true;
