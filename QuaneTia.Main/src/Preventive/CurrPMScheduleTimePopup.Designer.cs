@@ -56,8 +56,9 @@ namespace QuaneTia.Main.Preventive
         private bool isScheduledPMForAssetAmendable(string AssetNo, string PMNo)
         {
             bool isAmendable = true;
-            if (Resources.Resources.SQLScript_Preventive.SelectSiteCodeForPMSchedule.Replace("@assetno", AssetNo).Replace("@pmno", PMNo)
-                == Resources.Resources.SQLScript_Preventive.SelectSiteCodeFromAssets.Replace("@assetnumber", AssetNo))
+            string pmSiteCode = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectSiteCodeForPMSchedule.Replace("@assetno", EscapeSqlValue(AssetNo)).Replace("@pmno", EscapeSqlValue(PMNo)));
+            string assetSiteCode = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectSiteCodeFromAssets.Replace("@assetnumber", EscapeSqlValue(AssetNo)));
+            if (!string.IsNullOrEmpty(pmSiteCode) && !string.IsNullOrEmpty(assetSiteCode) && pmSiteCode != assetSiteCode)
             {
                 isAmendable = false;
                 RadMessageBox.Show(General.GetCaptionForMsgBox("This PM cannot be amended because the asset it is refering to has been transfered to another site.", "MB1279", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
