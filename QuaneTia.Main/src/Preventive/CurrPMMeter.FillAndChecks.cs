@@ -161,7 +161,7 @@ namespace QuaneTia.Main.Preventive
                 }
                 else
                 {
-                    txtLowerTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpLowerTaskNo.Text))));
+                    txtLowerTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpLowerTaskNo.Text)));
                 }
 
                 if (drpPMTaskNo.SelectedItem != null)
@@ -170,7 +170,7 @@ namespace QuaneTia.Main.Preventive
                 }
                 else
                 {
-                    txtTaskDescription.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpPMTaskNo.Text))));
+                    txtTaskDescription.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpPMTaskNo.Text)));
                 }
 
                 if (drpUpperTaskNo.SelectedItem != null)
@@ -179,7 +179,7 @@ namespace QuaneTia.Main.Preventive
                 }
                 else
                 {
-                    txtUpperTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpUpperTaskNo.Text))));
+                    txtUpperTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpUpperTaskNo.Text)));
                 }
 
 

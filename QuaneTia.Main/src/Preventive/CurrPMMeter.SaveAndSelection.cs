@@ -195,9 +195,9 @@ namespace QuaneTia.Main.Preventive
                         Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtLowerLimit.Text))),
                         Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtUpperLimit.Text))),
                         Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtLastPmReading.Text))),
-                        Convert.ToString(drpLowerTaskNo.Text),
-                        Convert.ToString(drpUpperTaskNo.Text),
-                        Convert.ToString(drpPMTaskNo.Text),
+                        drpLowerTaskNo.Text,
+                        drpUpperTaskNo.Text,
+                        drpPMTaskNo.Text,
                         Convert.ToString(General.RemoveCommaFromNumeric(txtMeterUnits.Text)),
                         Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtMeterReading.Text))),
                         Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtMeterFrequency.Text))),
@@ -206,8 +206,8 @@ namespace QuaneTia.Main.Preventive
                         Convert.ToInt32(((GridViewRowInfo)drpFrequencyUnit.SelectedItem) != null ? ((GridViewRowInfo)drpFrequencyUnit.SelectedItem).Cells[1].Value : 0),
                         Convert.ToInt32(Convert.ToDouble(General.RemoveCommaFromNumeric(txtFrequency.Text))),
                         datTargetStartDate.Text != "" ? datTargetStartDate.Value.ToString(AppValues.DateFormatString) : "NULL",
-                        txtTargetCompleteDate.Text != "" ? Convert.ToString(txtTargetCompleteDate.Text) : "NULL",
-                        txtNextStartDate.Text != "" ? Convert.ToString(txtNextStartDate.Text) : "NULL",
+                        txtTargetCompleteDate.Text != "" ? txtTargetCompleteDate.Text : "NULL",
+                        txtNextStartDate.Text != "" ? txtNextStartDate.Text : "NULL",
                         intAswo,Convert.ToString(drpSupplier.SelectedValue),
                         intPM);
 
@@ -381,12 +381,12 @@ namespace QuaneTia.Main.Preventive
                 LimitToList();
                 if (drpPMTaskNo.SelectedIndex > -1)
                 {
-                    txtTaskDescription.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpPMTaskNo.Text))));
+                    txtTaskDescription.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpPMTaskNo.Text)));
                     
                 }
                 else
                 {
-                    txtTaskDescription.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpPMTaskNo.Text))));
+                    txtTaskDescription.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpPMTaskNo.Text)));
                 }
             }
 
@@ -396,12 +396,12 @@ namespace QuaneTia.Main.Preventive
 
                 if (drpLowerTaskNo.SelectedIndex > -1)
                 {
-                    txtLowerTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpLowerTaskNo.Text))));
+                    txtLowerTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpLowerTaskNo.Text)));
 
                 }
                 else
                 {
-                    txtLowerTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpLowerTaskNo.Text))));
+                    txtLowerTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpLowerTaskNo.Text)));
                 }
 
             }
@@ -411,12 +411,12 @@ namespace QuaneTia.Main.Preventive
                 LimitToList();
                 if (drpUpperTaskNo.SelectedIndex > -1)
                 {
-                    txtUpperTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpUpperTaskNo.Text))));
+                    txtUpperTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpUpperTaskNo.Text)));
 
                 }
                 else
                 {
-                    txtUpperTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpUpperTaskNo.Text))));
+                    txtUpperTaskDesc.Text = InnerQuery.StringQuery(SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpUpperTaskNo.Text)));
                 }
             }
         #endregion
@@ -442,8 +442,8 @@ namespace QuaneTia.Main.Preventive
 
            if ( !string.IsNullOrWhiteSpace(datTargetStartDate.Text) && (!(DateTime.MinValue == datTargetStartDate.Value)))
             {
-                txtNextStartDate.Text = Convert.ToString(datTargetStartDate.Value.AddDays(Convert.ToDouble(General.RemoveCommaFromNumeric(txtDays.Text))).ToString(sysFormat));
-                txtTargetCompleteDate.Text = Convert.ToString(datTargetStartDate.Value.AddDays(Convert.ToDouble(General.RemoveCommaFromNumeric(txtWorkingDays.Text)) - 1).ToString(sysFormat));
+                txtNextStartDate.Text = datTargetStartDate.Value.AddDays(Convert.ToDouble(General.RemoveCommaFromNumeric(txtDays.Text))).ToString(sysFormat);
+                txtTargetCompleteDate.Text = datTargetStartDate.Value.AddDays(Convert.ToDouble(General.RemoveCommaFromNumeric(txtWorkingDays.Text)) - 1).ToString(sysFormat);
 
                 UpdateMultiplePMDates();
             }

@@ -400,7 +400,7 @@ namespace QuaneTia.Main.Preventive
                 // The actual start and completion dates are passed as DateTime.MinValue. The next
                 // start date is sent as text in AppValues.DateFormatString.
                 bool blnFlag = QuaneTia.DataAccess.Preventive.UpdatePmSchedule(General.GetTextForSP(txtPMNo.Text), General.GetTextForSP(txtPMName.Text), strAssetNo, strLocationNoPhys,
-                    strSectionNo, Convert.ToString(drpTaskNo.Text), Convert.ToInt32(General.RemoveCommaFromNumeric(txtWorkperiodDays.Text)),
+                    strSectionNo, drpTaskNo.Text, Convert.ToInt32(General.RemoveCommaFromNumeric(txtWorkperiodDays.Text)),
                     null,
                     Convert.ToInt32(General.RemoveCommaFromNumeric(txtFrequency.Text)),
                     DateTime.MinValue,

@@ -100,7 +100,7 @@ namespace QuaneTia.Main.Preventive
                 if (drpTaskNo.SelectedItem == null)
                 {
                     txtTaskDesc.Text = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo",
-                                                        General.GetText(Convert.ToString(drpTaskNo.Text))));
+                                                        General.GetText(drpTaskNo.Text)));
                 }
                 txtFrequency.Value = Convert.ToInt32(ds.Tables[0].Rows[0]["Frequency"]);
                 txtWorkperiodDays.Value = Convert.ToInt32(ds.Tables[0].Rows[0]["PeriodDays"]);

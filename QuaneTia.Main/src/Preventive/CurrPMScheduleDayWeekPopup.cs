@@ -395,7 +395,7 @@ namespace QuaneTia.Main.Preventive
                     else if (drpLoneWorking.SelectedIndex == 1)
                         bLoneWork = true;
                 }
-                Boolean updated = QuaneTia.DataAccess.Preventive.UpdatePmSchedule(General.GetTextForSP(txtPMNo.Text), General.GetTextForSP(txtPMName.Text), strAssetNo, strLocationNoPhysical, strSectionNo, Convert.ToString(drpTaskNo.Text), Convert.ToInt32(General.RemoveCommaFromNumeric(txtWorkperiodDays.Text)),
+                Boolean updated = QuaneTia.DataAccess.Preventive.UpdatePmSchedule(General.GetTextForSP(txtPMNo.Text), General.GetTextForSP(txtPMName.Text), strAssetNo, strLocationNoPhysical, strSectionNo, drpTaskNo.Text, Convert.ToInt32(General.RemoveCommaFromNumeric(txtWorkperiodDays.Text)),
                     null, Convert.ToInt32(General.RemoveCommaFromNumeric(txtFrequency.Text)), DateTime.MinValue, Convert.ToDateTime(txtTargetStartDate.Text), DateTime.MinValue,
                     Convert.ToDateTime(txtTargetCompleteDate.Text), Convert.ToDateTime(txtNextDate.Text).ToString(AppValues.DateFormatString),
                     ((int)Enums.PMType.ByDayWeek).ToString(), strFM, Convert.ToInt32(General.RemoveCommaFromNumeric(txtPMCounter.Text)), MultiplePMFlag, Convert.ToString(drpSelvaRen.SelectedValue), strDeptNo,

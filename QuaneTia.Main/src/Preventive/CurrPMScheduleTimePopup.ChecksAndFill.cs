@@ -233,7 +233,7 @@ namespace QuaneTia.Main.Preventive
                 drpTaskNo.Text = Convert.ToString(ds.Tables[0].Rows[0]["ChecklistNo"]);
                 if (drpTaskNo.SelectedItem == null)
                 {
-                    txtTaskDesc.Text = InnerQuery.StringQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetTextForSP(Convert.ToString(drpTaskNo.Text))));
+                    txtTaskDesc.Text = InnerQuery.StringQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetTextForSP(drpTaskNo.Text)));
                 }
                 txtFrequency.Value = Convert.ToInt32(ds.Tables[0].Rows[0]["Frequency"]);
                 txtWorkperiodDays.Value = Convert.ToInt32(ds.Tables[0].Rows[0]["PeriodDays"]);

@@ -73,9 +73,9 @@ namespace QuaneTia.Main.Preventive
         private void drpTaskNo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (drpTaskNo.SelectedIndex > -1)
-                txtTaskDesc.Text = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpTaskNo.Text))));
+                txtTaskDesc.Text = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpTaskNo.Text)));
             else
-                txtTaskDesc.Text = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(Convert.ToString(drpTaskNo.Text))));
+                txtTaskDesc.Text = InnerQuery.StringQuery(Resources.Resources.SQLScript_Preventive.SelectChecklistNameFromChecklistNo.Replace("@ChecklistNo", General.GetText(drpTaskNo.Text)));
 
         }
 

@@ -140,7 +140,7 @@ namespace QuaneTia.Main.Preventive
                 // dates, or Convert.ToDateTime throws. The frequency unit is sent as its Days cell
                 // (1, 7, 28 or 365), not its label.
                 bool status = QuaneTia.DataAccess.Preventive.UpdatePmSchedule(General.GetTextForSP(txtPMNo.Text),General.GetTextForSP(txtPMName.Text), strAssetNo, strLocationNo, strSectionNo,
-                    Convert.ToString(drpTaskNo.Text), Convert.ToInt32(General.RemoveCommaFromNumeric(txtWorkperiodDays.Text)), Convert.ToInt32(((GridViewRowInfo)drpFrequencyUnit.SelectedItem).Cells[1].Value),Convert.ToInt32(General.RemoveCommaFromNumeric(txtFrequency.Text)),
+                    drpTaskNo.Text, Convert.ToInt32(General.RemoveCommaFromNumeric(txtWorkperiodDays.Text)), Convert.ToInt32(((GridViewRowInfo)drpFrequencyUnit.SelectedItem).Cells[1].Value),Convert.ToInt32(General.RemoveCommaFromNumeric(txtFrequency.Text)),
                     Convert.ToDateTime(txtInitialDate.Text),datTargetStartDate.Value,!string.IsNullOrWhiteSpace(txtActualCompleteDate.Text) ? Convert.ToDateTime(txtActualCompleteDate.Text): DateTime.MinValue,Convert.ToDateTime(txtTargetCompleteDate.Text),!string.IsNullOrWhiteSpace(strBackDatedDate) ? Convert.ToDateTime(strBackDatedDate).ToString(AppValues.DateFormatString) : "",          
                     strCategoryModel, strCategoryType, Convert.ToInt32(General.RemoveCommaFromNumeric(txtPMCounter.Text)),
                     nIsMultiplePMOn, Convert.ToString(drpSelvaRen.SelectedValue), strDeptNo = this.strDeptNo,
