@@ -438,11 +438,10 @@ namespace QuaneTia.Main.Preventive
                     {
                         // Single quotes in the PM number are doubled, so the value stays inside
                         // the SQL string literal.
-                        object intGenType = InnerQuery.IntegerQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = '" + Convert.ToString(AppValues.NewItemInfo.PMNo).Replace("'", "''") + "'");
                         // Routing depends on the new schedule's generation type. A day-of-week
                         // schedule reloads this form in place; the other types open their own
                         // dialog.
-                        switch (Convert.ToInt32(intGenType))
+                        switch (InnerQuery.IntegerQuery("SELECT TypePMGen FROM PMSchedule WHERE PMNo = '" + Convert.ToString(AppValues.NewItemInfo.PMNo).Replace("'", "''") + "'"))
                         {
                             case ((int)Enums.PMType.ByTime):
                             case ((int)Enums.PMType.ByCounter):
