@@ -54,22 +54,22 @@ namespace QuaneTia.Main.Preventive
             {
                 QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.DeleteFrommultiplepmmetertemp2ByEmpNo.Replace("@EmpNo", QuaneTia.Common.Classes.AppValues.LoginEmpNo));
                 QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.AddNewmultiplepmmetertemp2.Replace("@EmpNo", QuaneTia.Common.Classes.AppValues.LoginEmpNo));
-                DataSet ds1 = QuaneTia.DataAccess.InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectAllFrommultiplepmmetertemp2.Replace("@PMNo", QuaneTia.Common.Classes.General.GetText(PMNo)).Replace("@EmpNo", QuaneTia.Common.Classes.AppValues.LoginEmpNo));
+                DataSet dsForSave = QuaneTia.DataAccess.InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectAllFrommultiplepmmetertemp2.Replace("@PMNo", QuaneTia.Common.Classes.General.GetText(PMNo)).Replace("@EmpNo", QuaneTia.Common.Classes.AppValues.LoginEmpNo));
                 counter = QuaneTia.DataAccess.InnerQuery.IntegerQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectPmCounterFromPmmeters.Replace("@MeterNo", QuaneTia.Common.Classes.General.GetText(txtMeterNo.Text)));
-                if (ds1.Tables[0].Rows.Count > 0)
+                if (dsForSave.Tables[0].Rows.Count > 0)
                 {
                     while (counter < PMCounter - 1)
                     {
                         taskNo = QuaneTia.DataAccess.InnerQuery.StringQuery("select pminctaskno from pmmeters where meterno = N'" + QuaneTia.Common.Classes.General.GetText(txtMeterNo.Text) + "'");
-                        for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsForSave.Tables[0].Rows.Count; i++)
                         {
-                            if (ds1.Tables[0].Rows[i]["MCount"].ToString() == Convert.ToString(counter + 1))
+                            if (dsForSave.Tables[0].Rows[i]["MCount"].ToString() == Convert.ToString(counter + 1))
                             {
-                                taskNo = ds1.Tables[0].Rows[i]["MTaskNo"].ToString();
-                                ds1.Tables[0].Rows[i]["MCount"] = Convert.ToInt32(ds1.Tables[0].Rows[i]["MCount"]) + Convert.ToInt32(ds1.Tables[0].Rows[i]["MSeq"]);
-                                if (!string.IsNullOrWhiteSpace(ds1.Tables[0].Rows[i]["FreqDays"].ToString()) && ds1.Tables[0].Rows[i]["FreqDays"].ToString() != "0")
+                                taskNo = dsForSave.Tables[0].Rows[i]["MTaskNo"].ToString();
+                                dsForSave.Tables[0].Rows[i]["MCount"] = Convert.ToInt32(dsForSave.Tables[0].Rows[i]["MCount"]) + Convert.ToInt32(dsForSave.Tables[0].Rows[i]["MSeq"]);
+                                if (!string.IsNullOrWhiteSpace(dsForSave.Tables[0].Rows[i]["FreqDays"].ToString()) && dsForSave.Tables[0].Rows[i]["FreqDays"].ToString() != "0")
                                 {
-                                    ds1.Tables[0].Rows[i]["NextDate"] = Convert.ToDateTime(ds1.Tables[0].Rows[i]["NextDate"]).AddDays(Convert.ToInt32(ds1.Tables[0].Rows[i]["FreqDays"]));
+                                    dsForSave.Tables[0].Rows[i]["NextDate"] = Convert.ToDateTime(dsForSave.Tables[0].Rows[i]["NextDate"]).AddDays(Convert.ToInt32(dsForSave.Tables[0].Rows[i]["FreqDays"]));
                                 }
                             }
                         }

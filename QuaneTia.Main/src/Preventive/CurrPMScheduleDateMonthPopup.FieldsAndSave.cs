@@ -257,13 +257,13 @@ namespace QuaneTia.Main.Preventive
         {
             if (checkFields())
             {
-                PMForecastPlanPopup PMSchedule = new PMForecastPlanPopup("4", txtPMNo.Text, txtPMName.Text, General.RemoveCommaFromNumeric(txtPMCounter.Text), Convert.ToString(datTargetStartDate.Value), General.RemoveCommaFromNumeric(txtFrequency.Text), Convert.ToString(drpTaskNo.SelectedValue), string.Empty, "1", string.Empty, string.Empty, string.Empty, 0, 0, new DataTable());
-                PopupOverLay PMSchedulePopup = new PopupOverLay();
-                if (PMSchedule.ShowDialog(PMSchedulePopup) == DialogResult.OK)
+                PMForecastPlanPopup forecast = new PMForecastPlanPopup("4", txtPMNo.Text, txtPMName.Text, General.RemoveCommaFromNumeric(txtPMCounter.Text), Convert.ToString(datTargetStartDate.Value), General.RemoveCommaFromNumeric(txtFrequency.Text), Convert.ToString(drpTaskNo.SelectedValue), string.Empty, "1", string.Empty, string.Empty, string.Empty, 0, 0, new DataTable());
+                PopupOverLay overlay = new PopupOverLay();
+                if (forecast.ShowDialog(overlay) == DialogResult.OK)
                 {
-                    PMSchedulePopup.Close();
-                    PMSchedule.Dispose();
-                    PMSchedule = null;
+                    overlay.Close();
+                    forecast.Dispose();
+                    forecast = null;
                 }
             }
         }
@@ -299,21 +299,21 @@ namespace QuaneTia.Main.Preventive
 
             else
             {
-                PMForecastPlanPopup PMSchedule = new PMForecastPlanPopup("4", txtPMNo.Text, txtPMName.Text, General.RemoveCommaFromNumeric(txtPMCounter.Text), Convert.ToString(datTargetStartDate.Value), General.RemoveCommaFromNumeric(txtFrequency.Text), Convert.ToString(drpTaskNo.SelectedValue), Convert.ToString(drpTaskNoMultiple.SelectedValue), "2", General.RemoveCommaFromNumeric(txtDateSeqNo.Text), General.RemoveCommaFromNumeric(txtTaskSequence.Text), General.RemoveCommaFromNumeric(txtSequence.Text), 0, 0, new DataTable());
-                PopupOverLay PMSchedulePopup = new PopupOverLay();
-                if (PMSchedule.ShowDialog(PMSchedulePopup) == DialogResult.OK)
+                PMForecastPlanPopup forecast = new PMForecastPlanPopup("4", txtPMNo.Text, txtPMName.Text, General.RemoveCommaFromNumeric(txtPMCounter.Text), Convert.ToString(datTargetStartDate.Value), General.RemoveCommaFromNumeric(txtFrequency.Text), Convert.ToString(drpTaskNo.SelectedValue), Convert.ToString(drpTaskNoMultiple.SelectedValue), "2", General.RemoveCommaFromNumeric(txtDateSeqNo.Text), General.RemoveCommaFromNumeric(txtTaskSequence.Text), General.RemoveCommaFromNumeric(txtSequence.Text), 0, 0, new DataTable());
+                PopupOverLay overlay = new PopupOverLay();
+                if (forecast.ShowDialog(overlay) == DialogResult.OK)
                 {
                     // The forecast's choice is copied back only when both date and sequence come
                     // back. A picked date replaces the computed start date.
-                    if (!string.IsNullOrWhiteSpace(PMSchedule.strselectedPMDate) && !string.IsNullOrWhiteSpace(PMSchedule.strselectedPMSeq))
+                    if (!string.IsNullOrWhiteSpace(forecast.strselectedPMDate) && !string.IsNullOrWhiteSpace(forecast.strselectedPMSeq))
                     {
-                        txtStartDateMultiple.Text = PMSchedule.strselectedPMDate;
-                        txtDateSeqNo.Value = Convert.ToInt32(PMSchedule.strselectedPMSeq);
+                        txtStartDateMultiple.Text = forecast.strselectedPMDate;
+                        txtDateSeqNo.Value = Convert.ToInt32(forecast.strselectedPMSeq);
 
                     }
-                    PMSchedulePopup.Close();
-                    PMSchedule.Dispose();
-                    PMSchedule = null;
+                    overlay.Close();
+                    forecast.Dispose();
+                    forecast = null;
                 }
             }
         }
@@ -438,27 +438,27 @@ namespace QuaneTia.Main.Preventive
         {
             if (RadMessageBox.Show(General.GetCaptionForMsgBox("This function requires you to save your work before proceding.Do you wish to continue?", "MB570"), "", MessageBoxButtons.YesNo, RadMessageIcon.Question).ToString() == "Yes")
             {
-                PMScheduleTypePopup PMSchedule = new PMScheduleTypePopup(true);
-                PopupOverLay PMSchedulePopup = new PopupOverLay();
+                PMScheduleTypePopup typePopup = new PMScheduleTypePopup(true);
+                PopupOverLay overlay = new PopupOverLay();
                 // This form stays hidden while the schedule type is chosen and is shown again unless
                 // the new schedule's own window closes with OK.
                 this.Hide();
 
-                DialogResult blnResult = PMSchedule.ShowDialog(PMSchedulePopup);
+                DialogResult result = typePopup.ShowDialog(overlay);
 
-                if (blnResult == DialogResult.Cancel)
+                if (result == DialogResult.Cancel)
                 {
-                    PMSchedulePopup.Close();
-                    PMSchedule.Dispose();
-                    PMSchedule = null;
+                    overlay.Close();
+                    typePopup.Dispose();
+                    typePopup = null;
                     this.Show();
                 }
-                else if (blnResult == DialogResult.OK)
+                else if (result == DialogResult.OK)
                 {
 
-                    PMSchedulePopup.Close();
-                    PMSchedule.Dispose();
-                    PMSchedule = null;
+                    overlay.Close();
+                    typePopup.Dispose();
+                    typePopup = null;
 
                     if (AppValues.NewItemInfo.Success)
                     {
@@ -473,11 +473,11 @@ namespace QuaneTia.Main.Preventive
                             case 2:
                                 {
 
-                                    PopupOverLay PMScheduleTime = new PopupOverLay();
+                                    PopupOverLay overlayTime = new PopupOverLay();
                                     CurrPMScheduleTimePopup CurrPMScheduleTime = new CurrPMScheduleTimePopup(AppValues.NewItemInfo.PMNo, AppValues.NewItemInfo.DeptNo, AppValues.NewItemInfo.DeptDesc);
                                     if (CurrPMScheduleTime.ShowDialog() == DialogResult.OK)
                                     {
-                                        PMScheduleTime.Close();
+                                        overlayTime.Close();
                                         CurrPMScheduleTime.Dispose();
                                         CurrPMScheduleTime = null;
                                         DialogResult = DialogResult.OK;
@@ -493,11 +493,11 @@ namespace QuaneTia.Main.Preventive
                             case 3:
                                 {
 
-                                    PopupOverLay PMScheduleDayWeek = new PopupOverLay();
+                                    PopupOverLay overlayDayWeek = new PopupOverLay();
                                     CurrPMScheduleDayWeekPopup CurrPMScheduleDayWeek = new CurrPMScheduleDayWeekPopup(AppValues.NewItemInfo.PMNo, AppValues.NewItemInfo.DeptNo, AppValues.NewItemInfo.DeptDesc);
                                     if (CurrPMScheduleDayWeek.ShowDialog() == DialogResult.OK)
                                     {
-                                        PMScheduleDayWeek.Close();
+                                        overlayDayWeek.Close();
                                         CurrPMScheduleDayWeek.Dispose();
                                         CurrPMScheduleDayWeek = null;
                                         DialogResult = DialogResult.OK;

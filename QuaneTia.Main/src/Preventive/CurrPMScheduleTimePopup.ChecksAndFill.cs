@@ -319,8 +319,8 @@ namespace QuaneTia.Main.Preventive
 
                 if (chkActual.Checked)
                 {
-                    DataSet dsCheck = InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectPMNoFromWorkOrders.Replace("@PMNo", General.GetText(this.txtPMNo.Text)));
-                    if (dsCheck.Tables[0].Rows.Count > 0)
+                    DataSet dsWorkOrders = InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectPMNoFromWorkOrders.Replace("@PMNo", General.GetText(this.txtPMNo.Text)));
+                    if (dsWorkOrders.Tables[0].Rows.Count > 0)
                     {
                         datTargetStartDate.Enabled = false;
                         datNextDateAct.Visible = true;
@@ -332,8 +332,8 @@ namespace QuaneTia.Main.Preventive
                         datNextDateAct.Visible = false;
                         radLabel20.Visible = false;
                     }
-                    DataSet dsCheck1 = InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectPMNoFromWorkOrdersByStatus.Replace("@PMNo", General.GetText(this.txtPMNo.Text)));
-                    if (dsCheck1.Tables[0].Rows.Count > 0)
+                    DataSet dsOpenWorkOrders = InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectPMNoFromWorkOrdersByStatus.Replace("@PMNo", General.GetText(this.txtPMNo.Text)));
+                    if (dsOpenWorkOrders.Tables[0].Rows.Count > 0)
                     {
                         btnSave.Enabled = false;
                         btnDeleteMultiplePM.Enabled = false;
