@@ -489,9 +489,9 @@ namespace QuaneTia.Main.Preventive
             {
                 for (int i = 0; i < grdMultipleTask.RowCount; i++)
                 {
-                    // Each row date = target start + days × MSDcount. For example, 7 days and
-                    // MSDcount 2 gives target start + 14 days.
-                    grdMultipleTask.Rows[i].Cells["MTSdate"].Value = datTargetStartDate.Value.AddDays(Convert.ToInt32(General.RemoveCommaFromNumeric(txtDays.Text)) * Convert.ToInt32(grdMultipleTask.Rows[i].Cells["MSDcount"].Value));
+                    // Each row date = target start + days × (MSDcount − 1), as the row was made. For
+                    // example, 7 days and MSDcount 2 gives target start + 7 days.
+                    grdMultipleTask.Rows[i].Cells["MTSdate"].Value = datTargetStartDate.Value.AddDays(Convert.ToInt32(General.RemoveCommaFromNumeric(txtDays.Text)) * (Convert.ToInt32(grdMultipleTask.Rows[i].Cells["MSDcount"].Value) - 1));
                 }
             }
         }
