@@ -116,6 +116,7 @@ namespace QuaneTia.Main.Preventive
                 drpSafetyInstruction.SelectedValue = task["SafetyNo"];
                 drpLocationNo.SelectedIndexChanged -= drpLocationNo_SelectedIndexChanged;
                 drpLocationNo.SelectedValue = task["LocationNo"];
+                objLastLocationNo = drpLocationNo.SelectedValue;
                 drpLocationNo.SelectedIndexChanged += drpLocationNo_SelectedIndexChanged;
             }
             Binder.BindDataGridView(ref grdCheckListDetails, dtSeqList);

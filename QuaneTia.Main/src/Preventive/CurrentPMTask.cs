@@ -119,6 +119,8 @@ namespace QuaneTia.Main.Preventive
             if (numMinLevel.Text.Length > 6) e.Handled = true;
         }
 
+        private object objLastLocationNo;
+
         private void drpLocationNo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (grdCheckListDetails.RowCount > 0)
@@ -131,10 +133,11 @@ namespace QuaneTia.Main.Preventive
                 }
                 else
                 {
-                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    drpLocationNo.SelectedValue = objLastLocationNo;
                 }
                 drpLocationNo.SelectedIndexChanged += drpLocationNo_SelectedIndexChanged;
             }
+            objLastLocationNo = drpLocationNo.SelectedValue;
 
         }
         #endregion

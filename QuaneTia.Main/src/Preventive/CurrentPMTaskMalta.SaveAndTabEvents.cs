@@ -124,6 +124,8 @@ namespace QuaneTia.Main.Preventive
 
         #region Dropdown Events
 
+        private object lastAcceptedLocationNo;
+
         private void drpLocationNo_SelectedIndexChanged(object sender, EventArgs e)
         {
             LimitToList();
@@ -137,10 +139,13 @@ namespace QuaneTia.Main.Preventive
                 }
                 else
                 {
-                    this.DialogResult = DialogResult.OK;
+                    this.drpLocationNo.SelectedValue = lastAcceptedLocationNo;
+                    this.drpLocationNo.SelectedIndexChanged += new EventHandler(this.drpLocationNo_SelectedIndexChanged);
+                    return;
                 }
                 this.drpLocationNo.SelectedIndexChanged += new EventHandler(this.drpLocationNo_SelectedIndexChanged);
             }
+            lastAcceptedLocationNo = this.drpLocationNo.SelectedValue;
             this.drpAssetNo.SelectedIndex = -1;
             this.drpAssetNo.DataSource = null;
             BindAsset();
