@@ -345,7 +345,7 @@ namespace QuaneTia.Main.Preventive
         private bool isAssetAllowedForPMs(string AssetNo)
         {
             DataSet set = InnerQuery.SelectQuery(Resources.SQLScript_WorkOrder.NewWoAssetStatusByAssetNo.Replace("@AssetNo", General.GetText(AssetNo)));
-            if (set.Tables.Count > 0)
+            if (set.Tables.Count > 0 && set.Tables[0].Rows.Count > 0)
             {
                 DataTable dt = set.Tables[0];
                 if ((Convert.ToString(dt.Rows[0]["status"]) == "2") || ((((Convert.ToString(dt.Rows[0]["status"]) == "3") || (Convert.ToString(dt.Rows[0]["status"]) == "4")) || (Convert.ToString(dt.Rows[0]["status"]) == "5"))))

@@ -322,9 +322,9 @@ namespace QuaneTia.Main.Preventive
         /// <returns></returns>
         private bool isAssetAllowedForPMs(string AssetNo)
         {
-            // When no table comes back, the asset is allowed.
+            // When no table or no row comes back, the asset is allowed.
             DataSet objDataSet = InnerQuery.SelectQuery(Resources.Resources.SQLScript_WorkOrder.NewWoAssetStatusByAssetNo.Replace("@AssetNo", General.GetText(AssetNo)));
-            if (objDataSet.Tables.Count > 0)
+            if (objDataSet.Tables.Count > 0 && objDataSet.Tables[0].Rows.Count > 0)
             {
                 DataTable dtAssetStatus = objDataSet.Tables[0];
                 // Asset statuses 2 to 5 block PM creation.
