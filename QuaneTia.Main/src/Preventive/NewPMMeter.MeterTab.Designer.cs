@@ -16,7 +16,7 @@ namespace QuaneTia.Main.Preventive
 
             this.txtUpperTaskDesc.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.txtUpperTaskDesc.Enabled = false;
-            this.txtUpperTaskDesc.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtUpperTaskDesc.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtUpperTaskDesc.Location = new System.Drawing.Point(300, 0);
             this.txtUpperTaskDesc.MaxLength = 50;
             this.txtUpperTaskDesc.Name = "txtUpperTaskDesc";
@@ -27,7 +27,7 @@ namespace QuaneTia.Main.Preventive
             this.txtUpperTaskDesc.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
             this.txtUpperLimit.Enabled = false;
-            this.txtUpperLimit.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtUpperLimit.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtUpperLimit.Location = new System.Drawing.Point(10, 0);
             this.txtUpperLimit.Mask = "N2";
             this.txtUpperLimit.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
@@ -39,7 +39,7 @@ namespace QuaneTia.Main.Preventive
             this.txtUpperLimit.GetChildAt(0).Text = "0.00";
             this.txtUpperLimit.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel15.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel15.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel15.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel15.Location = new System.Drawing.Point(112, 0);
             this.radLabel15.Name = "radLabel15";
@@ -48,7 +48,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel15.Tag = "UpperChecklistNo_Label";
             this.radLabel15.Text = "PM Task No";
 
-            this.txtMeterUnits.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtMeterUnits.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtMeterUnits.Location = new System.Drawing.Point(88, 9);
             this.txtMeterUnits.MaxLength = 50;
             this.txtMeterUnits.Name = "txtMeterUnits";
@@ -89,7 +89,7 @@ namespace QuaneTia.Main.Preventive
             this.tableLayoutPanel1.TabIndex = 22;
 
             this.chkIncrementalMeter.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chkIncrementalMeter.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.chkIncrementalMeter.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.chkIncrementalMeter.Location = new System.Drawing.Point(3, 3);
             this.chkIncrementalMeter.Name = "chkIncrementalMeter";
             this.chkIncrementalMeter.Size = new System.Drawing.Size(112, 18);
@@ -106,7 +106,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel14.TabIndex = 22;
             this.radPanel14.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
 
-            this.txtPMDueAt.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtPMDueAt.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtPMDueAt.Location = new System.Drawing.Point(2, 0);
             this.txtPMDueAt.Mask = "N2";
             this.txtPMDueAt.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
@@ -119,7 +119,7 @@ namespace QuaneTia.Main.Preventive
             this.txtPMDueAt.GetChildAt(0).Text = "0.00";
             this.txtPMDueAt.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel7.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel7.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel7.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel7.Location = new System.Drawing.Point(20, 79);
             this.radLabel7.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
@@ -140,7 +140,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel17.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
 
             this.txtMaxDailyInc.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.txtMaxDailyInc.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtMaxDailyInc.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtMaxDailyInc.Location = new System.Drawing.Point(231, 0);
             this.txtMaxDailyInc.Mask = "N2";
             this.txtMaxDailyInc.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
@@ -152,7 +152,7 @@ namespace QuaneTia.Main.Preventive
             this.txtMaxDailyInc.GetChildAt(0).Text = "0.00";
             this.txtMaxDailyInc.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel13.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel13.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel13.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel13.Location = new System.Drawing.Point(104, 0);
             this.radLabel13.Name = "radLabel13";
@@ -161,7 +161,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel13.Tag = "Label177";
             this.radLabel13.Text = "Max Daily Increment";
 
-            this.txtMeterFrequency.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtMeterFrequency.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtMeterFrequency.Location = new System.Drawing.Point(2, 0);
             this.txtMeterFrequency.Mask = "N2";
             this.txtMeterFrequency.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
@@ -186,7 +186,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel18.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
 
             this.txtTaskDescription.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.txtTaskDescription.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtTaskDescription.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtTaskDescription.Location = new System.Drawing.Point(292, 0);
             this.txtTaskDescription.MaxLength = 50;
             this.txtTaskDescription.Name = "txtTaskDescription";
@@ -197,7 +197,7 @@ namespace QuaneTia.Main.Preventive
             this.txtTaskDescription.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
             this.drpPMTaskNo.EditorControl.BackColor = System.Drawing.SystemColors.Window;
-            this.drpPMTaskNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", float.Parse("8.25", System.Globalization.CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpPMTaskNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.drpPMTaskNo.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
             this.drpPMTaskNo.EditorControl.Location = new System.Drawing.Point(0, 0);
             this.drpPMTaskNo.EditorControl.MasterTemplate.AllowAddNewRow = false;
@@ -210,7 +210,7 @@ namespace QuaneTia.Main.Preventive
             this.drpPMTaskNo.EditorControl.ShowGroupPanel = false;
             this.drpPMTaskNo.EditorControl.Size = new System.Drawing.Size(240, 150);
             this.drpPMTaskNo.EditorControl.TabIndex = 0;
-            this.drpPMTaskNo.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.drpPMTaskNo.Font = new System.Drawing.Font("Calibri", 9F);
             this.drpPMTaskNo.Location = new System.Drawing.Point(187, 0);
             this.drpPMTaskNo.Name = "drpPMTaskNo";
             this.drpPMTaskNo.Size = new System.Drawing.Size(99, 20);
@@ -219,7 +219,7 @@ namespace QuaneTia.Main.Preventive
             this.drpPMTaskNo.SelectedIndexChanged += new System.EventHandler(this.drpPMTaskNo_SelectedIndexChanged);
             this.drpPMTaskNo.GetChildAt(0).GetChildAt(1).ForeColor = System.Drawing.Color.Gray;
 
-            this.txtMeterReading.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtMeterReading.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtMeterReading.Location = new System.Drawing.Point(2, 0);
             this.txtMeterReading.Mask = "N2";
             this.txtMeterReading.MaskType = Telerik.WinControls.UI.MaskType.Numeric;
@@ -232,7 +232,7 @@ namespace QuaneTia.Main.Preventive
             this.txtMeterReading.GetChildAt(0).Text = "0.00";
             this.txtMeterReading.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel18.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel18.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel18.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel18.Location = new System.Drawing.Point(104, 0);
             this.radLabel18.Name = "radLabel18";
@@ -241,7 +241,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel18.Tag = "PMChecklistNo_Label";
             this.radLabel18.Text = "PM Task No";
 
-            this.radLabel31.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel31.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel31.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel31.Location = new System.Drawing.Point(20, 53);
             this.radLabel31.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
@@ -251,7 +251,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel31.Tag = "Label55";
             this.radLabel31.Text = "Frequency";
 
-            this.radLabel32.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel32.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel32.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel32.Location = new System.Drawing.Point(20, 27);
             this.radLabel32.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
@@ -301,7 +301,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel11.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
 
             this.txtLocationDesc.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.txtLocationDesc.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtLocationDesc.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtLocationDesc.Location = new System.Drawing.Point(164, 0);
             this.txtLocationDesc.MaxLength = 50;
             this.txtLocationDesc.Name = "txtLocationDesc";
@@ -311,7 +311,7 @@ namespace QuaneTia.Main.Preventive
             this.txtLocationDesc.Tag = "Please enter part number;MB794";
             this.txtLocationDesc.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
-            this.txtLocationNo.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtLocationNo.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtLocationNo.Location = new System.Drawing.Point(0, 0);
             this.txtLocationNo.MaxLength = 50;
             this.txtLocationNo.Name = "txtLocationNo";
@@ -321,7 +321,7 @@ namespace QuaneTia.Main.Preventive
             this.txtLocationNo.Tag = "Please enter part number;MB794";
             this.txtLocationNo.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel3.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel3.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel3.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel3.Location = new System.Drawing.Point(3, 87);
             this.radLabel3.Name = "radLabel3";
@@ -341,7 +341,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel8.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
 
             this.txtDescription.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.txtDescription.Font = new System.Drawing.Font("Calibri", float.Parse("9"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtDescription.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtDescription.ForeColor = System.Drawing.Color.Black;
             this.txtDescription.Location = new System.Drawing.Point(240, 0);
             this.txtDescription.MaxLength = 50;
@@ -352,7 +352,7 @@ namespace QuaneTia.Main.Preventive
             this.txtDescription.Leave += new System.EventHandler(this.txtDescription_Leave);
             this.txtDescription.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel2.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel2.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel2.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel2.Location = new System.Drawing.Point(162, 0);
             this.radLabel2.Name = "radLabel2";
@@ -361,7 +361,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel2.Tag = "Label39";
             this.radLabel2.Text = "Description";
 
-            this.txtMeterNo.Font = new System.Drawing.Font("Calibri", float.Parse("9"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMeterNo.Font = new System.Drawing.Font("Calibri", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMeterNo.ForeColor = System.Drawing.Color.Black;
             this.txtMeterNo.Location = new System.Drawing.Point(0, 0);
             this.txtMeterNo.MaxLength = 50;
@@ -382,7 +382,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel12.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
 
             this.txtAssetDescription.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-            this.txtAssetDescription.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.txtAssetDescription.Font = new System.Drawing.Font("Calibri", 9F);
             this.txtAssetDescription.Location = new System.Drawing.Point(164, 0);
             this.txtAssetDescription.MaxLength = 50;
             this.txtAssetDescription.Name = "txtAssetDescription";
@@ -393,7 +393,7 @@ namespace QuaneTia.Main.Preventive
             this.txtAssetDescription.GetChildAt(0).GetChildAt(2).ForeColor = System.Drawing.Color.Gray;
 
             this.drpAssetNo.EditorControl.BackColor = System.Drawing.SystemColors.Window;
-            this.drpAssetNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", float.Parse("8.25", System.Globalization.CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.drpAssetNo.EditorControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.drpAssetNo.EditorControl.ForeColor = System.Drawing.SystemColors.ControlText;
             this.drpAssetNo.EditorControl.Location = new System.Drawing.Point(0, 0);
             this.drpAssetNo.EditorControl.MasterTemplate.AllowAddNewRow = false;
@@ -425,7 +425,7 @@ namespace QuaneTia.Main.Preventive
             this.drpAssetNo.EditorControl.ShowGroupPanel = false;
             this.drpAssetNo.EditorControl.Size = new System.Drawing.Size(240, 150);
             this.drpAssetNo.EditorControl.TabIndex = 0;
-            this.drpAssetNo.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.drpAssetNo.Font = new System.Drawing.Font("Calibri", 9F);
             this.drpAssetNo.Location = new System.Drawing.Point(0, 0);
             this.drpAssetNo.Name = "drpAssetNo";
             this.drpAssetNo.Size = new System.Drawing.Size(150, 20);
@@ -435,7 +435,7 @@ namespace QuaneTia.Main.Preventive
             this.drpAssetNo.SelectedIndexChanged += new System.EventHandler(this.drpAssetNo_SelectedIndexChanged);
             this.drpAssetNo.GetChildAt(0).GetChildAt(1).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel17.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel17.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel17.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel17.Location = new System.Drawing.Point(3, 61);
             this.radLabel17.Name = "radLabel17";
@@ -444,7 +444,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel17.Tag = "Asset No_Label";
             this.radLabel17.Text = "Asset No";
 
-            this.Label23.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.Label23.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.Label23.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.Label23.Location = new System.Drawing.Point(3, 33);
             this.Label23.Name = "Label23";
@@ -453,7 +453,7 @@ namespace QuaneTia.Main.Preventive
             this.Label23.Tag = "SelvaRen_Label";
             this.Label23.Text = "SelvaRen";
 
-            this.Label21.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Label21.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Label21.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.Label21.Location = new System.Drawing.Point(3, 3);
             this.Label21.Name = "Label21";
@@ -474,7 +474,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel22.TabIndex = 2;
             this.radPanel22.GetChildAt(0).GetChildAt(1).Visibility = Telerik.WinControls.ElementVisibility.Hidden;
 
-            this.radTextBox1.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.radTextBox1.Font = new System.Drawing.Font("Calibri", 9F);
             this.radTextBox1.Location = new System.Drawing.Point(240, 0);
             this.radTextBox1.MaxLength = 50;
             this.radTextBox1.Name = "radTextBox1";
@@ -491,7 +491,7 @@ namespace QuaneTia.Main.Preventive
             this.drpSupplier.AutoCompleteDisplayMember = null;
             this.drpSupplier.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.drpSupplier.AutoCompleteValueMember = null;
-            this.drpSupplier.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.drpSupplier.Font = new System.Drawing.Font("Calibri", 9F);
             this.drpSupplier.Location = new System.Drawing.Point(398, 0);
             this.drpSupplier.Name = "drpSupplier";
             this.drpSupplier.Size = new System.Drawing.Size(157, 20);
@@ -502,14 +502,14 @@ namespace QuaneTia.Main.Preventive
             this.drpSelvaRen.AutoCompleteDisplayMember = null;
             this.drpSelvaRen.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
             this.drpSelvaRen.AutoCompleteValueMember = null;
-            this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", float.Parse("9"));
+            this.drpSelvaRen.Font = new System.Drawing.Font("Calibri", 9F);
             this.drpSelvaRen.Location = new System.Drawing.Point(0, 0);
             this.drpSelvaRen.Name = "drpSelvaRen";
             this.drpSelvaRen.Size = new System.Drawing.Size(151, 20);
             this.drpSelvaRen.TabIndex = 2;
             this.drpSelvaRen.GetChildAt(0).GetChildAt(0).ForeColor = System.Drawing.Color.Gray;
 
-            this.radLabel5.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel5.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel5.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel5.Location = new System.Drawing.Point(341, 0);
             this.radLabel5.Name = "radLabel5";
@@ -518,7 +518,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel5.Tag = "LabelSupplier";
             this.radLabel5.Text = "Supplier";
 
-            this.radLabel41.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.radLabel41.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.radLabel41.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel41.Location = new System.Drawing.Point(163, 0);
             this.radLabel41.Name = "radLabel41";
@@ -530,7 +530,7 @@ namespace QuaneTia.Main.Preventive
             this.radLabel38.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left)));
             this.radLabel38.AutoSize = false;
             this.radLabel38.BackColor = System.Drawing.Color.Transparent;
-            this.radLabel38.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9.75", System.Globalization.CultureInfo.InvariantCulture), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.radLabel38.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radLabel38.ForeColor = System.Drawing.Color.FromArgb(65, 65, 65);
             this.radLabel38.Location = new System.Drawing.Point(8, 214);
             this.radLabel38.Name = "radLabel38";
@@ -555,7 +555,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel25.Size = new System.Drawing.Size(155, 43);
             this.radPanel25.TabIndex = 11;
             this.chkActivateTime.AutoSize = false;
-            this.chkActivateTime.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.chkActivateTime.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.chkActivateTime.Location = new System.Drawing.Point(6, 3);
             this.chkActivateTime.Name = "chkActivateTime";
             this.chkActivateTime.Size = new System.Drawing.Size(115, 38);
@@ -577,7 +577,7 @@ namespace QuaneTia.Main.Preventive
             this.radPanel13.GetChildAt(0).GetChildAt(1).ForeColor = System.Drawing.Color.Gray;
 
             this.rbScheduledPM.AutoSize = true;
-            this.rbScheduledPM.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.rbScheduledPM.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.rbScheduledPM.Location = new System.Drawing.Point(117, 12);
             this.rbScheduledPM.Name = "rbScheduledPM";
             this.rbScheduledPM.Size = new System.Drawing.Size(108, 18);
@@ -589,7 +589,7 @@ namespace QuaneTia.Main.Preventive
 
             this.rbActualPM.AutoSize = true;
             this.rbActualPM.Checked = true;
-            this.rbActualPM.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"));
+            this.rbActualPM.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F);
             this.rbActualPM.Location = new System.Drawing.Point(3, 12);
             this.rbActualPM.Name = "rbActualPM";
             this.rbActualPM.Size = new System.Drawing.Size(83, 18);
@@ -599,7 +599,7 @@ namespace QuaneTia.Main.Preventive
             this.rbActualPM.Text = "Actual PM";
             this.rbActualPM.UseVisualStyleBackColor = true;
 
-            this.txtSiteCode.Font = new System.Drawing.Font("Arial Rounded MT Bold", float.Parse("9"), System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtSiteCode.Font = new System.Drawing.Font("Arial Rounded MT Bold", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSiteCode.Location = new System.Drawing.Point(8, 11);
             this.txtSiteCode.MaxLength = 50;
             this.txtSiteCode.Name = "txtSiteCode";
