@@ -1007,7 +1007,7 @@ namespace QuaneTia.Tests
         [Fact]
         public void CurrentPMTaskEditsMovesAndDeletesItsCheckListSteps()
         {
-            string taskNo = Unique("T");
+            string taskNo = Unique("T"), location = TaskData().location;
             InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + taskNo + "', N'Fan service', -1, 1)");
             InnerQuery.VoidQuery("INSERT INTO checklistelements (ChecklistNo, SeqNo, TaskDescription) VALUES (N'" + taskNo + "', 1, N'Isolate'), (N'" + taskNo + "', 2, N'Clean the blades'), (N'" + taskNo + "', 3, N'Grease the bearings')");
             PMTaskListForm list = FromRibbon<PMTaskListForm>("mnuItemTaskList");
@@ -1018,6 +1018,14 @@ namespace QuaneTia.Tests
             RadGridView steps = Get<RadGridView>(current, "grdCheckListDetails");
             Func<string[], string> shows = expected => Cells(steps, "TaskDescription").SequenceEqual(expected) ? "shown" : null;
             Until(() => shows(new[] { "Isolate", "Clean the blades", "Grease the bearings" }));
+
+            // a new location, answered No to clearing the steps, is put back; the window stays open
+            answer = DialogResult.No;
+            Click(() => Get<MCCB>(current, "drpLocationNo").SelectedValue = location);
+            Assert.Equal("Changing the location will clear all the items on the task list.Do you wish to proceed", Message());
+            answer = DialogResult.OK;
+            Assert.True(OnUi(() => current.Visible));
+            Assert.Equal("", OnUi(() => Convert.ToString(Get<MCCB>(current, "drpLocationNo").SelectedValue)));
 
             // no sequence number, no description, a sequence number taken: the code's messages
             Click(() => Get<RadButton>(current, "btnAdd").PerformClick());
