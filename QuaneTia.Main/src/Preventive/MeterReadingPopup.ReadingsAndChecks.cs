@@ -93,18 +93,18 @@ namespace QuaneTia.Main.Preventive
             bool blnSaveStatus = true;
             // The latest work order is chosen by its last six characters. If the meter has none,
             // nothing is pending.
-            string str = InnerQuery.StringQuery("select top 1 workorderno from workorders(NOLOCK) where workorders.PMNo = N'" + SqlText(MeterNo) + "' order by right(workorderno,6) desc");
+            string lastWorkOrderNo = InnerQuery.StringQuery("select top 1 workorderno from workorders(NOLOCK) where workorders.PMNo = N'" + SqlText(MeterNo) + "' order by right(workorderno,6) desc");
             
-            if (string.IsNullOrWhiteSpace(str))
+            if (string.IsNullOrWhiteSpace(lastWorkOrderNo))
             {
                 blnSaveStatus= true;
             }
             else
             {
-              string str1=  InnerQuery.StringQuery("Select workstatus from workorders(NOLOCK) where workorderno = N'" + SqlText(str) + "'");
+              string workStatus = InnerQuery.StringQuery("Select workstatus from workorders(NOLOCK) where workorderno = N'" + SqlText(lastWorkOrderNo) + "'");
               // Only status "2" counts as not pending. Any other value, including an empty one,
               // blocks.
-              if (str1 != "2")
+              if (workStatus != "2")
               {
                   blnSaveStatus = false;
               }
