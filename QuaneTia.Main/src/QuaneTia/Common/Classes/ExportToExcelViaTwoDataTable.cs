@@ -154,19 +154,19 @@ namespace QuaneTia.Common.Classes
             }
         }
 
-        public string GetCellAddress(int row, int col)
+        public string GetCellAddress(int col, int row)
         {
             var strAddress = string.Empty;
 
-            if (row <= 26)
+            if (col <= 26)
             {
                 // Columns 1-26 map to A-Z; beyond that only a single "A" prefix is added, e.g. 28
                 // gives "AB", so this covers at most 52 columns.
-                strAddress = (char)(65 + (row - 1)) + col.ToString();
+                strAddress = (char)(65 + (col - 1)) + row.ToString();
             }
             else
             {
-                strAddress = "A" + (char)(65 + (row - 26 - 1)) + col.ToString();
+                strAddress = "A" + (char)(65 + (col - 26 - 1)) + row.ToString();
             }
 
             return strAddress;
