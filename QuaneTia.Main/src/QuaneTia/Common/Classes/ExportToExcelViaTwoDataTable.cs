@@ -191,14 +191,12 @@ namespace QuaneTia.Common.Classes
 
         private object[,] GetArrayFromDataTable(DataTable dtReport)
         {
-            var dtNEW = dtReport;
             var intColumnCount = dtReport.Columns.Count;
             // One extra row holds the column names, so the array matches a range of Rows.Count + 1
             // rows; every value is written as its string form.
             var intRowCount = dtReport.Rows.Count + 1;
             var arrayData = new object[intRowCount, intColumnCount];
 
-            var re = new String[dtNEW.Columns.Count];
             var col = 0;
 
             for (var header = 0; header < dtReport.Columns.Count; header++)
