@@ -164,7 +164,7 @@ namespace QuaneTia.Main.WorkOrder
                     }
 
                     // Each row's Total is quantity times price, written into the double column
-                    // added at 140, and left empty when either value is missing.
+                    // added above, and left empty when either value is missing.
                     dt.Rows[i]["Total"] = string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["QtyIssue"])) || string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["Price3"])) ? (object)DBNull.Value : Convert.ToString(Convert.ToDouble(dt.Rows[i]["QtyIssue"]) * Convert.ToDouble(dt.Rows[i]["Price3"]));
                 }
 
@@ -298,7 +298,7 @@ namespace QuaneTia.Main.WorkOrder
                     {
                         // The handler is detached before SelectedValue is set so that filling the
                         // location from the asset does not run drpLocationNo_SelectedIndexChanged.
-                        // It is attached again at 275, so these lines must stay together and in
+                        // It is attached again below, so these lines must stay together and in
                         // this order.
                         this.drpLocationNo.SelectedIndexChanged -= this.drpLocationNo_SelectedIndexChanged;
                         this.drpLocationNo.SelectedValue = Convert.ToString(dt.Rows[0]["LocationNo"]);
