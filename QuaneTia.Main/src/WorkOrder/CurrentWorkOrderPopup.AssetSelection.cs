@@ -42,8 +42,8 @@ namespace QuaneTia.Main.WorkOrder
                     // takes the short path above unless the user answers No.
                     AssetSelectedValue = Convert.ToString(drpAssetNo.SelectedValue);
 
-                    string str123 = Resources.Resources.SQLScript_WorkOrder.NewWoAssetStatusByAssetNo.Replace("@AssetNo", General.GetText(Convert.ToString(drpAssetNo.SelectedValue)));
-                    DataSet dsassetstatus = InnerQuery.SelectQuery(str123);
+                    string strAssetStatusQuery = Resources.Resources.SQLScript_WorkOrder.NewWoAssetStatusByAssetNo.Replace("@AssetNo", General.GetText(Convert.ToString(drpAssetNo.SelectedValue)));
+                    DataSet dsassetstatus = InnerQuery.SelectQuery(strAssetStatusQuery);
                     if (dsassetstatus.Tables.Count > 0)
                     {
                         DataTable dtassetstatus = dsassetstatus.Tables[0];
