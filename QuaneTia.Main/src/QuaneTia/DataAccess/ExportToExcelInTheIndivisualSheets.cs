@@ -318,7 +318,7 @@ namespace QuaneTia.DataAccess
                     {
                         ExcelApp.DisplayAlerts = false;
                         ExcelApp.Quit();
-                        Marshal.ReleaseComObject(ExcelApp);
+                        if (Marshal.IsComObject(ExcelApp)) Marshal.ReleaseComObject(ExcelApp);
                     }
                     MessageFilter.Revoke();
                 }
