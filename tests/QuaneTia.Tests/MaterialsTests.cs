@@ -737,5 +737,22 @@ namespace QuaneTia.Tests
             Assert.Equal("0.00", OnUi(() => Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text));
             Assert.Equal("0", Scalar("SELECT COUNT(*) FROM Issue WHERE StockNo = N'" + part + "'"));
         }
+
+        [Fact]
+        public void StoreAveragePriceIsShownWhenASubStoreIsPickedBeforeAQuantity()
+        {
+            string part = "P" + Run + "V", s1 = "S" + Run + "V";
+            WithFeature("230", () =>
+            {
+                var form = OpenMaterials();
+                SubStores(form, s1);
+                NewPart(form, part, "Oil filter", "4", subStore: s1);
+                // the sub-store picked with the part, every quantity box as the screen opens: no error window, the totals wait for a quantity
+                Select(form, part, s1);
+                Assert.Equal(s1, OnUi(() => Convert.ToString(Get<MCCB>(form, "drpAdjustStoreCode").SelectedValue)));
+                Assert.Equal("", OnUi(() => Get<RadTextBox>(form, "txtAdjustTotal").Text));
+                Assert.Equal(0, OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtIssueTotal").Text)));
+            });
+        }
     }
 }

@@ -381,7 +381,7 @@ namespace QuaneTia.Main.Materials
                 if (drpIssueSubStore.SelectedIndex >= 0 && (!partNo.Equals(String.Empty)))
                 {
                     txtIssueAvgUPrice.Text = Stockcode.GetStoreLevelAvgPrice(partNo, General.GetText(drpIssueSubStore.SelectedValue.ToString()));
-                    txtIssueTotal.Text = Convert.ToString(Convert.ToDouble(txtIssueQuantity.Text) * Convert.ToDouble(txtIssueAvgUPrice.Text));
+                    txtIssueTotal.Text = Product(txtIssueQuantity.Text, txtIssueAvgUPrice.Text);
                 }
             }
         }
@@ -403,8 +403,8 @@ namespace QuaneTia.Main.Materials
                 {
                     txtAdjustAvgUPrice.Text = Stockcode.GetStoreLevelAvgPrice(partNo, General.GetText(drpAdjustStoreCode.SelectedValue.ToString()));
                     // Same rule as the issue total. For example, an adjustment of 3 at 7.2 gives
-                    // 21.6, and the quantity box must hold a number.
-                    txtAdjustTotal.Text = Convert.ToString(Convert.ToDouble(txtAdjustQuantity.Text) * Convert.ToDouble(txtAdjustAvgUPrice.Text));
+                    // 21.6; an empty quantity leaves the total empty.
+                    txtAdjustTotal.Text = Product(txtAdjustQuantity.Text, txtAdjustAvgUPrice.Text);
                 }
             }
         }
@@ -426,7 +426,7 @@ namespace QuaneTia.Main.Materials
                 {
                     txtSubStoreAvgUPrice.Text = Stockcode.GetStoreLevelAvgPrice(partNo, General.GetText(drpSubStoreFromSubStore.SelectedValue.ToString()));
                     // Same rule as the issue total, using the "from" sub-store's average price.
-                    txtSubStoreTotal.Text = Convert.ToString(Convert.ToDouble(txtSubStoreQuantity.Text) * Convert.ToDouble(txtSubStoreAvgUPrice.Text));
+                    txtSubStoreTotal.Text = Product(txtSubStoreQuantity.Text, txtSubStoreAvgUPrice.Text);
                 }
             }
         }
