@@ -171,61 +171,67 @@ namespace QuaneTia.Main.Preventive
             this.strQuery = this.strQuery + "; " + QuaneTia.Resources.Resources.SQLScript_Preventive.InsetIntoPMScheduleTableByWoSitecode.Replace("@Year", sqlYear).Replace("@SiteCode", sqlSiteCode).Replace("@filter", strWoFilter);
             QuaneTia.DataAccess.InnerQuery.VoidQuery(this.strQuery);
             this.strQuery = "";
-            string deptCode = System.Convert.ToString(drpDeptCode.SelectedValue);
-            // Schedule generation runs after the work-order rows are inserted and before the PM
-            // rows below are added.
-            QuaneTia.DataAccess.Preventive.GenerateSchedule(deptCode, txtYear.Text);
+            try
+            {
+                string deptCode = System.Convert.ToString(drpDeptCode.SelectedValue);
+                // Schedule generation runs after the work-order rows are inserted and before the PM
+                // rows below are added.
+                QuaneTia.DataAccess.Preventive.GenerateSchedule(deptCode, txtYear.Text);
 
-            // This filter uses PMGenTemp column names, while strWoFilter uses Workorders names.
-            // Each is spliced into a different script, so the two are built separately.
-            if (drpSection.SelectedIndex > -1)
-            {
-                strScheFilter = " AND PMGenTemp.SecCode=N'" + System.Convert.ToString(drpSection.SelectedValue).Replace("'", "''") + "'";
+                // This filter uses PMGenTemp column names, while strWoFilter uses Workorders names.
+                // Each is spliced into a different script, so the two are built separately.
+                if (drpSection.SelectedIndex > -1)
+                {
+                    strScheFilter = " AND PMGenTemp.SecCode=N'" + System.Convert.ToString(drpSection.SelectedValue).Replace("'", "''") + "'";
+                }
+                if (drpSelvaRen.SelectedIndex > -1)
+                {
+                    strScheFilter = strScheFilter + " AND PMGenTemp.PMWOTrade=N'" + System.Convert.ToString(drpSelvaRen.SelectedValue).Replace("'", "''") + "'";
+                }
+                // The table and grid are cleared before rebinding, so results from an earlier view do
+                // not remain.
+                dtManHours.Rows.Clear();
+                grdManHours.DataSource = null;
+                grdManHours.Rows.Clear();
+                // The week columns are made again for the year now chosen.
+                dtManHours.Columns.Clear();
+                AddColumnsHeader();
+                // Adds PM rows for the year to the freshly generated schedule, narrowed by the
+                // optional section and trade filters.
+                QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.InsetIntoPMScheduleTableByPMSitecode.Replace("@Year", sqlYear).Replace("@SiteCode", sqlSiteCode).Replace("@filter", strScheFilter));
+                DataSet ds = QuaneTia.DataAccess.InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectManhoursFromPMScheduleTable.Replace("@deptcode", sqlSiteCode));
+                // The grid shows a single row. Every column starts at 0, so weeks with no man-hours
+                // show zero rather than blank.
+                DataRow choiceRow = dtManHours.NewRow();
+                for (int j = 0; j < dtManHours.Columns.Count; j++)
+                {
+                    choiceRow[j] = 0;
+                }
+                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                {
+                    // Week is 1-based and must lie between 1 and the number of columns built in
+                    // AddColumnsHeader. Week N is written to column N-1.
+                    int Wk = System.Convert.ToInt32(ds.Tables[0].Rows[i]["Week"]);
+                    // A null or blank ManHours value is shown as 0.
+                    choiceRow[Wk - 1] = string.IsNullOrWhiteSpace(System.Convert.ToString(ds.Tables[0].Rows[i]["ManHours"])) ? 0 : System.Convert.ToDouble(ds.Tables[0].Rows[i]["ManHours"]);
+                }
+                dtManHours.Rows.Add(choiceRow);
+                grdManHours.DataSource = dtManHours;
+                for (int i = 0; i < grdManHours.Columns.Count; i++)
+                {
+                    grdManHours.Columns[i].TextAlignment = System.Drawing.ContentAlignment.TopLeft;
+                    grdManHours.Columns[i].Width = 120;
+                }
+                grdManHours.AutoGenerateColumns = true;
             }
-            if (drpSelvaRen.SelectedIndex > -1)
+            finally
             {
-                strScheFilter = strScheFilter + " AND PMGenTemp.PMWOTrade=N'" + System.Convert.ToString(drpSelvaRen.SelectedValue).Replace("'", "''") + "'";
+                // Releases the site lock taken in the batch above, matched by site code, also when a step above fails.
+                QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + System.Convert.ToString(drpDeptCode.SelectedValue).Replace("'", "''") + "'"));
+                this.Cursor = Cursors.Default;
+                Wait.Dispose();
+                Wait.Close();
             }
-            // The table and grid are cleared before rebinding, so results from an earlier view do
-            // not remain.
-            dtManHours.Rows.Clear();
-            grdManHours.DataSource = null;
-            grdManHours.Rows.Clear();
-            // The week columns are made again for the year now chosen.
-            dtManHours.Columns.Clear();
-            AddColumnsHeader();
-            // Adds PM rows for the year to the freshly generated schedule, narrowed by the
-            // optional section and trade filters.
-            QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.InsetIntoPMScheduleTableByPMSitecode.Replace("@Year", sqlYear).Replace("@SiteCode", sqlSiteCode).Replace("@filter", strScheFilter));
-            DataSet ds = QuaneTia.DataAccess.InnerQuery.SelectQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.SelectManhoursFromPMScheduleTable.Replace("@deptcode", sqlSiteCode));
-            // The grid shows a single row. Every column starts at 0, so weeks with no man-hours
-            // show zero rather than blank.
-            DataRow choiceRow = dtManHours.NewRow();
-            for (int j = 0; j < dtManHours.Columns.Count; j++)
-            {
-                choiceRow[j] = 0;
-            }
-            for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
-            {
-                // Week is 1-based and must lie between 1 and the number of columns built in
-                // AddColumnsHeader. Week N is written to column N-1.
-                int Wk = System.Convert.ToInt32(ds.Tables[0].Rows[i]["Week"]);
-                // A null or blank ManHours value is shown as 0.
-                choiceRow[Wk - 1] = string.IsNullOrWhiteSpace(System.Convert.ToString(ds.Tables[0].Rows[i]["ManHours"])) ? 0 : System.Convert.ToDouble(ds.Tables[0].Rows[i]["ManHours"]);
-            }
-            dtManHours.Rows.Add(choiceRow);
-            grdManHours.DataSource = dtManHours;
-            for (int i = 0; i < grdManHours.Columns.Count; i++)
-            {
-                grdManHours.Columns[i].TextAlignment = System.Drawing.ContentAlignment.TopLeft;
-                grdManHours.Columns[i].Width = 120;
-            }
-            grdManHours.AutoGenerateColumns = true;
-            // Releases the site lock taken in the batch above, matched by site code.
-            QuaneTia.DataAccess.InnerQuery.VoidQuery(QuaneTia.Resources.Resources.SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + System.Convert.ToString(drpDeptCode.SelectedValue).Replace("'", "''") + "'"));
-            this.Cursor = Cursors.Default;
-            Wait.Dispose();
-            Wait.Close();
         }
         private void drpDeptCode_SelectedIndexChanged(object sender, EventArgs e)
         {
