@@ -207,6 +207,42 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void PMForecastProjectsAMonthlyDayOfWeekScheduleWhoseNameHasAnApostrophe()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string site = Unique("S"), pmNo = Unique("PM"), part = Unique("P");
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename) VALUES (N'" + site + "', N'Forecast site')");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Drive belt')");
+            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 1)");
+            // PM work orders were generated up to today: the forecast projects the PM dates after the last generated day
+            InnerQuery.VoidQuery("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'" + site + "', 0, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "')");
+            DateTime from = Convert.ToDateTime(InnerQuery.StringQuery("SELECT MAX(ToDate) FROM pmgendates")).Date.AddDays(1);
+            DateTime firstMonday = Enumerable.Range(0, 7).Select(d => from.AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            DateTime month = new DateTime(firstMonday.Year, firstMonday.Month, 1).AddMonths(1);
+            DateTime nextMonday = Enumerable.Range(0, 7).Select(d => month.AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, WeekofMonth, [DayofWeek], AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
+                + "(N'" + pmNo + "', N'Fitter''s check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + nextMonday.ToString("yyyy-MM-dd") + "', '3', '1', 0, 2, N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1)");   // the first Monday of each month
+
+            // the material requirement forecast, from PM Materials as the work order list opens it
+            LoggedIn();
+            Click(() => new PMMaterialsPopup().ShowDialog(new QuaneTia.Main.PopupOverLay()));
+            PMMaterialsPopup materials = Until(() => Open<PMMaterialsPopup>());
+            Click(() => Get<RadButton>(materials, "btnMaterialRequirementByWorkOrders").PerformClick());
+            PMForecastReportPopup forecast = Until(() => Open<PMForecastReportPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(forecast, "drpDeptCode").SelectedValue = site;
+                Get<RadDateTimePicker>(forecast, "datFromDate").Value = from;
+                Get<RadDateTimePicker>(forecast, "datToDate").Value = from.AddDays(45);
+                Get<RadButton>(forecast, "btnViewReport").PerformClick();
+            });
+            QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
+            Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Drive belt"));
+            Assert.Equal(new[] { "Fitter's check" }, Rows("SELECT DISTINCT PMName FROM PMGenTemp WHERE PMNo = N'" + pmNo + "'").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PMName"])));
+        }
+
+        [Fact]
         public void TaskListMakesShowsAndEditsAPMTask()
         {
             string taskNo = Unique("T");
