@@ -243,6 +243,41 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void PMForecastTakesTheSecondTaskOfAMultipleTaskMonthlyScheduleOnItsTurn()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string site = Unique("S"), pmNo = Unique("PM"), second = Unique("T"), part = Unique("P"), secondPart = Unique("P");
+            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename) VALUES (N'" + site + "', N'Forecast site')");
+            InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + second + "', N'Overhaul', -1, 4)");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Grease'), (N'" + secondPart + "', N'Bearing kit')");
+            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 1), (N'" + second + "', N'" + secondPart + "', 1)");
+            InnerQuery.VoidQuery("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'" + site + "', 0, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "')");
+            DateTime from = Convert.ToDateTime(InnerQuery.StringQuery("SELECT MAX(ToDate) FROM pmgendates")).Date.AddDays(1), start = from.AddDays(1);
+            // monthly from the start date (type 5); the second task on every other PM from the second
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive, PMCounter, PMMultiple) VALUES "
+                + "(N'" + pmNo + "', N'Monthly service', 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).ToString("yyyy-MM-dd") + "', '5', '1', N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1, 1, 1)");
+            InnerQuery.VoidQuery("INSERT INTO multiplepm (PMNo, MDescription, MSeq, MTaskNo, MStartDateCount, MSCount, SiteCode) VALUES (N'" + pmNo + "', N'Overhaul', 2, N'" + second + "', 2, 2, N'" + site + "')");
+
+            LoggedIn();
+            Click(() => new PMMaterialsPopup().ShowDialog(new QuaneTia.Main.PopupOverLay()));
+            PMMaterialsPopup materials = Until(() => Open<PMMaterialsPopup>());
+            Click(() => Get<RadButton>(materials, "btnMaterialRequirementByWorkOrders").PerformClick());
+            PMForecastReportPopup forecast = Until(() => Open<PMForecastReportPopup>());
+            Click(() =>
+            {
+                Get<MCCB>(forecast, "drpDeptCode").SelectedValue = site;
+                Get<RadDateTimePicker>(forecast, "datFromDate").Value = from;
+                Get<RadDateTimePicker>(forecast, "datToDate").Value = start.AddMonths(2);
+                Get<RadButton>(forecast, "btnViewReport").PerformClick();
+            });
+            QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
+            string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
+            // the first and third PM take the schedule's task, the second the second task
+            Assert.Equal(new[] { task, second, task }, Rows("SELECT ChecklistNo FROM PMGenTemp WHERE PMNo = N'" + pmNo + "' ORDER BY TargetStartDate").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ChecklistNo"])));
+            Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(secondPart) && l.Contains("Bearing kit"));
+        }
+
+        [Fact]
         public void TaskListMakesShowsAndEditsAPMTask()
         {
             string taskNo = Unique("T");
