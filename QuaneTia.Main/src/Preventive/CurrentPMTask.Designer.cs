@@ -179,8 +179,8 @@ namespace QuaneTia.Main.Preventive
                 {
                     ReloadForm(QuaneTia.Common.Classes.AppValues.NewItemInfo.PMTaskNo);                   
                     Common.Classes.AppValues.NewItemInfo = null;
-                    this.Show();
                 }
+                this.Show();
             }
         }
 
