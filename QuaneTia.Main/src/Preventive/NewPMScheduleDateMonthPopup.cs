@@ -234,7 +234,7 @@ namespace QuaneTia.Main.Preventive
 
             // Single quotes are doubled so each value stays inside its SQL string literal. When no
             // trade is selected, "0" is sent instead.
-            DataSet lastsochedule = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectAllFrompmgendates.Replace("@SiteCode", strDeptNo.Replace("'", "''")).Replace("@PMWOTrade", drpSelvaRen.SelectedValue == null ? "0" : drpSelvaRen.SelectedValue.ToString().Replace("'", "''")));
+            DataSet lastsochedule = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectAllFrompmgendates.Replace("@SiteCode", DeptNo.Replace("'", "''")).Replace("@PMWOTrade", drpSelvaRen.SelectedValue == null ? "0" : drpSelvaRen.SelectedValue.ToString().Replace("'", "''")));
             if (lastsochedule.Tables[0].Rows.Count > 0)
             {
                 // Only the first row's ToDate is read, whatever other rows come back.
