@@ -492,338 +492,342 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
 				// the employee number goes through General.GetText.
 				InnerQuery.VoidQuery(SQLScript_Preventive.InsertIntoPmLock.Replace("@sitecode", EscapeSqlText(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue))).Replace("@empno", General.GetText(AppValues.LoginEmpNo)));
 
-				if (strPMScheduleType == "Annual")
+				try
 				{
-					string strQuery = SQLScript_WorkOrder.SelvaRenSearch;
-					DataSet dsWT = InnerQuery.SelectQuery(strQuery);
-
-					// The shared table is cleared so rows from an earlier run are not shown again.
-					this.dtReportSourceCompact.Rows.Clear();
-
-					// When no selvaren is selected, every trade from SelvaRenSearch is used.
-					// GetAllText joins the names with "','" and the outer quotes are added here.
-					// For example, trades A and B become 'A','B'.
-					Report reportSourceCompact = new Reports.Annual_PM_Schedule_Compact_Version(Convert.ToString(this.drpYear.SelectedValue), Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue), Convert.ToString(this.drpLocation.SelectedValue), Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)), Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
-					Report reportSource = new Reports.Annual_PM_Schedule(Convert.ToString(this.drpYear.SelectedValue), Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue), Convert.ToString(this.drpLocation.SelectedValue), Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)), Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
-
-
-					ExportExcelToCompactVersion excel = new ExportExcelToCompactVersion();
-
-					excel.strDept = Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue);
-					excel.strSelvaRen = Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen));
-					excel.strYear = Convert.ToString(this.drpYear.SelectedValue);
-					excel.strSection = Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue);
-					excel.strLocation = Convert.ToString(this.drpLocation.SelectedValue);
-
-					excel.GenerateAnnualPMScheduleCompactVersion();
-
-					// The message filter is registered before the Excel COM instance is created.
-					MessageFilter.Register();
-
-					var app = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(
-                    System.Type.GetTypeFromCLSID(
-                        new System.Guid("00024500-0000-0000-C000-000000000046")));
-
-					// Excel is kept hidden for this instance.
-					app.Visible = false;
-
-					DataTable dtpm = new DataTable();
-					if (!string.IsNullOrWhiteSpace(Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))))
+					if (strPMScheduleType == "Annual")
 					{
-						DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectFromPMScheduleTableBySelvaren.Replace("@Selvaren", Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))));
+						string strQuery = SQLScript_WorkOrder.SelvaRenSearch;
+						DataSet dsWT = InnerQuery.SelectQuery(strQuery);
 
-						dtpm = pm.Tables[0];
-					}
-					else
-					{
-						DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectAllFromPMSchedule);
+						// The shared table is cleared so rows from an earlier run are not shown again.
+						this.dtReportSourceCompact.Rows.Clear();
 
-						dtpm = pm.Tables[0];
+						// When no selvaren is selected, every trade from SelvaRenSearch is used.
+						// GetAllText joins the names with "','" and the outer quotes are added here.
+						// For example, trades A and B become 'A','B'.
+						Report reportSourceCompact = new Reports.Annual_PM_Schedule_Compact_Version(Convert.ToString(this.drpYear.SelectedValue), Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue), Convert.ToString(this.drpLocation.SelectedValue), Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)), Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
+						Report reportSource = new Reports.Annual_PM_Schedule(Convert.ToString(this.drpYear.SelectedValue), Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue), Convert.ToString(this.drpLocation.SelectedValue), Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)), Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue));
 
-					}
 
-					string prevstring = "#STARTPOINT#";
-					String curstring = "#STARTPOINT#";
-					String taskstring = string.Empty;
-					string checklistName = string.Empty;
-					DataRow dr1 = this.dtReportSourceCompact.NewRow();
+						ExportExcelToCompactVersion excel = new ExportExcelToCompactVersion();
 
-					for (int i = 0; i < dtpm.Rows.Count; i++)
-					{
-						curstring = Convert.ToString(dtpm.Rows[i]["pm_desc"]);
+						excel.strDept = Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue);
+						excel.strSelvaRen = Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen));
+						excel.strYear = Convert.ToString(this.drpYear.SelectedValue);
+						excel.strSection = Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue);
+						excel.strLocation = Convert.ToString(this.drpLocation.SelectedValue);
 
-						// Rows are grouped by consecutive pm_desc values, so the query must return
-						// them ordered by pm_desc. When the description changes, the row built so
-						// far is stored and a new one is started. The "#STARTPOINT#" sentinel
-						// stops an empty row from being added before the first record.
-						if (curstring != prevstring && prevstring != "#STARTPOINT#")
+						excel.GenerateAnnualPMScheduleCompactVersion();
+
+						// The message filter is registered before the Excel COM instance is created.
+						MessageFilter.Register();
+
+						var app = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(
+	                    System.Type.GetTypeFromCLSID(
+	                        new System.Guid("00024500-0000-0000-C000-000000000046")));
+
+						// Excel is kept hidden for this instance.
+						app.Visible = false;
+
+						DataTable dtpm = new DataTable();
+						if (!string.IsNullOrWhiteSpace(Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))))
 						{
-							this.dtReportSourceCompact.Rows.Add(dr1);
-							dr1 = this.dtReportSourceCompact.NewRow();
-						}
-						prevstring = curstring;
+							DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectFromPMScheduleTableBySelvaren.Replace("@Selvaren", Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))));
 
-						taskstring = GetTaskNoForPMMeters(Convert.ToString(dtpm.Rows[i]["pm_no"]), Convert.ToString(dtpm.Rows[i]["pm_task_no"]), Convert.ToInt32(dtpm.Rows[i]["PMType"]), !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["TimeBasedMeteredPM"])) && Convert.ToBoolean(dtpm.Rows[i]["TimeBasedMeteredPM"]), string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["MeterType"])) ? 0 : Convert.ToInt32(dtpm.Rows[i]["MeterType"]));
-
-						// When no task number comes back, checklistName keeps the value it had
-						// from the previous row, because it is declared outside the loop.
-						if (!string.IsNullOrWhiteSpace(taskstring))
-						{
-							checklistName = InnerQuery.StringQuery("Select CheckListName From PMCheckList where CheckListNo = N'" + EscapeSqlText(taskstring) + "'");
-
-						}
-						dr1["PMNo"] = Convert.ToString(dtpm.Rows[i]["pm_no"]);
-
-						dr1["TaskNo"] = checklistName;
-
-						if (Convert.ToBoolean(InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "133"))))
-						{
-							// An asset row shows the asset description, a row with only a location
-							// shows "PM By Location", and a row with neither stays empty.
-							dr1["LocationNo"] = string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["Astno"])) ? string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["LocNo"])) ? "" : "PM By Location" : Convert.ToString(dtpm.Rows[i]["asset_desc"]);
-
-							// Only the first character of the selvaren is kept.
-							dr1["SelvaRenNo"] = Strings.Left(Convert.ToString(dtpm.Rows[i]["selvaren"]), 1);
+							dtpm = pm.Tables[0];
 						}
 						else
 						{
-							dr1["LocationNo"] = Convert.ToString(dtpm.Rows[i]["LocNo"]);
+							DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectAllFromPMSchedule);
 
-							dr1["SelvaRenNo"] = Convert.ToString(dtpm.Rows[i]["selvaren"]);
-
-							// The asset number and its description are separated by a fixed run of
-							// spaces.
-							dr1["AssetNo"] = Convert.ToString(dtpm.Rows[i]["astno"]) + "            " + Convert.ToString(dtpm.Rows[i]["asset_desc"]);
+							dtpm = pm.Tables[0];
 
 						}
 
+						string prevstring = "#STARTPOINT#";
+						String curstring = "#STARTPOINT#";
+						String taskstring = string.Empty;
+						string checklistName = string.Empty;
+						DataRow dr1 = this.dtReportSourceCompact.NewRow();
 
-						if (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["StartDate"])))
+						for (int i = 0; i < dtpm.Rows.Count; i++)
 						{
-							CultureInfo myCI = CultureInfo.CurrentCulture;
-							// The week number follows the current culture's week rule and first
-							// day of week, so the same StartDate can land in a different WeekN
-							// column on another locale. A later row of the same group with the
-							// same week overwrites the earlier value.
-							int week = myCI.Calendar.GetWeekOfYear(Convert.ToDateTime(dtpm.Rows[i]["StartDate"]), myCI.DateTimeFormat.CalendarWeekRule, myCI.DateTimeFormat.FirstDayOfWeek);
+							curstring = Convert.ToString(dtpm.Rows[i]["pm_desc"]);
 
-							// Only rows whose ZYear equals the selected year fill a week column.
-							// Other rows still set the PM, task and location fields of the group.
-							if (Convert.ToString(dtpm.Rows[i]["ZYear"]) == Convert.ToString(this.drpYear.SelectedValue))
+							// Rows are grouped by consecutive pm_desc values, so the query must return
+							// them ordered by pm_desc. When the description changes, the row built so
+							// far is stored and a new one is started. The "#STARTPOINT#" sentinel
+							// stops an empty row from being added before the first record.
+							if (curstring != prevstring && prevstring != "#STARTPOINT#")
 							{
-								if (Convert.ToBoolean(InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "133"))))
-								{
-									dr1["Week" + week] = !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["man_hours"])) ? Convert.ToString(dtpm.Rows[i]["man_hours"]) : "0";
-									// A blank color falls back to 65535, which maps to yellow.
-									dr1["Color" + week] = GetFontColorByAccessColorCode(string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["color"])) ? 65535 : Convert.ToInt32(dtpm.Rows[i]["color"]));
+								this.dtReportSourceCompact.Rows.Add(dr1);
+								dr1 = this.dtReportSourceCompact.NewRow();
+							}
+							prevstring = curstring;
 
-								}
-								else
-								{
-									dr1["Week" + week] = (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["StartDate"])) ? Convert.ToDateTime(dtpm.Rows[i]["StartDate"]).ToString(AppValues.DateFormatString) : "") + "(" + (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["man_hours"])) ? Convert.ToString(dtpm.Rows[i]["man_hours"]) : "0") + " Hrs )";
+							taskstring = GetTaskNoForPMMeters(Convert.ToString(dtpm.Rows[i]["pm_no"]), Convert.ToString(dtpm.Rows[i]["pm_task_no"]), Convert.ToInt32(dtpm.Rows[i]["PMType"]), !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["TimeBasedMeteredPM"])) && Convert.ToBoolean(dtpm.Rows[i]["TimeBasedMeteredPM"]), string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["MeterType"])) ? 0 : Convert.ToInt32(dtpm.Rows[i]["MeterType"]));
 
-									dr1["Color" + week] = GetFontColorByAccessColorCode(string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["color"])) ? 65535 : Convert.ToInt32(dtpm.Rows[i]["color"]));
+							// When no task number comes back, checklistName keeps the value it had
+							// from the previous row, because it is declared outside the loop.
+							if (!string.IsNullOrWhiteSpace(taskstring))
+							{
+								checklistName = InnerQuery.StringQuery("Select CheckListName From PMCheckList where CheckListNo = N'" + EscapeSqlText(taskstring) + "'");
 
-								}
+							}
+							dr1["PMNo"] = Convert.ToString(dtpm.Rows[i]["pm_no"]);
+
+							dr1["TaskNo"] = checklistName;
+
+							if (Convert.ToBoolean(InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "133"))))
+							{
+								// An asset row shows the asset description, a row with only a location
+								// shows "PM By Location", and a row with neither stays empty.
+								dr1["LocationNo"] = string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["Astno"])) ? string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["LocNo"])) ? "" : "PM By Location" : Convert.ToString(dtpm.Rows[i]["asset_desc"]);
+
+								// Only the first character of the selvaren is kept.
+								dr1["SelvaRenNo"] = Strings.Left(Convert.ToString(dtpm.Rows[i]["selvaren"]), 1);
+							}
+							else
+							{
+								dr1["LocationNo"] = Convert.ToString(dtpm.Rows[i]["LocNo"]);
+
+								dr1["SelvaRenNo"] = Convert.ToString(dtpm.Rows[i]["selvaren"]);
+
+								// The asset number and its description are separated by a fixed run of
+								// spaces.
+								dr1["AssetNo"] = Convert.ToString(dtpm.Rows[i]["astno"]) + "            " + Convert.ToString(dtpm.Rows[i]["asset_desc"]);
+
 							}
 
-						}
-						// The last group is never followed by a description change, so it is added
-						// here. When dtpm has no rows, nothing is added, the count stays 0, and
-						// the "no PM Schedule" branch releases the lock.
-						if (i == dtpm.Rows.Count - 1)
-						{
-							this.dtReportSourceCompact.Rows.Add(dr1);
-						}
-					}
 
-					if (dtReportSourceCompact.Rows.Count != 0)
+							if (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["StartDate"])))
+							{
+								CultureInfo myCI = CultureInfo.CurrentCulture;
+								// The week number follows the current culture's week rule and first
+								// day of week, so the same StartDate can land in a different WeekN
+								// column on another locale. A later row of the same group with the
+								// same week overwrites the earlier value.
+								int week = myCI.Calendar.GetWeekOfYear(Convert.ToDateTime(dtpm.Rows[i]["StartDate"]), myCI.DateTimeFormat.CalendarWeekRule, myCI.DateTimeFormat.FirstDayOfWeek);
+
+								// Only rows whose ZYear equals the selected year fill a week column.
+								// Other rows still set the PM, task and location fields of the group.
+								if (Convert.ToString(dtpm.Rows[i]["ZYear"]) == Convert.ToString(this.drpYear.SelectedValue))
+								{
+									if (Convert.ToBoolean(InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "133"))))
+									{
+										dr1["Week" + week] = !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["man_hours"])) ? Convert.ToString(dtpm.Rows[i]["man_hours"]) : "0";
+										// A blank color falls back to 65535, which maps to yellow.
+										dr1["Color" + week] = GetFontColorByAccessColorCode(string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["color"])) ? 65535 : Convert.ToInt32(dtpm.Rows[i]["color"]));
+
+									}
+									else
+									{
+										dr1["Week" + week] = (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["StartDate"])) ? Convert.ToDateTime(dtpm.Rows[i]["StartDate"]).ToString(AppValues.DateFormatString) : "") + "(" + (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["man_hours"])) ? Convert.ToString(dtpm.Rows[i]["man_hours"]) : "0") + " Hrs )";
+
+										dr1["Color" + week] = GetFontColorByAccessColorCode(string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["color"])) ? 65535 : Convert.ToInt32(dtpm.Rows[i]["color"]));
+
+									}
+								}
+
+							}
+							// The last group is never followed by a description change, so it is added
+							// here. When dtpm has no rows, nothing is added, the count stays 0, and
+							// the "no PM Schedule" branch releases the lock.
+							if (i == dtpm.Rows.Count - 1)
+							{
+								this.dtReportSourceCompact.Rows.Add(dr1);
+							}
+						}
+
+						if (dtReportSourceCompact.Rows.Count != 0)
+						{
+							// The compact report is used by default and is replaced by the full
+							// Annual_PM_Schedule when the feature check returns false. Both reports
+							// read dtReportSourceCompact.
+							ReportViewerPopup viewer = new ReportViewerPopup("Annual PM Schedule Compact Version", "ANNUAL PREVENTIVE MAINTENANCE SCHEDULE", dtReportSourceCompact, reportSourceCompact, "", "", true);
+							if (!Convert.ToBoolean(InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "133"))))
+							{
+								viewer = new ReportViewerPopup("Annual PM Schedule", "ANNUAL PREVENTIVE MAINTENANCE SCHEDULE", dtReportSourceCompact, reportSource, "", "", true);
+							}
+
+							var Overlay = new PopupOverLay();
+
+							if (Overlay != null)
+							{
+								// The viewer takes the size of the overlay it is shown over.
+								viewer.Height = Overlay.Height;
+								viewer.Width = Overlay.Width;
+							}
+
+							// The overlay is closed and the viewer disposed only when the dialog
+							// returns OK.
+							if (viewer.ShowDialog(Overlay) == System.Windows.Forms.DialogResult.OK)
+							{
+								//Close the overlay
+								Overlay.Close();
+								//Destroy the instance of the form
+								viewer.Dispose();
+								viewer = null;
+							}
+						}
+						else
+						{
+							RadMessageBox.Show(General.GetCaptionForMsgBox("Sorry, no PM Schedule to be viewed for the criteria given.", "MB1293"));
+
+							InnerQuery.VoidQuery(SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + EscapeSqlText(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue)) + "'"));
+
+							this.Cursor = Cursors.Default;
+
+							return;
+						}
+
+
+					}
+					else if (strPMScheduleType == "Monthly")
 					{
-						// The compact report is used by default and is replaced by the full
-						// Annual_PM_Schedule when the feature check returns false. Both reports
-						// read dtReportSourceCompact.
-						ReportViewerPopup viewer = new ReportViewerPopup("Annual PM Schedule Compact Version", "ANNUAL PREVENTIVE MAINTENANCE SCHEDULE", dtReportSourceCompact, reportSourceCompact, "", "", true);
-						if (!Convert.ToBoolean(InnerQuery.BooleanQuery(SQLScript_General.tblFeaturesSelectByFetureid.Replace("@FetureId", "133"))))
+						string strQuery = SQLScript_WorkOrder.SelvaRenSearch;
+						DataSet dsWT = InnerQuery.SelectQuery(strQuery);
+
+						this.dtReportSourceCompact.Rows.Clear();
+
+						Report reportSourceCompact = new Reports.Monthly_PM_Schedule_Compact_Version(Convert.ToString(this.drpYear.SelectedValue), Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue), Convert.ToString(this.drpLocation.SelectedValue), Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)), Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue), Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1), Convert.ToString(((GridViewRowInfo)this.siteSectionFilter1.SiteComboBox.SelectedItem).Cells[1].Value));
+
+						ExportExcelToCompactVersionMonthly excel = new ExportExcelToCompactVersionMonthly();
+
+						excel.strDept = Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue);
+						excel.strSelvaRen = Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen));
+						excel.strYear = Convert.ToString(this.drpYear.SelectedValue);
+						excel.strSection = Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue);
+						excel.strLocation = Convert.ToString(this.drpLocation.SelectedValue);
+						excel.strMonth = Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1);
+
+
+						excel.GenerateAnnualPMScheduleCompactVersion();
+
+						MessageFilter.Register();
+
+						var app = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(
+	                    System.Type.GetTypeFromCLSID(
+	                        new System.Guid("00024500-0000-0000-C000-000000000046")));
+
+						app.Visible = false;
+
+						DataTable dtpm = new DataTable();
+
+						if (!string.IsNullOrWhiteSpace(Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))))
 						{
-							viewer = new ReportViewerPopup("Annual PM Schedule", "ANNUAL PREVENTIVE MAINTENANCE SCHEDULE", dtReportSourceCompact, reportSource, "", "", true);
+							DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectFromPMScheduleTableBySelvarenMonthly.Replace("@Selvaren", Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))).Replace("@ZYear", Convert.ToString(this.drpYear.SelectedValue)).Replace("@StartDateMonth", Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1)));
+
+							dtpm = pm.Tables[0];
+						}
+						else
+						{
+							DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectFromPMScheduleTableMonthly.Replace("@ZYear", Convert.ToString(this.drpYear.SelectedValue)).Replace("@StartDateMonth", Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1)));
+
+							dtpm = pm.Tables[0];
+
 						}
 
-						var Overlay = new PopupOverLay();
+						string prevstring = "#STARTPOINT#";
+						String curstring = "#STARTPOINT#";
+						String taskstring = string.Empty;
+						string checklistName = string.Empty;
+						DataRow dr1 = this.dtReportSourceCompact.NewRow();
 
-						if (Overlay != null)
+						for (int i = 0; i < dtpm.Rows.Count; i++)
 						{
-							// The viewer takes the size of the overlay it is shown over.
-							viewer.Height = Overlay.Height;
-							viewer.Width = Overlay.Width;
+							curstring = Convert.ToString(dtpm.Rows[i]["pm_desc"]);
+
+							if (curstring != prevstring && prevstring != "#STARTPOINT#")
+							{
+								this.dtReportSourceCompact.Rows.Add(dr1);
+								dr1 = this.dtReportSourceCompact.NewRow();
+							}
+							prevstring = curstring;
+
+							taskstring = GetTaskNoForPMMeters(Convert.ToString(dtpm.Rows[i]["pm_no"]), Convert.ToString(dtpm.Rows[i]["pm_task_no"]), Convert.ToInt32(dtpm.Rows[i]["PMType"]), !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["TimeBasedMeteredPM"])) && Convert.ToBoolean(dtpm.Rows[i]["TimeBasedMeteredPM"]), string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["MeterType"])) ? 0 : Convert.ToInt32(dtpm.Rows[i]["MeterType"]));
+
+							if (!string.IsNullOrWhiteSpace(taskstring))
+							{
+								checklistName = InnerQuery.StringQuery("Select CheckListName From PMCheckList where CheckListNo = N'" + EscapeSqlText(taskstring) + "'");
+
+							}
+							dr1["PMNo"] = Convert.ToString(dtpm.Rows[i]["pm_no"]);
+
+							dr1["TaskNo"] = checklistName;
+
+							dr1["LocationNo"] = string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["Astno"])) ? string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["LocNo"])) ? "" : "PM By Location" : Convert.ToString(dtpm.Rows[i]["asset_desc"]);
+
+							dr1["SelvaRenNo"] = Strings.Left(Convert.ToString(dtpm.Rows[i]["selvaren"]), 1);
+
+							if (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["StartDate"])))
+							{
+								CultureInfo myCI = CultureInfo.CurrentCulture;
+								// In the monthly layout the day of month picks the column. For
+								// example, a StartDate on the 17th fills Week17 and Color17.
+								int day = Convert.ToDateTime(dtpm.Rows[i]["StartDate"]).Day;
+
+								// ZMonth is compared to the one-based month. Only rows in the chosen
+								// year and month fill a day column.
+								if (Convert.ToString(dtpm.Rows[i]["ZYear"]) == Convert.ToString(this.drpYear.SelectedValue) && Convert.ToString(dtpm.Rows[i]["ZMonth"]) == Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1))
+								{
+									dr1["Week" + day] = !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["man_hours"])) ? Convert.ToString(dtpm.Rows[i]["man_hours"]) : "0";
+
+									dr1["Color" + day] = GetFontColorByAccessColorCode(string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["color"])) ? 65535 : Convert.ToInt32(dtpm.Rows[i]["color"]));
+
+								}
+
+							}
+							if (i == dtpm.Rows.Count - 1)
+							{
+								this.dtReportSourceCompact.Rows.Add(dr1);
+							}
 						}
 
-						// The overlay is closed and the viewer disposed only when the dialog
-						// returns OK.
-						if (viewer.ShowDialog(Overlay) == System.Windows.Forms.DialogResult.OK)
+						if (dtReportSourceCompact.Rows.Count != 0)
 						{
-							//Close the overlay
-							Overlay.Close();
-							//Destroy the instance of the form
-							viewer.Dispose();
-							viewer = null;
+							ReportViewerPopup viewer = new ReportViewerPopup("Monthly PM Schedule Compact Version", "MONTHLY PREVENTIVE MAINTENANCE SCHEDULE", dtReportSourceCompact, reportSourceCompact, "", "", true);
+
+							var Overlay = new PopupOverLay();
+
+							if (Overlay != null)
+							{
+								viewer.Height = Overlay.Height;
+								viewer.Width = Overlay.Width;
+							}
+
+							if (viewer.ShowDialog(Overlay) == System.Windows.Forms.DialogResult.OK)
+							{
+								//Close the overlay
+								Overlay.Close();
+								//Destroy the instance of the form
+								viewer.Dispose();
+								viewer = null;
+							}
 						}
+						else
+						{
+							RadMessageBox.Show(General.GetCaptionForMsgBox("Sorry, no PM Schedule to be viewed for the criteria given.", "MB1293"));
+
+							InnerQuery.VoidQuery(SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + EscapeSqlText(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue)) + "'"));
+
+							this.Cursor = Cursors.Default;
+
+							return;
+						}
+
+
+
 					}
-					else
-					{
-						RadMessageBox.Show(General.GetCaptionForMsgBox("Sorry, no PM Schedule to be viewed for the criteria given.", "MB1293"));
-
-						InnerQuery.VoidQuery(SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + EscapeSqlText(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue)) + "'"));
-
-						this.Cursor = Cursors.Default;
-
-						return;
-					}
-
-
 				}
-				else if (strPMScheduleType == "Monthly")
+				finally
 				{
-					string strQuery = SQLScript_WorkOrder.SelvaRenSearch;
-					DataSet dsWT = InnerQuery.SelectQuery(strQuery);
+					// Releases the lock and the wait cursor on every path out of the try: after the viewer
+					// is closed, after the empty-result branches, and when anything fails.
+					InnerQuery.VoidQuery(SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + EscapeSqlText(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue)) + "'"));
 
-					this.dtReportSourceCompact.Rows.Clear();
-
-					Report reportSourceCompact = new Reports.Monthly_PM_Schedule_Compact_Version(Convert.ToString(this.drpYear.SelectedValue), Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue), Convert.ToString(this.drpLocation.SelectedValue), Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)), Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue), Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1), Convert.ToString(((GridViewRowInfo)this.siteSectionFilter1.SiteComboBox.SelectedItem).Cells[1].Value));
-
-					ExportExcelToCompactVersionMonthly excel = new ExportExcelToCompactVersionMonthly();
-
-					excel.strDept = Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue);
-					excel.strSelvaRen = Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen)).Equals(string.Empty) ? "'" + this.GetAllText(dsWT.Tables[0]) + "'" : Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen));
-					excel.strYear = Convert.ToString(this.drpYear.SelectedValue);
-					excel.strSection = Convert.ToString(this.siteSectionFilter1.SectionComboBox.SelectedValue);
-					excel.strLocation = Convert.ToString(this.drpLocation.SelectedValue);
-					excel.strMonth = Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1);
-
-
-					excel.GenerateAnnualPMScheduleCompactVersion();
-
-					MessageFilter.Register();
-
-					var app = (Microsoft.Office.Interop.Excel.Application)Activator.CreateInstance(
-                    System.Type.GetTypeFromCLSID(
-                        new System.Guid("00024500-0000-0000-C000-000000000046")));
-
-					app.Visible = false;
-
-					DataTable dtpm = new DataTable();
-
-					if (!string.IsNullOrWhiteSpace(Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))))
-					{
-						DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectFromPMScheduleTableBySelvarenMonthly.Replace("@Selvaren", Convert.ToString(GetSelectedTexts(this.customDropDownListSelvaRen))).Replace("@ZYear", Convert.ToString(this.drpYear.SelectedValue)).Replace("@StartDateMonth", Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1)));
-
-						dtpm = pm.Tables[0];
-					}
-					else
-					{
-						DataSet pm = InnerQuery.SelectQuery(SQLScript_Preventive.SelectFromPMScheduleTableMonthly.Replace("@ZYear", Convert.ToString(this.drpYear.SelectedValue)).Replace("@StartDateMonth", Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1)));
-
-						dtpm = pm.Tables[0];
-
-					}
-
-					string prevstring = "#STARTPOINT#";
-					String curstring = "#STARTPOINT#";
-					String taskstring = string.Empty;
-					string checklistName = string.Empty;
-					DataRow dr1 = this.dtReportSourceCompact.NewRow();
-
-					for (int i = 0; i < dtpm.Rows.Count; i++)
-					{
-						curstring = Convert.ToString(dtpm.Rows[i]["pm_desc"]);
-
-						if (curstring != prevstring && prevstring != "#STARTPOINT#")
-						{
-							this.dtReportSourceCompact.Rows.Add(dr1);
-							dr1 = this.dtReportSourceCompact.NewRow();
-						}
-						prevstring = curstring;
-
-						taskstring = GetTaskNoForPMMeters(Convert.ToString(dtpm.Rows[i]["pm_no"]), Convert.ToString(dtpm.Rows[i]["pm_task_no"]), Convert.ToInt32(dtpm.Rows[i]["PMType"]), !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["TimeBasedMeteredPM"])) && Convert.ToBoolean(dtpm.Rows[i]["TimeBasedMeteredPM"]), string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["MeterType"])) ? 0 : Convert.ToInt32(dtpm.Rows[i]["MeterType"]));
-
-						if (!string.IsNullOrWhiteSpace(taskstring))
-						{
-							checklistName = InnerQuery.StringQuery("Select CheckListName From PMCheckList where CheckListNo = N'" + EscapeSqlText(taskstring) + "'");
-
-						}
-						dr1["PMNo"] = Convert.ToString(dtpm.Rows[i]["pm_no"]);
-
-						dr1["TaskNo"] = checklistName;
-
-						dr1["LocationNo"] = string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["Astno"])) ? string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["LocNo"])) ? "" : "PM By Location" : Convert.ToString(dtpm.Rows[i]["asset_desc"]);
-
-						dr1["SelvaRenNo"] = Strings.Left(Convert.ToString(dtpm.Rows[i]["selvaren"]), 1);
-
-						if (!string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["StartDate"])))
-						{
-							CultureInfo myCI = CultureInfo.CurrentCulture;
-							// In the monthly layout the day of month picks the column. For
-							// example, a StartDate on the 17th fills Week17 and Color17.
-							int day = Convert.ToDateTime(dtpm.Rows[i]["StartDate"]).Day;
-
-							// ZMonth is compared to the one-based month. Only rows in the chosen
-							// year and month fill a day column.
-							if (Convert.ToString(dtpm.Rows[i]["ZYear"]) == Convert.ToString(this.drpYear.SelectedValue) && Convert.ToString(dtpm.Rows[i]["ZMonth"]) == Convert.ToString(Convert.ToInt32(this.drpMonth.SelectedValue) + 1))
-							{
-								dr1["Week" + day] = !string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["man_hours"])) ? Convert.ToString(dtpm.Rows[i]["man_hours"]) : "0";
-
-								dr1["Color" + day] = GetFontColorByAccessColorCode(string.IsNullOrWhiteSpace(Convert.ToString(dtpm.Rows[i]["color"])) ? 65535 : Convert.ToInt32(dtpm.Rows[i]["color"]));
-
-							}
-
-						}
-						if (i == dtpm.Rows.Count - 1)
-						{
-							this.dtReportSourceCompact.Rows.Add(dr1);
-						}
-					}
-
-					if (dtReportSourceCompact.Rows.Count != 0)
-					{
-						ReportViewerPopup viewer = new ReportViewerPopup("Monthly PM Schedule Compact Version", "MONTHLY PREVENTIVE MAINTENANCE SCHEDULE", dtReportSourceCompact, reportSourceCompact, "", "", true);
-
-						var Overlay = new PopupOverLay();
-
-						if (Overlay != null)
-						{
-							viewer.Height = Overlay.Height;
-							viewer.Width = Overlay.Width;
-						}
-
-						if (viewer.ShowDialog(Overlay) == System.Windows.Forms.DialogResult.OK)
-						{
-							//Close the overlay
-							Overlay.Close();
-							//Destroy the instance of the form
-							viewer.Dispose();
-							viewer = null;
-						}
-					}
-					else
-					{
-						RadMessageBox.Show(General.GetCaptionForMsgBox("Sorry, no PM Schedule to be viewed for the criteria given.", "MB1293"));
-
-						InnerQuery.VoidQuery(SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + EscapeSqlText(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue)) + "'"));
-
-						this.Cursor = Cursors.Default;
-
-						return;
-					}
-
-
-
+					this.Cursor = Cursors.Default;
 				}
-
-
-				// Releases the lock after the viewer is closed. The empty-result branches release
-				// it themselves before they return.
-				InnerQuery.VoidQuery(SQLScript_Preventive.DeleteFromPmLockBySiteCode.Replace("@SiteCode", "N'" + EscapeSqlText(Convert.ToString(this.siteSectionFilter1.SiteComboBox.SelectedValue)) + "'"));
-
-				this.Cursor = Cursors.Default;
 			}
 		}
 
