@@ -214,106 +214,109 @@ namespace QuaneTia.Main
             // Excel has quit.
             MessageFilter.Register();
 
-            var xlApp = new Excel.Application();
-            xlApp.Visible = false;
-
-            Excel._Workbook xlWorkBookPMNew = xlApp.Workbooks.Open(strExportFilePath);
+            Excel.Application xlApp = null;
+            Excel._Workbook xlWorkBookPMNew = null;
             Excel._Worksheet xlWorkSheet = null;
-            Excel.Sheets sheets = xlWorkBookPMNew.Worksheets;
-
-            ((Excel.Worksheet)xlApp.ActiveWorkbook.Sheets[strSelectSheet]).Select();
-
-            // The sheet is selected first, so ActiveSheet on the next assignment refers to
-            // strSelectSheet.
-            xlWorkSheet = xlWorkBookPMNew.Sheets[strSelectSheet];
-
-            xlWorkSheet = xlWorkBookPMNew.ActiveSheet;
-
-            Excel.Range oRng = xlWorkSheet.Cells.SpecialCells(Excel.XlCellType.xlCellTypeLastCell);
-
-            Excel.Range oRng1 = xlWorkSheet.Range["A1", oRng];
-
-            // Detail rows always start at row 18. Clearing from A18 to the last used cell removes
-            // rows left in the template, while the header area above stays intact.
-            Excel.Range oRngExcelReportData = xlWorkSheet.Range["A18", oRng];
-            oRngExcelReportData.Clear();
-
-            string strDateFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
-
-            oRng1.Cells[2, "A"].Value2 = "Maintenance Summary Report";
-            oRng1.Cells[3, "A"].Value2 = "Owner: -" + strOwner;
-            oRng1.Cells[4, "A"].Value2 = "State:" + strState;
-            // Convert.ToDateTime parses with the current culture and throws if either period
-            // string cannot be parsed.
-            oRng1.Cells[5, "A"].Value2 = "Maintenance Period:" + Convert.ToDateTime(strFromDate).ToString(strDateFormat) + " TO " + Convert.ToDateTime(strToDate).ToString(strDateFormat);
-
-            Double totalamount = 0;
-
-            if (dtPMWO.Rows.Count > 0)
-            {
-                //Site code
-                oRng1.Cells[9, "C"].Value2 = dtPMWO.Rows[0][0];
-
-                //Nos. of Regular assets maintained 
-                oRng1.Cells[9, "D"].Value2 = dtPMWO.Rows[0][1];
-
-                //Total Area to be maintained (Hect.)
-                oRng1.Cells[9, "E"].Value2 = dtPMWO.Rows[0][2];
-
-                //Amount
-                oRng1.Cells[9, "F"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][1]) * RegMainRate;
-                // The regular amount is the asset count times the rate. For example, 12 assets at
-                // 150 gives 1800. The extra-maintenance row below adds to this running total.
-                totalamount = Convert.ToDouble(dtPMWO.Rows[0][1]) * RegMainRate;
-
-                //Ha Rate
-                oRng1.Cells[9, "G"].Value2 = RegMainRate;
-            }
-
-            if (dtWO.Rows.Count > 0)
-            {
-                //Site code
-                oRng1.Cells[10, "C"].Value2 = dtWO.Rows[0][0];
-
-                //Nos. of Regular assets maintained 
-                oRng1.Cells[10, "D"].Value2 = dtWO.Rows[0][1];
-
-                //Total Area to be maintained (Hect.)
-                oRng1.Cells[10, "E"].Value2 = dtWO.Rows[0][2];
-
-                //Amount
-                oRng1.Cells[10, "F"].Value2 = Convert.ToDouble(dtWO.Rows[0][1]) * ExtMainRate;
-                totalamount += Convert.ToDouble(dtWO.Rows[0][1]) * ExtMainRate;
-
-                //Ha Rate
-                oRng1.Cells[10, "G"].Value2 = ExtMainRate;
-            }
-
-            Double admincharges = 0;
-
-            oRng1.Cells[11, "A"].Value2 = "Administrative Charges (" + Convert.ToString(AdminCharges) + "%)";
-
-            // The charge and total rows are written only when both summary tables have a row. With
-            // either one empty, rows 11 to 14 keep only the label.
-            if (dtPMWO.Rows.Count > 0 && dtWO.Rows.Count > 0)
-            {
-                // The administrative charge is a percentage of the combined area. For example, (10
-                // + 5) × 2 / 100 = 0.3.
-                oRng1.Cells[11, "E"].Value2 = (Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2])) * AdminCharges / 100;
-                admincharges = (Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2])) * AdminCharges / 100;
-
-                oRng1.Cells[12, "C"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][0]) + Convert.ToDouble(dtWO.Rows[0][0]);
-                oRng1.Cells[12, "D"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][1]) + Convert.ToDouble(dtWO.Rows[0][1]);
-                oRng1.Cells[12, "E"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2]) + admincharges;
-                oRng1.Cells[12, "F"].Value2 = totalamount;
-
-                // The grand total adds area, administrative charge and amount together. For
-                // example, 10 + 5 + 0.3 + 1800 = 1815.3.
-                oRng1.Cells[14, "F"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2]) + admincharges + totalamount;
-            }
 
             try
             {
+                xlApp = new Excel.Application();
+                xlApp.Visible = false;
+
+                xlWorkBookPMNew = xlApp.Workbooks.Open(strExportFilePath);
+                Excel.Sheets sheets = xlWorkBookPMNew.Worksheets;
+
+                ((Excel.Worksheet)xlApp.ActiveWorkbook.Sheets[strSelectSheet]).Select();
+
+                // The sheet is selected first, so ActiveSheet on the next assignment refers to
+                // strSelectSheet.
+                xlWorkSheet = xlWorkBookPMNew.Sheets[strSelectSheet];
+
+                xlWorkSheet = xlWorkBookPMNew.ActiveSheet;
+
+                Excel.Range oRng = xlWorkSheet.Cells.SpecialCells(Excel.XlCellType.xlCellTypeLastCell);
+
+                Excel.Range oRng1 = xlWorkSheet.Range["A1", oRng];
+
+                // Detail rows always start at row 18. Clearing from A18 to the last used cell removes
+                // rows left in the template, while the header area above stays intact.
+                Excel.Range oRngExcelReportData = xlWorkSheet.Range["A18", oRng];
+                oRngExcelReportData.Clear();
+
+                string strDateFormat = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
+                oRng1.Cells[2, "A"].Value2 = "Maintenance Summary Report";
+                oRng1.Cells[3, "A"].Value2 = "Owner: -" + strOwner;
+                oRng1.Cells[4, "A"].Value2 = "State:" + strState;
+                // Convert.ToDateTime parses with the current culture and throws if either period
+                // string cannot be parsed; the catch below then ends the report.
+                oRng1.Cells[5, "A"].Value2 = "Maintenance Period:" + Convert.ToDateTime(strFromDate).ToString(strDateFormat) + " TO " + Convert.ToDateTime(strToDate).ToString(strDateFormat);
+
+                Double totalamount = 0;
+
+                if (dtPMWO.Rows.Count > 0)
+                {
+                    //Site code
+                    oRng1.Cells[9, "C"].Value2 = dtPMWO.Rows[0][0];
+
+                    //Nos. of Regular assets maintained 
+                    oRng1.Cells[9, "D"].Value2 = dtPMWO.Rows[0][1];
+
+                    //Total Area to be maintained (Hect.)
+                    oRng1.Cells[9, "E"].Value2 = dtPMWO.Rows[0][2];
+
+                    //Amount
+                    oRng1.Cells[9, "F"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][1]) * RegMainRate;
+                    // The regular amount is the asset count times the rate. For example, 12 assets at
+                    // 150 gives 1800. The extra-maintenance row below adds to this running total.
+                    totalamount = Convert.ToDouble(dtPMWO.Rows[0][1]) * RegMainRate;
+
+                    //Ha Rate
+                    oRng1.Cells[9, "G"].Value2 = RegMainRate;
+                }
+
+                if (dtWO.Rows.Count > 0)
+                {
+                    //Site code
+                    oRng1.Cells[10, "C"].Value2 = dtWO.Rows[0][0];
+
+                    //Nos. of Regular assets maintained 
+                    oRng1.Cells[10, "D"].Value2 = dtWO.Rows[0][1];
+
+                    //Total Area to be maintained (Hect.)
+                    oRng1.Cells[10, "E"].Value2 = dtWO.Rows[0][2];
+
+                    //Amount
+                    oRng1.Cells[10, "F"].Value2 = Convert.ToDouble(dtWO.Rows[0][1]) * ExtMainRate;
+                    totalamount += Convert.ToDouble(dtWO.Rows[0][1]) * ExtMainRate;
+
+                    //Ha Rate
+                    oRng1.Cells[10, "G"].Value2 = ExtMainRate;
+                }
+
+                Double admincharges = 0;
+
+                oRng1.Cells[11, "A"].Value2 = "Administrative Charges (" + Convert.ToString(AdminCharges) + "%)";
+
+                // The charge and total rows are written only when both summary tables have a row. With
+                // either one empty, rows 11 to 14 keep only the label.
+                if (dtPMWO.Rows.Count > 0 && dtWO.Rows.Count > 0)
+                {
+                    // The administrative charge is a percentage of the combined area. For example, (10
+                    // + 5) × 2 / 100 = 0.3.
+                    oRng1.Cells[11, "E"].Value2 = (Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2])) * AdminCharges / 100;
+                    admincharges = (Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2])) * AdminCharges / 100;
+
+                    oRng1.Cells[12, "C"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][0]) + Convert.ToDouble(dtWO.Rows[0][0]);
+                    oRng1.Cells[12, "D"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][1]) + Convert.ToDouble(dtWO.Rows[0][1]);
+                    oRng1.Cells[12, "E"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2]) + admincharges;
+                    oRng1.Cells[12, "F"].Value2 = totalamount;
+
+                    // The grand total adds area, administrative charge and amount together. For
+                    // example, 10 + 5 + 0.3 + 1800 = 1815.3.
+                    oRng1.Cells[14, "F"].Value2 = Convert.ToDouble(dtPMWO.Rows[0][2]) + Convert.ToDouble(dtWO.Rows[0][2]) + admincharges + totalamount;
+                }
+
                 string[] strColType = new string[dtReport.Columns.Count];
 
                 for (int i = 1; i < dtReport.Columns.Count + 1; i++)
@@ -471,8 +474,9 @@ namespace QuaneTia.Main
             catch
             {
                 // Whatever was written before the failure is saved, and strExportedFilePath stays
-                // empty, so the file is not opened.
-                xlWorkBookPMNew.Save();
+                // empty, so the file is not opened; a failure before the workbook is open leaves
+                // nothing to save.
+                if (xlWorkBookPMNew != null) xlWorkBookPMNew.Save();
             }
             finally
             {
@@ -488,15 +492,15 @@ namespace QuaneTia.Main
                     GC.WaitForPendingFinalizers();
                     if (Marshal.IsComObject(xlApp))
                     {
-                        Marshal.ReleaseComObject(xlWorkBookPMNew);
-                        Marshal.ReleaseComObject(xlWorkSheet);
+                        if (xlWorkBookPMNew != null) Marshal.ReleaseComObject(xlWorkBookPMNew);
+                        if (xlWorkSheet != null) Marshal.ReleaseComObject(xlWorkSheet);
                         Marshal.ReleaseComObject(xlApp);
-                        Marshal.FinalReleaseComObject(xlWorkBookPMNew);
-                        Marshal.FinalReleaseComObject(xlWorkSheet);
+                        if (xlWorkBookPMNew != null) Marshal.FinalReleaseComObject(xlWorkBookPMNew);
+                        if (xlWorkSheet != null) Marshal.FinalReleaseComObject(xlWorkSheet);
                         Marshal.FinalReleaseComObject(xlApp);
                     }
-                    MessageFilter.Revoke();
                 }
+                MessageFilter.Revoke();
             }
         }
 

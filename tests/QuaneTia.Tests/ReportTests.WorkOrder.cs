@@ -352,5 +352,27 @@ namespace QuaneTia.Tests
             lines = Preview(filter);
             Assert.True(Row(lines, "Category " + T, "A" + T, "Lift " + T, "L" + T), string.Join("\n", lines));
         }
+
+        /// <summary>Runs the report's own work, which the program runs on a thread of its own whose error ends the program; here an error fails the test.</summary>
+        static string Generated(object report, params (string, object)[] fields)
+        {
+            foreach (var field in fields) report.GetType().GetField(field.Item1, Any).SetValue(report, field.Item2);
+            report.GetType().GetMethod("GenerateReportFromExcelTemplate", Any).Invoke(report, null);
+            return (string)report.GetType().GetField("strExportedFilePath", Any).GetValue(report);
+        }
+
+        [Fact]
+        public void MainSummaryReportWithAPeriodItCannotReadEndsWithoutOpeningAFile()
+        {
+            LoggedIn();
+            ExcelTemplatesBesideTheProgram();
+            var counts = new System.Data.DataTable { Columns = { "wocount", "tothrs", "totalcost" } };
+            counts.Rows.Add(1, 2, 3);
+            // a period written day first where the culture reads the month first, or the other way round
+            string period = DateTime.TryParse("31/12/2025", out _) ? "12/31/2025" : "31/12/2025";
+            var report = OnUi(() => new ReportFromMainSummaryReport());
+            Assert.Equal("", Generated(report, ("strExcelFileName", "MaintSummReport.xls"), ("strSelectSheet", "Sheet1"), ("strFromDate", period), ("strToDate", period),
+                ("dtPMWO", counts), ("dtWO", counts.Copy()), ("dtReport", new System.Data.DataTable { Columns = { "WONo" } })));
+        }
     }
 }
