@@ -148,58 +148,60 @@ namespace QuaneTia.Main
                 System.IO.File.Copy(strTemplateFilePath, strReportFilePath);
                 // Must be paired with Revoke in the finally block on this same thread.
                 MessageFilter.Register();// Turn on the COM IMessageFilter
-                Microsoft.Office.Interop.Excel.Application excel = new
-                Microsoft.Office.Interop.Excel.Application
-                {
-                    Visible = false
-                };
-                Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Open(strReportFilePath, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
-                workbook.DoNotPromptForConvert = true;
-
-                switch (Utility.GetOfficeVersion())
-                {
-                    case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2007:
-                    case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2010:
-                    case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2013:
-                    case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2016:
-                        // Stops the compatibility checker from prompting on save for these Office
-                        // versions.
-                        workbook.CheckCompatibility = false;
-                        break;
-                    default:
-                        break;
-                }
-
+                Microsoft.Office.Interop.Excel.Application excel = null;
+                Microsoft.Office.Interop.Excel.Workbook workbook = null;
                 Microsoft.Office.Interop.Excel.Worksheet wSheet = null;
-                Microsoft.Office.Interop.Excel.Sheets worksheets = workbook.Worksheets;
-                ((Microsoft.Office.Interop.Excel.Worksheet)excel.ActiveWorkbook.Sheets[strSelectSheet]).Select(Missing.Value);
-
-                wSheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[strSelectSheet];
-                wSheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.ActiveSheet;
-
-                Microsoft.Office.Interop.Excel.Range lastCell = wSheet.Cells.SpecialCells(Microsoft.Office.Interop.Excel.XlCellType.xlCellTypeLastCell, Type.Missing); //Get last Cell address
-                // The range starts at A2, so row 1 of the template is kept. Cells on this range
-                // are relative to A2: Cells[2, "A"] is sheet cell A3, and Cells[3, "D"] is D4.
-                Microsoft.Office.Interop.Excel.Range headerRange = wSheet.get_Range("A2", lastCell);
-                headerRange.Clear();
-
-                // Highlights column H from the header row 6 down to the last data row. For
-                // example, 10 rows give H6:H16.
-                Microsoft.Office.Interop.Excel.Range range = wSheet.get_Range("H6", "H" + (dtReport.Rows.Count + 6));
-                range.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.GreenYellow);
-
-                string strDatePattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
-
-                headerRange.Cells[2, "A"].Value2 = "Prior Date";
-                headerRange.Cells[2, "D"].Value2 = "Reading Date";
-                headerRange.Cells[2, "E"].Value2 = "Days";
-                headerRange.Cells[2, "G"].Value2 = "Site Code: " + strSiteCode;
-                headerRange.Cells[3, "D"].NumberFormat = strDatePattern;
-                headerRange.Cells[4, "D"].NumberFormat = strDatePattern;
-                // Lands in sheet cell D4, with the short date format set just above.
-                headerRange.Cells[3, "D"].Value2 = DateTime.Now;
                 try
                 {
+                    excel = new
+                    Microsoft.Office.Interop.Excel.Application
+                    {
+                        Visible = false
+                    };
+                    workbook = excel.Workbooks.Open(strReportFilePath, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
+                    workbook.DoNotPromptForConvert = true;
+
+                    switch (Utility.GetOfficeVersion())
+                    {
+                        case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2007:
+                        case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2010:
+                        case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2013:
+                        case QuaneTia.Common.Classes.Enums.OfficeVersion.Office2016:
+                            // Stops the compatibility checker from prompting on save for these Office
+                            // versions.
+                            workbook.CheckCompatibility = false;
+                            break;
+                        default:
+                            break;
+                    }
+
+                    Microsoft.Office.Interop.Excel.Sheets worksheets = workbook.Worksheets;
+                    ((Microsoft.Office.Interop.Excel.Worksheet)excel.ActiveWorkbook.Sheets[strSelectSheet]).Select(Missing.Value);
+
+                    wSheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.Sheets[strSelectSheet];
+                    wSheet = (Microsoft.Office.Interop.Excel.Worksheet)workbook.ActiveSheet;
+
+                    Microsoft.Office.Interop.Excel.Range lastCell = wSheet.Cells.SpecialCells(Microsoft.Office.Interop.Excel.XlCellType.xlCellTypeLastCell, Type.Missing); //Get last Cell address
+                    // The range starts at A2, so row 1 of the template is kept. Cells on this range
+                    // are relative to A2: Cells[2, "A"] is sheet cell A3, and Cells[3, "D"] is D4.
+                    Microsoft.Office.Interop.Excel.Range headerRange = wSheet.get_Range("A2", lastCell);
+                    headerRange.Clear();
+
+                    // Highlights column H from the header row 6 down to the last data row. For
+                    // example, 10 rows give H6:H16.
+                    Microsoft.Office.Interop.Excel.Range range = wSheet.get_Range("H6", "H" + (dtReport.Rows.Count + 6));
+                    range.Interior.Color = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.GreenYellow);
+
+                    string strDatePattern = CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
+                    headerRange.Cells[2, "A"].Value2 = "Prior Date";
+                    headerRange.Cells[2, "D"].Value2 = "Reading Date";
+                    headerRange.Cells[2, "E"].Value2 = "Days";
+                    headerRange.Cells[2, "G"].Value2 = "Site Code: " + strSiteCode;
+                    headerRange.Cells[3, "D"].NumberFormat = strDatePattern;
+                    headerRange.Cells[4, "D"].NumberFormat = strDatePattern;
+                    // Lands in sheet cell D4, with the short date format set just above.
+                    headerRange.Cells[3, "D"].Value2 = DateTime.Now;
                     string[] datatype = new string[dtReport.Columns.Count];
 
                     //Add column headers in to excel
@@ -333,25 +335,29 @@ namespace QuaneTia.Main
                 }
                 catch
                 {
-                    // On failure, the partly filled workbook is still saved but not opened.
-                    workbook.Save();
+                    // On failure, the partly filled workbook is still saved but not opened; a
+                    // failure before the workbook is open leaves nothing to save.
+                    if (workbook != null) workbook.Save();
                 }
                 finally
                 {
-                    // Excel is quit and every held COM reference is released, so no hidden Excel
-                    // process is left running after the thread ends.
-                    excel.Quit();
-                    GC.Collect();
-                    GC.WaitForPendingFinalizers();
-                    if (Marshal.IsComObject(excel))
+                    // Excel, if it was started, is quit and every held COM reference is released,
+                    // so no hidden Excel process is left running after the thread ends.
+                    if (excel != null)
                     {
-                        Marshal.ReleaseComObject(workbook);
-                        Marshal.ReleaseComObject(wSheet);
-                        Marshal.ReleaseComObject(excel);
+                        excel.Quit();
+                        GC.Collect();
+                        GC.WaitForPendingFinalizers();
+                        if (Marshal.IsComObject(excel))
+                        {
+                            if (workbook != null) Marshal.ReleaseComObject(workbook);
+                            if (wSheet != null) Marshal.ReleaseComObject(wSheet);
+                            Marshal.ReleaseComObject(excel);
 
-                        Marshal.FinalReleaseComObject(workbook);
-                        Marshal.FinalReleaseComObject(wSheet);
-                        Marshal.FinalReleaseComObject(excel);
+                            if (workbook != null) Marshal.FinalReleaseComObject(workbook);
+                            if (wSheet != null) Marshal.FinalReleaseComObject(wSheet);
+                            Marshal.FinalReleaseComObject(excel);
+                        }
                     }
                     MessageFilter.Revoke();// Turn off the COM IMessageFilter 
                 }

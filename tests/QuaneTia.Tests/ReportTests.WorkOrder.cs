@@ -374,5 +374,14 @@ namespace QuaneTia.Tests
             Assert.Equal("", Generated(report, ("strExcelFileName", "MaintSummReport.xls"), ("strSelectSheet", "Sheet1"), ("strFromDate", period), ("strToDate", period),
                 ("dtPMWO", counts), ("dtWO", counts.Copy()), ("dtReport", new System.Data.DataTable { Columns = { "WONo" } })));
         }
+
+        [Fact]
+        public void MeterReadingSheetFromATemplateWithoutTheSheetEndsWithoutOpeningAFile()
+        {
+            LoggedIn();
+            ExcelTemplatesBesideTheProgram();
+            var report = OnUi(() => new ReportFromMeterReadingExcel());
+            Assert.Equal("", Generated(report, ("strExcelFileName", "MultiReadings.xls"), ("strSelectSheet", "Readings"), ("dtReport", new System.Data.DataTable { Columns = { "Meter" } })));
+        }
     }
 }
