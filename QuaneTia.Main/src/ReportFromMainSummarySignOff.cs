@@ -207,55 +207,56 @@ namespace QuaneTia.Main
                 // The message filter retries COM calls that Excel rejects while it is busy; it is
                 // registered on the same STA thread that talks to Excel.
                 MessageFilter.Register();
-                Excel.Application exApp = new Excel.Application();
-                exApp.Visible = false;
-                Excel._Workbook workbook = exApp.Workbooks.Open(strTempExcelFilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-                workbook.DoNotPromptForConvert = true;
-                // Compatibility checking is turned off only for the listed Office versions so that
-                // Save does not stop on a compatibility dialog; any other version keeps Excel's
-                // default behaviour.
-                switch (Utility.GetOfficeVersion())
-                {
-                    case Enums.OfficeVersion.OFFICE_2007:
-                    case Enums.OfficeVersion.OFFICE_2010:
-                    case Enums.OfficeVersion.OFFICE_2013:
-                    case Enums.OfficeVersion.OFFICE_2016:
-                        workbook.CheckCompatibility = false;
-                        break;
-                    default:
-                        break;
-                }
-
+                Excel.Application exApp = null;
+                Excel._Workbook workbook = null;
                 Excel._Worksheet workSheet = null;
-
-                Excel.Sheets excelSheets = workbook.Worksheets;
-                ((Excel.Worksheet)exApp.ActiveWorkbook.Sheets[this.strSelectSheet]).Select(Type.Missing);
-                workSheet = (Excel._Worksheet)workbook.Sheets[this.strSelectSheet];
-                workSheet = (Excel._Worksheet)workbook.ActiveSheet;
-                // To get the maximum cell used
-                Excel.Range excelCells = workSheet.Cells.SpecialCells(Excel.XlCellType.xlCellTypeLastCell);
-                Excel.Range headerRange = workSheet.get_Range("A1", excelCells);
-                // Rows 1 to 9 hold the template header and are kept; everything from row 10 down
-                // to the last used cell is treated as sample data and cleared.
-                Excel.Range contentRange = workSheet.get_Range("A10", excelCells);
-
-                // Clear the existing sample data from the report template
-                contentRange.Clear();
-
-                String strShortDatePattern = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
-
-                ((Excel.Range)headerRange.Cells[5, "B"]).Value2 = "Maintenance Schedule Sign Off Sheet";
-                ((Excel.Range)headerRange.Cells[6, "B"]).Value2 = "Owner: -" + this.strOwner;
-                ((Excel.Range)headerRange.Cells[7, "B"]).Value2 = "State:" + this.strState;
-                ((Excel.Range)headerRange.Cells[8, "B"]).Value2 = "Maintenance Period:" + this.strFromDate + " TO "+ this.strToDate; 
-                // Each work order block starts its header row at rowID, with the border box
-                // beginning one row above it. For the first block: box A10:L20, column headers on
-                // row 11, data on row 12, "Additional Completed Work" on row 14, and the next
-                // block's headers on row 22.
-                int rowID = 11;
-
                 try
                 {
+                    exApp = new Excel.Application();
+                    exApp.Visible = false;
+                    workbook = exApp.Workbooks.Open(strTempExcelFilePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    workbook.DoNotPromptForConvert = true;
+                    // Compatibility checking is turned off only for the listed Office versions so that
+                    // Save does not stop on a compatibility dialog; any other version keeps Excel's
+                    // default behaviour.
+                    switch (Utility.GetOfficeVersion())
+                    {
+                        case Enums.OfficeVersion.OFFICE_2007:
+                        case Enums.OfficeVersion.OFFICE_2010:
+                        case Enums.OfficeVersion.OFFICE_2013:
+                        case Enums.OfficeVersion.OFFICE_2016:
+                            workbook.CheckCompatibility = false;
+                            break;
+                        default:
+                            break;
+                    }
+
+                    Excel.Sheets excelSheets = workbook.Worksheets;
+                    ((Excel.Worksheet)exApp.ActiveWorkbook.Sheets[this.strSelectSheet]).Select(Type.Missing);
+                    workSheet = (Excel._Worksheet)workbook.Sheets[this.strSelectSheet];
+                    workSheet = (Excel._Worksheet)workbook.ActiveSheet;
+                    // To get the maximum cell used
+                    Excel.Range excelCells = workSheet.Cells.SpecialCells(Excel.XlCellType.xlCellTypeLastCell);
+                    Excel.Range headerRange = workSheet.get_Range("A1", excelCells);
+                    // Rows 1 to 9 hold the template header and are kept; everything from row 10 down
+                    // to the last used cell is treated as sample data and cleared.
+                    Excel.Range contentRange = workSheet.get_Range("A10", excelCells);
+
+                    // Clear the existing sample data from the report template
+                    contentRange.Clear();
+
+                    String strShortDatePattern = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
+                    ((Excel.Range)headerRange.Cells[5, "B"]).Value2 = "Maintenance Schedule Sign Off Sheet";
+                    ((Excel.Range)headerRange.Cells[6, "B"]).Value2 = "Owner: -" + this.strOwner;
+                    ((Excel.Range)headerRange.Cells[7, "B"]).Value2 = "State:" + this.strState;
+                    ((Excel.Range)headerRange.Cells[8, "B"]).Value2 = "Maintenance Period:" + this.strFromDate + " TO "+ this.strToDate; 
+                    // Each work order block starts its header row at rowID, with the border box
+                    // beginning one row above it. For the first block: box A10:L20, column headers on
+                    // row 11, data on row 12, "Additional Completed Work" on row 14, and the next
+                    // block's headers on row 22.
+                    int rowID = 11;
+
                     for (int rIndex = 0; rIndex < this.dtReport.Rows.Count; rIndex++)
                     {
                         // The outer box spans from one row above the header to nine rows below it,
@@ -347,28 +348,31 @@ namespace QuaneTia.Main
                 }
                 catch
                 {
-                    workbook.Save();
+                    if (workbook != null) workbook.Save();
                 }
                 finally
                 {
                     // Quitting Excel before releasing the COM references, then forcing collection,
                     // is what lets the hidden EXCEL.EXE process exit instead of lingering.
-                    exApp.Quit();
-
-                    // Range objects created in the loop are not released one by one, so collection
-                    // and finalization are needed to drop their runtime callable wrappers.
-                    GC.Collect();
-                    GC.WaitForPendingFinalizers();
-
-                    if (Marshal.IsComObject(exApp))
+                    if (exApp != null)
                     {
-                        Marshal.ReleaseComObject(workbook);
-                        Marshal.ReleaseComObject(workSheet);
-                        Marshal.ReleaseComObject(exApp);
+                        exApp.Quit();
 
-                        Marshal.FinalReleaseComObject(workbook);
-                        Marshal.FinalReleaseComObject(workSheet);
-                        Marshal.FinalReleaseComObject(exApp);
+                        // Range objects created in the loop are not released one by one, so collection
+                        // and finalization are needed to drop their runtime callable wrappers.
+                        GC.Collect();
+                        GC.WaitForPendingFinalizers();
+
+                        if (Marshal.IsComObject(exApp))
+                        {
+                            if (workbook != null) Marshal.ReleaseComObject(workbook);
+                            if (workSheet != null) Marshal.ReleaseComObject(workSheet);
+                            Marshal.ReleaseComObject(exApp);
+
+                            if (workbook != null) Marshal.FinalReleaseComObject(workbook);
+                            if (workSheet != null) Marshal.FinalReleaseComObject(workSheet);
+                            Marshal.FinalReleaseComObject(exApp);
+                        }
                     }
 
                     // Revoke must pair with the Register before Excel was created, and it sits in

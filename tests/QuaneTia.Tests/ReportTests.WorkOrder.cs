@@ -383,5 +383,14 @@ namespace QuaneTia.Tests
             var report = OnUi(() => new ReportFromMeterReadingExcel());
             Assert.Equal("", Generated(report, ("strExcelFileName", "MultiReadings.xls"), ("strSelectSheet", "Readings"), ("dtReport", new System.Data.DataTable { Columns = { "Meter" } })));
         }
+
+        [Fact]
+        public void MainSummarySignOffFromATemplateWithoutTheSheetEndsWithoutOpeningAFile()
+        {
+            LoggedIn();
+            ExcelTemplatesBesideTheProgram();
+            var report = OnUi(() => new ReportFromMainSummarySignOff());
+            Assert.Equal("", Generated(report, ("strExcelFileName", "MaintSignOffReport.xls"), ("strSelectSheet", "Sign Off"), ("dtReport", new System.Data.DataTable { Columns = { "WONo" } })));
+        }
     }
 }
