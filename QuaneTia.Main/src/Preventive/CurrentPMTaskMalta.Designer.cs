@@ -123,8 +123,8 @@ namespace QuaneTia.Main.Preventive
                         {
                             ReloadForm(Common.Classes.AppValues.NewItemInfo.PMTaskNo);
                             Common.Classes.AppValues.NewItemInfo = null;
-                            this.Show();
                         }
+                        this.Show();
                     }
                 }
             }
@@ -150,8 +150,8 @@ namespace QuaneTia.Main.Preventive
                     {
                         ReloadForm(Common.Classes.AppValues.NewItemInfo.PMTaskNo);
                         Common.Classes.AppValues.NewItemInfo = null;
-                        this.Show();
                     }
+                    this.Show();
                 }
             }
         }
