@@ -222,6 +222,9 @@ namespace QuaneTia.Tests
             DateTime nextMonday = Enumerable.Range(0, 7).Select(d => month.AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
             InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, WeekofMonth, [DayofWeek], AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
                 + "(N'" + pmNo + "', N'Fitter''s check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + nextMonday.ToString("yyyy-MM-dd") + "', '3', '1', 0, 2, N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1)");   // the first Monday of each month
+            string actualPm = Unique("PM");   // from the actual completion (type 2), not yet completed: its first PM only
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive, PMCounter) VALUES "
+                + "(N'" + actualPm + "', N'Pump check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + nextMonday.ToString("yyyy-MM-dd") + "', '2', '1', N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1, 1)");
 
             // the material requirement forecast, from PM Materials as the work order list opens it
             LoggedIn();
@@ -240,6 +243,7 @@ namespace QuaneTia.Tests
             string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
             Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Drive belt"));
             Assert.Equal(new[] { "Fitter's check" }, Rows("SELECT DISTINCT PMName FROM PMGenTemp WHERE PMNo = N'" + pmNo + "'").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PMName"])));
+            Assert.Equal(1, Rows("SELECT PMNo FROM PMGenTemp WHERE PMNo = N'" + actualPm + "'").Rows.Count);
         }
 
         [Fact]

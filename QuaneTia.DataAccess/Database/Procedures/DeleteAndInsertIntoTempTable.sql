@@ -9,9 +9,9 @@ BEGIN
     DELETE FROM [multiplepmtemp] WHERE SiteCode = @SiteCode
     DELETE FROM [PMGenTemp] WHERE SiteCode = @SiteCode
     INSERT INTO [PMSchTemp] (PMNo, PMName, TypePMGen, TypePM, AssetNo, PhyLocationNo, ChecklistNo, StartDate, PMCounter, PeriodDays, Frequency,
-        FreqUnits, TargetStartDate, TargetCompDate, NextDate, PMWOTrade, SiteCode, SecCode, PMMultiple, WeekofMonth, [DayofWeek], SupplierNo, Remarks)
+        FreqUnits, TargetStartDate, TargetCompDate, ActualCompDate, NextDate, PMWOTrade, SiteCode, SecCode, PMMultiple, WeekofMonth, [DayofWeek], SupplierNo, Remarks)
     SELECT PMNo, PMName, TypePMGen, TypePM, AssetNo, PhyLocationNo, ChecklistNo, StartDate, ISNULL(PMCounter, 0), ISNULL(PeriodDays, 1), Frequency,
-        FreqUnits, TargetStartDate, TargetCompDate, NextDate, PMWOTrade, SiteCode, SectionNo, PMMultiple, WeekofMonth, [DayofWeek], SupplierNo, Remarks
+        FreqUnits, TargetStartDate, TargetCompDate, ActualCompDate, NextDate, PMWOTrade, SiteCode, SectionNo, PMMultiple, WeekofMonth, [DayofWeek], SupplierNo, Remarks
     FROM [PMSchedule] WHERE SiteCode = @SiteCode AND ISNULL(PMActive, 1) <> 0 AND TargetStartDate IS NOT NULL
     INSERT INTO [multiplepmtemp] (MPmID, MPMNo, MTaskNo, MSeq, MPMCounter, MStartDateCount, MSCount, SiteCode)
     SELECT m.ID, m.PMNo, m.MTaskNo, m.MSeq, 1, m.MStartDateCount, m.MSCount, @SiteCode

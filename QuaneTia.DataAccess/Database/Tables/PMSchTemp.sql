@@ -14,6 +14,7 @@ CREATE TABLE [dbo].[PMSchTemp] (
     [FreqUnits] INT NULL,
     [TargetStartDate] DATETIME NULL,
     [TargetCompDate] DATETIME NULL,
+    [ActualCompDate] DATETIME NULL,
     [NextDate] DATETIME NULL,
     [PMWOTrade] NVARCHAR(50) NULL,
     [SiteCode] NVARCHAR(20) NULL,
