@@ -206,27 +206,19 @@ namespace QuaneTia.Tests
             Until(() => Rows("SELECT Reading FROM Readings WHERE MeterNo = N'" + meterNo + "' AND Reading = 700").Rows.Count == 1 ? "saved" : null);
         }
 
-        [Fact]
-        public void PMForecastProjectsAMonthlyDayOfWeekScheduleWhoseNameHasAnApostrophe()
+        /// <summary>A new site whose PM work orders were generated up to today; returns the day after the last generated
+        /// day, the first that the forecast projects.</summary>
+        static DateTime ForecastSite(string site)
         {
-            var (task, asset, trade) = ScheduleData();
-            string site = Unique("S"), pmNo = Unique("PM"), part = Unique("P");
             InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename) VALUES (N'" + site + "', N'Forecast site')");
-            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Drive belt')");
-            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 1)");
-            // PM work orders were generated up to today: the forecast projects the PM dates after the last generated day
             InnerQuery.VoidQuery("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'" + site + "', 0, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "')");
-            DateTime from = Convert.ToDateTime(InnerQuery.StringQuery("SELECT MAX(ToDate) FROM pmgendates")).Date.AddDays(1);
-            DateTime firstMonday = Enumerable.Range(0, 7).Select(d => from.AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
-            DateTime month = new DateTime(firstMonday.Year, firstMonday.Month, 1).AddMonths(1);
-            DateTime nextMonday = Enumerable.Range(0, 7).Select(d => month.AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
-            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, WeekofMonth, [DayofWeek], AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
-                + "(N'" + pmNo + "', N'Fitter''s check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + nextMonday.ToString("yyyy-MM-dd") + "', '3', '1', 0, 2, N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1)");   // the first Monday of each month
-            string actualPm = Unique("PM");   // from the actual completion (type 2), not yet completed: its first PM only
-            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive, PMCounter) VALUES "
-                + "(N'" + actualPm + "', N'Pump check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + nextMonday.ToString("yyyy-MM-dd") + "', '2', '1', N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1, 1)");
+            return Convert.ToDateTime(InnerQuery.StringQuery("SELECT MAX(ToDate) FROM pmgendates")).Date.AddDays(1);
+        }
 
-            // the material requirement forecast, from PM Materials as the work order list opens it
+        /// <summary>The site's material requirement forecast from PM Materials, as the work order list opens it; returns the
+        /// report's lines once they list the part.</summary>
+        string[] Forecast(string site, DateTime from, DateTime to, string part)
+        {
             LoggedIn();
             Click(() => new PMMaterialsPopup().ShowDialog(new QuaneTia.Main.PopupOverLay()));
             PMMaterialsPopup materials = Until(() => Open<PMMaterialsPopup>());
@@ -236,11 +228,31 @@ namespace QuaneTia.Tests
             {
                 Get<MCCB>(forecast, "drpDeptCode").SelectedValue = site;
                 Get<RadDateTimePicker>(forecast, "datFromDate").Value = from;
-                Get<RadDateTimePicker>(forecast, "datToDate").Value = from.AddDays(45);
+                Get<RadDateTimePicker>(forecast, "datToDate").Value = to;
                 Get<RadButton>(forecast, "btnViewReport").PerformClick();
             });
             QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
-            string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
+            return Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
+        }
+
+        [Fact]
+        public void PMForecastProjectsAMonthlyDayOfWeekScheduleWhoseNameHasAnApostrophe()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string site = Unique("S"), pmNo = Unique("PM"), part = Unique("P");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Drive belt')");
+            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 1)");
+            DateTime from = ForecastSite(site);
+            DateTime firstMonday = Enumerable.Range(0, 7).Select(d => from.AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            DateTime month = new DateTime(firstMonday.Year, firstMonday.Month, 1).AddMonths(1);
+            DateTime nextMonday = Enumerable.Range(0, 7).Select(d => month.AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Monday);
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, WeekofMonth, [DayofWeek], AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
+                + "(N'" + pmNo + "', N'Fitter''s check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + nextMonday.ToString("yyyy-MM-dd") + "', '3', '1', 0, 2, N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1)");   // the first Monday of each month
+            string actualPm = Unique("PM");   // from the actual completion (type 2), not yet completed: its first PM only
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive, PMCounter) VALUES "
+                + "(N'" + actualPm + "', N'Pump check', 1, '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + firstMonday.ToString("yyyy-MM-dd") + "', '" + nextMonday.ToString("yyyy-MM-dd") + "', '2', '1', N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1, 1)");
+
+            string[] lines = Forecast(site, from, from.AddDays(45), part);
             Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Drive belt"));
             Assert.Equal(new[] { "Fitter's check" }, Rows("SELECT DISTINCT PMName FROM PMGenTemp WHERE PMNo = N'" + pmNo + "'").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PMName"])));
             Assert.Equal(1, Rows("SELECT PMNo FROM PMGenTemp WHERE PMNo = N'" + actualPm + "'").Rows.Count);
@@ -251,31 +263,16 @@ namespace QuaneTia.Tests
         {
             var (task, asset, trade) = ScheduleData();
             string site = Unique("S"), pmNo = Unique("PM"), second = Unique("T"), part = Unique("P"), secondPart = Unique("P");
-            InnerQuery.VoidQuery("INSERT INTO Site (SiteCode, Sitename) VALUES (N'" + site + "', N'Forecast site')");
             InnerQuery.VoidQuery("INSERT INTO PMChecklist (ChecklistNo, ChecklistName, Active, EstManHours) VALUES (N'" + second + "', N'Overhaul', -1, 4)");
             InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Grease'), (N'" + secondPart + "', N'Bearing kit')");
             InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 1), (N'" + second + "', N'" + secondPart + "', 1)");
-            InnerQuery.VoidQuery("INSERT INTO pmgendates (SiteCode, PMWOTrade, DateGenerate, FromDate, ToDate) VALUES (N'" + site + "', 0, '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "', '" + DateTime.Today.ToString("yyyy-MM-dd") + "')");
-            DateTime from = Convert.ToDateTime(InnerQuery.StringQuery("SELECT MAX(ToDate) FROM pmgendates")).Date.AddDays(1), start = from.AddDays(1);
+            DateTime from = ForecastSite(site), start = from.AddDays(1);
             // monthly from the start date (type 5); the second task on every other PM from the second
             InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive, PMCounter, PMMultiple) VALUES "
                 + "(N'" + pmNo + "', N'Monthly service', 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).ToString("yyyy-MM-dd") + "', '5', '1', N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1, 1, 1)");
             InnerQuery.VoidQuery("INSERT INTO multiplepm (PMNo, MDescription, MSeq, MTaskNo, MStartDateCount, MSCount, SiteCode) VALUES (N'" + pmNo + "', N'Overhaul', 2, N'" + second + "', 2, 2, N'" + site + "')");
 
-            LoggedIn();
-            Click(() => new PMMaterialsPopup().ShowDialog(new QuaneTia.Main.PopupOverLay()));
-            PMMaterialsPopup materials = Until(() => Open<PMMaterialsPopup>());
-            Click(() => Get<RadButton>(materials, "btnMaterialRequirementByWorkOrders").PerformClick());
-            PMForecastReportPopup forecast = Until(() => Open<PMForecastReportPopup>());
-            Click(() =>
-            {
-                Get<MCCB>(forecast, "drpDeptCode").SelectedValue = site;
-                Get<RadDateTimePicker>(forecast, "datFromDate").Value = from;
-                Get<RadDateTimePicker>(forecast, "datToDate").Value = start.AddMonths(2);
-                Get<RadButton>(forecast, "btnViewReport").PerformClick();
-            });
-            QuaneTia.Main.ReportViewerPopup viewer = Until(() => Open<QuaneTia.Main.ReportViewerPopup>());
-            string[] lines = Until(() => { string text = Get<Telerik.ReportViewer.WinForms.ReportViewer>(viewer, "rptViewer").Text; return text.Contains(part) ? text.Split('\n') : null; });
+            string[] lines = Forecast(site, from, start.AddMonths(2), part);
             // the first and third PM take the schedule's task, the second the second task
             Assert.Equal(new[] { task, second, task }, Rows("SELECT ChecklistNo FROM PMGenTemp WHERE PMNo = N'" + pmNo + "' ORDER BY TargetStartDate").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ChecklistNo"])));
             Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(secondPart) && l.Contains("Bearing kit"));
