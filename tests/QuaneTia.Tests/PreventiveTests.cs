@@ -279,6 +279,23 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void PMForecastProjectsAMonthlyScheduleWhoseMultipleTaskFlagIsEmpty()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string site = Unique("S"), pmNo = Unique("PM"), part = Unique("P");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Oil filter')");
+            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 1)");
+            DateTime from = ForecastSite(site), start = from.AddDays(1);
+            // monthly from the start date (type 5), its multiple-task flag left empty
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive, PMCounter, PMMultiple) VALUES "
+                + "(N'" + pmNo + "', N'Monthly service', 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).ToString("yyyy-MM-dd") + "', '5', '1', N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1, 1, NULL)");
+
+            string[] lines = Forecast(site, from, start.AddMonths(1), part);
+            Assert.Equal(2, Rows("SELECT ChecklistNo FROM PMGenTemp WHERE PMNo = N'" + pmNo + "' AND ChecklistNo = N'" + task + "'").Rows.Count);
+            Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Oil filter"));
+        }
+
+        [Fact]
         public void TaskListMakesShowsAndEditsAPMTask()
         {
             string taskNo = Unique("T");

@@ -382,7 +382,7 @@ int Msg, int wParam, int lParam);
                     {
 
                         pmcheckListNo = Common.Classes.General.GetText(Convert.ToString(DS.Tables[0].Rows[inti]["ChecklistNo"]));
-                        if (Convert.ToBoolean(DS.Tables[0].Rows[inti]["PMMultiple"]))
+                        if (!string.IsNullOrWhiteSpace(Convert.ToString(DS.Tables[0].Rows[inti]["PMMultiple"])) && Convert.ToBoolean(DS.Tables[0].Rows[inti]["PMMultiple"]))
                         {                           
                             //Check for multiple02-02-2016
                             DataSet DSMult = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectAllFrommultiplepmtemp.Replace("@MPMNO", Common.Classes.General.GetText(Convert.ToString(DS.Tables[0].Rows[inti]["PMNo"]))));
