@@ -387,6 +387,24 @@ namespace QuaneTia.Tests
             Click(() => Get<RadButton>(current, "btnClose").PerformClick());
             Until(() => Cells(Get<RadGridView>(list, "grdList"), "PMNo").Contains(pmNo) ? "listed" : null);
         }
+
+        [Fact]
+        public void PMForecastPlanPutsAnUnsavedSecondTaskOnItsTurnWhenTheCounterIsPastOne()
+        {
+            LoggedIn();
+            DataTable tasks = new DataTable();
+            foreach (string column in new[] { "TaskNo", "MSeq", "MTSdate", "MSDcount", "MDesc", "biltaskno" })
+                tasks.Columns.Add(column);
+            tasks.Rows.Add("T2", "2", "", "4", "", "2");   // as a new schedule's window adds it: the second task from the fourth PM, every second PM
+            // a weekly schedule whose counter stands at 3
+            Click(() => new PMForecastPlanPopup("1", Unique("PM"), "Weekly check", "3", DateTime.Today.ToString(), "7", "T1", "", "1", "", "", "", 0, 0, tasks).ShowDialog());
+            PMForecastPlanPopup plan = Until(() => Open<PMForecastPlanPopup>());
+            string[] seconds = OnUi(() => Get<RadGridView>(plan, "grdForecastList").Rows.Where(r => Convert.ToString(r.Cells["PMTask2"].Value) == "T2")
+                .Take(3).Select(r => Convert.ToString(r.Cells["PMCount"].Value)).ToArray());
+            Assert.Equal(new[] { "4", "6", "8" }, seconds);
+            Click(() => Get<RadButton>(plan, "btnclose").PerformClick());
+            Until(() => Open<PMForecastPlanPopup>() == null ? "closed" : null);
+        }
     
 
         [Fact]

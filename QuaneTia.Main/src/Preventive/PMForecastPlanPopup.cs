@@ -276,10 +276,7 @@ namespace QuaneTia.Main.Preventive
                 {
                     MTaskSeq = Convert.ToInt32(TempdtMultiple.Rows[i]["biltaskno"]);
                     MTaskNo = Convert.ToString(TempdtMultiple.Rows[i]["TaskNo"]);
-                    if (strPMCounterNo == "1" || Convert.ToString(TempdtMultiple.Rows[i]["MSDcount"]) == "0" || string.IsNullOrWhiteSpace(Convert.ToString(TempdtMultiple.Rows[i]["MSDcount"])))
-                    {
-                        TaskSeqNo = Convert.ToInt32(TempdtMultiple.Rows[i]["MSDcount"]);
-                    }
+                    TaskSeqNo = Convert.ToInt32(TempdtMultiple.Rows[i]["MSDcount"]);
                     TaskIntervalSeqNo = Convert.ToInt32(TempdtMultiple.Rows[i]["MSeq"]);
                     StoreTask(dtList);
                     varNextOptionTask = MTaskSeq + 1;
