@@ -1518,5 +1518,21 @@ namespace QuaneTia.Tests
             DataRow saved = Rows("SELECT PMLowTaskNo, PMUppTaskNo, StartMeterReading FROM PMMeters WHERE MeterNo = N'" + meterNo + "'").Rows[0];
             Assert.Equal(new object[] { low, high, 20 }, new object[] { saved["PMLowTaskNo"], saved["PMUppTaskNo"], Convert.ToInt32(saved["StartMeterReading"]) });
         }
+
+        [Fact]
+        public void AnInactiveDayOfWeekScheduleWithoutATargetStartDateOpensAndTickingItsStatusAsksForTheDate()
+        {
+            var (task, asset, trade) = ScheduleData();
+            string site = Unique("S"), pmNo = Unique("PM");
+            ForecastSite(site);   // generated up to today
+            InnerQuery.VoidQuery("UPDATE Assets SET SiteCode = N'" + site + "' WHERE AssetNumber = N'" + asset + "'");
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TypePMGen, TypePM, WeekofMonth, [DayofWeek], AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive) VALUES "
+                + "(N'" + pmNo + "', N'Undated check', 1, '3', '1', 0, 2, N'" + asset + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 0)");
+            LoggedIn();
+            Click(() => new CurrPMScheduleDayWeekPopup(pmNo, site, "Forecast site").ShowDialog(new QuaneTia.Main.PopupOverLay()));
+            CurrPMScheduleDayWeekPopup current = Until(() => Open<CurrPMScheduleDayWeekPopup>());
+            Click(() => Get<RadCheckBox>(current, "chkPMStatus").Checked = true);
+            Assert.Equal("Please Enter Target Start Date", Message());
+        }
     }
 }

@@ -518,7 +518,7 @@ namespace QuaneTia.Main.Preventive
                 DataSet dsLastGenDate = QuaneTia.DataAccess.Preventive.CheckLastGenDate(strDeptNo);
                 if (dsLastGenDate.Tables[0].Rows.Count > 0)
                 {
-                    if (Convert.ToDateTime(txtTargetStartDate.Text) <= Convert.ToDateTime(dsLastGenDate.Tables[0].Rows[0]["ToDate"]))
+                    if (string.IsNullOrWhiteSpace(txtTargetStartDate.Text) || Convert.ToDateTime(txtTargetStartDate.Text) <= Convert.ToDateTime(dsLastGenDate.Tables[0].Rows[0]["ToDate"]))
                     {
                         RadMessageBox.Show(General.GetCaptionForMsgBox("Please Enter Target Start Date", "MB654"), "",
                         MessageBoxButtons.OK, RadMessageIcon.Info);
