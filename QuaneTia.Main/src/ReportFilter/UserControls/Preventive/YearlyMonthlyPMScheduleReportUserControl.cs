@@ -1001,35 +1001,35 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
 					break;
 
 				case 16776960:
-					strColor = "#800000"; //Maroon
+					strColor = "#00FFFF"; //Cyan
 					break;
 
 				case 128:
-					strColor = "#008000"; //DarkCreen
+					strColor = "#800000"; //Maroon
 					break;
 
 				case 32768:
-					strColor = "#000080"; //NavyBlue
+					strColor = "#008000"; //DarkGreen
 					break;
 
 				case 8388608:
-					strColor = "#808000"; //Olive
+					strColor = "#000080"; //NavyBlue
 					break;
 
 				case 32896:
-					strColor = "#800080"; //Purple
+					strColor = "#808000"; //Olive
 					break;
 
 				case 8388736:
-					strColor = "#008080"; //Teal
+					strColor = "#800080"; //Purple
 					break;
 
 				case 8421376:
-					strColor = "#C0C0C0"; //Silver
+					strColor = "#008080"; //Teal
 					break;
 
 				case 12632256:
-					strColor = "#808080"; //Gray
+					strColor = "#C0C0C0"; //Silver
 					break;
 				//Add Custom Colors
 				case 8421504:
