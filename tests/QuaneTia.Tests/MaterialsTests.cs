@@ -704,10 +704,10 @@ namespace QuaneTia.Tests
         [Fact]
         public void NegativeBalancePartIsIssuedFromASubStoreWhereItIsNotYetRegistered()
         {
-            string part = "P" + Run + "N", s1 = "S" + Run + "N", wo = "W" + Run + "N";
+            string part = "P" + Run + "N", s1 = "S" + Run + "N", s2 = "S" + Run + "M", wo = "W" + Run + "N";
             InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, ProblemDescription, SiteCode, WorkStatus, DateReceived) VALUES (N'" + wo + "', N'Hose', N'MAIN', 1, GETDATE())");
             var form = OpenMaterials();
-            SubStores(form, s1);
+            SubStores(form, s1, s2);
             NewPart(form, part, "Hose clip", "3", allowNegative: true);
             Select(form, part, s1);
             Save(form, "btnIssueSave", () =>
@@ -717,6 +717,15 @@ namespace QuaneTia.Tests
             });
             Assert.Equal("-2", Scalar("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + s1 + "'"));   // kept in the sub-store now, below zero
             Assert.Equal(-2, SubBalance(form));
+
+            // another sub-store picked on the Issue tab alone: the part is registered and issued there
+            Save(form, "btnIssueSave", () =>
+            {
+                Get<MCCB>(form, "drpIssueSubStore").SelectedValue = s2;
+                Get<RadTextBox>(form, "txtIssueWONo").Text = wo;
+                Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "1";
+            });
+            Assert.Equal("-1", Scalar("SELECT BalanceStock FROM StockBalanceBySubStore WHERE StockNo = N'" + part + "' AND SubStoreCode = N'" + s2 + "'"));
         }
 
         [Fact]

@@ -206,12 +206,12 @@ namespace QuaneTia.Main.Materials
                 if (string.IsNullOrWhiteSpace(InnerQuery.StringQuery(Resources.Resources.SQLScript_Materials.checksubstoreandpart.Replace(
                                                                         "@stock_no", mccbPartNo.SelectedValue.ToString().Replace("'", "''")).Replace(
                                                                                "@sub_store_code",
-                                                                               drpSubStore.SelectedValue.ToString().Replace("'", "''")))))
+                                                                               drpIssueSubStore.SelectedValue.ToString().Replace("'", "''")))))
                 {
                     string strStoreLevelAvgPrice = Stockcode.GetStoreLevelAvgPrice(
-                        mccbPartNo.SelectedValue.ToString(), drpSubStore.SelectedValue.ToString());
+                        mccbPartNo.SelectedValue.ToString(), drpIssueSubStore.SelectedValue.ToString());
                     InnerQuery.VoidQuery(Resources.Resources.SQLScript_Asset.StockMasterPopupStockCodeLevelInsert.Replace("@stock_no", mccbPartNo.SelectedValue.ToString().Replace("'", "''")).Replace("@sub_store_code",
-                        drpSubStore.SelectedValue.ToString().Replace("'", "''")).Replace("@max_level", txtMaxLevel.Text).Replace("@re_order_level",
+                        drpIssueSubStore.SelectedValue.ToString().Replace("'", "''")).Replace("@max_level", txtMaxLevel.Text).Replace("@re_order_level",
                                                                                                           txtReorderLevel.Text).
                         Replace("@min_level", txtMinLevel.Text).Replace("@location", "NULL").Replace("@reorder_qty",
                                                                                                      txtReorderLevel.Text)
