@@ -183,6 +183,36 @@ namespace QuaneTia.Tests
             return Until(() => Open<F>());
         }
 
+        /// <summary>A threshold meter of site MAIN kept between 10 and 50 bar, PM on actual completion, its last PM work order done or not (Yes / No).</summary>
+        static string ThresholdMeter(string done)
+        {
+            string meterNo = Unique("M");
+            InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, Lowerlimit, Upperlimit, Units, PMCounter, PMWOTrade, TimeBased, PMActive, ActCompPMReading) "
+                + "VALUES (N'" + meterNo + "', N'Boiler pressure', N'" + ScheduleData().asset + "', N'MAIN', '1', 1, 30, 30, 10, 50, N'bar', 0, N'1', 0, -1, N'" + done + "')");
+            return meterNo;
+        }
+
+        [Fact]
+        public void MeterReadingUnderTheLowerLimitMakesNoPMDueWhileTheLastPMIsPending()
+        {
+            string meterNo = ThresholdMeter("No");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            answer = DialogResult.Yes;
+            Click(() =>
+            {
+                Get<MCCB>(reading, "drpMeterNo").SelectedValue = meterNo;
+                Get<RadMaskedEditBox>(reading, "txtCurrentReading").Value = 5;
+                PickDay(Get<RadDateTimePicker>(reading, "datReadingDate"), DateTime.Today.AddDays(DateTime.Today.Day > 1 ? -1 : 0));
+                Get<RadButton>(reading, "btnSave").PerformClick();
+            });
+            Assert.Equal("Do you want to save this new record ?", Message());
+            Assert.Equal("There is a PM Work Order still pending for this asset related to this meter", Message());
+            answer = DialogResult.OK;
+            Assert.Equal("No", Until(() => Rows("SELECT GenStatus FROM Readings WHERE MeterNo = N'" + meterNo + "'").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["GenStatus"])).FirstOrDefault()));
+        }
+
         [Fact]
         public void MeterReadingAllowsTheDailyMaximumForEachDaySinceTheLastReading()
         {

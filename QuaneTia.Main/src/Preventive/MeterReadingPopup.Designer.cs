@@ -88,7 +88,7 @@ namespace QuaneTia.Main.Preventive
                             RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox("There is a PM Work Order still pending for this asset related to this meter", "MB994", true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
                         }
 
-                        if (Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtCurrentReading.Text)) < Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtLowerLimit.Text)) || (Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtCurrentReading.Text)) > Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtUpperLimit.Text)) && Convert.ToString((this.drpMeterNo.SelectedItem as Telerik.WinControls.UI.GridViewRowInfo).Cells["PMActive"].Value) == "-1" && Convert.ToString((this.drpMeterNo.SelectedItem as Telerik.WinControls.UI.GridViewRowInfo).Cells["ActCompPMReading"].Value) == "Yes"))
+                        if ((Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtCurrentReading.Text)) < Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtLowerLimit.Text)) || Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtCurrentReading.Text)) > Convert.ToDouble(Common.Classes.General.RemoveCommaFromNumeric(this.txtUpperLimit.Text))) && Convert.ToString((this.drpMeterNo.SelectedItem as Telerik.WinControls.UI.GridViewRowInfo).Cells["PMActive"].Value) == "-1" && Convert.ToString((this.drpMeterNo.SelectedItem as Telerik.WinControls.UI.GridViewRowInfo).Cells["ActCompPMReading"].Value) == "Yes")
                         {
                             GenStatus = "Yes";
                         }
