@@ -214,6 +214,22 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void MeterReadingUploadThatFailsSaysSoInsteadOfCompleted()
+        {
+            string meterNo = ThresholdMeter("Yes");
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            string upload = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("mr"), "MultiReadings.xls");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(upload));
+            string readAt = DateTime.Now.AddMinutes(-5).ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture);
+            System.IO.File.WriteAllLines(upload, new[] { "[Sheet1]", "Meter readings", "", "", "\t\t\t" + readAt, "", "", meterNo + "\t\t\t\t\t\t\tn/a" });   // a reading that is no number
+            Click(() => Get<RadButton>(reading, "btnUploadMR").PerformClick());
+            AnswerFileDialog(upload);
+            Assert.Equal("Input string was not in a correct format.", Message(60));
+        }
+
+        [Fact]
         public void MeterReadingAllowsTheDailyMaximumForEachDaySinceTheLastReading()
         {
             string meterNo = MeterData(ScheduleData().task);

@@ -325,8 +325,10 @@ namespace QuaneTia.Main.Preventive
 
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    intError = -1;
+                    RadMessageBox.Show(ex.Message, "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error);
                 }
                 finally
                 {
@@ -365,7 +367,7 @@ namespace QuaneTia.Main.Preventive
                     {
                         RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox("There were ", "", true) + Convert.ToString(intError) + " error(s) while uploading data, please check the excel file to view the error log", "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
                     }
-                    else
+                    else if (intError == 0)
                     {
                         RadMessageBox.Show(Common.Classes.General.GetCaptionForMsgBox("Update completed successfully", "", true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Info);
                     }
