@@ -32,13 +32,13 @@ namespace QuaneTia.Tests
             }
         }
 
-        /// <summary>A part of an attribute group, in a sub-store of MAIN (reorder level 8), with a receipt of 10 (a batch), an issue of 3 to a location and a return of 1 from it (as the Materials tabs write them: the location in Dept), and an adjustment of -2, yesterday.</summary>
+        /// <summary>A part of an attribute group (with a specification), in a sub-store of MAIN (reorder level 8), with a receipt of 10 (a batch), an issue of 3 to a location and a return of 1 from it (as the Materials tabs write them: the location in Dept), and an adjustment of -2, yesterday.</summary>
         void Stock()
         {
             DateTime Yesterday = DateTime.Today.AddDays(-1).AddHours(10);
             if (stocked) return;
             Sql("INSERT INTO SubStore (SubStoreCode, SubStoreDesc, SiteCode, IsDefault) VALUES (@p0, @p1, N'MAIN', 0)", SubStore, "Report store " + Run);
-            Sql("INSERT INTO StockCode (StockNo, StockDescription, UOM, AttrGroup, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, N'PCS', @p2, N'A', 2.5, 2.5, 0, 0)", Part, "Report part " + Run, "RG" + Run);
+            Sql("INSERT INTO StockCode (StockNo, StockDescription, Specification, UOM, AttrGroup, Status, Price2, AvgPrice, Criticality, ShelfItem) VALUES (@p0, @p1, @p3, N'PCS', @p2, N'A', 2.5, 2.5, 0, 0)", Part, "Report part " + Run, "RG" + Run, "Report spec " + Run);
             Sql("INSERT INTO AttributeGroup (Attr, Description) VALUES (@p0, @p1)", "RG" + Run, "Report group " + Run);
             Sql("INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode, max_level, min_level, re_order_level, reorder_qty, StoreLevelAvgPrice) VALUES (@p0, @p1, N'MAIN', 20, 2, 8, 10, 3)", Part, SubStore);
             Sql("INSERT INTO Receive (StockNo, [Date], QtyRec, Price1, AvgPrice, SiteCode, Sub_store_code, Supplier, DOGRN, BatchNo, Comments) VALUES (@p0, @p2, 10, 2.5, 2.5, N'MAIN', @p1, N'SUP1', N'GRN-" + Run + "', @p3, N'received')", Part, SubStore, Yesterday, "B" + Run);
@@ -232,8 +232,10 @@ namespace QuaneTia.Tests
                 // the part and its figures, on one line or (grouped reports) the part's heading and the line below it
                 var pairs = lines.Select((l, i) => l + " | " + (i + 1 < lines.Length ? lines[i + 1] : ""));
                 Assert.True(pairs.Any(l => l.Contains(Part) && values.All(v => l.Split(' ', '\t', '|').Contains(v))), report + ": " + string.Join(Environment.NewLine, lines));
-                if (report == "Stock Balance Report")   // the part's average price and its value at that price (not the store's 3), group and site, and the sub-store's total value (6 at 2.5 and the dormant part's 4 at 4)
-                    Assert.True(pairs.Any(l => l.Contains(Part) && l.Contains("| 2.50 |") && l.EndsWith(" 6 | 15") && l.Contains("RG" + Run) && l.Contains("Main site")) && lines.Any(l => l.StartsWith("Total Stock | 31")), string.Join(Environment.NewLine, lines));
+                if (report == "Stock Balance Report")   // the part's average price and its value at that price (not the store's 3), group, site and specification, and the sub-store's total value (6 at 2.5 and the dormant part's 4 at 4)
+                    Assert.True(pairs.Any(l => l.Contains(Part) && l.Contains("| 2.50 |") && l.EndsWith(" 6 | 15") && l.Contains("RG" + Run) && l.Contains("Main site") && l.Contains("Report spec " + Run)) && lines.Any(l => l.StartsWith("Total Stock | 31")), string.Join(Environment.NewLine, lines));
+                if (report == "Stock Balance Report By Opening And Closing Dates Report")   // the part's specification under its heading
+                    Assert.Contains(pairs, l => l.Contains(Part) && l.Contains("Report spec " + Run));
                 if (report == "Stock Take List By Sub Store Report")   // the rows numbered 1, 2
                     Assert.True(lines.Count(l => l.StartsWith("1 |") || l.StartsWith("2 |")) == 2, string.Join(Environment.NewLine, lines));
                 Dispose();

@@ -9,7 +9,7 @@ BEGIN
     SET NOCOUNT ON
     DECLARE @BeforeOpening DATETIME
     SET @BeforeOpening = DATEADD(second, -1, @OpeningDate)
-    SELECT s.StockNo, s.StockDescription, s.UOM, s.AttrGroup, l.SiteCode, st.SiteName, l.sub_store_code, ss.SubStoreDesc, s.Price2 AS Price,
+    SELECT s.StockNo, s.StockDescription, s.Specification, s.UOM, s.AttrGroup, l.SiteCode, st.SiteName, l.sub_store_code, ss.SubStoreDesc, s.Price2 AS Price,
         l.StoreLevelAvgPrice, s.cost_center_no AS CostCenterNo, c.CostCenterName AS cost_center_code, N'' AS UsedOnAssetNumber,
         ISNULL(o.TotalRec, 0) AS TotalRecTillOpeningDate, ISNULL(o.TotalIssue, 0) AS TotalIssueTillOpeningDate,
         ISNULL(o.TotalReturn, 0) AS TotalRetTillOpeningDate, ISNULL(o.TotalAdj, 0) AS TotalAdjTillOpeningDate,

@@ -779,7 +779,7 @@ namespace QuaneTia.Reports.Materials
             this.textBox13.Style.BorderWidth.Top = Telerik.Reporting.Drawing.Unit.Inch(0D);
             this.textBox13.Style.Font.Size = Telerik.Reporting.Drawing.Unit.Point(8.5D);
             this.textBox13.Style.VerticalAlign = Telerik.Reporting.Drawing.VerticalAlign.Middle;
-            this.textBox13.Value = "=Fields.StockDescription";
+            this.textBox13.Value = "=Fields.Specification";
             // 
             // textBoxSpeci
             // 

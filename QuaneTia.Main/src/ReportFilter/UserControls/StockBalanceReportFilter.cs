@@ -7,7 +7,7 @@ namespace QuaneTia.Main.ReportFilter.UserControls
             : base(repNo, "Stock Balance Report", false)
         {
             SetCriteria("Sub Store", "SELECT SubStoreCode, SubStoreDesc FROM SubStore WHERE SiteCode = @SiteCode ORDER BY SubStoreCode", "SubStoreCode");
-            Query = "SELECT l.stock_no AS StockNo, s.StockDescription, s.UOM, ss.SiteCode, l.sub_store_code, ss.SubStoreDesc, ISNULL(b.TotalReceive, 0) AS TotalRec, ISNULL(b.TotalIssue, 0) AS TotalIssue,"
+            Query = "SELECT l.stock_no AS StockNo, s.StockDescription, s.Specification, s.UOM, ss.SiteCode, l.sub_store_code, ss.SubStoreDesc, ISNULL(b.TotalReceive, 0) AS TotalRec, ISNULL(b.TotalIssue, 0) AS TotalIssue,"
                 + " ISNULL(b.TotalReturn, 0) AS TotalReturn, ISNULL(b.TotalAdj, 0) AS TotalAdj, ISNULL(b.BalanceStock, 0) AS Balance, l.StoreLevelAvgPrice,"
                 + " ISNULL(b.BalanceStock, 0) * s.AvgPrice AS TotalValuess, ISNULL(b.BalanceStock, 0) * s.AvgPrice AS TotalVal, s.AvgPrice AS Price, s.AttrGroup,"
                 + " (SELECT Sitename FROM Site WHERE Site.SiteCode = ss.SiteCode) AS SiteName"
