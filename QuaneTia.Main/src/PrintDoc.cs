@@ -80,84 +80,97 @@ namespace QuaneTia.Main
                         if (IsPrintHeader)
                         {
                             Microsoft.Office.Interop.Word.Application wordApp = new Microsoft.Office.Interop.Word.Application();
-
-                            // Word stays hidden because it is only used to edit and save the
-                            // header before the shell prints the file.
-                            wordApp.Visible = false;
-                            object missingValue = Type.Missing;
-                            object filename = FilePath;
-                            // Clears the read-only and other attributes so the Save call below can
-                            // write the file.
-                            File.SetAttributes(FilePath, FileAttributes.Normal);
-
-                            Microsoft.Office.Interop.Word.Document doc
-                                = wordApp.Documents.Open(ref filename, ref missingValue, ref missingValue,
-                                    ref missingValue, ref missingValue, ref missingValue, ref missingValue,
-                                    ref missingValue, ref missingValue, ref missingValue, ref missingValue,
-                                    ref missingValue, ref missingValue, ref missingValue, ref missingValue, ref missingValue);
-
-                            // Only the first section is touched because of the break below.
-                            // Headers of later sections keep their own content.
-                            foreach (Microsoft.Office.Interop.Word.Section wordSection in doc.Sections)
-                            {
-                                Microsoft.Office.Interop.Word.Range hdWordRange = wordSection.
-                                    Headers[WdHeaderFooterIndex.wdHeaderFooterPrimary].Range;
-
-                                // Adds a PAGE field in the primary header range before the text is
-                                // assigned.
-                                hdWordRange.Fields.Add(hdWordRange, WdFieldType.wdFieldPage, ref missingValue, ref missingValue);
-                                hdWordRange.Text = PrintText;
-                                break;
-                            }
-
                             try
                             {
-                                // A failed save is swallowed here. The file is still printed in
-                                // whatever state it has on disk.
-                                doc.Save();
+                                // Word stays hidden because it is only used to edit and save the
+                                // header before the shell prints the file.
+                                wordApp.Visible = false;
+                                object missingValue = Type.Missing;
+                                object filename = FilePath;
+                                // Clears the read-only and other attributes so the Save call below can
+                                // write the file.
+                                File.SetAttributes(FilePath, FileAttributes.Normal);
+
+                                Microsoft.Office.Interop.Word.Document doc
+                                    = wordApp.Documents.Open(ref filename, ref missingValue, ref missingValue,
+                                        ref missingValue, ref missingValue, ref missingValue, ref missingValue,
+                                        ref missingValue, ref missingValue, ref missingValue, ref missingValue,
+                                        ref missingValue, ref missingValue, ref missingValue, ref missingValue, ref missingValue);
+
+                                // Only the first section is touched because of the break below.
+                                // Headers of later sections keep their own content.
+                                foreach (Microsoft.Office.Interop.Word.Section wordSection in doc.Sections)
+                                {
+                                    Microsoft.Office.Interop.Word.Range hdWordRange = wordSection.
+                                        Headers[WdHeaderFooterIndex.wdHeaderFooterPrimary].Range;
+
+                                    // Adds a PAGE field in the primary header range before the text is
+                                    // assigned.
+                                    hdWordRange.Fields.Add(hdWordRange, WdFieldType.wdFieldPage, ref missingValue, ref missingValue);
+                                    hdWordRange.Text = PrintText;
+                                    break;
+                                }
+
+                                try
+                                {
+                                    // A failed save is swallowed here. The file is still printed in
+                                    // whatever state it has on disk.
+                                    doc.Save();
+                                }
+                                catch
+                                {
+                                    File.SetAttributes(FilePath, FileAttributes.Normal);
+                                }
+                                // Changes are already saved or deliberately dropped, so Close and Quit
+                                // are told not to save. Together with the alerts setting below, this
+                                // keeps Word from showing a prompt while it is hidden.
+                                object saveOption = WdSaveOptions.wdDoNotSaveChanges;
+                                object format = WdOriginalFormat.wdOriginalDocumentFormat;
+                                object Route = false;
+                                // Suppresses Word dialogs so Close and Quit cannot block on a hidden
+                                // instance.
+                                wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
+
+                                if (doc != null)
+                                {
+                                    // The document must be closed and released before Quit. Otherwise
+                                    // the Word process can stay alive holding the file.
+                                    doc.Close(ref saveOption, ref format, ref Route);
+                                    // ReleaseComObject followed by FinalReleaseComObject drops every
+                                    // reference count on the runtime wrapper.
+                                    if (System.Runtime.InteropServices.Marshal.IsComObject(doc))
+                                    {
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(doc);
+                                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc);
+                                    }
+                                }
+
+                                if (wordApp != null)
+                                {
+                                    wordApp.Quit(ref saveOption, ref format, ref Route);
+                                    if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp))
+                                    {
+                                        System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
+                                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wordApp);
+                                    }
+                                }
+
+                                // Clearing the locals lets the GC.Collect call below finalize any
+                                // wrappers that are still pending.
+                                doc = null;
+                                wordApp = null;
                             }
                             catch
                             {
-                                File.SetAttributes(FilePath, FileAttributes.Normal);
-                            }
-                            // Changes are already saved or deliberately dropped, so Close and Quit
-                            // are told not to save. Together with the alerts setting below, this
-                            // keeps Word from showing a prompt while it is hidden.
-                            object saveOption = WdSaveOptions.wdDoNotSaveChanges;
-                            object format = WdOriginalFormat.wdOriginalDocumentFormat;
-                            object Route = false;
-                            // Suppresses Word dialogs so Close and Quit cannot block on a hidden
-                            // instance.
-                            wordApp.DisplayAlerts = WdAlertLevel.wdAlertsNone;
-
-                            if (doc != null)
-                            {
-                                // The document must be closed and released before Quit. Otherwise
-                                // the Word process can stay alive holding the file.
-                                doc.Close(ref saveOption, ref format, ref Route);
-                                // ReleaseComObject followed by FinalReleaseComObject drops every
-                                // reference count on the runtime wrapper.
-                                if (System.Runtime.InteropServices.Marshal.IsComObject(doc))
-                                {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(doc);
-                                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc);
-                                }
-                            }
-
-                            if (wordApp != null)
-                            {
-                                wordApp.Quit(ref saveOption, ref format, ref Route);
+                                // Word is quit without saving so that a failed open, edit or close
+                                // leaves no hidden Word process holding the file.
+                                object doNotSave = WdSaveOptions.wdDoNotSaveChanges;
+                                object missing = Type.Missing;
+                                wordApp.Quit(ref doNotSave, ref missing, ref missing);
                                 if (System.Runtime.InteropServices.Marshal.IsComObject(wordApp))
-                                {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wordApp);
                                     System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wordApp);
-                                }
+                                throw;
                             }
-
-                            // Clearing the locals lets the GC.Collect call below finalize any
-                            // wrappers that are still pending.
-                            doc = null;
-                            wordApp = null;
                         }
 
                         PrintDialog printDialog = new PrintDialog();
