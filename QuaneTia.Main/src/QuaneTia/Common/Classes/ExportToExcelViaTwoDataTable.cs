@@ -122,7 +122,7 @@ namespace QuaneTia.Common.Classes
             {
                 xlsApp.DisplayAlerts = false;
                 xlsApp.Quit();
-                Marshal.ReleaseComObject(xlsApp);
+                if (Marshal.IsComObject(xlsApp)) Marshal.ReleaseComObject(xlsApp);
                 throw;
             }
 
@@ -135,7 +135,7 @@ namespace QuaneTia.Common.Classes
                 xlsApp.Quit();
                 // Releasing the COM reference is needed for the hidden EXCEL.EXE process to be
                 // able to exit after Quit.
-                Marshal.ReleaseComObject(xlsApp);
+                if (Marshal.IsComObject(xlsApp)) Marshal.ReleaseComObject(xlsApp);
 
                 ////To open file automatically after exporting
                 if (Environment.OSVersion.Platform == PlatformID.Win32NT) System.Diagnostics.Process.Start(StringExcelFilePath);
@@ -148,7 +148,7 @@ namespace QuaneTia.Common.Classes
                 Telerik.WinControls.RadMessageBox.Show("The xls report is already open, please close the xls report file and try again.");
                 //Closing Excel application object
                 xlsApp.Quit();
-                Marshal.ReleaseComObject(xlsApp);
+                if (Marshal.IsComObject(xlsApp)) Marshal.ReleaseComObject(xlsApp);
 
                 Cursor.Current = Cursors.Default;
             }
