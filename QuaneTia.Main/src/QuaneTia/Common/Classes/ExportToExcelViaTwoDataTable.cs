@@ -307,11 +307,12 @@ namespace QuaneTia.Common.Classes
 
             if (worksheetAppliedFilter == null) return;
 
-            var arrData = strDataString.Split('|');
+            // Seven pipes are added so that a string with fewer than eight parts, or none, gives
+            // empty parts for the missing ones.
+            var arrData = (strDataString + "|||||||").Split('|');
 
-            // The pipe-split string must hold at least eight parts or the indexing throws; an
-            // empty part is shown as "All", and parts 4 and 5 are joined as a from-to range in row
-            // 7.
+            // An empty part is shown as "All", and parts 4 and 5 are joined as a from-to range in
+            // row 7.
             worksheetAppliedFilter.Cells[1, 2] = Convert.ToString(arrData[0]).Equals(string.Empty) ? "All" : General.RelableME(arrData[0]);
             worksheetAppliedFilter.Cells[2, 2] = arrData[1].Equals(string.Empty) ? "All" : General.RelableME(arrData[1]);
             worksheetAppliedFilter.Cells[3, 2] = arrData[2].Equals(string.Empty) ? "All" : General.RelableME(arrData[2]);
