@@ -335,7 +335,7 @@ namespace QuaneTia.Tests
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "receive-" + Run + ".xls");
             string date = DateTime.Today.ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture);
             Func<string, string> sheet = stock => "Receipts\nPart\tDate\tMRN\tVendor\tQty\tPO\tPrice\tSite\tSub store\tBatch\tExpiry\tComments\tTransaction\n"
-                + string.Join("\t", stock, date, "GRN1", supplier, "5", "PO1", "8", "MAIN", s1, "", "", "imported", "") + "\n";
+                + string.Join("\t", stock, date, "GRN1", supplier, "5", "PO1", "8", "MAIN", s1, "", "", "imported", "T" + Run) + "\n";
             WithFeature("4", () =>
             {
                 var form = OpenMaterials();
@@ -360,6 +360,13 @@ namespace QuaneTia.Tests
                 Assert.Equal(5, Balance(part, s1));
                 Assert.Equal("8", Scalar("SELECT Price1 FROM Receive WHERE StockNo = N'" + part + "'"));
                 Assert.Equal(supplier, Scalar("SELECT SupplierNo FROM StockCode WHERE StockNo = N'" + part + "'"));   // the part's supplier, as the purchase proposal reads it
+
+                // the same external transaction number again: the row is marked and not received twice
+                done = false;
+                Click(() => { Get<RadButton>(popup, "btnImport").PerformClick(); done = true; });
+                Until(() => done ? "done" : null);
+                Assert.Contains("Record Exists", System.IO.File.ReadAllText(file));
+                Assert.Equal(5, Balance(part, s1));
             });
         }
 

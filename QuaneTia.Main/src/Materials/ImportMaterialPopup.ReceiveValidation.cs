@@ -177,7 +177,7 @@ namespace QuaneTia.Main.Materials
                 
                 if (!string.IsNullOrEmpty(RGPNO))
                 {
-                    if (string.IsNullOrEmpty(InnerQuery.StringQuery(Resources.Resources.SQLScript_Materials.ImportMaterialPopupSelectExternalSysTransByID.Replace("@ExternalSysTranID", EscapeSqlValue(RGPNO)))))
+                    if (!string.IsNullOrEmpty(InnerQuery.StringQuery(Resources.Resources.SQLScript_Materials.ImportMaterialPopupSelectExternalSysTransByID.Replace("@ExternalSysTranID", EscapeSqlValue(RGPNO)))))
                     {
                         (range.Cells[iCurRow, "N"] as Microsoft.Office.Interop.Excel.Range).Value2 = Convert.ToString((range.Cells[iCurRow, "N"] as Microsoft.Office.Interop.Excel.Range).Value2) + "\n" + General.GetCaptionForMsgBox("Record Exists", "MB853", true);
                         Proceed = false;
