@@ -183,6 +183,14 @@ namespace QuaneTia.Tests
             return Until(() => Open<F>());
         }
 
+        /// <summary>Preventive > PM Schedule (Meters) > Meter Reading.</summary>
+        MeterReadingPopup OpenMeterReading()
+        {
+            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
+            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
+            return Until(() => Open<MeterReadingPopup>());
+        }
+
         /// <summary>A threshold meter of site MAIN kept between 10 and 50 bar, PM on actual completion, its last PM work order done or not (Yes / No).</summary>
         static string ThresholdMeter(string done)
         {
@@ -196,9 +204,7 @@ namespace QuaneTia.Tests
         public void MeterReadingUnderTheLowerLimitMakesNoPMDueWhileTheLastPMIsPending()
         {
             string meterNo = ThresholdMeter("No");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            MeterReadingPopup reading = OpenMeterReading();
             answer = DialogResult.Yes;
             Click(() =>
             {
@@ -217,9 +223,7 @@ namespace QuaneTia.Tests
         public void MeterReadingUploadThatFailsSaysSoInsteadOfCompleted()
         {
             string meterNo = ThresholdMeter("Yes");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            MeterReadingPopup reading = OpenMeterReading();
             string upload = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Unique("mr"), "MultiReadings.xls");
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(upload));
             string readAt = DateTime.Now.AddMinutes(-5).ToOADate().ToString(System.Globalization.CultureInfo.InvariantCulture);
@@ -235,9 +239,7 @@ namespace QuaneTia.Tests
             string meterNo = MeterData(ScheduleData().task);
             InnerQuery.VoidQuery("UPDATE PMMeters SET max_daily_reading = 50 WHERE MeterNo = N'" + meterNo + "'");
             InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 620, 100, 600, GETDATE(), -1, DATEADD(day, -5, GETDATE()), N'No')");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            MeterReadingPopup reading = OpenMeterReading();
             DateTime day = DateTime.Today.AddDays(DateTime.Today.Day > 1 ? -1 : 0);
             answer = DialogResult.Yes;
             Click(() =>
@@ -758,9 +760,7 @@ namespace QuaneTia.Tests
         public void MeterReadingRecordsAReadingThatMakesAPMDue()
         {
             string meterNo = MeterData(ScheduleData().task);
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            MeterReadingPopup reading = OpenMeterReading();
             Click(() => Get<RadButton>(reading, "btnSave").PerformClick());
             Assert.Equal("Meter No cannot be null", Message());
             DateTime day = DateTime.Today.AddDays(DateTime.Today.Day > 1 ? -1 : 0);   // yesterday, where the calendar shows it
@@ -789,9 +789,7 @@ namespace QuaneTia.Tests
         {
             string meterNo = MeterData(ScheduleData().task);   // a PM due at 600
             InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 360, 100, GETDATE(), -1, '" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "', N'No')");
-            PMMeterList list = FromRibbon<PMMeterList>("mnuItemScheduleMeters");
-            Click(() => Get<RadButton>(list, "btnMeterReading").PerformClick());
-            MeterReadingPopup reading = Until(() => Open<MeterReadingPopup>());
+            MeterReadingPopup reading = OpenMeterReading();
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\LocalCMMS_NET" + @"\ExcelReport" + @"\";
             foreach (string name in new[] { "ProjectedPMMeter.xls", "MultiReadings.xls" })
                 if (System.IO.File.Exists(folder + name)) System.IO.File.Delete(folder + name);
