@@ -234,11 +234,13 @@ namespace QuaneTia.Tests
         public void BacklogAndCostByCostCenterReportsPreviewTheirRows()
         {
             Control filter = Filter("drpWorkOrder", "Work Order Back Log Report");
+            // a work order of another section, not started: the section's backlog leaves it out, with or without the preventive ones
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkorderNo, SiteCode, DeptNo, WorkType, WorkStatus, ProblemDescription, DateReceived) VALUES (N'W" + T + "8', N'MAIN', N'B" + T + "', 1, 1, N'Fix gate " + T + "', GETDATE())");
             string[] lines = Preview(filter);
             Assert.True(Row(lines, "W" + T + "4", Corrective, "Paint door") && !Row(lines, "W" + T + "1") && !Row(lines, "W" + T + "3"), string.Join("\n", lines));
             OnUi(() => Get<RadCheckBox>(filter, "radCheckBoxIncPreventiveWO").Checked = true);
             lines = Preview(filter);
-            Assert.True(Row(lines, "W" + T + "3", Preventive, "Clean hall"), string.Join("\n", lines));
+            Assert.True(Row(lines, "W" + T + "3", Preventive, "Clean hall") && !Row(lines, "W" + T + "8"), string.Join("\n", lines));
             string sheet = ExportToExcel(filter, "WorkOrderBacklog.xls");
             Assert.Contains(sheet.Split('\n'), l => l.Contains("W" + T + "3") && l.Contains("Clean hall"));
 

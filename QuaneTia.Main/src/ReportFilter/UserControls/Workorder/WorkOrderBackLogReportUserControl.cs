@@ -223,26 +223,24 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Workorder
             // Filter data Based on the input.
             if (this.radCheckBoxIncPreventiveWO.Checked)
             {
-                // With preventive work orders included, no condition is added at all, so the site
-                // and section selections are ignored in this branch.
+                // With preventive work orders included, no work type condition is added.
                 IncludeWO = "Yes";
                 whereClause.Append(" ");
             }
             else
             {
                 IncludeWO = "No";
-                // WorkType 2 is excluded when preventive work orders are not wanted; the site and
-                // section filters apply only in this branch.
+                // WorkType 2 is excluded when preventive work orders are not wanted.
                 whereClause.Append(" AND WorkType NOT IN (2)");
-                
-                // An empty SelectedValue means no site was chosen, so all sites are included.
-                // Quotes are doubled so the value stays inside its SQL string literal.
-                if (!Convert.ToString(siteSectionFilter1.SiteComboBox.SelectedValue).Equals(string.Empty))
-                    whereClause.Append(" AND dbo.WorkOrders.sitecode='").Append(Convert.ToString(siteSectionFilter1.SiteComboBox.SelectedValue).Replace("'", "''")).Append("'");
-
-                if (!Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue).Equals(string.Empty))
-                    whereClause.Append(" AND dbo.WorkOrders.DeptNo='").Append(Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue).Replace("'", "''")).Append("'");
             }
+
+            // An empty SelectedValue means no site was chosen, so all sites are included.
+            // Quotes are doubled so the value stays inside its SQL string literal.
+            if (!Convert.ToString(siteSectionFilter1.SiteComboBox.SelectedValue).Equals(string.Empty))
+                whereClause.Append(" AND dbo.WorkOrders.sitecode='").Append(Convert.ToString(siteSectionFilter1.SiteComboBox.SelectedValue).Replace("'", "''")).Append("'");
+
+            if (!Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue).Equals(string.Empty))
+                whereClause.Append(" AND dbo.WorkOrders.DeptNo='").Append(Convert.ToString(siteSectionFilter1.SectionComboBox.SelectedValue).Replace("'", "''")).Append("'");
 
             // The where clause is joined onto the script text as is, so it must begin with a space
             // or a keyword the script can take.
