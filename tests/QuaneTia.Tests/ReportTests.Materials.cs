@@ -123,6 +123,25 @@ namespace QuaneTia.Tests
             }
         }
 
+        /// <summary>With feature 74 on, the PM work order list captions its actual start dates as such, beside its end date column.</summary>
+        [Fact]
+        public void PMWorkOrderListCaptionsTheStartDatesAsActualStartDates()
+        {
+            Sql("INSERT INTO WorkOrders (WorkorderNo, ProblemDescription, PMNo, PMtype, SiteCode, WorkStatus, WorkPriority, DateReceived, PMTarStartDate, PMTarCompDate, ActDateStart)"
+                + " VALUES (@p0, N'PM started', N'PM-RPT', 1, N'MAIN', 1, 1, @p1, @p1, @p1, @p1)", "PS" + Run, DateTime.Today.AddDays(-1));
+            Sql("IF EXISTS (SELECT 1 FROM tblFeatures WHERE featureid = 74) UPDATE tblFeatures SET [status] = -1 WHERE featureid = 74 ELSE INSERT INTO tblFeatures (featureid, [status]) VALUES (74, -1)");
+            try
+            {
+                Control filter = OpenOnMain("drpWorkOrderPM", "PM Work Order List Report", out _);
+                Dates(filter, DateTime.Today.AddDays(-7), DateTime.Today);
+                string[] lines = Preview(filter);
+                Assert.Contains(lines, l => l.Contains("PS" + Run));
+                Assert.Contains(lines, l => l.Contains("Actual Start Date") && l.Contains("Date End"));
+                Assert.DoesNotContain(lines, l => l.Contains("Actual End Date"));
+            }
+            finally { Sql("UPDATE tblFeatures SET [status] = 0 WHERE featureid = 74"); }
+        }
+
         [Fact]
         public void PMWorkOrderReportsShowTheTradesPMWorkOrders()
         {

@@ -934,7 +934,7 @@ namespace QuaneTia.Reports.WorkorderPM
             {
                 // Renames the header caption only. The detail cell under it still shows
                 // ActDateStart.
-                textBoxDateStart.Value = "Actual End Date";
+                textBoxDateStart.Value = "Actual Start Date";
             }
 
             // The header cell and its detail cell are hidden as a pair. The other columns keep
