@@ -606,8 +606,10 @@ namespace QuaneTia.Main.ReportFilter.UserControls.Preventive
 								// The week number follows the current culture's week rule and first
 								// day of week, so the same StartDate can land in a different WeekN
 								// column on another locale. A later row of the same group with the
-								// same week overwrites the earlier value.
-								int week = myCI.Calendar.GetWeekOfYear(Convert.ToDateTime(dtpm.Rows[i]["StartDate"]), myCI.DateTimeFormat.CalendarWeekRule, myCI.DateTimeFormat.FirstDayOfWeek);
+								// same week overwrites the earlier value. A week 54 (the last day of a
+								// leap year that begins on the last day of the week, under the first-day
+								// rule) goes into Week53, the last column.
+								int week = Math.Min(myCI.Calendar.GetWeekOfYear(Convert.ToDateTime(dtpm.Rows[i]["StartDate"]), myCI.DateTimeFormat.CalendarWeekRule, myCI.DateTimeFormat.FirstDayOfWeek), 53);
 
 								// Only rows whose ZYear equals the selected year fill a week column.
 								// Other rows still set the PM, task and location fields of the group.
