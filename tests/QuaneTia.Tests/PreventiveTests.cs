@@ -344,6 +344,24 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void PMForecastProjectsAScheduleWhoseAssetNumberHasAnApostrophe()
+        {
+            var (task, _, trade) = ScheduleData();
+            string site = Unique("S"), pmNo = Unique("PM"), part = Unique("P"), asset = Unique("A") + "'S";
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset.Replace("'", "''") + "', N'Pump', N'MAIN', 1)");
+            InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription) VALUES (N'" + part + "', N'Seal kit')");
+            InnerQuery.VoidQuery("INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 1)");
+            DateTime from = ForecastSite(site), start = from.AddDays(1);
+            // monthly from the start date (type 5) on an asset whose number has an apostrophe
+            InnerQuery.VoidQuery("INSERT INTO PMSchedule (PMNo, PMName, Frequency, TargetStartDate, TargetCompDate, NextDate, TypePMGen, TypePM, AssetNo, ChecklistNo, PeriodDays, PMWOTrade, SiteCode, PMActive, PMCounter, PMMultiple) VALUES "
+                + "(N'" + pmNo + "', N'Monthly service', 1, '" + start.ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "', '" + start.AddMonths(1).ToString("yyyy-MM-dd") + "', '5', '1', N'" + asset.Replace("'", "''") + "', N'" + task + "', 1, N'" + trade + "', N'" + site + "', 1, 1, 0)");
+
+            string[] lines = Forecast(site, from, start.AddMonths(1), part);
+            Assert.Equal(new[] { asset, asset }, Rows("SELECT AssetNo FROM PMGenTemp WHERE PMNo = N'" + pmNo + "'").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["AssetNo"])));
+            Assert.Contains(lines, l => l.Contains(pmNo) && l.Contains(part) && l.Contains("Seal kit"));
+        }
+
+        [Fact]
         public void TaskListMakesShowsAndEditsAPMTask()
         {
             string taskNo = Unique("T");
