@@ -12,6 +12,7 @@ using System.Reflection;
 using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 
 namespace QuaneTia.Main
 {
@@ -789,11 +790,11 @@ namespace QuaneTia.Main
                 // PaperKind is written as its enum member name, which GetPaperKind maps back when
                 // loading.
                 strQuery = strQuery.Replace("@PaperKind", Convert.ToString(rptReport.PageSettings.PaperKind))
-                    .Replace("@MarginLeft", Convert.ToString(rptReport.PageSettings.Margins.Left.Value))
-                    .Replace("@MarginRight", Convert.ToString(rptReport.PageSettings.Margins.Right.Value));
+                    .Replace("@MarginLeft", Convert.ToString(rptReport.PageSettings.Margins.Left.Value, CultureInfo.InvariantCulture))
+                    .Replace("@MarginRight", Convert.ToString(rptReport.PageSettings.Margins.Right.Value, CultureInfo.InvariantCulture));
 
-                strQuery = strQuery.Replace("@MarginTop", Convert.ToString(rptReport.PageSettings.Margins.Top.Value))
-                    .Replace("@MarginBottom", Convert.ToString(rptReport.PageSettings.Margins.Bottom.Value));
+                strQuery = strQuery.Replace("@MarginTop", Convert.ToString(rptReport.PageSettings.Margins.Top.Value, CultureInfo.InvariantCulture))
+                    .Replace("@MarginBottom", Convert.ToString(rptReport.PageSettings.Margins.Bottom.Value, CultureInfo.InvariantCulture));
 
                 QuaneTia.DataAccess.InnerQuery.VoidQuery(strQuery);
 
@@ -801,12 +802,12 @@ namespace QuaneTia.Main
                 // for this employee and report.
                 if (rptReport.PageSettings.PaperKind == PaperKind.Custom)
                 {
-                    // Width and Height are written as the raw Value of each unit. SetPaperSize
-                    // reads them back as centimetres.
+                    // Width and Height are written in centimetres, as SetPaperSize reads them
+                    // back.
                     strQuery = "UPDATE [ReportPageSetup] SET [Width] = @Width , [Height] = @Height WHERE [EmployeeNO] = N'@EmployeeNO' And [ReportName] = N'@ReportName'";
 
-                    strQuery = strQuery.Replace("@Width", rptReport.PageSettings.PaperSize.Width.Value.ToString())
-                        .Replace("@Height", rptReport.PageSettings.PaperSize.Height.Value.ToString())
+                    strQuery = strQuery.Replace("@Width", rptReport.PageSettings.PaperSize.Width.To(UnitType.Cm).Value.ToString(CultureInfo.InvariantCulture))
+                        .Replace("@Height", rptReport.PageSettings.PaperSize.Height.To(UnitType.Cm).Value.ToString(CultureInfo.InvariantCulture))
                         .Replace("@EmployeeNO", EscapeSqlText(AppValues.LoginEmpNo))
                         .Replace("@ReportName", EscapeSqlText(ReportName));
 

@@ -208,6 +208,41 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ViewerKeepsACustomPaperInMillimetresOnASystemWithADecimalComma()
+        {
+            // the user's page setup in the viewer: paper of 100 x 150 mm, margins of 12.5 mm, on a German system
+            Control filter = Opened("drpMaster", "Supplier List Report");
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            ReportViewerPopup viewer = Until(() => Open<ReportViewerPopup>());
+            OnUi(() =>
+            {
+                Telerik.Reporting.Drawing.PageSettings page = Get<Telerik.Reporting.Report>(viewer, "rptGlobalReport").PageSettings;
+                page.PaperKind = System.Drawing.Printing.PaperKind.Custom;
+                page.PaperSize = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Mm(100), Telerik.Reporting.Drawing.Unit.Mm(150));
+                Telerik.Reporting.Drawing.Unit margin = Telerik.Reporting.Drawing.Unit.Mm(12.5);
+                page.Margins = new Telerik.Reporting.Drawing.MarginsU(margin, margin, margin, margin);
+            });
+            Click(() =>
+            {
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try { Get<RadButton>(viewer, "btnExit").PerformClick(); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+            });
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+
+            // the next viewer of the report opens with that page
+            Click(() => Get<RadButton>(filter, "radButtonPreview").PerformClick());
+            viewer = Until(() => Open<ReportViewerPopup>());
+            Telerik.Reporting.Drawing.PageSettings kept = Get<Telerik.Reporting.Report>(viewer, "rptGlobalReport").PageSettings;
+            OnUi(() => { viewer.DialogResult = DialogResult.Cancel; });
+            Until(() => Open<ReportViewerPopup>() == null ? "closed" : null);
+            Assert.Equal(10, kept.PaperSize.Width.ToInches() * 2.54, 6);
+            Assert.Equal(15, kept.PaperSize.Height.ToInches() * 2.54, 6);
+            Assert.Equal(12.5, kept.Margins.Left.ToInches() * 25.4, 6);
+        }
+
+        [Fact]
         public void PurchasingReportsListTheOrdersAndItemsOfTheDates()
         {
             string[] lines = Previewed("drpPurchasing", "PO List By Date Report");
