@@ -770,5 +770,27 @@ namespace QuaneTia.Tests
                 Assert.Equal(0, OnUi(() => Convert.ToDouble(Get<RadMaskedEditBox>(form, "txtIssueTotal").Text)));
             });
         }
+
+        [Fact]
+        public void ReturnSubStorePickedWithTheQuantityDeletedLeavesTheTotalEmpty()
+        {
+            string part = "P" + Run + "R", s1 = "S" + Run + "R";
+            WithFeature("230", () =>
+            {
+                var form = OpenMaterials();
+                SubStores(form, s1);
+                NewPart(form, part, "V-belt", "6", subStore: s1);
+                Select(form, part, s1);
+                // the return quantity's digits deleted as a user does, then the return sub-store picked again: no error, no total
+                OnUi(() =>
+                {
+                    Get<RadMaskedEditBox>(form, "txtReturnQuantity").Focus();
+                    Get<RadMaskedEditBox>(form, "txtReturnQuantity").Controls[0].Text = "";
+                    Get<MCCB>(form, "drpReturnSubStore").SelectedIndex = -1;
+                    Get<MCCB>(form, "drpReturnSubStore").SelectedValue = s1;
+                });
+                Assert.Equal("0.00", OnUi(() => Get<RadMaskedEditBox>(form, "txtReturnTotal").Text));
+            });
+        }
     }
 }

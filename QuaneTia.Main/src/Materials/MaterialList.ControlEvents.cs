@@ -464,8 +464,8 @@ namespace QuaneTia.Main.Materials
                 if (drpReturnSubStore.SelectedIndex >= 0 && (!partNo.Equals(String.Empty)))
                 {
                     txtReturnAvgUPrice.Text = Stockcode.GetStoreLevelAvgPrice(partNo, General.GetText(drpReturnSubStore.SelectedValue.ToString()));
-                    // Same rule as the issue total, using the return sub-store's average price.
-                    txtReturnTotal.Text = Convert.ToString(Convert.ToDouble(txtReturnQuantity.Text) * Convert.ToDouble(txtReturnAvgUPrice.Text));
+                    // Same rule as the issue total, using the return sub-store's average price; an empty quantity leaves the total empty.
+                    txtReturnTotal.Text = Product(txtReturnQuantity.Text, txtReturnAvgUPrice.Text);
                 }
             }
         }
