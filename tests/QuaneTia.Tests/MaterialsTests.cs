@@ -274,6 +274,26 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
+        public void ReceiveUnderACommaDecimalCultureStoresThePricesAsEntered()
+        {
+            string part = "P" + Run + "C", s1 = "S" + Run + "C", supplier = "V" + Run + "C";
+            InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Vendor " + supplier + "')");
+            var form = OpenMaterials();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                SubStores(form, s1);
+                NewPart(form, part, "Bearing", "3");
+                Select(form, part, s1);
+                // 4 at 2,5 into an empty sub-store: the receipt keeps 2.5 as unit, average and store average price
+                Receive(form, supplier, "4", "2,5");
+                Assert.Equal("4|2.5|2.5|2.5", Scalar("SELECT CONCAT(CAST(QtyRec AS float), '|', CAST(Price1 AS float), '|', CAST(AvgPrice AS float), '|', CAST(StoreLevelAvgPrice AS float)) FROM Receive WHERE StockNo = N'" + part + "'"));
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void ListsKeepAttributesLocationsAndToolsAndPickAPart()
         {
             string part = "P" + Run + "L", attr = "G" + Run, location = "BIN" + Run, tool = "T" + Run;

@@ -111,7 +111,7 @@ namespace QuaneTia.Main.Materials
                             .Replace("@re_order_level", "0")
                             .Replace("@min_level", "0")
                             .Replace("@reorder_qty", "0")
-                            .Replace("@StoreLevelAvgPrice", Convert.ToString(Convert.ToDouble(txtStandardPrice.Text)).Replace(",", ""));
+                            .Replace("@StoreLevelAvgPrice", Convert.ToDouble(txtStandardPrice.Text).ToString("R", System.Globalization.CultureInfo.InvariantCulture));
                         InnerQuery.VoidQuery(localScript);
                     }
                 }
@@ -127,7 +127,7 @@ namespace QuaneTia.Main.Materials
                             .Replace("@re_order_level", "0")
                             .Replace("@min_level", "0")
                             .Replace("@reorder_qty", "0")
-                            .Replace("@StoreLevelAvgPrice", Convert.ToString(Convert.ToDouble(txtStandardPrice.Text)).Replace(",", ""));
+                            .Replace("@StoreLevelAvgPrice", Convert.ToDouble(txtStandardPrice.Text).ToString("R", System.Globalization.CultureInfo.InvariantCulture));
                     InnerQuery.VoidQuery(localScript);
                 }
                 if (chkShelfItem.Checked)
@@ -151,7 +151,7 @@ namespace QuaneTia.Main.Materials
                                       (Convert.ToDouble(txtReceiveQuantity.Text) *
                                        Convert.ToDouble(txtReceiveUnitPrice.Text))) /
                                      (siteBalanceStockDbl + Convert.ToDouble(txtReceiveQuantity.Text)));
-                avgPriceStockSiteStr = avgPriceStockSiteStr.Replace(",", "");
+                avgPriceStockSiteStr = avgPriceStockSiteStr.Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "");
 
                 //Calculate Weighted Average Price for Sub Store when the receive is done.
                 string subStoreTotalBalanceString, avgPriceStockSubStoreStr;
@@ -159,7 +159,7 @@ namespace QuaneTia.Main.Materials
                 var subStoreQuery = "SELECT BalanceStock FROM StockBalanceBySubStore WHERE SubStoreCode = N'@SubStoreCode' AND StockNo=N'@StockNo'";
                 subStoreQuery = subStoreQuery.Replace("@SubStoreCode",
                     General.GetText(Convert.ToString(drpReceiveSubStore.SelectedValue))).Replace("@StockNo", General.GetText(stockCode));
-                subStoreTotalBalanceString = InnerQuery.StringQuery(subStoreQuery).Replace(",", "");
+                subStoreTotalBalanceString = InnerQuery.StringQuery(subStoreQuery).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "");
                 var subStoreBalanceStockDbl = Convert.ToDouble(subStoreTotalBalanceString);
                 
                 if (subStoreBalanceStockDbl < 0) subStoreBalanceStockDbl = -subStoreBalanceStockDbl;
@@ -169,7 +169,7 @@ namespace QuaneTia.Main.Materials
                                       (Convert.ToDouble(txtReceiveQuantity.Text) *
                                        Convert.ToDouble(txtReceiveUnitPrice.Text))) /
                                      (subStoreBalanceStockDbl + Convert.ToDouble(txtReceiveQuantity.Text)));
-                avgPriceStockSubStoreStr = avgPriceStockSubStoreStr.Replace(",", "");
+                avgPriceStockSubStoreStr = avgPriceStockSubStoreStr.Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "");
                 //Save the data:
                 var receiveDateString = "NULL";
                 string expDateString = "NULL";
@@ -180,11 +180,11 @@ namespace QuaneTia.Main.Materials
                     .Replace("@Date", receiveDateString)
                     .Replace("@MRNNo", General.GetText(txtReceiveDOGRN.Text))
                     .Replace("@Vendor", General.GetText(Convert.ToString(drpReceiveSupplierName.SelectedValue)))
-                    .Replace("@QtyRec", Convert.ToString(Convert.ToDouble(txtReceiveQuantity.Text)).Replace(",", ""))
+                    .Replace("@QtyRec", Convert.ToDouble(txtReceiveQuantity.Text).ToString("R", System.Globalization.CultureInfo.InvariantCulture))
                     .Replace("@PONo", General.GetText(txtReceivePRPO.Text))
-                    .Replace("@Price1", Convert.ToString(Convert.ToDouble(txtReceiveUnitPrice.Text)).Replace(",", ""))
-                    .Replace("@AvgPrice", avgPriceStockSiteStr)
-                    .Replace("@StoreLevelAvgPrice", avgPriceStockSubStoreStr)
+                    .Replace("@Price1", Convert.ToDouble(txtReceiveUnitPrice.Text).ToString("R", System.Globalization.CultureInfo.InvariantCulture))
+                    .Replace("@AvgPrice", Convert.ToDouble(avgPriceStockSiteStr).ToString("R", System.Globalization.CultureInfo.InvariantCulture))
+                    .Replace("@StoreLevelAvgPrice", Convert.ToDouble(avgPriceStockSubStoreStr).ToString("R", System.Globalization.CultureInfo.InvariantCulture))
                     .Replace("@SiteCode", General.GetText(Convert.ToString(drpDeptCode.SelectedValue)))
                     .Replace("@SubStoreCode", General.GetText(Convert.ToString(drpReceiveSubStore.SelectedValue)))
                     .Replace("@BatchNo", General.GetText(txtReceiveBatchNo.Text))
