@@ -28,11 +28,11 @@ namespace QuaneTia.Main.WorkOrder
             }
             else
             {
-                // File.Copy carries attributes over, so a read-only template would give a
-                // read-only copy that cannot be saved.
-                System.IO.File.SetAttributes(originalFile, FileAttributes.Normal);
                 try
                 {
+                    // File.Copy carries attributes over, so a read-only template would give a
+                    // read-only copy that cannot be saved.
+                    System.IO.File.SetAttributes(originalFile, FileAttributes.Normal);
                     string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
                     if (!Directory.Exists(folderPath + "\\LocalCMMS_NET"))
                     {
