@@ -276,7 +276,7 @@ namespace QuaneTia.Tests
         [Fact]
         public void ReceiveUnderACommaDecimalCultureStoresThePricesAsEntered()
         {
-            string part = "P" + Run + "C", s1 = "S" + Run + "C", supplier = "V" + Run + "C";
+            string part = "P" + Run + "K", s1 = "S" + Run + "K", supplier = "V" + Run + "K";
             InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Vendor " + supplier + "')");
             var form = OpenMaterials();
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
@@ -794,7 +794,7 @@ namespace QuaneTia.Tests
         [Fact]
         public void ReturnSubStorePickedWithTheQuantityDeletedLeavesTheTotalEmpty()
         {
-            string part = "P" + Run + "R", s1 = "S" + Run + "R";
+            string part = "P" + Run + "U", s1 = "S" + Run + "U";
             WithFeature("230", () =>
             {
                 var form = OpenMaterials();
