@@ -254,6 +254,55 @@ namespace QuaneTia.Tests
             Until(() => Rows("SELECT Reading FROM Readings WHERE MeterNo = N'" + meterNo + "' AND Reading = 700").Rows.Count == 1 ? "saved" : null);
         }
 
+        [Fact]
+        public void MeterGenerationMakesOneWorkOrderForAnIncrementalMeterWithoutAnIncrement()
+        {
+            string meterNo = MeterData(ScheduleData().task);
+            InnerQuery.VoidQuery("UPDATE PMMeters SET IncFreq = 0 WHERE MeterNo = N'" + meterNo + "'");
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
+            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(meterNo) ? "listed" : null, 60);
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+            Assert.Equal(1, InnerQuery.IntegerQuery("SELECT COUNT(*) FROM WorkOrders WHERE PMNo = N'" + meterNo + "'"));
+        }
+
+        [Fact]
+        public void MeterGenerationMakesOneWorkOrderForATimeBasedMeterWithoutAFrequencyOrANextDate()
+        {
+            string task = ScheduleData().task, noFrequency = Unique("M"), noNextDate = Unique("M"), asset = Unique("A");
+            string due = DateTime.Today.AddDays(-8).ToString("yyyy-MM-dd");
+            InnerQuery.VoidQuery("INSERT INTO Assets (AssetNumber, AssetDescription, SiteCode, Status) VALUES (N'" + asset + "', N'Boiler', N'MAIN', 1)");
+            foreach (var (meterNo, frequency, nextDate) in new[] { (noFrequency, 0, "'" + DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd") + "'"), (noNextDate, 7, "NULL") })
+                InnerQuery.VoidQuery("INSERT INTO PMMeters (MeterNo, MeterDescription, AssetNo, SiteCode, MeterType, PMType, StartMeterReading, LastPMreading, PMIncTaskNo, Units, IncFreq, IncPMDue, PeriodDays, FreqUnits, Frequency, TargetStartDate, TargetCompDate, NextDate, PMCounter, PMWOTrade, TimeBased, PMActive) "
+                    + "VALUES (N'" + meterNo + "', N'Burner hours', N'" + asset + "', N'MAIN', '2', 2, 0, 0, N'" + task + "', N'hours', 1000, 1000, 1, 1, " + frequency + ", '" + due + "', '" + due + "', " + nextDate + ", 0, N'1', -1, -1)");
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
+            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(noNextDate) ? "listed" : null, 60);
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+            foreach (string meterNo in new[] { noFrequency, noNextDate })
+                Assert.Equal(new[] { DateTime.Today.AddDays(-8) }, Rows("SELECT PMTarStartDate FROM WorkOrders WHERE PMNo = N'" + meterNo + "'").Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["PMTarStartDate"])));
+            InnerQuery.VoidQuery("UPDATE PMMeters SET PMActive = 0 WHERE MeterNo IN (N'" + noFrequency + "', N'" + noNextDate + "')");   // due again at each generation
+        }
+
+        [Fact]
+        public void MeterGenerationWhileAnotherUserGeneratesTheSiteSaysSoAndKeepsTheirLock()
+        {
+            string meterNo = MeterData(ScheduleData().task);
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            InnerQuery.VoidQuery("INSERT INTO PMLock (EmpNo, SiteCode) VALUES (N'OTHER', N'MAIN')");
+            PMMeterGenerationPopup generation = MeterGenerationOfMain();
+            Assert.Equal("PM Work Orders are currently being generated for this site. Please try again in a few minutes", Message(60));
+            Assert.Equal("OTHER", InnerQuery.StringQuery("SELECT EmpNo FROM PMLock WHERE SiteCode = N'MAIN'"));
+            Assert.DoesNotContain(meterNo, OnUi(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No")));
+            // once the other user is done, View and Generate work as before
+            InnerQuery.VoidQuery("DELETE FROM PMLock WHERE EmpNo = N'OTHER'");
+            Click(() => Get<RadButton>(generation, "btnViewPM").PerformClick());
+            Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(meterNo) ? "listed" : null, 60);
+            Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
+            Assert.Equal("PM Work Orders has been generated", Message(60));
+        }
+
         /// <summary>A new site whose PM work orders were generated up to today; returns the day after the last generated
         /// day, the first that the forecast projects.</summary>
         static DateTime ForecastSite(string site)

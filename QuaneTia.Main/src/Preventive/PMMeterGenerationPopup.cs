@@ -250,7 +250,10 @@ namespace QuaneTia.Main.Preventive
         {
             clearPMLockIfStuck();
             if (StartMeterGeneration(SiteCode, General.GetText(AppValues.LoginEmpNo)) == false)
+            {
+                RadMessageBox.Show(General.GetCaptionForMsgBox("PM Work Orders are currently being generated for this site. Please try again in a few minutes", "", true), "", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return false;
+            }
             this.Cursor = Cursors.WaitCursor;
             processPMMeterGenerateTable(SiteCode);
             GenerateWo(SiteCode);
@@ -374,7 +377,7 @@ namespace QuaneTia.Main.Preventive
                 pmCounter = Convert.ToDouble(dr["pm_counter"]) + 1;
             }
             startLoopReading = incPMdue;
-            while (startLoopReading <= reading)
+            while (incFreq > 0 && startLoopReading <= reading)
             {
                 if (startLoopReading >= incPMdue)
                 {
@@ -402,7 +405,7 @@ namespace QuaneTia.Main.Preventive
 
                 InnerQuery.VoidQuery(Resources.Resources.SQLScript_Preventive.AddNewPMGenerateMeter.Replace("@GenStatus", EscapeSql(Convert.ToString(dr1["GenStatus"])))
                     .Replace("@MeterType", EscapeSql(Convert.ToString(dr1["MeterType"]))).Replace("@Date", !string.IsNullOrWhiteSpace(Convert.ToString(dr1["Date"])) ? Convert.ToDateTime(dr1["Date"]).ToString(AppValues.DateFormatString) : "")
-                    .Replace("@MeterNo", EscapeSql(Convert.ToString(dr1["MeterNo"]))).Replace("@MeterDescription", EscapeSql("MeterDesc Reading: " + Convert.ToString(dr1["reading"]) + ")" + "  (Time-Based)"))
+                    .Replace("@MeterNo", EscapeSql(Convert.ToString(dr1["MeterNo"]))).Replace("@MeterDescription", EscapeSql(meterdescription + " (Reading: " + Convert.ToString(dr1["reading"]) + ")" + "  (Time-Based)"))
                     .Replace("@Units", EscapeSql(Convert.ToString(dr1["Units"]))).Replace("@AssetNo", EscapeSql(Convert.ToString(dr1["AssetNo"]))).Replace("@LastReading", EscapeSql(Convert.ToString(dr1["LastReading"])))
                     .Replace("@IncFreq", EscapeSql(Convert.ToString(dr1["IncFreq"]))).Replace("@IncPMDue", EscapeSql(Convert.ToString(dr1["IncPMDue"]))).Replace("@Reading", EscapeSql(Convert.ToString(dr1["Reading"])))
                     .Replace("@PMIncTaskNo", EscapeSql(Convert.ToString(dr1["PMIncTaskNo"]))).Replace("@Lowerlimit", EscapeSql(Convert.ToString(dr1["Lowerlimit"]))).Replace("@PMLowTaskNo", EscapeSql(Convert.ToString(dr1["PMLowTaskNo"])))
@@ -458,7 +461,7 @@ namespace QuaneTia.Main.Preventive
             {
                 startmeterreading = Convert.ToDouble(strstartmeterreading);
             }
-            while (nextDate <= General.GetServerDate())
+            while (freq * frequnit > 0 && nextDate != DateTime.MinValue && nextDate <= General.GetServerDate())
             {
                 InnerQuery.VoidQuery(Resources.Resources.SQLScript_Preventive.AddNewPMGenerateMeter.Replace("@GenStatus", EscapeSql(Convert.ToString(dr["GenStatus"]))).
                     Replace("@MeterType", EscapeSql(Convert.ToString(dr["MeterType"]))).Replace("@Date", !string.IsNullOrWhiteSpace(Convert.ToString(dr["Date"])) ? Convert.ToDateTime(dr["Date"]).ToString(AppValues.DateFormatString) : "").
@@ -803,7 +806,8 @@ namespace QuaneTia.Main.Preventive
             }
             else
             {
-                GenerateMeteredWO(Convert.ToString(drpDeptCode.SelectedValue), false);
+                if (!GenerateMeteredWO(Convert.ToString(drpDeptCode.SelectedValue), false))
+                    return;
                 DataSet dsGenerated = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectMeterNoFromPmGenerateMeter.Replace("@sitecode", EscapeSql(Convert.ToString(drpDeptCode.SelectedValue))));
                 if (dsGenerated.Tables[0].Rows.Count == 0)
                 {
@@ -967,7 +971,8 @@ namespace QuaneTia.Main.Preventive
                 return;
             }
             else {
-                GenerateMeteredWO(Convert.ToString(drpDeptCode.SelectedValue), true);
+                if (!GenerateMeteredWO(Convert.ToString(drpDeptCode.SelectedValue), true))
+                    return;
                 DataSet dsGenerated = InnerQuery.SelectQuery(Resources.Resources.SQLScript_Preventive.SelectMeterNoFromPmGenerateMeter.Replace("@sitecode", EscapeSql(Convert.ToString(drpDeptCode.SelectedValue))));
                 if (dsGenerated.Tables[0].Rows.Count == 0)
                 {
