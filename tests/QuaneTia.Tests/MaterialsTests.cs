@@ -274,10 +274,11 @@ namespace QuaneTia.Tests
         }
 
         [Fact]
-        public void ReceiveUnderACommaDecimalCultureStoresThePricesAsEntered()
+        public void ReceiveIssueAndAdjustUnderACommaDecimalCultureStoreThePricesAsEntered()
         {
-            string part = "P" + Run + "K", s1 = "S" + Run + "K", supplier = "V" + Run + "K";
+            string part = "P" + Run + "K", s1 = "S" + Run + "K", supplier = "V" + Run + "K", wo = "W" + Run + "K";
             InnerQuery.VoidQuery("INSERT INTO Suppliers (SupplierNo, SupplierName) VALUES (N'" + supplier + "', N'Vendor " + supplier + "')");
+            InnerQuery.VoidQuery("INSERT INTO WorkOrders (WorkOrderNo, WorkDescription, SiteCode, WorkStatus, DateRaised) VALUES (N'" + wo + "', N'Pump repair', N'MAIN', N'1', GETDATE())");
             var form = OpenMaterials();
             var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
@@ -289,6 +290,10 @@ namespace QuaneTia.Tests
                 // 4 at 2,5 into an empty sub-store: the receipt keeps 2.5 as unit, average and store average price
                 Receive(form, supplier, "4", "2,5");
                 Assert.Equal("4|2.5|2.5|2.5", Scalar("SELECT CONCAT(CAST(QtyRec AS float), '|', CAST(Price1 AS float), '|', CAST(AvgPrice AS float), '|', CAST(StoreLevelAvgPrice AS float)) FROM Receive WHERE StockNo = N'" + part + "'"));
+                // the issue and the adjustment take the shown average price 2,5 as 2.5 too
+                Save(form, "btnIssueSave", () => { Get<RadTextBox>(form, "txtIssueWONo").Text = wo; Get<RadMaskedEditBox>(form, "txtIssueQuantity").Text = "1"; });
+                Save(form, "btnAdjustSave", () => { Get<RadTextBox>(form, "txtAdjustQuantity").Text = "-1"; });
+                Assert.Equal("2.5|2.5", Scalar("SELECT CONCAT((SELECT CAST(Price3 AS float) FROM Issue WHERE StockNo = N'" + part + "'), '|', (SELECT CAST(Price4 AS float) FROM Adjustment WHERE StockNo = N'" + part + "'))"));
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
         }

@@ -165,9 +165,9 @@ namespace QuaneTia.Main.Materials
                     .Replace("@StockNo", General.GetText(strStockNo))
                     .Replace("@Date", strAdjDate)
                     .Replace("@Person", General.GetText(txtAdjustAuthorisedPerson.Text))
-                    .Replace("@QtyAdj", General.GetText(txtAdjustQuantity.Text.Replace(",", "")));
+                    .Replace("@QtyAdj", General.GetText(Convert.ToDouble(txtAdjustQuantity.Text).ToString("R", CultureInfo.InvariantCulture)));
 
-                string strPrice4 = double.Parse(txtAdjustAvgUPrice.Text.Replace(",", ""), NumberStyles.Float, CultureInfo.InvariantCulture).ToString("R", CultureInfo.InvariantCulture);
+                string strPrice4 = Convert.ToDouble(txtAdjustAvgUPrice.Text).ToString("R", CultureInfo.InvariantCulture);
 
                 strSQLStmt = strSQLStmt.Replace("@Comment", General.GetText(txtAdjustComment.Text)).Replace("@Price4", strPrice4)
                     .Replace("@SiteCode", General.GetText(Convert.ToString(drpDeptCode.SelectedValue)))
