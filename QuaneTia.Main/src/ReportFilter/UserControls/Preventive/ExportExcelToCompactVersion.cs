@@ -90,8 +90,9 @@ namespace QuaneTia.Main
                     cells.Cells[row, "E"].Value2 = Convert.ToString(pm["astno"]) + " " + Convert.ToString(pm["asset_desc"]);
                 }
                 string hours = string.IsNullOrWhiteSpace(Convert.ToString(pm["man_hours"])) ? "0" : Convert.ToString(pm["man_hours"]);
-                // With a range the weeks count from its first month, so up to 53 columns still hold it.
-                int week = byRange ? (int)((start - DateFrom).TotalDays / 7) + 1 : ci.Calendar.GetWeekOfYear(start, ci.DateTimeFormat.CalendarWeekRule, ci.DateTimeFormat.FirstDayOfWeek);
+                // With a range the weeks count from its first month, so up to 53 columns still hold it; a week 54 of the year
+                // goes into the last column, Week53.
+                int week = byRange ? (int)((start - DateFrom).TotalDays / 7) + 1 : Math.Min(ci.Calendar.GetWeekOfYear(start, ci.DateTimeFormat.CalendarWeekRule, ci.DateTimeFormat.FirstDayOfWeek), 53);
                 cells.Cells[row, 5 + week].Value2 = compact ? hours : start.ToString(AppValues.DateFormatString) + "(" + hours + " Hrs )";
             }
 
