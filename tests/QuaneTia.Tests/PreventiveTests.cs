@@ -259,7 +259,7 @@ namespace QuaneTia.Tests
         {
             string meterNo = MeterData(ScheduleData().task);
             InnerQuery.VoidQuery("UPDATE PMMeters SET IncFreq = 0 WHERE MeterNo = N'" + meterNo + "'");
-            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            DueReading(meterNo);
             PMMeterGenerationPopup generation = MeterGenerationOfMain();
             Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(meterNo) ? "listed" : null, 60);
             Click(() => Get<RadButton>(generation, "btnGeneratePM").PerformClick());
@@ -289,7 +289,7 @@ namespace QuaneTia.Tests
         public void MeterGenerationWhileAnotherUserGeneratesTheSiteSaysSoAndKeepsTheirLock()
         {
             string meterNo = MeterData(ScheduleData().task);
-            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            DueReading(meterNo);
             InnerQuery.VoidQuery("INSERT INTO PMLock (EmpNo, SiteCode) VALUES (N'OTHER', N'MAIN')");
             PMMeterGenerationPopup generation = MeterGenerationOfMain();
             Assert.Equal("PM Work Orders are currently being generated for this site. Please try again in a few minutes", Message(60));
@@ -776,6 +776,10 @@ namespace QuaneTia.Tests
             return meterNo;
         }
 
+        /// <summary>A reading of 650 today on a meter made by MeterData, which makes its PM due.</summary>
+        static void DueReading(string meterNo) =>
+            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+
         [Fact]
         public void AnExistingTimeBasedMeterTakesASecondTaskWhoseDateFollowsTheFrequency()
         {
@@ -1058,7 +1062,7 @@ namespace QuaneTia.Tests
         {
             string task = ScheduleData().task;
             string meterNo = MeterData(task);
-            InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meterNo + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+            DueReading(meterNo);
             PMMeterGenerationPopup generation = MeterGenerationOfMain();
             // View lists the PM the reading made due, without a work order yet
             Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(meterNo) ? "listed" : null, 60);
@@ -1515,7 +1519,7 @@ namespace QuaneTia.Tests
             InnerQuery.VoidQuery("INSERT INTO StockCode (StockNo, StockDescription, AvgPrice) VALUES (N'" + part + "', N'V-belt', 4); INSERT INTO checklistinv (ChecklistNo, StockNo, Quantity) VALUES (N'" + task + "', N'" + part + "', 2); "
                 + "INSERT INTO stockcode_levels (stock_no, sub_store_code, SiteCode) VALUES (N'" + part + "', N'" + store + "', N'MAIN'); INSERT INTO Receive (StockNo, [Date], QtyRec, SiteCode, Sub_store_code) VALUES (N'" + part + "', GETDATE(), 5, N'MAIN', N'" + store + "')");
             foreach (string meter in new[] { meterNo, other })
-                InnerQuery.VoidQuery("INSERT INTO Readings (MeterNo, MeterDescription, Reading, LastReading, LastPMDue, Enterdate, PMActive, [Date], GenStatus) VALUES (N'" + meter + "', N'Compressor hours', 650, 100, 600, GETDATE(), -1, GETDATE(), N'Yes')");
+                DueReading(meter);
             Feature(2, -1);
             PMMeterGenerationPopup generation = MeterGenerationOfMain();
             Until(() => Cells(Get<RadGridView>(generation, "grdIncrementalList"), "PM Meter No").Contains(other) ? "listed" : null, 60);
